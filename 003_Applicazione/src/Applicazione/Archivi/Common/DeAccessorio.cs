@@ -1,0 +1,29 @@
+/*
+ * Accessory catalogue item: it adds no data of its own, tags itself with type A, and clones by
+ * copying the base fields into a new instance with the same Id.
+ */
+namespace Applicazione.Archivi.Common
+{
+    public class DeAccessorio : DataElement
+    {
+        public DeAccessorio()
+        {
+            TipoElemento = Tipi.A;
+        }
+
+        public void Copy(DeAccessorio accessorio)
+        {
+            base.Copy(accessorio);
+        }
+
+        public override object Clone()
+        {
+            DeAccessorio result = new DeAccessorio()
+            {
+                Id = Id
+            };
+            result.Copy(this);
+            return result;
+        }
+    }
+}

@@ -1,0 +1,677 @@
+/*
+ * Shows a catalogue of LNB rows in a DevExpress grid. Which columns appear, whether cells can be
+ * edited and whether rows can be selected are all set per working mode from GL.GetConfigInt flags,
+ * where any nonzero value counts as true. The constructor builds the controls, captures the
+ * designer column order, binds the shared archive-origin editor, hands the grid to the base class
+ * and applies the current state. Each of the four state overrides sets its own flags. Normal,
+ * Select and Wizard modes then also run SetNoEditMode, which reads a separate group of read-only
+ * flags for the optional columns.
+ */
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace Applicazione.Archivi.UserControls.GridExt
+{
+    public class GridLNB : GridBase
+    {
+        #region Campi
+        private System.ComponentModel.IContainer components;
+        private GridControl gridCtrl;
+        private GridView gridView;
+        private GridColumn colCodice;
+        private GridColumn colMarca;
+        private GridColumn colDescrizione;
+        private GridColumn colRumore;
+        private GridColumn colGuadagnoTV;
+        private GridColumn colSelezionato;
+        private RepositoryItemCheckEdit riChkSelezionato;
+        private GridColumn colArchivio;
+        private GridColumn colDescrizioneEstesa;
+        private GridColumn colCodiceTariffa;
+        private GridColumn colLunghezza;
+        private GridColumn colLarghezza;
+        private GridColumn colAltezza;
+        private GridColumn colPrezzo;
+        private GridColumn colCorrenteAssorbita;
+        private RepositoryItemSpinEdit repN0;
+        private RepositoryItemSpinEdit repN2;
+        private RepositoryItemImageComboBox repTipo;
+        private RepositoryItemSpinEdit repN1;
+        private GridColumn colSerie;
+        private GridColumn colImage;
+        private RepositoryItemImageComboBox repUscite;
+        private GridColumn colTipo;
+        private RepositoryItemImageComboBox repTipoLNB;
+        #endregion
+
+        #region Costruttore
+        /// <summary>
+        /// The steps run in this order for a reason. The columns must exist before their designer
+        /// visible indexes are captured. The archive editor and gridCtrlCorrente must be set before
+        /// RefreshByStato applies the first state.
+        /// </summary>
+        public GridLNB()
+        {
+            //
+            // This call is required by the Windows Form Designer.
+            //
+            InitializeComponent();
+
+            //
+            //Gli indici di visualizzazione delle colonne riutilizzano gli indici specificati in progettazione. 
+            //Di ripristinano gli indici di visualizzazione dell'utente dopo aver nascosto e rimostrato le colonne. 
+            //Si utilizza ExtractColumnsVisibleIndex per estrarre i valori specificati in fase di progettazione.
+            //
+            ExtractColumnsVisibleIndex(this.GridView);
+
+            //
+            //RepositoryItems colonne
+            //
+            colArchivio.ColumnEdit = riCmbArchivioOrigine;
+
+            //
+            //Si associa la griglia alla grigli di base per il corretto colour grid
+            //
+            gridCtrlCorrente = gridCtrl;
+
+            //
+            // Stato
+            //
+            RefreshByStato();
+
+            //
+            // Event handler
+            //
+            this.gridCtrl.SizeChanged += new System.EventHandler(gridCtrl_SizeChanged);
+            }
+        #endregion
+
+        #region Funzioni private
+
+        /// <summary>
+        /// Shows or hides extended description, tariff code, the three dimensions and image, each
+        /// from its own ReadOnly flag. Brand visibility comes from Global.Core.IsCyvelia, not from
+        /// configuration. SetStatoWizard calls this after applying its own Marca flag, so
+        /// IsCyvelia decides colMarca in wizard mode too.
+        /// </summary>
+        private void SetNoEditMode()
+        {
+            colDescrizioneEstesa.Visible = GL.GetConfigInt(ReadOnly.GridLNB.DescrizioneEstesa) != 0;
+            colCodiceTariffa.Visible = GL.GetConfigInt(ReadOnly.GridLNB.CodiceTariffa) != 0;
+            colLunghezza.Visible = GL.GetConfigInt(ReadOnly.GridLNB.Lunghezza) != 0;
+            colLarghezza.Visible = GL.GetConfigInt(ReadOnly.GridLNB.Larghezza) != 0;
+            colAltezza.Visible = GL.GetConfigInt(ReadOnly.GridLNB.Altezza) != 0;
+            colImage.Visible = GL.GetConfigInt(ReadOnly.GridLNB.Image) != 0;
+            colMarca.Visible = Global.Core.IsCyvelia;
+        }
+        #endregion
+
+        #region Stati
+        /// <summary>
+        /// Edit mode never calls SetNoEditMode. The optional columns therefore keep whatever
+        /// visibility the previous state or the designer left them with.
+        /// </summary>
+        protected override void SetStatoEditMode()
+        {
+            colSelezionato.Visible = GL.GetConfigInt(EditMode.GridLNB.Importa) != 0;
+            colArchivio.Visible = GL.GetConfigInt(EditMode.GridLNB.Archivio) != 0;
+            colMarca.Visible = GL.GetConfigInt(EditMode.GridLNB.Marca) != 0;
+            this.gridView.OptionsBehavior.Editable = GL.GetConfigInt(EditMode.GridLNB.Editable) != 0;
+
+            AbilitaSelezioneRighe(gridView, GL.GetConfigInt(EditMode.GridLNB.SelezioneRighe) != 0);
+        }
+
+        /// <summary>
+        /// The Importa and Archivio flags are applied first; SetNoEditMode does not touch these two
+        /// columns. Editability and row selection then come from the NormalMode group.
+        /// </summary>
+        protected override void SetStatoNormalMode()
+        {
+            colSelezionato.Visible = GL.GetConfigInt(NormalMode.GridLNB.Importa) != 0;
+            colArchivio.Visible = GL.GetConfigInt(NormalMode.GridLNB.Archivio) != 0;
+            SetNoEditMode();
+            this.gridView.OptionsBehavior.Editable = GL.GetConfigInt(NormalMode.GridLNB.Editable) != 0;
+
+            AbilitaSelezioneRighe(gridView, GL.GetConfigInt(NormalMode.GridLNB.SelezioneRighe) != 0);
+        }
+
+        /// <summary>
+        /// Only the read-only column set, editability and row selection change here. colSelezionato
+        /// and colArchivio keep their previous visibility.
+        /// </summary>
+        protected override void SetStatoSelectMode()
+        {
+            SetNoEditMode();
+            this.gridView.OptionsBehavior.Editable = GL.GetConfigInt(SelectMode.GridLNB.Editable) != 0;
+
+            AbilitaSelezioneRighe(gridView, GL.GetConfigInt(SelectMode.GridLNB.SelezioneRighe) != 0);
+        }
+
+        /// <summary>
+        /// Besides the column flags, wizard mode alone controls the group panel. colArchivio is
+        /// left as it was.
+        /// </summary>
+        protected override void SetStatoWizard()
+        {
+            colSelezionato.Visible = GL.GetConfigInt(Wizard.GridLNB.Importa) != 0;
+            colMarca.Visible = GL.GetConfigInt(Wizard.GridLNB.Marca) != 0;
+            colSerie.Visible = GL.GetConfigInt(Wizard.GridLNB.Serie) != 0;
+
+            SetNoEditMode();
+            this.gridView.OptionsView.ShowGroupPanel = GL.GetConfigInt(Wizard.GridLNB.GroupPanel) != 0;
+            this.gridView.OptionsBehavior.Editable = GL.GetConfigInt(Wizard.GridLNB.Editable) != 0;
+
+            AbilitaSelezioneRighe(gridView, GL.GetConfigInt(Wizard.GridLNB.SelezioneRighe) != 0);
+        }
+        #endregion
+
+        #region Proprietà
+        /// <summary>
+        /// Restituisce la griglia interna della GridBase
+        /// </summary>
+        public GridView GridView
+        {
+            get
+            {
+                return this.gridView;
+            }
+        }
+
+        /// <summary>
+        /// Restituisce la griglia interna della GridBase
+        /// </summary>
+        public GridControl GridControl
+        {
+            get
+            {
+                return this.gridCtrl;
+            }
+        }
+
+        /// <summary>
+        /// Restituisce il nome della griglia
+        /// </summary>
+        protected override string GridName { get { return Language.Archivi.GridExt.Grid.LNB; } }
+
+        #endregion
+
+        #region Dispose
+        /// <summary>
+        /// Components are released only on an explicit dispose, never from a finalizer, and the
+        /// base class always runs last.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region Component Designer generated code
+        /// <summary>
+        /// Every size, flag and enum here comes from GL.GetConfigInt and every text from
+        /// GS.GetString. The BeginInit/EndInit pairs and SuspendLayout/ResumeLayout keep the
+        /// controls from acting on settings piecemeal until all of them are in place. Spin editors
+        /// repN0, repN1 and repN2 are each shared by several numeric columns.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GridLNB));
+            this.gridCtrl = new GridControl();
+            this.gridView = new GridView();
+            this.colSelezionato = new GridColumn();
+            this.riChkSelezionato = new RepositoryItemCheckEdit();
+            this.colArchivio = new GridColumn();
+            this.colCodice = new GridColumn();
+            this.colMarca = new GridColumn();
+            this.colSerie = new GridColumn();
+            this.colDescrizione = new GridColumn();
+            this.colDescrizioneEstesa = new GridColumn();
+            this.colTipo = new GridColumn();
+            this.repTipoLNB = new RepositoryItemImageComboBox();
+            this.colGuadagnoTV = new GridColumn();
+            this.repN1 = new RepositoryItemSpinEdit();
+            this.colRumore = new GridColumn();
+            this.colCorrenteAssorbita = new GridColumn();
+            this.repN0 = new RepositoryItemSpinEdit();
+            this.colCodiceTariffa = new GridColumn();
+            this.colPrezzo = new GridColumn();
+            this.repN2 = new RepositoryItemSpinEdit();
+            this.colLunghezza = new GridColumn();
+            this.colLarghezza = new GridColumn();
+            this.colAltezza = new GridColumn();
+            this.colImage = new GridColumn();
+            this.repTipo = new RepositoryItemImageComboBox();
+            this.repUscite = new RepositoryItemImageComboBox();
+            ((System.ComponentModel.ISupportInitialize)(this.riCmbArchivioOrigine)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCtrl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riChkSelezionato)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repTipoLNB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repN1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repN0)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repN2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repTipo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repUscite)).BeginInit();
+            this.SuspendLayout();
+            //
+            // imageCollection
+            //
+            this.imageCollection.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject(GS.GetString(146599))));
+            //
+            // styleController1
+            //
+            this.styleController1.AppearanceDisabled.BackColor = Color.FromArgb(GL.GetConfigInt(137251), GL.GetConfigInt(137255), GL.GetConfigInt(137259));
+            this.styleController1.AppearanceDisabled.ForeColor = Color.FromArgb(GL.GetConfigInt(137263), GL.GetConfigInt(137267), GL.GetConfigInt(137271));
+            this.styleController1.AppearanceDisabled.Options.UseBackColor = GL.GetConfigInt(137275) != 0;
+            this.styleController1.AppearanceDisabled.Options.UseForeColor = GL.GetConfigInt(137279) != 0;
+            this.styleController1.AppearanceReadOnly.BackColor = Color.FromArgb(GL.GetConfigInt(137283), GL.GetConfigInt(137287), GL.GetConfigInt(137291));
+            this.styleController1.AppearanceReadOnly.Options.UseBackColor = GL.GetConfigInt(137295) != 0;
+            //
+            // styleController2
+            //
+            this.styleController2.Appearance.ForeColor = Color.FromArgb(GL.GetConfigInt(137299), GL.GetConfigInt(137303), GL.GetConfigInt(137307));
+            this.styleController2.Appearance.Options.UseFont = GL.GetConfigInt(137311) != 0;
+            this.styleController2.Appearance.Options.UseForeColor = GL.GetConfigInt(137315) != 0;
+            //
+            // styleController3
+            //
+            this.styleController3.Appearance.ForeColor = Color.Black;
+            this.styleController3.Appearance.Options.UseForeColor = GL.GetConfigInt(137319) != 0;
+            //
+            // styleController4
+            //
+            this.styleController4.Appearance.ForeColor = Color.FromArgb(GL.GetConfigInt(137323), GL.GetConfigInt(137327), GL.GetConfigInt(137331));
+            this.styleController4.Appearance.Options.UseForeColor = GL.GetConfigInt(137335) != 0;
+            //
+            // gridCtrl
+            //
+            this.gridCtrl.Dock = (DockStyle)GL.GetConfigInt(137339);
+            this.gridCtrl.Location = new Point(GL.GetConfigInt(137343), GL.GetConfigInt(137347));
+            this.gridCtrl.MainView = this.gridView;
+            this.gridCtrl.Name = GS.GetString(35732);
+            this.gridCtrl.RepositoryItems.AddRange(new RepositoryItem[] {
+                this.riChkSelezionato,
+                this.repN0,
+                this.repN2,
+                this.repTipo,
+                this.repN1,
+                this.repUscite,
+                this.repTipoLNB});
+            this.gridCtrl.Size = new Size(GL.GetConfigInt(137383), GL.GetConfigInt(137387));
+            this.gridCtrl.TabIndex = GL.GetConfigInt(137391);
+            this.gridCtrl.ViewCollection.AddRange(new BaseView[] {
+                this.gridView});
+            //
+            // gridView
+            //
+            this.gridView.Appearance.ColumnFilterButton.Options.UseFont = GL.GetConfigInt(137403) != 0;
+            this.gridView.Appearance.ColumnFilterButtonActive.Options.UseFont = GL.GetConfigInt(137407) != 0;
+            this.gridView.Appearance.CustomizationFormHint.Options.UseFont = GL.GetConfigInt(137411) != 0;
+            this.gridView.Appearance.DetailTip.Options.UseFont = GL.GetConfigInt(137415) != 0;
+            this.gridView.Appearance.Empty.Options.UseFont = GL.GetConfigInt(137419) != 0;
+            this.gridView.Appearance.EvenRow.Options.UseFont = GL.GetConfigInt(137423) != 0;
+            this.gridView.Appearance.FilterCloseButton.Options.UseFont = GL.GetConfigInt(137427) != 0;
+            this.gridView.Appearance.FilterPanel.Options.UseFont = GL.GetConfigInt(137431) != 0;
+            this.gridView.Appearance.FixedLine.Options.UseFont = GL.GetConfigInt(137435) != 0;
+            this.gridView.Appearance.FocusedCell.Options.UseFont = GL.GetConfigInt(137439) != 0;
+            this.gridView.Appearance.FocusedRow.Options.UseFont = GL.GetConfigInt(137443) != 0;
+            this.gridView.Appearance.FooterPanel.Options.UseFont = GL.GetConfigInt(137447) != 0;
+            this.gridView.Appearance.GroupButton.Options.UseFont = GL.GetConfigInt(137451) != 0;
+            this.gridView.Appearance.GroupFooter.Options.UseFont = GL.GetConfigInt(137455) != 0;
+            this.gridView.Appearance.GroupPanel.Options.UseFont = GL.GetConfigInt(137459) != 0;
+            this.gridView.Appearance.GroupRow.Options.UseFont = GL.GetConfigInt(137463) != 0;
+            this.gridView.Appearance.HeaderPanel.Options.UseFont = GL.GetConfigInt(137467) != 0;
+            this.gridView.Appearance.HideSelectionRow.Options.UseFont = GL.GetConfigInt(137471) != 0;
+            this.gridView.Appearance.HorzLine.Options.UseFont = GL.GetConfigInt(137475) != 0;
+            this.gridView.Appearance.OddRow.Options.UseFont = GL.GetConfigInt(137479) != 0;
+            this.gridView.Appearance.Preview.Options.UseFont = GL.GetConfigInt(137483) != 0;
+            this.gridView.Appearance.Row.Options.UseFont = GL.GetConfigInt(137487) != 0;
+            this.gridView.Appearance.RowSeparator.Options.UseFont = GL.GetConfigInt(137491) != 0;
+            this.gridView.Appearance.SelectedRow.Options.UseFont = GL.GetConfigInt(137495) != 0;
+            this.gridView.Appearance.TopNewRow.Options.UseFont = GL.GetConfigInt(137499) != 0;
+            this.gridView.Appearance.VertLine.Options.UseFont = GL.GetConfigInt(137503) != 0;
+            this.gridView.Appearance.ViewCaption.Options.UseFont = GL.GetConfigInt(137507) != 0;
+            this.gridView.Columns.AddRange(new GridColumn[] {
+                this.colSelezionato,
+                this.colArchivio,
+                this.colCodice,
+                this.colMarca,
+                this.colSerie,
+                this.colDescrizione,
+                this.colDescrizioneEstesa,
+                this.colTipo,
+                this.colGuadagnoTV,
+                this.colRumore,
+                this.colCorrenteAssorbita,
+                this.colCodiceTariffa,
+                this.colPrezzo,
+                this.colLunghezza,
+                this.colLarghezza,
+                this.colAltezza,
+                this.colImage});
+            this.gridView.FocusRectStyle = (DrawFocusRectStyle)GL.GetConfigInt(137583);
+            this.gridView.GridControl = this.gridCtrl;
+            this.gridView.Name = GS.GetString(35749);
+            this.gridView.OptionsBehavior.Editable = GL.GetConfigInt(137587) != 0;
+            this.gridView.OptionsCustomization.AllowQuickHideColumns = GL.GetConfigInt(137591) != 0;
+            this.gridView.OptionsNavigation.UseTabKey = GL.GetConfigInt(137595) != 0;
+            this.gridView.OptionsSelection.EnableAppearanceFocusedCell = GL.GetConfigInt(137599) != 0;
+            this.gridView.OptionsView.AllowHtmlDrawHeaders = GL.GetConfigInt(137603) != 0;
+            this.gridView.OptionsView.ColumnAutoWidth = GL.GetConfigInt(137607) != 0;
+            this.gridView.OptionsView.ShowButtonMode = (ShowButtonModeEnum)GL.GetConfigInt(137611);
+            this.gridView.OptionsView.ShowIndicator = GL.GetConfigInt(137615) != 0;
+            //
+            // colSelezionato
+            //
+            this.colSelezionato.Caption = GS.GetString(11472);
+            this.colSelezionato.ColumnEdit = this.riChkSelezionato;
+            this.colSelezionato.FieldName = GS.GetString(41079);
+            this.colSelezionato.Fixed = (FixedStyle)GL.GetConfigInt(137619);
+            this.colSelezionato.MaxWidth = GL.GetConfigInt(137623);
+            this.colSelezionato.MinWidth = GL.GetConfigInt(137627);
+            this.colSelezionato.Name = GS.GetString(41102);
+            this.colSelezionato.Visible = GL.GetConfigInt(137631) != 0;
+            this.colSelezionato.VisibleIndex = GL.GetConfigInt(137635);
+            this.colSelezionato.Width = GL.GetConfigInt(137639);
+            //
+            // riChkSelezionato
+            //
+            this.riChkSelezionato.AutoHeight = GL.GetConfigInt(137643) != 0;
+            this.riChkSelezionato.CheckStyle = (CheckStyles)GL.GetConfigInt(137647);
+            this.riChkSelezionato.ImageOptions.ImageChecked = ResComuni.Check;
+            this.riChkSelezionato.ImageOptions.ImageUnchecked = ResComuni.Uncheck;
+            this.riChkSelezionato.Name = GS.GetString(41131);
+            //
+            // colArchivio
+            //
+            this.colArchivio.Caption = GS.GetString(11472);
+            this.colArchivio.FieldName = GS.GetString(41164);
+            this.colArchivio.MaxWidth = GL.GetConfigInt(137651);
+            this.colArchivio.MinWidth = GL.GetConfigInt(137655);
+            this.colArchivio.Name = GS.GetString(41193);
+            this.colArchivio.ToolTip = GS.GetString(41216);
+            this.colArchivio.Visible = GL.GetConfigInt(137659) != 0;
+            this.colArchivio.VisibleIndex = GL.GetConfigInt(137663);
+            this.colArchivio.Width = GL.GetConfigInt(137667);
+            //
+            // colCodice
+            //
+            this.colCodice.Caption = GS.GetString(11548);
+            this.colCodice.FieldName = GS.GetString(11548);
+            this.colCodice.MinWidth = GL.GetConfigInt(137671);
+            this.colCodice.Name = GS.GetString(35766);
+            this.colCodice.ToolTip = GS.GetString(11548);
+            this.colCodice.Visible = GL.GetConfigInt(137675) != 0;
+            this.colCodice.VisibleIndex = GL.GetConfigInt(137679);
+            this.colCodice.Width = GL.GetConfigInt(137683);
+            //
+            // colMarca
+            //
+            this.colMarca.Caption = GS.GetString(35456);
+            this.colMarca.FieldName = GS.GetString(35456);
+            this.colMarca.MinWidth = GL.GetConfigInt(137687);
+            this.colMarca.Name = GS.GetString(35785);
+            this.colMarca.ToolTip = GS.GetString(35456);
+            this.colMarca.Visible = GL.GetConfigInt(137691) != 0;
+            this.colMarca.VisibleIndex = GL.GetConfigInt(137695);
+            this.colMarca.Width = GL.GetConfigInt(137699);
+            //
+            // colSerie
+            //
+            this.colSerie.Caption = GS.GetString(51831);
+            this.colSerie.FieldName = GS.GetString(51831);
+            this.colSerie.MinWidth = GL.GetConfigInt(137703);
+            this.colSerie.Name = GS.GetString(146690);
+            this.colSerie.ToolTip = GS.GetString(51831);
+            this.colSerie.Visible = GL.GetConfigInt(137707) != 0;
+            this.colSerie.VisibleIndex = GL.GetConfigInt(137711);
+            this.colSerie.Width = GL.GetConfigInt(137715);
+            //
+            // colDescrizione
+            //
+            this.colDescrizione.Caption = GS.GetString(11580);
+            this.colDescrizione.FieldName = GS.GetString(11580);
+            this.colDescrizione.MinWidth = GL.GetConfigInt(137719);
+            this.colDescrizione.Name = GS.GetString(35802);
+            this.colDescrizione.ToolTip = GS.GetString(11580);
+            this.colDescrizione.Visible = GL.GetConfigInt(137723) != 0;
+            this.colDescrizione.VisibleIndex = GL.GetConfigInt(137727);
+            this.colDescrizione.Width = GL.GetConfigInt(137731);
+            //
+            // colDescrizioneEstesa
+            //
+            this.colDescrizioneEstesa.Caption = GS.GetString(146707);
+            this.colDescrizioneEstesa.FieldName = GS.GetString(146744);
+            this.colDescrizioneEstesa.MinWidth = GL.GetConfigInt(137735);
+            this.colDescrizioneEstesa.Name = GS.GetString(146779);
+            this.colDescrizioneEstesa.ToolTip = GS.GetString(146707);
+            this.colDescrizioneEstesa.Visible = GL.GetConfigInt(137739) != 0;
+            this.colDescrizioneEstesa.VisibleIndex = GL.GetConfigInt(137743);
+            this.colDescrizioneEstesa.Width = GL.GetConfigInt(137747);
+            //
+            // colTipo
+            //
+            this.colTipo.Caption = GS.GetString(41640);
+            this.colTipo.ColumnEdit = this.repTipoLNB;
+            this.colTipo.FieldName = GS.GetString(157174);
+            this.colTipo.MinWidth = GL.GetConfigInt(137751);
+            this.colTipo.Name = GS.GetString(149444);
+            this.colTipo.Visible = GL.GetConfigInt(137755) != 0;
+            this.colTipo.VisibleIndex = GL.GetConfigInt(137759);
+            this.colTipo.Width = GL.GetConfigInt(137763);
+            //
+            // repTipoLNB
+            //
+            this.repTipoLNB.AutoHeight = GL.GetConfigInt(137767) != 0;
+            this.repTipoLNB.Buttons.AddRange(new EditorButton[] {
+                new EditorButton((ButtonPredefines)GL.GetConfigInt(137779))});
+            this.repTipoLNB.Items.AddRange(new ImageComboBoxItem[] {
+                new ImageComboBoxItem(GS.GetString(154500), GL.GetConfigInt(137791), GL.GetConfigInt(137795)),
+                new ImageComboBoxItem(GS.GetString(150588), GL.GetConfigInt(137803), GL.GetConfigInt(137807)),
+                new ImageComboBoxItem(GS.GetString(157195), GL.GetConfigInt(137815), GL.GetConfigInt(137819)),
+                new ImageComboBoxItem(GS.GetString(157208), GL.GetConfigInt(137827), GL.GetConfigInt(137831)),
+                new ImageComboBoxItem(GS.GetString(157217), GL.GetConfigInt(137839), GL.GetConfigInt(137843)),
+                new ImageComboBoxItem(GS.GetString(157226), GL.GetConfigInt(137851), GL.GetConfigInt(137855))});
+            this.repTipoLNB.Name = GS.GetString(156558);
+            //
+            // colGuadagnoTV
+            //
+            this.colGuadagnoTV.Caption = GS.GetString(61815);
+            this.colGuadagnoTV.ColumnEdit = this.repN1;
+            this.colGuadagnoTV.FieldName = GS.GetString(61815);
+            this.colGuadagnoTV.MinWidth = GL.GetConfigInt(137859);
+            this.colGuadagnoTV.Name = GS.GetString(157235);
+            this.colGuadagnoTV.ToolTip = GS.GetString(61788);
+            this.colGuadagnoTV.Visible = GL.GetConfigInt(137863) != 0;
+            this.colGuadagnoTV.VisibleIndex = GL.GetConfigInt(137867);
+            this.colGuadagnoTV.Width = GL.GetConfigInt(137871);
+            //
+            // repN1
+            //
+            this.repN1.AutoHeight = GL.GetConfigInt(137875) != 0;
+            this.repN1.Buttons.AddRange(new EditorButton[] {
+                new EditorButton()});
+            this.repN1.Mask.EditMask = GS.GetString(29017);
+            this.repN1.Mask.UseMaskAsDisplayFormat = GL.GetConfigInt(137887) != 0;
+            this.repN1.Name = GS.GetString(147468);
+            //
+            // colRumore
+            //
+            this.colRumore.Caption = GS.GetString(41677);
+            this.colRumore.ColumnEdit = this.repN1;
+            this.colRumore.FieldName = GS.GetString(157262);
+            this.colRumore.MinWidth = GL.GetConfigInt(137891);
+            this.colRumore.Name = GS.GetString(41709);
+            this.colRumore.ToolTip = GS.GetString(157289);
+            this.colRumore.Visible = GL.GetConfigInt(137895) != 0;
+            this.colRumore.VisibleIndex = GL.GetConfigInt(137899);
+            this.colRumore.Width = GL.GetConfigInt(137903);
+            //
+            // colCorrenteAssorbita
+            //
+            this.colCorrenteAssorbita.Caption = GS.GetString(150106);
+            this.colCorrenteAssorbita.ColumnEdit = this.repN0;
+            this.colCorrenteAssorbita.FieldName = GS.GetString(151503);
+            this.colCorrenteAssorbita.MinWidth = GL.GetConfigInt(137907);
+            this.colCorrenteAssorbita.Name = GS.GetString(41965);
+            this.colCorrenteAssorbita.ToolTip = GS.GetString(42006);
+            this.colCorrenteAssorbita.Visible = GL.GetConfigInt(137911) != 0;
+            this.colCorrenteAssorbita.VisibleIndex = GL.GetConfigInt(137915);
+            this.colCorrenteAssorbita.Width = GL.GetConfigInt(137919);
+            //
+            // repN0
+            //
+            this.repN0.AutoHeight = GL.GetConfigInt(137923) != 0;
+            this.repN0.Buttons.AddRange(new EditorButton[] {
+                new EditorButton()});
+            this.repN0.Mask.EditMask = GS.GetString(11964);
+            this.repN0.Mask.UseMaskAsDisplayFormat = GL.GetConfigInt(137935) != 0;
+            this.repN0.Name = GS.GetString(156452);
+            //
+            // colCodiceTariffa
+            //
+            this.colCodiceTariffa.Caption = GS.GetString(146820);
+            this.colCodiceTariffa.FieldName = GS.GetString(16585);
+            this.colCodiceTariffa.MinWidth = GL.GetConfigInt(137939);
+            this.colCodiceTariffa.Name = GS.GetString(146849);
+            this.colCodiceTariffa.ToolTip = GS.GetString(146820);
+            this.colCodiceTariffa.Visible = GL.GetConfigInt(137943) != 0;
+            this.colCodiceTariffa.VisibleIndex = GL.GetConfigInt(137947);
+            this.colCodiceTariffa.Width = GL.GetConfigInt(137951);
+            //
+            // colPrezzo
+            //
+            this.colPrezzo.Caption = GS.GetString(15854);
+            this.colPrezzo.ColumnEdit = this.repN2;
+            this.colPrezzo.FieldName = GS.GetString(15854);
+            this.colPrezzo.MinWidth = GL.GetConfigInt(137955);
+            this.colPrezzo.Name = GS.GetString(146882);
+            this.colPrezzo.ToolTip = GS.GetString(15884);
+            this.colPrezzo.Visible = GL.GetConfigInt(137959) != 0;
+            this.colPrezzo.VisibleIndex = GL.GetConfigInt(137963);
+            this.colPrezzo.Width = GL.GetConfigInt(137967);
+            //
+            // repN2
+            //
+            this.repN2.AutoHeight = GL.GetConfigInt(137971) != 0;
+            this.repN2.Buttons.AddRange(new EditorButton[] {
+                new EditorButton()});
+            this.repN2.Mask.EditMask = GS.GetString(15214);
+            this.repN2.Mask.UseMaskAsDisplayFormat = GL.GetConfigInt(137983) != 0;
+            this.repN2.Name = GS.GetString(15843);
+            //
+            // colLunghezza
+            //
+            this.colLunghezza.Caption = GS.GetString(150137);
+            this.colLunghezza.ColumnEdit = this.repN0;
+            this.colLunghezza.FieldName = GS.GetString(30492);
+            this.colLunghezza.MinWidth = GL.GetConfigInt(137987);
+            this.colLunghezza.Name = GS.GetString(30511);
+            this.colLunghezza.ToolTip = GS.GetString(150148);
+            this.colLunghezza.Visible = GL.GetConfigInt(137991) != 0;
+            this.colLunghezza.VisibleIndex = GL.GetConfigInt(137995);
+            this.colLunghezza.Width = GL.GetConfigInt(137999);
+            //
+            // colLarghezza
+            //
+            this.colLarghezza.Caption = GS.GetString(150177);
+            this.colLarghezza.ColumnEdit = this.repN0;
+            this.colLarghezza.FieldName = GS.GetString(150188);
+            this.colLarghezza.MinWidth = GL.GetConfigInt(138003);
+            this.colLarghezza.Name = GS.GetString(150207);
+            this.colLarghezza.ToolTip = GS.GetString(150232);
+            this.colLarghezza.Visible = GL.GetConfigInt(138007) != 0;
+            this.colLarghezza.VisibleIndex = GL.GetConfigInt(138011);
+            this.colLarghezza.Width = GL.GetConfigInt(138015);
+            //
+            // colAltezza
+            //
+            this.colAltezza.Caption = GS.GetString(150261);
+            this.colAltezza.ColumnEdit = this.repN0;
+            this.colAltezza.FieldName = GS.GetString(150270);
+            this.colAltezza.MinWidth = GL.GetConfigInt(138019);
+            this.colAltezza.Name = GS.GetString(150285);
+            this.colAltezza.ToolTip = GS.GetString(150306);
+            this.colAltezza.Visible = GL.GetConfigInt(138023) != 0;
+            this.colAltezza.VisibleIndex = GL.GetConfigInt(138027);
+            this.colAltezza.Width = GL.GetConfigInt(138031);
+            //
+            // colImage
+            //
+            this.colImage.Caption = GS.GetString(473);
+            this.colImage.FieldName = GS.GetString(146910);
+            this.colImage.MinWidth = GL.GetConfigInt(138035);
+            this.colImage.Name = GS.GetString(153445);
+            this.colImage.Visible = GL.GetConfigInt(138039) != 0;
+            this.colImage.VisibleIndex = GL.GetConfigInt(138043);
+            this.colImage.Width = GL.GetConfigInt(138047);
+            //
+            // repTipo
+            //
+            this.repTipo.AutoHeight = GL.GetConfigInt(138051) != 0;
+            this.repTipo.Buttons.AddRange(new EditorButton[] {
+                new EditorButton((ButtonPredefines)GL.GetConfigInt(138063))});
+            this.repTipo.Items.AddRange(new ImageComboBoxItem[] {
+                new ImageComboBoxItem(GS.GetString(156463), GL.GetConfigInt(138075), GL.GetConfigInt(138079)),
+                new ImageComboBoxItem(GS.GetString(80168), GL.GetConfigInt(138087), GL.GetConfigInt(138091)),
+                new ImageComboBoxItem(GS.GetString(93234), GL.GetConfigInt(138099), GL.GetConfigInt(138103))});
+            this.repTipo.Name = GS.GetString(156480);
+            //
+            // repUscite
+            //
+            this.repUscite.AutoHeight = GL.GetConfigInt(138107) != 0;
+            this.repUscite.Buttons.AddRange(new EditorButton[] {
+                new EditorButton((ButtonPredefines)GL.GetConfigInt(138119))});
+            this.repUscite.Items.AddRange(new ImageComboBoxItem[] {
+                new ImageComboBoxItem(GS.GetString(150929), GL.GetConfigInt(138131), GL.GetConfigInt(138135)),
+                new ImageComboBoxItem(GS.GetString(150932), GL.GetConfigInt(138143), GL.GetConfigInt(138147))});
+            this.repUscite.Name = GS.GetString(156495);
+            //
+            // GridLNB
+            //
+            this.Appearance.BackColor = Color.White;
+            this.Appearance.Options.UseBackColor = GL.GetConfigInt(138151) != 0;
+            this.AutoScaleMode = (AutoScaleMode)GL.GetConfigInt(138155);
+            this.Controls.Add(this.gridCtrl);
+            this.Name = GS.GetString(157330);
+            this.Size = new Size(GL.GetConfigInt(138159), GL.GetConfigInt(138163));
+            ((System.ComponentModel.ISupportInitialize)(this.riCmbArchivioOrigine)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.styleController4)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridCtrl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.riChkSelezionato)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repTipoLNB)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repN1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repN0)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repN2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repTipo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repUscite)).EndInit();
+            this.ResumeLayout(GL.GetConfigInt(138167) != 0);
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * Extends the core application info with a MarcaDefault string that starts empty.
+ */
+using Applicazione.Global;
+
+namespace Applicazione.Global
+{
+    public class ApplicationInfoExt:Applicazione.Global.Core.ApplicationInfo
+    {
+        public ApplicationInfoExt()
+        {
+           
+        }
+
+        public string MarcaDefault { get; set; } = string.Empty;
+    }
+}

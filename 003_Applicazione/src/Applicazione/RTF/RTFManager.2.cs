@@ -1,0 +1,50 @@
+/*
+ * Predicates that match a town, postal-code or province record by comparing its Id with the
+ * municipality code held in either the technician's address or the installation site's address.
+ * They read Documento on every call, so they follow whichever document is current.
+ */
+using Applicazione.Button;
+using Applicazione.Common.Entities;
+using Applicazione.Common.Nodes;
+using Applicazione.Common.Structural;
+using Applicazione.Common.Utils;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraRichEdit.API.Native;
+using DevExpress.XtraRichEdit.Commands;
+using DevExpress.XtraRichEdit.Layout;
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+
+namespace Applicazione.RTF
+{
+    public partial class RTFManager
+    {
+        /// <summary>
+        /// Tests against the technician's address. The CAP and Provincia predicates below use the
+        /// same comparison.
+        /// </summary>
+        private bool oo(Common.Utils.Citta item)
+        {
+            return item.Id == Documento.Tecnico.Recapito.CodiceComune;
+        }
+        private bool op(Common.Utils.CAP item)
+        {
+            return item.Id == Documento.Tecnico.Recapito.CodiceComune;
+        }
+        private bool oq(Common.Utils.Provincia item)
+        {
+            return item.Id == Documento.Tecnico.Recapito.CodiceComune;
+        }
+        /// <summary>
+        /// Tests against the installation site's address instead.
+        /// </summary>
+        private bool os(Common.Utils.Citta item)
+        {
+            return item.Id == Documento.DatiImpianto.Recapito.CodiceComune;
+        }
+        private bool ot(Common.Utils.CAP item)
+        {
+            return item.Id == Documento.DatiImpianto.Recapito.CodiceComune;
+        }
+    }
+}

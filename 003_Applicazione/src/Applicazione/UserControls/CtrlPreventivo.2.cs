@@ -1,0 +1,328 @@
+/*
+ * A quote-editing panel whose button handlers act on the shared preventivo object and then call
+ * AggiornaPreventivo so the grids show the change. One handler applies a single VAT rate chosen in
+ * a popup to every line. Export and print use whichever of the two grids the grouping checkbox has
+ * made visible. A permission-gated handler looks up each line's catalogue entry and copies
+ * catalogue prices onto the survey and test items. Copy and paste send the quote through the
+ * clipboard as XML text, and pasted lines are appended to the current quote rather than replacing
+ * it.
+ */
+using System;
+using System.Windows.Forms;
+using System.Xml;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraEditors.Calendar;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraPrinting;
+using DevExpress.XtraGrid.Views.Base;
+using Applicazione.Common;
+using Applicazione.Biz;
+using Applicazione.Archivi.Common;
+using Applicazione.Language;
+using Applicazione.Language.UserControls;
+using Applicazione.Helpers;
+using Applicazione.Language.Generic;
+using Applicazione.Global.Core;
+
+namespace Applicazione.UserControls
+{
+    public partial class CtrlPreventivo : UserControlExt
+    {
+        /// <summary>
+        /// Tells ScegliElemento which of the two quote-level items, survey or test, the user is
+        /// choosing.
+        /// </summary>
+        public enum TipoElemento
+        {
+            Sopralluogo,
+            Collaudo
+        }
+
+        #region Eventi controllo
+
+        private void btnApplicaIva_Click(object sender, EventArgs e)
+        {
+            // The popup is pre-filled with the application's default VAT value and only returns a
+            // rate to apply if the user confirms.
+            using (CtrlApplicaIva ctrl = new CtrlApplicaIva())
+            {
+                ctrl.SetData(ApplicazioneUtils.GetValoreIva());
+                using (AdfPopupForm f = new AdfPopupForm(ctrl, true, true, true))
+                {
+                    if (f.ShowDialog() == DialogResult.OK)
+                    {
+                        // The same rate overwrites every line, so any per-line VAT set earlier is
+                        // lost; on Cancel no line is touched.
+                        foreach (RigaPreventivo rp in preventivo.RighePreventivo)
+                        {
+                            rp.AliquotaIva = ctrl.GetValoreIva();
+                        }
+
+                        // Recalculates and redraws only after all lines are changed, so totals
+                        // reflect the new rate in one pass.
+                        AggiornaPreventivo();
+                    }
+                }
+            }
+        }       
+
+        private void btnEsporta_Click(object sender, EventArgs e)
+        {
+            // Exports the grid that matches what the user sees: the grouped view when materials
+            // are grouped, otherwise the line-by-line view.
+            if (chkRaggruppaMateriali.Checked)
+            {
+                // The suggested file name is the localized quote word, a space, then the current
+                // document's FileName.
+                ExportHelper.Export(gridViewPreventivoRaggruppato, ApplicationData.DefaultFolder, ResStringhe.Preventivo + " " + DocumentoCorrente.FileName);
+            }
+            else
+            {
+                ExportHelper.Export(gridViewPreventivo, ApplicationData.DefaultFolder, ResStringhe.Preventivo + " " + DocumentoCorrente.FileName);
+            }
+        }
+
+        private void btnStampa_Click(object sender, EventArgs e)
+        {
+            // Same choice as in export, so the preview shows the layout currently on screen.
+            if (chkRaggruppaMateriali.Checked)
+            {
+                gridViewPreventivoRaggruppato.ShowPrintPreview();
+            }
+            else
+            {
+                gridViewPreventivo.ShowPrintPreview();
+            }
+        }
+
+        private void btnAggiornaPrezzo_Click(object sender, EventArgs e)
+        {
+            // The catalogue used for every lookup below is the Archivio of the current document.
+            Documento doc = DocumentoCorrente as Documento;
+            // Everything inside this block runs only when LogOnUser returns OK for the offer
+            // permission; otherwise no price is touched.
+            if (HostAuthenticationHelper.LogOnUser(Applicazione.Global.Core.UserPermissions.ICONE_OFFERTA) == ApplicazioneUtils.OK)
+            {
+
+                foreach (RigaPreventivo rigaPrevetivo in preventivo.RighePreventivo)
+                {
+                    DataElement dataElement = null;
+                    // Each line type is matched against its own catalogue list, using that type's
+                    // code and list-year properties on the line.
+                    switch (rigaPrevetivo.TipoElemento)
+                    {
+                        case DataElement.Tipi.ACCESSORIO:
+                            // A catalogue item matches when its Codice equals the line's code and,
+                            // for a non-zero line year, its AnnoListino equals that year; for a
+                            // line year of 0 the item's archive AnnoCorrente is compared with 0
+                            // instead.
+                            dataElement = doc.Archivio.Accessori.Find(item => item.Codice == rigaPrevetivo.AccessorioCodice
+                                && (rigaPrevetivo.AccessorioAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AccessorioAnnoListino);
+                            break;
+                        case DataElement.Tipi.AMPLIFICATORE_TV:
+                            dataElement = doc.Archivio.AmplificatoriTV.Find(item => item.Codice == rigaPrevetivo.AmplificatoreTVCodice
+                                 && (rigaPrevetivo.AmplificatoreTVAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AmplificatoreTVAnnoListino);
+                            break;
+                        case DataElement.Tipi.AMPLIFICATORE_SAT:
+                            dataElement = doc.Archivio.AmplificatoriSAT.Find(item => item.Codice == rigaPrevetivo.AmplificatoreSATCodice
+                                && (rigaPrevetivo.AmplificatoreSATAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AmplificatoreSATAnnoListino);
+                            break;
+                        case DataElement.Tipi.ANTENNA:
+                            dataElement = doc.Archivio.Antenne.Find(item => item.Codice == rigaPrevetivo.AntennaCodice
+                                && (rigaPrevetivo.AntennaAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AntennaAnnoListino);
+                            break;
+                        case DataElement.Tipi.CAVO:
+                            dataElement = doc.Archivio.Cavi.Find(item => item.Codice == rigaPrevetivo.CavoCodice
+                                && (rigaPrevetivo.CavoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.CavoAnnoListino);
+                            break;
+                        case DataElement.Tipi.CENTRALINO:
+                            dataElement = doc.Archivio.Centralini.Find(item => item.Codice == rigaPrevetivo.CentralinoCodice
+                                && (rigaPrevetivo.CentralinoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.CentralinoAnnoListino);
+                            break;
+                        case DataElement.Tipi.DERIVATORE:
+                            dataElement = doc.Archivio.Derivatori.Find(item => item.Codice == rigaPrevetivo.DerivatoreCodice
+                                 && (rigaPrevetivo.DerivatoreAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.DerivatoreAnnoListino);
+                            break;
+                        case DataElement.Tipi.DERIVATORE_OTTICO:
+                            dataElement = doc.Archivio.DerivatoriOttici.Find(item => item.Codice == rigaPrevetivo.DerivatoreOtticoCodice
+                                 && (rigaPrevetivo.DerivatoreOtticoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.DerivatoreOtticoAnnoListino);
+                            break;
+                        case DataElement.Tipi.DIVISORE:
+                            dataElement = doc.Archivio.Divisori.Find(item => item.Codice == rigaPrevetivo.DivisoreCodice
+                                 && (rigaPrevetivo.DivisoreAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.DivisoreAnnoListino);
+                            break;
+                        case DataElement.Tipi.DIVISORE_OTTICO:
+                            dataElement = doc.Archivio.DivisoriOttici.Find(item => item.Codice == rigaPrevetivo.DivisoreOtticoCodice
+                                 && (rigaPrevetivo.DivisoreOtticoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.DivisoreOtticoAnnoListino);
+                            break;
+                        case DataElement.Tipi.FIBRA_OTTICA:
+                            dataElement = doc.Archivio.FibreOttiche.Find(item => item.Codice == rigaPrevetivo.FibraOtticaCodice
+                                 && (rigaPrevetivo.FibraOtticaAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.FibraOtticaAnnoListino);
+                            break;
+                        case DataElement.Tipi.LNB:
+                            dataElement = doc.Archivio.LNBs.Find(item => item.Codice == rigaPrevetivo.LNBCodice
+                                 && (rigaPrevetivo.LNBAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.LNBAnnoListino);
+                            break;
+                        case DataElement.Tipi.LNB_OTTICO:
+                            dataElement = doc.Archivio.LNBOttici.Find(item => item.Codice == rigaPrevetivo.LNBOtticoCodice
+                                 && (rigaPrevetivo.LNBOtticoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.LNBOtticoAnnoListino);
+                            break;
+                        case DataElement.Tipi.MIX_DEMIX:
+                            dataElement = doc.Archivio.MixDemixes.Find(item => item.Codice == rigaPrevetivo.MixDemixCodice
+                                 && (rigaPrevetivo.MixDemixAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.MixDemixAnnoListino);
+                            break;
+                        case DataElement.Tipi.PARABOLA:
+                            dataElement = doc.Archivio.Parabole.Find(item => item.Codice == rigaPrevetivo.ParabolaCodice
+                                 && (rigaPrevetivo.ParabolaAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.ParabolaAnnoListino);
+                            break;
+                        case DataElement.Tipi.PRESA:
+                            dataElement = doc.Archivio.Prese.Find(item => item.Codice == rigaPrevetivo.PresaCodice
+                                 && (rigaPrevetivo.PresaAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.PresaAnnoListino);
+                            break;
+                        case DataElement.Tipi.RICEVITORE_OTTICO:
+                            dataElement = doc.Archivio.RicevitoriOttici.Find(item => item.Codice == rigaPrevetivo.RicevitoreOtticoCodice
+                                 && (rigaPrevetivo.RicevitoreOtticoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.RicevitoreOtticoAnnoListino);
+                            break;
+                        case DataElement.Tipi.SWITCH:
+                            dataElement = doc.Archivio.Switches.Find(item => item.Codice == rigaPrevetivo.SwitchCodice
+                                 && (rigaPrevetivo.SwitchAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.SwitchAnnoListino);
+                            break;
+                        case DataElement.Tipi.TRASMETTITORE_OTTICO:
+                            dataElement = doc.Archivio.TrasmettitoriOttici.Find(item => item.Codice == rigaPrevetivo.TrasmettitoreOtticoCodice
+                                 && (rigaPrevetivo.TrasmettitoreOtticoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.TrasmettitoreOtticoAnnoListino);
+                            // Line types not named in the switch fall through with dataElement
+                            // still null.
+                            break;
+                    }
+
+                    // Called once per line, so a quote with 10 lines refreshes 10 times.
+                    AggiornaPreventivo();
+                }
+
+                // The survey and test items are matched by Codice alone among the accessories,
+                // with no list-year condition.
+                DeAccessorio dea;
+                // Find returns the first accessory with that code; if none matches, the survey
+                // price stays as it was.
+                dea = doc.Archivio.Accessori.Find(item => item.Codice == preventivo.Sopralluogo.Codice);
+                if (dea != null)
+                {
+                    // Only the price is copied; the rest of the survey item is left unchanged.
+                    preventivo.Sopralluogo.Prezzo = dea.Prezzo;
+                }
+
+                // Same rule as for the survey: no match means the test price is kept.
+                dea = doc.Archivio.Accessori.Find(item => item.Codice == preventivo.Collaudo.Codice);
+                if (dea != null)
+                {
+                    preventivo.Collaudo.Prezzo = dea.Prezzo;
+                }
+            }
+
+            // Runs whether or not the logon succeeded, so the survey and test display is always
+            // refreshed.
+            AggiornaSopralluoloCollaudo();
+        }
+
+        private void btnScegliSopralluogo_Click(object sender, EventArgs e)
+        {
+            // Both choose buttons share ScegliElemento and differ only in the TipoElemento they
+            // pass.
+            ScegliElemento(TipoElemento.Sopralluogo);
+        }
+
+        private void btnScegliCollaudo_Click(object sender, EventArgs e)
+        {
+            ScegliElemento(TipoElemento.Collaudo);
+        }
+
+        private void btnCopiaPreventivo_Click(object sender, EventArgs e)
+        {
+            // The element has an empty name and is only a container for Save; only its inner XML
+            // reaches the clipboard.
+            XmlNode node = (new XmlDocument()).CreateNode(XmlNodeType.Element, "", "");
+            preventivo.Save(node);
+            // Replaces any existing clipboard content with the serialized quote as plain text.
+            Clipboard.SetText(node.InnerXml);
+            AppMessageBox.Show(ResCtrlPreventivo.RigheCopiate);
+        }
+
+        private void btnIncollaPreventivo_Click(object sender, EventArgs e)
+        {
+            // Does nothing, with no message, when the clipboard holds no text.
+            if (Clipboard.ContainsText())
+            {
+                try
+                {
+                    string contenuto = Clipboard.GetText();
+                    // A fresh empty element receives the clipboard text as its inner XML,
+                    // mirroring how the copy handler produced it.
+                    XmlNode node = (new XmlDocument()).CreateNode(XmlNodeType.Element, "", "");
+                    // Text that is not well-formed XML throws here and ends up in the catch below.
+                    node.InnerXml = contenuto;
+                    Preventivo p = new Preventivo();
+                    // Loads into a separate Preventivo so the current quote is not changed if
+                    // loading fails.
+                    p.Load(node);
+
+                    // The loaded lines are merged into the current quote by the manager instead of
+                    // replacing it, so pasting twice adds the lines twice.
+                    preventivoManger.AppendPreventivo(preventivo, p);
+                    AggiornaPreventivo();
+                    AppMessageBox.Show(ResCtrlPreventivo.RigheIncollate);
+                }
+                catch
+                {
+                    AppMessageBox.ShowError(ResCtrlPreventivo.RighePreventivoFormatoErrato);
+                }
+            }
+        }
+
+        private void btnSpostaSu_Click(object sender, EventArgs e)
+        {
+            // Moves the focused line one place up; the down button calls the same method with
+            // false.
+            Sposta(true);
+        }
+
+        private void btnSpostaGiu_Click(object sender, EventArgs e)
+        {
+            Sposta(false);
+        }
+
+        private void gridViewPreventivo_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
+        {
+            // The move buttons depend on the focused row, so their state is refreshed on each
+            // focus change.
+            RefreshButtonSposta();
+        }
+
+        private void chkRaggruppaMateriali_CheckedChanged(object sender, EventArgs e)
+        {
+            // Exactly one of the two grids is visible at a time: the grouped one when the box is
+            // checked, the line one otherwise.
+            gridPreventivo.Visible = chkRaggruppaMateriali.Checked ? false : true;
+            gridPreventivoRaggruppato.Visible = chkRaggruppaMateriali.Checked ? true : false;
+
+            // Called after the switch so the grid that has just become visible shows current data.
+            AggiornaPreventivo();
+        }
+
+        #endregion
+
+        protected override void Dispose(bool disposing)
+        {
+            // Designer-created components are released only on an explicit dispose, not during
+            // finalization.
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

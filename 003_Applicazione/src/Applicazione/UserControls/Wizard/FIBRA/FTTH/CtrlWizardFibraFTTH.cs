@@ -1,0 +1,334 @@
+/*
+ * Runs a step-by-step wizard whose pages are the child controls registered in the constructor.
+ * SetData applies the wizard defaults, saves the system's state to an XML node, passes the
+ * document to every page and then builds the single step sequence. The sequence's length and
+ * content depend on whether the system is TV, TV only or satellite, and on whether its optical
+ * receiver is DCSS. The sequence is rebuilt whenever the building page reports a change. Commit
+ * builds the system from the wizard data, and Rollback reloads the saved state and recalculates.
+ * SetData must run first, because every other path reads the document it stores.
+ */
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Xml;
+using DevExpress.Data.Extensions;
+using Applicazione.Biz;
+using Applicazione.Biz.ManagersFromWizard;
+using Applicazione.Global;
+using Applicazione.Global.Core;
+using Applicazione.UserControls.Imported;
+using Applicazione.UserControls.Wizard.Common;
+using Applicazione.UserControls.Wizard.SAT;
+using ImpiantoWizardFibraTradFTTH = Applicazione.Biz.ImpiantoWizardFibraFTTH;
+
+namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
+{
+    public partial class CtrlWizardFibraFTTH : CtrlWizard
+    {
+        protected int lastStepIndex = 0;
+
+        /// <summary>
+        /// Set only by SetData and null until then, so Commit, Rollback and CreateSequence depend
+        /// on SetData having been called with a Documento.
+        /// </summary>
+        protected Documento documento;
+
+        /// <summary>
+        /// Holds the system state that SetData saves and Rollback reads back, stored under an
+        /// element named Const.StrDati.
+        /// </summary>
+        private XmlNode xmlNodeImpianto;
+
+        public CtrlWizardFibraFTTH()
+        {
+            InitializeComponent();
+            pbxImmagineEx.Image = ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Applicazione.Global.Res.IMG_WIZ_FIBRA_FTTH);
+            // A change on the building page can change which steps apply, so it triggers a rebuild
+            // of the sequence.
+            ctrlEdificio.ModifiedData += ctrlImpiantoWizard_ModifiedData;
+            // Every page is registered here, including pages that a given sequence leaves out.
+            ctrlUCControlsCollection.Add(ctrlEdificio);
+            ctrlUCControlsCollection.Add(ctrlLunghezzeCavi);
+            ctrlUCControlsCollection.Add(ctrlCavi);
+            ctrlUCControlsCollection.Add(ctrlFibraTxRx);
+            ctrlUCControlsCollection.Add(ctrlSplitter);
+            ctrlUCControlsCollection.Add(ctrlElencoMultiswitch);
+            ctrlUCControlsCollection.Add(ctrlDivisori);
+
+            ctrlUCControlsCollection.Add(ctrlPrese);
+            ctrlUCControlsCollection.Add(ctrlAntenneTV);
+            ctrlUCControlsCollection.Add(ctrlDerivatori);
+            ctrlUCControlsCollection.Add(ctrlCentralini);
+            ctrlUCControlsCollection.Add(ctrlComponenti1SATWB); //Paraboole
+
+            // The XmlDocument serves only to create the node, which is never appended to it.
+            XmlDocument xmlDocument = new XmlDocument();
+            xmlNodeImpianto = xmlDocument.CreateNode(XmlNodeType.Element, Const.StrDati, "");
+        }
+
+        public void SetData(object obj)
+        {
+            // Any argument that is not a Documento is ignored and leaves the wizard uninitialised.
+            if(obj is Documento)
+            {
+                documento = obj as Documento;
+                // Defaults are applied before saving, so Rollback restores the defaulted state
+                // rather than the state from before the wizard opened.
+                documento.Impianto.ImpiantoWizard.ApplyDefaultData();
+                documento.Impianto.Save(xmlNodeImpianto);
+                
+                ctrlEdificio.SetData((object)documento);
+                // Unlike the other pages, the cable-length page receives the system rather than
+                // the whole document.
+                ctrlLunghezzeCavi.SetData((object)documento.Impianto);
+                ctrlCavi.SetData((object)documento);
+                ctrlFibraTxRx.SetData((object)documento);
+                ctrlSplitter.SetData((object)documento);
+                ctrlElencoMultiswitch.SetData((object)documento);
+                ctrlDivisori.SetData((object)documento);
+
+                ctrlPrese.SetData((object)documento);
+                ctrlAntenneTV.SetData((object)documento);
+                ctrlDerivatori.SetData((object)documento);
+                ctrlCentralini.SetData((object)documento);
+                ctrlComponenti1SATWB.SetData((object)documento);
+
+                // The sequence must exist before BuildSequence runs.
+                InitSequences();
+                BuildSequence();
+            }
+        }
+
+        public override void Commit()
+        {
+            ManagerFromWizardFibraFTTH tradFTTH = new ManagerFromWizardFibraFTTH(documento);
+
+            // The system is built first, and then the document's data elements are refreshed from
+            // it.
+            tradFTTH.CostruisciImpianto();
+            tradFTTH.RefreshDataElementDocumento();
+
+            documento.Impianto.ImpostaDefaultDaWizard();
+            documento.Impianto.ImpiantoWizard.Closedown();
+        }
+
+        public override void Rollback()
+        {
+            // Restores the snapshot taken in SetData and recalculates so that derived values match
+            // it again.
+            documento.Impianto.Load(xmlNodeImpianto, documento);
+            documento.Impianto.Calcola();           
+        }
+
+        public override void InitSequences()
+        {
+            ListSeqSide = new List<SeqStepSide[]>();
+            CreateSequence();
+        }
+
+        private void CreateSequence()
+        {
+            // Rebuilding always replaces the sequence with one fresh sequence at index 0 instead
+            // of adding another.
+            ListSeqSide.Clear();
+
+            //2018-06-15 Implementazione degli step dinamici
+            int n = 0;
+            // The array size is Stopped plus one enum value for each active mode, and it must
+            // equal the number of steps filled below. That means seven fixed steps, one for SAT,
+            // one more for SAT without a DCSS receiver, one for TV only and two for TV. For
+            // example, a TV-only setup with no SAT gives 7 + 2 = 9 entries, ending with AntenneTV
+            // and Centralini.
+            int lenghtStepSeq = (int)ImpiantoWizardFibraTradFTTH.Enum.StepFtth.Stopped;
+
+            if (documento.Impianto.IsTV)
+                lenghtStepSeq += (int)ImpiantoWizardFibraTradFTTH.Enum.StepFtth.TV;
+            if (documento.Impianto.IsSoloTV)
+                lenghtStepSeq += (int)ImpiantoWizardFibraTradFTTH.Enum.StepFtth.SoloTV;
+            if (documento.Impianto.IsSAT)
+                lenghtStepSeq += (int)ImpiantoWizardFibraTradFTTH.Enum.StepFtth.SAT;
+            // The multiswitch step counts only when the system is SAT and its optical receiver is
+            // not DCSS.
+            if (documento.Impianto.IsSAT)
+            {
+                if (!documento.Impianto.ImpiantoWizard.RicevitoreOttico.IsDCSS)
+                {
+                    lenghtStepSeq += (int) ImpiantoWizardFibraTradFTTH.Enum.StepFtth.SubSAT;
+                }
+
+            }
+
+            //Seq0
+            SeqStepSide[] seq = new SeqStepSide[lenghtStepSeq];
+            // Steps are appended in the order the user sees them, and n must end equal to the
+            // array length.
+            seq[n++] = NewStepFibraTxRx();
+            seq[n++] = NewStepDivisori();
+            seq[n++] = NewStepEdificio();
+            seq[n++] = NewStepLunghezzeCavi();
+            seq[n++] = NewStepCavi();
+            // The dish step sits between the cable and splitter steps.
+            if(documento.Impianto.IsSAT)
+                seq[n++] = NewStepParabole();
+            seq[n++] = NewStepSplitter();
+            if (documento.Impianto.IsSAT)
+            {
+                if (!documento.Impianto.ImpiantoWizard.RicevitoreOttico.IsDCSS)
+                {
+                    seq[n++] = NewStepElencoMultiswitch();
+                }
+                
+            }
+            seq[n++] = NewStepPrese();
+            // The derivatori step is added for TV-only systems, not for the general TV flag.
+            if (documento.Impianto.IsSoloTV)
+                seq[n++] = NewStepDerivatori();
+            if (documento.Impianto.IsTV)
+            {
+                seq[n++] = NewStepAntenneTV();
+                seq[n++] = NewStepCentralini();
+            }
+
+            ListSeqSide.Add(seq);//0
+            // The sequence becomes the current one straight away, replacing any earlier one.
+            CurrentSeqSide = seq;
+        }
+
+        /// <summary>
+        /// Each NewStep method pairs a page with its LoadData method as the step's data-compilation
+        /// callback, and a new step object is created on every rebuild.
+        /// </summary>
+        private SeqStepSide NewStepCentralini()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlCentralini,
+                DataCompilationFunc = ctrlCentralini.LoadData
+            };
+            return step;
+        }
+
+        private SeqStepSide NewStepEdificio()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlEdificio,
+                DataCompilationFunc = ctrlEdificio.LoadData
+            };
+            return step;
+        }
+
+        /// <summary>
+        /// The dish step uses the satellite components page.
+        /// </summary>
+        private SeqStepSide NewStepParabole()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlComponenti1SATWB,
+                DataCompilationFunc = ctrlComponenti1SATWB.LoadData
+            };
+            return step;
+        }
+
+        private SeqStepSide NewStepLunghezzeCavi()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlLunghezzeCavi,
+                DataCompilationFunc = ctrlLunghezzeCavi.LoadData
+            };
+            return step;
+        }
+
+        private SeqStepSide NewStepCavi()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlCavi,
+                DataCompilationFunc = ctrlCavi.LoadData
+            };
+            return step;
+        }
+
+        private SeqStepSide NewStepFibraTxRx()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlFibraTxRx,
+                DataCompilationFunc = ctrlFibraTxRx.LoadData
+            };
+            return step;
+        }
+
+        private SeqStepSide NewStepSplitter()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlSplitter,
+                DataCompilationFunc = ctrlSplitter.LoadData
+            };
+            return step;
+        }
+
+        
+        private SeqStepSide NewStepElencoMultiswitch()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlElencoMultiswitch,
+                DataCompilationFunc = ctrlElencoMultiswitch.LoadData
+            };
+            return step;
+        }
+
+        private SeqStepSide NewStepDivisori()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlDivisori,
+                DataCompilationFunc = ctrlDivisori.LoadData
+            };
+            return step;
+        }
+
+        private SeqStepSide NewStepDerivatori()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlDerivatori,
+                DataCompilationFunc = ctrlDerivatori.LoadData
+            };
+            return step;
+        }
+
+        private SeqStepSide NewStepPrese()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlPrese,
+                DataCompilationFunc = ctrlPrese.LoadData
+            };
+            return step;
+        }
+
+        private SeqStepSide NewStepAntenneTV()
+        {
+            SeqStepSide step = new SeqStepSide
+            {
+                Ctrl = ctrlAntenneTV,
+                DataCompilationFunc = ctrlAntenneTV.LoadData
+            };
+            return step;
+        }
+
+        /// <summary>
+        /// Only the step sequence is recreated here, and BuildSequence is not called again.
+        /// </summary>
+        private void ctrlImpiantoWizard_ModifiedData(object sender, ModifiedDataEventArgs e)
+        {
+            CreateSequence();
+        }
+    }
+}

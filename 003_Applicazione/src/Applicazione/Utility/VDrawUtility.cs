@@ -1,0 +1,495 @@
+/*
+ * Two public save methods run the same sequence, and the class's other members support it. Each
+ * one asks for a target with a SaveFileDialog and shows a wait form. It then routes the control's
+ * Progress callbacks through vdraw_Progress, OnProgressBar and ProgressBarEvent into that form's
+ * OnProgress. With that in place it changes the document for the save: layers are locked, image
+ * paths are cut to bare names and some formats get an added white rectangle. It saves with the
+ * VectorDraw provider chosen by the filter index, copies the image files beside the saved drawing,
+ * undoes the temporary changes, and reports the result in a dialog. Both progress handlers are
+ * detached in finally, so repeated saves do not stack subscriptions.
+ */
+namespace Applicazione.Utility
+{
+    using Solrozo.ControlStyles;
+    using System;
+    using System.IO;
+    using System.Windows.Forms;
+    using VectorDraw.Professional.Control;
+    using VectorDraw.Professional.vdFigures;
+
+    /// <summary>
+    /// Holds no state across calls except the ProgressBarEvent subscriptions, which each save
+    /// method adds and removes around its own save.
+    /// </summary>
+    public class VDrawUtility
+    {
+        /// <summary>
+        /// Subscribed only for the length of one save, by the wait form's OnProgress handler.
+        /// </summary>
+        protected event EventHandler<ProgressBarEventArgs> ProgressBarEvent;
+
+        /// <summary>
+        /// Raises ProgressBarEvent with a null sender. The null-conditional call makes it do
+        /// nothing when no save is in progress and nobody is subscribed.
+        /// </summary>
+        protected void OnProgressBar(ProgressBarEventArgs e)
+        {
+            this.ProgressBarEvent?.Invoke(null, e);
+        }
+
+        /// <summary>
+        /// Adds a white rectangle around everything in the active layout and returns it, so the
+        /// caller can remove it again after the export.
+        /// </summary>
+        public static vdRect AddFrame(VectorDraw.Professional.vdObjects.vdDocument vdDoc)
+        {
+            VectorDraw.Geometry.Box box = vdDoc.ActiveLayOut.Entities.GetBoundingBox(true, false);
+            vdRect item = new vdRect();
+            item.SetUnRegisterDocument(vdDoc);
+            item.setDocumentDefaults();
+            item.PenColor = new VectorDraw.Professional.vdObjects.vdColor(System.Drawing.Color.White);
+            // The margin on each side is 20% of the extent. For a box with Left 0, Bottom 0, Width
+            // 100 and Height 50, the margins are 20 and 10, the corner is (-20, -10) and the
+            // rectangle is 140 by 70.
+            double num = Math.Abs(box.Width) * 0.2;
+            double num2 = Math.Abs(box.Height) * 0.2;
+            double left = box.Left - num;
+            double bottom = box.Bottom - num2;
+            // The insertion point is the lower-left corner, moved out by one margin on each axis,
+            // so the full margin is added twice to width and height.
+            item.InsertionPoint = new VectorDraw.Geometry.gPoint(left, bottom);
+            item.Width = box.Width + (2.0 * num);
+            item.Height = box.Height + (2.0 * num2);
+            // The rectangle is added to the live entity list, so it stays part of the drawing
+            // until RemoveFrame takes it out.
+            vdDoc.ActiveLayOut.Entities.AddItem(item);
+            return item;
+        }
+
+        /// <summary>
+        /// Takes the rectangle made by AddFrame back out of the active layout's entities; the
+        /// Boolean result of RemoveItem is ignored.
+        /// </summary>
+        private static void RemoveFrame(VectorDraw.Professional.vdObjects.vdDocument vdDoc, vdRect rect)
+        {
+            bool flag = vdDoc.ActiveLayOut.Entities.RemoveItem(rect);
+        }
+
+        /// <summary>
+        /// Runs the whole save on the UI thread. Returning from the dialog with anything other than
+        /// OK ends the method with no change to the document.
+        /// </summary>
+        public void SalvaSuFileCyvelia(VectorDrawBaseControl vdControl, string fileName)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Title = Applicazione.Language.ResStringhe.SalvaSuFile;
+                dialog.FileName = fileName;
+                // The filter's one-based position, as returned by FilterIndex, selects the case in
+                // the switch below, so reordering or inserting entries here changes which provider
+                // each choice uses.
+                dialog.Filter = "Formato Nativo VectorDraw Multi Layout (*.vdwl)|*.vdwl|Formato Nativo VectorDraw Single Layout (*.vdwx)|*.vdwx|Formato AutoCAD (*.dwg)|*.dwg|AutoCAD R14 (*.dxf)|*.dxf|AutoCAD 2013 (*.dxf)|*.dxf|AutoCAD 2013 (*.dwg)|*.dwg|AutoCAD 2010 (*.dwg)|*.dwg|AutoCAD 2010 (*.dxf)|*.dxf";
+                dialog.RestoreDirectory = true;
+                dialog.OverwritePrompt = true;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    // The wait form is disposed when this block ends, after the handlers have been
+                    // detached in finally.
+                    using (FormAttesaGenerazioneLayout FormSalvataggioInCorso = new FormAttesaGenerazioneLayout())
+                    {
+                        FormSalvataggioInCorso.Message = string.Format(Language.ResStringhe.SalvataggioInCorso, Path.GetFileName(dialog.FileName));
+                        // Refresh forces an immediate repaint, so the message is drawn before the
+                        // blocking save starts.
+                        FormSalvataggioInCorso.Show();
+                        FormSalvataggioInCorso.Refresh();
+                        // Progress flows from vdControl.Progress to vdraw_Progress, then to
+                        // OnProgressBar and ProgressBarEvent, and finally to the form's
+                        // OnProgress.
+                        this.ProgressBarEvent += new EventHandler<ProgressBarEventArgs>(FormSalvataggioInCorso.OnProgress);
+                        vdControl.Progress += new ProgressEventHandler(this.vdraw_Progress);
+                        // Sets the active layout's background to white before saving.
+                        vdControl.ActiveDocument.ActiveLayOut.BkColorEx = System.Drawing.Color.White;
+                        try
+                        {
+                            string str6;
+                            string directoryName;
+                            int count;
+                            bool[] flagArray;
+                            int num4;
+                            string[] strArray;
+                            string str5 = dialog.FileName;
+                            // flag gates every image step: the subfolder, the short image names,
+                            // the copying and the restoring of the original names.
+                            bool flag = (dialog.FilterIndex < 3) ? true : ((dialog.FilterIndex >0) ? true : false);
+                            if (flag)
+                            {
+                                // When the document has images, the file goes into a new folder
+                                // named after the file. Picking D:\work\plan.dwg saves
+                                // D:\work\plan\plan.dwg.
+                                if (vdControl.ActiveDocument.Images.Count > 0)
+                                {
+                                    string directorycce = Path.GetDirectoryName(str5);
+                                    str6 = Path.GetFileNameWithoutExtension(str5);
+                                    string directoryName2 = Path.Combine(directorycce, str6);
+                                    fileName = Path.GetFileName(str5);
+                                    if (!Directory.Exists(directoryName2))
+                                    {
+                                        DirectoryInfo cctry = Directory.CreateDirectory(directoryName2);
+                                    }
+                                    // From here on str5 may differ from dialog.FileName. The
+                                    // success message shows str5, while the error messages show
+                                    // the name that was picked.
+                                    str5 = Path.Combine(directoryName2, fileName);
+                                }
+                            }
+                            // directoryName is the folder that actually receives the drawing,
+                            // which is the target for the image copies below.
+                            directoryName = Path.GetDirectoryName(str5);
+                            count = vdControl.ActiveDocument.Layers.Count;
+                            flagArray = new bool[count];
+                            // Each layer's current Lock value is stored by index before all layers
+                            // are locked, so the restore loop needs the same layer count and
+                            // order.
+                            for (int i = 0; i < count; i++)
+                            {
+                                flagArray[i] = vdControl.ActiveDocument.Layers[i].Lock;
+                                vdControl.ActiveDocument.Layers[i].Lock = true;
+                            }
+                            num4 = vdControl.ActiveDocument.Images.Count;
+                            strArray = new string[num4];
+                            // Each image's full path is kept in strArray, and the document gets
+                            // the bare file name, so the saved file refers to images by name
+                            // alone.
+                            if (flag)
+                            {
+                                for (int j = 0; j < num4; j++)
+                                {
+                                    strArray[j] = vdControl.ActiveDocument.Images[j].FileName;
+                                    vdControl.ActiveDocument.Images[j].FileName = Path.GetFileName(strArray[j]);
+                                }
+                            }
+                            vdRect rect = null;
+                            bool flag2 = false;
+                            // Each case picks an IoProvider; flag2 keeps SaveAs's Boolean result
+                            // and stays false when no case matches.
+                            switch (dialog.FilterIndex)
+                            {
+                                // In this method the first four cases purge the document's blocks
+                                // before saving; the purge counts are not used.
+                                case 1:
+                                    int cctryy = vdControl.ActiveDocument.Blocks.Purge();
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_Multi_Layout);
+                                    break;
+
+                                case 2:
+                                    int cctrycs = vdControl.ActiveDocument.Blocks.Purge();
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_Single_Layout);
+                                    break;
+
+                                case 3:
+                                    int cctry7 = vdControl.ActiveDocument.Blocks.Purge();
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DWG_Format);
+                                    break;
+
+                                case 4:
+                                    vdControl.ActiveDocument.Blocks.Purge();
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DXF_Format);
+                                    break;
+
+                                case 5:
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    break;
+
+                                case 6:
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DWG_Format);
+                                    break;
+
+                                case 7:
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DXF_Format);
+                                    break;
+
+                                case 8:
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    break;
+
+                                case 9:
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DXF_Format);
+                                    break;
+                                // These cases add the white frame first; rect records it so it can
+                                // be removed after the save.
+                                case 10:
+                                    rect = AddFrame(vdControl.ActiveDocument);
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DWG_Format);
+                                    break;
+
+                                case 11:
+                                    rect = AddFrame(vdControl.ActiveDocument);
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    break;
+
+                                case 12:
+                                    rect = AddFrame(vdControl.ActiveDocument);
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.Acad_2010_DWG_Format);
+                                    break;
+
+                                case 13:
+                                    rect = AddFrame(vdControl.ActiveDocument);
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.Acad_2010_DXF_Format);
+                                    break;
+                            }
+                            // Images are copied only after a successful save. A missing source
+                            // file is skipped, and an image already in the target folder is left
+                            // as it is rather than overwritten.
+                            if (flag && flag2)
+                            {
+                                for (int k = 0; k < strArray.Length; k++)
+                                {
+                                    string destFileName = Path.Combine(directoryName, Path.GetFileName(strArray[k]));
+                                    if (File.Exists(strArray[k]) && !File.Exists(destFileName))
+                                    {
+                                        File.Copy(strArray[k], destFileName);
+                                    }
+                                }
+                            }
+                            // Removing the frame right after the save leaves the drawing on screen
+                            // as it was.
+                            if (rect != null)
+                            {
+                                RemoveFrame(vdControl.ActiveDocument, rect);
+                            }
+                            // Puts back each layer's lock state from flagArray, in the same index
+                            // order in which it was recorded.
+                            for (int i = 0; i < count; i++)
+                            {
+                                vdControl.ActiveDocument.Layers[i].Lock = flagArray[i];
+                            }
+                            // Gives each image its original full path again, matched by index to
+                            // strArray.
+                            if (flag)
+                            {
+                                for (int i = 0; i < num4; i++)
+                                {
+                                    vdControl.ActiveDocument.Images[i].FileName = strArray[i];
+                                }
+                            }
+                            // A false return from SaveAs gives the plain error message; an
+                            // exception instead reaches the catch below, whose message includes
+                            // the exception text.
+                            if (flag2)
+                            {
+                                ControlStyles.MessageDialog(string.Format(Language.ResStringhe.DisegnoSalvatoCorrettamente, str5));
+                            }
+                            else
+                            {
+                                ControlStyles.ErrorDialog(string.Format(Language.ResStringhe.ErroreSalvataggio, dialog.FileName));
+                            }
+                        }
+                        catch (Exception exception)
+                        {
+                            ControlStyles.ErrorDialog(string.Format(Language.ResStringhe.ErroreSalvataggioDettagli, dialog.FileName, exception.Message));
+                        }
+                        finally
+                        {
+                            // Removing a new delegate built on the same target and method detaches
+                            // the handler added earlier, because delegates compare by target and
+                            // method.
+                            this.ProgressBarEvent -= new EventHandler<ProgressBarEventArgs>(FormSalvataggioInCorso.OnProgress);
+                            vdControl.Progress -= new ProgressEventHandler(this.vdraw_Progress);
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same sequence as SalvaSuFileCyvelia, with a shorter filter list, no block purge and the
+        /// frame added in the cases from 6 upward.
+        /// </summary>
+        public void SalvaSuFile(VectorDrawBaseControl vdControl, string fileName)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.Title = Applicazione.Language.ResStringhe.SalvaSuFile;
+                dialog.FileName = fileName;
+                // The filter positions map to the cases below in order, starting at 1.
+                dialog.Filter = "Formato Nativo VectorDraw Multi Layout (*.vdml)|*.vdml|Formato Nativo VectorDraw Single Layout (*.vdsx)|*.vdsx|Formato AutoCAD (*.dwg)|*.dwg|AutoCAD R14 (*.dxf)|*.dxf|AutoCAD 2013 (*.dxf)|*.dxf";
+                dialog.RestoreDirectory = true;
+                dialog.OverwritePrompt = true;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    using (FormAttesaGenerazioneLayout FormSalvataggioInCorso = new FormAttesaGenerazioneLayout())
+                    {
+                        FormSalvataggioInCorso.Message = string.Format(Language.ResStringhe.SalvataggioInCorso, Path.GetFileName(dialog.FileName));
+                        FormSalvataggioInCorso.Show();
+                        FormSalvataggioInCorso.Refresh();
+                        this.ProgressBarEvent += new EventHandler<ProgressBarEventArgs>(FormSalvataggioInCorso.OnProgress);
+                        vdControl.Progress += new ProgressEventHandler(this.vdraw_Progress);
+                        vdControl.ActiveDocument.ActiveLayOut.BkColorEx = System.Drawing.Color.White;
+                        try
+                        {
+                            string str6;
+                            string directoryName;
+                            int count;
+                            bool[] flagArray;
+                            int num4;
+                            string[] strArray;
+                            string str5 = dialog.FileName;
+                            // flag controls the image-folder, short-name, copy and restore steps,
+                            // as in the other save method.
+                            bool flag = (dialog.FilterIndex < 3) ? true : ((dialog.FilterIndex > 0) ? true : false);
+                            if (flag)
+                            {
+                                // When images exist, the drawing goes into a subfolder named after
+                                // the chosen file, for example D:\work\plan\plan.dwg.
+                                if (vdControl.ActiveDocument.Images.Count > 0)
+                                {
+                                    string directorycc = Path.GetDirectoryName(str5);
+                                    str6 = Path.GetFileNameWithoutExtension(str5);
+                                    string directoryName2 = Path.Combine(directorycc, str6);
+                                    fileName = Path.GetFileName(str5);
+                                    if (!Directory.Exists(directoryName2))
+                                    {
+                                        DirectoryInfo cctry = Directory.CreateDirectory(directoryName2);
+                                    }
+                                    str5 = Path.Combine(directoryName2, fileName);
+                                }
+                            }
+                            // This folder receives both the drawing and the copied image files.
+                            directoryName = Path.GetDirectoryName(str5);
+                            count = vdControl.ActiveDocument.Layers.Count;
+                            flagArray = new bool[count];
+                            // The layers' previous lock values are saved in flagArray so that the
+                            // loop further down can restore them by index.
+                            for (int i = 0; i < count; i++)
+                            {
+                                flagArray[i] = vdControl.ActiveDocument.Layers[i].Lock;
+                                vdControl.ActiveDocument.Layers[i].Lock = true;
+                            }
+                            num4 = vdControl.ActiveDocument.Images.Count;
+                            strArray = new string[num4];
+                            // The document keeps only bare image names while it saves; strArray
+                            // holds the full paths for copying and restoring.
+                            if (flag)
+                            {
+                                for (int j = 0; j < num4; j++)
+                                {
+                                    strArray[j] = vdControl.ActiveDocument.Images[j].FileName;
+                                    vdControl.ActiveDocument.Images[j].FileName = Path.GetFileName(strArray[j]);
+                                }
+                            }
+                            vdRect rect = null;
+                            bool flag2 = false;
+                            // The selected filter index picks the provider; flag2 stays false if
+                            // no case matches.
+                            switch (dialog.FilterIndex)
+                            {
+                                case 1:
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_Multi_Layout);
+                                    break;
+
+                                case 2:
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_Single_Layout);
+                                    break;
+
+                                case 3:
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DWG_Format);
+                                    break;
+
+                                case 4:
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DXF_Format);
+                                    break;
+
+                                case 5:
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    break;
+
+                                // The cases from 6 upward add the temporary white frame before
+                                // saving and keep it in rect for removal.
+                                case 6:
+                                    rect = AddFrame(vdControl.ActiveDocument);
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DWG_Format);
+                                    break;
+
+                                case 7:
+                                    rect = AddFrame(vdControl.ActiveDocument);
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    break;
+
+                                case 8:
+                                    rect = AddFrame(vdControl.ActiveDocument);
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.Acad_2010_DWG_Format);
+                                    break;
+
+                                case 9:
+                                    rect = AddFrame(vdControl.ActiveDocument);
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.Acad_2010_DXF_Format);
+                                    break;
+                            }
+                            // Copying needs a successful save; existing destination files are not
+                            // replaced, and missing sources are skipped.
+                            if (flag && flag2)
+                            {
+                                for (int k = 0; k < strArray.Length; k++)
+                                {
+                                    string destFileName = Path.Combine(directoryName, Path.GetFileName(strArray[k]));
+                                    if (File.Exists(strArray[k]) && !File.Exists(destFileName))
+                                    {
+                                        File.Copy(strArray[k], destFileName);
+                                    }
+                                }
+                            }
+                            // Takes the temporary frame back out after the save.
+                            if (rect != null)
+                            {
+                                RemoveFrame(vdControl.ActiveDocument, rect);
+                            }
+                            // Restores each layer's recorded lock state.
+                            for (int i = 0; i < count; i++)
+                            {
+                                vdControl.ActiveDocument.Layers[i].Lock = flagArray[i];
+                            }
+                            if (flag)
+                            {
+                                for (int i = 0; i < num4; i++)
+                                {
+                                    vdControl.ActiveDocument.Images[i].FileName = strArray[i];
+                                }
+                            }
+                            // The success message names str5, which may be the subfolder path, not
+                            // the name picked in the dialog.
+                            if (flag2)
+                            {
+                                ControlStyles.MessageDialog(string.Format(Language.ResStringhe.DisegnoSalvatoCorrettamente, str5));
+                            }
+                            else
+                            {
+                                ControlStyles.ErrorDialog(string.Format(Language.ResStringhe.ErroreSalvataggio, dialog.FileName));
+                            }
+                        }
+                        catch (Exception exception)
+                        {
+                            ControlStyles.ErrorDialog(string.Format(Language.ResStringhe.ErroreSalvataggioDettagli, dialog.FileName, exception.Message));
+                        }
+                        finally
+                        {
+                            this.ProgressBarEvent -= new EventHandler<ProgressBarEventArgs>(FormSalvataggioInCorso.OnProgress);
+                            vdControl.Progress -= new ProgressEventHandler(this.vdraw_Progress);
+                        }
+                    }
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Handler for the VectorDraw control's Progress event, attached only during a save; it
+        /// passes the percent on and does not use jobDescription.
+        /// </summary>
+        protected void vdraw_Progress(object sender, long percent, string jobDescription)
+        {
+            // The percent is put into the localized format string and also passed as a number, so
+            // the wait form gets both text and value.
+            OnProgressBar(new ProgressBarEventArgs(string.Format(Language.ControlliUtenti.EsportazioneFileInCorso, percent), percent, false));
+        }
+    }
+}

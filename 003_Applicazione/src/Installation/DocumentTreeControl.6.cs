@@ -1,0 +1,8 @@
+namespace Installation
+{
+    using DevExpress.XtraEditors;
+
+    public partial class DocumentTreeControl : XtraUserControl, ILabelProvider, IDocumentContainer
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace Installation
+{
+	internal interface IRefreshable
+	{
+		/// <summary>
+		/// Internal contract; what a refresh recomputes is left to each implementer.
+		/// </summary>
+		void Refresh();
+	}
+}

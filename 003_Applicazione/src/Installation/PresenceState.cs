@@ -1,0 +1,11 @@
+namespace Installation
+{
+	/// <summary>
+	/// Implicit values 0 and 1; keep member order stable.
+	/// </summary>
+	public enum PresenceState
+	{
+		Value0,
+		Value1
+	}
+}

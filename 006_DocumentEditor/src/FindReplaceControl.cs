@@ -1,0 +1,263 @@
+using System;
+using SubSystems.TE;
+using System.Windows.Forms;
+
+namespace DocumentEditor {
+    public partial class FindReplaceControl: UserControl {
+        /// <summary>
+        /// Holds the editor that every search and replace call goes through. SetEditor must be
+        /// called before any button is used, because the methods below use this field without a
+        /// null check.
+        /// </summary>
+        private Tern editor;
+
+        private bool showReplace;
+        public FindReplaceControl() {
+            {
+                // The flag is read before InitializeComponent, but UpdateReplacePage runs only
+                // afterwards, because replacePage is created inside InitializeComponent.
+                this.showReplace = EmbeddedDataReader.ReadInt32(24952) != 0;
+                this.components = default(System.ComponentModel.IContainer);
+                InitializeComponent();
+                this.UpdateReplacePage();
+            }
+        }
+
+        public void SetEditor(Tern d) {
+            {
+                this.editor = d;
+            }
+        }
+
+        /// <summary>
+        /// Searches from the caret itself. When the message box is answered with the stored result,
+        /// the caret moves to a fixed position and Find calls itself again, so each retry shows a
+        /// new dialog.
+        /// </summary>
+        public void Find() {
+            {
+                // A search text whose length equals the stored value ends the call before the
+                // editor is touched.
+                if (EmbeddedDataReader.ReadInt32(24580) == this.searchTextEdit.Text.Length) {
+                    return;
+                }
+
+                string d = this.searchTextEdit.Text;
+                int e = EmbeddedDataReader.ReadInt32(24584);
+                // The option bits are OR-ed onto the base flags, so checking both boxes sends both
+                // bits in one call.
+                if (this.firstOptionCheckEdit.Checked) {
+                    e |= EmbeddedDataReader.ReadInt32(24588);
+                }
+
+                if (this.secondOptionCheckEdit.Checked) {
+                    e |= EmbeddedDataReader.ReadInt32(24592);
+                }
+
+                int f = this.editor.TerGetCaretPos();
+                int g = this.editor.TerSearchReplace2(d, string.Empty, e, f, EmbeddedDataReader.ReadInt32(24596));
+                if (g != EmbeddedDataReader.ReadInt32(24600) ? EmbeddedDataReader.ReadInt32(24608) != 0 : f > EmbeddedDataReader.ReadInt32(24604)) {
+                    System.Windows.Forms.DialogResult l = System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovato, ExportMessages.Trova, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24612));
+                    if (EmbeddedDataReader.ReadInt32(24616) == ((int) l)) {
+                        this.editor.TerSetCaretPos(EmbeddedDataReader.ReadInt32(24620));
+                        this.Find();
+                    }
+                } else {
+                    System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovatoSTOP, ExportMessages.Trova, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24624));
+                }
+
+                // Only Find returns focus to the find-next button. FindNext and FindPrevious leave
+                // focus where it was.
+                bool v = this.findNextButton.Focus();
+            }
+        }
+
+        private void Replace() {
+            {
+                if (EmbeddedDataReader.ReadInt32(24628) == this.searchTextEdit.Text.Length) {
+                    return;
+                }
+
+                string d = this.searchTextEdit.Text;
+                string e = this.replaceTextEdit.Text;
+                string f = this.editor.TerGetTextSel();
+                // This is an exact ordinal string comparison that ignores both option checkboxes,
+                // so a selection has to match the search text character for character before it is
+                // replaced.
+                if (f == d) {
+                    int i = this.editor.TerGetCaretPos();
+                    int j = EmbeddedDataReader.ReadInt32(24632);
+                    if (this.firstOptionCheckEdit.Checked) {
+                        j |= EmbeddedDataReader.ReadInt32(24636);
+                    }
+
+                    if (this.secondOptionCheckEdit.Checked) {
+                        j |= EmbeddedDataReader.ReadInt32(24640);
+                    }
+
+                    int z = this.editor.TerSearchReplace2(string.Empty, e, j, i, i + d.Length - EmbeddedDataReader.ReadInt32(24644));
+                    // Moves the caret forward by the replacement's length, so the following Find
+                    // starts beyond the inserted text.
+                    bool ad = this.editor.TerSetCaretPos(this.editor.TerGetCaretPos() + e.Length);
+                }
+
+                // Find runs even when nothing was replaced, so the first click on a non-matching
+                // selection only moves to the next match.
+                this.Find();
+            }
+        }
+
+        private void ReplaceAll() {
+            {
+                if (EmbeddedDataReader.ReadInt32(24648) == this.searchTextEdit.Text.Length) {
+                    return;
+                }
+
+                string d = this.searchTextEdit.Text;
+                string e = this.replaceTextEdit.Text;
+                int f = EmbeddedDataReader.ReadInt32(24652);
+                if (this.firstOptionCheckEdit.Checked) {
+                    f |= EmbeddedDataReader.ReadInt32(24656);
+                }
+
+                if (this.secondOptionCheckEdit.Checked) {
+                    f |= EmbeddedDataReader.ReadInt32(24660);
+                }
+
+                int g = EmbeddedDataReader.ReadInt32(24664);
+                if (this.firstOptionCheckEdit.Checked) {
+                    f |= EmbeddedDataReader.ReadInt32(24668);
+                }
+
+                if (this.secondOptionCheckEdit.Checked) {
+                    f |= EmbeddedDataReader.ReadInt32(24672);
+                }
+
+                // Starts at the caret, so text before the caret is never replaced, and no
+                // wrap-around prompt is shown here.
+                int h = this.editor.TerGetCaretPos();
+                while ((h < EmbeddedDataReader.ReadInt32(24696) ? 1 : 0) == EmbeddedDataReader.ReadInt32(24700)) {
+                    h = this.editor.TerSearchReplace2(d, string.Empty, f, h, EmbeddedDataReader.ReadInt32(24676));
+                    if ((h < EmbeddedDataReader.ReadInt32(24680) ? 1 : 0) == EmbeddedDataReader.ReadInt32(24684)) {
+                        int v = this.editor.TerSearchReplace2(string.Empty, e, g, h, h + d.Length - EmbeddedDataReader.ReadInt32(24688));
+                        // Moves the search start past the inserted text, so a replacement that
+                        // contains the search text is not found again.
+                        h += e.Length - EmbeddedDataReader.ReadInt32(24692);
+                    }
+                }
+            }
+        }
+
+        public void FindNext() {
+            {
+                if (EmbeddedDataReader.ReadInt32(24704) == this.searchTextEdit.Text.Length) {
+                    return;
+                }
+
+                string d = this.searchTextEdit.Text;
+                int e = EmbeddedDataReader.ReadInt32(24708);
+                if (this.firstOptionCheckEdit.Checked) {
+                    e |= EmbeddedDataReader.ReadInt32(24712);
+                }
+
+                if (this.secondOptionCheckEdit.Checked) {
+                    e |= EmbeddedDataReader.ReadInt32(24716);
+                }
+
+                // Unlike Find, the search start is the caret shifted by a stored offset.
+                int f = this.editor.TerGetCaretPos() + EmbeddedDataReader.ReadInt32(24720);
+                int g = this.editor.TerSearchReplace2(d, string.Empty, e, f, EmbeddedDataReader.ReadInt32(24724));
+                if (g != EmbeddedDataReader.ReadInt32(24728) ? EmbeddedDataReader.ReadInt32(24736) != 0 : f > EmbeddedDataReader.ReadInt32(24732)) {
+                    System.Windows.Forms.DialogResult l = System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovato, ExportMessages.TrovaSuccessivo, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24740));
+                    if (EmbeddedDataReader.ReadInt32(24744) == ((int) l)) {
+                        bool v = this.editor.TerSetCaretPos(EmbeddedDataReader.ReadInt32(24748));
+                        this.FindNext();
+                    }
+                } else {
+                    System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovatoSTOP, ExportMessages.Trova, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24752));
+                }
+            }
+        }
+
+        private void FindPrevious() {
+            {
+                if (EmbeddedDataReader.ReadInt32(24756) == this.searchTextEdit.Text.Length) {
+                    return;
+                }
+
+                string d = this.searchTextEdit.Text;
+                int e = EmbeddedDataReader.ReadInt32(24760);
+                if (this.firstOptionCheckEdit.Checked) {
+                    e |= EmbeddedDataReader.ReadInt32(24764);
+                }
+
+                if (this.secondOptionCheckEdit.Checked) {
+                    e |= EmbeddedDataReader.ReadInt32(24768);
+                }
+
+                int f = this.editor.TerGetCaretPos();
+                int g = this.editor.TerSearchReplace2(d, string.Empty, e, f, EmbeddedDataReader.ReadInt32(24772));
+                // The fallback test compares the caret with the buffer length, because a backward
+                // search wraps from the end of the document.
+                if (g != EmbeddedDataReader.ReadInt32(24776) ? EmbeddedDataReader.ReadInt32(24780) != 0 : f < this.editor.GetTerBuffer().Length) {
+                    System.Windows.Forms.DialogResult l = System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovatoFine, ExportMessages.TrovaPrecedente, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24784));
+                    if (EmbeddedDataReader.ReadInt32(24788) == ((int) l)) {
+                        // Puts the caret at the end of the buffer so that the recursive call
+                        // searches the whole document backwards.
+                        this.editor.TerSetCaretPos(this.editor.GetTerBuffer().Length);
+                        this.FindPrevious();
+                    }
+                } else {
+                    System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovatoSTOP, ExportMessages.Trova, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24792));
+                }
+            }
+        }
+
+        private void UpdateReplacePage() {
+            {
+                this.replacePage.PageVisible = this.showReplace;
+            }
+        }
+
+        public bool MostraSostituisci {
+            get {
+                return this.showReplace;
+            }
+            // The tab visibility changes as soon as this is set, not at the next layout.
+            set {
+                this.showReplace = value;
+                this.UpdateReplacePage();
+            }
+        }
+
+        private void findButton_Click(object d, EventArgs e) {
+            {
+                this.Find();
+            }
+        }
+
+        private void replaceButton_Click(object d, EventArgs e) {
+            {
+                this.Replace();
+            }
+        }
+
+        private void replaceAllButton_Click(object d, EventArgs e) {
+            {
+                this.ReplaceAll();
+            }
+        }
+
+        private void findNextButton_Click(object d, EventArgs e) {
+            {
+                this.FindNext();
+            }
+        }
+
+        private void findPreviousButton_Click(object d, EventArgs e) {
+            {
+                this.FindPrevious();
+            }
+        }
+    }
+}
