@@ -1,0 +1,473 @@
+// Stands in for DevExpress (DevExpress.XtraEditors editors): each editor hosts the nearest Windows Forms control,
+// holds its EditValue and raises EditValueChanging/EditValueChanged when the user or the code changes it.
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class BaseEdit : BaseControl
+    {
+        RepositoryItem properties;
+        object editValue;
+        protected bool Syncing;
+
+        public BaseEdit() { properties = CreateRepositoryItem(); properties.PropertiesChanged += PropertiesChangedHandler; }
+
+        protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
+        public RepositoryItem Properties => properties;
+
+        internal BaseEdit Adopt(RepositoryItem item)
+        {
+            properties.PropertiesChanged -= PropertiesChangedHandler;
+            properties = item;
+            properties.PropertiesChanged += PropertiesChangedHandler;
+            OnPropertiesChanged();
+            SyncDisplay();
+            return this;
+        }
+
+        void PropertiesChangedHandler(object sender, EventArgs e) => OnPropertiesChanged();
+        protected virtual void OnPropertiesChanged() { }
+        protected virtual void SyncDisplay() { }
+        protected virtual object ConvertValue(object value) => value;
+
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+
+        public virtual object EditValue
+        {
+            get => editValue;
+            set => SetEditValue(value, true);
+        }
+
+        // Stores a value (from the code, or from the user when refreshDisplay is false) and raises the events.
+        protected void SetEditValue(object value, bool refreshDisplay)
+        {
+            value = ConvertValue(value);
+            if (Equals(editValue, value)) { if (refreshDisplay) SyncDisplay(); return; }
+            var changing = new ChangingEventArgs(editValue, value);
+            OnEditValueChanging(changing);
+            if (changing.Cancel) { SyncDisplay(); return; }
+            editValue = changing.NewValue;
+            if (refreshDisplay) SyncDisplay();
+            OnEditValueChanged();
+        }
+
+        protected virtual void OnEditValueChanging(ChangingEventArgs e)
+        {
+            EditValueChanging?.Invoke(this, e);
+            properties.RaiseEditValueChanging(this, e);
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            properties.RaiseEditValueChanged(this, EventArgs.Empty);
+        }
+
+        public virtual string DisplayText => properties.GetDisplayText(EditValue);
+        public bool IsModified { get; set; }
+        public object OldEditValue { get; protected set; }
+        public virtual void Reset() => EditValue = null;
+    }
+
+    public class TextEdit : BaseEdit
+    {
+        protected readonly Control Inner;
+
+        public TextEdit()
+        {
+            Inner = CreateInner();
+            Host(Inner);
+            Inner.TextChanged += (s, e) => { if (!Syncing) OnUserText(Inner.Text); };
+            Size = new Size(100, 20);
+            OnPropertiesChanged();
+        }
+
+        protected virtual Control CreateInner() => new TextBox();
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
+        public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
+        protected TextBoxBase Box => Inner as TextBoxBase;
+
+        protected virtual void OnUserText(string text)
+        {
+            object value = text;
+            var mask = Properties.Mask;
+            if (mask.MaskType == MaskType.Numeric && decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d))
+                value = EditValue is IConvertible && !(EditValue is string) ? Convert.ChangeType(d, EditValue.GetType()) : d;
+            else if (mask.MaskType == MaskType.DateTime && DateTime.TryParse(text, out var dt))
+                value = dt;
+            SetEditValue(value, false);
+            IsModified = true;
+            OnTextChanged(EventArgs.Empty);
+        }
+
+        protected override void SyncDisplay()
+        {
+            Syncing = true;
+            try { Inner.Text = DisplayText; } finally { Syncing = false; }
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            if (Inner == null) return;
+            if (Box != null)
+            {
+                Box.ReadOnly = Properties.ReadOnly;
+                Box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
+            }
+            if (Inner is TextBox t) { t.PasswordChar = Properties.PasswordChar; t.CharacterCasing = Properties.CharacterCasing; }
+        }
+
+        public override string Text
+        {
+            get => Inner?.Text ?? "";
+            set { if (Inner != null) EditValue = value; }
+        }
+
+        public void SelectAll() { if (Box != null) Box.SelectAll(); else if (Inner is ComboBox c) c.SelectAll(); }
+        public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
+        public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
+        public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
+        public void DeselectAll() { if (Box != null) Box.SelectionLength = 0; }
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Inner.Focus(); }
+    }
+
+    public class ButtonEdit : TextEdit
+    {
+        readonly FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false, Margin = Padding.Empty, Padding = Padding.Empty };
+
+        public ButtonEdit()
+        {
+            if (ShowsButtons) { Controls.Add(buttons); buttons.SendToBack(); Inner.BringToFront(); }
+            OnPropertiesChanged();
+        }
+
+        protected virtual bool ShowsButtons => true;
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
+        public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
+
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+
+        public void PerformClick(EditorButton button)
+        {
+            var e = new ButtonPressedEventArgs(button);
+            ButtonPressed?.Invoke(this, e);
+            Properties.RaiseButtonPressed(this, e);
+            ButtonClick?.Invoke(this, e);
+            Properties.RaiseButtonClick(this, e);
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (Inner == null || buttons == null) return;
+            if (Box != null) Box.ReadOnly = Properties.ReadOnly || Properties.TextEditStyle == TextEditStyles.DisableTextEditor;
+            Inner.Visible = Properties.TextEditStyle != TextEditStyles.HideTextEditor;
+            if (!ShowsButtons) return;
+            buttons.Controls.Clear();
+            foreach (var b in Properties.Buttons)
+            {
+                if (!b.Visible) continue;
+                var eb = b;
+                var w = new Button { Text = eb.Glyph, Image = eb.Image, Enabled = eb.Enabled && !Properties.ReadOnly, Width = eb.Width > 0 ? eb.Width : 20, Height = 20, Margin = Padding.Empty, TabStop = false, Tag = eb };
+                w.Click += (s, e) => PerformClick(eb);
+                buttons.Controls.Add(w);
+            }
+        }
+    }
+
+    public class MemoEdit : TextEdit
+    {
+        protected override Control CreateInner() => new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical };
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
+        public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
+        public string[] Lines { get => ((TextBox)Inner).Lines; set => EditValue = string.Join(Environment.NewLine, value ?? new string[0]); }
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (Inner is TextBox t) { t.ScrollBars = Properties.ScrollBars; t.WordWrap = Properties.WordWrap; }
+        }
+    }
+
+    public class SpinEdit : ButtonEdit
+    {
+        NumericUpDown Spin => (NumericUpDown)Inner;
+
+        public SpinEdit()
+        {
+            Spin.ValueChanged += (s, e) => { if (!Syncing) OnUserValue(); };
+            SetEditValue(0m, true);
+        }
+
+        protected override Control CreateInner() => new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue, TextAlign = HorizontalAlignment.Right };
+        protected override bool ShowsButtons => false;
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
+        public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
+
+        public decimal Value { get => ToDecimal(EditValue); set => EditValue = value; }
+
+        static decimal ToDecimal(object v)
+        {
+            if (v == null || v == DBNull.Value) return 0m;
+            try { return Convert.ToDecimal(v, CultureInfo.CurrentCulture); } catch (FormatException) { return 0m; } catch (OverflowException) { return 0m; }
+        }
+
+        protected override object ConvertValue(object value) => value == null || value == DBNull.Value ? value : ToDecimal(value);
+
+        decimal Clamp(decimal v)
+        {
+            var p = Properties;
+            if (p.MinValue == p.MaxValue) return v;
+            return Math.Max(p.MinValue, Math.Min(p.MaxValue, v));
+        }
+
+        void OnUserValue()
+        {
+            var v = Clamp(Spin.Value);
+            if (!Properties.IsFloatValue) v = Math.Round(v);
+            SetEditValue(v, v != Spin.Value);
+            IsModified = true;
+        }
+
+        protected override void OnUserText(string text) { }
+
+        protected override void SyncDisplay()
+        {
+            if (Inner == null) return;
+            Syncing = true;
+            try { var v = Value; Spin.DecimalPlaces = Places(v); Spin.Value = v; } finally { Syncing = false; }
+        }
+
+        int Places(decimal v)
+        {
+            var n = Properties.Mask.DecimalPlaces;
+            if (n >= 0) return Math.Min(n, 10);
+            if (!Properties.IsFloatValue) return 0;
+            var scale = (decimal.GetBits(v)[3] >> 16) & 0xFF;
+            return Math.Min(Math.Max(scale, Spin.DecimalPlaces), 6);
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (Inner == null) return;
+            Spin.ReadOnly = Properties.ReadOnly;
+            Spin.InterceptArrowKeys = !Properties.ReadOnly;
+            Spin.Increment = Properties.Increment;
+            SyncDisplay();
+        }
+    }
+
+    // The drop-down editors: a ComboBox shows the items, EditValue holds the value of the selected one.
+    public abstract class PopupBaseEdit : ButtonEdit
+    {
+        protected ComboBox Combo => (ComboBox)Inner;
+
+        protected PopupBaseEdit()
+        {
+            Combo.SelectedIndexChanged += (s, e) => { if (!Syncing) OnUserSelect(); };
+            OnPropertiesChanged();
+        }
+
+        protected override Control CreateInner() => new ComboBox { IntegralHeight = false };
+        protected override bool ShowsButtons => false;
+
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged;
+
+        protected abstract IList ItemList { get; }
+        protected virtual object ValueOf(object item) => item;
+        protected virtual int IndexOfValue(object value) => value == null ? -1 : ItemList.IndexOf(value);
+        protected virtual bool ListOnly => true;
+
+        public int SelectedIndex
+        {
+            get => IndexOfValue(EditValue);
+            set => EditValue = value >= 0 && value < ItemList.Count ? ValueOf(ItemList[value]) : null;
+        }
+
+        public object SelectedItem
+        {
+            get { var i = SelectedIndex; return i >= 0 ? ItemList[i] : null; }
+            set { var i = ItemList.IndexOf(value); EditValue = i >= 0 ? ValueOf(value) : value; }
+        }
+
+        void OnUserSelect()
+        {
+            var i = Combo.SelectedIndex;
+            if (i < 0) return;
+            SetEditValue(ValueOf(ItemList[i]), false);
+            IsModified = true;
+        }
+
+        protected override void OnUserText(string text)
+        {
+            if (ListOnly || Combo.SelectedIndex >= 0 && Combo.Text == Combo.Items[Combo.SelectedIndex].ToString()) return;
+            SetEditValue(text, false);
+        }
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void SyncDisplay()
+        {
+            if (Inner == null) return;
+            Syncing = true;
+            try
+            {
+                var i = IndexOfValue(EditValue);
+                Combo.SelectedIndex = i;
+                if (i < 0 && !ListOnly) Combo.Text = DisplayText;
+            }
+            finally { Syncing = false; }
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (Inner == null || ItemList == null) return;
+            Syncing = true;
+            try
+            {
+                Combo.DropDownStyle = ListOnly ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+                Combo.Enabled = !Properties.ReadOnly;
+                Combo.BeginUpdate();
+                Combo.Items.Clear();
+                foreach (var item in ItemList) Combo.Items.Add(item ?? "");
+                Combo.EndUpdate();
+            }
+            finally { Syncing = false; }
+            SyncDisplay();
+        }
+
+        public void ShowPopup() => Combo.DroppedDown = true;
+        public void ClosePopup() => Combo.DroppedDown = false;
+    }
+
+    public class ComboBoxEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemComboBox();
+        public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
+        protected override IList ItemList => Properties.Items;
+        protected override bool ListOnly => Properties.TextEditStyle != TextEditStyles.Standard;
+    }
+
+    public class ImageComboBoxEdit : ComboBoxEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemImageComboBox();
+        public new RepositoryItemImageComboBox Properties => (RepositoryItemImageComboBox)base.Properties;
+        protected override IList ItemList => Properties.Items;
+        protected override object ValueOf(object item) => ((ImageComboBoxItem)item).Value;
+        protected override int IndexOfValue(object value) => Properties.Items.IndexOf(Properties.Items.GetItem(value));
+        protected override bool ListOnly => true;
+        public new ImageComboBoxItem SelectedItem { get => (ImageComboBoxItem)base.SelectedItem; set => base.SelectedItem = value; }
+    }
+
+    public class LookUpEdit : PopupBaseEdit
+    {
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEdit();
+        public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)base.Properties;
+        protected override bool ListOnly => true;
+        protected override IList ItemList => Rows();
+        IList Rows()
+        {
+            var ds = Properties?.DataSource;
+            if (ds is System.ComponentModel.IListSource ls) return ls.GetList();
+            return ds as IList ?? new object[0];
+        }
+        object Field(object item, string member)
+        {
+            if (string.IsNullOrEmpty(member) || item == null) return item;
+            var p = System.ComponentModel.TypeDescriptor.GetProperties(item).Find(member, true);
+            return p == null ? item : p.GetValue(item);
+        }
+        protected override object ValueOf(object item) => Field(item, Properties.ValueMember);
+        protected override int IndexOfValue(object value)
+        {
+            var list = ItemList;
+            for (int i = 0; i < list.Count; i++) if (Equals(ValueOf(list[i]), value)) return i;
+            return -1;
+        }
+        protected override void OnPropertiesChanged()
+        {
+            base.OnPropertiesChanged();
+            if (Inner == null || Properties == null) return;
+            Syncing = true;
+            try
+            {
+                var list = ItemList;
+                Combo.Items.Clear();
+                foreach (var item in list) Combo.Items.Add(Convert.ToString(Field(item, Properties.DisplayMember)));
+            }
+            finally { Syncing = false; }
+            SyncDisplay();
+        }
+        public object GetColumnValue(string fieldName) { var i = SelectedIndex; return i >= 0 ? Field(ItemList[i], fieldName) : null; }
+    }
+
+    public class CheckEdit : BaseEdit
+    {
+        readonly CheckBox box = new CheckBox();
+
+        public CheckEdit()
+        {
+            Host(box);
+            box.CheckStateChanged += (s, e) => { if (!Syncing) SetEditValue(box.CheckState == CheckState.Indeterminate ? Properties.ValueGrayed : box.Checked ? Properties.ValueChecked : Properties.ValueUnchecked, false); };
+            SetEditValue(Properties.ValueUnchecked, true);
+            Size = new Size(75, 19);
+        }
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckEdit();
+        public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
+
+        public event EventHandler CheckedChanged;
+        public event EventHandler CheckStateChanged;
+
+        public bool Checked { get => CheckState == CheckState.Checked; set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
+
+        public CheckState CheckState
+        {
+            get
+            {
+                var v = EditValue;
+                if (Equals(v, Properties.ValueChecked) || v is bool b && b) return CheckState.Checked;
+                if (Equals(v, Properties.ValueUnchecked) || v is bool) return CheckState.Unchecked;
+                return Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
+            }
+            set => EditValue = value == CheckState.Checked ? Properties.ValueChecked : value == CheckState.Unchecked ? Properties.ValueUnchecked : Properties.ValueGrayed;
+        }
+
+        public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
+
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            CheckedChanged?.Invoke(this, EventArgs.Empty);
+            CheckStateChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void SyncDisplay()
+        {
+            Syncing = true;
+            try { box.ThreeState = Properties.AllowGrayed; box.CheckState = CheckState; } finally { Syncing = false; }
+        }
+
+        protected override void OnPropertiesChanged()
+        {
+            box.Text = Properties.Caption;
+            box.AutoCheck = !Properties.ReadOnly;
+        }
+    }
+}

@@ -1,0 +1,109 @@
+// Stands in for DevExpress (DevExpress.XtraEditors.Controls): editor buttons, combo items and their collections, editor event args.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Drawing;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    // A list that tells its editor when it changes, so the editor shows the new items.
+    public class NotifyingCollection<T> : Collection<T>
+    {
+        public event EventHandler CollectionChanged;
+        public void AddRange(IEnumerable<T> items) { foreach (var i in items) Add(i); }
+        protected void OnChanged() => CollectionChanged?.Invoke(this, EventArgs.Empty);
+        protected override void InsertItem(int index, T item) { base.InsertItem(index, item); OnChanged(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
+        protected override void SetItem(int index, T item) { base.SetItem(index, item); OnChanged(); }
+        protected override void ClearItems() { base.ClearItems(); OnChanged(); }
+    }
+
+    public class EditorButton
+    {
+        public EditorButton() : this(ButtonPredefines.Combo) { }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind, string caption) : this(kind) { Caption = caption; }
+        public ButtonPredefines Kind { get; set; }
+        public string Caption { get; set; } = "";
+        public bool Visible { get; set; } = true;
+        public bool Enabled { get; set; } = true;
+        public int Width { get; set; } = -1;
+        public bool IsLeft { get; set; }
+        public Image Image { get; set; }
+        public string ToolTip { get; set; } = "";
+        public object Tag { get; set; }
+        public int Index { get; internal set; }
+        internal string Glyph => Caption.Length > 0 ? Caption : Kind == ButtonPredefines.Ellipsis ? "..." : Kind == ButtonPredefines.Plus ? "+" : Kind == ButtonPredefines.Glyph ? "" : "\u25BE";
+    }
+
+    public class EditorButtonCollection : NotifyingCollection<EditorButton>
+    {
+        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); for (int i = 0; i < Count; i++) this[i].Index = i; }
+    }
+
+    public class ComboBoxItemCollection : NotifyingCollection<object>
+    {
+        public void AddRange(object[] items) => base.AddRange(items);
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+    }
+
+    public class ImageComboBoxItem
+    {
+        public ImageComboBoxItem() { }
+        public ImageComboBoxItem(object value) { Value = value; Description = value?.ToString() ?? ""; }
+        public ImageComboBoxItem(string description, object value) { Description = description; Value = value; }
+        public ImageComboBoxItem(string description, int imageIndex) { Description = description; Value = description; ImageIndex = imageIndex; }
+        public ImageComboBoxItem(string description, object value, int imageIndex) : this(description, value) { ImageIndex = imageIndex; }
+        public string Description { get; set; } = "";
+        public object Value { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public override string ToString() => Description;
+    }
+
+    public class ImageComboBoxItemCollection : NotifyingCollection<ImageComboBoxItem>
+    {
+        public void AddRange(ImageComboBoxItem[] items) => base.AddRange(items);
+        public void Add(object value) => Add(new ImageComboBoxItem(value));
+        public void BeginUpdate() { }
+        public void EndUpdate() { }
+        public ImageComboBoxItem GetItem(object value)
+        {
+            foreach (var i in this) if (Equals(i.Value, value) || (i.Value != null && value != null && i.Value.ToString() == value.ToString() && i.Value.GetType() != value.GetType() && IsNumber(i.Value) && IsNumber(value))) return i;
+            return null;
+        }
+        static bool IsNumber(object o) => o is int || o is long || o is short || o is byte || o is double || o is float || o is decimal || o is Enum;
+    }
+
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
+        public EditorButton Button { get; }
+    }
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    public class ChangingEventArgs : System.ComponentModel.CancelEventArgs
+    {
+        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
+        public object OldValue { get; }
+        public object NewValue { get; set; }
+    }
+    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
+
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo() { }
+        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; Caption = fieldName; }
+        public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
+        public string FieldName { get; set; } = "";
+        public string Caption { get; set; } = "";
+        public int Width { get; set; }
+        public bool Visible { get; set; } = true;
+    }
+
+    public class LookUpColumnInfoCollection : NotifyingCollection<LookUpColumnInfo>
+    {
+        public void AddRange(LookUpColumnInfo[] items) => base.AddRange(items);
+    }
+}

@@ -1,0 +1,132 @@
+// Stands in for DevExpress (DevExpress.XtraEditors.Repository): the settings of an editor, shared by a standalone
+// editor (its Properties) and by grid cells (ColumnEdit). An editor is told when its settings change.
+using System;
+using System.ComponentModel;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItem : Component
+    {
+        bool readOnly;
+        internal event EventHandler PropertiesChanged;
+        protected void OnPropertiesChanged() => PropertiesChanged?.Invoke(this, EventArgs.Empty);
+
+        public string Name { get; set; } = "";
+        public object Tag { get; set; }
+        public bool ReadOnly { get => readOnly; set { readOnly = value; OnPropertiesChanged(); } }
+        public bool AutoHeight { get; set; } = true;
+        public bool AllowFocused { get; set; } = true;
+        public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public FormatInfo EditFormat { get; } = new FormatInfo();
+
+        public event EventHandler EditValueChanged;
+        public event ChangingEventHandler EditValueChanging;
+        internal void RaiseEditValueChanged(object editor, EventArgs e) => EditValueChanged?.Invoke(editor, e);
+        internal void RaiseEditValueChanging(object editor, ChangingEventArgs e) => EditValueChanging?.Invoke(editor, e);
+
+        // The standalone editor that shows these settings (grid cells use it for in-place editing).
+        public virtual BaseEdit CreateEditor() => null;
+
+        public virtual string GetDisplayText(object editValue) => DisplayFormat.GetDisplayText(editValue);
+    }
+
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        int maxLength;
+        char passwordChar;
+        public MaskProperties Mask { get; } = new MaskProperties();
+        public int MaxLength { get => maxLength; set { maxLength = value; OnPropertiesChanged(); } }
+        public char PasswordChar { get => passwordChar; set { passwordChar = value; OnPropertiesChanged(); } }
+        public System.Windows.Forms.CharacterCasing CharacterCasing { get; set; }
+        public string NullText { get; set; } = "";
+        public override BaseEdit CreateEditor() => new TextEdit().Adopt(this);
+        public override string GetDisplayText(object editValue)
+        {
+            if (Mask.UseMaskAsDisplayFormat && editValue is IFormattable f && !string.IsNullOrEmpty(Mask.EditMask))
+                return f.ToString(Mask.EditMask, null);
+            return base.GetDisplayText(editValue);
+        }
+    }
+
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        TextEditStyles textEditStyle;
+        public RepositoryItemButtonEdit() { Buttons.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+        public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; OnPropertiesChanged(); } }
+        public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
+        internal void RaiseButtonPressed(object editor, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(editor, e);
+        internal void RaiseButtonClick(object editor, ButtonPressedEventArgs e) => ButtonClick?.Invoke(editor, e);
+        public override BaseEdit CreateEditor() => new ButtonEdit().Adopt(this);
+    }
+
+    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
+    {
+        decimal minValue, maxValue;
+        public decimal MinValue { get => minValue; set { minValue = value; OnPropertiesChanged(); } }
+        public decimal MaxValue { get => maxValue; set { maxValue = value; OnPropertiesChanged(); } }
+        public decimal Increment { get; set; } = 1m;
+        public bool IsFloatValue { get; set; } = true;
+        public override BaseEdit CreateEditor() => new SpinEdit().Adopt(this);
+    }
+
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    {
+        public RepositoryItemComboBox() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+        public int DropDownRows { get; set; } = 7;
+        public override BaseEdit CreateEditor() => new ComboBoxEdit().Adopt(this);
+    }
+
+    public class RepositoryItemImageComboBox : RepositoryItemComboBox
+    {
+        public RepositoryItemImageComboBox() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
+        public object SmallImages { get; set; }
+        public object LargeImages { get; set; }
+        public override BaseEdit CreateEditor() => new ImageComboBoxEdit().Adopt(this);
+        public override string GetDisplayText(object editValue) => Items.GetItem(editValue)?.Description ?? base.GetDisplayText(editValue);
+    }
+
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        string caption = "";
+        public string Caption { get => caption; set { caption = value ?? ""; OnPropertiesChanged(); } }
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
+        public object ValueGrayed { get; set; }
+        public bool AllowGrayed { get; set; }
+        public override BaseEdit CreateEditor() => new CheckEdit().Adopt(this);
+    }
+
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    {
+        public System.Windows.Forms.ScrollBars ScrollBars { get; set; } = System.Windows.Forms.ScrollBars.Vertical;
+        public bool WordWrap { get; set; } = true;
+        public override BaseEdit CreateEditor() => new MemoEdit().Adopt(this);
+    }
+
+    public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
+    {
+        public RepositoryItemLookUpEdit() { Columns.CollectionChanged += (s, e) => OnPropertiesChanged(); }
+        object dataSource;
+        public object DataSource { get => dataSource; set { dataSource = value; OnPropertiesChanged(); } }
+        public string DisplayMember { get; set; } = "";
+        public string ValueMember { get; set; } = "";
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public bool ShowHeader { get; set; } = true;
+        public bool ShowFooter { get; set; } = true;
+        public override BaseEdit CreateEditor() => new LookUpEdit().Adopt(this);
+    }
+}
