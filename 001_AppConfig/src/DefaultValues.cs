@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using App.Documents;
 
 namespace App.Config
 {
@@ -17,7 +18,7 @@ namespace App.Config
                 Byte[] nameBytes = Convert.FromBase64String(resName);
                 resName = System.Text.Encoding.UTF8.GetString(nameBytes, 0, nameBytes.Length);
                 Stream strm = Assembly.GetExecutingAssembly().GetManifestResourceStream(resName);
-                data = ResourceReader.Load(8L * 12L + 1L, strm);
+                data = ResourceDecryptor.DecodeWithFallback(8L * 12L + 1L, strm);
             }
         }
 

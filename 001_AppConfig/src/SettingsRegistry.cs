@@ -1,4 +1,5 @@
 using System;
+using App.Documents;
 
 namespace App.Config
 {
@@ -14,7 +15,7 @@ namespace App.Config
 				byte[] bytes = Convert.FromBase64String(text);
 				text = System.Text.Encoding.UTF8.GetString(bytes, 0, bytes.Length);
 				System.IO.Stream manifestResourceStream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(text);
-				StringBytes = ResourceReader.ReadBytes(97L, manifestResourceStream);
+				StringBytes = ResourceDecryptor.DecodeWithFallback(97L, manifestResourceStream);
 			}
 		}
 
