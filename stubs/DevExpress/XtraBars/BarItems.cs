@@ -4,6 +4,8 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
 {
@@ -67,6 +69,47 @@ namespace DevExpress.XtraBars
             base.ApplyTo(view);
             if (view is ToolStripButton button) button.Checked = isChecked;
             else if (view is ToolStripMenuItem menuItem) menuItem.Checked = isChecked;
+        }
+    }
+
+    /// <summary>An editor in a bar: each link hosts the editor its Edit settings create.</summary>
+    public class BarEditItem : BarItem
+    {
+        private object editValue;
+        private int editWidth = 100;
+
+        public event EventHandler EditValueChanged;
+
+        public RepositoryItem Edit { get; set; }
+        public int EditWidth { get => editWidth; set { editWidth = value; UpdateViews(); } }
+        public object EditValue
+        {
+            get => editValue;
+            set
+            {
+                if (Equals(editValue, value)) return;
+                editValue = value;
+                foreach (ToolStripItem view in views)
+                    if (view is ToolStripControlHost host && host.Control is BaseEdit editor) editor.EditValue = value;
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu)
+        {
+            BaseEdit editor = Edit?.CreateEditor() ?? new TextEdit();
+            editor.EditValue = editValue;
+            editor.EditValueChanged += (s, e) => EditValue = editor.EditValue;
+            ToolStripControlHost host = new ToolStripControlHost(editor) { AutoSize = false };
+            yield return Register(host, link);
+        }
+
+        protected override void ApplyTo(ToolStripItem view)
+        {
+            view.Enabled = Enabled;
+            view.Available = IsVisible;
+            view.ToolTipText = string.IsNullOrEmpty(Hint) ? Caption : Hint;
+            view.Width = editWidth;
         }
     }
 

@@ -32,6 +32,12 @@ namespace DevExpress.XtraBars
         }
     }
 
+    /// <summary>The editor settings a manager or ribbon holds for its edit items.</summary>
+    public class BarRepositoryItems : Collection<DevExpress.XtraEditors.Repository.RepositoryItem>
+    {
+        public void AddRange(DevExpress.XtraEditors.Repository.RepositoryItem[] items) { foreach (var item in items) Add(item); }
+    }
+
     public class BarItems : Collection<BarItem>
     {
         private readonly Action<BarItem> added;
@@ -80,7 +86,7 @@ namespace DevExpress.XtraBars
         public BarDockControls DockControls { get; }
         public BarItems Items { get; }
         public BarManagerCategoryCollection Categories { get; } = new BarManagerCategoryCollection();
-        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public BarRepositoryItems RepositoryItems { get; } = new BarRepositoryItems();
         public Control Form { get => form; set { form = value; LayoutBars(); } }
         public Bar MainMenu { get; set; }
         public Bar StatusBar { get; set; }

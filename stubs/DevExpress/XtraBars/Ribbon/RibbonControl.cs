@@ -121,7 +121,7 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageCollection Pages { get; }
         public BarItems Items { get; }
         public BarManagerCategoryCollection Categories { get; } = new BarManagerCategoryCollection();
-        public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
+        public BarRepositoryItems RepositoryItems { get; } = new BarRepositoryItems();
         public RibbonQuickAccessToolbar Toolbar { get; }
         public BarButtonItem ExpandCollapseItem { get; }
         public RibbonStatusBar StatusBar { get; set; }
