@@ -2,7 +2,6 @@ using System;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Commands;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit.API.Native;
 

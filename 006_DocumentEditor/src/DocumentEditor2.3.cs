@@ -11,7 +11,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 
 using DevExpress.Utils;
-using DevExpress.XtraBars.Localization;
 
 using SubSystems;
 using SubSystems.TE;

@@ -7,10 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking2010.Customization;
-using DevExpress.XtraBars.Docking2010.Base;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 
 namespace DocumentEditor
 {

@@ -1,10 +1,7 @@
 using DevExpress.Data;
 using DevExpress.LookAndFeel;
-using DevExpress.Printing.ExportHelpers;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Docking2010.Views;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

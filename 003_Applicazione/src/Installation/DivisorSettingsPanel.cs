@@ -8,7 +8,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraEditors.Mask;
 using VectorDraw.Geometry;
-using DevExpress.XtraPrinting.Drawing;
 using System.Management;
 using VectorDraw.Professional.vdCollections;
 using DevExpress.Utils;

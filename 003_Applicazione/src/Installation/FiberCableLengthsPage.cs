@@ -9,7 +9,6 @@ using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using System.Collections.Generic;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.Office.Utils;
 namespace Installation
 {
 	public class FiberCableLengthsPage : WizardPageBase , IWizardStep

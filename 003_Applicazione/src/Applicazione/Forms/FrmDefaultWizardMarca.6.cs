@@ -11,7 +11,6 @@ using VectorDraw.Professional.vdObjects;
 using Applicazione.Libreria;
 using Applicazione.Database;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Alerter;
 
 using au = Applicazione.Libreria.Auto;
 using System.Data.SQLite;

@@ -10,8 +10,6 @@ using Applicazione.Common.Structural;
 using Applicazione.Common.Utils;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Commands;
-using DevExpress.XtraRichEdit.Layout;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 
