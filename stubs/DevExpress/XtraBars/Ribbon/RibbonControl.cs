@@ -101,6 +101,8 @@ namespace DevExpress.XtraBars.Ribbon
         private ShowPageHeadersMode showPageHeadersMode;
         private RibbonQuickAccessToolbarLocation toolbarLocation;
         private DefaultBoolean showApplicationButton;
+        private Control applicationButtonDropDownControl;
+        private string applicationButtonText;
 
         public RibbonControl()
         {
@@ -136,8 +138,8 @@ namespace DevExpress.XtraBars.Ribbon
         public ShowPageHeadersMode ShowPageHeadersMode { get => showPageHeadersMode; set { showPageHeadersMode = value; Rebuild(); } }
 
         /// <summary>The control the application button shows (the backstage view).</summary>
-        public Control ApplicationButtonDropDownControl { get; set; }
-        public string ApplicationButtonText { get; set; }
+        public Control ApplicationButtonDropDownControl { get => applicationButtonDropDownControl; set { applicationButtonDropDownControl = value; Rebuild(); } }
+        public string ApplicationButtonText { get => applicationButtonText; set { applicationButtonText = value; Rebuild(); } }
 
         public bool Minimized { get => minimized; set { minimized = value; body.Visible = !value; UpdateHeight(); } }
 
