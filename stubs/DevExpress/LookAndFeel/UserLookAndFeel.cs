@@ -15,10 +15,12 @@ namespace DevExpress.LookAndFeel
         public void SetSkinStyle(string skinName) => SkinName = skinName;
     }
 
-    public class DefaultLookAndFeel : Component
+    public class DefaultLookAndFeel : Component, ISupportInitialize
     {
         public DefaultLookAndFeel() { }
         public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
         public UserLookAndFeel LookAndFeel => UserLookAndFeel.Default;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -11,6 +11,8 @@ namespace DevExpress.Utils
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseImage { get; set; }
+        public bool UseImageAlign { get; set; }
+        public bool UseImageList { get; set; }
     }
 
     public class TextOptions
@@ -33,5 +35,20 @@ namespace DevExpress.Utils
         public Color BorderColor { get; set; }
         public Image Image { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
+        public ContentAlignment ImageAlign { get; set; } = ContentAlignment.MiddleCenter;
+        public object ImageList { get; set; }
+        public FontStyle FontStyleDelta { get; set; }
+        public int FontSizeDelta { get; set; }
+
+        public void Assign(AppearanceObject source)
+        {
+            Font = source.Font; ForeColor = source.ForeColor; BackColor = source.BackColor; BackColor2 = source.BackColor2;
+            BorderColor = source.BorderColor; Image = source.Image; GradientMode = source.GradientMode; ImageAlign = source.ImageAlign;
+            ImageList = source.ImageList; FontStyleDelta = source.FontStyleDelta; FontSizeDelta = source.FontSizeDelta;
+            TextOptions.HAlignment = source.TextOptions.HAlignment; TextOptions.VAlignment = source.TextOptions.VAlignment;
+            TextOptions.WordWrap = source.TextOptions.WordWrap; TextOptions.Trimming = source.TextOptions.Trimming;
+        }
+
+        public void Reset() => Assign(new AppearanceObject());
     }
 }

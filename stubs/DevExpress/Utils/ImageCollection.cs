@@ -1,4 +1,6 @@
-// Stands in for DevExpress (DevExpress.Utils.ImageCollection, ToolTipController): a list of images, a tooltip holder.
+// Stands in for DevExpress (DevExpress.Utils.ImageCollection, its resource streamer, ToolTipController): a list of
+// images, and a tooltip holder over the Windows Forms ToolTip.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -6,12 +8,32 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public class ImageCollection : Component
+    public enum ToolTipIconType { None, Application, Error, Exclamation, Hand, Information, Question, Warning, WindLogo, Asterisk }
+    public enum ToolTipType { Default, Standard, SuperTip }
+
+    // The images of an ImageCollection as a designer resource stores them.
+    [Serializable]
+    public class ImageCollectionStreamer
+    {
+        public List<Image> Images { get; } = new List<Image>();
+    }
+
+    public class ImageCollection : Component, ISupportInitialize
     {
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public List<Image> Images { get; } = new List<Image>();
         public Size ImageSize { get; set; } = new Size(16, 16);
+
+        public ImageCollectionStreamer ImageStream
+        {
+            get { var s = new ImageCollectionStreamer(); s.Images.AddRange(Images); return s; }
+            set { Images.Clear(); if (value != null) Images.AddRange(value.Images); }
+        }
+
+        public void AddImage(Image image) => Images.Add(image);
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class ToolTipController : Component
@@ -19,6 +41,10 @@ namespace DevExpress.Utils
         readonly ToolTip tip = new ToolTip();
         public ToolTipController() { }
         public ToolTipController(IContainer container) { container?.Add(this); }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
+        public ToolTipType ToolTipType { get; set; }
+        public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
         public void SetToolTip(Control control, string text) => tip.SetToolTip(control, text);
         public string GetToolTip(Control control) => tip.GetToolTip(control);
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }

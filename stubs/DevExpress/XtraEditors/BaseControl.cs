@@ -9,7 +9,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public class StyleController : Component
+    public class StyleController : Component, ISupportInitialize
     {
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
@@ -21,6 +21,8 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class BaseControl : Control
@@ -32,6 +34,8 @@ namespace DevExpress.XtraEditors
         public ToolTipController ToolTipController { get; set; }
         public string ToolTip { get => toolTip; set { toolTip = value ?? ""; tips.SetToolTip(this, toolTip); } }
         public string ToolTipTitle { get; set; } = "";
+        public ToolTipIconType ToolTipIconType { get; set; }
+        public bool ShowToolTips { get => tips.Active; set => tips.Active = value; }
 
         // Hosts a Windows Forms control that does the editing; its input events reach the callers' handlers on this control.
         protected void Host(Control inner)
@@ -68,6 +72,7 @@ namespace DevExpress.XtraEditors
         public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; FitText(); } }
         public bool UseMnemonic { get; set; } = true;
         public bool AllowHtmlString { get; set; }
+        public ImageAlignToText ImageAlignToText { get; set; }
 
         TextFormatFlags Flags
         {
@@ -96,23 +101,57 @@ namespace DevExpress.XtraEditors
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, Flags);
+            var r = ClientRectangle;
+            var img = Appearance.Image;
+            if (img != null)
+            {
+                e.Graphics.DrawImage(img, r.Left, r.Top + (r.Height - img.Height) / 2, img.Width, img.Height);
+                r = Rectangle.FromLTRB(r.Left + img.Width + 2, r.Top, r.Right, r.Bottom);
+            }
+            TextRenderer.DrawText(e.Graphics, Text, Font, r, Enabled ? ForeColor : SystemColors.GrayText, Flags);
         }
     }
 
-    public class SimpleButton : BaseStyleControl, IButtonControl
+    public class SimpleButtonImageOptions
     {
-        readonly Button button = new Button { UseVisualStyleBackColor = true };
+        readonly Button button;
+        internal SimpleButtonImageOptions(Button button) { this.button = button; }
+        public Image Image { get => button.Image; set => button.Image = value; }
+        public ImageList ImageList { get => button.ImageList; set => button.ImageList = value; }
+        public int ImageIndex { get => button.ImageIndex; set => button.ImageIndex = value; }
+        ImageLocation location;
+        public ImageLocation Location
+        {
+            get => location;
+            set
+            {
+                location = value;
+                button.ImageAlign = value == ImageLocation.MiddleLeft ? ContentAlignment.MiddleLeft : value == ImageLocation.MiddleRight ? ContentAlignment.MiddleRight
+                    : value == ImageLocation.TopCenter ? ContentAlignment.TopCenter : ContentAlignment.MiddleCenter;
+                button.TextImageRelation = value == ImageLocation.MiddleLeft ? TextImageRelation.ImageBeforeText : value == ImageLocation.MiddleRight ? TextImageRelation.TextBeforeImage
+                    : value == ImageLocation.TopCenter ? TextImageRelation.ImageAboveText : TextImageRelation.Overlay;
+            }
+        }
+    }
+
+    public class SimpleButton : BaseStyleControl, IButtonControl, ISupportInitialize
+    {
+        protected readonly Button button = new Button { UseVisualStyleBackColor = true };
         public SimpleButton()
         {
             Host(button);
             SetStyle(ControlStyles.Selectable, false);
+            ImageOptions = new SimpleButtonImageOptions(button);
         }
+        public SimpleButtonImageOptions ImageOptions { get; }
+        public BorderStyles ButtonStyle { get; set; } = BorderStyles.Default;
+        public void BeginInit() { }
+        public void EndInit() { }
         public DialogResult DialogResult { get => button.DialogResult; set => button.DialogResult = value; }
         public Image Image { get => button.Image; set => button.Image = value; }
         public ImageList ImageList { get => button.ImageList; set => button.ImageList = value; }
         public int ImageIndex { get => button.ImageIndex; set => button.ImageIndex = value; }
-        public ImageLocation ImageLocation { get; set; }
+        public ImageLocation ImageLocation { get => ImageOptions.Location; set => ImageOptions.Location = value; }
         public bool AllowFocus { get => button.TabStop; set => button.TabStop = value; }
         public override string Text { get => button?.Text ?? base.Text; set { base.Text = value; if (button != null) button.Text = value; } }
         public void NotifyDefault(bool value) => button.NotifyDefault(value);
@@ -120,7 +159,32 @@ namespace DevExpress.XtraEditors
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); button.Focus(); }
     }
 
-    public class PanelControl : Panel
+    // A SimpleButton that stays pressed; buttons of one GroupIndex in one parent work as radio buttons.
+    public class CheckButton : SimpleButton
+    {
+        bool isChecked;
+        public CheckButton() { button.Click += (s, e) => { if (GroupIndex <= 0) Checked = !Checked; else Checked = true; }; }
+        public int GroupIndex { get; set; } = -1;
+        public event EventHandler CheckedChanged;
+        public bool Checked
+        {
+            get => isChecked;
+            set
+            {
+                if (isChecked == value) return;
+                isChecked = value;
+                button.FlatStyle = value ? FlatStyle.Flat : FlatStyle.Standard;
+                button.BackColor = value ? SystemColors.ControlDark : SystemColors.Control;
+                button.UseVisualStyleBackColor = !value;
+                if (value && GroupIndex > 0 && Parent != null)
+                    foreach (Control c in Parent.Controls)
+                        if (c != this && c is CheckButton other && other.GroupIndex == GroupIndex) other.Checked = false;
+                CheckedChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+    }
+
+    public class PanelControl : Panel, ISupportInitialize
     {
         BorderStyles borderStyle = BorderStyles.Default;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -131,6 +195,20 @@ namespace DevExpress.XtraEditors
             set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
         public PanelControl() { base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle; }
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    // A panel with a title line above its content (the callers' PanelControlEx).
+    public class PanelControlEx : PanelControl
+    {
+        readonly LabelControl title = new LabelControl { Dock = DockStyle.Top, AutoSizeMode = LabelAutoSizeMode.None, Height = 20 };
+        public PanelControlEx() { Controls.Add(title); }
+        public PanelControlEx(IContainer container) : this() { container?.Add(this); }
+        public string Title { get => title.Text; set => title.Text = value; }
+        public StyleController TitleStyleController { get => title.StyleController; set => title.StyleController = value; }
+        public StyleController PanelLineStyleController { get; set; }
+        public bool UseDefaultStyle { get; set; } = true;
     }
 
     public class GroupControl : PanelControl
@@ -162,7 +240,21 @@ namespace DevExpress.XtraEditors
     public class XtraScrollableControl : ScrollableControl
     {
         public XtraScrollableControl() { AutoScroll = true; }
+        public bool AllowTouchScroll { get; set; }
+        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
+        public bool FireScrollEventOnMouseWheel { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text) => MessageBox.Show(text);
+        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(text, caption, buttons, icon, defaultButton);
+        public static DialogResult Show(IWin32Window owner, string text) => MessageBox.Show(owner, text);
+        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
     }
 }

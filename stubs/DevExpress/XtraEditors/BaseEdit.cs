@@ -2,6 +2,7 @@
 // holds its EditValue and raises EditValueChanging/EditValueChanged when the user or the code changes it.
 using System;
 using System.Collections;
+using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
@@ -11,7 +12,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseEdit : BaseControl
+    public class BaseEdit : BaseControl, System.ComponentModel.ISupportInitialize
     {
         RepositoryItem properties;
         object editValue;
@@ -75,6 +76,8 @@ namespace DevExpress.XtraEditors
         public bool IsModified { get; set; }
         public object OldEditValue { get; protected set; }
         public virtual void Reset() => EditValue = null;
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class TextEdit : BaseEdit
@@ -274,6 +277,7 @@ namespace DevExpress.XtraEditors
         protected PopupBaseEdit()
         {
             Combo.SelectedIndexChanged += (s, e) => { if (!Syncing) OnUserSelect(); };
+            Combo.DropDown += (s, e) => { if (Properties is RepositoryItemPopupBase p && !p.RaiseQueryPopUp(this)) BeginInvoke((Action)(() => Combo.DroppedDown = false)); };
             OnPropertiesChanged();
         }
 
@@ -318,6 +322,7 @@ namespace DevExpress.XtraEditors
         {
             base.OnEditValueChanged();
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+            (Properties as RepositoryItemComboBox)?.RaiseSelectedIndexChanged(this);
             SelectedValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
@@ -468,6 +473,132 @@ namespace DevExpress.XtraEditors
         {
             box.Text = Properties.Caption;
             box.AutoCheck = !Properties.ReadOnly;
+        }
+    }
+
+    public class DateEdit : ButtonEdit
+    {
+        DateTimePicker Picker => (DateTimePicker)Inner;
+
+        public DateEdit()
+        {
+            Picker.ValueChanged += (s, e) => { if (!Syncing) { SetEditValue(Picker.Checked ? (object)Picker.Value : null, false); IsModified = true; } };
+        }
+
+        protected override Control CreateInner() => new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
+        protected override bool ShowsButtons => false;
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
+        public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
+        protected override void OnUserText(string text) { }
+        protected override object ConvertValue(object value) => value is string s ? (DateTime.TryParse(s, out var d) ? (object)d : null) : value;
+
+        public event EventHandler DateTimeChanged;
+        public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }
+
+        protected override void OnEditValueChanged() { base.OnEditValueChanged(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
+
+        protected override void SyncDisplay()
+        {
+            if (Inner == null) return;
+            Syncing = true;
+            try
+            {
+                var d = EditValue as DateTime?;
+                Picker.Checked = d.HasValue && d.Value > DateTimePicker.MinimumDateTime;
+                if (Picker.Checked) Picker.Value = d.Value;
+            }
+            finally { Syncing = false; }
+        }
+
+        protected override void OnPropertiesChanged() { if (Inner != null) Picker.Enabled = !Properties.ReadOnly; }
+    }
+
+    public class PictureEdit : BaseEdit
+    {
+        readonly PictureBox box = new PictureBox { SizeMode = PictureBoxSizeMode.Zoom };
+        public PictureEdit() { Host(box); }
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPictureEdit();
+        public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)base.Properties;
+        public Image Image { get => EditValue as Image; set => EditValue = value; }
+
+        protected override object ConvertValue(object value)
+        {
+            if (value is byte[] bytes && bytes.Length > 0)
+                using (var ms = new System.IO.MemoryStream(bytes)) return new Bitmap(Image.FromStream(ms));
+            return value;
+        }
+
+        protected override void SyncDisplay() => box.Image = EditValue as Image;
+        protected override void OnPropertiesChanged()
+        {
+            var m = Properties.SizeMode;
+            box.SizeMode = m == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : m == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : PictureBoxSizeMode.Zoom;
+        }
+    }
+
+    public class ProgressBarControl : BaseEdit
+    {
+        readonly ProgressBar bar = new ProgressBar();
+        public ProgressBarControl() { Host(bar); SetEditValue(0, true); }
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemProgressBar();
+        public new RepositoryItemProgressBar Properties => (RepositoryItemProgressBar)base.Properties;
+        public int Position { get => Convert.ToInt32(EditValue ?? 0); set => EditValue = value; }
+        protected override object ConvertValue(object value) => value == null ? 0 : Convert.ToInt32(value);
+        protected override void SyncDisplay() => bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, Position));
+        protected override void OnPropertiesChanged() { bar.Minimum = Properties.Minimum; bar.Maximum = Properties.Maximum; }
+        public void Increment(int value) => Position += value;
+        public void PerformStep() => Position += 1;
+    }
+
+    // The control that a PopupContainerEdit drops down.
+    public class PopupContainerControl : PanelControl
+    {
+        public PopupContainerEdit OwnerEdit { get; internal set; }
+    }
+
+    // A text box with a drop-down button that shows Properties.PopupControl; when it closes, QueryResultValue gives the new EditValue.
+    public class PopupContainerEdit : ButtonEdit
+    {
+        ToolStripDropDown dropDown;
+
+        public PopupContainerEdit()
+        {
+            if (Properties.Buttons.Count == 0) Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
+            ButtonClick += (s, e) => ShowPopup();
+        }
+
+        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemPopupContainerEdit();
+        public new RepositoryItemPopupContainerEdit Properties => (RepositoryItemPopupContainerEdit)base.Properties;
+
+        public event QueryResultValueEventHandler QueryResultValue;
+        public event CancelEventHandler QueryPopUp;
+
+        public void ShowPopup()
+        {
+            var control = Properties.PopupControl;
+            if (control == null || Properties.ReadOnly) return;
+            var e = new CancelEventArgs();
+            QueryPopUp?.Invoke(this, e);
+            if (e.Cancel || !Properties.RaiseQueryPopUp(this)) return;
+            control.OwnerEdit = this;
+            if (!Properties.PopupFormSize.IsEmpty) control.Size = Properties.PopupFormSize;
+            dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+            dropDown.Items.Add(new ToolStripControlHost(control) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = control.Size });
+            dropDown.Closed += (s, a) => ClosePopupCore();
+            control.Visible = true;
+            dropDown.Show(this, new Point(0, Height));
+        }
+
+        public void ClosePopup() => dropDown?.Close();
+
+        void ClosePopupCore()
+        {
+            var r = new QueryResultValueEventArgs { Value = EditValue };
+            QueryResultValue?.Invoke(this, r);
+            var host = dropDown;
+            dropDown = null;
+            if (host != null) { host.Items.Clear(); BeginInvoke((Action)host.Dispose); }
+            EditValue = r.Value;
         }
     }
 }

@@ -4,6 +4,11 @@ namespace DevExpress.XtraEditors.Controls
     public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
     public enum ButtonPredefines { Glyph, Combo, DropDown, Ellipsis, Plus }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum ShowDropDown { Never, SingleClick, DoubleClick, Always }
+    public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum CheckStyles { Standard, Style1, Style2, Style3, Style4, Style3D, Style11, Style16, Style20, Radio, UserDefined, Native }
+    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter }
+    public enum PictureSizeMode { Clip, Stretch, Zoom, Squeeze, StretchHorizontal, StretchVertical }
 }
 
 namespace DevExpress.XtraEditors

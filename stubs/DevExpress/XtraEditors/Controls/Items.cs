@@ -106,4 +106,10 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void AddRange(LookUpColumnInfo[] items) => base.AddRange(items);
     }
+
+    public class QueryResultValueEventArgs : EventArgs
+    {
+        public object Value { get; set; }
+    }
+    public delegate void QueryResultValueEventHandler(object sender, QueryResultValueEventArgs e);
 }

@@ -9,7 +9,7 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         bool readOnly;
         internal event EventHandler PropertiesChanged;
@@ -38,6 +38,8 @@ namespace DevExpress.XtraEditors.Repository
         public virtual BaseEdit CreateEditor() => null;
 
         public virtual string GetDisplayText(object editValue) => DisplayFormat.GetDisplayText(editValue);
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -49,6 +51,7 @@ namespace DevExpress.XtraEditors.Repository
         public char PasswordChar { get => passwordChar; set { passwordChar = value; OnPropertiesChanged(); } }
         public System.Windows.Forms.CharacterCasing CharacterCasing { get; set; }
         public string NullText { get; set; } = "";
+        public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
         public override BaseEdit CreateEditor() => new TextEdit().Adopt(this);
         public override string GetDisplayText(object editValue)
         {
@@ -81,11 +84,28 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new SpinEdit().Adopt(this);
     }
 
-    public class RepositoryItemComboBox : RepositoryItemButtonEdit
+    // Settings of the editors that drop a list or a control down under themselves.
+    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
+    {
+        public ShowDropDown ShowDropDown { get; set; } = ShowDropDown.SingleClick;
+        public bool PopupSizeable { get; set; } = true;
+        public bool ShowPopupCloseButton { get; set; } = true;
+        public System.Drawing.Size PopupFormSize { get; set; }
+        public System.Drawing.Size PopupFormMinSize { get; set; }
+        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+        public event CancelEventHandler QueryPopUp;
+        internal bool RaiseQueryPopUp(object editor) { var e = new CancelEventArgs(); QueryPopUp?.Invoke(editor, e); return !e.Cancel; }
+    }
+
+    public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         public RepositoryItemComboBox() { Items.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public int DropDownRows { get; set; } = 7;
+        public bool CycleOnDblClick { get; set; } = true;
+        public HorzAlignment GlyphAlignment { get; set; }
+        public event EventHandler SelectedIndexChanged;
+        internal void RaiseSelectedIndexChanged(object editor) => SelectedIndexChanged?.Invoke(editor, EventArgs.Empty);
         public override BaseEdit CreateEditor() => new ComboBoxEdit().Adopt(this);
     }
 
@@ -107,6 +127,8 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
         public bool AllowGrayed { get; set; }
+        public CheckStyles CheckStyle { get; set; }
+        public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
         public override BaseEdit CreateEditor() => new CheckEdit().Adopt(this);
     }
 
@@ -117,7 +139,14 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new MemoEdit().Adopt(this);
     }
 
-    public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
+    public class CheckEditImageOptions
+    {
+        public System.Drawing.Image ImageChecked { get; set; }
+        public System.Drawing.Image ImageUnchecked { get; set; }
+        public System.Drawing.Image ImageGrayed { get; set; }
+    }
+
+    public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
     {
         public RepositoryItemLookUpEdit() { Columns.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         object dataSource;
@@ -127,6 +156,44 @@ namespace DevExpress.XtraEditors.Repository
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
+        public int PopupWidth { get; set; }
+        public int DropDownRows { get; set; } = 7;
+        public SearchMode SearchMode { get; set; }
         public override BaseEdit CreateEditor() => new LookUpEdit().Adopt(this);
+    }
+
+    public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
+    {
+        public PopupContainerControl PopupControl { get; set; }
+        public override BaseEdit CreateEditor() => new PopupContainerEdit().Adopt(this);
+    }
+
+    public class RepositoryItemDateEdit : RepositoryItemPopupBase
+    {
+        public RepositoryItemDateEdit() { Mask.MaskType = MaskType.DateTime; }
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
+        public System.DateTime MinValue { get; set; } = System.DateTime.MinValue;
+        public System.DateTime MaxValue { get; set; } = System.DateTime.MaxValue;
+        public override BaseEdit CreateEditor() => new DateEdit().Adopt(this);
+    }
+
+    public class RepositoryItemColorEdit : RepositoryItemPopupBase
+    {
+    }
+
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+        public bool ShowMenu { get; set; } = true;
+        public PictureSizeMode SizeMode { get; set; }
+        public override BaseEdit CreateEditor() => new PictureEdit().Adopt(this);
+    }
+
+    public class RepositoryItemProgressBar : RepositoryItem
+    {
+        public bool ShowTitle { get; set; }
+        public int Minimum { get; set; }
+        public int Maximum { get; set; } = 100;
+        public override BaseEdit CreateEditor() => new ProgressBarControl().Adopt(this);
     }
 }
