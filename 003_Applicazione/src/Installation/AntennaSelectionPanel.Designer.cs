@@ -13,9 +13,6 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Registrator;
-using DevExpress.XtraGrid.Scrolling;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Drawing;
 namespace Installation

@@ -4,7 +4,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+#if DX_DATA
 using DevExpress.Data;
+#endif
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
@@ -70,12 +72,15 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public ColumnSortMode SortMode { get; set; }
+#if DX_DATA
         public ColumnSortOrder SortOrder { get; set; }
+#endif
         public int GroupIndex { get; set; } = -1;
-        public UnboundColumnType UnboundType { get; set; }
         public string UnboundExpression { get; set; } = "";
         public ShowButtonModeEnum ShowButtonMode { get; set; }
+#if DX_DATA
         public List<GridSummaryItem> Summary { get; } = new List<GridSummaryItem>();
+#endif
         public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
 
         void Changed() => View?.ColumnChanged(this);
@@ -134,6 +139,7 @@ namespace DevExpress.XtraGrid.Columns
         protected override void OnClearComplete() => view.ColumnChanged(null);
     }
 
+#if DX_DATA
     public class GridColumnSortInfo
     {
         public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
@@ -151,4 +157,5 @@ namespace DevExpress.XtraGrid.Columns
             view.ColumnChanged(null);
         }
     }
+#endif
 }

@@ -1,10 +1,13 @@
 // Stands in for DevExpress (DevExpress.XtraGrid): the grid control is a DataGridView whose MainView
 // (a GridView) fills it with the DataSource's rows in the view's columns.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
+#if DX_DATA
 using DevExpress.Data;
+#endif
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
@@ -99,6 +102,7 @@ namespace DevExpress.XtraGrid
 
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }
 
+#if DX_DATA
     public class GridSummaryItem
     {
         public GridSummaryItem() { }
@@ -127,4 +131,5 @@ namespace DevExpress.XtraGrid
         }
         public Columns.GridColumn ShowInGroupColumnFooter { get; set; }
     }
+#endif
 }

@@ -20,7 +20,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.Nodes.Operations;
 using solFS5.InstallaLibrary.ComandoSolrozo;
 using solFS5.InstallaLibrary.TipoPianta;
 using System;

@@ -16,7 +16,6 @@ using Applicazione.Common.Property;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraVerticalGrid.PropertyGridPopup;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.Common;

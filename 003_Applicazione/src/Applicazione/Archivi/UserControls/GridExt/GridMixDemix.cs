@@ -20,7 +20,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraBars.Docking;
 using DevExpress.Utils.Win;
 using DevExpress.XtraEditors.Repository;
