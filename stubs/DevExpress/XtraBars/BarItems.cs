@@ -52,6 +52,10 @@ namespace DevExpress.XtraBars
                 if (isChecked == value) return;
                 isChecked = value;
                 UpdateViews();
+                // Check items of one GroupIndex in the same manager or ribbon act as radio buttons.
+                if (value && GroupIndex != 0)
+                    foreach (BarItem item in (IEnumerable<BarItem>)Manager?.Items ?? (IEnumerable<BarItem>)Ribbon?.Items ?? new BarItem[0])
+                        if (item != this && item is BarCheckItem other && other.GroupIndex == GroupIndex) other.Checked = false;
                 CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null));
             }
         }

@@ -5,6 +5,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -91,7 +92,7 @@ namespace DevExpress.XtraTab
         IEnumerator IEnumerable.GetEnumerator() => pages.GetEnumerator();
     }
 
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
         private XtraTabPage pendingPage, lastPage;
         private bool syncing;
@@ -121,6 +122,9 @@ namespace DevExpress.XtraTab
             get => SelectedTabPage == null ? -1 : TabPages.IndexOf(SelectedTabPage);
             set => SelectedTabPage = value >= 0 && value < TabPages.Count ? TabPages[value] : null;
         }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         /// <summary>Shows a tab for each visible page, in the collection's order.</summary>
         internal void SyncPages()
