@@ -200,7 +200,8 @@ namespace DevExpress.XtraBars.Ribbon
                     if (!page.Visible) continue;
                     RibbonPage target = page;
                     ToolStripButton tab = new ToolStripButton(page.Text) { Checked = page == selectedPage };
-                    tab.Click += (s, e) => { SelectedPage = target; if (minimized) Minimized = false; };
+                    // The tabs are rebuilt when the page changes, so the change runs after the click is over.
+                    tab.Click += (s, e) => BeginInvoke((Action)(() => { SelectedPage = target; if (minimized) Minimized = false; }));
                     header.Items.Add(tab);
                 }
             }
