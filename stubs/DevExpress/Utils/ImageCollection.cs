@@ -36,6 +36,23 @@ namespace DevExpress.Utils
         public void EndInit() { }
     }
 
+    // A key combination, as an editor button or a bar item takes it.
+    public class KeyShortcut
+    {
+        public static readonly KeyShortcut Empty = new KeyShortcut(Keys.None);
+        public KeyShortcut(Keys key) { Key = key; }
+        public Keys Key { get; }
+        public bool IsExist => Key != Keys.None;
+        public override string ToString() => Key == Keys.None ? "" : new KeysConverter().ConvertToString(Key);
+    }
+
+    public class DefaultToolTipController : Component
+    {
+        public DefaultToolTipController() { }
+        public DefaultToolTipController(IContainer container) { container?.Add(this); }
+        public ToolTipController DefaultController { get; } = new ToolTipController();
+    }
+
     public class ToolTipController : Component
     {
         readonly ToolTip tip = new ToolTip();

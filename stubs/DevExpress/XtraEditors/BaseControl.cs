@@ -34,6 +34,7 @@ namespace DevExpress.XtraEditors
         public ToolTipController ToolTipController { get; set; }
         public string ToolTip { get => toolTip; set { toolTip = value ?? ""; tips.SetToolTip(this, toolTip); } }
         public string ToolTipTitle { get; set; } = "";
+        public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
         public ToolTipIconType ToolTipIconType { get; set; }
         public bool ShowToolTips { get => tips.Active; set => tips.Active = value; }
 
@@ -57,7 +58,6 @@ namespace DevExpress.XtraEditors
     public class BaseStyleControl : BaseControl
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
     }
 
     public class LabelControl : BaseStyleControl
@@ -143,6 +143,7 @@ namespace DevExpress.XtraEditors
             SetStyle(ControlStyles.Selectable, false);
             ImageOptions = new SimpleButtonImageOptions(button);
         }
+        protected override Size DefaultSize => new Size(75, 23);
         public SimpleButtonImageOptions ImageOptions { get; }
         public BorderStyles ButtonStyle { get; set; } = BorderStyles.Default;
         public void BeginInit() { }

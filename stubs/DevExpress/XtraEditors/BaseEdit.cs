@@ -89,10 +89,10 @@ namespace DevExpress.XtraEditors
             Inner = CreateInner();
             Host(Inner);
             Inner.TextChanged += (s, e) => { if (!Syncing) OnUserText(Inner.Text); };
-            Size = new Size(100, 20);
             OnPropertiesChanged();
         }
 
+        protected override Size DefaultSize => new Size(100, 20);
         protected virtual Control CreateInner() => new TextBox();
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemTextEdit();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
@@ -168,6 +168,13 @@ namespace DevExpress.XtraEditors
             Properties.RaiseButtonClick(this, e);
         }
 
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            foreach (var b in Properties.Buttons)
+                if (b.Shortcut != null && b.Shortcut.Key != Keys.None && b.Shortcut.Key == e.KeyData && b.Enabled) { PerformClick(b); e.Handled = true; return; }
+        }
+
         protected override void OnPropertiesChanged()
         {
             base.OnPropertiesChanged();
@@ -189,7 +196,10 @@ namespace DevExpress.XtraEditors
 
     public class MemoEdit : TextEdit
     {
-        protected override Control CreateInner() => new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical };
+        // Mono gives a new text box its one-line height when its handle is made: lay it out again to fill the editor.
+        public MemoEdit() { Inner.SizeChanged += (s, e) => { if (Inner.Height != ClientSize.Height && IsHandleCreated) BeginInvoke((Action)PerformLayout); }; }
+
+        protected override Control CreateInner() => new TextBox { Multiline = true, AutoSize = false, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical };
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemMemoEdit();
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
         public string[] Lines { get => ((TextBox)Inner).Lines; set => EditValue = string.Join(Environment.NewLine, value ?? new string[0]); }
@@ -429,11 +439,13 @@ namespace DevExpress.XtraEditors
         public CheckEdit()
         {
             Host(box);
-            box.CheckStateChanged += (s, e) => { if (!Syncing) SetEditValue(box.CheckState == CheckState.Indeterminate ? Properties.ValueGrayed : box.Checked ? Properties.ValueChecked : Properties.ValueUnchecked, false); };
+            EventHandler changed = (s, e) => { if (!Syncing) SetEditValue(box.CheckState == CheckState.Indeterminate ? Properties.ValueGrayed : box.Checked ? Properties.ValueChecked : Properties.ValueUnchecked, false); };
+            box.CheckedChanged += changed;
+            box.CheckStateChanged += changed;
             SetEditValue(Properties.ValueUnchecked, true);
-            Size = new Size(75, 19);
         }
 
+        protected override Size DefaultSize => new Size(75, 19);
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemCheckEdit();
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
 

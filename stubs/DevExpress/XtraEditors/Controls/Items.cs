@@ -23,6 +23,13 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton() : this(ButtonPredefines.Combo) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption) : this(kind) { Caption = caption; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.Utils.HorzAlignment imageAlignment, Image image, DevExpress.Utils.KeyShortcut shortcut, string toolTip)
+            : this(kind, caption)
+        {
+            Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; ImageAlignment = imageAlignment; Image = image; Shortcut = shortcut; ToolTip = toolTip;
+        }
+        public DevExpress.Utils.HorzAlignment ImageAlignment { get; set; }
+        public DevExpress.Utils.KeyShortcut Shortcut { get; set; }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public bool Visible { get; set; } = true;
