@@ -13,6 +13,7 @@ namespace DevExpress.Utils
         public bool UseImage { get; set; }
         public bool UseImageAlign { get; set; }
         public bool UseImageList { get; set; }
+        public bool HighPriority { get; set; }
     }
 
     public class TextOptions

@@ -1,7 +1,7 @@
 // Stands in for DevExpress (DevExpress.XtraEditors.Controls enums).
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
+    public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default, None }
     public enum ButtonPredefines { Glyph, Combo, DropDown, Ellipsis, Plus }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
     public enum ShowDropDown { Never, SingleClick, DoubleClick, Always }
