@@ -23,6 +23,13 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton() : this(ButtonPredefines.Combo) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption) : this(kind) { Caption = caption; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.Utils.HorzAlignment imageAlignment, Image image, DevExpress.Utils.KeyShortcut shortcut, string toolTip)
+            : this(kind, caption)
+        {
+            Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; ImageAlignment = imageAlignment; Image = image; Shortcut = shortcut; ToolTip = toolTip;
+        }
+        public DevExpress.Utils.HorzAlignment ImageAlignment { get; set; }
+        public DevExpress.Utils.KeyShortcut Shortcut { get; set; }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public bool Visible { get; set; } = true;
@@ -96,6 +103,16 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; Caption = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible,
+            DevExpress.Utils.HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DevExpress.Utils.DefaultBoolean allowSort) : this(fieldName, caption, width)
+        {
+            FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; SortOrder = sortOrder; AllowSort = allowSort;
+        }
+        public DevExpress.Utils.FormatType FormatType { get; set; }
+        public string FormatString { get; set; } = "";
+        public DevExpress.Utils.HorzAlignment Alignment { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public string FieldName { get; set; } = "";
         public string Caption { get; set; } = "";
         public int Width { get; set; }
@@ -106,4 +123,10 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void AddRange(LookUpColumnInfo[] items) => base.AddRange(items);
     }
+
+    public class QueryResultValueEventArgs : EventArgs
+    {
+        public object Value { get; set; }
+    }
+    public delegate void QueryResultValueEventHandler(object sender, QueryResultValueEventArgs e);
 }
