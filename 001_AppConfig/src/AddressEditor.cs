@@ -5,8 +5,8 @@ using DevExpress.XtraEditors;
 
 namespace App.Config {
     public sealed partial class AddressEditor : StyledUserControl {
-        private AddressData originalData = new AddressData();
-        private AddressData editedData = new AddressData();
+        private Address originalData = new Address();
+        private Address editedData = new Address();
         private List<Municipality> municipalities = new List<Municipality>();
 
         public AddressEditor() {
@@ -19,9 +19,9 @@ namespace App.Config {
         }
         public override void ApplyData(object data) {
             base.ApplyData(data);
-            this.originalData = data as AddressData;
+            this.originalData = data as Address;
             // Edits go to editedData; originalData changes only in Pause. Data that is not
-            // AddressData leaves originalData null and Clone throws.
+            // Address leaves originalData null and Clone throws.
             this.editedData = this.originalData.Clone();
         }
         public override void Start() {

@@ -12,10 +12,10 @@ namespace App.Config
 		public readonly T NewValue;
 		public readonly int Id;
 		/// <summary>
-		/// Without an id, the value is taken from DefaultValues.GetInt(7284), so every such event
+		/// Without an id, the value is taken from DefaultValues.ReadInt32(7284), so every such event
 		/// shares that one default id.
 		/// </summary>
-		public ValueChangedEventArgs(Severity source, T oldValue, T newValue) : this(source, oldValue, newValue, DefaultValues.GetInt(7284))
+		public ValueChangedEventArgs(Severity source, T oldValue, T newValue) : this(source, oldValue, newValue, DefaultValues.ReadInt32(7284))
 		{
 		}
 		public ValueChangedEventArgs(Severity source, T oldValue, T newValue, int id)

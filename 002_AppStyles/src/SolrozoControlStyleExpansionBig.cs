@@ -1,7 +1,5 @@
 using System.Drawing;
 using Solrozo.Common.PublicNames;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace App.Styles
 {
