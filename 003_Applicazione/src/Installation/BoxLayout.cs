@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using VectorDraw.Geometry;
-using VectorDraw.Professional.vdColors;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdPrimaries;

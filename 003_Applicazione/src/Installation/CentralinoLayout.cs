@@ -6,7 +6,6 @@ using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.Constants;
-using VectorDraw.Professional.Utilities;
 using VectorDraw.Geometry;
 namespace Installation
 {

@@ -2,7 +2,6 @@ using Alma.Base.Common;
 using Installation;
 using System.Collections.Generic;
 using VectorDraw.Geometry;
-using VectorDraw.Professional.vdEntityDesign;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.Constants;
@@ -12,7 +11,6 @@ using VectorDraw.Professional.vdCollections;
 using System;
 using Alma.Base;
 using System.Linq;
-using VectorDraw.Professional.vdPropertyBagObjects.Structures;
 
 namespace Installation
 {

@@ -1,7 +1,6 @@
 namespace Installation {
     using System.Windows.Forms;
     using VectorDraw.Geometry;
-    using VectorDraw.Professional.Vector;
     using VectorDraw.Professional.vdObjects;
 
     internal static class DocumentService

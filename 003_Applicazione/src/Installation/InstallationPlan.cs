@@ -15,7 +15,6 @@ using VectorDraw.Render;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdPrimaries;
-using VectorDraw.Serialize;
 namespace Installation
 {
     /// <summary>

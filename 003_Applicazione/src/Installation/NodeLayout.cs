@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
-using VectorDraw.Generics;
 using VectorDraw.Geometry;
-using VectorDraw.Professional.Actions;
 using VectorDraw.Professional.Constants;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdFigures;
-using VectorDraw.Serialize;
 namespace Installation
 {
     //============================================

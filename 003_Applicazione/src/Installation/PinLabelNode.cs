@@ -2,7 +2,6 @@ using Alma.Base.Common;
 using Installation;
 using System.Collections.Generic;
 using VectorDraw.Geometry;
-using VectorDraw.Professional.vdEntityDesign;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.Constants;
@@ -10,7 +9,6 @@ using VectorDraw.Professional.vdObjects;
 using Alma.Base.Extensions;
 using VectorDraw.Professional.vdCollections;
 using Alma.Base;
-using VectorDraw.Professional.vdPropertyBagObjects.Structures;
 
 namespace Installation
 {

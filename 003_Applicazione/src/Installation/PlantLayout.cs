@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Xml;
 using VectorDraw.Geometry;
-using VectorDraw.Generics;
 using System.Runtime.ConstrainedExecution;
-using VectorDraw.Serialize;
 using VectorDraw.Render;
 using AbstractElement = Installation.PlantAccessoryList;
 

@@ -3,8 +3,6 @@ using VectorDraw.Geometry;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Actions;
-using VectorDraw.Generics;
-using VectorDraw.Serialize;
 
 namespace Installation
 {

@@ -19,7 +19,6 @@ using VectorDraw.Professional.vdObjects;
 using Applicazione.Interface;
 using Applicazione.Biz.ImpiantiDrawers.Dissipatore;
 using Applicazione.Common;
-using VectorDraw.Serialize;
 
 namespace  Applicazione.Draw
 {

@@ -4,22 +4,13 @@
  * derives points on its right edge for its outputs and reads the node as a NodeDivisore.
  */
 using System.Collections.Generic;
-using VectorDraw.Professional.Actions;
-using VectorDraw.Professional.vdActions;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
-using Apps = VectorDraw.Professional.Actions.Apps;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 using VectorDraw.Render;
-using VectorDraw.Professional.Utilities;
-using VectorDraw.Professional.ConstData;
-using VectorDraw.Professional.vdPrimaryCollection;
-using VectorDraw.Professional.ComponentModel;
-using VectorDraw.FileSystem.Interfaces;
-using VectorDraw.Professional.memDB;
 using Applicazione.Common.Nodes;
 using Applicazione.Biz.ImpiantiDrawers;
 using VectorDraw.Professional.vdFigures;

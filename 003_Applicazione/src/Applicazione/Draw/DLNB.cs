@@ -24,7 +24,7 @@ namespace Applicazione.Draw
         {
             // The base drawing runs first; the labels and supply below are attached to VdInsert.
             base.Draw(puntoInserimento);
-            vdBoundingBox bBoxInsert = drawUtility.DisegnaTestiParabola(NodeLNB, VdInsert);
+            Box bBoxInsert = drawUtility.DisegnaTestiParabola(NodeLNB, VdInsert);
             limitiExt.AddBox(bBoxInsert);
             vdInsert vdInsertAlimentatore = drawUtility.DisegnaAlimentatoreEsterno(NodeLNB, VdInsert);
             // The external supply is optional; its box is added to the extents only when it was

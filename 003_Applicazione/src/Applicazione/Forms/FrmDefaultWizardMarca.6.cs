@@ -18,7 +18,6 @@ using System.Data.SQLite;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Geometry;
 using Applicazione.Properties;
-using VectorDraw.Professional.vdPrimaryObjects;
 
 namespace Applicazione.Forms
 {

@@ -20,7 +20,6 @@ using VectorDraw.Geometry;
 using VectorDraw.Render;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
-using VectorDraw.Serialize;
 using VectorDraw.Professional.Constants;
 
 using Alma.ControlStyles.ADF;

@@ -2,7 +2,6 @@ using Applicazione.Archivi.Common;
 using Applicazione.Common;
 using Applicazione.Common.Nodes;
 using Applicazione.Language;
-using VectorDraw.Generics;
 using VectorDraw.Geometry;
 
 namespace Applicazione.Biz.ImpiantoManagers

@@ -12,7 +12,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 
-using VectorDraw.Generics;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.Constants;
 using VectorDraw.Professional.vdPrimaries;

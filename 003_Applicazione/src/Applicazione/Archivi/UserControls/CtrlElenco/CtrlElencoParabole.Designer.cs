@@ -7,7 +7,6 @@ using Applicazione.Archivi.Common;
 using Applicazione.Archivi.DlgArchivio;
 using Applicazione.Archivi.UserControls.GridExt;
 using DevExpress.XtraGrid;
-using Point = VectorDraw.Geometry.Point;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {

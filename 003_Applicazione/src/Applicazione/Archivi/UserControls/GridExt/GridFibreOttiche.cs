@@ -9,8 +9,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using vdDocument = Solrozo.VectorDrawBase.vdDocument;
-using Solrozo.VectorDrawBase;
 using Applicazione.Archivi.DatiUtente;
 using Applicazione.Archivi.DBLocalArchivi;
 using Applicazione.CompProg;
