@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
-using TERNControl;
 
 
 

@@ -23,7 +23,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Resources;
 using System.Windows.Forms;
-using tern31;
 
 namespace DocumentEditor
 {

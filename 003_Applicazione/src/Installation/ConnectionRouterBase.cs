@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using TERN.Theme;
 
 namespace Installation
 {

@@ -8,7 +8,6 @@ using Applicazione.Archivi.BLL.Utility;
 using DevExpress.Data.Mask;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using tern31;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
