@@ -301,24 +301,42 @@ namespace DevExpress.XtraEditors
         protected virtual object ValueOf(object item) => item;
         protected virtual int IndexOfValue(object value) => value == null ? -1 : ItemList.IndexOf(value);
         protected virtual bool ListOnly => true;
+        protected virtual bool SameValue(object a, object b) => Equals(a, b);
+
+        // The chosen position is kept, so that items sharing one value stay apart.
+        int chosen = -1;
 
         public int SelectedIndex
         {
-            get => IndexOfValue(EditValue);
-            set => EditValue = value >= 0 && value < ItemList.Count ? ValueOf(ItemList[value]) : null;
+            get { var list = ItemList; return chosen >= 0 && chosen < list.Count && SameValue(ValueOf(list[chosen]), EditValue) ? chosen : IndexOfValue(EditValue); }
+            set => Select(value, true);
         }
 
         public object SelectedItem
         {
             get { var i = SelectedIndex; return i >= 0 ? ItemList[i] : null; }
-            set { var i = ItemList.IndexOf(value); EditValue = i >= 0 ? ValueOf(value) : value; }
+            set { var i = ItemList.IndexOf(value); if (i >= 0) Select(i, true); else EditValue = value; }
+        }
+
+        void Select(int index, bool refreshDisplay)
+        {
+            var before = SelectedIndex;
+            var list = ItemList;
+            chosen = index >= 0 && index < list.Count ? index : -1;
+            var value = chosen >= 0 ? ValueOf(list[chosen]) : null;
+            if (chosen >= 0 && SameValue(value, EditValue))
+            {
+                if (refreshDisplay) SyncDisplay();
+                if (before != SelectedIndex) OnSelectedIndexChanged();
+            }
+            else SetEditValue(value, refreshDisplay);
         }
 
         void OnUserSelect()
         {
             var i = Combo.SelectedIndex;
             if (i < 0) return;
-            SetEditValue(ValueOf(ItemList[i]), false);
+            Select(i, false);
             IsModified = true;
         }
 
@@ -331,6 +349,11 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
+            OnSelectedIndexChanged();
+        }
+
+        void OnSelectedIndexChanged()
+        {
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             (Properties as RepositoryItemComboBox)?.RaiseSelectedIndexChanged(this);
             SelectedValueChanged?.Invoke(this, EventArgs.Empty);
@@ -342,8 +365,8 @@ namespace DevExpress.XtraEditors
             Syncing = true;
             try
             {
-                var i = IndexOfValue(EditValue);
-                Combo.SelectedIndex = i;
+                var i = SelectedIndex;
+                Combo.SelectedIndex = i < Combo.Items.Count ? i : -1;
                 if (i < 0 && !ListOnly) Combo.Text = DisplayText;
             }
             finally { Syncing = false; }
@@ -386,6 +409,7 @@ namespace DevExpress.XtraEditors
         protected override IList ItemList => Properties.Items;
         protected override object ValueOf(object item) => ((ImageComboBoxItem)item).Value;
         protected override int IndexOfValue(object value) => Properties.Items.IndexOf(Properties.Items.GetItem(value));
+        protected override bool SameValue(object a, object b) => ImageComboBoxItemCollection.SameValue(a, b);
         protected override bool ListOnly => true;
         public new ImageComboBoxItem SelectedItem { get => (ImageComboBoxItem)base.SelectedItem; set => base.SelectedItem = value; }
     }

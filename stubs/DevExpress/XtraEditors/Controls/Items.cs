@@ -76,9 +76,12 @@ namespace DevExpress.XtraEditors.Controls
         public void EndUpdate() { }
         public ImageComboBoxItem GetItem(object value)
         {
-            foreach (var i in this) if (Equals(i.Value, value) || (i.Value != null && value != null && i.Value.ToString() == value.ToString() && i.Value.GetType() != value.GetType() && IsNumber(i.Value) && IsNumber(value))) return i;
+            foreach (var i in this) if (SameValue(i.Value, value)) return i;
             return null;
         }
+        // An item's value matches a number of another numeric type (an enum and its int, an int and a decimal).
+        internal static bool SameValue(object a, object b) =>
+            Equals(a, b) || a != null && b != null && IsNumber(a) && IsNumber(b) && Convert.ToDecimal(a) == Convert.ToDecimal(b);
         static bool IsNumber(object o) => o is int || o is long || o is short || o is byte || o is double || o is float || o is decimal || o is Enum;
     }
 
