@@ -8,7 +8,12 @@ namespace DevExpress.Skins
     {
         public static SkinManager Default { get; } = new SkinManager();
         public List<Assembly> Assemblies { get; } = new List<Assembly>();
-        public void RegisterAssembly(Assembly assembly) { if (!Assemblies.Contains(assembly)) Assemblies.Add(assembly); }
+        public bool RegisterAssembly(Assembly assembly)
+        {
+            if (assembly == null) return false;
+            if (!Assemblies.Contains(assembly)) Assemblies.Add(assembly);
+            return true;
+        }
         public static void EnableFormSkins() { }
     }
 }

@@ -29,14 +29,15 @@ namespace DevExpress.XtraEditors
     {
         static readonly ToolTip tips = new ToolTip();
         string toolTip = "";
+        bool showToolTips = true;
         public StyleController StyleController { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public ToolTipController ToolTipController { get; set; }
-        public string ToolTip { get => toolTip; set { toolTip = value ?? ""; tips.SetToolTip(this, toolTip); } }
+        public string ToolTip { get => toolTip; set { toolTip = value ?? ""; tips.SetToolTip(this, showToolTips ? toolTip : ""); } }
         public string ToolTipTitle { get; set; } = "";
         public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
         public ToolTipIconType ToolTipIconType { get; set; }
-        public bool ShowToolTips { get => tips.Active; set => tips.Active = value; }
+        public bool ShowToolTips { get => showToolTips; set { showToolTips = value; ToolTip = toolTip; } }
 
         // Hosts a Windows Forms control that does the editing; its input events reach the callers' handlers on this control.
         protected void Host(Control inner)
@@ -71,7 +72,8 @@ namespace DevExpress.XtraEditors
         }
         public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; FitText(); } }
         public bool UseMnemonic { get; set; } = true;
-        public bool AllowHtmlString { get; set; }
+        bool allowHtml;
+        public bool AllowHtmlString { get => allowHtml; set { allowHtml = value; FitText(); Invalidate(); } }
         public ImageAlignToText ImageAlignToText { get; set; }
 
         TextFormatFlags Flags
@@ -87,13 +89,16 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        // With AllowHtmlString the text may carry formatting tags: they are dropped, line breaks kept.
+        string ShownText => AllowHtmlString ? System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(Text, "<br\\s*/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^>]+>", "") : Text;
+
         void FitText()
         {
             if (autoSizeMode == LabelAutoSizeMode.None) return;
             if (autoSizeMode == LabelAutoSizeMode.Vertical)
-                Height = TextRenderer.MeasureText(Text.Length == 0 ? " " : Text, Font, new Size(Math.Max(Width, 1), int.MaxValue), Flags).Height;
+                Height = TextRenderer.MeasureText(ShownText.Length == 0 ? " " : ShownText, Font, new Size(Math.Max(Width, 1), int.MaxValue), Flags).Height;
             else
-                Size = TextRenderer.MeasureText(Text.Length == 0 ? " " : Text, Font) + new Size(2, 0);
+                Size = TextRenderer.MeasureText(ShownText.Length == 0 ? " " : ShownText, Font) + new Size(2, 0);
         }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitText(); Invalidate(); }
@@ -108,7 +113,7 @@ namespace DevExpress.XtraEditors
                 e.Graphics.DrawImage(img, r.Left, r.Top + (r.Height - img.Height) / 2, img.Width, img.Height);
                 r = Rectangle.FromLTRB(r.Left + img.Width + 2, r.Top, r.Right, r.Bottom);
             }
-            TextRenderer.DrawText(e.Graphics, Text, Font, r, Enabled ? ForeColor : SystemColors.GrayText, Flags);
+            TextRenderer.DrawText(e.Graphics, ShownText, Font, r, Enabled ? ForeColor : SystemColors.GrayText, Flags);
         }
     }
 
