@@ -9,7 +9,10 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public class StyleController : Component, ISupportInitialize
+    // What an editor's StyleController takes.
+    public interface IStyleController { }
+
+    public class StyleController : Component, ISupportInitialize, IStyleController
     {
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
@@ -30,7 +33,7 @@ namespace DevExpress.XtraEditors
         static readonly ToolTip tips = new ToolTip();
         string toolTip = "";
         bool showToolTips = true;
-        public StyleController StyleController { get; set; }
+        public IStyleController StyleController { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public ToolTipController ToolTipController { get; set; }
         public string ToolTip { get => toolTip; set { toolTip = value ?? ""; tips.SetToolTip(this, showToolTips ? toolTip : ""); } }
@@ -212,7 +215,7 @@ namespace DevExpress.XtraEditors
         public PanelControlEx() { Controls.Add(title); }
         public PanelControlEx(IContainer container) : this() { container?.Add(this); }
         public string Title { get => title.Text; set => title.Text = value; }
-        public StyleController TitleStyleController { get => title.StyleController; set => title.StyleController = value; }
+        public StyleController TitleStyleController { get => title.StyleController as StyleController; set => title.StyleController = value; }
         public StyleController PanelLineStyleController { get; set; }
         public bool UseDefaultStyle { get; set; } = true;
     }
