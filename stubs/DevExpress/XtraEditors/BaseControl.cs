@@ -211,8 +211,8 @@ namespace DevExpress.XtraEditors
     // A panel with a title line above its content (the callers' PanelControlEx).
     public class PanelControlEx : PanelControl
     {
-        readonly LabelControl title = new LabelControl { Dock = DockStyle.Top, AutoSizeMode = LabelAutoSizeMode.None, Height = 20 };
-        public PanelControlEx() { Controls.Add(title); }
+        readonly LabelControl title = new LabelControl { AutoSizeMode = LabelAutoSizeMode.None, Height = 20, Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
+        public PanelControlEx() { Padding = new Padding(0, 20, 0, 0); title.Width = Width; Controls.Add(title); }
         public PanelControlEx(IContainer container) : this() { container?.Add(this); }
         public string Title { get => title.Text; set => title.Text = value; }
         public StyleController TitleStyleController { get => title.StyleController as StyleController; set => title.StyleController = value; }

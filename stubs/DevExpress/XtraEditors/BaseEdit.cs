@@ -589,6 +589,7 @@ namespace DevExpress.XtraEditors
     // The control that a PopupContainerEdit drops down.
     public class PopupContainerControl : PanelControl
     {
+        public PopupContainerControl() { Visible = false; }
         public PopupContainerEdit OwnerEdit { get; internal set; }
     }
 
@@ -596,6 +597,7 @@ namespace DevExpress.XtraEditors
     public class PopupContainerEdit : ButtonEdit
     {
         ToolStripDropDown dropDown;
+        ToolStripControlHost host;
 
         public PopupContainerEdit()
         {
@@ -618,9 +620,15 @@ namespace DevExpress.XtraEditors
             if (e.Cancel || !Properties.RaiseQueryPopUp(this)) return;
             control.OwnerEdit = this;
             if (!Properties.PopupFormSize.IsEmpty) control.Size = Properties.PopupFormSize;
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty };
-            dropDown.Items.Add(new ToolStripControlHost(control) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = control.Size });
-            dropDown.Closed += (s, a) => ClosePopupCore();
+            if (host == null || host.Control != control)
+            {
+                dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+                host = new ToolStripControlHost(control) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false };
+                GC.SuppressFinalize(host); // Mono's finalizer would dispose the hosted control on the finalizer thread
+                dropDown.Items.Add(host);
+                dropDown.Closed += (s, a) => ClosePopupCore();
+            }
+            host.Size = control.Size;
             control.Visible = true;
             dropDown.Show(this, new Point(0, Height));
         }
@@ -631,10 +639,13 @@ namespace DevExpress.XtraEditors
         {
             var r = new QueryResultValueEventArgs { Value = EditValue };
             QueryResultValue?.Invoke(this, r);
-            var host = dropDown;
-            dropDown = null;
-            if (host != null) { host.Items.Clear(); BeginInvoke((Action)host.Dispose); }
             EditValue = r.Value;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) dropDown?.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

@@ -40,7 +40,7 @@ namespace DevExpress.XtraEditors.Controls
         public string ToolTip { get; set; } = "";
         public object Tag { get; set; }
         public int Index { get; internal set; }
-        internal string Glyph => Caption.Length > 0 ? Caption : Kind == ButtonPredefines.Ellipsis ? "..." : Kind == ButtonPredefines.Plus ? "+" : Kind == ButtonPredefines.Glyph ? "" : "\u25BE";
+        internal string Glyph => Caption.Length > 0 ? Caption : Kind == ButtonPredefines.Ellipsis ? "..." : Kind == ButtonPredefines.Plus ? "+" : Kind == ButtonPredefines.Glyph ? "" : "v";
     }
 
     public class EditorButtonCollection : NotifyingCollection<EditorButton>

@@ -151,8 +151,9 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemLookUpEdit() { Columns.CollectionChanged += (s, e) => OnPropertiesChanged(); }
         object dataSource;
         public object DataSource { get => dataSource; set { dataSource = value; OnPropertiesChanged(); } }
-        public string DisplayMember { get; set; } = "";
-        public string ValueMember { get; set; } = "";
+        string displayMember = "", valueMember = "";
+        public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OnPropertiesChanged(); } }
+        public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OnPropertiesChanged(); } }
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
