@@ -88,7 +88,7 @@ namespace DevExpress.XtraEditors
         {
             Inner = CreateInner();
             Host(Inner);
-            Inner.TextChanged += (s, e) => { if (!Syncing) OnUserText(Inner.Text); };
+            Inner.TextChanged += (s, e) => { if (!Syncing) OnUserText(Inner.Text); OnTextChanged(EventArgs.Empty); };
             OnPropertiesChanged();
         }
 
@@ -108,7 +108,6 @@ namespace DevExpress.XtraEditors
                 value = dt;
             SetEditValue(value, false);
             IsModified = true;
-            OnTextChanged(EventArgs.Empty);
         }
 
         protected override void SyncDisplay()
