@@ -12,7 +12,6 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; } = "";
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public bool UseWindowsXPTheme { get; set; }
-        public void SetSkinStyle(string skinName) => SkinName = skinName;
     }
 
     public class DefaultLookAndFeel : Component, ISupportInitialize

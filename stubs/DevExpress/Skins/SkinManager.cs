@@ -7,13 +7,12 @@ namespace DevExpress.Skins
     public class SkinManager
     {
         public static SkinManager Default { get; } = new SkinManager();
-        public List<Assembly> Assemblies { get; } = new List<Assembly>();
+        readonly List<Assembly> assemblies = new List<Assembly>();
         public bool RegisterAssembly(Assembly assembly)
         {
             if (assembly == null) return false;
-            if (!Assemblies.Contains(assembly)) Assemblies.Add(assembly);
+            if (!assemblies.Contains(assembly)) assemblies.Add(assembly);
             return true;
         }
-        public static void EnableFormSkins() { }
     }
 }

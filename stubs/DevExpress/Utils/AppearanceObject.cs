@@ -32,7 +32,6 @@ namespace DevExpress.Utils
         public Font Font { get; set; } = DefaultFont;
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
-        public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
         public Image Image { get; set; }
         public System.Drawing.Drawing2D.LinearGradientMode GradientMode { get; set; }
@@ -43,7 +42,7 @@ namespace DevExpress.Utils
 
         public void Assign(AppearanceObject source)
         {
-            Font = source.Font; ForeColor = source.ForeColor; BackColor = source.BackColor; BackColor2 = source.BackColor2;
+            Font = source.Font; ForeColor = source.ForeColor; BackColor = source.BackColor;
             BorderColor = source.BorderColor; Image = source.Image; GradientMode = source.GradientMode; ImageAlign = source.ImageAlign;
             ImageList = source.ImageList; FontStyleDelta = source.FontStyleDelta; FontSizeDelta = source.FontSizeDelta;
             TextOptions.HAlignment = source.TextOptions.HAlignment; TextOptions.VAlignment = source.TextOptions.VAlignment;

@@ -42,7 +42,6 @@ namespace DevExpress.Utils
         public static readonly KeyShortcut Empty = new KeyShortcut(Keys.None);
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; }
-        public bool IsExist => Key != Keys.None;
         public override string ToString() => Key == Keys.None ? "" : new KeysConverter().ConvertToString(Key);
     }
 
@@ -50,7 +49,6 @@ namespace DevExpress.Utils
     {
         public DefaultToolTipController() { }
         public DefaultToolTipController(IContainer container) { container?.Add(this); }
-        public ToolTipController DefaultController { get; } = new ToolTipController();
     }
 
     public class ToolTipController : Component
@@ -63,7 +61,6 @@ namespace DevExpress.Utils
         public ToolTipType ToolTipType { get; set; }
         public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
         public void SetToolTip(Control control, string text) => tip.SetToolTip(control, text);
-        public string GetToolTip(Control control) => tip.GetToolTip(control);
         protected override void Dispose(bool disposing) { if (disposing) tip.Dispose(); base.Dispose(disposing); }
     }
 }

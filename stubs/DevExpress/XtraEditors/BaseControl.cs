@@ -74,7 +74,6 @@ namespace DevExpress.XtraEditors
             TabStop = false;
         }
         public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; FitText(); } }
-        public bool UseMnemonic { get; set; } = true;
         bool allowHtml;
         public bool AllowHtmlString { get => allowHtml; set { allowHtml = value; FitText(); Invalidate(); } }
         public ImageAlignToText ImageAlignToText { get; set; }
@@ -222,7 +221,6 @@ namespace DevExpress.XtraEditors
 
     public class GroupControl : PanelControl
     {
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public bool ShowCaption { get; set; } = true;
         public GroupControl() { Padding = new Padding(2, 20, 2, 2); SetStyle(ControlStyles.ResizeRedraw, true); }
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]

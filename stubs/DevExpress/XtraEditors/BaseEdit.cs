@@ -74,8 +74,6 @@ namespace DevExpress.XtraEditors
 
         public virtual string DisplayText => properties.GetDisplayText(EditValue);
         public bool IsModified { get; set; }
-        public object OldEditValue { get; protected set; }
-        public virtual void Reset() => EditValue = null;
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -124,7 +122,7 @@ namespace DevExpress.XtraEditors
                 Box.ReadOnly = Properties.ReadOnly;
                 Box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
             }
-            if (Inner is TextBox t) { t.PasswordChar = Properties.PasswordChar; t.CharacterCasing = Properties.CharacterCasing; }
+            if (Inner is TextBox t) t.CharacterCasing = Properties.CharacterCasing;
         }
 
         public override string Text
@@ -134,10 +132,6 @@ namespace DevExpress.XtraEditors
         }
 
         public void SelectAll() { if (Box != null) Box.SelectAll(); else if (Inner is ComboBox c) c.SelectAll(); }
-        public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
-        public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
-        public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
-        public void DeselectAll() { if (Box != null) Box.SelectionLength = 0; }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Inner.Focus(); }
     }
 
@@ -156,13 +150,10 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
 
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
 
         public void PerformClick(EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);
-            ButtonPressed?.Invoke(this, e);
-            Properties.RaiseButtonPressed(this, e);
             ButtonClick?.Invoke(this, e);
             Properties.RaiseButtonClick(this, e);
         }
@@ -294,7 +285,6 @@ namespace DevExpress.XtraEditors
         protected override bool ShowsButtons => false;
 
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
 
         protected abstract IList ItemList { get; }
         protected virtual object ValueOf(object item) => item;
@@ -355,7 +345,6 @@ namespace DevExpress.XtraEditors
         {
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             (Properties as RepositoryItemComboBox)?.RaiseSelectedIndexChanged(this);
-            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void SyncDisplay()
@@ -389,8 +378,6 @@ namespace DevExpress.XtraEditors
             SyncDisplay();
         }
 
-        public void ShowPopup() => Combo.DroppedDown = true;
-        public void ClosePopup() => Combo.DroppedDown = false;
     }
 
     public class ComboBoxEdit : PopupBaseEdit
@@ -452,7 +439,6 @@ namespace DevExpress.XtraEditors
             finally { Syncing = false; }
             SyncDisplay();
         }
-        public object GetColumnValue(string fieldName) { var i = SelectedIndex; return i >= 0 ? Field(ItemList[i], fieldName) : null; }
     }
 
     public class CheckEdit : BaseEdit
@@ -462,7 +448,7 @@ namespace DevExpress.XtraEditors
         public CheckEdit()
         {
             Host(box);
-            EventHandler changed = (s, e) => { if (!Syncing) SetEditValue(box.CheckState == CheckState.Indeterminate ? Properties.ValueGrayed : box.Checked ? Properties.ValueChecked : Properties.ValueUnchecked, false); };
+            EventHandler changed = (s, e) => { if (!Syncing) SetEditValue(box.Checked ? Properties.ValueChecked : Properties.ValueUnchecked, false); };
             box.CheckedChanged += changed;
             box.CheckStateChanged += changed;
             SetEditValue(Properties.ValueUnchecked, true);
@@ -475,18 +461,10 @@ namespace DevExpress.XtraEditors
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
 
-        public bool Checked { get => CheckState == CheckState.Checked; set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
-
-        public CheckState CheckState
+        public bool Checked
         {
-            get
-            {
-                var v = EditValue;
-                if (Equals(v, Properties.ValueChecked) || v is bool b && b) return CheckState.Checked;
-                if (Equals(v, Properties.ValueUnchecked) || v is bool) return CheckState.Unchecked;
-                return Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
-            }
-            set => EditValue = value == CheckState.Checked ? Properties.ValueChecked : value == CheckState.Unchecked ? Properties.ValueUnchecked : Properties.ValueGrayed;
+            get { var v = EditValue; return Equals(v, Properties.ValueChecked) || v is bool b && b; }
+            set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked;
         }
 
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
@@ -501,7 +479,7 @@ namespace DevExpress.XtraEditors
         protected override void SyncDisplay()
         {
             Syncing = true;
-            try { box.ThreeState = Properties.AllowGrayed; box.CheckState = CheckState; } finally { Syncing = false; }
+            try { box.Checked = Checked; } finally { Syncing = false; }
         }
 
         protected override void OnPropertiesChanged()
@@ -577,19 +555,14 @@ namespace DevExpress.XtraEditors
         public ProgressBarControl() { Host(bar); SetEditValue(0, true); }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemProgressBar();
         public new RepositoryItemProgressBar Properties => (RepositoryItemProgressBar)base.Properties;
-        public int Position { get => Convert.ToInt32(EditValue ?? 0); set => EditValue = value; }
         protected override object ConvertValue(object value) => value == null ? 0 : Convert.ToInt32(value);
-        protected override void SyncDisplay() => bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, Position));
-        protected override void OnPropertiesChanged() { bar.Minimum = Properties.Minimum; bar.Maximum = Properties.Maximum; }
-        public void Increment(int value) => Position += value;
-        public void PerformStep() => Position += 1;
+        protected override void SyncDisplay() => bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, (int)EditValue));
     }
 
     // The control that a PopupContainerEdit drops down.
     public class PopupContainerControl : PanelControl
     {
         public PopupContainerControl() { Visible = false; }
-        public PopupContainerEdit OwnerEdit { get; internal set; }
     }
 
     // A text box with a drop-down button that shows Properties.PopupControl; when it closes, QueryResultValue gives the new EditValue.
@@ -610,14 +583,13 @@ namespace DevExpress.XtraEditors
         public event QueryResultValueEventHandler QueryResultValue;
         public event CancelEventHandler QueryPopUp;
 
-        public void ShowPopup()
+        void ShowPopup()
         {
             var control = Properties.PopupControl;
             if (control == null || Properties.ReadOnly) return;
             var e = new CancelEventArgs();
             QueryPopUp?.Invoke(this, e);
             if (e.Cancel || !Properties.RaiseQueryPopUp(this)) return;
-            control.OwnerEdit = this;
             if (!Properties.PopupFormSize.IsEmpty) control.Size = Properties.PopupFormSize;
             if (host == null || host.Control != control)
             {
@@ -631,8 +603,6 @@ namespace DevExpress.XtraEditors
             control.Visible = true;
             dropDown.Show(this, new Point(0, Height));
         }
-
-        public void ClosePopup() => dropDown?.Close();
 
         void ClosePopupCore()
         {

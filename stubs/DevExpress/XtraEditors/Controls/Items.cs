@@ -9,7 +9,7 @@ namespace DevExpress.XtraEditors.Controls
     // A list that tells its editor when it changes, so the editor shows the new items.
     public class NotifyingCollection<T> : Collection<T>
     {
-        public event EventHandler CollectionChanged;
+        internal event EventHandler CollectionChanged;
         public void AddRange(IEnumerable<T> items) { foreach (var i in items) Add(i); }
         protected void OnChanged() => CollectionChanged?.Invoke(this, EventArgs.Empty);
         protected override void InsertItem(int index, T item) { base.InsertItem(index, item); OnChanged(); }
@@ -26,26 +26,21 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, DevExpress.Utils.HorzAlignment imageAlignment, Image image, DevExpress.Utils.KeyShortcut shortcut, string toolTip)
             : this(kind, caption)
         {
-            Width = width; Enabled = enabled; Visible = visible; IsLeft = isLeft; ImageAlignment = imageAlignment; Image = image; Shortcut = shortcut; ToolTip = toolTip;
+            Width = width; Enabled = enabled; Visible = visible; Image = image; Shortcut = shortcut; ToolTip = toolTip;
         }
-        public DevExpress.Utils.HorzAlignment ImageAlignment { get; set; }
         public DevExpress.Utils.KeyShortcut Shortcut { get; set; }
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; } = "";
         public bool Visible { get; set; } = true;
         public bool Enabled { get; set; } = true;
         public int Width { get; set; } = -1;
-        public bool IsLeft { get; set; }
         public Image Image { get; set; }
         public string ToolTip { get; set; } = "";
-        public object Tag { get; set; }
-        public int Index { get; internal set; }
         internal string Glyph => Caption.Length > 0 ? Caption : Kind == ButtonPredefines.Ellipsis ? "..." : Kind == ButtonPredefines.Plus ? "+" : Kind == ButtonPredefines.Glyph ? "" : "v";
     }
 
     public class EditorButtonCollection : NotifyingCollection<EditorButton>
     {
-        protected override void InsertItem(int index, EditorButton item) { base.InsertItem(index, item); for (int i = 0; i < Count; i++) this[i].Index = i; }
     }
 
     public class ComboBoxItemCollection : NotifyingCollection<object>
@@ -74,7 +69,7 @@ namespace DevExpress.XtraEditors.Controls
         public void Add(object value) => Add(new ImageComboBoxItem(value));
         public void BeginUpdate() { }
         public void EndUpdate() { }
-        public ImageComboBoxItem GetItem(object value)
+        internal ImageComboBoxItem GetItem(object value)
         {
             foreach (var i in this) if (SameValue(i.Value, value)) return i;
             return null;

@@ -27,7 +27,6 @@ namespace DevExpress.XtraEditors.Repository
         public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo EditFormat { get; } = new FormatInfo();
 
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
@@ -45,10 +44,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem
     {
         int maxLength;
-        char passwordChar;
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get => maxLength; set { maxLength = value; OnPropertiesChanged(); } }
-        public char PasswordChar { get => passwordChar; set { passwordChar = value; OnPropertiesChanged(); } }
         public System.Windows.Forms.CharacterCasing CharacterCasing { get; set; }
         public string NullText { get; set; } = "";
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
@@ -68,8 +65,6 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get => textEditStyle; set { textEditStyle = value; OnPropertiesChanged(); } }
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
-        internal void RaiseButtonPressed(object editor, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(editor, e);
         internal void RaiseButtonClick(object editor, ButtonPressedEventArgs e) => ButtonClick?.Invoke(editor, e);
         public override BaseEdit CreateEditor() => new ButtonEdit().Adopt(this);
     }
@@ -125,8 +120,6 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get => caption; set { caption = value ?? ""; OnPropertiesChanged(); } }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public bool AllowGrayed { get; set; }
         public CheckStyles CheckStyle { get; set; }
         public CheckEditImageOptions ImageOptions { get; } = new CheckEditImageOptions();
         public override BaseEdit CreateEditor() => new CheckEdit().Adopt(this);
@@ -143,7 +136,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         public System.Drawing.Image ImageChecked { get; set; }
         public System.Drawing.Image ImageUnchecked { get; set; }
-        public System.Drawing.Image ImageGrayed { get; set; }
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
@@ -155,7 +147,6 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get => displayMember; set { displayMember = value ?? ""; OnPropertiesChanged(); } }
         public string ValueMember { get => valueMember; set { valueMember = value ?? ""; OnPropertiesChanged(); } }
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
         public int PopupWidth { get; set; }
         public int DropDownRows { get; set; } = 7;
@@ -193,8 +184,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemProgressBar : RepositoryItem
     {
         public bool ShowTitle { get; set; }
-        public int Minimum { get; set; }
-        public int Maximum { get; set; } = 100;
         public override BaseEdit CreateEditor() => new ProgressBarControl().Adopt(this);
     }
 }
