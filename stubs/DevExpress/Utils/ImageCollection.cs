@@ -11,11 +11,31 @@ namespace DevExpress.Utils
     public enum ToolTipIconType { None, Application, Error, Exclamation, Hand, Information, Question, Warning, WindLogo, Asterisk }
     public enum ToolTipType { Default, Standard, SuperTip }
 
-    // The images of an ImageCollection as a designer resource stores them.
-    [Serializable]
+    // The images of an ImageCollection as a designer resource stores them: a .resx entry of this type holds
+    // bytes (each image as a 4-byte length and its PNG data; no bytes, no images).
+    [Serializable, TypeConverter(typeof(ImageCollectionStreamerConverter))]
     public class ImageCollectionStreamer
     {
         public List<Image> Images { get; } = new List<Image>();
+    }
+
+    public class ImageCollectionStreamerConverter : TypeConverter
+    {
+        public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) => sourceType == typeof(byte[]) || base.CanConvertFrom(context, sourceType);
+
+        public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo culture, object value)
+        {
+            if (!(value is byte[] bytes)) return base.ConvertFrom(context, culture, value);
+            var streamer = new ImageCollectionStreamer();
+            for (int at = 0; at + 4 <= bytes.Length;)
+            {
+                int length = BitConverter.ToInt32(bytes, at);
+                at += 4;
+                using (var ms = new System.IO.MemoryStream(bytes, at, length)) streamer.Images.Add(new Bitmap(Image.FromStream(ms)));
+                at += length;
+            }
+            return streamer;
+        }
     }
 
     public class ImageCollection : Component, ISupportInitialize
