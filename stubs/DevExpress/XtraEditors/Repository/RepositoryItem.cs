@@ -52,7 +52,8 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new TextEdit().Adopt(this);
         public override string GetDisplayText(object editValue)
         {
-            if (Mask.UseMaskAsDisplayFormat && editValue is IFormattable f && !string.IsNullOrEmpty(Mask.EditMask))
+            var numericOrDate = Mask.MaskType == MaskType.None || Mask.MaskType == MaskType.Numeric || Mask.MaskType == MaskType.DateTime || Mask.MaskType == MaskType.DateTimeAdvancingCaret;
+            if (Mask.UseMaskAsDisplayFormat && numericOrDate && editValue is IFormattable f && !string.IsNullOrEmpty(Mask.EditMask))
                 return f.ToString(Mask.EditMask, null);
             return base.GetDisplayText(editValue);
         }
