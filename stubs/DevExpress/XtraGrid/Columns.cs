@@ -4,9 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-#if DX_DATA
 using DevExpress.Data;
-#endif
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
@@ -72,15 +70,11 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public ColumnSortMode SortMode { get; set; }
-#if DX_DATA
         public ColumnSortOrder SortOrder { get; set; }
-#endif
         public int GroupIndex { get; set; } = -1;
         public string UnboundExpression { get; set; } = "";
         public ShowButtonModeEnum ShowButtonMode { get; set; }
-#if DX_DATA
         public List<GridSummaryItem> Summary { get; } = new List<GridSummaryItem>();
-#endif
         public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
 
         void Changed() => View?.ColumnChanged(this);
@@ -139,7 +133,6 @@ namespace DevExpress.XtraGrid.Columns
         protected override void OnClearComplete() => view.ColumnChanged(null);
     }
 
-#if DX_DATA
     public class GridColumnSortInfo
     {
         public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
@@ -157,5 +150,4 @@ namespace DevExpress.XtraGrid.Columns
             view.ColumnChanged(null);
         }
     }
-#endif
 }

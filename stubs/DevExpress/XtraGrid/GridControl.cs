@@ -5,9 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-#if DX_DATA
 using DevExpress.Data;
-#endif
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
@@ -102,7 +100,6 @@ namespace DevExpress.XtraGrid
 
     public enum ColumnSortMode { Default, Value, DisplayText, Custom }
 
-#if DX_DATA
     public class GridSummaryItem
     {
         public GridSummaryItem() { }
@@ -131,5 +128,4 @@ namespace DevExpress.XtraGrid
         }
         public Columns.GridColumn ShowInGroupColumnFooter { get; set; }
     }
-#endif
 }

@@ -8,9 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-#if DX_DATA
 using DevExpress.Data;
-#endif
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Columns;
 
@@ -101,15 +99,11 @@ namespace DevExpress.XtraGrid.Views.Base
         protected ColumnView()
         {
             Columns = new GridColumnCollection(this);
-#if DX_DATA
             SortInfo = new GridColumnSortInfoCollection(this);
-#endif
         }
 
         public GridColumnCollection Columns { get; }
-#if DX_DATA
         public GridColumnSortInfoCollection SortInfo { get; }
-#endif
         public ColumnViewOptionsBehavior OptionsBehavior { get; } = new ColumnViewOptionsBehavior();
         public GridColumn FocusedColumn { get; set; }
 
@@ -163,7 +157,6 @@ namespace DevExpress.XtraGrid.Views.Base
             order = new List<int>();
             if (list == null) return;
             for (int i = 0; i < list.Count; i++) order.Add(i);
-#if DX_DATA
             var keys = new List<GridColumnSortInfo>(SortInfo);
             if (keys.Count == 0) return;
             order.Sort((a, b) =>
@@ -175,7 +168,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
                 return a.CompareTo(b);
             });
-#endif
         }
 
         static object Normal(object v) => v == DBNull.Value ? null : v;
@@ -324,8 +316,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MovePrev() => FocusedRowHandle = Math.Max(0, focusedRowHandle - 1);
         public void MoveBy(int delta) => FocusedRowHandle = focusedRowHandle + delta;
 
-#if DX_DATA
         public void ClearSorting() { SortInfo.Clear(); foreach (GridColumn c in Columns) c.SortOrder = ColumnSortOrder.None; Resort(); LayoutChanged(); }
-#endif
     }
 }

@@ -176,9 +176,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public string GroupFormat { get; set; } = "";
-#if DX_DATA
         public List<GridSummaryItem> GroupSummary { get; } = new List<GridSummaryItem>();
-#endif
         public int GroupCount => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0);
         public string ViewCaption { get; set; } = "";
 
