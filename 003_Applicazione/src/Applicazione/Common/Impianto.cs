@@ -13,6 +13,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
+using ProgettoXmlLibrary;
 using Applicazione.Archivi.Common;
 using Applicazione.Common.Edges;
 using Applicazione.Common.Nodes;

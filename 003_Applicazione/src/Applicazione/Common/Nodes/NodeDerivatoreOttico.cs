@@ -9,6 +9,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
+using ProgettoXmlLibrary;
 
 using Applicazione.Archivi.Common;
 using Applicazione.Common.DrawBase;
