@@ -8,7 +8,7 @@ using Applicazione.Global;
 
 namespace Applicazione.Global
 {
-    public class ApplicationData:Applicazione.Global.Core.ApplicationData
+    public class ApplicationData:App.Config.FolderSettings
     {
         /// <summary>
         /// Starts empty and is set by the export helpers to the folder of the last exported file.

@@ -5,7 +5,7 @@ using Applicazione.Global;
 
 namespace Applicazione.Global
 {
-    public class ApplicationInfoExt:Applicazione.Global.Core.ApplicationInfo
+    public class ApplicationInfoExt:ApplicationInfo
     {
         public ApplicationInfoExt()
         {

@@ -15,7 +15,7 @@ using Applicazione.Language;
 
 namespace Applicazione.Global
 {
-    public static class Core
+    public static partial class Core
     {
 		#region Fields (8)
 

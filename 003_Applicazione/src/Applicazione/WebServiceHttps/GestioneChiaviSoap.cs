@@ -11,15 +11,15 @@ namespace Applicazione.WebServiceHttps
 	public interface GestioneChiaviSoap
 	{
 		[System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Attiva", ReplyAction="*")]
-		Installation.ActivationResult Attiva(Installation.ActivationRequest request);
+		Applicazione.WebServiceHttps.AttivaResponse Attiva(Applicazione.WebServiceHttps.AttivaRequest request);
 		
 		[System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Attiva", ReplyAction="*")]
-		System.Threading.Tasks.Task<Installation.ActivationResult> AttivaAsync(Installation.ActivationRequest request);
+		System.Threading.Tasks.Task<Applicazione.WebServiceHttps.AttivaResponse> AttivaAsync(Applicazione.WebServiceHttps.AttivaRequest request);
 		
 		[System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Disattiva", ReplyAction="*")]
-		Installation.DeactivationResult Disattiva(Installation.DeactivationRequest request);
+		Applicazione.WebServiceHttps.DisattivaResponse Disattiva(Applicazione.WebServiceHttps.DisattivaRequest request);
 		
 		[System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/Disattiva", ReplyAction="*")]
-		System.Threading.Tasks.Task<Installation.DeactivationResult> DisattivaAsync(Installation.DeactivationRequest request);
+		System.Threading.Tasks.Task<Applicazione.WebServiceHttps.DisattivaResponse> DisattivaAsync(Applicazione.WebServiceHttps.DisattivaRequest request);
 	}
 }
