@@ -155,7 +155,7 @@ namespace Applicazione.Activation
 		{
             System.ServiceModel.BasicHttpBinding b = new System.ServiceModel.BasicHttpBinding();
             b.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
-            System.ServiceModel.EndpointAddress ea = new System.ServiceModel.EndpointAddress("https://api.licenze.example/ws/gestionechiavi.asmx");
+            System.ServiceModel.EndpointAddress ea = new System.ServiceModel.EndpointAddress(Properties.Settings.Default.IndirizzoGestioneChiavi);
             return new Applicazione.WebServiceHttps.GestioneChiaviSoapClient(b, ea);
         }
         internal static void Attiva(ActivationInfo activationInfo, bool showPopup, bool resetAlCambioTrial)
@@ -198,7 +198,7 @@ namespace Applicazione.Activation
 
                     if (Global.Core.ApplicationInfo.IsCyvelia)
                     {
-                        Global.Core.ApplicationInfo.IsTrialVersion = Global.Core.ApplicationInfo.LicenseVersion == Global.Core.ApplicationInfo.LicenseVersions.TRIAL;
+                        Global.Core.ApplicationInfo.IsTrialVersion = Global.Core.ApplicationInfo.LicenseVersion == A.License.LicenseVersions.TRIAL;
                     }
                     else
                     {

@@ -8,7 +8,7 @@
 using System;
 using System.Windows.Forms;
 using Applicazione.Biz;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 using Applicazione.Activation.Language;

@@ -49,7 +49,7 @@ namespace Applicazione.Biz
 
             // Carico il bozzato
             string fileVersionPath = Path.Combine(tempPath, FileDoc.FileVersione);
-            bool xmlVersioni = (VersionInfo.PathExist(fileVersionPath));
+            bool xmlVersioni = (VersionInfo.Load(fileVersionPath));
 
             DocStream ds = new DocStream();
             string docXmlPath = Path.Combine(tempPath, FileDoc.FileDocumento);
@@ -80,7 +80,7 @@ namespace Applicazione.Biz
             }
             VersionInfo.SoftwareVersion = Global.Core.ApplicationInfo.ApplicationFullVersion;
             VersionInfo.FileVersion = Global.Core.ApplicationInfo.FileVersion;
-            VersionInfo.IsEducationalVersion = (Global.Core.ApplicationInfo.LicenseVersion == Global.Enums.EnmVersioneTecnologia.Educational);
+            VersionInfo.IsEducationalVersion = (Global.Core.ApplicationInfo.LicenseVersion == A.License.LicenseVersions.Educational);
 
             // Ricalcola l'impianto (avvio automatico) 
             Documento.Impianto.Calcola();
@@ -164,7 +164,7 @@ namespace Applicazione.Biz
             {
                 DocStream ds = new DocStream();
                 ds.SaveDocument(this.Documento.FilePathDocumentoXml, this.Documento);
-                VersionInfo.SavePathName(this.Documento.FilePathVersionInfo);
+                VersionInfo.Save(this.Documento.FilePathVersionInfo);
 
                 if (!FileSequestCompress.GZipFile(this.Documento.FolderPathBase, filePathDoc))
                     throw new Exception(Language.ResErrorMessages.NelSalvataggioDelDocumento);

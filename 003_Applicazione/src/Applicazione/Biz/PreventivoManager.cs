@@ -8,7 +8,6 @@
  */
 namespace Applicazione.Biz
 {
-	using Solrozo.Common.Extensions;
 	using Applicazione.Archivi.Common;
 	using Applicazione.Common;
 	using Applicazione.Common.Edges;

@@ -10,7 +10,6 @@ namespace Applicazione.Biz
 {
 	using System;
 	using System.Collections.Generic;
-	using Solrozo.Common.Extensions;
 	using Applicazione.Archivi.Common;
 	using Applicazione.Common;
 	using Applicazione.Common.Edges;

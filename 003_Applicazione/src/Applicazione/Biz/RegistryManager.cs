@@ -124,7 +124,7 @@ namespace Applicazione.Biz
         // ApplicationOptions
         private static void LoadApplicationOptions(Global.ApplicationOptions applicationOptions)
         {
-            LoadApplicationInfo(applicationOptions as Common.ApplicationOptions);
+            LoadApplicationInfo(applicationOptions as A.ApplicationOptionsBase);
 
             RegistryKey key = null;
             try
@@ -145,7 +145,7 @@ namespace Applicazione.Biz
 
         private static void SaveApplicationOptions(Global.ApplicationOptions applicationOptions)
         {
-            SaveApplicationInfo(applicationOptions as Common.ApplicationOptions);
+            SaveApplicationInfo(applicationOptions as A.ApplicationOptionsBase);
 
             RegistryKey key = null;
             try

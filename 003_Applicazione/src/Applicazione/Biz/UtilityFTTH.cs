@@ -6,7 +6,6 @@
  */
 namespace Applicazione.Biz
 {
-    using Solrozo.Common.Extensions;
     using Applicazione.Archivi.Common;
     using Applicazione.Biz.ImpiantoManagers;
     using Applicazione.Common;

@@ -93,4 +93,15 @@ namespace Applicazione.Common
         SAT_TV_WIDEBAND_HV = 3,
         SAT_TV_HVHV = 4,
     }
+
+    /// <summary>
+    /// Archivio a cui appartiene un documento: None per un documento di progetto, Programma e
+    /// Utente per i due archivi dei componenti.
+    /// </summary>
+    public enum TipoArchivio
+    {
+        None = 0,
+        Programma = 1,
+        Utente = 2,
+    }
 }

@@ -6,7 +6,7 @@
  * Documento write its content beneath it, and then writes the tree to disk. Every failure reaches
  * the caller as a plain Exception whose message comes from the localized error resources.
  */
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using System;
 using System.IO;
 using System.Xml;

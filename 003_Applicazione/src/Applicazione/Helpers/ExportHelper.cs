@@ -25,7 +25,7 @@ namespace Applicazione.Helpers
         {
             // The educational licence only gets an information message; no dialog is shown and
             // nothing is written.
-            if (Applicazione.Global.Core.ApplicationInfo.LicenseVersion == LicenseVersions.Educational)
+            if (Applicazione.Global.Core.ApplicationInfo.LicenseVersion == A.License.LicenseVersions.Educational)
             {
                 UtilityMessages.MessageInfo(Language.ResExportHelper.MessaggioNotExecuteEDU);
                 return;
@@ -107,7 +107,7 @@ namespace Applicazione.Helpers
         /// </summary>
         public static void Export(GridView gridView, string initialDirectory, string fileName)
         {
-            if (Applicazione.Global.Core.ApplicationInfo.LicenseVersion == LicenseVersions.Educational)
+            if (Applicazione.Global.Core.ApplicationInfo.LicenseVersion == A.License.LicenseVersions.Educational)
             {
                 UtilityMessages.MessageInfo(Language.ResExportHelper.MessaggioNotExecuteEDU);
                 return;
@@ -175,7 +175,7 @@ namespace Applicazione.Helpers
         /// </summary>
         public static void Export(VGridControl vGridControl, string initialDirectory, string fileName)
         {
-            if (Applicazione.Global.Core.ApplicationInfo.LicenseVersion == LicenseVersions.Educational)
+            if (Applicazione.Global.Core.ApplicationInfo.LicenseVersion == A.License.LicenseVersions.Educational)
             {
                 UtilityMessages.MessageInfo(Language.ResExportHelper.MessaggioNotExecuteEDU);
                 return;

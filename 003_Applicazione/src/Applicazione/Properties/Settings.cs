@@ -18,5 +18,17 @@ namespace Applicazione.Properties {
                 return defaultInstance;
             }
         }
+        
+        /// <summary>
+        /// Address of the key-management service that activates and deactivates licences. It
+        /// points at this machine, where no such service answers, so every request is refused.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://localhost/ws/gestionechiavi.asmx")]
+        public string IndirizzoGestioneChiavi {
+            get {
+                return ((string)(this["IndirizzoGestioneChiavi"]));
+            }
+        }
     }
 }

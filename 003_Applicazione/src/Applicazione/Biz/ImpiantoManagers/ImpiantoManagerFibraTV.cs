@@ -9,9 +9,7 @@
 using System.Windows.Forms;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
-using Applicazione.Biz.DataElements;
 using Applicazione.Biz.ManagersFromWizard;
-using Applicazione.Biz.ManagersFromWizardRadio;
 using Applicazione.Common;
 using Applicazione.Common.Edges;
 using Applicazione.Common.Nodes;

@@ -7,13 +7,10 @@
  * user a question and open a selection dialog, except in hotel buildings.
  */
 using Applicazione.Archivi.Common;
-using Applicazione.Biz.SpecialiTeleria;
-using Applicazione.Calcolo;
 using Applicazione.Common;
 using Applicazione.Common.Nodes;
 using Applicazione.Forms;
 using Applicazione.Language;
-using Applicazione.Utils;
 
 namespace Applicazione.Biz.ImpiantoManagers
 {

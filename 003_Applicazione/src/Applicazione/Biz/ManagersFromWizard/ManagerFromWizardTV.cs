@@ -14,7 +14,7 @@ using Applicazione.Common;
 using Applicazione.Common.Nodes;
 using Applicazione.Common.Segnali;
 using Applicazione.Common.Structural;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Language.UserControls;
 using System;
 using System.Collections.Generic;
