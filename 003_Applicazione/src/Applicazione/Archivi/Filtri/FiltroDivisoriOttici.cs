@@ -1,0 +1,12 @@
+/*
+ * Search filter of the catalogue lists: CompareCriteriaNumeroUscite, NumeroUscite.
+ */
+
+namespace Applicazione.Archivi.Filtri
+{
+    public class FiltroDivisoriOttici : Filtro
+    {
+        public CompareValue CompareCriteriaNumeroUscite { get; set; }
+        public int NumeroUscite { get; set; }
+    }
+}

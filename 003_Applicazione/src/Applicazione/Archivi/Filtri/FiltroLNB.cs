@@ -1,0 +1,12 @@
+/*
+ * Search filter of the catalogue lists: TipoLNB.
+ */
+using Applicazione.Common;
+
+namespace Applicazione.Archivi.Filtri
+{
+    public class FiltroLNB : Filtro
+    {
+        public TipiLNB TipoLNB { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+/*
+ * Search filter of the catalogue lists: the brand alone.
+ */
+
+namespace Applicazione.Archivi.Filtri
+{
+    public class FiltroMixDemix : Filtro
+    {
+    }
+}

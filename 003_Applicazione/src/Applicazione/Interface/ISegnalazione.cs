@@ -1,0 +1,10 @@
+/*
+ * The warnings a node collects while the signal is calculated.
+ */
+namespace Applicazione.Interface
+{
+    public interface ISegnalazione
+    {
+        string Segnalazioni { get; }
+    }
+}
