@@ -8,7 +8,8 @@ namespace Applicazione.Resources {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal sealed class ResInternal {
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class ResInternal {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
@@ -47,7 +48,7 @@ namespace Applicazione.Resources {
         }
         
         /// <summary>
-        ///   Cerca una stringa localizzata simile a Comuni.
+        ///   Looks up a localized string similar to &lt;?xml version="1.0" encoding="utf-8"?&gt;&lt;UffPost&gt;&lt;Comuni&gt;&lt;Comu.
         /// </summary>
         internal static string Comuni {
             get {
@@ -56,7 +57,7 @@ namespace Applicazione.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized resource of type byte[].
+        ///   Looks up a localized resource of type System.Byte[].
         /// </summary>
         internal static byte[] Schema {
             get {
