@@ -6,7 +6,6 @@
  * three defaults first. Save writes one child under the STAMPE node for each entry, and Load
  * rebuilds the list from those children in order.
  */
-using Applicazione.Formats;
 using Applicazione.Language;
 using Applicazione.Resources;
 using System;

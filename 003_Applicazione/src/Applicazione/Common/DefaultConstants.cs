@@ -10,9 +10,6 @@
 using System;
 using System.Xml;
 
-using Symbol;
-using Symbol.Resources;
-using Symbol.Common;
 
 namespace Applicazione.Common
 {

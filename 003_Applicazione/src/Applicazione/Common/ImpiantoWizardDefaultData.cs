@@ -8,8 +8,6 @@
  * InitialiseValues, Copy, Save and Load, or it will not survive a reset, a clone or a save and
  * load.
  */
-using Applicazione.Forms.Wizard;
-using Applicazione.Forms.Wizard.Tipologia33_TVSAT.Anteprima;
 using System;
 using System.Xml;
 

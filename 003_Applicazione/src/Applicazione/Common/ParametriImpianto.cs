@@ -8,7 +8,7 @@
  */
 using System.Xml;
 
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 
 namespace Applicazione.Common {
   public class ParametriImpianto {

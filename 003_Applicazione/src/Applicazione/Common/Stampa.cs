@@ -4,7 +4,6 @@
  * also provided. Copy and Clone duplicate these values, and Save and Load write and read each one
  * as a named XML value. The kind is stored as its integer value.
  */
-using Applicazione.Formats;
 using System;
 
 namespace Applicazione.Common

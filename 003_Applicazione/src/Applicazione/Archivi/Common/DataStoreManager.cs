@@ -6,13 +6,9 @@
  * valid component code in the Standard archive. Every result goes through
  * ObjectCopyUtility<T>.DeepCopy before it is returned.
  */
-using Applicazione.Archivi.Common.Converter;
-using Applicazione.Common.ImpiantoWizard;
-using Applicazione.Global.Core;
+using static Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Global.Core;
 using Applicazione.Global.Core.Static;
-using Applicazione.Global.RIBES.Controls;
-using ApplicazioneTools.BinaryFiles;
-using ApplicazioneTools.Services;
 using System.Collections.Generic;
 using System.ServiceModel;
 

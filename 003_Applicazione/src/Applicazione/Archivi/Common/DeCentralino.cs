@@ -11,7 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Common;
 using Applicazione.Global;
 

@@ -3,14 +3,12 @@
  * Hidden group and mark it not visible, and XML loading is left wholly to the base class.
  */
 using System;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using System.Drawing.Design;
 using Applicazione.Language;
 using System.ServiceModel;
 using Applicazione.Global.Core.Static;
-using Applicazione.Archivi.Common.Editors;
-using Applicazione.Common.ImpiantoWizard;
-using Applicazione.Global.RegistrazioneFunzioni;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Common;
 
 namespace Applicazione.Archivi.Common

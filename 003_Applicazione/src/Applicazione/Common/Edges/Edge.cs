@@ -7,8 +7,6 @@
  * where a derived edge can change costs, signal handling and cloning.
  */
 using Applicazione.Language;
-using Applicazione.Presenters;
-using Applicazione.Views;
 using Applicazione.Common.Nodes;
 using System;
 using System.Collections.Generic;

@@ -10,16 +10,10 @@
 using System;
 using System.Collections.Generic;
 
-using Applicazione.Manager;
 using Applicazione.Common.Nodes;
 using Applicazione.Archivi.Common;
 using System.Xml;
-using Applicazione.Archivi.Data;
-using Applicazione.Archivi.Manager;
-using Applicazione.Explorer;
 using Applicazione.Common;
-using Applicazione.Common.Converters;
-using Applicazione.Explorer.PreventivoFTTH;
 
 namespace Applicazione.Common.FTTH
 {

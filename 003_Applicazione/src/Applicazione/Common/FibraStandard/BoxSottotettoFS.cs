@@ -7,7 +7,6 @@
  * after the nodes themselves are read. It also derives the box input power.
  */
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.Common.spSat;
 using Applicazione.Common;
 using Applicazione.Common.Nodes;
 using System;

@@ -21,7 +21,6 @@ namespace Applicazione.Common.Nodes {
   using Language;
   using VectorDraw.Geometry;
   using VectorDraw.Professional.vdObjects;
-  using Xml;
 
   /// <summary>Rappresentazione Astratta di un Nodo generico.</summary>
   public class Node : IdObject {

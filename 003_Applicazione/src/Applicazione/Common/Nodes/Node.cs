@@ -27,7 +27,6 @@ using Applicazione.Common.Segnali;
 using Applicazione.Utility;
 using Applicazione.Resources;
 using Applicazione.Archivi.Common;
-using Parser;
 
 namespace Applicazione.Common.Nodes
 {

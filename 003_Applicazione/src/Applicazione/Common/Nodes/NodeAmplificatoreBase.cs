@@ -7,9 +7,6 @@ namespace Applicazione.Common.Nodes
 {
   using System;
   using Applicazione.Archivi.Common;
-  using Applicazione.Archivi.Segnali;
-  using Applicazione.Biz.Massimali;
-  using Applicazione.Common.Misurazioni;
   using Applicazione.Common.Segnali;
   using Applicazione.Draw;
 

@@ -13,7 +13,6 @@ using System.Xml;
 using ProgettoXmlLibrary;
 
 using Applicazione.Archivi.Common;
-using Applicazione.Common.DrawBase;
 using Applicazione.Common.Segnali;
 using Applicazione.Draw;
 using Applicazione.Resources;

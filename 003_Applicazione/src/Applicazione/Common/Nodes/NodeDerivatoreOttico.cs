@@ -12,7 +12,6 @@ using System.Xml;
 using ProgettoXmlLibrary;
 
 using Applicazione.Archivi.Common;
-using Applicazione.Common.DrawBase;
 using Applicazione.Common.Segnali;
 
 namespace Applicazione.Common.Nodes

@@ -12,9 +12,6 @@ namespace Applicazione.Common.Nodes
   using System.Xml;
   using Applicazione.Archivi;
   using Applicazione.Archivi.Common;
-  using Applicazione.Archivi.Segnali;
-  using Applicazione.Biz.Massimali;
-  using Applicazione.Common.Misurazioni;
   using Applicazione.Common.Segnali;
   using Applicazione.Common.Structural;
   using Applicazione.Draw;

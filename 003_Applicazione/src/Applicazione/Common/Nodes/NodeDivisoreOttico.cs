@@ -11,7 +11,6 @@ using System.Xml;
 using ProgettoXmlLibrary;
 
 using Applicazione.Archivi.Common;
-using Applicazione.Common.DrawBase;
 using Applicazione.Common.Segnali;
 
 namespace Applicazione.Common.Nodes

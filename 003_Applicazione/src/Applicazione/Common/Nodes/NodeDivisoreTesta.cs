@@ -17,7 +17,6 @@ using Applicazione.Resources;
 using VectorDraw.Geometry;
 using Applicazione.Draw;
 using Applicazione.Language;
-using Applicazione.XmlConstants;
 
 namespace Applicazione.Common.Nodes
 {

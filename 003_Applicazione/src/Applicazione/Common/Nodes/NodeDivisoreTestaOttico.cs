@@ -6,7 +6,7 @@
  * counted by connected outputs.
  */
 using Applicazione.Archivi.Common;
-using Applicazione.Common.Preventivo;
+using static Applicazione.Common.Preventivo;
 using Applicazione.Common.Segnali;
 using Applicazione.Interface;
 using Applicazione.Language;

@@ -9,7 +9,6 @@
 using Applicazione.Archivi.Common;
 using static Applicazione.Archivi.Common.DeAntenna;
 using static Applicazione.Archivi.Common.DeCentralino;
-using Applicazione.Common.Filtri;
 using Applicazione.Common.Segnali;
 using Applicazione.Interface;
 using Applicazione.Resources;

@@ -6,7 +6,6 @@
  */
 using Applicazione.Common.Edges;
 using Applicazione.Common.Segnali;
-using Applicazione.Common.Tlc;
 using Applicazione.Resources;
 using Applicazione.Utility;
 using System;

@@ -13,13 +13,11 @@ using System.Xml;
 using Applicazione.Archivi;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.Dettagli;
 using Applicazione.Biz;
 using Applicazione.Common.Edges;
 using Applicazione.Common.Segnali;
 using Applicazione.Interface;
 using Applicazione.Language;
-using Applicazione.Libreria;
 using Applicazione.Resources;
 
 namespace Applicazione.Common.Nodes

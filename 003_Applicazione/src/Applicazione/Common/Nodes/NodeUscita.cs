@@ -14,7 +14,6 @@ using Applicazione.Interface;
 using VectorDraw.Geometry;
 using Applicazione.Resources;
 using Applicazione.Language;
-using Applicazione.XmlConstants;
 
 namespace Applicazione.Common.Nodes
 {

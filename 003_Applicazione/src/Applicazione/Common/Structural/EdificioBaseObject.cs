@@ -3,7 +3,6 @@
  * zero here and ignore writes. Save and Load store the Id under ID_EDIFICIO_BASE and the name
  * under NOME, so both must use the same keys.
  */
-using Applicazione.Formats;
 using System.Xml;
 
 namespace Applicazione.Common.Structural
