@@ -11,6 +11,7 @@ using A;
 using Applicazione.Activation;
 using Applicazione.Biz;
 using Applicazione.Common;
+using Applicazione.Forms;
 using Applicazione.Language;
 
 namespace Applicazione.Global
