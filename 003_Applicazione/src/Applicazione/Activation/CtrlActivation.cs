@@ -83,7 +83,7 @@ namespace Applicazione.Activation
                                            SoftwareIdForActivation = Applicazione.Global.Core.ActivationInfo.SoftwareIdForActivation,
                                        };
                 // Success is judged by a.IsActive, read after this call.
-                ActivationHelper.Attiva(a );
+                ActivationHelper.Attiva(a, true, false);
                 bool isAttivo = a.IsActive;
                 
                 if (isAttivo)
