@@ -1134,16 +1134,16 @@ namespace Applicazione.Biz
 			archivioProgramma.Load(filePathArchivioProgramma, Global.TempPathManager.FolderPathArchivioProgramma);
 			// TipoDocumento is set on both the archive and its manager's document, so either
 			// reference reports it as the programme archive.
-			archivioProgramma.Archivio.TipoDocumento = TipoDocumento.DocArchivioProgramma;
-			archivioProgramma.DocManager.Documento.TipoDocumento = TipoDocumento.DocArchivioProgramma;
+			archivioProgramma.Archivio.TipoDocumento = TipoArchivio.Programma;
+			archivioProgramma.DocManager.Documento.TipoDocumento = TipoArchivio.Programma;
 
 			// Outside this mode archivioUtente is never loaded, and OrigineArchivi returns
 			// DOCUMENTO_PROGRAMMA, which keeps the default merges from reading it.
 			if (Global.Core.IsCyvelia)
 			{
 				archivioUtente.Load(filePathArchivioUtente, Global.TempPathManager.FolderPathArchivioUtente);
-				archivioUtente.Archivio.TipoDocumento = TipoDocumento.DocArchivioUtente;
-				archivioUtente.DocManager.Documento.TipoDocumento = TipoDocumento.DocArchivioUtente;
+				archivioUtente.Archivio.TipoDocumento = TipoArchivio.Utente;
+				archivioUtente.DocManager.Documento.TipoDocumento = TipoArchivio.Utente;
 			}
 
 			LoadComuni();
