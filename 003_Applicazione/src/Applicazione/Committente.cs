@@ -8,6 +8,7 @@
  */
 using System;
 using System.Xml;
+using Applicazione.Utils;
 using Applicazione.Language;
 
 namespace Applicazione

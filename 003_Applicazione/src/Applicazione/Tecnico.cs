@@ -8,6 +8,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Xml;
+using Applicazione.Utils;
 using System.IO;
 
 using Applicazione.Language;

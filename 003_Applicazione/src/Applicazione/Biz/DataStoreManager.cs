@@ -13,6 +13,7 @@ using System.Xml;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Common;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Language;
 using Applicazione.Resources;
 

@@ -6,6 +6,7 @@ using Applicazione.Common;
 using Applicazione.Global;
 using Applicazione.Resources;
 using Applicazione.Activation;
+using Applicazione.Language;
 
 namespace Applicazione.Biz
 {
@@ -58,7 +59,7 @@ namespace Applicazione.Biz
                 node.InnerXml = (string)ReadValue(_applicationKeyOptions, @"ParametriImpianto", string.Empty);
                 if (node.InnerXml != string.Empty)
                 {
-                    if (XmlHelper.GetAttribute(node, @"Version") == Core.ApplicationInfo.ApplicationFullVersion)
+                    if (XmlNodeHelper.GetAttributeString(node, @"Version") == Core.ApplicationInfo.ApplicationFullVersion)
                         parametri.Load(node);
                 }
             }

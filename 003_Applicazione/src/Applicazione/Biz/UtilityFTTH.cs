@@ -22,7 +22,7 @@ namespace Applicazione.Biz
             // piling them up. Connectors other than SC_APC and FC_APC add no patch cord.
             boxSottotetto.ClearListaAccessori();
 
-            ConnettoriFibra connettoreFibra = NodeFactory.GetConnettoreNodo(nodeA);
+            ConnettoriFibra connettoreFibra = ImpiantoManagers.NodeFactory.GetConnettoreNodo(nodeA);
 
             if (connettoreFibra == ConnettoriFibra.SC_APC)
             {

@@ -93,7 +93,7 @@ namespace Applicazione.Global
 					Core.ApplicationInfo.IsTrialVersion = ActivationInfo.IsVersioneTrial;
 					Applicazione.Language.LanguageUtil.CaricaLinguaggio(Core.ApplicationInfo.ApplicationLanguage);
 
-                    RegistryManager.Initialise();
+                    Biz.RegistryManager.Initialise();
                     FileSystemManager.Initialise(filePathZendaro, FilePathArchivioProgramma, FilePathArchivioUtente);
                     DataStoreManager.Initialise(filePathArchivioProgramma, FilePathArchivioUtente);
                     Applicazione.Activation.ActivationHelper.CheckAndRestoreActivation();
@@ -115,7 +115,7 @@ namespace Applicazione.Global
                         Core.ApplicationInfo.IsTrialVersion = false;
 					Applicazione.Language.LanguageUtil.CaricaLinguaggio(Core.ApplicationInfo.ApplicationLanguage);
 
-					RegistryManager.Initialise();
+					Biz.RegistryManager.Initialise();
                     FileSystemManager.Initialise(filePathZendaro, FilePathArchivioProgramma, FilePathArchivioUtente);
                     DataStoreManager.Initialise(filePathArchivioProgramma, FilePathArchivioUtente);
                 }
@@ -135,7 +135,7 @@ namespace Applicazione.Global
 			// the default language loaded at the start of Initialise.
 			DataStoreManager.Closedown();
 			FileSystemManager.Closedown(FilePathArchivioProgramma, FilePathArchivioUtente);
-			RegistryManager.Closedown();
+			Biz.RegistryManager.Closedown();
 			Applicazione.Language.LanguageUtil.DistruggiLinguaggioDefault();
 		}
         #endregion Methods

@@ -9,6 +9,7 @@
 using Applicazione.Common;
 using System;
 using System.Xml;
+using Applicazione.Utils;
 
 
 namespace Applicazione.Archivi.Common

@@ -69,9 +69,9 @@ namespace Applicazione.Biz.ManagersFromWizard
                 // The wizard stores the component codes as one string, split on a character code
                 // taken from the constants table. Each piece is added through
                 // AggiungiAccessoriDaCodice, together with another table constant.
-                string[] codici = componenti.Split(new char[] { (char)TabellaCostanti.Intero(118191) });
+                string[] codici = componenti.Split(new char[] { (char)Installation.EmbeddedData2.ReadInt32(118191) });
                 foreach (string codice in codici)
-                    Impianto.ComponentiHospitality.AggiungiAccessoriDaCodice(codice, TabellaCostanti.Intero(118199));
+                    Impianto.ComponentiHospitality.AggiungiAccessoriDaCodice(codice, Installation.EmbeddedData2.ReadInt32(118199));
 
                 Impianto.ComponentiHospitality.DeLNB = DataElementHelper.GetDataElementDocumento(documento, ImpiantoWizard.LNBHospitality) as DeLNB;
                 Impianto.ComponentiHospitality.DeParabola1 = DataElementHelper.GetDataElementDocumento(documento, ImpiantoWizard.Parabola1Hospitality) as DeParabola;
@@ -84,9 +84,9 @@ namespace Applicazione.Biz.ManagersFromWizard
                 // With d the source-to-headend distance and a and b the table factors, the cable
                 // length is a·d + d, or a·d + b·d + d when the satellite count equals the table
                 // value checked below.
-                double lunghezzaCavo = TabellaCostanti.Reale(118211) * ImpiantoWizard.SAT_TV_FIBRA_DistanzaSorgenteCentrale;
-                if (ImpiantoWizard.NumeroSatelliti == TabellaCostanti.Intero(118219))
-                    lunghezzaCavo += TabellaCostanti.Reale(118223) * ImpiantoWizard.SAT_TV_FIBRA_DistanzaSorgenteCentrale;
+                double lunghezzaCavo = Installation.EmbeddedData2.ReadDouble(118211) * ImpiantoWizard.SAT_TV_FIBRA_DistanzaSorgenteCentrale;
+                if (ImpiantoWizard.NumeroSatelliti == Installation.EmbeddedData2.ReadInt32(118219))
+                    lunghezzaCavo += Installation.EmbeddedData2.ReadDouble(118223) * ImpiantoWizard.SAT_TV_FIBRA_DistanzaSorgenteCentrale;
                 lunghezzaCavo += ImpiantoWizard.SAT_TV_FIBRA_DistanzaSorgenteCentrale;
                 Impianto.ComponentiHospitality.LunghezzaCavo = lunghezzaCavo;
             }
@@ -147,7 +147,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 
             // A head splitter is used only when the building needs more head outputs than a table
             // threshold. The first standard splitter with enough outputs is chosen.
-            if (Impianto.Edificio.NumeroUsciteRichiesteDivisoreTesta > TabellaCostanti.Intero(118231))
+            if (Impianto.Edificio.NumeroUsciteRichiesteDivisoreTesta > Installation.EmbeddedData2.ReadInt32(118231))
             {
                 DeDivisore divisore = ImpiantoWizard.GetDivisoriStandard().Find(x => x.NumeroUscite >= Impianto.Edificio.NumeroUsciteRichiesteDivisoreTesta);
                 divisoreTesta = CreaDivisoreTestaDTT(divisore);
@@ -410,7 +410,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             foreach (UnitaImmobiliare ui in piano.UnitaImmobiliari)
                 nodi.AddRange(GetNodiDistribuzione(scala, piano, ui, 1));
 
-            if (nodi.Count > TabellaCostanti.Intero(118367))
+            if (nodi.Count > Installation.EmbeddedData2.ReadInt32(118367))
             {
                 List<NodeDerivatore> derivatori = GetDerivatoriPerPianoRecursive(scala, piano, 1, nodi);
                 for (int i = 0; i < derivatori.Count - 1; i++)
@@ -430,7 +430,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             List<Node> nodi = new List<Node>();
             nodi.AddRange(GetNodiDistribuzione(scala, piano, ui, 1));
 
-            if (nodi.Count > TabellaCostanti.Intero(118395))
+            if (nodi.Count > Installation.EmbeddedData2.ReadInt32(118395))
             {
                 List<NodeDerivatore> derivatori = GetDerivatoriPerPianoRecursive(scala, piano, 1, nodi);
                 for (int i = 0; i < derivatori.Count - 1; i++)
@@ -510,7 +510,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             int numeroPiani = scala.Piani.Count;
             // True when the 0 or 1 from comparing the floor count with one table value equals a
             // second table value.
-            bool unicaCalata = (scala.Piani.Count > TabellaCostanti.Intero(118471) ? 1 : 0) == TabellaCostanti.Intero(118475);
+            bool unicaCalata = (scala.Piani.Count > Installation.EmbeddedData2.ReadInt32(118471) ? 1 : 0) == Installation.EmbeddedData2.ReadInt32(118475);
             int contatorePiani = 0;
             NodeDerivatore primoDerivatore = null;
             NodeDerivatore ultimoDerivatore = null;
@@ -537,7 +537,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                 // only when the condition below fails, which always happens on the last floor.
                 if (!ultimoPiano && !unicaCalata)
                 {
-                    if (primiDerivatori.Count >= TabellaCostanti.Intero(118503) || numeroPiani <= TabellaCostanti.Intero(118507) || contatorePiani != numeroPiani)
+                    if (primiDerivatori.Count >= Installation.EmbeddedData2.ReadInt32(118503) || numeroPiani <= Installation.EmbeddedData2.ReadInt32(118507) || contatorePiani != numeroPiani)
                         continue;
                 }
 
@@ -621,7 +621,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             List<int> numeroNodiGruppo = new List<int>();
             // The divisor is a double, so the division is not truncated before rounding up. An
             // empty list gives no drops.
-            int numeroGruppi = (int)Math.Ceiling(listaNodiDaAggiungere.Count / TabellaCostanti.Reale(118531));
+            int numeroGruppi = (int)Math.Ceiling(listaNodiDaAggiungere.Count / Installation.EmbeddedData2.ReadDouble(118531));
 
             for (int i = 0; i < numeroGruppi; i++)
             {
@@ -672,7 +672,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         /// </summary>
         private Node GetNodeTesta(List<Node> listaDerivatoriMontante)
         {
-            if (listaDerivatoriMontante.Count == TabellaCostanti.Intero(118607))
+            if (listaDerivatoriMontante.Count == Installation.EmbeddedData2.ReadInt32(118607))
                 return listaDerivatoriMontante.FirstOrDefault();
 
             NodeDivisoreTesta divisoreTesta = null;
@@ -689,7 +689,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                     uscita.SetDataPosizione(node.Scala, null, null);
                     // Cable length grows with the stair's position in the building, offset by a
                     // table constant and scaled by the floor distance.
-                    double distanza = (Impianto.Edificio.Scale.IndexOf(node.Scala) + TabellaCostanti.Intero(118615)) * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
+                    double distanza = (Impianto.Edificio.Scale.IndexOf(node.Scala) + Installation.EmbeddedData2.ReadInt32(118615)) * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
                     CreaCollegamentoCO(uscita, node, ImpiantoWizard.CavoDistribuzione, distanza);
                 }
             }
@@ -710,7 +710,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             List<DeCentralino> centraliniValidi = tuttiCentralini.FindAll(c => c.Ingressi.Count >= ImpiantoWizard.IngressiAntenna.Count && c.IngressiPresenti(ImpiantoWizard.IngressiAntenna));
             // When the registry company name matches a table text, input compatibility replaces
             // exact input presence as the filter.
-            if (ApplicationInfo.CompanyNameForRegistry == TabellaStringhe.Testo(16612))
+            if (ApplicationInfo.CompanyNameForRegistry == Language.EncodedStrings.Table.Get(16612))
                 centraliniValidi = tuttiCentralini.FindAll(c => c.Ingressi.Count >= ImpiantoWizard.IngressiAntenna.Count && c.IngressiCompatibili(ImpiantoWizard.IngressiAntenna));
 
             LivelliTV livelliValle = new LivelliTV();
