@@ -1,7 +1,7 @@
 /*
  * Search filter of the catalogue lists: TipoLNB.
  */
-using Applicazione.Common;
+using Applicazione.Archivi.Common;
 
 namespace Applicazione.Archivi.Filtri
 {

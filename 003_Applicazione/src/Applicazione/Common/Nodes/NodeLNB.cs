@@ -215,7 +215,7 @@ namespace Applicazione.Common.Nodes
         {
           Codice = connettore,
           Categoria = tipoCategoriaPreventivo,
-          Quantita = deLNB.TipoLNB == DeLNB.TipiLNB.Singolo ? 1 : 2
+          Quantita = deLNB.TipoLNB == TipiLNB.Singolo ? 1 : 2
         };
 
         accessoriPreventivo.Add(accessorioPreventivo);
