@@ -13,7 +13,7 @@ namespace Applicazione.Common {
     /// <summary>
     /// Classe che descrive le sezioni del progetto in termini di denominazione, descrizione e recapito
     /// </summary>
-    public class DatiImpianto : Base.Node {
+    public class DatiImpianto : EntityBase {
         /// <summary>
         /// Starts as the localized default text from the language resources, while every other text
         /// field starts as string.Empty.

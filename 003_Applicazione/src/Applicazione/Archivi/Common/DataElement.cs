@@ -13,7 +13,7 @@ namespace Applicazione.Archivi.Common
 	/// <summary>
 	/// Definisce l'elemento base di un archivio, comune a tutti.
 	/// </summary>
-	public class DataElement : Data
+	public class DataElement : Applicazione.Common.EntityBase
 	{
 		#region Costruttore
 

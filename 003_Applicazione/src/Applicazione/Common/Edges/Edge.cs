@@ -17,7 +17,7 @@ using VectorDraw.Professional.vdObjects;
 
 namespace Applicazione.Common.Edges
 {
-    public class Edge : Common.EdgeENERGY
+    public class Edge : EntityBase
     {
         private Nodes.Node nodeA;
         private Nodes.Node nodeB;

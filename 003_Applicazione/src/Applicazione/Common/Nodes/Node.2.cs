@@ -23,7 +23,7 @@ namespace Applicazione.Common.Nodes {
   using VectorDraw.Professional.vdObjects;
 
   /// <summary>Rappresentazione Astratta di un Nodo generico.</summary>
-  public class Node : IdObject {
+  public class Node : EntityBase {
     public static string BAD_TXT;
     public static string SATURO_TXT;
     public static string LOW_TXT;

@@ -1,0 +1,11 @@
+/*
+ * Base of the plant's and the catalogue's persisted objects: the identifier by which nodes, edges,
+ * catalogue items, prints and building parts are found again and linked after a load.
+ */
+namespace Applicazione.Common
+{
+    public class EntityBase
+    {
+        public string Id { get; set; }
+    }
+}
