@@ -9,7 +9,6 @@
  */
 using System.Xml;
 
-using VectorDraw.Professional.vdFigures;
 
 using Applicazione.Common;
 using Applicazione.Global;

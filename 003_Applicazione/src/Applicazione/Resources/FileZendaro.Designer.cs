@@ -93,7 +93,7 @@ namespace Applicazione.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Template.zdoc.
+        ///   Looks up a localized string similar to Template.imp.
         /// </summary>
         internal static string File_Template {
             get {
