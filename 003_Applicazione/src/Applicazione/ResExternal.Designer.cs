@@ -8,7 +8,8 @@ namespace Applicazione {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal sealed class ResExternal {
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class ResExternal {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
