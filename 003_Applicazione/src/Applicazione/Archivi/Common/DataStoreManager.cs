@@ -8,7 +8,6 @@
  */
 using static Applicazione.Common.ImpiantoWizard;
 using static Applicazione.Global.Core;
-using Applicazione.Global.Core.Static;
 using System.Collections.Generic;
 using System.ServiceModel;
 

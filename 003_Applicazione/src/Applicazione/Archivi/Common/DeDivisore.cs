@@ -3,12 +3,14 @@
  * Hidden group and mark it not visible, and XML loading is left wholly to the base class.
  */
 using System;
-using static Applicazione.Global.Core;
+using Applicazione.Global.Core;
 using System.Drawing.Design;
+using Applicazione.Archivi.Common.Editors;
 using Applicazione.Language;
 using System.ServiceModel;
 using Applicazione.Global.Core.Static;
-using static Applicazione.Common.ImpiantoWizard;
+using Applicazione.Common.ImpiantoWizard;
+using Applicazione.Global.RegistrazioneFunzioni;
 using Applicazione.Common;
 
 namespace Applicazione.Archivi.Common
