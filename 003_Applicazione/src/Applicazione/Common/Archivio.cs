@@ -12,7 +12,6 @@ using System.IO;
 using System.Xml;
 using System.Collections.Generic;
 using System.Linq;
-using A = Alma;
 using System.Diagnostics;
 using Applicazione.Global;
 using System.Windows.Forms;
