@@ -11,11 +11,12 @@ using A;
 using Applicazione.Activation;
 using Applicazione.Biz;
 using Applicazione.Common;
+using Applicazione.Forms;
 using Applicazione.Language;
 
 namespace Applicazione.Global
 {
-    public static class Core
+    public static partial class Core
     {
 		#region Fields (8)
 

@@ -9,9 +9,9 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
+using ProgettoXmlLibrary;
 
 using Applicazione.Archivi.Common;
-using Applicazione.Common.DrawBase;
 using Applicazione.Common.Segnali;
 
 namespace Applicazione.Common.Nodes
