@@ -261,5 +261,86 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("Utente", resourceCulture);
             }
         }
+            
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a F femmina.
+        /// </summary>
+        internal static string F_Femmina {
+            get {
+                return ResourceManager.GetString("F_Femmina", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a IEC femmina.
+        /// </summary>
+        internal static string IEC_Femmina {
+            get {
+                return ResourceManager.GetString("IEC_Femmina", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a IEC femmina + F femmina.
+        /// </summary>
+        internal static string IEC_Femmina_F_Femmina {
+            get {
+                return ResourceManager.GetString("IEC_Femmina_F_Femmina", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a IEC maschio.
+        /// </summary>
+        internal static string IEC_Maschio {
+            get {
+                return ResourceManager.GetString("IEC_Maschio", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a IEC maschio + F femmina.
+        /// </summary>
+        internal static string IEC_Maschio_F_Femmina {
+            get {
+                return ResourceManager.GetString("IEC_Maschio_F_Femmina", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a SAT.
+        /// </summary>
+        internal static string Sat {
+            get {
+                return ResourceManager.GetString("Sat", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a SAT e TV.
+        /// </summary>
+        internal static string Sat_E_Tv {
+            get {
+                return ResourceManager.GetString("Sat_E_Tv", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a SAT/TV.
+        /// </summary>
+        internal static string Sat_Tv {
+            get {
+                return ResourceManager.GetString("Sat_Tv", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a TV.
+        /// </summary>
+        internal static string Tv {
+            get {
+                return ResourceManager.GetString("Tv", resourceCulture);
+            }
+        }
     }
 }

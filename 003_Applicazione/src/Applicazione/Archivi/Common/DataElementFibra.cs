@@ -95,13 +95,13 @@ namespace Applicazione.Archivi.Common
         public override void Load(XmlNode xmlNode)
         {
             base.Load(xmlNode);
-            ConnettoreIdx = Alma.ProjectUtility.Xml.getAttributoInteger(xmlNode, "Connettore");
+            ConnettoreIdx = XmlNodeHelper.GetAttributeInt(xmlNode, "Connettore");
         }
 
         public override void Save(XmlNode xmlNode)
         {
             base.Save(xmlNode);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "Connettore", ConnettoreIdx);
+            XmlNodeHelper.SetAttribute(xmlNode, "Connettore", ConnettoreIdx);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace Applicazione.Archivi.Common
     {
         public DeAccessorio()
         {
-            TipoElemento = Tipi.A;
+            TipoElemento = Tipi.ACCESSORIO;
         }
 
         public void Copy(DeAccessorio accessorio)

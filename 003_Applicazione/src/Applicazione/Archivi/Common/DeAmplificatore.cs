@@ -122,10 +122,10 @@ namespace Applicazione.Archivi.Common
 		
 			// Keys match those written in Save; the supply name is read as a string, the other
 			// three as doubles.
-			IngressoMax = Applicazione.Utility.XmlLoadDouble(xmlNode, "IngressoMax");
-			UscitaMax = Applicazione.Utility.XmlLoadDouble(xmlNode, "UscitaMax");
-			Consumo = Applicazione.Utility.XmlLoadDouble(xmlNode, "Consumo");
-			Alimentatore = Applicazione.Utility.XmlLoadString(xmlNode, "Alimentatore");
+			IngressoMax = Applicazione.Utility.XmlCfg.XmlLoadDouble(xmlNode, "IngressoMax");
+			UscitaMax = Applicazione.Utility.XmlCfg.XmlLoadDouble(xmlNode, "UscitaMax");
+			Consumo = Applicazione.Utility.XmlCfg.XmlLoadDouble(xmlNode, "Consumo");
+			Alimentatore = Applicazione.Utility.XmlCfg.XmlLoadString(xmlNode, "Alimentatore");
 		}
 
 		/// <summary>
@@ -136,10 +136,10 @@ namespace Applicazione.Archivi.Common
 			base.Save(xmlNode);
 
 
-			Applicazione.Utility.XmlSaveValue(xmlNode, "IngressoMax", IngressoMax);
-			Applicazione.Utility.XmlSaveValue(xmlNode, "UscitaMax", UscitaMax);
-			Applicazione.Utility.XmlSaveValue(xmlNode, "Consumo", Consumo);
-			Applicazione.Utility.XmlSaveValue(xmlNode, "Alimentatore", Alimentatore);
+			Applicazione.Utility.XmlCfg.XmlSaveValue(xmlNode, "IngressoMax", IngressoMax);
+			Applicazione.Utility.XmlCfg.XmlSaveValue(xmlNode, "UscitaMax", UscitaMax);
+			Applicazione.Utility.XmlCfg.XmlSaveValue(xmlNode, "Consumo", Consumo);
+			Applicazione.Utility.XmlCfg.XmlSaveValue(xmlNode, "Alimentatore", Alimentatore);
 		}
 		#endregion
 	}

@@ -38,7 +38,7 @@ namespace Applicazione.Archivi.Common
 
         public DeAmplificatoreSAT()
         {
-            TipoElemento = Tipi.L;
+            TipoElemento = Tipi.AMPLIFICATORE_SAT;
         }
 
         public TipiAmplificatore TipoAmplificatore { get; set; }
@@ -343,9 +343,9 @@ namespace Applicazione.Archivi.Common
                 // In the older layout, Gain is a span taken as positive and GainSat and GainTerr
                 // are top gains. For example, GainSat 30, GainTerr 25 and Gain -10 give 20–30 dB
                 // on IO1 and IO2 and 15–25 dB on IO3 and IO4.
-                double gain = Math.Abs(Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "Gain"));
-                double gainSat = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainSat");
-                double gainTerr = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainTerr");
+                double gain = Math.Abs(XmlNodeHelper.GetAttributeDouble(xmlNode, "Gain"));
+                double gainSat = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainSat");
+                double gainTerr = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainTerr");
                 GuadagnoMinIO1 = gainSat - gain;
                 GuadagnoMinIO2 = gainSat - gain;
                 GuadagnoMinIO3 = gainTerr - gain;
@@ -356,7 +356,7 @@ namespace Applicazione.Archivi.Common
                 GuadagnoMaxIO4 = gainTerr;
                 // The TV range collapses to the single value stored under SerSlope, which is used
                 // as both min and max.
-                var gainTv = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "SerSlope");
+                var gainTv = XmlNodeHelper.GetAttributeDouble(xmlNode, "SerSlope");
                 GuadagnoMinIOTV = gainTv;
                 GuadagnoMaxIOTV = gainTv;
                 // The older layout carries no type value, so it is read as STANDARD, which keeps
@@ -367,22 +367,22 @@ namespace Applicazione.Archivi.Common
             {
                 // In the current layout, every bound and the type are read back exactly as Save
                 // writes them.
-                GuadagnoMinIO1 = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMinIO1");
-                GuadagnoMinIO2 = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMinIO2");
-                GuadagnoMinIO3 = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMinIO3");
-                GuadagnoMinIO4 = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMinIO4");
-                GuadagnoMaxIO1 = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMaxIO1");
-                GuadagnoMaxIO2 = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMaxIO2");
-                GuadagnoMaxIO3 = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMaxIO3");
-                GuadagnoMaxIO4 = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMaxIO4");
-                GuadagnoMinIOTV = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMinIOTV");
-                GuadagnoMaxIOTV = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMaxIOTV");
-                Tipologia = (TipologieAmplificatore) Alma.ProjectUtility.Xml.getAttributoInteger(xmlNode, "Tipologia");
+                GuadagnoMinIO1 = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMinIO1");
+                GuadagnoMinIO2 = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMinIO2");
+                GuadagnoMinIO3 = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMinIO3");
+                GuadagnoMinIO4 = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMinIO4");
+                GuadagnoMaxIO1 = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMaxIO1");
+                GuadagnoMaxIO2 = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMaxIO2");
+                GuadagnoMaxIO3 = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMaxIO3");
+                GuadagnoMaxIO4 = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMaxIO4");
+                GuadagnoMinIOTV = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMinIOTV");
+                GuadagnoMaxIOTV = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMaxIOTV");
+                Tipologia = (TipologieAmplificatore) XmlNodeHelper.GetAttributeInt(xmlNode, "Tipologia");
             }
             // The amplifier kind and the TV-input flag are read the same way in both layouts.
-            TipoAmplificatore = (TipiAmplificatore) Alma.ProjectUtility.Xml.getAttributoInteger(xmlNode,
+            TipoAmplificatore = (TipiAmplificatore) XmlNodeHelper.GetAttributeInt(xmlNode,
                 "TipoAmplificatore");
-            IngressoTVPresente = Alma.ProjectUtility.Xml.getAttributoBool(xmlNode, "IngressoTVPresente");
+            IngressoTVPresente = XmlNodeHelper.GetAttributeBool(xmlNode, "IngressoTVPresente");
         }
 
         /// <summary>
@@ -392,19 +392,19 @@ namespace Applicazione.Archivi.Common
         public override void Save(XmlNode xmlNode)
         {
             base.Save(xmlNode);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "TipoAmplificatore", (int) TipoAmplificatore);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMinIO1", GuadagnoMinIO1);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMinIO2", GuadagnoMinIO2);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMinIO3", GuadagnoMinIO3);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMinIO4", GuadagnoMinIO4);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMaxIO1", GuadagnoMaxIO1);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMaxIO2", GuadagnoMaxIO2);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMaxIO3", GuadagnoMaxIO3);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMaxIO4", GuadagnoMaxIO4);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMinIOTV", GuadagnoMinIOTV);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMaxIOTV", GuadagnoMaxIOTV);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "IngressoTVPresente", IngressoTVPresente);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "Tipologia", (int) Tipologia);
+            XmlNodeHelper.SetAttribute(xmlNode, "TipoAmplificatore", (int) TipoAmplificatore);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMinIO1", GuadagnoMinIO1);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMinIO2", GuadagnoMinIO2);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMinIO3", GuadagnoMinIO3);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMinIO4", GuadagnoMinIO4);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMaxIO1", GuadagnoMaxIO1);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMaxIO2", GuadagnoMaxIO2);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMaxIO3", GuadagnoMaxIO3);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMaxIO4", GuadagnoMaxIO4);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMinIOTV", GuadagnoMinIOTV);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMaxIOTV", GuadagnoMaxIOTV);
+            XmlNodeHelper.SetAttribute(xmlNode, "IngressoTVPresente", IngressoTVPresente);
+            XmlNodeHelper.SetAttribute(xmlNode, "Tipologia", (int) Tipologia);
         }
     }
 }

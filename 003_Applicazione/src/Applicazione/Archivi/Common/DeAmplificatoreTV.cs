@@ -11,7 +11,7 @@ namespace Applicazione.Archivi.Common
     {
         public DeAmplificatoreTV()
         {
-            TipoElemento = Tipi.M;
+            TipoElemento = Tipi.AMPLIFICATORE_TV;
         }
 
         public double GuadagnoMin { get; set; }
@@ -73,16 +73,16 @@ namespace Applicazione.Archivi.Common
             {
                 // When both child elements are present, the file is in the current layout and the
                 // values are read as Save wrote them.
-                GuadagnoMin = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMin");
-                GuadagnoMax = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMax");
+                GuadagnoMin = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMin");
+                GuadagnoMax = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMax");
             }
             else
             {
                 // Older files lack GainMin, so the minimum is the top gain minus Gain. For
                 // example, GainMax 40 and Gain 12 give a range of 28–40 dB.
-                GuadagnoMin = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMax") -
-                              Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "Gain");
-                GuadagnoMax = Alma.ProjectUtility.Xml.getAttributoDouble(xmlNode, "GainMax");
+                GuadagnoMin = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMax") -
+                              XmlNodeHelper.GetAttributeDouble(xmlNode, "Gain");
+                GuadagnoMax = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMax");
             }
         }
 
@@ -93,8 +93,8 @@ namespace Applicazione.Archivi.Common
         public override void Save(XmlNode xmlNode)
         {
             base.Save(xmlNode);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMin", GuadagnoMin);
-            Alma.ProjectUtility.Xml.setAttributo(xmlNode, "GainMax", GuadagnoMax);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMin", GuadagnoMin);
+            XmlNodeHelper.SetAttribute(xmlNode, "GainMax", GuadagnoMax);
         }
     }
 }

@@ -18,7 +18,7 @@ namespace Applicazione.Archivi.Common
         public DeAntenna() : base()
         {
             // The base constructor has already run, so this tag overrides whatever the base set.
-            TipoElemento = DataElement.Tipi.Antenna;
+            TipoElemento = DataElement.Tipi.ANTENNA;
 
             // PROGRAMMABILE makes III, IV and V all return true, so a new record counts as both
             // VHF and UHF and its texts print both pairs of values.

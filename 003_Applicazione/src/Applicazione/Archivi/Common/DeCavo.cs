@@ -43,7 +43,7 @@ namespace Applicazione.Archivi.Common
         /// </summary>
         public DeCavo()
         {
-            TipoElemento = Tipi.Cavo;
+            TipoElemento = Tipi.CAVO;
             Attenuazione = new Attenuazione();
             Diametro = 0.0;
             // Setting false already zeroes LunghezzaCavo through the setter, so the next line only

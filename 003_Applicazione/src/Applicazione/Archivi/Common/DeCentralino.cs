@@ -54,7 +54,7 @@ namespace Applicazione.Archivi.Common
         /// </summary>
         public DeCentralino()
         {
-            TipoElemento = Tipi.DeCentralino;
+            TipoElemento = Tipi.CENTRALINO;
             Tipo = TipiCentralino.INTERNO;
             RumoreVHF = 0.0;
             RumoreUHF = 0.0;

@@ -28,7 +28,7 @@ namespace Applicazione.Archivi.Common
 		{
 			// Only the element type is set here; NumeroUscite already starts at 2 from its
 			// initializer, so a new tap falls in the two-output case of AltriDati.
-			TipoElemento = Tipi.DerivatoreOttico;
+			TipoElemento = Tipi.DERIVATORE_OTTICO;
 		}
 
 		/// <summary>

@@ -28,7 +28,7 @@ namespace Applicazione.Archivi.Common
 		{
 			// NumeroUscite keeps its initializer value of 2, so a new splitter starts as a two-way
 			// one.
-			TipoElemento = Tipi.DivisoreOttico;
+			TipoElemento = Tipi.DIVISORE_OTTICO;
 		}
 
 		/// <summary>

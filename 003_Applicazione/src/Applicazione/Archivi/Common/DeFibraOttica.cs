@@ -32,7 +32,7 @@ namespace Applicazione.Archivi.Common
 		/// </summary>
 		public DeFibraOttica()
 		{
-			TipoElemento = Tipi.FibraOttica;
+			TipoElemento = Tipi.FIBRA_OTTICA;
 			// Goes through the property so the setter logic runs; with true it leaves
 			// LunghezzaCavo at its default.
 			LunghezzaFissa = true;

@@ -28,7 +28,7 @@ namespace Applicazione.Archivi.Common
         /// </summary>
         public DeLNBOttico()
 		{
-			TipoElemento = Tipi.LNBOttico;
+			TipoElemento = Tipi.LNB_OTTICO;
 			// Defaults are one output, no optical power, one supported node, no consumption and
 			// the powered type, not the first enum value.
 			NumeroUsciteOttiche = 1;

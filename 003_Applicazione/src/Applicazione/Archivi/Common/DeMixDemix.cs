@@ -15,7 +15,7 @@ namespace Applicazione.Archivi.Common
 			: base()
 		{
 			// Every instance is tagged with the demixdemix kind that the base class carries.
-			TipoElemento = DataElement.Tipi.demixdemix;
+			TipoElemento = DataElement.Tipi.MIX_DEMIX;
 
 			PerditaPassaggioSAT = 3.0F;
 			PerditaPassaggioTV = 3.0F;

@@ -16,7 +16,7 @@ namespace Applicazione.Archivi.Common
 		public DeParabola()
 			: base()
 		{
-			TipoElemento = DataElement.Tipi.parabola;
+			TipoElemento = DataElement.Tipi.PARABOLA;
 			Colore = string.Empty;
 			Diametro = string.Empty;
 			Guadagno = 40.7F;

@@ -45,7 +45,7 @@ namespace Applicazione.Archivi.Common
 		/// </summary>
 		public DePresa() : base()
 		{
-			TipoElemento	= Tipi.Dato;
+			TipoElemento	= Tipi.PRESA;
 			Uso				= UsiPresa.SAT_E_TV;
 			IsPassante		= false;
 			Connettore		= Connettori.IEC_MASCHIO;
@@ -251,13 +251,13 @@ namespace Applicazione.Archivi.Common
 		 base.Load(xmlNode);
 			// Enum values are read back as plain int casts with no range check, mirroring the
 			// casts in Save.
-			Uso = (UsiPresa)Applicazione.Utility.XmlLoadInt(xmlNode, "Uso");
-			IsPassante = Applicazione.Utility.XmlLoadBool(xmlNode, "IsPassante");
-			Connettore = (Connettori)Applicazione.Utility.XmlLoadInt(xmlNode, "Connettore");
-			AttenuazioneSATOut = Applicazione.Utility.XmlLoadDouble(xmlNode, "AttenuazioneSATOut");
-			AttenuazioneSATPass = Applicazione.Utility.XmlLoadDouble(xmlNode, "AttenuazioneSATPass");
-			AttenuazioneTVOut = Applicazione.Utility.XmlLoadDouble(xmlNode, "AttenuazioneTVOut");
-			AttenuazioneTVPass = Applicazione.Utility.XmlLoadDouble(xmlNode, "AttenuazioneTVPass");
+			Uso = (UsiPresa)Applicazione.Utility.XmlCfg.XmlLoadInt(xmlNode, "Uso");
+			IsPassante = Applicazione.Utility.XmlCfg.XmlLoadBool(xmlNode, "IsPassante");
+			Connettore = (Connettori)Applicazione.Utility.XmlCfg.XmlLoadInt(xmlNode, "Connettore");
+			AttenuazioneSATOut = Applicazione.Utility.XmlCfg.XmlLoadDouble(xmlNode, "AttenuazioneSATOut");
+			AttenuazioneSATPass = Applicazione.Utility.XmlCfg.XmlLoadDouble(xmlNode, "AttenuazioneSATPass");
+			AttenuazioneTVOut = Applicazione.Utility.XmlCfg.XmlLoadDouble(xmlNode, "AttenuazioneTVOut");
+			AttenuazioneTVPass = Applicazione.Utility.XmlCfg.XmlLoadDouble(xmlNode, "AttenuazioneTVPass");
 		}
 
 		/// <summary>
@@ -268,13 +268,13 @@ namespace Applicazione.Archivi.Common
 			// Base data is written first into the same node, and every key here must match the one
 			// read in Load.
 			base.Save(xmlNode);
-			Applicazione.Utility.XmlSaveValue(xmlNode, "Uso", (int)Uso);
-			Applicazione.Utility.XmlSaveValue(xmlNode, "IsPassante", IsPassante);
-			Applicazione.Utility.XmlSaveValue(xmlNode, "Connettore", (int)Connettore);
-			Applicazione.Utility.XmlSaveValue(xmlNode, "AttenuazioneSATOut", AttenuazioneSATOut);
-			Applicazione.Utility.XmlSaveValue(xmlNode, "AttenuazioneSATPass", AttenuazioneSATPass);
-			Applicazione.Utility.XmlSaveValue(xmlNode, "AttenuazioneTVOut", AttenuazioneTVOut);
-			Applicazione.Utility.XmlSaveValue(xmlNode, "AttenuazioneTVPass", AttenuazioneTVPass);
+			Applicazione.Utility.XmlCfg.XmlSaveValue(xmlNode, "Uso", (int)Uso);
+			Applicazione.Utility.XmlCfg.XmlSaveValue(xmlNode, "IsPassante", IsPassante);
+			Applicazione.Utility.XmlCfg.XmlSaveValue(xmlNode, "Connettore", (int)Connettore);
+			Applicazione.Utility.XmlCfg.XmlSaveValue(xmlNode, "AttenuazioneSATOut", AttenuazioneSATOut);
+			Applicazione.Utility.XmlCfg.XmlSaveValue(xmlNode, "AttenuazioneSATPass", AttenuazioneSATPass);
+			Applicazione.Utility.XmlCfg.XmlSaveValue(xmlNode, "AttenuazioneTVOut", AttenuazioneTVOut);
+			Applicazione.Utility.XmlCfg.XmlSaveValue(xmlNode, "AttenuazioneTVPass", AttenuazioneTVPass);
 		}
 		#endregion
 	}

@@ -18,7 +18,7 @@ namespace Applicazione.Archivi.Common
 		/// </summary>
 		public DeRicevitoreOttico()
 		{
-			TipoElemento = DataElement.Tipi.RicevitoreOttico;
+			TipoElemento = DataElement.Tipi.RICEVITORE_OTTICO;
 		}
 
 		public int NumeroUscite { get; set; } = 1;

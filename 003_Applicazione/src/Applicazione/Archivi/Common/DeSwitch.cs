@@ -723,28 +723,28 @@ namespace Applicazione.Archivi.Common
         {
             base.Load(xmlNode);
 
-            this.TipoConfigurazione = (TipiConfigurazione)Utility.GetAttributeValueInt32(xmlNode, Language.FileSave.TipoConfigurazione);
-            this.IsTerminale = Utility.GetAttributeValueBoolean(xmlNode, Language.FileSave.IsTerminale);
-            this.NumeroIngressiSAT = Utility.GetAttributeValueInt32(xmlNode, Language.FileSave.NumeroIngressiSAT);
-            this.IngressoTVPresente = Utility.GetAttributeValueBoolean(xmlNode, Language.FileSave.IngressoTVPresente);
-            this.NumeroUsciteDerivate = Utility.GetAttributeValueInt32(xmlNode, Language.FileSave.NumeroUsciteDerivate);
-            this.TipoUscita = (TipiUscita)Utility.GetAttributeValueInt32(xmlNode, Language.FileSave.TipoUscita);
-            this.NumeroFrequenzeSCR = Utility.GetAttributeValueDouble(xmlNode, Language.FileSave.NumeroFrequenzeSCR);
-            this.TipoFunzionamento = (TipiFunzionamento)Utility.GetAttributeValueInt32(xmlNode, Language.FileSave.TipoFunzionamento);
-            this.Consumo = Utility.GetAttributeValueDouble(xmlNode, Language.FileSave.Consumo);
-            this.Alimentatore = Utility.GetAttributeValue(xmlNode, Language.FileSave.Alimentatore);
+            this.TipoConfigurazione = (TipiConfigurazione)Utility.XmlCfg.GetAttributeValueInt32(xmlNode, Language.FileSave.TipoConfigurazione);
+            this.IsTerminale = Utility.XmlCfg.GetAttributeValueBoolean(xmlNode, Language.FileSave.IsTerminale);
+            this.NumeroIngressiSAT = Utility.XmlCfg.GetAttributeValueInt32(xmlNode, Language.FileSave.NumeroIngressiSAT);
+            this.IngressoTVPresente = Utility.XmlCfg.GetAttributeValueBoolean(xmlNode, Language.FileSave.IngressoTVPresente);
+            this.NumeroUsciteDerivate = Utility.XmlCfg.GetAttributeValueInt32(xmlNode, Language.FileSave.NumeroUsciteDerivate);
+            this.TipoUscita = (TipiUscita)Utility.XmlCfg.GetAttributeValueInt32(xmlNode, Language.FileSave.TipoUscita);
+            this.NumeroFrequenzeSCR = Utility.XmlCfg.GetAttributeValueDouble(xmlNode, Language.FileSave.NumeroFrequenzeSCR);
+            this.TipoFunzionamento = (TipiFunzionamento)Utility.XmlCfg.GetAttributeValueInt32(xmlNode, Language.FileSave.TipoFunzionamento);
+            this.Consumo = Utility.XmlCfg.GetAttributeValueDouble(xmlNode, Language.FileSave.Consumo);
+            this.Alimentatore = Utility.XmlCfg.GetAttributeValue(xmlNode, Language.FileSave.Alimentatore);
             // The GAC state is read from the ControlloAutomaticoGuadagno attribute, the same name
             // Save writes it under.
-            this.TipoGAC = (TipiGAC)Utility.GetAttributeValueInt32(xmlNode, Language.FileSave.ControlloAutomaticoGuadagno);
-            this.GuadagnoDiDerivazione = Utility.GetAttributeValue(xmlNode, Language.FileSave.GuadagnoDiDerivazione);
-            this.LivelloMinIngressoSAT = Utility.GetAttributeValueDouble(xmlNode, Language.FileSave.LivelloMinIngressoSAT);
-            this.LivelloMaxIngressoSAT = Utility.GetAttributeValueDouble(xmlNode, Language.FileSave.LivelloMaxIngressoSAT);
-            this.LivelloMaxUscitaSAT = Utility.GetAttributeValueDouble(xmlNode, Language.FileSave.LivelloMaxUscitaSAT);
-            this.AttenuazioneDiPassaggioSAT = Utility.GetAttributeValueDouble(xmlNode, Language.FileSave.AttenuazioneDiPassaggioSAT);
-            this.GuadagnoDerivazioneTV = Utility.GetAttributeValueDouble(xmlNode, Language.FileSave.GuadagnoDerivazioneTV);
-            this.LivelloMaxIngressoTV = Utility.GetAttributeValueDouble(xmlNode, Language.FileSave.LivelloMaxIngressoTV);
-            this.LivelloMaxUscitaTV = Utility.GetAttributeValueDouble(xmlNode, Language.FileSave.LivelloMaxUscitaTV);
-            this.AttenuazioneDiPassaggioTV = Utility.GetAttributeValueDouble(xmlNode, Language.FileSave.AttenuazioneDiPassaggioTV);
+            this.TipoGAC = (TipiGAC)Utility.XmlCfg.GetAttributeValueInt32(xmlNode, Language.FileSave.ControlloAutomaticoGuadagno);
+            this.GuadagnoDiDerivazione = Utility.XmlCfg.GetAttributeValue(xmlNode, Language.FileSave.GuadagnoDiDerivazione);
+            this.LivelloMinIngressoSAT = Utility.XmlCfg.GetAttributeValueDouble(xmlNode, Language.FileSave.LivelloMinIngressoSAT);
+            this.LivelloMaxIngressoSAT = Utility.XmlCfg.GetAttributeValueDouble(xmlNode, Language.FileSave.LivelloMaxIngressoSAT);
+            this.LivelloMaxUscitaSAT = Utility.XmlCfg.GetAttributeValueDouble(xmlNode, Language.FileSave.LivelloMaxUscitaSAT);
+            this.AttenuazioneDiPassaggioSAT = Utility.XmlCfg.GetAttributeValueDouble(xmlNode, Language.FileSave.AttenuazioneDiPassaggioSAT);
+            this.GuadagnoDerivazioneTV = Utility.XmlCfg.GetAttributeValueDouble(xmlNode, Language.FileSave.GuadagnoDerivazioneTV);
+            this.LivelloMaxIngressoTV = Utility.XmlCfg.GetAttributeValueDouble(xmlNode, Language.FileSave.LivelloMaxIngressoTV);
+            this.LivelloMaxUscitaTV = Utility.XmlCfg.GetAttributeValueDouble(xmlNode, Language.FileSave.LivelloMaxUscitaTV);
+            this.AttenuazioneDiPassaggioTV = Utility.XmlCfg.GetAttributeValueDouble(xmlNode, Language.FileSave.AttenuazioneDiPassaggioTV);
         }
         /// <summary>
         /// Writes the base attributes first and then every field of this class to the same node.
@@ -757,28 +757,28 @@ namespace Applicazione.Archivi.Common
 
             // Enums are written as their integer position, so the order of enum members is part of
             // the file format.
-            Utility.AddAttribute(xmlNode, Language.FileSave.TipoConfigurazione, (int)this.TipoConfigurazione);
-            Utility.AddAttribute(xmlNode, Language.FileSave.IsTerminale, this.IsTerminale);
-            Utility.AddAttribute(xmlNode, Language.FileSave.NumeroIngressiSAT, this.NumeroIngressiSAT);
-            Utility.AddAttribute(xmlNode, Language.FileSave.IngressoTVPresente, this.IngressoTVPresente);
-            Utility.AddAttribute(xmlNode, Language.FileSave.NumeroUsciteDerivate, this.NumeroUsciteDerivate);
-            Utility.AddAttribute(xmlNode, Language.FileSave.TipoUscita, (int)this.TipoUscita);
-            Utility.AddAttribute(xmlNode, Language.FileSave.NumeroFrequenzeSCR, this.NumeroFrequenzeSCR);
-            Utility.AddAttribute(xmlNode, Language.FileSave.TipoFunzionamento, (int)this.TipoFunzionamento);
-            Utility.AddAttribute(xmlNode, Language.FileSave.Consumo, this.Consumo);
-            Utility.AddAttribute(xmlNode, Language.FileSave.Alimentatore, this.Alimentatore);
-            Utility.AddAttribute(xmlNode, Language.FileSave.ControlloAutomaticoGuadagno, (int)this.TipoGAC);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.TipoConfigurazione, (int)this.TipoConfigurazione);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.IsTerminale, this.IsTerminale);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.NumeroIngressiSAT, this.NumeroIngressiSAT);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.IngressoTVPresente, this.IngressoTVPresente);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.NumeroUsciteDerivate, this.NumeroUsciteDerivate);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.TipoUscita, (int)this.TipoUscita);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.NumeroFrequenzeSCR, this.NumeroFrequenzeSCR);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.TipoFunzionamento, (int)this.TipoFunzionamento);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.Consumo, this.Consumo);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.Alimentatore, this.Alimentatore);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.ControlloAutomaticoGuadagno, (int)this.TipoGAC);
             // The gain string is saved exactly as stored, semicolons included, so it can be parsed
             // by GetGuadagni after loading.
-            Utility.AddAttribute(xmlNode, Language.FileSave.GuadagnoDiDerivazione, this.GuadagnoDiDerivazione);
-            Utility.AddAttribute(xmlNode, Language.FileSave.LivelloMinIngressoSAT, this.LivelloMinIngressoSAT);
-            Utility.AddAttribute(xmlNode, Language.FileSave.LivelloMaxIngressoSAT, this.LivelloMaxIngressoSAT);
-            Utility.AddAttribute(xmlNode, Language.FileSave.LivelloMaxUscitaSAT, this.LivelloMaxUscitaSAT);
-            Utility.AddAttribute(xmlNode, Language.FileSave.AttenuazioneDiPassaggioSAT, this.AttenuazioneDiPassaggioSAT);
-            Utility.AddAttribute(xmlNode, Language.FileSave.GuadagnoDerivazioneTV, this.GuadagnoDerivazioneTV);
-            Utility.AddAttribute(xmlNode, Language.FileSave.LivelloMaxIngressoTV, this.LivelloMaxIngressoTV);
-            Utility.AddAttribute(xmlNode, Language.FileSave.LivelloMaxUscitaTV, this.LivelloMaxUscitaTV);
-            Utility.AddAttribute(xmlNode, Language.FileSave.AttenuazioneDiPassaggioTV, this.AttenuazioneDiPassaggioTV);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.GuadagnoDiDerivazione, this.GuadagnoDiDerivazione);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.LivelloMinIngressoSAT, this.LivelloMinIngressoSAT);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.LivelloMaxIngressoSAT, this.LivelloMaxIngressoSAT);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.LivelloMaxUscitaSAT, this.LivelloMaxUscitaSAT);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.AttenuazioneDiPassaggioSAT, this.AttenuazioneDiPassaggioSAT);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.GuadagnoDerivazioneTV, this.GuadagnoDerivazioneTV);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.LivelloMaxIngressoTV, this.LivelloMaxIngressoTV);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.LivelloMaxUscitaTV, this.LivelloMaxUscitaTV);
+            Utility.XmlCfg.AddAttribute(xmlNode, Language.FileSave.AttenuazioneDiPassaggioTV, this.AttenuazioneDiPassaggioTV);
         }// public override void Save(XmlNode xmlNode)
         #endregion IXmlSerializable Members
     }// public class DeSwitch : DataElement

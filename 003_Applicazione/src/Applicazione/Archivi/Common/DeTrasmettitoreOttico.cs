@@ -19,7 +19,7 @@ namespace Applicazione.Archivi.Common
 		/// </summary>
 		public DeTrasmettitoreOttico()
 		{
-			TipoElemento = DataElement.Tipi.TrasmettitoreOttico;
+			TipoElemento = DataElement.Tipi.TRASMETTITORE_OTTICO;
 			TensioneMassimaIngresso = 24;
 			PotenzaOttica = 2.94;
 			NumeroNodiOtticiSupportati = 30;

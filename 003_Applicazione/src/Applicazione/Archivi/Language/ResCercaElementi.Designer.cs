@@ -1,4 +1,4 @@
-namespace Applicazione.Archivi.Language {
+namespace Applicazione.Language {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>

@@ -9,7 +9,7 @@
  */
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.Language;
+using Applicazione.Language;
 using Applicazione.Biz;
 using Applicazione.Common;
 using System;
