@@ -1,11 +1,12 @@
 /*
- * A catalogue element with a fibre connector (DataElementFibra): NodeFactory.GetConnettoreNodo
- * reads the connector of a node's element through it.
+ * A catalogue item with a fibre connector, which the node factory reads to join fibre links.
  */
+using Applicazione.Common;
+
 namespace Applicazione.Interface
 {
     public interface IConnettoriFibra
     {
-        Common.ConnettoriFibra Connettore { get; set; }
+        ConnettoriFibra Connettore { get; }
     }
 }

@@ -1,7 +1,6 @@
 /*
- * One coloured conductor of a multi-colour cable (DeCavo.CaviColore): its code and colour, shown
- * and edited in CtrlCavo's grid (columns Codice and Colore) and saved as the attributes of one
- * child node of DatiCaviColore.
+ * One colour of a cable sold in several colours: its code, colour and price, as the cable's colour
+ * grid shows and edits them. DeCavo saves each one in its own child node and loads it back.
  */
 using System;
 using System.Xml;
@@ -10,18 +9,25 @@ namespace Applicazione.Archivi.Common
 {
     public class CavoColore : ICloneable
     {
-        public string Codice { get; set; } = string.Empty;
+        public CavoColore()
+        {
+            Codice = string.Empty;
+        }
 
-        public DeCavo.EnumColoriCavo Colore { get; set; } = DeCavo.EnumColoriCavo.GIALLO;
+        public string Codice { get; set; }
+
+        public DeCavo.EnumColoriCavo Colore { get; set; }
+
+        public double Prezzo { get; set; }
 
         public object Clone()
         {
-            return new CavoColore { Codice = Codice, Colore = Colore };
+            return new CavoColore { Codice = Codice, Colore = Colore, Prezzo = Prezzo };
         }
 
         public override bool Equals(object obj)
         {
-            return obj is CavoColore other && Codice == other.Codice && Colore == other.Colore;
+            return obj is CavoColore other && Codice == other.Codice && Colore == other.Colore && Prezzo == other.Prezzo;
         }
 
         public override int GetHashCode()
@@ -29,16 +35,18 @@ namespace Applicazione.Archivi.Common
             return base.GetHashCode();
         }
 
-        public void Load(XmlNode xmlNode)
-        {
-            Codice = XmlNodeHelper.GetAttributeString(xmlNode, "Codice");
-            Colore = (DeCavo.EnumColoriCavo)XmlNodeHelper.GetAttributeInt(xmlNode, "Colore");
-        }
-
         public void Save(XmlNode xmlNode)
         {
             XmlNodeHelper.SetAttribute(xmlNode, "Codice", Codice);
             XmlNodeHelper.SetAttribute(xmlNode, "Colore", (int)Colore);
+            XmlNodeHelper.SetAttribute(xmlNode, "Prezzo", Prezzo);
+        }
+
+        public void Load(XmlNode xmlNode)
+        {
+            Codice = XmlNodeHelper.GetAttributeString(xmlNode, "Codice");
+            Colore = (DeCavo.EnumColoriCavo)XmlNodeHelper.GetAttributeInt(xmlNode, "Colore");
+            Prezzo = XmlNodeHelper.GetAttributeDouble(xmlNode, "Prezzo");
         }
     }
 }
