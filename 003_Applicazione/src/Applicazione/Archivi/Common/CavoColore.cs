@@ -25,6 +25,16 @@ namespace Applicazione.Archivi.Common
             return new CavoColore { Codice = Codice, Colore = Colore, Prezzo = Prezzo };
         }
 
+        public override bool Equals(object obj)
+        {
+            return obj is CavoColore other && Codice == other.Codice && Colore == other.Colore && Prezzo == other.Prezzo;
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
+
         public void Save(XmlNode xmlNode)
         {
             XmlNodeHelper.SetAttribute(xmlNode, "Codice", Codice);
