@@ -1,10 +1,9 @@
+using App.Documents;
 using System;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.Commands;
 using System.Windows.Forms;
-using DevExpress.XtraRichEdit.API.Native;
 
 namespace DocumentEditor
 {

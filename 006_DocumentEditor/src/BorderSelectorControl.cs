@@ -1,3 +1,4 @@
+using App.Documents;
 namespace DocumentEditor
 {
     using System;
@@ -52,9 +53,9 @@ namespace DocumentEditor
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.LabelControl showBorderDisplay;
         private System.Windows.Forms.ImageList imageList1;
-        private StylePanel panelControl1;
-        private TextStyleController softStyleController1;
-        private LabelStyleController softStyleController2;
+        private App.Styles.TitledPanel panelControl1;
+        private App.Styles.CheckEditStyle softStyleController1;
+        private App.Styles.StandardLabelAppearances softStyleController2;
 
         /// <summary>
         /// 初始化表格邊線控制項
@@ -262,18 +263,18 @@ namespace DocumentEditor
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.topCheckEdit = new DevExpress.XtraEditors.CheckEdit();
-            this.softStyleController1 = new TextStyleController();
+            this.softStyleController1 = new App.Styles.CheckEditStyle();
             this.rightCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             this.bottomCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             this.leftCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.softStyleController2 = new LabelStyleController();
+            this.softStyleController2 = new App.Styles.StandardLabelAppearances();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.showBorderDisplay = new DevExpress.XtraEditors.LabelControl();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
-            this.panelControl1 = new StylePanel(this.components);
+            this.panelControl1 = new App.Styles.TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.topCheckEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.softStyleController1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rightCheckEdit.Properties)).BeginInit();

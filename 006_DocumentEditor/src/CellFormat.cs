@@ -1,3 +1,4 @@
+using App.Documents;
 using System.Drawing;
 namespace DocumentEditor
 {

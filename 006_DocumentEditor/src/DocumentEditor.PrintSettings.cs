@@ -197,5 +197,7 @@ namespace DocumentEditor
 				_printTotalRow = value;
 			}
 		}
+
+		public string LegendTitle { get; set; } = "Legenda";
 	}
 }

@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Text;
 
@@ -67,7 +68,7 @@ namespace DocumentEditor
 				foreach (object dataRow in base.dataRows)
 				{
 					string cellText = this.GetCellText(dataRow, item);
-					headerStyleResult = this.GetCellStyleResult(item, dataRow, num2);
+					headerStyleResult = this.GetHasConditionalStyle(item, dataRow, num2);
 					if (num < item.AppearanceCell.Height)
 					{
 						num = item.AppearanceCell.Height;

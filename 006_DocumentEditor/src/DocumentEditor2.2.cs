@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -102,14 +103,14 @@ namespace DocumentEditor {
             set { allowImages = value; }
         }
 
-        protected Color TernCellInkColor {
+        protected Color CurrentForeColor {
             // Reads the text colour of the font in effect at the caret. The background colour from
             // the same call is discarded.
             get { Editor.TerGetTextColor(Editor.TerGetEffectiveFont(), out Color c, out _); return c; }
             set { bool ok = Editor.SetTerColor(value, EmbeddedDataReader.ReadInt32(2948) != 0); }
         }
 
-        protected Color TernCellFillColor {
+        protected Color CurrentBackColor {
             // Same call as the ink colour getter, but this keeps the second output, the background
             // colour.
             get { Editor.TerGetTextColor(Editor.TerGetEffectiveFont(), out _, out Color c); return c; }
@@ -125,7 +126,7 @@ namespace DocumentEditor {
             }
         }
 
-        protected Color TernCellColor
+        protected Color CellBackgroundColor
         {
             get { 
                 Color c = Color.White; 
@@ -135,7 +136,7 @@ namespace DocumentEditor {
             set { bool ok = Editor.TerCellColor(EmbeddedDataReader.ReadInt32(2964), value, EmbeddedDataReader.ReadInt32(2968) != 0); }
         }
 
-        protected Color TernCellBorderColor { 
+        protected Color CellBorderColor { 
             get { 
                 Color c = Color.Black;
                 // All four side colours land in one variable, so the getter returns a single
@@ -147,7 +148,7 @@ namespace DocumentEditor {
             set { bool ok = Editor.TerCellBorderColor(EmbeddedDataReader.ReadInt32(2972), value, value, value, value, EmbeddedDataReader.ReadInt32(2976) != 0); }
         }
 
-        protected int TernCellBorderWidth { 
+        protected int CellLeftMargin { 
             get { 
                 bool ok = Editor.TerGetCellParam(EmbeddedDataReader.ReadInt32(2980), TernCellObject, out int n);
                 return n; }

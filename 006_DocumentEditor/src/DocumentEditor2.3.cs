@@ -1,3 +1,4 @@
+using App.Documents;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -11,11 +12,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 
 using DevExpress.Utils;
-using DevExpress.XtraBars.Localization;
 
 using SubSystems;
 using SubSystems.TE;
-using Solrozo.ControlStyles;
 
 namespace DocumentEditor
 {
@@ -42,11 +41,11 @@ namespace DocumentEditor
             }
            
             PageSettings margin = MarkupFormatter.Settings;
-            // The four margins and both gutter settings come from MarkupFormatter.Settings, so
+            // The four margins and the header and footer offsets come from MarkupFormatter.Settings, so
             // changing those settings changes every document configured here.
-            bool bSetMargin = Editor.TerSetMarginEx(EmbeddedDataReader.ReadInt32(3184), margin.Left,
-                margin.Right, margin.Top, margin.Bottom,
-                margin.GutterAtLeft, margin.GutterPos, (true));
+            bool bSetMargin = Editor.TerSetMarginEx(EmbeddedDataReader.ReadInt32(3184), margin.LeftMargin,
+                margin.RightMargin, margin.TopMargin, margin.BottomMargin,
+                margin.HeaderOffset, margin.FooterOffset, (true));
                        
             //TER Edit Style
             string sStyleName = StringPool.GetString(5937);

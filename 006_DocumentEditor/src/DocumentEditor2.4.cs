@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Data;
 using System.Drawing;
@@ -5,7 +6,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using Solrozo.ControlStyles;
 using SubSystems.TE;
 
 namespace DocumentEditor

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Drawing;
 using System.Text;
-using Solrozo.ControlStyles;
 using System.Data;
 using SubSystems.TE;
 using DevExpress.XtraBars;

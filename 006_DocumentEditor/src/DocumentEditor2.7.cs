@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -5,12 +6,7 @@ using System.Xml.Serialization;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraBars.Docking2010.Customization;
-using DevExpress.XtraBars.Docking2010.Base;
-using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 
 namespace DocumentEditor
 {

@@ -6,7 +6,6 @@ namespace DocumentEditor
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
     using SubSystems.TE;
-    using SubSystems.Tools;
     using System;
     using System.ComponentModel;
     using System.Drawing;

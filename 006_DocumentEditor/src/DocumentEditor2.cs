@@ -1,3 +1,4 @@
+using App.Documents;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;

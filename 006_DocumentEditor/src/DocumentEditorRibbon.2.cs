@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
@@ -5,8 +6,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraBars.Ribbon;
-using DevExpress.XtraRichEdit.API.Native;
-using Solrozo.ControlStyles;
 
 namespace DocumentEditor {
     public partial class DocumentEditorRibbon : DocumentEditor2 {

@@ -1,3 +1,4 @@
+using App.Documents;
 namespace DocumentEditor
 {
     using System;
@@ -21,7 +22,7 @@ namespace DocumentEditor
             {
                 footerCheck.Enabled = EmbeddedDataReader.ReadInt32(6556) != 0;
                 headerCheck.Enabled = EmbeddedDataReader.ReadInt32(6560) != 0;
-                headerFooterCheck.Caption = HeaderFooterStrings.NascondiIntestazioneEPieDiPagina;
+                headerFooterCheck.Caption = ExportMessages.NascondiIntestazioneEPieDiPagina;
                 headerFooterCheck.Glyph = EditorIcons.NascondiIntestazione;
             }
             else
@@ -35,7 +36,7 @@ namespace DocumentEditor
                 headerCheck.Checked = EmbeddedDataReader.ReadInt32(6568) != 0;
                 headerCheck.Enabled = EmbeddedDataReader.ReadInt32(6572) != 0;
                 footerCheck.Enabled = EmbeddedDataReader.ReadInt32(6576) != 0;
-                headerFooterCheck.Caption = HeaderFooterStrings.VisualizzaIntestazioneEPieDiPagina;
+                headerFooterCheck.Caption = ExportMessages.VisualizzaIntestazioneEPieDiPagina;
                 headerFooterCheck.Glyph = EditorIcons.IntestazioneMenu;
                 // Reattach only after every Checked and Enabled value is set, so that no earlier
                 // assignment can fire a handler.

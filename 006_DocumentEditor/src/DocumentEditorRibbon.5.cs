@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Collections.Generic;
 using System.Text;
@@ -11,7 +12,6 @@ using System.Windows.Forms;
 using System.Xml.Schema;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
-using TERNControl;
 
 
 

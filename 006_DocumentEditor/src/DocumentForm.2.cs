@@ -1,29 +1,17 @@
-using Solrozo.ControlStyles;
-using DevExpress.Data.Filtering;
+using App.Documents;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
-using DevExpress.Utils.Controls;
-using DevExpress.Utils.Frames;
-using DevExpress.Utils.Gesture;
-using DevExpress.Utils.Menu;
-using DevExpress.Utils.Registrator;
-using DevExpress.Utils.WXPaint;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.ViewInfo;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using System;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Resources;
 using System.Windows.Forms;
-using tern31;
 
 namespace DocumentEditor
 {

@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Text;
 using DevExpress.XtraBars;
@@ -132,8 +133,8 @@ namespace DocumentEditor
 		{
 			StyleEdit.EditValueChanged -= OnBackColorChanged;
 			ColorEdit.EditValueChanged -= OnForeColorChanged;
-			StyleEdit.EditValue = CurrentStyle;
-			ColorEdit.EditValue = CurrentColor;
+			StyleEdit.EditValue = CurrentBackColor;
+			ColorEdit.EditValue = CurrentForeColor;
 			StyleEdit.EditValueChanged += OnBackColorChanged;
 			ColorEdit.EditValueChanged += OnForeColorChanged;
 		}

@@ -40,8 +40,8 @@ namespace DocumentEditor
             this.btnOk = new DevExpress.XtraEditors.SimpleButton();
             this.SidePanel = new DevExpress.XtraEditors.PanelControl();
             this.contentPanel = new DevExpress.XtraEditors.PanelControl();
-            this.styleController3 = new AppStyleController();
-            this.styleController2 = new LabelStyleController();
+            this.styleController3 = new App.Styles.StandardEditAppearances();
+            this.styleController2 = new App.Styles.StandardLabelAppearances();
             this.buttonPanel2 = new DevExpress.XtraEditors.PanelControl();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
@@ -276,10 +276,10 @@ namespace DocumentEditor
         protected DevExpress.XtraEditors.PanelControl infoPanel;
         protected DevExpress.XtraEditors.PanelControl contentPanel;
         private DevExpress.XtraEditors.LabelControl labelControl1;
-        private LabelStyleController styleController2;
+        private App.Styles.StandardLabelAppearances styleController2;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.PanelControl buttonPanel2;
-        private AppStyleController styleController3;
+        private App.Styles.StandardEditAppearances styleController3;
     }
 }

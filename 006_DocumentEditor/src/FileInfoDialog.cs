@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Globalization;
 using System.IO;
@@ -23,9 +24,9 @@ namespace DocumentEditor
                 FileInfo fileInfo = new FileInfo(filePath);
                 string name = Path.GetFileNameWithoutExtension(filePath);
                 // Documents show the name DocumentInfo gives rather than the bare file name.
-                if (kind == ModelTreeManager.ManagementKind.Documents)
+                if (kind == ModelTreeManager.ManagementKind.Folders)
                 {
-                    DocumentInfo document = new DocumentInfo(DocumentInfo.DocumentKind.Document, filePath);
+                    DocumentInfo document = new DocumentInfo(DocumentInfo.DocumentKind.Standard, filePath);
                     name = document.Name;
                 }
                 txtFileName.Text = name;

@@ -1,10 +1,11 @@
+using App.Documents;
 using System.ComponentModel;
 
 namespace DocumentEditor {
     partial class FindReplaceControl {
         private IContainer components;
-        private LabelStyleController labelStyleController;
-        private AppStyleController editStyleController;
+        private App.Styles.StandardLabelAppearances labelStyleController;
+        private App.Styles.StandardEditAppearances editStyleController;
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraTab.XtraTabPage findPage;
         private DevExpress.XtraEditors.PanelControl findPanel;
@@ -35,8 +36,8 @@ namespace DocumentEditor {
 
         private void InitializeComponent() {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FindReplaceControl));
-            this.labelStyleController = new LabelStyleController();
-            this.editStyleController = new AppStyleController();
+            this.labelStyleController = new App.Styles.StandardLabelAppearances();
+            this.editStyleController = new App.Styles.StandardEditAppearances();
             this.tabControl = new DevExpress.XtraTab.XtraTabControl();
             this.findPage = new DevExpress.XtraTab.XtraTabPage();
             this.findPanel = new DevExpress.XtraEditors.PanelControl();

@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using SubSystems.TE;
 using System.Windows.Forms;

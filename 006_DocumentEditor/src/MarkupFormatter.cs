@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

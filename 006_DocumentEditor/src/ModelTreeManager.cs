@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Text;
 
@@ -171,7 +172,7 @@ namespace DocumentEditor
                             if (GetItemData(Node).CtrlTextEditor.Modified)
                                 if (MessageBox.Show(ExportMessages.DocumentoModificato, ExportMessages.SalvaModifiche, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    bool Salvato = GetItemData(Node).CtrlTextEditor.SaveDocument(GetItemData(Node).Path);
+                                    bool Salvato = GetItemData(Node).CtrlTextEditor.SaveFile(GetItemData(Node).Path);
                                     GetItemData(Node).CtrlTextEditor.Modified = false;
                                 }
                     File.Move(FileNameWithPath, NewFileNameWithPath);
@@ -181,7 +182,7 @@ namespace DocumentEditor
                     // Reopens from the new path so the editor follows the moved file.
                     if (GetItemData(Node).CtrlTextEditor != null)
                     {
-                        bool Aperto = GetItemData(Node).CtrlTextEditor.OpenDocument(GetItemData(Node).Path);
+                        bool Aperto = GetItemData(Node).CtrlTextEditor.LoadFile(GetItemData(Node).Path);
                     }
                 }
             }
@@ -447,7 +448,7 @@ namespace DocumentEditor
                                 if (FileData.CtrlTextEditor.Modified)
                                     if (MessageBox.Show(ExportMessages.DocumentoModificato, ExportMessages.SalvaModifiche, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                     {
-                                        bool Ritorno = FileData.CtrlTextEditor.SaveDocument(FileData.Path);
+                                        bool Ritorno = FileData.CtrlTextEditor.SaveFile(FileData.Path);
                                         FileData.CtrlTextEditor.Modified = false;
                                     }
                         }
@@ -516,7 +517,7 @@ namespace DocumentEditor
                             if (FileData1.CtrlTextEditor.Modified)
                                 if (MessageBox.Show(ExportMessages.DocumentoModificato, ExportMessages.SalvaModifiche, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    bool Ritorno = FileData1.CtrlTextEditor.SaveDocument(FileData1.Path);
+                                    bool Ritorno = FileData1.CtrlTextEditor.SaveFile(FileData1.Path);
                                     FileData1.CtrlTextEditor.Modified = false;
                                     Node.SetValue(ColonnaText, FileData1.Name);
                                 }
@@ -591,7 +592,7 @@ namespace DocumentEditor
                         if (FileDataTest.CtrlTextEditor.Modified)
                             if (MessageBox.Show(ExportMessages.DocumentoModificato, ExportMessages.SalvaModifiche, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                FileDataTest.CtrlTextEditor.SaveDocument(FileDataTest.Path);
+                                FileDataTest.CtrlTextEditor.SaveFile(FileDataTest.Path);
                                 FileDataTest.CtrlTextEditor.Modified = false;
                                 Node.SetValue(ColonnaText, FileDataTest.Name);
                             }
@@ -646,7 +647,7 @@ namespace DocumentEditor
                         if (FileData.CtrlTextEditor.Modified)
                             if (MessageBox.Show(ExportMessages.DocumentoModificato, ExportMessages.SalvaModifiche, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                             {
-                                bool Ritorno = FileData.CtrlTextEditor.SaveDocument(FileData.Path);
+                                bool Ritorno = FileData.CtrlTextEditor.SaveFile(FileData.Path);
                                 FileData.CtrlTextEditor.Modified = false;
                                 NodeTest.SetValue(ColonnaText, FileData.Name);
                             }

@@ -1,6 +1,6 @@
+using App.Documents;
 using System;
 using System.Drawing;
-using Solrozo.ControlStyles;
 
 namespace DocumentEditor
 {

@@ -59,8 +59,8 @@ namespace DocumentEditor
             set { _totalDataSource = value; }
         }
 
-        protected int averageColumnWidth = MarkupFormatter.PageLayout.EditablePageWidth;
-        protected int pageWidth = MarkupFormatter.PageLayout.EditablePageWidth;
+        protected int averageColumnWidth = MarkupFormatter.Settings.EditablePageWidth;
+        protected int pageWidth = MarkupFormatter.Settings.EditablePageWidth;
         protected int fixedColumnCount = 0;
         protected int fixedWidthTotal = 0;
         protected GridColumn lastWidthColumn = null;
@@ -376,7 +376,7 @@ namespace DocumentEditor
 
             //Configurazione orientamento pagina
             if (PrintingTableConfiguration.SwitchToLandscapeEnabled && columnCount > PrintingTableConfiguration.NumberOfColumnLandscape)
-                pageWidth = MarkupFormatter.PageLayout.EditablePageWidthLandscape;
+                pageWidth = MarkupFormatter.Settings.EditablePageWidthLandscape;
 
             //Inizializzazione parametri per structura della stampa della tabella
             averageColumnWidth = 0;

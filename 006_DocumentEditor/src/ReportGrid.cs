@@ -1,3 +1,4 @@
+using App.Documents;
 namespace DocumentEditor
 {
   public class ReportGrid : PrintableTable

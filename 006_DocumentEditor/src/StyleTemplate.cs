@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -282,7 +283,7 @@ namespace DocumentEditor
             {
                 // Every failure surfaces as a plain Exception whose message is the fixed prefix
                 // followed by the original message.
-                throw new Exception(ErrorMessages.ErroreNellaLetturaDelFileXML + e.Message);
+                throw new Exception(PromptMessages.ErroreNellaLetturaDelFileXML + e.Message);
             }
 
             return s;
