@@ -88,7 +88,7 @@ namespace DocumentEditor
         private readonly SimpleButton btnCopy;
         private readonly SimpleButton btnDelete;
         private readonly SimpleButton btnVariables;
-        private readonly VariableTreePanel variablesPanel;
+        private VariableTreePanel variablesPanel;
         private ModelTreeManager manager;
         private TreeListNode openNode;
         private bool showBtnGestioneVariabili;
@@ -113,23 +113,17 @@ namespace DocumentEditor
             editor.Dock = DockStyle.Fill;
             editor.dirtyStateChanged += new DirtyStateChangedEventHandler(OnEditorDirtyStateChanged);
 
-            variablesPanel = new VariableTreePanel();
-            variablesPanel.Dock = DockStyle.Right;
-            variablesPanel.Visible = false;
-            variablesPanel.Da_TEControlEventHandler += new VariableTreePanel.VariableSelectedEventHandler(OnVariableSelected);
-
             btnNewFolder = AddButton(ResourceStrings.NuovaCartella, delegate { manager.NewFolder(FolderOf(treeFile.FocusedNode)); });
             btnNew = AddButton(ResourceStrings.NuovoModello, delegate { NewFile(); });
             btnCopy = AddButton(ResourceStrings.Copia, delegate { if (IsFile(treeFile.FocusedNode)) manager.DuplicateItem(treeFile.FocusedNode); });
             btnDelete = AddButton("Elimina", delegate { DeleteFocused(); });
-            btnVariables = AddButton(ExportMessages.Variabili, delegate { variablesPanel.Visible = !variablesPanel.Visible; });
+            btnVariables = AddButton(ExportMessages.Variabili, delegate { ToggleVariables(); });
             buttonPanel = new FlowLayoutPanel();
             buttonPanel.Dock = DockStyle.Top;
             buttonPanel.Height = 34;
             buttonPanel.Controls.AddRange(new Control[] { btnNewFolder, btnNew, btnCopy, btnDelete, btnVariables });
 
             Controls.Add(editor);
-            Controls.Add(variablesPanel);
             Controls.Add(treeFile);
             Controls.Add(buttonPanel);
             ShowBtnGestioneVariabili = false;
@@ -297,6 +291,22 @@ namespace DocumentEditor
         {
             if (openNode != null)
                 ModelTreeManager.MarkModifiedName(openNode);
+        }
+
+        /// <summary>Shows or hides the list of the template variables beside the editor.</summary>
+        private void ToggleVariables()
+        {
+            if (variablesPanel == null)
+            {
+                variablesPanel = new VariableTreePanel();
+                variablesPanel.Dock = DockStyle.Right;
+                variablesPanel.Visible = false;
+                variablesPanel.Da_TEControlEventHandler += new VariableTreePanel.VariableSelectedEventHandler(OnVariableSelected);
+                Controls.Add(variablesPanel);
+                variablesPanel.BringToFront();
+                editor.BringToFront();
+            }
+            variablesPanel.Visible = !variablesPanel.Visible;
         }
 
         /// <summary>A double-clicked variable goes into the open file at the caret.</summary>

@@ -265,7 +265,7 @@ namespace DocumentEditor
             CellStyle normalHeader = CellStyle.Normal;
             normalHeader.HorzAlignment = CellAlignment.Center;
             PrintTable rc = new PrintTable(1) { Intestazione = false };
-            ColumnWriter rcCell = new ColumnWriter(rc, 1, _printingTableConfiguration.CaptionNoData, pageWidth, normalHeader);
+            ColumnWriter rcCell = new ColumnWriter(rc, 0, _printingTableConfiguration.CaptionNoData, pageWidth, normalHeader);
             rcCell.Render();
             rc.Height = normalHeader.Height;
             sbMarkup.Append(rc);
