@@ -433,33 +433,26 @@ namespace DocumentEditor
     }
 
     /// <summary>
-    /// The style editor: the paragraph styles of the report documents (StyleTemplate), each with
-    /// its font, colours and borders, applied to the editor's styles by ApplyStyles. The
-    /// document name is kept so the styles can be told apart per document.
+    /// The window of the template variables (the editor's insert-variable command): the list read
+    /// from the variables file, a double-clicked variable written into the document at the caret;
+    /// ApplyStyles exports the list (the export-variables command). Closing only hides it, so the
+    /// editor shows the same window again.
     /// </summary>
     public class PrintOptions : XtraForm
     {
         private readonly Tern editor;
-        private readonly ListBox styleList;
-        private readonly PropertyGrid properties;
 
-        public PrintOptions(Tern editor, string documentName)
+        public PrintOptions(Tern editor, string variablesFilePath)
         {
             this.editor = editor;
-            DocumentName = documentName;
-            Template = new StyleTemplate();
-            styleList = new ListBox { Dock = DockStyle.Left, Width = 180, DisplayMember = "Nome" };
-            properties = new PropertyGrid { Dock = DockStyle.Fill, ToolbarVisible = false };
-            SimpleButton apply = new SimpleButton { Text = "Applica", Dock = DockStyle.Bottom };
-            apply.Click += delegate { ApplyStyles(); };
-            styleList.SelectedIndexChanged += delegate { properties.SelectedObject = styleList.SelectedItem; };
-            foreach (ParagraphStyle style in Template.ListElement)
-                styleList.Items.Add(style);
-            Controls.Add(properties);
-            Controls.Add(styleList);
-            Controls.Add(apply);
-            Text = Template.Nome;
-            ClientSize = new Size(520, 360);
+            Variables = new VariableTreePanel();
+            Variables.Dock = DockStyle.Fill;
+            Variables.LoadVariables(variablesFilePath);
+            Variables.Da_TEControlEventHandler += new VariableTreePanel.VariableSelectedEventHandler(OnVariableSelected);
+            Controls.Add(Variables);
+            Text = ExportMessages.Variabili;
+            ClientSize = new Size(320, 420);
+            ShowInTaskbar = false;
             FormClosing += delegate(object sender, FormClosingEventArgs e)
             {
                 if (e.CloseReason != CloseReason.UserClosing)
@@ -469,37 +462,17 @@ namespace DocumentEditor
             };
         }
 
-        public string DocumentName { get; }
+        public VariableTreePanel Variables { get; }
 
-        public StyleTemplate Template { get; }
-
-        /// <summary>
-        /// Redefines each named style of the editor from the template, the way
-        /// DocumentEditor2.ConfigureDocument defines them: open the style, set font, size,
-        /// colours and paragraph border, close the style.
-        /// </summary>
         public void ApplyStyles()
         {
-            foreach (ParagraphStyle style in Template.ListElement)
-            {
-                if (string.IsNullOrEmpty(style.Nome))
-                    continue;
-                bool isChar = !style.IsParagraph;
-                editor.TerEditStyle(true, style.Nome, isChar, (short)Tern.StyleOwner.OWNED_BY_USER, false);
-                if (style.Carattere != null)
-                {
-                    editor.SetTerFont(style.Carattere.Name, true);
-                    editor.SetTerPointSize((int)style.Carattere.Size, true);
-                }
-                editor.SetTerColor(style.ForeColor, true);
-                if (style.IsParagraph)
-                {
-                    editor.TerSetParaBkColor(true, style.BackColor, true);
-                    if (style.BorderTop || style.BorderRight || style.BorderBottom || style.BorderLeft)
-                        editor.TerSetParaBorderColor(style.ForeColor, true);
-                }
-                editor.TerEditStyle(true, style.Nome, isChar, (short)Tern.StyleOwner.OWNED_BY_USER, false);
-            }
+            Variables.ExportVariables();
+        }
+
+        private void OnVariableSelected(object sender, VariableTreePanel.VariableSelectedEventArgs e)
+        {
+            if (e.DoubleClick && !string.IsNullOrEmpty(e.Variabile) && !editor.ReadOnlyMode)
+                editor.InsertTerText(e.Variabile, true);
         }
     }
 

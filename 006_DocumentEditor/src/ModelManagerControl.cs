@@ -88,7 +88,6 @@ namespace DocumentEditor
         private readonly SimpleButton btnCopy;
         private readonly SimpleButton btnDelete;
         private readonly SimpleButton btnVariables;
-        private VariableTreePanel variablesPanel;
         private ModelTreeManager manager;
         private TreeListNode openNode;
         private bool showBtnGestioneVariabili;
@@ -117,7 +116,7 @@ namespace DocumentEditor
             btnNew = AddButton(ResourceStrings.NuovoModello, delegate { NewFile(); });
             btnCopy = AddButton(ResourceStrings.Copia, delegate { if (IsFile(treeFile.FocusedNode)) manager.DuplicateItem(treeFile.FocusedNode); });
             btnDelete = AddButton("Elimina", delegate { DeleteFocused(); });
-            btnVariables = AddButton(ExportMessages.Variabili, delegate { ToggleVariables(); });
+            btnVariables = AddButton(ExportMessages.Variabili, delegate { ShowVariables(); });
             buttonPanel = new FlowLayoutPanel();
             buttonPanel.Dock = DockStyle.Top;
             buttonPanel.Height = 34;
@@ -293,27 +292,12 @@ namespace DocumentEditor
                 ModelTreeManager.MarkModifiedName(openNode);
         }
 
-        /// <summary>Shows or hides the list of the template variables beside the editor.</summary>
-        private void ToggleVariables()
+        /// <summary>Opens the variables window on the editor, as the editor's own command does.</summary>
+        private void ShowVariables()
         {
-            if (variablesPanel == null)
-            {
-                variablesPanel = new VariableTreePanel();
-                variablesPanel.Dock = DockStyle.Right;
-                variablesPanel.Visible = false;
-                variablesPanel.Da_TEControlEventHandler += new VariableTreePanel.VariableSelectedEventHandler(OnVariableSelected);
-                Controls.Add(variablesPanel);
-                variablesPanel.BringToFront();
-                editor.BringToFront();
-            }
-            variablesPanel.Visible = !variablesPanel.Visible;
-        }
-
-        /// <summary>A double-clicked variable goes into the open file at the caret.</summary>
-        private void OnVariableSelected(object sender, VariableTreePanel.VariableSelectedEventArgs e)
-        {
-            if (e.DoubleClick && openNode != null && !editor.ReadOnly)
-                editor.TextEditor.InsertTerText(e.Variabile, true);
+            PrintOptions variables = new PrintOptions(editor.TextEditor, FilePathVariabili);
+            variables.Owner = FindForm();
+            variables.Show();
         }
     }
 }

@@ -157,6 +157,23 @@ namespace DocumentEditor
 
 
 
+		/// <summary>
+		/// Fills the list from a variables file: one variable a line, its name and its marker
+		/// separated by a tab. A missing file leaves the list empty.
+		/// </summary>
+		internal void LoadVariables(string filePath)
+		{
+			this.treeListVariabili.Nodes.Clear();
+			if (String.IsNullOrEmpty(filePath) || !System.IO.File.Exists(filePath))
+				return;
+			foreach (string line in System.IO.File.ReadAllLines(filePath))
+			{
+				string[] fields = line.Split('\t');
+				if (fields.Length > 1)
+					this.treeListVariabili.AppendNode(new object[] { fields[0].Trim(), fields[1].Trim() }, null);
+			}
+		}
+
 		internal void ExportVariables()
 		{
 			try
