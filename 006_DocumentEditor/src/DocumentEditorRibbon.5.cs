@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Collections.Generic;
 using System.Text;

@@ -8,7 +8,7 @@
 using System;
 using System.Windows.Forms;
 using Applicazione.Biz;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 using Applicazione.Activation.Language;
@@ -83,7 +83,7 @@ namespace Applicazione.Activation
                                            SoftwareIdForActivation = Applicazione.Global.Core.ActivationInfo.SoftwareIdForActivation,
                                        };
                 // Success is judged by a.IsActive, read after this call.
-                ActivationHelper.Attiva(a );
+                ActivationHelper.Attiva(a, true, false);
                 bool isAttivo = a.IsActive;
                 
                 if (isAttivo)

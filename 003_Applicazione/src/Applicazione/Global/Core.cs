@@ -11,11 +11,12 @@ using A;
 using Applicazione.Activation;
 using Applicazione.Biz;
 using Applicazione.Common;
+using Applicazione.Forms;
 using Applicazione.Language;
 
 namespace Applicazione.Global
 {
-    public static class Core
+    public static partial class Core
     {
 		#region Fields (8)
 
@@ -92,7 +93,7 @@ namespace Applicazione.Global
 					Core.ApplicationInfo.IsTrialVersion = ActivationInfo.IsVersioneTrial;
 					Applicazione.Language.LanguageUtil.CaricaLinguaggio(Core.ApplicationInfo.ApplicationLanguage);
 
-                    RegistryManager.Initialise();
+                    Biz.RegistryManager.Initialise();
                     FileSystemManager.Initialise(filePathZendaro, FilePathArchivioProgramma, FilePathArchivioUtente);
                     DataStoreManager.Initialise(filePathArchivioProgramma, FilePathArchivioUtente);
                     Applicazione.Activation.ActivationHelper.CheckAndRestoreActivation();
@@ -114,7 +115,7 @@ namespace Applicazione.Global
                         Core.ApplicationInfo.IsTrialVersion = false;
 					Applicazione.Language.LanguageUtil.CaricaLinguaggio(Core.ApplicationInfo.ApplicationLanguage);
 
-					RegistryManager.Initialise();
+					Biz.RegistryManager.Initialise();
                     FileSystemManager.Initialise(filePathZendaro, FilePathArchivioProgramma, FilePathArchivioUtente);
                     DataStoreManager.Initialise(filePathArchivioProgramma, FilePathArchivioUtente);
                 }
@@ -134,7 +135,7 @@ namespace Applicazione.Global
 			// the default language loaded at the start of Initialise.
 			DataStoreManager.Closedown();
 			FileSystemManager.Closedown(FilePathArchivioProgramma, FilePathArchivioUtente);
-			RegistryManager.Closedown();
+			Biz.RegistryManager.Closedown();
 			Applicazione.Language.LanguageUtil.DistruggiLinguaggioDefault();
 		}
         #endregion Methods

@@ -11,7 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Common;
 using Applicazione.Global;
 
@@ -54,7 +54,7 @@ namespace Applicazione.Archivi.Common
         /// </summary>
         public DeCentralino()
         {
-            TipoElemento = Tipi.DeCentralino;
+            TipoElemento = Tipi.CENTRALINO;
             Tipo = TipiCentralino.INTERNO;
             RumoreVHF = 0.0;
             RumoreUHF = 0.0;

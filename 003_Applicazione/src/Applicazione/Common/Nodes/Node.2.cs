@@ -21,10 +21,9 @@ namespace Applicazione.Common.Nodes {
   using Language;
   using VectorDraw.Geometry;
   using VectorDraw.Professional.vdObjects;
-  using Xml;
 
   /// <summary>Rappresentazione Astratta di un Nodo generico.</summary>
-  public class Node : IdObject {
+  public class Node : EntityBase {
     public static string BAD_TXT;
     public static string SATURO_TXT;
     public static string LOW_TXT;

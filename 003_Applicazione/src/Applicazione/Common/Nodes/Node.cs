@@ -26,7 +26,6 @@ using Applicazione.Common.Segnali;
 using Applicazione.Utility;
 using Applicazione.Resources;
 using Applicazione.Archivi.Common;
-using Parser;
 
 namespace Applicazione.Common.Nodes
 {
