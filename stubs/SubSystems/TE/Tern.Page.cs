@@ -109,15 +109,15 @@ namespace SubSystems.TE
         public bool TerSetPaper(PaperSize paper, bool portrait, bool repaint)
         {
             if (paper == null) return false;
-            page.PaperSize = paper;
-            page.Landscape = !portrait;
+            this.paper = new Size(paper.Width, paper.Height);
+            landscape = !portrait;
             return true;
         }
 
         /// <summary>Margins in hundredths of an inch, as a PageSettings holds them; header and footer distances are kept.</summary>
         public bool TerSetMarginEx(int section, int left, int right, int top, int bottom, int header, int footer, bool repaint)
         {
-            page.Margins = new Margins(left, right, top, bottom);
+            margins = new Margins(left, right, top, bottom);
             headerMargin = header;
             footerMargin = footer;
             return true;
@@ -125,16 +125,16 @@ namespace SubSystems.TE
 
         public int TerGetMarginEx(int section, out int left, out int right, out int top, out int bottom, out int header, out int footer)
         {
-            left = page.Margins.Left;
-            right = page.Margins.Right;
-            top = page.Margins.Top;
-            bottom = page.Margins.Bottom;
+            left = margins.Left;
+            right = margins.Right;
+            top = margins.Top;
+            bottom = margins.Bottom;
             header = headerMargin;
             footer = footerMargin;
             return 0;
         }
 
-        private Size PageSize { get { return page.Landscape ? new Size(page.PaperSize.Height, page.PaperSize.Width) : new Size(page.PaperSize.Width, page.PaperSize.Height); } }
+        private Size PageSize { get { return landscape ? new Size(paper.Height, paper.Width) : paper; } }
 
         /// <summary>Page width and height in twips.</summary>
         public bool TerGetPageOrientEx(int pageClass, out int width, out int height)
@@ -147,8 +147,8 @@ namespace SubSystems.TE
         /// <summary>Left plus right and top plus bottom margins, in twips.</summary>
         public bool TerGetPageBorderDim(out int x, out int y)
         {
-            x = (page.Margins.Left + page.Margins.Right) * 144 / 10;
-            y = (page.Margins.Top + page.Margins.Bottom) * 144 / 10;
+            x = (margins.Left + margins.Right) * 144 / 10;
+            y = (margins.Top + margins.Bottom) * 144 / 10;
             return true;
         }
 
@@ -260,7 +260,7 @@ namespace SubSystems.TE
             using (Graphics g = Graphics.FromImage(bitmap))
             {
                 g.PageUnit = GraphicsUnit.Display;
-                Rectangle area = new Rectangle(page.Margins.Left, page.Margins.Top, size.Width - page.Margins.Left - page.Margins.Right, size.Height - page.Margins.Top - page.Margins.Bottom);
+                Rectangle area = new Rectangle(margins.Left, margins.Top, size.Width - margins.Left - margins.Right, size.Height - margins.Top - margins.Bottom);
                 int start = 0;
                 string text = Text;
                 while (start < text.Length)
@@ -287,11 +287,11 @@ namespace SubSystems.TE
         {
             using (PrintDocument document = new PrintDocument { DocumentName = "Documento" })
             {
-                document.DefaultPageSettings.Landscape = page.Landscape;
-                document.DefaultPageSettings.Margins = page.Margins;
                 try
                 {
-                    document.DefaultPageSettings.PaperSize = page.PaperSize;
+                    document.DefaultPageSettings.Landscape = landscape;
+                    document.DefaultPageSettings.Margins = margins;
+                    document.DefaultPageSettings.PaperSize = new PaperSize("Documento", paper.Width, paper.Height);
                 }
                 catch (Exception)
                 {

@@ -45,7 +45,9 @@ namespace SubSystems.TE
         private readonly Dictionary<int, string> customMessages = new Dictionary<int, string>();
         private Style editedStyle;
         private int flags;
-        private PageSettings page = new PageSettings { Margins = new Margins(100, 100, 100, 100) };
+        private Size paper = new Size(827, 1169);
+        private bool landscape;
+        private Margins margins = new Margins(100, 100, 100, 100);
         private int headerMargin, footerMargin;
         private bool inHeaderFooter;
         private readonly Dictionary<string, object> paragraphValues = new Dictionary<string, object>();
@@ -171,7 +173,7 @@ namespace SubSystems.TE
             try
             {
                 bool plain = !RTFOutput && string.Equals(Path.GetExtension(fileName), ".txt", StringComparison.OrdinalIgnoreCase);
-                File.WriteAllText(fileName, plain ? Text : Rtf, Encoding.Default);
+                File.WriteAllBytes(fileName, Encoding.Default.GetBytes(plain ? Text : Rtf));
                 base.Modified = false;
                 return true;
             }

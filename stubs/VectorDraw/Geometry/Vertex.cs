@@ -18,6 +18,6 @@ namespace VectorDraw.Geometry
         public Vertexes() { }
         public Vertexes(IEnumerable<Vertex> items) : base(items) { }
 
-        public void Add(gPoint p) { Add(new Vertex(p)); }
+        public void Add(gPoint p) { base.Add(p as Vertex ?? new Vertex(p)); }
     }
 }

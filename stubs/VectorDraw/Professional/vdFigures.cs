@@ -235,13 +235,39 @@ namespace VectorDraw.Professional.vdFigures
         }
     }
 
-    /// <summary>An attribute of a block insert: a text whose value the code sets.</summary>
+    /// <summary>
+    /// An attribute of a block insert: a text whose value the code sets. Its place is kept in the
+    /// block's coordinates, so it follows the insert when the insert moves or turns.
+    /// </summary>
     public class vdAttrib : vdText
     {
         public string TagString { get; set; }
         public string ValueString { get; set; } = string.Empty;
 
+        internal vdInsert Owner { get; set; }
+
         internal override string Shown { get { return ValueString; } }
+
+        private Matrix ToWorld { get { return Owner != null ? Owner.BlockMatrix : new Matrix(); } }
+
+        public override Box BoundingBox { get { return base.BoundingBox.Transformed(ToWorld); } }
+
+        internal override void Transformby(Matrix m)
+        {
+            Matrix toWorld = ToWorld;
+            base.Transformby(toWorld.Inverse().After(m).After(toWorld));
+        }
+
+        internal override void Draw(GdiPainter painter, Matrix m, Color byBlock) { base.Draw(painter, m.After(ToWorld), byBlock); }
+
+        /// <summary>The attribute as a plain text placed in the world.</summary>
+        internal vdText ToText()
+        {
+            vdText text = new vdText { TextString = ValueString, InsertionPoint = new gPoint(InsertionPoint), Height = Height, Rotation = Rotation, HorJustify = HorJustify, VerJustify = VerJustify, PenColor = PenColor, Layer = Layer };
+            text.SetUnRegisterDocument(Document);
+            text.Transformby(ToWorld);
+            return text;
+        }
     }
 
     /// <summary>An attribute definition inside a block; inserts copy it into their attributes.</summary>
@@ -284,12 +310,11 @@ namespace VectorDraw.Professional.vdFigures
             }
         }
 
-        /// <summary>Creates one attribute for each attribute definition of the block, placed as the insert is.</summary>
+        /// <summary>Creates one attribute for each attribute definition of the block.</summary>
         public void CreateDefaultAttributes()
         {
             Attributes.Clear();
             if (Block == null) return;
-            Matrix m = BlockMatrix;
             foreach (vdFigure figure in Block.Entities)
             {
                 if (!(figure is vdAttribDef def)) continue;
@@ -305,9 +330,9 @@ namespace VectorDraw.Professional.vdFigures
                     VerJustify = def.VerJustify,
                     PenColor = def.PenColor,
                     Layer = def.Layer,
+                    Owner = this,
                 };
                 attrib.SetUnRegisterDocument(Document);
-                attrib.Transformby(m);
                 Attributes.Add(attrib);
             }
         }
@@ -343,12 +368,7 @@ namespace VectorDraw.Professional.vdFigures
                     entities.Add(copy);
                 }
             }
-            foreach (vdAttrib attrib in Attributes)
-            {
-                vdText text = new vdText { TextString = attrib.ValueString, InsertionPoint = new gPoint(attrib.InsertionPoint), Height = attrib.Height, Rotation = attrib.Rotation, HorJustify = attrib.HorJustify, VerJustify = attrib.VerJustify, PenColor = attrib.PenColor, Layer = attrib.Layer };
-                text.SetUnRegisterDocument(Document);
-                entities.Add(text);
-            }
+            foreach (vdAttrib attrib in Attributes) entities.Add(attrib.ToText());
             return entities;
         }
 
@@ -356,7 +376,12 @@ namespace VectorDraw.Professional.vdFigures
         {
             InsertionPoint = new gPoint(InsertionPoint);
             vdAttribs attributes = new vdAttribs();
-            foreach (vdAttrib attrib in Attributes) attributes.Add((vdAttrib)attrib.Clone(Document));
+            foreach (vdAttrib attrib in Attributes)
+            {
+                vdAttrib copy = (vdAttrib)attrib.Clone(Document);
+                copy.Owner = this;
+                attributes.Add(copy);
+            }
             Attributes = attributes;
         }
 
@@ -366,7 +391,6 @@ namespace VectorDraw.Professional.vdFigures
             Rotation += m.Angle;
             Xscale *= m.ScaleX;
             Yscale *= m.ScaleY;
-            foreach (vdAttrib attrib in Attributes) attrib.Transformby(m);
         }
 
         internal override void Draw(GdiPainter painter, Matrix m, Color byBlock)
