@@ -9,7 +9,10 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public class StyleController : Component, ISupportInitialize
+    // What an editor's StyleController takes.
+    public interface IStyleController { }
+
+    public class StyleController : Component, ISupportInitialize, IStyleController
     {
         public StyleController() { }
         public StyleController(IContainer container) { container?.Add(this); }
@@ -29,14 +32,15 @@ namespace DevExpress.XtraEditors
     {
         static readonly ToolTip tips = new ToolTip();
         string toolTip = "";
-        public StyleController StyleController { get; set; }
+        bool showToolTips = true;
+        public IStyleController StyleController { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public ToolTipController ToolTipController { get; set; }
-        public string ToolTip { get => toolTip; set { toolTip = value ?? ""; tips.SetToolTip(this, toolTip); } }
+        public string ToolTip { get => toolTip; set { toolTip = value ?? ""; tips.SetToolTip(this, showToolTips ? toolTip : ""); } }
         public string ToolTipTitle { get; set; } = "";
         public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
         public ToolTipIconType ToolTipIconType { get; set; }
-        public bool ShowToolTips { get => tips.Active; set => tips.Active = value; }
+        public bool ShowToolTips { get => showToolTips; set { showToolTips = value; ToolTip = toolTip; } }
 
         // Hosts a Windows Forms control that does the editing; its input events reach the callers' handlers on this control.
         protected void Host(Control inner)
@@ -70,8 +74,8 @@ namespace DevExpress.XtraEditors
             TabStop = false;
         }
         public LabelAutoSizeMode AutoSizeMode { get => autoSizeMode; set { autoSizeMode = value; FitText(); } }
-        public bool UseMnemonic { get; set; } = true;
-        public bool AllowHtmlString { get; set; }
+        bool allowHtml;
+        public bool AllowHtmlString { get => allowHtml; set { allowHtml = value; FitText(); Invalidate(); } }
         public ImageAlignToText ImageAlignToText { get; set; }
 
         TextFormatFlags Flags
@@ -87,13 +91,16 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        // With AllowHtmlString the text may carry formatting tags: they are dropped, line breaks kept.
+        string ShownText => AllowHtmlString ? System.Text.RegularExpressions.Regex.Replace(System.Text.RegularExpressions.Regex.Replace(Text, "<br\\s*/?>", "\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^>]+>", "") : Text;
+
         void FitText()
         {
             if (autoSizeMode == LabelAutoSizeMode.None) return;
             if (autoSizeMode == LabelAutoSizeMode.Vertical)
-                Height = TextRenderer.MeasureText(Text.Length == 0 ? " " : Text, Font, new Size(Math.Max(Width, 1), int.MaxValue), Flags).Height;
+                Height = TextRenderer.MeasureText(ShownText.Length == 0 ? " " : ShownText, Font, new Size(Math.Max(Width, 1), int.MaxValue), Flags).Height;
             else
-                Size = TextRenderer.MeasureText(Text.Length == 0 ? " " : Text, Font) + new Size(2, 0);
+                Size = TextRenderer.MeasureText(ShownText.Length == 0 ? " " : ShownText, Font) + new Size(2, 0);
         }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitText(); Invalidate(); }
@@ -108,7 +115,7 @@ namespace DevExpress.XtraEditors
                 e.Graphics.DrawImage(img, r.Left, r.Top + (r.Height - img.Height) / 2, img.Width, img.Height);
                 r = Rectangle.FromLTRB(r.Left + img.Width + 2, r.Top, r.Right, r.Bottom);
             }
-            TextRenderer.DrawText(e.Graphics, Text, Font, r, Enabled ? ForeColor : SystemColors.GrayText, Flags);
+            TextRenderer.DrawText(e.Graphics, ShownText, Font, r, Enabled ? ForeColor : SystemColors.GrayText, Flags);
         }
     }
 
@@ -203,18 +210,17 @@ namespace DevExpress.XtraEditors
     // A panel with a title line above its content (the callers' PanelControlEx).
     public class PanelControlEx : PanelControl
     {
-        readonly LabelControl title = new LabelControl { Dock = DockStyle.Top, AutoSizeMode = LabelAutoSizeMode.None, Height = 20 };
-        public PanelControlEx() { Controls.Add(title); }
+        readonly LabelControl title = new LabelControl { AutoSizeMode = LabelAutoSizeMode.None, Height = 20, Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
+        public PanelControlEx() { Padding = new Padding(0, 20, 0, 0); title.Width = Width; Controls.Add(title); }
         public PanelControlEx(IContainer container) : this() { container?.Add(this); }
         public string Title { get => title.Text; set => title.Text = value; }
-        public StyleController TitleStyleController { get => title.StyleController; set => title.StyleController = value; }
+        public StyleController TitleStyleController { get => title.StyleController as StyleController; set => title.StyleController = value; }
         public StyleController PanelLineStyleController { get; set; }
         public bool UseDefaultStyle { get; set; } = true;
     }
 
     public class GroupControl : PanelControl
     {
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public bool ShowCaption { get; set; } = true;
         public GroupControl() { Padding = new Padding(2, 20, 2, 2); SetStyle(ControlStyles.ResizeRedraw, true); }
         [Browsable(true), EditorBrowsable(EditorBrowsableState.Always)]

@@ -74,8 +74,6 @@ namespace DevExpress.XtraEditors
 
         public virtual string DisplayText => properties.GetDisplayText(EditValue);
         public bool IsModified { get; set; }
-        public object OldEditValue { get; protected set; }
-        public virtual void Reset() => EditValue = null;
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -88,7 +86,7 @@ namespace DevExpress.XtraEditors
         {
             Inner = CreateInner();
             Host(Inner);
-            Inner.TextChanged += (s, e) => { if (!Syncing) OnUserText(Inner.Text); };
+            Inner.TextChanged += (s, e) => { if (!Syncing) OnUserText(Inner.Text); OnTextChanged(EventArgs.Empty); };
             OnPropertiesChanged();
         }
 
@@ -108,7 +106,6 @@ namespace DevExpress.XtraEditors
                 value = dt;
             SetEditValue(value, false);
             IsModified = true;
-            OnTextChanged(EventArgs.Empty);
         }
 
         protected override void SyncDisplay()
@@ -125,7 +122,7 @@ namespace DevExpress.XtraEditors
                 Box.ReadOnly = Properties.ReadOnly;
                 Box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
             }
-            if (Inner is TextBox t) { t.PasswordChar = Properties.PasswordChar; t.CharacterCasing = Properties.CharacterCasing; }
+            if (Inner is TextBox t) t.CharacterCasing = Properties.CharacterCasing;
         }
 
         public override string Text
@@ -135,10 +132,6 @@ namespace DevExpress.XtraEditors
         }
 
         public void SelectAll() { if (Box != null) Box.SelectAll(); else if (Inner is ComboBox c) c.SelectAll(); }
-        public int SelectionStart { get => Box?.SelectionStart ?? 0; set { if (Box != null) Box.SelectionStart = value; } }
-        public int SelectionLength { get => Box?.SelectionLength ?? 0; set { if (Box != null) Box.SelectionLength = value; } }
-        public string SelectedText { get => Box?.SelectedText ?? ""; set { if (Box != null) Box.SelectedText = value; } }
-        public void DeselectAll() { if (Box != null) Box.SelectionLength = 0; }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Inner.Focus(); }
     }
 
@@ -157,13 +150,10 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
 
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
 
         public void PerformClick(EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);
-            ButtonPressed?.Invoke(this, e);
-            Properties.RaiseButtonPressed(this, e);
             ButtonClick?.Invoke(this, e);
             Properties.RaiseButtonClick(this, e);
         }
@@ -295,30 +285,47 @@ namespace DevExpress.XtraEditors
         protected override bool ShowsButtons => false;
 
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler SelectedValueChanged;
 
         protected abstract IList ItemList { get; }
         protected virtual object ValueOf(object item) => item;
         protected virtual int IndexOfValue(object value) => value == null ? -1 : ItemList.IndexOf(value);
         protected virtual bool ListOnly => true;
+        protected virtual bool SameValue(object a, object b) => Equals(a, b);
+
+        // The chosen position is kept, so that items sharing one value stay apart.
+        int chosen = -1;
 
         public int SelectedIndex
         {
-            get => IndexOfValue(EditValue);
-            set => EditValue = value >= 0 && value < ItemList.Count ? ValueOf(ItemList[value]) : null;
+            get { var list = ItemList; return chosen >= 0 && chosen < list.Count && SameValue(ValueOf(list[chosen]), EditValue) ? chosen : IndexOfValue(EditValue); }
+            set => Select(value, true);
         }
 
         public object SelectedItem
         {
             get { var i = SelectedIndex; return i >= 0 ? ItemList[i] : null; }
-            set { var i = ItemList.IndexOf(value); EditValue = i >= 0 ? ValueOf(value) : value; }
+            set { var i = ItemList.IndexOf(value); if (i >= 0) Select(i, true); else EditValue = value; }
+        }
+
+        void Select(int index, bool refreshDisplay)
+        {
+            var before = SelectedIndex;
+            var list = ItemList;
+            chosen = index >= 0 && index < list.Count ? index : -1;
+            var value = chosen >= 0 ? ValueOf(list[chosen]) : null;
+            if (chosen >= 0 && SameValue(value, EditValue))
+            {
+                if (refreshDisplay) SyncDisplay();
+                if (before != SelectedIndex) OnSelectedIndexChanged();
+            }
+            else SetEditValue(value, refreshDisplay);
         }
 
         void OnUserSelect()
         {
             var i = Combo.SelectedIndex;
             if (i < 0) return;
-            SetEditValue(ValueOf(ItemList[i]), false);
+            Select(i, false);
             IsModified = true;
         }
 
@@ -331,9 +338,13 @@ namespace DevExpress.XtraEditors
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
+            OnSelectedIndexChanged();
+        }
+
+        void OnSelectedIndexChanged()
+        {
             SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
             (Properties as RepositoryItemComboBox)?.RaiseSelectedIndexChanged(this);
-            SelectedValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void SyncDisplay()
@@ -342,8 +353,8 @@ namespace DevExpress.XtraEditors
             Syncing = true;
             try
             {
-                var i = IndexOfValue(EditValue);
-                Combo.SelectedIndex = i;
+                var i = SelectedIndex;
+                Combo.SelectedIndex = i < Combo.Items.Count ? i : -1;
                 if (i < 0 && !ListOnly) Combo.Text = DisplayText;
             }
             finally { Syncing = false; }
@@ -367,8 +378,6 @@ namespace DevExpress.XtraEditors
             SyncDisplay();
         }
 
-        public void ShowPopup() => Combo.DroppedDown = true;
-        public void ClosePopup() => Combo.DroppedDown = false;
     }
 
     public class ComboBoxEdit : PopupBaseEdit
@@ -386,6 +395,7 @@ namespace DevExpress.XtraEditors
         protected override IList ItemList => Properties.Items;
         protected override object ValueOf(object item) => ((ImageComboBoxItem)item).Value;
         protected override int IndexOfValue(object value) => Properties.Items.IndexOf(Properties.Items.GetItem(value));
+        protected override bool SameValue(object a, object b) => ImageComboBoxItemCollection.SameValue(a, b);
         protected override bool ListOnly => true;
         public new ImageComboBoxItem SelectedItem { get => (ImageComboBoxItem)base.SelectedItem; set => base.SelectedItem = value; }
     }
@@ -429,7 +439,6 @@ namespace DevExpress.XtraEditors
             finally { Syncing = false; }
             SyncDisplay();
         }
-        public object GetColumnValue(string fieldName) { var i = SelectedIndex; return i >= 0 ? Field(ItemList[i], fieldName) : null; }
     }
 
     public class CheckEdit : BaseEdit
@@ -439,7 +448,7 @@ namespace DevExpress.XtraEditors
         public CheckEdit()
         {
             Host(box);
-            EventHandler changed = (s, e) => { if (!Syncing) SetEditValue(box.CheckState == CheckState.Indeterminate ? Properties.ValueGrayed : box.Checked ? Properties.ValueChecked : Properties.ValueUnchecked, false); };
+            EventHandler changed = (s, e) => { if (!Syncing) SetEditValue(box.Checked ? Properties.ValueChecked : Properties.ValueUnchecked, false); };
             box.CheckedChanged += changed;
             box.CheckStateChanged += changed;
             SetEditValue(Properties.ValueUnchecked, true);
@@ -452,18 +461,10 @@ namespace DevExpress.XtraEditors
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
 
-        public bool Checked { get => CheckState == CheckState.Checked; set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
-
-        public CheckState CheckState
+        public bool Checked
         {
-            get
-            {
-                var v = EditValue;
-                if (Equals(v, Properties.ValueChecked) || v is bool b && b) return CheckState.Checked;
-                if (Equals(v, Properties.ValueUnchecked) || v is bool) return CheckState.Unchecked;
-                return Properties.AllowGrayed ? CheckState.Indeterminate : CheckState.Unchecked;
-            }
-            set => EditValue = value == CheckState.Checked ? Properties.ValueChecked : value == CheckState.Unchecked ? Properties.ValueUnchecked : Properties.ValueGrayed;
+            get { var v = EditValue; return Equals(v, Properties.ValueChecked) || v is bool b && b; }
+            set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked;
         }
 
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
@@ -478,7 +479,7 @@ namespace DevExpress.XtraEditors
         protected override void SyncDisplay()
         {
             Syncing = true;
-            try { box.ThreeState = Properties.AllowGrayed; box.CheckState = CheckState; } finally { Syncing = false; }
+            try { box.Checked = Checked; } finally { Syncing = false; }
         }
 
         protected override void OnPropertiesChanged()
@@ -554,24 +555,21 @@ namespace DevExpress.XtraEditors
         public ProgressBarControl() { Host(bar); SetEditValue(0, true); }
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemProgressBar();
         public new RepositoryItemProgressBar Properties => (RepositoryItemProgressBar)base.Properties;
-        public int Position { get => Convert.ToInt32(EditValue ?? 0); set => EditValue = value; }
         protected override object ConvertValue(object value) => value == null ? 0 : Convert.ToInt32(value);
-        protected override void SyncDisplay() => bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, Position));
-        protected override void OnPropertiesChanged() { bar.Minimum = Properties.Minimum; bar.Maximum = Properties.Maximum; }
-        public void Increment(int value) => Position += value;
-        public void PerformStep() => Position += 1;
+        protected override void SyncDisplay() => bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, (int)EditValue));
     }
 
     // The control that a PopupContainerEdit drops down.
     public class PopupContainerControl : PanelControl
     {
-        public PopupContainerEdit OwnerEdit { get; internal set; }
+        public PopupContainerControl() { Visible = false; }
     }
 
     // A text box with a drop-down button that shows Properties.PopupControl; when it closes, QueryResultValue gives the new EditValue.
     public class PopupContainerEdit : ButtonEdit
     {
         ToolStripDropDown dropDown;
+        ToolStripControlHost host;
 
         public PopupContainerEdit()
         {
@@ -585,32 +583,38 @@ namespace DevExpress.XtraEditors
         public event QueryResultValueEventHandler QueryResultValue;
         public event CancelEventHandler QueryPopUp;
 
-        public void ShowPopup()
+        void ShowPopup()
         {
             var control = Properties.PopupControl;
             if (control == null || Properties.ReadOnly) return;
             var e = new CancelEventArgs();
             QueryPopUp?.Invoke(this, e);
             if (e.Cancel || !Properties.RaiseQueryPopUp(this)) return;
-            control.OwnerEdit = this;
             if (!Properties.PopupFormSize.IsEmpty) control.Size = Properties.PopupFormSize;
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty };
-            dropDown.Items.Add(new ToolStripControlHost(control) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false, Size = control.Size });
-            dropDown.Closed += (s, a) => ClosePopupCore();
+            if (host == null || host.Control != control)
+            {
+                dropDown = new ToolStripDropDown { Padding = Padding.Empty };
+                host = new ToolStripControlHost(control) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false };
+                GC.SuppressFinalize(host); // Mono's finalizer would dispose the hosted control on the finalizer thread
+                dropDown.Items.Add(host);
+                dropDown.Closed += (s, a) => ClosePopupCore();
+            }
+            host.Size = control.Size;
             control.Visible = true;
             dropDown.Show(this, new Point(0, Height));
         }
-
-        public void ClosePopup() => dropDown?.Close();
 
         void ClosePopupCore()
         {
             var r = new QueryResultValueEventArgs { Value = EditValue };
             QueryResultValue?.Invoke(this, r);
-            var host = dropDown;
-            dropDown = null;
-            if (host != null) { host.Items.Clear(); BeginInvoke((Action)host.Dispose); }
             EditValue = r.Value;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) dropDown?.Dispose();
+            base.Dispose(disposing);
         }
     }
 }

@@ -6,6 +6,7 @@ using Applicazione.Common;
 using Applicazione.Global;
 using Applicazione.Resources;
 using Applicazione.Activation;
+using Applicazione.Language;
 
 namespace Applicazione.Biz
 {
@@ -58,7 +59,7 @@ namespace Applicazione.Biz
                 node.InnerXml = (string)ReadValue(_applicationKeyOptions, @"ParametriImpianto", string.Empty);
                 if (node.InnerXml != string.Empty)
                 {
-                    if (XmlHelper.GetAttribute(node, @"Version") == Core.ApplicationInfo.ApplicationFullVersion)
+                    if (XmlNodeHelper.GetAttributeString(node, @"Version") == Core.ApplicationInfo.ApplicationFullVersion)
                         parametri.Load(node);
                 }
             }
@@ -124,7 +125,7 @@ namespace Applicazione.Biz
         // ApplicationOptions
         private static void LoadApplicationOptions(Global.ApplicationOptions applicationOptions)
         {
-            LoadApplicationInfo(applicationOptions as Common.ApplicationOptions);
+            LoadApplicationInfo(applicationOptions as A.ApplicationOptionsBase);
 
             RegistryKey key = null;
             try
@@ -145,7 +146,7 @@ namespace Applicazione.Biz
 
         private static void SaveApplicationOptions(Global.ApplicationOptions applicationOptions)
         {
-            SaveApplicationInfo(applicationOptions as Common.ApplicationOptions);
+            SaveApplicationInfo(applicationOptions as A.ApplicationOptionsBase);
 
             RegistryKey key = null;
             try

@@ -7,8 +7,6 @@
  * where a derived edge can change costs, signal handling and cloning.
  */
 using Applicazione.Language;
-using Applicazione.Presenters;
-using Applicazione.Views;
 using Applicazione.Common.Nodes;
 using System;
 using System.Collections.Generic;
@@ -19,7 +17,7 @@ using VectorDraw.Professional.vdObjects;
 
 namespace Applicazione.Common.Edges
 {
-    public class Edge : Common.EdgeENERGY
+    public class Edge : EntityBase
     {
         private Nodes.Node nodeA;
         private Nodes.Node nodeB;
