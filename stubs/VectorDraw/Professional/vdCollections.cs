@@ -29,6 +29,14 @@ namespace VectorDraw.Professional.vdCollections
 
     public class vdEntities : vdCollection<vdFigure>
     {
+        /// <summary>Adds the figure; a figure bound to no document joins the list's document.</summary>
+        public new bool AddItem(vdFigure figure)
+        {
+            if (figure != null && figure.Document == null && Document != null) figure.SetUnRegisterDocument(Document);
+            Add(figure);
+            return true;
+        }
+
         public Box GetBoundingBox() { return GetBoundingBox(true, false); }
 
         public Box GetBoundingBox(bool useLineWeight, bool ignoreHidden)

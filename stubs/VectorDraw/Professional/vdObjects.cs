@@ -97,6 +97,9 @@ namespace VectorDraw.Professional.vdObjects
             FileProperties = new vdFileProperties();
             ActiveLayOut = new vdLayout();
             ActiveLayOut.SetUnRegisterDocument(this);
+            ActiveLayOut.Entities.SetUnRegisterDocument(this);
+            Blocks.SetUnRegisterDocument(this);
+            Layers.SetUnRegisterDocument(this);
             ActiveLayer = Layers.Add("0");
             CommandAction = new vdCommandAction(this);
         }

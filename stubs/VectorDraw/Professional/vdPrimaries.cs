@@ -12,7 +12,11 @@ namespace VectorDraw.Professional.vdPrimaries
     public abstract class vdFigure : vdPrimary
     {
         public vdColor PenColor { get; set; } = new vdColor();
-        public vdLayer Layer { get; set; }
+        private vdLayer layer;
+
+        /// <summary>The figure's layer; a figure given none is on the document's active layer.</summary>
+        public vdLayer Layer { get { return layer ?? Document?.ActiveLayer; } set { layer = value; } }
+
         public vdLineType LineType { get; set; }
         public VdConstLineWeight LineWeight { get; set; } = VdConstLineWeight.ByLayer;
         public bool visibility { get; set; } = true;
