@@ -15,8 +15,6 @@ namespace VectorDraw.Geometry
         public Box(Box box) { AddBox(box); }
 
         public bool IsEmpty { get { return min.x > max.x || min.y > max.y; } }
-        public gPoint Min { get { return min; } }
-        public gPoint Max { get { return max; } }
         public double Left { get { return IsEmpty ? 0 : min.x; } }
         public double Right { get { return IsEmpty ? 0 : max.x; } }
         public double Bottom { get { return IsEmpty ? 0 : min.y; } }
@@ -25,8 +23,8 @@ namespace VectorDraw.Geometry
         public double Height { get { return IsEmpty ? 0 : max.y - min.y; } }
         public gPoint MidPoint { get { return new gPoint((Left + Right) / 2, (Bottom + Top) / 2); } }
         public gPoint UpperLeft { get { return new gPoint(Left, Top); } }
-        public gPoint UpperRight { get { return new gPoint(Right, Top); } }
-        public gPoint LowerLeft { get { return new gPoint(Left, Bottom); } }
+        internal gPoint UpperRight { get { return new gPoint(Right, Top); } }
+        internal gPoint LowerLeft { get { return new gPoint(Left, Bottom); } }
         public gPoint LowerRight { get { return new gPoint(Right, Bottom); } }
 
         public void AddPoint(gPoint p)

@@ -1,6 +1,4 @@
 // Stands in for VectorDraw (VectorDraw.Geometry): a plain point with its real arithmetic.
-using System;
-
 namespace VectorDraw.Geometry
 {
     public class gPoint
@@ -15,10 +13,5 @@ namespace VectorDraw.Geometry
         public gPoint(gPoint p) { x = p.x; y = p.y; z = p.z; }
 
         public object Clone() { return new gPoint(x, y, z); }
-
-        public double Distance2D(gPoint p) { return Math.Sqrt((p.x - x) * (p.x - x) + (p.y - y) * (p.y - y)); }
-        public double Distance3D(gPoint p) { return Math.Sqrt((p.x - x) * (p.x - x) + (p.y - y) * (p.y - y) + (p.z - z) * (p.z - z)); }
-
-        public override string ToString() { return x + "," + y + "," + z; }
     }
 }

@@ -149,11 +149,6 @@ namespace VectorDraw.Professional.vdCollections
     {
         private readonly List<vdFigure> items = new List<vdFigure>();
 
-        public vdSelection() { }
-
-        public vdSelection(string name) { Name = name; }
-
-        public string Name { get; set; }
         public int Count { get { return items.Count; } }
         public vdFigure this[int index] { get { return items[index]; } }
 

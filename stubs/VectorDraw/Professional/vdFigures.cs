@@ -39,9 +39,6 @@ namespace VectorDraw.Professional.vdFigures
     {
         public Vertexes VertexList { get; set; } = new Vertexes();
 
-        /// <summary>1 closes the outline.</summary>
-        public int Flag { get; set; }
-
         public override Box BoundingBox
         {
             get
@@ -65,7 +62,6 @@ namespace VectorDraw.Professional.vdFigures
         internal override void Draw(GdiPainter painter, Matrix m, Color byBlock)
         {
             List<gPoint> points = VertexList.ConvertAll(v => m.Transform(v));
-            if (Flag == 1 && points.Count > 0) points.Add(points[0]);
             painter.Lines(DrawColor(byBlock), LineWeight, points);
         }
 
@@ -86,7 +82,7 @@ namespace VectorDraw.Professional.vdFigures
         public double Height { get; set; }
 
         /// <summary>Turn about the insertion point, in radians.</summary>
-        public double Rotation { get; set; }
+        internal double Rotation { get; set; }
 
         private gPoint[] Corners()
         {
@@ -122,23 +118,6 @@ namespace VectorDraw.Professional.vdFigures
         }
     }
 
-    public class vdCircle : vdFigure
-    {
-        public gPoint Center { get; set; } = new gPoint();
-        public double Radius { get; set; }
-
-        public override Box BoundingBox { get { return new Box(new gPoint(Center.x - Radius, Center.y - Radius), new gPoint(Center.x + Radius, Center.y + Radius)); } }
-
-        internal override void CopyGeometry() { Center = new gPoint(Center); }
-
-        internal override void Transformby(Matrix m) { Center = m.Transform(Center); Radius *= m.ScaleX; }
-
-        internal override void Draw(GdiPainter painter, Matrix m, Color byBlock)
-        {
-            painter.Circle(DrawColor(byBlock), LineWeight, m.Transform(Center), Radius * m.ScaleX);
-        }
-    }
-
     public class vdText : vdFigure
     {
         public string TextString { get; set; } = string.Empty;
@@ -146,7 +125,7 @@ namespace VectorDraw.Professional.vdFigures
         public double Height { get; set; } = 1;
 
         /// <summary>Turn about the insertion point, in radians.</summary>
-        public double Rotation { get; set; }
+        internal double Rotation { get; set; }
 
         public VdConstHorJust HorJustify { get; set; } = VdConstHorJust.Left;
         public VdConstVerJust VerJustify { get; set; } = VdConstVerJust.Baseline;

@@ -72,8 +72,6 @@ namespace VectorDraw.Professional.vdPrimaries
     {
         public vdBlock() { Entities = new vdEntities(); Origin = new gPoint(); }
 
-        public vdBlock(vdDocument document) : this() { SetUnRegisterDocument(document); }
-
         public string Name { get; set; }
         public vdEntities Entities { get; private set; }
         public gPoint Origin { get; set; }
@@ -85,7 +83,6 @@ namespace VectorDraw.Professional.vdPrimaries
     {
         public string Name { get; set; }
         public bool Lock { get; set; }
-        public bool Frozen { get; set; }
         public vdColor PenColor { get; set; } = new vdColor(Color.Black);
     }
 
@@ -126,7 +123,6 @@ namespace VectorDraw.Professional.vdPrimaries
             Printer = new vdPrint(this);
         }
 
-        public string Name { get; set; }
         public vdEntities Entities { get; private set; }
         public Color BkColorEx { get; set; } = Color.White;
         public vdRender Render { get; private set; }

@@ -95,11 +95,6 @@ namespace VectorDraw.Render
             using (Pen pen = MakePen(color, weight)) g.DrawLines(pen, array);
         }
 
-        internal void Circle(Color color, VdConstLineWeight weight, gPoint center, double radius)
-        {
-            using (Pen pen = MakePen(color, weight)) g.DrawEllipse(pen, (float)(center.x - radius), (float)(center.y - radius), (float)(2 * radius), (float)(2 * radius));
-        }
-
         /// <summary>Draws the lines in the box given by its top-left, top-right and bottom-left pixel corners.</summary>
         internal void Text(Color color, string[] lines, gPoint topLeft, gPoint topRight, gPoint bottomLeft, VdConstHorJust justify)
         {
