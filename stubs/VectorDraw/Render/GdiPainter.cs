@@ -25,8 +25,9 @@ namespace VectorDraw.Render
 
     internal class GdiPainter
     {
-        private static readonly Graphics Measure = Graphics.FromImage(new Bitmap(1, 1));
         private const float ReferenceSize = 100f;
+        private static readonly Graphics Measure = Graphics.FromImage(new Bitmap(1, 1));
+        private static readonly Font MeasureFont = new Font(FontFamily.GenericSansSerif, ReferenceSize, GraphicsUnit.Pixel);
         private readonly Graphics g;
         private readonly Matrix world2Pixel;
 
@@ -52,10 +53,7 @@ namespace VectorDraw.Render
             if (string.IsNullOrEmpty(text)) return 0;
             lock (Measure)
             {
-                using (Font font = new Font(FontFamily.GenericSansSerif, ReferenceSize, GraphicsUnit.Pixel))
-                {
-                    return Measure.MeasureString(text, font, PointF.Empty, StringFormat.GenericTypographic).Width * height / ReferenceSize;
-                }
+                return Measure.MeasureString(text, MeasureFont, PointF.Empty, StringFormat.GenericTypographic).Width * height / ReferenceSize;
             }
         }
 
