@@ -9,7 +9,6 @@ using System;
 using System.Windows.Forms;
 using Applicazione.Biz;
 using static Applicazione.Global.Core;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 using Applicazione.Activation.Language;
 

@@ -39,7 +39,7 @@ namespace Applicazione.Activation
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlActivation));
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlDatiRegistrazione = new Alma.TEControl.TEPanel();
+            this.pnlDatiRegistrazione = new App.Styles.TitledPanel();
             this.pnlDatiAzienda = new DevExpress.XtraEditors.PanelControl();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.txtPartitaIVA = new DevExpress.XtraEditors.TextEdit();
@@ -303,7 +303,7 @@ namespace Applicazione.Activation
         private DevExpress.XtraEditors.TextEdit txtChiave;
         private DevExpress.XtraEditors.LabelControl labelControl6;
         private System.Windows.Forms.Label lblTitolo;
-        private Alma.TEControl.TEPanel pnlDatiRegistrazione;
+        private App.Styles.TitledPanel pnlDatiRegistrazione;
         private DevExpress.XtraEditors.LabelControl lblMessaggio;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.PanelControl pnlDatiAzienda;

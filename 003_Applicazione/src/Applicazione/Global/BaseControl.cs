@@ -7,6 +7,16 @@ namespace Applicazione
 {
     public class BaseControl : DevExpress.XtraEditors.XtraUserControl
     {
+        /// <summary>
+        /// Stili condivisi dai pannelli: i loro designer li configurano e li assegnano ai controlli.
+        /// </summary>
+        protected DevExpress.XtraEditors.StyleController ceEdit = new DevExpress.XtraEditors.StyleController();
+        protected DevExpress.XtraEditors.StyleController ceLabel = new DevExpress.XtraEditors.StyleController();
+        protected DevExpress.XtraEditors.StyleController ceTitle = new DevExpress.XtraEditors.StyleController();
+        protected DevExpress.XtraEditors.StyleController lcMessaggi = new DevExpress.XtraEditors.StyleController();
+        protected DevExpress.XtraEditors.StyleController lcStatusbar = new DevExpress.XtraEditors.StyleController();
+        protected DevExpress.LookAndFeel.DefaultLookAndFeel defaultLookAndFeel = new DevExpress.LookAndFeel.DefaultLookAndFeel();
+
         public virtual void SetData(object obj)
         {
         }
