@@ -15,6 +15,55 @@ namespace Applicazione.Global
             public const string DocumentoNode = "Documento";
         }
 
+        /// <summary>
+        /// Paese della versione: l'italiana sceglie i comuni per codice dall'elenco caricato.
+        /// </summary>
+        public enum CountriesVersions
+        {
+            Italian,
+            International,
+        }
+
+        public static CountriesVersions CountryVersion { get; set; } = CountriesVersions.Italian;
+
+        /// <summary>
+        /// Permessi che l'utente deve avere per le funzioni protette.
+        /// </summary>
+        public static class UserPermissions
+        {
+            public const string ICONE_OFFERTA = "ICONE_OFFERTA";
+        }
+
+        /// <summary>
+        /// Campi opzionali degli articoli che le griglie dei cataloghi mostrano.
+        /// </summary>
+        public static class Config
+        {
+            public static class Settings
+            {
+                public static class ConfigurazioneBdD
+                {
+                    public static bool ValorizzaDescrizioneEstesaArticoliConsentita { get; set; } = true;
+                    public static bool ValoriziamoCodiceTariffaArticoli { get; set; } = true;
+                    public static bool ValorizzaLunghezzaArticoli { get; set; } = true;
+                    public static bool ValorizzaLarghezzaArticoli { get; set; } = true;
+                    public static bool ValorizzaAltezzaArticoli { get; set; } = true;
+                    public static bool ValorizzaImmagineArticoli { get; set; } = true;
+                    public static bool ValorizziamoCampiTecniciArticoli { get; set; } = true;
+                }
+            }
+        }
+
+        public static class Options
+        {
+            public static bool EstesaVisibleInPanel { get; set; } = true;
+            public static bool TariffaVisibleInPanel { get; set; } = true;
+            public static bool LunghezzaVisibleInPanel { get; set; } = true;
+            public static bool LarghezzaVisibleInPanel { get; set; } = true;
+            public static bool AltezzaVisibleInPanel { get; set; } = true;
+            public static bool ImageVisibleInPanel { get; set; } = true;
+        }
+
         public class RecentFileManager
         {
             public const int NumeroMassimo = 10;
