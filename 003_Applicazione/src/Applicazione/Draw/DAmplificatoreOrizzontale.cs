@@ -13,7 +13,6 @@ using Applicazione.Archivi.Common;
 using Applicazione.Biz.ImpiantiDrawers;
 using Applicazione.Common.Edges;
 using Applicazione.Common.Nodes;
-using Applicazione.Controllers.ImpiantoControllers;
 using Applicazione.Resources;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdCollections;

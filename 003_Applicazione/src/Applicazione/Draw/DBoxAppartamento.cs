@@ -7,7 +7,6 @@
  */
 using Applicazione.Biz.ImpiantiDrawers;
 using Applicazione.Common.FTTH;
-using Applicazione.Common.Routines;
 using Applicazione.Language;
 using Applicazione.Resources;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@
  * upstream.
  */
 using Applicazione.Biz.ImpiantiDrawers;
-using Applicazione.Common.DataService;
 using System.Collections.Generic;
 using System.Linq;
 using Applicazione.Common.Nodes;
@@ -17,7 +16,6 @@ using VectorDraw.Professional.Constants;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using Applicazione.Interface;
-using Applicazione.Biz.ImpiantiDrawers.Dissipatore;
 using Applicazione.Common;
 
 namespace  Applicazione.Draw

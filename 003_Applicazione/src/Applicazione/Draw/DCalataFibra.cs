@@ -3,14 +3,12 @@
  * anything; Ingresso is never set here, so it stays null unless a caller assigns it.
  */
 using Applicazione.Biz.ImpiantiDrawers;
-using Applicazione.Common.DataService;
 using Applicazione.Common.Nodes;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.Constants;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using Applicazione.Interface;
-using Applicazione.Biz.ImpiantiDrawers.Dissipatore;
 
 namespace  Applicazione.Draw
 {

@@ -14,7 +14,6 @@ using VectorDraw.Render;
 using Applicazione.Common.Nodes;
 using Applicazione.Biz.ImpiantiDrawers;
 using VectorDraw.Professional.vdFigures;
-using Applicazione.Data;
 using Applicazione.Utility;
 using Applicazione.Resources;
 

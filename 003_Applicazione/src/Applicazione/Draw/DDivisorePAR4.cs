@@ -8,7 +8,6 @@
  */
 using Applicazione.Biz.ImpiantiDrawers;
 using Applicazione.Common.Nodes;
-using Applicazione.DataElements.ReteAssistenza;
 using Applicazione.Resources;
 using System.Collections.Generic;
 using VectorDraw.Geometry;

@@ -9,7 +9,6 @@
  */
 using Applicazione.Biz.ImpiantiDrawers;
 using Applicazione.Common.Nodes;
-using Applicazione.DataElements.ReteAssistenza;
 using Applicazione.Resources;
 using System;
 using System.Collections.Generic;

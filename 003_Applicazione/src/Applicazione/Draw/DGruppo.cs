@@ -14,7 +14,6 @@ using Applicazione.Common;
 using Applicazione.Common.Edges;
 using Applicazione.Common.FTTH;
 using Applicazione.Common.Nodes;
-using Applicazione.GestioneModello;
 using Applicazione.Interface;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdFigures;

@@ -1,6 +1,5 @@
 using Applicazione.Biz.ImpiantiDrawers;
 using Applicazione.Common.Nodes;
-using Applicazione.Common.Utility;
 using Applicazione.Interface;
 using Applicazione.Language;
 using Applicazione.Resources;

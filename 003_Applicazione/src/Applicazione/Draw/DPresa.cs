@@ -5,7 +5,6 @@
 using Applicazione.Biz.ImpiantiDrawers;
 using Applicazione.Common;
 using Applicazione.Common.Nodes;
-using Applicazione.Common.Routines;
 using Applicazione.Language;
 using System.Collections.Generic;
 using VectorDraw.Geometry;

@@ -7,7 +7,6 @@
 using Applicazione.Archivi.Common;
 using Applicazione.Biz.ImpiantiDrawers;
 using Applicazione.Common.Nodes;
-using Applicazione.Common.Routines;
 using Applicazione.Interface;
 using Applicazione.Language;
 using Applicazione.Resources;

@@ -6,7 +6,6 @@
  * The point properties are computed from the symbol's bounds on each read.
  * AlimentazioneConInduttoreRichiesta decides both which supply Draw uses and where UscitaV1 sits.
  */
-using Solrozo.Any.Utility;
 using Applicazione.Archivi.Common;
 using Applicazione.Biz.ImpiantiDrawers;
 using Applicazione.Common.Nodes;

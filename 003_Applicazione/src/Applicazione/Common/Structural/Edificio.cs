@@ -75,6 +75,13 @@ namespace Applicazione.Common.Structural
         /// <summary>
         /// Tipologia edificio.
         /// </summary>
+        public enum TipiEdificio
+        {
+            Condominio,
+            Hotel,
+            Cascata,
+        }
+
         internal TipiEdificio TipoEdificio { get; set; }
 
         #endregion

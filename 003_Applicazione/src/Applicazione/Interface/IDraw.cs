@@ -1,0 +1,9 @@
+/*
+ * A drawing element of the plant schematic (block, riser, group).
+ */
+namespace Applicazione.Interface
+{
+    public interface IDraw
+    {
+    }
+}

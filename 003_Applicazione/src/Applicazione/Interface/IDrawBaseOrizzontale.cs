@@ -1,0 +1,10 @@
+/*
+ * A node that also has a horizontal drawing block.
+ */
+namespace Applicazione.Interface
+{
+    public interface IDrawBaseOrizzontale
+    {
+        Applicazione.Draw.DrawBase DrawBaseOrizzontale { get; }
+    }
+}
