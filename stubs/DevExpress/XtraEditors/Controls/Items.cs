@@ -40,7 +40,7 @@ namespace DevExpress.XtraEditors.Controls
         public string ToolTip { get; set; } = "";
         public object Tag { get; set; }
         public int Index { get; internal set; }
-        internal string Glyph => Caption.Length > 0 ? Caption : Kind == ButtonPredefines.Ellipsis ? "..." : Kind == ButtonPredefines.Plus ? "+" : Kind == ButtonPredefines.Glyph ? "" : "\u25BE";
+        internal string Glyph => Caption.Length > 0 ? Caption : Kind == ButtonPredefines.Ellipsis ? "..." : Kind == ButtonPredefines.Plus ? "+" : Kind == ButtonPredefines.Glyph ? "" : "v";
     }
 
     public class EditorButtonCollection : NotifyingCollection<EditorButton>
@@ -76,9 +76,12 @@ namespace DevExpress.XtraEditors.Controls
         public void EndUpdate() { }
         public ImageComboBoxItem GetItem(object value)
         {
-            foreach (var i in this) if (Equals(i.Value, value) || (i.Value != null && value != null && i.Value.ToString() == value.ToString() && i.Value.GetType() != value.GetType() && IsNumber(i.Value) && IsNumber(value))) return i;
+            foreach (var i in this) if (SameValue(i.Value, value)) return i;
             return null;
         }
+        // An item's value matches a number of another numeric type (an enum and its int, an int and a decimal).
+        internal static bool SameValue(object a, object b) =>
+            Equals(a, b) || a != null && b != null && IsNumber(a) && IsNumber(b) && Convert.ToDecimal(a) == Convert.ToDecimal(b);
         static bool IsNumber(object o) => o is int || o is long || o is short || o is byte || o is double || o is float || o is decimal || o is Enum;
     }
 
@@ -103,6 +106,16 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName) { FieldName = fieldName; Caption = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString, bool visible,
+            DevExpress.Utils.HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DevExpress.Utils.DefaultBoolean allowSort) : this(fieldName, caption, width)
+        {
+            FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; SortOrder = sortOrder; AllowSort = allowSort;
+        }
+        public DevExpress.Utils.FormatType FormatType { get; set; }
+        public string FormatString { get; set; } = "";
+        public DevExpress.Utils.HorzAlignment Alignment { get; set; }
+        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public DevExpress.Utils.DefaultBoolean AllowSort { get; set; } = DevExpress.Utils.DefaultBoolean.Default;
         public string FieldName { get; set; } = "";
         public string Caption { get; set; } = "";
         public int Width { get; set; }
