@@ -80,6 +80,8 @@ namespace App.Config
                         // field with leading spaces trimmed. Any text after a further tab is
                         // ignored.
                         string[] parts = line.Split('\t');
+                        if (parts.Length < 2)
+                            continue;
                         string value = parts[1].TrimStart(' ');
                         string key = parts[0];
                         // Unknown keys are skipped. If a key repeats, the last line wins.
