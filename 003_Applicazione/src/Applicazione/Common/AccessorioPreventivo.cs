@@ -213,7 +213,7 @@ namespace Applicazione.Common
         }
     }
 
-    public class BoxDivisoriHotel : BoxHotelBase
+    public class BoxDivisoriHotel : EntityBase
     {
         /// <summary>
         /// Every construction assigns a fresh GUID string as Id, so two boxes built for the same

@@ -16,7 +16,7 @@ using System.Xml;
 
 namespace Applicazione.Common
 {
-    public class BoxBase : Elemento
+    public class BoxBase : EntityBase
     {
         public BoxBase(Impianto impianto)
         {

@@ -52,6 +52,16 @@ namespace Applicazione.Common
         /// DataStoreManager together with Impianto.Documento. It is saved as an integer, so the
         /// order of these members must stay as it is for older files to load unchanged.
         /// </summary>
+        /// <summary>
+        /// LNB of a fibre SAT+TV plant: a legacy SAT LNB feeding the head end, or an optical LNB.
+        /// </summary>
+        public enum FibraSATTVTipiLNB
+        {
+            Legacy,
+            SEPARATO,
+            SAT = Legacy,
+        }
+
         public enum ArchiviWizard
         {
             DOCUMENTO_UTENTE_PROGRAMMA,

@@ -10,6 +10,7 @@
  */
 using System;
 using System.Xml;
+using static Applicazione.Common.Impianto;
 
 namespace Applicazione.Common
 {

@@ -13,7 +13,7 @@ using System.Xml;
 
 namespace Applicazione.Common.FTTH
 {
-    public class BoxAppartamento : FTTH.BoxBase
+    public class BoxAppartamento : BoxBase
     {
         public BoxAppartamento(Impianto impianto)
             : base(impianto)

@@ -13,7 +13,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
-using static Applicazione.Common.Preventivo.Riga;
+using static Applicazione.Common.RigaPreventivo;
 
 namespace Applicazione.Common.FibraStandard
 {
