@@ -87,6 +87,11 @@ namespace Applicazione
         public Contatti Contatti { get; set; } = new Contatti();
 
         /// <summary>
+        /// Livello di protezione dei dati, come per il documento.
+        /// </summary>
+        public int ProtezioneDati { get; set; }
+
+        /// <summary>
         /// Copia i valori, non l'identificativo.
         /// </summary>
         public void Copy(SolEnteFisGiu soggetto)

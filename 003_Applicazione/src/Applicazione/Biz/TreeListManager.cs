@@ -176,14 +176,14 @@ namespace Applicazione.Biz
 				// TipoDocumento picks one of three looks. Programma uses icon 9 and Utente uses
 				// icon 10. Any other value falls through to the generic Archivio caption with icon
 				// 11.
-				if (arc.TipoDocumento == DocumentType.Programma)
+				if (arc.TipoDocumento == TipoArchivio.Programma)
 				{
 					node.SetValue(NomeNodo, ResTreeViewManager.ArchivioProgramma);
 					node.SetValue(MantieniCrypted, arc.ProtezioneDati != 0);
 					node.ImageIndex = (int)ImageIndexes.ArchivioProgramma;
 					node.SelectImageIndex = (int)ImageIndexes.ArchivioProgramma;
 				}
-				else if (arc.TipoDocumento == DocumentType.Utente)
+				else if (arc.TipoDocumento == TipoArchivio.Utente)
 				{
 					node.SetValue(NomeNodo, ResTreeViewManager.ArchivioUtente);
 					node.SetValue(MantieniCrypted, arc.ProtezioneDati != 0);

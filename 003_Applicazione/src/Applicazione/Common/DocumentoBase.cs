@@ -27,6 +27,12 @@ namespace Applicazione.Common
 
         public bool IsModified { get; set; }
         public bool Locked { get; set; }
+
+        /// <summary>
+        /// Livello di protezione dei dati: diverso da zero, l'albero del documento li segna come
+        /// protetti.
+        /// </summary>
+        public int ProtezioneDati { get; set; }
         public TipoArchivio TipoDocumento { get; set; } = TipoArchivio.None;
         public bool IsArchivio => TipoDocumento != TipoArchivio.None;
         public DatiIntestazione Intestazione { get; } = new DatiIntestazione();
