@@ -152,7 +152,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             {
                 // Filtering keeps catalogue order; no sorting by gain is applied, so catalogue
                 // order decides which amplifier is used.
-                var listaAmplificatoriSAT = this.DataStoreManager.GetAmplificatoriSAT(this.DataStoreManager.OrigineArchivi, this.documento).FindAll(x => x.Tipologia == DeAmplificatoreSAT.TipologiaAmplificatoreSAT.Wideband);
+                var listaAmplificatoriSAT = DataStoreManager.GetAmplificatoriSAT(DataStoreManager.OrigineArchivi, this.documento).FindAll(x => x.Tipologia == DeAmplificatoreSAT.TipologiaAmplificatoreSAT.Wideband);
                 if(listaAmplificatoriSAT.Count> 0)
                 {
                     var amplificatore = listaAmplificatoriSAT[0];
@@ -1305,7 +1305,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 			if (this.Impianto.SegnaleMinimoSATNonVerificato || this.Impianto.LowSuInput)
 			{
 				succeeded = false;
-                List<DeAmplificatoreSAT> amplificatoriOrdinati = this.DataStoreManager.GetAmplificatoriSAT(origine, documento);
+                List<DeAmplificatoreSAT> amplificatoriOrdinati = DataStoreManager.GetAmplificatoriSAT(origine, documento);
                 // Wideband plants are rated only on wideband models, and traditional plants only
                 // on traditional ones.
                 if(Impianto.IsWideband)
@@ -1353,7 +1353,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         public void GeneraListaNodiCentraliniRegolati(ImpiantoWizard.ArchiviWizard origine, List<NodeCentralino> centralini)
         {
             centralini.Clear();
-			List<DeCentralino> modelli = this.DataStoreManager.GetCentralini(origine, documento);
+			List<DeCentralino> modelli = DataStoreManager.GetCentralini(origine, documento);
 			// Default filter: head-ends with all the wizard's antenna inputs present.
 			List<DeCentralino> centraliniOrdinati = modelli.FindAll(c => c.IngressiPresenti(this.ImpiantoWizard.IngressiAntenna));
 			// For one registry company name, the filter uses IngressiCompatibili on the full
