@@ -35,6 +35,10 @@ namespace Applicazione.Events
         /// </summary>
         string propertyName = "";   //nome della proprietà
 
+        public PropertyModifiedEventArgs()
+        {
+        }
+
         public PropertyModifiedEventArgs(object obj)
         {
             //salva l'oggetto cui appartiene la proprietà modificata
