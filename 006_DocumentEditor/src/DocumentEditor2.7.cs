@@ -1,3 +1,4 @@
+using App.Documents;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -5,7 +6,6 @@ using System.Xml.Serialization;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraBars.Docking;
 
 namespace DocumentEditor
