@@ -11,6 +11,11 @@ namespace Applicazione
     {
         public static int TrovaIntInNodo(XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeInt(xmlNode, name);
 
+        public static int TrovaIntInNodo(XmlNode xmlNode, string name, int defaultValue)
+        {
+            return xmlNode.Attributes?[name] == null ? defaultValue : XmlNodeHelper.GetAttributeInt(xmlNode, name);
+        }
+
         public static double TrovaDoubleInNodo(XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeDouble(xmlNode, name);
 
         public static bool TrovaBoolInNodo(XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeBool(xmlNode, name);

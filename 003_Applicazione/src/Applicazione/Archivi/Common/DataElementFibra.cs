@@ -11,6 +11,43 @@ namespace Applicazione.Archivi.Common
 {
     public class DataElementFibra : DataElement, Interface.IConnettoriFibra
     {
+        // Attribute and child-node names of the optical records' Load and Save.
+        protected const string AttenuatoreFibraXML = "Attenuatore";
+        protected const string AttenuatoriCompatibiliXML = "AttenuatoriCompatibili";
+        protected const string AttenuazioneXML = "Attenuazione";
+        protected const string Connettore2XML = "Connettore2";
+        protected const string ConsumoXML = "Consumo";
+        protected const string LunghezzaCavoXML = "LunghezzaCavo";
+        protected const string LunghezzaFissaXML = "LunghezzaFissa";
+        protected const string NumeroCaviXML = "NumeroCavi";
+        protected const string NumeroNodiOtticiSupportatiXML = "NumeroNodiOtticiSupportati";
+        protected const string NumeroUsciteOpticheXML = "NumeroUsciteOttiche";
+        protected const string NumeroUsciteXML = "NumeroUscite";
+        protected const string PassaggioXML = "Passaggio";
+        protected const string PotenzaOtticaXML = "PotenzaOttica";
+        protected const string SpecificoCSOEXML = "SpecificoCSOE";
+        protected const string TipoBretellaXML = "TipoBretella";
+        protected const string TipoLNBOticoXML = "Tipo";
+
+        protected static class XML
+        {
+            public const string Alimentatore = "Alimentatore";
+            public const string Attenuatore = "Attenuatore";
+            public const string AttenuatoriCompatibili = "AttenuatoriCompatibili";
+            public const string Consumo = "Consumo";
+            public const string NumeroNodiOtticiSupportati = "NumeroNodiOtticiSupportati";
+            public const string NumeroUsciteMassimeApparato = "NumeroUsciteMassimeApparato";
+            public const string NumeroUsciteOttiche = "NumeroUsciteOttiche";
+            public const string PotenzaMassimaIngressoDbuv = "PotenzaMassimaIngressoDbuv";
+            public const string PotenzaMassimaIngressoOtticoDbmw = "PotenzaMassimaIngressoOtticoDbmw";
+            public const string PotenzaMassimaUscitaDTT = "PotenzaMassimaUscitaDTT";
+            public const string PotenzaMassimaUscitaSAT = "PotenzaMassimaUscitaSAT";
+            public const string PotenzaMinimaIngressoDbuv = "PotenzaMinimaIngressoDbuv";
+            public const string PotenzaMinimaIngressoOtticoDbmw = "PotenzaMinimaIngressoOtticoDbmw";
+            public const string PotenzaOttica = "PotenzaOttica";
+            public const string Tipo = "Tipo";
+        }
+
         public DataElementFibra()
         {
         }
