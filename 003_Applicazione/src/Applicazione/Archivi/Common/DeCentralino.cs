@@ -19,6 +19,28 @@ namespace Applicazione.Archivi.Common
 {
     public class DeCentralino:DataElement
     {
+        // Attribute and node names of Load and Save.
+        private const string DEC_Tipo = "DEC_Tipo";
+        private const string DEC_RumoreVHF = "DEC_RumoreVHF";
+        private const string DEC_RumoreUHF = "DEC_RumoreUHF";
+        private const string DEC_MaxUscitaVHF = "DEC_MaxUscitaVHF";
+        private const string DEC_MaxUscitaUHF = "DEC_MaxUscitaUHF";
+        private const string DEC_CorrenteAssorbita = "DEC_CorrenteAssorbita";
+        private const string DEC_Alimentatore = "DEC_Alimentatore";
+        private const string DEC_TensioneAlimentazione = "DEC_TensioneAlimentazione";
+        private const string DEC_IsProgrammabile = "DEC_IsProgrammabile";
+        private const string DEC_Ingressi = "DEC_Ingressi";
+        private const string DEC_MaxVHF = "DEC_MaxVHF";
+        private const string DEC_MaxUHF = "DEC_MaxUHF";
+        private const string ING_LivelloMinimoIngresso = "ING_LivelloMinimoIngresso";
+        private const string ING_LivelloAGC = "ING_LivelloAGC";
+        private const string ING_Banda = "ING_Banda";
+        private const string ING_MaxVHF = "ING_MaxVHF";
+        private const string ING_MaxUHF = "ING_MaxUHF";
+        private const string ING_MinVHF = "ING_MinVHF";
+        private const string ING_MinUHF = "ING_MinUHF";
+        private const string XML_NODE_INGRESSO = "Ingresso";
+
         #region Enums
 
         /// <summary>
@@ -157,7 +179,7 @@ namespace Applicazione.Archivi.Common
                     // The PROGRAMMABILE fallbacks apply only when the registry company name equals
                     // this one Amministrazioni value; for any other value, PROGRAMMABILE inputs
                     // match only an antenna whose band is PROGRAMMABILE.
-                    if (ApplicationInfo.CompanyNameForRegistry == Amministrazioni.SelroDex)
+                    if (Core.ApplicationInfo.CompanyNameForRegistry == Amministrazioni.SelroDex)
                     {
                         if (found == null)
                         {
@@ -226,7 +248,7 @@ namespace Applicazione.Archivi.Common
                         // This fallback is the only step missing from IngressiPresenti.
                         found = ingressiTmp.Find(x => (x.Banda == BandeAntenna.VHFUHF && ingressiAntennaWizard[i].Banda == BandeAntenna.III));
                     }
-                    if (ApplicationInfo.CompanyNameForRegistry == Amministrazioni.SelroDex)
+                    if (Core.ApplicationInfo.CompanyNameForRegistry == Amministrazioni.SelroDex)
                     {                        
                         if (found == null)
                         {
