@@ -34,7 +34,7 @@ namespace Applicazione.Archivi.Biz
         /// Read from the folder by Load and then overwritten with the running application's
         /// versions, so Save records the current versions rather than the ones read.
         /// </summary>
-        VersionInfo versionInfo = new VersionInfo();
+        App.Config.SoftwareInfo versionInfo = new App.Config.SoftwareInfo();
         /// <summary>
         /// Starts as an empty manager. Load replaces it with one built around the loaded document,
         /// and both Archivio and Save always go through whichever instance is current.
@@ -65,7 +65,7 @@ namespace Applicazione.Archivi.Biz
             set { tempFolderPath = value; }
         }
 
-        public VersionInfo VersionInfo
+        public App.Config.SoftwareInfo VersionInfo
         {
             get { return versionInfo; }
             set { versionInfo = value; }
@@ -145,11 +145,11 @@ namespace Applicazione.Archivi.Biz
 
             // The version must be read before the document, because its FileVersion is passed to
             // LoadDocument to read the document file.
-            bool bRead = versionInfo.Read(FilePathVersionInfo);
+            bool bRead = versionInfo.Load(FilePathVersionInfo);
 
             Applicazione.DAL.DocStream ds = new Applicazione.DAL.DocStream();
             string DatabasePath = Path.Combine(tempFolderPath, Applicazione.Resources.FileDoc.FileDocumento);
-            Applicazione.Common.Documento doc = ds.LoadDocument(DatabasePath, versionInfo.FileVersion);
+            Applicazione.Documento doc = ds.LoadDocument(DatabasePath, versionInfo.FileVersion);
             // Replaces the previous manager, so an archive reached through the old one is no
             // longer what Archivio returns or what Save writes.
             docManager = new Applicazione.Biz.DocManager(doc);
@@ -314,7 +314,7 @@ namespace Applicazione.Archivi.Biz
             {
                 // The version file is written first and carries the application versions set at
                 // the end of Load.
-                versionInfo.Write(FilePathVersionInfo);
+                versionInfo.Save(FilePathVersionInfo);
                 // Reads through the current DocManager, so a manager assigned through the
                 // DocManager setter after Load is the one whose archive gets saved.
                 Applicazione.Common.Archivio archivio = docManager.Documento.Archivio;
