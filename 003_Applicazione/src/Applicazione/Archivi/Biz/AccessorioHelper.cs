@@ -2,7 +2,7 @@
  * Opens modal dialogs for accessory catalogue entries: creating one and storing it in the
  * document's archive, showing an existing one, and picking one through a search control. Each
  * method follows the same order: build the control, call SetData, then LoadData, then wrap the
- * control in a UserControlForm and show it modally. Both the control and the form are disposed by
+ * control in a FrmContainer and show it modally. Both the control and the form are disposed by
  * using blocks once the dialog closes.
  */
 using Applicazione.Archivi.Common;
@@ -29,7 +29,7 @@ namespace Applicazione.Archivi.Biz
                 userControl.SetData(documento, newAccessorio, readOnly: false);
                 userControl.LoadData();
 
-                using (UserControlForm userForm = new UserControlForm(userControl, identityButtonVisible: true))
+                using (FrmContainer userForm = new FrmContainer(userControl, identityButtonVisible: true))
                 {
                     if (userForm.ShowDialog() == DialogResult.OK)
                     {
@@ -53,7 +53,7 @@ namespace Applicazione.Archivi.Biz
                 userControl.SetData(documento, accessorio, readOnly);
                 userControl.LoadData();
 
-                using (UserControlForm userForm = new UserControlForm(userControl, readOnly: readOnly, identityButtonVisible: true))
+                using (FrmContainer userForm = new FrmContainer(userControl, readOnly: readOnly, identityButtonVisible: true))
                 {
                     userForm.TopMost = true;
                     userForm.ShowDialog();
@@ -72,7 +72,7 @@ namespace Applicazione.Archivi.Biz
                 userControl.SetData(documento, dataElementSelezionato, filtro);
                 userControl.LoadData();
 
-                using (UserControlForm userForm = new UserControlForm(userControl, identityButtonVisible: true, okCancelButtonsVisible: true))
+                using (FrmContainer userForm = new FrmContainer(userControl, identityButtonVisible: true, okCancelButtonsVisible: true))
                 {
                     userForm.Identifier = NomiHelper.NomeMaschera.DE_ACCESSORIO;
                     if (userForm.ShowDialog() == DialogResult.OK)

@@ -28,7 +28,7 @@ namespace Applicazione.Archivi.Biz
                 userControl.SetData(documento, newAmplificatoreSAT, readOnly: false);
                 userControl.LoadData();
 
-                using (var frmUserControl = new UserControlForm(userControl, identityButtonVisible: true))
+                using (var frmUserControl = new FrmContainer(userControl, identityButtonVisible: true))
                 {
                     if (frmUserControl.ShowDialog() == DialogResult.OK)
                     {
@@ -56,7 +56,7 @@ namespace Applicazione.Archivi.Biz
                 userControl.SetData(documento, dataElementSelezionato, filtro);
                 userControl.LoadData();
 
-                using (UserControlForm userForm = new UserControlForm(userControl, identityButtonVisible: true, okCancelButtonsVisible: true))
+                using (FrmContainer userForm = new FrmContainer(userControl, identityButtonVisible: true, okCancelButtonsVisible: true))
                 {
                     userForm.Identifier = NomiHelper.NomeMaschera.DE_AMPLIFICATORE_SAT;
                     // This search dialog is kept on top of other windows while it is open.
@@ -92,7 +92,7 @@ namespace Applicazione.Archivi.Biz
                     userControl.SetData(documento, dataElement, readOnly);
                     userControl.LoadData();
 
-                    using (UserControlForm userForm = new UserControlForm(userControl, readOnly: readOnly, identityButtonVisible: true))
+                    using (FrmContainer userForm = new FrmContainer(userControl, readOnly: readOnly, identityButtonVisible: true))
                     {
                         userForm.TopMost = true;
                         userForm.ShowDialog();

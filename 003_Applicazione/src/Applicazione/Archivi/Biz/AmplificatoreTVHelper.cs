@@ -1,7 +1,7 @@
 /*
  * Handles TV amplifier catalogue entries in modal dialogs: creating one in the document's archive,
  * choosing one through a search control, displaying one, and returning the system's default. Every
- * dialog method builds its control, calls SetData then LoadData, shows it in a UserControlForm and
+ * dialog method builds its control, calls SetData then LoadData, shows it in a FrmContainer and
  * disposes both on exit. GetDefault reuses the default kept on
  * documento.Impianto.DefaultDataElements and opens the picker only when none is stored.
  */
@@ -29,7 +29,7 @@ namespace Applicazione.Archivi.Biz
                 userControl.SetData(documento, newAmplificatoreTV, readOnly: false);
                 userControl.LoadData();
 
-                using (UserControlForm userForm = new UserControlForm(userControl, identityButtonVisible: true))
+                using (FrmContainer userForm = new FrmContainer(userControl, identityButtonVisible: true))
                 {
                     if (userForm.ShowDialog() == DialogResult.OK)
                     {
@@ -55,7 +55,7 @@ namespace Applicazione.Archivi.Biz
                 userControl.SetData(documento, dataElementSelezionato, filtro);
                 userControl.LoadData();
 
-                using (UserControlForm userForm = new UserControlForm(userControl, identityButtonVisible: true, okCancelButtonsVisible: true))
+                using (FrmContainer userForm = new FrmContainer(userControl, identityButtonVisible: true, okCancelButtonsVisible: true))
                 {
                     userForm.Identifier = NomiHelper.NomeMaschera.DE_AMPLIFICATORE_TV;
                     if (userForm.ShowDialog() == DialogResult.OK)
@@ -90,7 +90,7 @@ namespace Applicazione.Archivi.Biz
                     userControl.SetData(documento, dataElement, readOnly);
                     userControl.LoadData();
 
-                    using (UserControlForm userForm = new UserControlForm(userControl, readOnly: readOnly, identityButtonVisible: true))
+                    using (FrmContainer userForm = new FrmContainer(userControl, readOnly: readOnly, identityButtonVisible: true))
                     {
                         userForm.TopMost = true;
                         userForm.ShowDialog();

@@ -32,7 +32,7 @@ namespace Applicazione.Archivi.Biz
                 userControl.SetData(documento, newAntenna, readOnly: false);
                 userControl.LoadData();
 
-                using (UserControlForm userForm = new UserControlForm(userControl, identityButtonVisible: true))
+                using (FrmContainer userForm = new FrmContainer(userControl, identityButtonVisible: true))
                 {
                     if (userForm.ShowDialog() == DialogResult.OK)
                     {
@@ -58,7 +58,7 @@ namespace Applicazione.Archivi.Biz
                 userControl.SetData(documento, dataElementSelezionato, filtro);
                 userControl.LoadData();
 
-                using (UserControlForm userForm = new UserControlForm(userControl, identityButtonVisible: true, okCancelButtonsVisible: true))
+                using (FrmContainer userForm = new FrmContainer(userControl, identityButtonVisible: true, okCancelButtonsVisible: true))
                 {
                     userForm.Identifier = NomiHelper.NomeMaschera.DE_ANTENNA;
                     if (userForm.ShowDialog() == DialogResult.OK)
@@ -93,7 +93,7 @@ namespace Applicazione.Archivi.Biz
                 userControl.SetData(documento);
                 userControl.LoadData();
 
-                using (UserControlForm userForm = new UserControlForm(userControl, identityButtonVisible: true, okCancelButtonsVisible: true))
+                using (FrmContainer userForm = new FrmContainer(userControl, identityButtonVisible: true, okCancelButtonsVisible: true))
                 {
                     userForm.Identifier = NomiHelper.NomeMaschera.ANTENNA_LISTA_SELEZIONE;
                     if (userForm.ShowDialog() == DialogResult.OK)
@@ -119,7 +119,7 @@ namespace Applicazione.Archivi.Biz
                     userControl.SetData(documento, dataElement, readOnly);
                     userControl.LoadData();
 
-                    using (UserControlForm userForm = new UserControlForm(userControl, readOnly: readOnly, identityButtonVisible: true))
+                    using (FrmContainer userForm = new FrmContainer(userControl, readOnly: readOnly, identityButtonVisible: true))
                     {
                         userForm.TopMost = true;
                         var risultato = userForm.ShowDialog();

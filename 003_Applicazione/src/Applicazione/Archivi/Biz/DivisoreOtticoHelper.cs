@@ -1,7 +1,7 @@
 /*
  * Lets the user add an optical splitter to the document's archive, pick one through a filtered
  * search dialog, view one, or get the plant's default. Every action hands the document and element
- * to a control with SetData, calls LoadData, then shows the control modally inside a TwForm. Both
+ * to a control with SetData, calls LoadData, then shows the control modally inside a FrmContainer. Both
  * control and form are disposed when the dialog closes. GetDefault reuses Seleziona when the plant
  * has no default splitter yet, and stores the choice back on the plant.
  */
@@ -12,7 +12,6 @@ using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlDataElements;
 using System;
 using System.Windows.Forms;
-using Twice.Utilities.Ui;
 
 namespace Applicazione.Archivi.Biz
 {
@@ -30,7 +29,7 @@ namespace Applicazione.Archivi.Biz
         ctrlDivisoreOttico.SetData(documento, divisoreOttico, true);
         ctrlDivisoreOttico.LoadData();
 
-        using (TwForm form = new TwForm(ctrlDivisoreOttico, true, true, false))
+        using (FrmContainer form = new FrmContainer(ctrlDivisoreOttico, true, true, false))
         {
           // Only an OK result adds this same instance to documento.Archivio.DivisoriOttici. Any
           // other result returns null, and the archive gets nothing.
@@ -55,7 +54,7 @@ namespace Applicazione.Archivi.Biz
         ctrlCerca.SetData(documento, dataElementSelezionato, filtro);
         ctrlCerca.LoadData();
 
-        using (TwForm form = new TwForm(ctrlCerca, true, true, false))
+        using (FrmContainer form = new FrmContainer(ctrlCerca, true, true, false))
         {
           form.Text = CalteLin.PriMus2.LocalData.GetDescription(CalteLin.PriMus2.DataElements.stringId.DivisoreOttico_Seleziona);
           if (form.ShowDialog() == DialogResult.OK)
@@ -80,7 +79,7 @@ namespace Applicazione.Archivi.Biz
         ctrlDivisoreOttico.SetData(documento, dataElement, readOnly);
         ctrlDivisoreOttico.LoadData();
 
-        using (TwForm form = new TwForm(ctrlDivisoreOttico, readOnly, true, false))
+        using (FrmContainer form = new FrmContainer(ctrlDivisoreOttico, readOnly, true, false))
         {
           form.TopMost = true;
           form.ShowDialog();

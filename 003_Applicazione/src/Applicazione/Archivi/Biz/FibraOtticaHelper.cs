@@ -1,7 +1,7 @@
 /*
  * Adds an optical fibre to the document's archive, picks one through a filtered search dialog, or
  * shows one. Each action loads a control with SetData and then LoadData, and hosts it modally in a
- * TwForm. The class is sealed and has a public constructor, yet its working methods are all
+ * FrmContainer. The class is sealed and has a public constructor, yet its working methods are all
  * static. Unlike the splitter and receiver helpers, it offers no default lookup.
  */
 using Applicazione.Archivi;
@@ -11,7 +11,6 @@ using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlDataElements;
 using System;
 using System.Windows.Forms;
-using Twice.Utilities.Ui;
 
 namespace Applicazione.Archivi.Biz
 {
@@ -36,7 +35,7 @@ namespace Applicazione.Archivi.Biz
 				ctrl.SetData(documento, fibra, true);
 				ctrl.LoadData();
 
-				using (TwForm form = new TwForm(ctrl, true, true, false))
+				using (FrmContainer form = new FrmContainer(ctrl, true, true, false))
 				{
 					// The fibre joins documento.Archivio.FibreOttiche only when the dialog closes
 					// with OK; otherwise null is returned.
@@ -60,7 +59,7 @@ namespace Applicazione.Archivi.Biz
 				ctrlCerca.SetData(documento, dataElementSelezionato, filtro);
 				ctrlCerca.LoadData();
 
-				using (TwForm form = new TwForm(ctrlCerca, true, true, false))
+				using (FrmContainer form = new FrmContainer(ctrlCerca, true, true, false))
 				{
 					form.Text = CalteLin.PriMus2.LocalData.GetDescription(CalteLin.PriMus2.DataElements.stringId.FibraOttica_Seleziona);
 					if (form.ShowDialog() == DialogResult.OK)
@@ -86,7 +85,7 @@ namespace Applicazione.Archivi.Biz
 
 				// readOnly goes both to the control and to the form's second argument. The dialog
 				// result is not acted on, so this method writes nothing back itself.
-				using (TwForm form = new TwForm(ctrl, readOnly, true, false))
+				using (FrmContainer form = new FrmContainer(ctrl, readOnly, true, false))
 				{
 					form.TopMost = true;
 					DialogResult dr = form.ShowDialog();

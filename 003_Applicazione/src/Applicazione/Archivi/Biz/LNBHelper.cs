@@ -1,7 +1,7 @@
 /*
  * Adds an LNB to the document's archive, picks one through a filtered search dialog, or shows one.
  * Each action fills a control with SetData, runs LoadData, and shows the control modally in a
- * TwForm that is disposed along with it. The class is sealed with a public constructor, but all
+ * FrmContainer that is disposed along with it. The class is sealed with a public constructor, but all
  * its methods are static. It has no default lookup.
  */
 using Applicazione.Archivi;
@@ -11,7 +11,6 @@ using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlDataElements;
 using System;
 using System.Windows.Forms;
-using Twice.Utilities.Ui;
 
 namespace Applicazione.Archivi.Biz
 {
@@ -37,7 +36,7 @@ namespace Applicazione.Archivi.Biz
         ctrl.SetData(documento, lnb, true);
         ctrl.LoadData();
 
-        using (TwForm form = new TwForm(ctrl, true, true, false))
+        using (FrmContainer form = new FrmContainer(ctrl, true, true, false))
         {
           // Only OK stores the LNB in documento.Archivio.LNBs. Cancelling returns null and leaves
           // the archive as it was.
@@ -60,7 +59,7 @@ namespace Applicazione.Archivi.Biz
       {
         ctrlCerca.SetData(documento, dataElementSelezionato, filtro);
         ctrlCerca.LoadData();
-        using (TwForm form = new TwForm(ctrlCerca, true, true, false))
+        using (FrmContainer form = new FrmContainer(ctrlCerca, true, true, false))
         {
           form.Text = CalteLin.PriMus2.LocalData.GetDescription(CalteLin.PriMus2.DataElements.stringId.LNBRicevitore_Seleziona);
           if (form.ShowDialog() == DialogResult.OK)
@@ -85,7 +84,7 @@ namespace Applicazione.Archivi.Biz
         ctrl.SetData(documento, dataElement, readOnly);
         ctrl.LoadData();
 
-        using (TwForm form = new TwForm(ctrl, readOnly, true, false))
+        using (FrmContainer form = new FrmContainer(ctrl, readOnly, true, false))
         {
           // TopMost keeps the viewer above other windows. The returned result is not used.
           form.TopMost = true;

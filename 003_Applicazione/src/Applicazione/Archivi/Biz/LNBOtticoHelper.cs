@@ -1,7 +1,7 @@
 /*
  * Adds an optical LNB to the document's archive, picks one through a filtered search dialog, or
  * shows one. Each method passes the document and element to a control with SetData, calls
- * LoadData, and shows the control modally inside a TwForm. The class is sealed with a public
+ * LoadData, and shows the control modally inside a FrmContainer. The class is sealed with a public
  * constructor, yet every method is static, and it provides no default lookup.
  */
 using Applicazione.Archivi;
@@ -11,7 +11,6 @@ using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlDataElements;
 using System;
 using System.Windows.Forms;
-using Twice.Utilities.Ui;
 
 namespace Applicazione.Archivi.Biz
 {
@@ -38,7 +37,7 @@ namespace Applicazione.Archivi.Biz
         ctrlLNBOttico.SetData(documento, lnbOttico, true);
         ctrlLNBOttico.LoadData();
 
-        using (TwForm form = new TwForm(ctrlLNBOttico, true, true, false))
+        using (FrmContainer form = new FrmContainer(ctrlLNBOttico, true, true, false))
         {
           // Only OK adds the same instance to documento.Archivio.LNBOttici. Otherwise null is
           // returned and nothing is added.
@@ -62,7 +61,7 @@ namespace Applicazione.Archivi.Biz
         ctrlCerca.SetData(documento, dataElementSelezionato, filtro);
         ctrlCerca.LoadData();
 
-        using (TwForm form = new TwForm(ctrlCerca, true, true, false))
+        using (FrmContainer form = new FrmContainer(ctrlCerca, true, true, false))
         {
           form.Text = CalteLin.PriMus2.LocalData.GetDescription(CalteLin.PriMus2.DataElements.stringId.LNBOttico_Seleziona);
           if (form.ShowDialog() == DialogResult.OK)
@@ -89,7 +88,7 @@ namespace Applicazione.Archivi.Biz
 
         // readOnly controls both SetData and the form's second argument. The form stays on top,
         // and its result is not used.
-        using (TwForm form = new TwForm(ctrlLNBOttico, readOnly, true, false))
+        using (FrmContainer form = new FrmContainer(ctrlLNBOttico, readOnly, true, false))
         {
           form.TopMost = true;
           DialogResult dr = form.ShowDialog();

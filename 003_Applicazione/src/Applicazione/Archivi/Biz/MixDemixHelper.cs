@@ -2,7 +2,7 @@
  * Opens modal dialogs over the mix/demix catalog. Aggiungi creates a new element and adds it to
  * the document's archive only when the dialog ends with OK, Seleziona returns a pick from a search
  * dialog, and Visualizza shows one element. Each method builds a control, calls SetData and then
- * LoadData, hosts the control in a FormContainer and disposes both when the dialog closes.
+ * LoadData, hosts the control in a FrmContainer and disposes both when the dialog closes.
  * GetDefault keeps the chosen element in the installation's DefaultDataElements, so the search
  * dialog opens only while no default is stored.
  */
@@ -27,7 +27,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlMixDemix.SetData( documento, deMixDemix, false );
                 ctrlMixDemix.LoadData();
 
-                using ( FormContainer form = new FormContainer( ctrlMixDemix, true ) )
+                using ( FrmContainer form = new FrmContainer( ctrlMixDemix, true ) )
                 {
                     if ( form.ShowDialog() == DialogResult.OK )
                     {
@@ -58,7 +58,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlCercaMixDemix.SetData( documento, dataElementSelezionato, filtro );
                 ctrlCercaMixDemix.LoadData();
 
-                using ( FormContainer form = new FormContainer( ctrlCercaMixDemix, true, false, false ) )
+                using ( FrmContainer form = new FrmContainer( ctrlCercaMixDemix, true, false, false ) )
                 {
                     form.SetTitoloBarraInferiore( Common.GbTestiStatici.Vuoto, string.Empty );
                     if ( form.ShowDialog() == DialogResult.OK )
@@ -87,7 +87,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlMixDemix.SetData( documento, dataElement, readOnly );
                 ctrlMixDemix.LoadData();
 
-                using ( FormContainer form = new FormContainer( ctrlMixDemix, readOnly, false, false ) )
+                using ( FrmContainer form = new FrmContainer( ctrlMixDemix, readOnly, false, false ) )
                 {
                     form.TopMost = false;
                     var result = form.ShowDialog();

@@ -1,7 +1,7 @@
 /*
  * Opens modal dialogs over the dish catalog. Aggiungi adds a new dish to the document's archive
  * only on OK, Seleziona returns a pick from a search dialog, and Visualizza shows one dish. Each
- * method fills a control through SetData and then LoadData, hosts it in a FormContainer and
+ * method fills a control through SetData and then LoadData, hosts it in a FrmContainer and
  * disposes both once the dialog closes.
  */
 using Applicazione.Archivi.Common;
@@ -25,7 +25,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlParabola.SetData( documento, deParabola, false );
                 ctrlParabola.LoadData();
 
-                using ( FormContainer form = new FormContainer( ctrlParabola, true ) )
+                using ( FrmContainer form = new FrmContainer( ctrlParabola, true ) )
                 {
                     if ( form.ShowDialog() == DialogResult.OK )
                     {
@@ -54,7 +54,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlCercaParabola.SetData( documento, dataElementSelezionato, filtro );
                 ctrlCercaParabola.LoadData();
 
-                using ( FormContainer form = new FormContainer( ctrlCercaParabola, true, false, false ) )
+                using ( FrmContainer form = new FrmContainer( ctrlCercaParabola, true, false, false ) )
                 {
                     form.SetTitoloBarraInferiore( Common.GbTestiStatici.Vuoto, string.Empty );
                     if ( form.ShowDialog() == DialogResult.OK )
@@ -83,7 +83,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlParabola.SetData( documento, dataElement, readOnly );
                 ctrlParabola.LoadData();
 
-                using ( FormContainer form = new FormContainer( ctrlParabola, readOnly, false, false ) )
+                using ( FrmContainer form = new FrmContainer( ctrlParabola, readOnly, false, false ) )
                 {
                     // Clearing TopMost stops the viewer from staying above other windows. The
                     // dialog result is not used, so nothing changes after it closes.

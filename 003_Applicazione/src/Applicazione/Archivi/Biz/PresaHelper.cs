@@ -36,7 +36,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlPresa.SetData( documento, dePresa, false );
                 ctrlPresa.LoadData();
 
-                using ( FormContainer container = new FormContainer( ctrlPresa, true ) )
+                using ( FrmContainer container = new FrmContainer( ctrlPresa, true ) )
                 {
                     if ( container.ShowDialog() == DialogResult.OK )
                     {
@@ -62,7 +62,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlCercaPresa.SetData( documento, dataElementSelezionato, filtro );
                 ctrlCercaPresa.LoadData();
 
-                using ( FormContainer form = new FormContainer( ctrlCercaPresa, true, false, false ) )
+                using ( FrmContainer form = new FrmContainer( ctrlCercaPresa, true, false, false ) )
                 {
                     form.SetTitoloBarraInferiore( Common.GbTestiStatici.Vuoto, string.Empty );
                     if ( form.ShowDialog() == DialogResult.OK )
@@ -91,8 +91,8 @@ namespace Applicazione.Archivi.Biz
                 ctrlPresa.SetData( documento, amplificatore, readOnly );
                 ctrlPresa.LoadData();
 
-                // The readOnly flag goes both to the control and to the FormContainer.
-                using ( FormContainer form = new FormContainer( ctrlPresa, readOnly, false, false ) )
+                // The readOnly flag goes both to the control and to the FrmContainer.
+                using ( FrmContainer form = new FrmContainer( ctrlPresa, readOnly, false, false ) )
                 {
                     // TopMost is cleared so the viewer does not stay above other windows, and the
                     // dialog result is ignored.

@@ -1,7 +1,7 @@
 /*
  * Lets the user add an optical receiver to the document's archive, pick one through a filtered
  * search, view one, or get the plant's default receiver. Every action loads a control with SetData
- * then LoadData and shows it modally in a TwForm, disposing both afterwards. GetDefault reads the
+ * then LoadData and shows it modally in a FrmContainer, disposing both afterwards. GetDefault reads the
  * plant's default first. Only when that is null does it open Seleziona and save the choice on the
  * plant.
  */
@@ -12,7 +12,6 @@ using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlDataElements;
 using System;
 using System.Windows.Forms;
-using Twice.Utilities.Ui;
 
 namespace Applicazione.Archivi.Biz
 {
@@ -29,7 +28,7 @@ namespace Applicazione.Archivi.Biz
         ctrlRicevitoreOttico.SetData(documento, ricevitoreOttico, true);
         ctrlRicevitoreOttico.LoadData();
 
-        using (TwForm form = new TwForm(ctrlRicevitoreOttico, true, true, false))
+        using (FrmContainer form = new FrmContainer(ctrlRicevitoreOttico, true, true, false))
         {
           // Only an OK result adds the receiver to documento.Archivio.RicevitoriOttici. Any other
           // result returns null.
@@ -52,7 +51,7 @@ namespace Applicazione.Archivi.Biz
       {
         ctrlCerca.SetData(documento, dataElementSelezionato, filtro);
         ctrlCerca.LoadData();
-        using (TwForm form = new TwForm(ctrlCerca, true, true, false))
+        using (FrmContainer form = new FrmContainer(ctrlCerca, true, true, false))
         {
           form.Text = CalteLin.PriMus2.LocalData.GetDescription(CalteLin.PriMus2.DataElements.stringId.RicevitoreOttico_Seleziona);
           if (form.ShowDialog() == DialogResult.OK)
@@ -81,7 +80,7 @@ namespace Applicazione.Archivi.Biz
         ctrlRicevitoreOttico.SetData(documento, amplificatore, readOnly);
         ctrlRicevitoreOttico.LoadData();
 
-        using (TwForm form = new TwForm(ctrlRicevitoreOttico, readOnly, true, false))
+        using (FrmContainer form = new FrmContainer(ctrlRicevitoreOttico, readOnly, true, false))
         {
           form.TopMost = true;
           form.ShowDialog();

@@ -2,7 +2,7 @@
  * Opens modal dialogs over the switch catalog. Aggiungi adds a new switch to the document's
  * archive only on OK, while Seleziona and SelezionaRadiale return a pick from two different search
  * controls, and Visualizza shows one switch. Each method fills a control through SetData and then
- * LoadData, hosts it in a FormContainer and disposes both once the dialog closes. GetDefault
+ * LoadData, hosts it in a FrmContainer and disposes both once the dialog closes. GetDefault
  * stores the first switch chosen in the installation's DefaultDataElements, and later calls return
  * that switch without opening a dialog.
  */
@@ -27,7 +27,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlSwitch.SetData( documento, deSwitch, false );
                 ctrlSwitch.LoadData();
 
-                using ( FormContainer form = new FormContainer( ctrlSwitch, true ) )
+                using ( FrmContainer form = new FrmContainer( ctrlSwitch, true ) )
                 {
                     if ( form.ShowDialog() == DialogResult.OK )
                     {
@@ -56,7 +56,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlCercaSwitch.SetData( documento, dataElementSelezionato, filtro );
                 ctrlCercaSwitch.LoadData();
 
-                using ( FormContainer form = new FormContainer( ctrlCercaSwitch, true, false, false ) )
+                using ( FrmContainer form = new FrmContainer( ctrlCercaSwitch, true, false, false ) )
                 {
                     form.SetTitoloBarraInferiore( Common.GbTestiStatici.Vuoto, string.Empty );
                     if ( form.ShowDialog() == DialogResult.OK )
@@ -92,7 +92,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlCercaSwitchRadiale.SetData( documento, dataElementSelezionato, filtro );
                 ctrlCercaSwitchRadiale.LoadData();
 
-                using ( FormContainer form = new FormContainer( ctrlCercaSwitchRadiale, true, false, false ) )
+                using ( FrmContainer form = new FrmContainer( ctrlCercaSwitchRadiale, true, false, false ) )
                 {
                     form.SetTitoloBarraInferiore( Common.GbTestiStatici.Vuoto, string.Empty );
                     if ( form.ShowDialog() == DialogResult.OK )
@@ -113,7 +113,7 @@ namespace Applicazione.Archivi.Biz
                 ctrlSwitch.SetData( documento, dataElement, readOnly );
                 ctrlSwitch.LoadData();
 
-                using ( FormContainer form = new FormContainer( ctrlSwitch, readOnly, false, false ) )
+                using ( FrmContainer form = new FrmContainer( ctrlSwitch, readOnly, false, false ) )
                 {
                     // TopMost is cleared so the viewer does not stay above other windows, and the
                     // dialog result is not used.
