@@ -5,12 +5,18 @@ using System.Windows.Forms;
 namespace DocumentEditor
 {
     /// <summary>
-    /// The toolbar's counterparts of DocumentEditorRibbon's table, header/footer and paragraph
-    /// refreshers (UpdateBarItemsEnabled, OnHeaderCheckChanged, OnFooterCheckChanged,
-    /// RefreshParagraphInfo), on DocumentForm's items.
+    /// The toolbar's counterparts of DocumentEditorRibbon's Load handler and of its table,
+    /// header/footer and paragraph refreshers (UpdateBarItemsEnabled, OnHeaderCheckChanged,
+    /// OnFooterCheckChanged, RefreshParagraphInfo), on DocumentForm's items.
     /// </summary>
     public partial class DocumentForm : DocumentEditor2
     {
+        /// <summary>The form's Load handler, as DocumentEditorRibbon's OnRefreshRequested.</summary>
+        private void OnEditorRefresh(object sender, System.EventArgs e)
+        {
+            this.OnEditorRefresh();
+        }
+
         private void UpdateFormatItems()
         {
             int cellCount = Editor.TerGetRowCellCount(EmbeddedDataReader.ReadInt32(6320) != 0);

@@ -409,29 +409,6 @@ namespace DocumentEditor
         public int SimboloTab { get { return leader.SelectedIndex; } set { leader.SelectedIndex = value; } }
     }
 
-    /// <summary>The non-modal find and replace window over the editor.</summary>
-    public class FindReplaceDialog : XtraForm
-    {
-        public FindReplaceDialog()
-        {
-            CtrlTrova = new FindReplaceControl();
-            CtrlTrova.Dock = DockStyle.Fill;
-            Controls.Add(CtrlTrova);
-            Text = ExportMessages.Trova;
-            ClientSize = CtrlTrova.Size;
-            FormBorderStyle = FormBorderStyle.FixedToolWindow;
-            ShowInTaskbar = false;
-        }
-
-        public FindReplaceControl CtrlTrova { get; }
-
-        public bool MostraSostituisci
-        {
-            get { return CtrlTrova.MostraSostituisci; }
-            set { CtrlTrova.MostraSostituisci = value; }
-        }
-    }
-
     /// <summary>
     /// The window of the template variables (the editor's insert-variable command): the list read
     /// from the variables file, a double-clicked variable written into the document at the caret;
