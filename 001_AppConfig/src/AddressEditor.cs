@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using Municipality = Applicazione.Common.Comune;
 
 namespace App.Config {
     public sealed partial class AddressEditor : StyledUserControl {

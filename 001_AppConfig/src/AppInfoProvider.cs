@@ -1,3 +1,5 @@
+using BuildInfo = Applicazione.Global.ApplicationInfo;
+
 namespace App.Config {
     public sealed class AppInfoProvider {
         /// <summary>

@@ -87,7 +87,7 @@ namespace App.Config
                     // one is blocked only while it is in use.
                     if (File.Exists(sfileDialog.FileName))
                     {
-                        fileExists = FileValidator.FileInUse(sfileDialog.FileName);
+                        fileExists = Applicazione.Common.DocManager.IsFileLocked(sfileDialog.FileName);
                     }
                     if (fileExists)
                     {

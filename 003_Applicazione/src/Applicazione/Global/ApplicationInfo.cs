@@ -10,6 +10,7 @@ namespace Applicazione.Global
     public class ApplicationInfo
     {
         public string ApplicationName { get; set; } = "Impianti";
+        public string InternalApplicationName { get; set; } = "Impianti";
         public string CompanyNameForRegistry { get; set; } = "PrilaZo";
         public string ApplicationBaseVersion { get; set; } = "6.1";
         public int ApplicationBaseVersionNum { get; set; } = 61;
