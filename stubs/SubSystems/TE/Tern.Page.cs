@@ -224,6 +224,8 @@ namespace SubSystems.TE
                 return 0;
             }
             pictures.Add(picture);
+            int before = PictureCount();
+            int caret = SelectionStart;
             IDataObject old = Clipboard.GetDataObject();
             try
             {
@@ -237,7 +239,25 @@ namespace SubSystems.TE
             {
                 if (old != null) Clipboard.SetDataObject(old);
             }
+            if (PictureCount() == before)
+            {
+                // No pasting here: the picture goes in as RTF.
+                Select(caret, 0);
+                using (MemoryStream png = new MemoryStream())
+                {
+                    picture.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                    SelectedRtf = @"{\rtf1\ansi {\pict\pngblip\picw" + picture.Width + @"\pich" + picture.Height + @"\picwgoal" + picture.Width * 15 + @"\pichgoal" + picture.Height * 15 + " " + BitConverter.ToString(png.ToArray()).Replace("-", string.Empty) + "}}";
+                }
+            }
             return pictures.Count;
+        }
+
+        private int PictureCount()
+        {
+            string rtf = Rtf;
+            int count = 0;
+            for (int i = rtf.IndexOf(@"\pict", StringComparison.Ordinal); i >= 0; i = rtf.IndexOf(@"\pict", i + 1, StringComparison.Ordinal)) count++;
+            return count;
         }
 
         /// <summary>Uses an inserted picture as the page's watermark, drawn faintly behind the printed text.</summary>
