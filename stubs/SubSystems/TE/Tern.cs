@@ -71,7 +71,7 @@ namespace SubSystems.TE
             HideSelection = false;
             AcceptsTab = true;
             base.SelectionChanged += (s, e) => Action?.Invoke(this, 0, SelectionStart);
-            base.TextChanged += (s, e) => Modified?.Invoke(this);
+            base.TextChanged += (s, e) => { if (!loading) Modified?.Invoke(this); };
         }
 
         /// <summary>Raised when the caret or the selection moves.</summary>
@@ -139,9 +139,24 @@ namespace SubSystems.TE
 
         // ---- Loading and saving ----
 
+        private bool loading;
+
+        /// <summary>Replaces the content; loading is no edit, so it raises no Modified.</summary>
         private bool Load(string content)
         {
-            content = content ?? string.Empty;
+            loading = true;
+            try
+            {
+                return LoadContent(content ?? string.Empty);
+            }
+            finally
+            {
+                loading = false;
+            }
+        }
+
+        private bool LoadContent(string content)
+        {
             if (content.TrimStart().StartsWith(@"{\rtf", StringComparison.Ordinal))
             {
                 try
