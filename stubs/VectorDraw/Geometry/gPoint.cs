@@ -1,4 +1,4 @@
-// Stands in for VectorDraw (VectorDraw.Geometry): a plain point with its real arithmetic.
+// Stands in for VectorDraw (VectorDraw.Geometry): a plain point (x, y, z).
 namespace VectorDraw.Geometry
 {
     public class gPoint
