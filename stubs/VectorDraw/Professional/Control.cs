@@ -127,7 +127,5 @@ namespace VectorDraw.Professional.Control
             }
             base.OnMouseWheel(e);
         }
-
-        protected override bool IsInputKey(Keys keyData) { return true; }
     }
 }
