@@ -153,7 +153,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                     {
                         if (version < AppGlobals.Info.FileVersion)
                         {
-                            if (Dialogs.Message(string.Format(PromptTexts.ConvertireDocumento,
+                            if (Dialogs.ShowWarningConfirm(string.Format(PromptTexts.ConvertireDocumento,
                                 AppGlobals.Info.ApplicationName, AppGlobals.Info.ApplicationFullVersion)) == DialogResult.Yes)
                             {
                                 fileVersionOk = true;
@@ -164,7 +164,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                     // cancels the open.
                     if (fileVersionOk && readOnly)
                     {
-                        fileVersionOk = Dialogs.Message(string.Format(PromptTexts.AprireInSolaLettra, filePath)) == DialogResult.Yes;
+                        fileVersionOk = Dialogs.ShowWarningConfirm(string.Format(PromptTexts.AprireInSolaLettra, filePath)) == DialogResult.Yes;
                     }
                     if (fileVersionOk)
                     {
@@ -183,7 +183,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                 }
                 else
                 {
-                    Dialogs.ErrorMessage(ErrorMessages.AFileInUso);
+                    Dialogs.ShowWarningNotice(ErrorMessages.AFileInUso);
                 }
             }
         }
@@ -194,7 +194,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
             string lFilePath = PayloadReader.EnsureFileExists(file.FilePath);
             if (lFilePath.Equals(string.Empty))
             {
-                Dialogs.WarningMessage(ErrorMessages.EFileNonEsiste);
+                Dialogs.ShowWarning(ErrorMessages.EFileNonEsiste);
                 AppState.RecentFilesManager.RemoveFilePath(file.FilePath);
             }
             else
@@ -208,7 +208,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
             // A missing folder is removed from the recent-folders list, and no dialog opens.
             if(PayloadReader.EnsureFileExists(folder.FolderPath).Equals(string.Empty))
             {
-                Dialogs.WarningMessage(ErrorMessages.EFolderNonEsiste);
+                Dialogs.ShowWarning(ErrorMessages.EFolderNonEsiste);
                 AppState.RecentFoldersManager.Remove(folder.FolderPath);
             }
             else
@@ -224,7 +224,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                     string lFilePath = PayloadReader.EnsureFileExists(openFileDialog.FileName);
                     if (lFilePath.Equals(string.Empty))
                     {
-                        Dialogs.WarningMessage(string.Format(ErrorTexts.IFileNonTrovatoFormat, openFileDialog.FileName));
+                        Dialogs.ShowWarning(string.Format(ErrorTexts.IFileNonTrovatoFormat, openFileDialog.FileName));
                     }
                     else
                     {

@@ -111,7 +111,7 @@ namespace App.Documents
                 // A failure with an empty message closes silently, with no dialog.
                 if (exception.Message != string.Empty)
                 {
-                    Dialogs.ShowError(exception.Message);
+                    Dialogs.ShowWarningNotice(exception.Message);
                 }
             }
             if (vero)

@@ -62,7 +62,7 @@ namespace App.Documents
 					
 					if(fileName.Equals(string.Empty))
 					{
-						Dialogs.ShowError(string.Format(ErrorMessages.ImpossibileAprireFile,  openFileDialog.FileName));
+						Dialogs.ShowWarningNotice(string.Format(ErrorMessages.ImpossibileAprireFile,  openFileDialog.FileName));
 					}
 					else
 					{
@@ -74,7 +74,7 @@ namespace App.Documents
 			{
 				// Any failure while showing the dialog or loading the file ends up as a message,
 				// not an unhandled exception.
-				Dialogs.ShowError(string.Format(ErrorMessages.NelCaricamentoFile, ex.Message));
+				Dialogs.ShowWarningNotice(string.Format(ErrorMessages.NelCaricamentoFile, ex.Message));
 			}
 		}
 		
@@ -410,7 +410,7 @@ namespace App.Documents
 						autoSaveTimer.Enabled =  EmbeddedDataReader.ReadInt32(964)!= 0;
 
 						//Pone la domanda
-						if((int)Dialogs.AskQuestion( StringTable.ReadString(184) )== EmbeddedDataReader.ReadInt32(968))
+						if((int)Dialogs.ShowInfoPrompt( StringTable.ReadString(184) )== EmbeddedDataReader.ReadInt32(968))
 						{
 							ProcessActiveDocument();
 						}
