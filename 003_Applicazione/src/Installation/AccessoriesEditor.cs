@@ -159,7 +159,7 @@ namespace Installation
             propertyGrid.Dock = (DockStyle)EmbeddedData2.ReadInt32(65504);
             propertyGrid.Location = new Point(EmbeddedData2.ReadInt32(65508), EmbeddedData2.ReadInt32(65512));
             propertyGrid.Name = ResourceDataReader.ReadPackedString(59262);
-            propertyGrid.OptionsBehavior.PropertySort = (PropertySort)EmbeddedData2.ReadInt32(65516);
+            propertyGrid.OptionsBehavior.PropertySort = (DevExpress.XtraVerticalGrid.PropertySort)EmbeddedData2.ReadInt32(65516);
             propertyGrid.OptionsView.LevelIndent = EmbeddedData2.ReadInt32(65520);
             propertyGrid.RecordWidth = EmbeddedData2.ReadInt32(65524);
             propertyGrid.RowHeaderWidth = EmbeddedData2.ReadInt32(65528);

@@ -516,7 +516,7 @@ namespace Installation
 			this.propertyGrid.Dock = (DockStyle)EmbeddedData2.ReadInt32(77400);
 			this.propertyGrid.Location = new Point(EmbeddedData2.ReadInt32(77404), EmbeddedData2.ReadInt32(77408));
 			this.propertyGrid.Name = ResourceDataReader.ReadPackedString(59262);
-			this.propertyGrid.OptionsBehavior.PropertySort = (PropertySort)EmbeddedData2.ReadInt32(77412);
+			this.propertyGrid.OptionsBehavior.PropertySort = (DevExpress.XtraVerticalGrid.PropertySort)EmbeddedData2.ReadInt32(77412);
 			this.propertyGrid.OptionsView.LevelIndent = EmbeddedData2.ReadInt32(77416);
 			this.propertyGrid.RecordWidth = EmbeddedData2.ReadInt32(77420);
 			this.propertyGrid.RowHeaderWidth = EmbeddedData2.ReadInt32(77424);

@@ -347,7 +347,7 @@ namespace Installation
             this.propertyGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.propertyGrid.Location = new System.Drawing.Point(0, 20);
             this.propertyGrid.Name = "_pgInformazioniGenerali";
-            this.propertyGrid.OptionsBehavior.PropertySort = PropertySort.NoSort;
+            this.propertyGrid.OptionsBehavior.PropertySort = DevExpress.XtraVerticalGrid.PropertySort.NoSort;
             this.propertyGrid.OptionsView.LevelIndent = 0;
             this.propertyGrid.Rows.AddRange(new DevExpress.XtraVerticalGrid.Rows.BaseRow[] { this.generalCategory, this.deviceCategory, this.sidesCategory, this.signalCategory });
             this.propertyGrid.ShowButtonMode = DevExpress.XtraVerticalGrid.ShowButtonModeEnum.ShowAlways;

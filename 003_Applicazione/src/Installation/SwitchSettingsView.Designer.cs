@@ -198,7 +198,7 @@ namespace Installation
 			propertyGrid.Dock = DockStyle.Fill;
 			propertyGrid.Location = new Point(0, 23);
 			propertyGrid.Name = "PGC";
-			propertyGrid.OptionsBehavior.PropertySort = PropertySort.Categorized;
+			propertyGrid.OptionsBehavior.PropertySort = DevExpress.XtraVerticalGrid.PropertySort.Categorized;
 			propertyGrid.OptionsView.LevelIndent = 0;
 			propertyGrid.Rows.AddRange(new BaseRow[6]
 			{

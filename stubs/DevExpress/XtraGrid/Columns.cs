@@ -62,6 +62,7 @@ namespace DevExpress.XtraGrid.Columns
         }
         public int Width { get => width; set { width = value; Changed(); } }
         public int MinWidth { get; set; } = 20;
+        public int VisibleWidth => Visible ? Width : 0;
         public int MaxWidth { get; set; }
         public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; Changed(); } }
         public FixedStyle Fixed { get => fixedStyle; set { fixedStyle = value; Changed(); } }

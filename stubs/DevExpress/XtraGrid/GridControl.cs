@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
@@ -50,8 +51,9 @@ namespace DevExpress.XtraGrid
 
         public BaseView FocusedView { get => mainView; set => MainView = value; }
         public BaseView DefaultView => mainView;
-        public ViewCollection ViewCollection { get; } = new ViewCollection();
-        public ViewCollection Views => ViewCollection;
+        public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
+        public ViewRepositoryCollection Views => ViewCollection;
+        public GridEmbeddedNavigator EmbeddedNavigator { get; } = new GridEmbeddedNavigator();
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public bool UseEmbeddedNavigator { get; set; }
@@ -65,6 +67,9 @@ namespace DevExpress.XtraGrid
 
         public new string DataMember { get; set; } = "";
 
+        public void BeginInit() => ((ISupportInitialize)this).BeginInit();
+        public void EndInit() => ((ISupportInitialize)this).EndInit();
+
         public void RefreshDataSource() => mainView?.DataSourceChanged();
 
         public void ExportToXls(string filePath) => (mainView as Views.Grid.GridView)?.ExportToXls(filePath);
@@ -76,14 +81,11 @@ namespace DevExpress.XtraGrid
         protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { }
     }
 
-    public class ViewCollection : CollectionBase
+    // The navigator bar under the grid: not shown; its layout values are held.
+    public class GridEmbeddedNavigator
     {
-        internal event EventHandler Changed;
-        public BaseView this[int index] => (BaseView)List[index];
-        public int Add(BaseView view) => List.Add(view);
-        public void AddRange(BaseView[] views) { foreach (BaseView v in views) List.Add(v); }
-        public bool Contains(BaseView view) => List.Contains(view);
-        protected override void OnInsertComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
+        public Padding Margin { get; set; }
+        public bool Visible { get; set; }
     }
 
     // Detail levels: held as given; no detail view is shown.
@@ -128,4 +130,18 @@ namespace DevExpress.XtraGrid
         }
         public Columns.GridColumn ShowInGroupColumnFooter { get; set; }
     }
+}
+
+namespace DevExpress.XtraGrid.Repository
+{
+    public class ViewRepositoryCollection : CollectionBase
+    {
+        internal event EventHandler Changed;
+        public Views.Base.BaseView this[int index] => (Views.Base.BaseView)List[index];
+        public int Add(Views.Base.BaseView view) => List.Add(view);
+        public void AddRange(Views.Base.BaseView[] views) { foreach (Views.Base.BaseView v in views) List.Add(v); }
+        public bool Contains(Views.Base.BaseView view) => List.Contains(view);
+        protected override void OnInsertComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
+    }
+
 }

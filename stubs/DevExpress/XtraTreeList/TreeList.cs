@@ -124,6 +124,11 @@ namespace DevExpress.XtraTreeList
         public bool AllowExpandOnDblClick { get; set; } = true;
         public bool PopulateServiceColumns { get; set; }
         public bool ReadOnly { get; set; }
+        public bool AutoChangeParent { get; set; } = true;
+        public bool AutoSelectAllInEditor { get; set; } = true;
+        public bool CloseEditorOnLostFocus { get; set; } = true;
+        public bool ResizeNodes { get; set; } = true;
+        public bool SmartMouseHover { get; set; } = true;
     }
 
     public class TreeListOptionsLayout { public bool AddNewColumns { get; set; } = true; }
@@ -139,6 +144,13 @@ namespace DevExpress.XtraTreeList
         public bool EnableAppearanceFocusedCell { get; set; } = true;
         public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool MultiSelect { get; set; }
+        public bool KeepSelectedOnClick { get; set; } = true;
+    }
+
+    public class TreeListOptionsPrint
+    {
+        public bool PrintHorzLines { get; set; } = true;
+        public bool PrintVertLines { get; set; } = true;
     }
 
     public class TreeListOptionsView
@@ -185,6 +197,7 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
         public TreeListOptionsDragAndDrop OptionsDragAndDrop { get; } = new TreeListOptionsDragAndDrop();
+        public TreeListOptionsPrint OptionsPrint { get; } = new TreeListOptionsPrint();
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public new BorderStyles BorderStyle
         {

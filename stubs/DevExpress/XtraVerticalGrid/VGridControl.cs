@@ -126,8 +126,10 @@ namespace DevExpress.XtraVerticalGrid
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CancelEventHandler ShowingEditor;
 
-        void ISupportInitialize.BeginInit() => init++;
-        void ISupportInitialize.EndInit() { if (init > 0) init--; LayoutChanged(); }
+        void ISupportInitialize.BeginInit() => BeginInit();
+        void ISupportInitialize.EndInit() => EndInit();
+        public void BeginInit() => init++;
+        public void EndInit() { if (init > 0) init--; LayoutChanged(); }
 
         // ---- values ----
         internal abstract bool IsBound(BaseRow row);

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -59,6 +60,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool RowAutoHeight { get; set; }
         public bool ShowHorzLines { get; set; } = true;
         public bool ShowVertLines { get; set; } = true;
+        public DefaultBoolean ShowHorizontalLines { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean ShowVerticalLines { get; set; } = DefaultBoolean.Default;
         public bool ShowFooter { get; set; }
         public bool ShowAutoFilterRow { get; set; }
         public bool EnableAppearanceEvenRow { get; set; }
@@ -179,6 +182,24 @@ namespace DevExpress.XtraGrid.Views.Grid
         public List<GridSummaryItem> GroupSummary { get; } = new List<GridSummaryItem>();
         public int GroupCount => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0);
         public string ViewCaption { get; set; } = "";
+        public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
+
+        public bool Focus() => GridControl != null && GridControl.Focus();
+
+        public void ShowPrintPreview()
+        {
+            var lines = Lines().Select(l => string.Join("    ", l)).ToList();
+            int next = 0;
+            var font = GridControl?.Font ?? Control.DefaultFont;
+            var doc = new System.Drawing.Printing.PrintDocument();
+            doc.PrintPage += (s, e) =>
+            {
+                float y = e.MarginBounds.Top, h = font.GetHeight(e.Graphics);
+                while (next < lines.Count && y + h < e.MarginBounds.Bottom) { e.Graphics.DrawString(lines[next++], font, Brushes.Black, e.MarginBounds.Left, y); y += h; }
+                e.HasMorePages = next < lines.Count;
+            };
+            using (var dlg = new PrintPreviewDialog { Document = doc }) dlg.ShowDialog(GridControl?.FindForm());
+        }
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowClickEventHandler RowClick;
@@ -259,6 +280,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.RowHeadersVisible = OptionsView.ShowIndicator;
                 g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
                 g.MultiSelect = OptionsSelection.MultiSelect;
+                bool horz = OptionsView.ShowHorizontalLines != DefaultBoolean.False && OptionsView.ShowHorzLines;
+                bool vert = OptionsView.ShowVerticalLines != DefaultBoolean.False && OptionsView.ShowVertLines;
+                g.CellBorderStyle = horz && vert ? DataGridViewCellBorderStyle.Single : horz ? DataGridViewCellBorderStyle.SingleHorizontal : vert ? DataGridViewCellBorderStyle.SingleVertical : DataGridViewCellBorderStyle.None;
+                if (BorderStyle == BorderStyles.NoBorder) g.BorderStyle = System.Windows.Forms.BorderStyle.None;
                 g.AllowUserToResizeColumns = OptionsCustomization.AllowColumnResizing;
                 g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 if (g.Columns.Count > 0) g.RowCount = RowCount;

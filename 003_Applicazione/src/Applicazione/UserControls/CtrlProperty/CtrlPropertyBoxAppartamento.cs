@@ -191,14 +191,14 @@ namespace Applicazione.UserControls.CtrlProperty
             this.propGrid.Dock = DockStyle.Top;
             this.propGrid.Location = new System.Drawing.Point(0, 0);
             this.propGrid.Name = "propGrid";
-            this.propGrid.OptionsBehavior.PropertySort = PropertySort.NoSort;
+            this.propGrid.OptionsBehavior.PropertySort = DevExpress.XtraVerticalGrid.PropertySort.NoSort;
             this.propGrid.OptionsView.LevelIndent = 0;
             this.propGrid.RecordWidth = 150;
             this.propGrid.RowHeaderWidth = 100;
             this.propGrid.Rows.AddRange(new BaseRow[] {
             this.crComponente,
             this.crAccessoriAggiunti});
-            this.propGrid.ShowButtonMode = ShowButtonModeEnum.ShowAlways;
+            this.propGrid.ShowButtonMode = DevExpress.XtraVerticalGrid.ShowButtonModeEnum.ShowAlways;
             this.propGrid.Size = new System.Drawing.Size(300, 70);
             this.propGrid.TabIndex = 2;
             // 
