@@ -59,8 +59,8 @@ namespace DocumentEditor
             set { _totalDataSource = value; }
         }
 
-        protected int averageColumnWidth = MarkupFormatter.PageLayout.EditablePageWidth;
-        protected int pageWidth = MarkupFormatter.PageLayout.EditablePageWidth;
+        protected int averageColumnWidth = MarkupFormatter.Settings.EditablePageWidth;
+        protected int pageWidth = MarkupFormatter.Settings.EditablePageWidth;
         protected int fixedColumnCount = 0;
         protected int fixedWidthTotal = 0;
         protected GridColumn lastWidthColumn = null;
@@ -265,7 +265,7 @@ namespace DocumentEditor
             CellStyle normalHeader = CellStyle.Normal;
             normalHeader.HorzAlignment = CellAlignment.Center;
             PrintTable rc = new PrintTable(1) { Intestazione = false };
-            ColumnWriter rcCell = new ColumnWriter(rc, 1, _printingTableConfiguration.CaptionNoData, pageWidth, normalHeader);
+            ColumnWriter rcCell = new ColumnWriter(rc, 0, _printingTableConfiguration.CaptionNoData, pageWidth, normalHeader);
             rcCell.Render();
             rc.Height = normalHeader.Height;
             sbMarkup.Append(rc);
@@ -376,7 +376,7 @@ namespace DocumentEditor
 
             //Configurazione orientamento pagina
             if (PrintingTableConfiguration.SwitchToLandscapeEnabled && columnCount > PrintingTableConfiguration.NumberOfColumnLandscape)
-                pageWidth = MarkupFormatter.PageLayout.EditablePageWidthLandscape;
+                pageWidth = MarkupFormatter.Settings.EditablePageWidthLandscape;
 
             //Inizializzazione parametri per structura della stampa della tabella
             averageColumnWidth = 0;

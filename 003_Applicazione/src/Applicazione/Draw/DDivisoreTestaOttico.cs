@@ -9,12 +9,12 @@
  */
 using Applicazione.Biz.ImpiantiDrawers;
 using Applicazione.Common.Nodes;
-using Applicazione.DataElements.ReteAssistenza;
 using Applicazione.Resources;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using VectorDraw.Geometry;
+using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.vdPrimaries;
 

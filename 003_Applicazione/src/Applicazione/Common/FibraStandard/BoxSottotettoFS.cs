@@ -7,14 +7,13 @@
  * after the nodes themselves are read. It also derives the box input power.
  */
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.Common.spSat;
 using Applicazione.Common;
 using Applicazione.Common.Nodes;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
-using static Applicazione.Common.Preventivo.Riga;
+using static Applicazione.Common.RigaPreventivo;
 
 namespace Applicazione.Common.FibraStandard
 {

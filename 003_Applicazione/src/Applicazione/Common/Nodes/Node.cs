@@ -12,7 +12,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 
-using VectorDraw.Generics;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.Constants;
 using VectorDraw.Professional.vdPrimaries;
@@ -27,7 +26,6 @@ using Applicazione.Common.Segnali;
 using Applicazione.Utility;
 using Applicazione.Resources;
 using Applicazione.Archivi.Common;
-using Parser;
 
 namespace Applicazione.Common.Nodes
 {
