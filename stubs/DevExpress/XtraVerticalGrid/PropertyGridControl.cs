@@ -18,7 +18,7 @@ namespace DevExpress.XtraVerticalGrid
             {
                 CloseEditor();
                 selectedObject = value;
-                if (autoRows || Rows.Count == 0) RetrieveFields();
+                if ((autoRows || Rows.Count == 0) && !IsInitializing) RetrieveFields();
                 LayoutChanged();
             }
         }

@@ -128,6 +128,7 @@ namespace DevExpress.XtraVerticalGrid
 
         void ISupportInitialize.BeginInit() => BeginInit();
         void ISupportInitialize.EndInit() => EndInit();
+        public bool IsInitializing => init > 0;
         public void BeginInit() => init++;
         public void EndInit() { if (init > 0) init--; LayoutChanged(); }
 
