@@ -12,9 +12,7 @@ namespace DevExpress.XtraTreeList.Nodes
     public class TreeListNode : TreeNode
     {
         readonly Dictionary<TreeListColumn, object> values = new Dictionary<TreeListColumn, object>();
-        static int nextId;
-
-        public TreeListNode(TreeList treeList) { Owner = treeList; Id = nextId++; Nodes = new TreeListNodes(treeList, this); }
+        public TreeListNode(TreeList treeList) { Owner = treeList; Id = treeList?.NextNodeId() ?? 0; Nodes = new TreeListNodes(treeList, this); }
 
         internal TreeList Owner { get; }
         public TreeList TreeList => Owner;

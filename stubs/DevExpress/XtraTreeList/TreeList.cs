@@ -177,7 +177,9 @@ namespace DevExpress.XtraTreeList
         object selectImageList;
         InplaceEditor editor;
         TreeListNode lastFocused;
-        int unboundLoad;
+        int unboundLoad, nodeIds;
+
+        internal int NextNodeId() => nodeIds++;
 
         public TreeList()
         {
@@ -263,7 +265,7 @@ namespace DevExpress.XtraTreeList
 
         public void BeginUnboundLoad() { if (unboundLoad++ == 0) BeginUpdate(); }
         public void EndUnboundLoad() { if (unboundLoad > 0 && --unboundLoad == 0) EndUpdate(); }
-        public void ClearNodes() { CloseEditor(); base.Nodes.Clear(); }
+        public void ClearNodes() { CloseEditor(); base.Nodes.Clear(); nodeIds = 0; }
         public void DeleteNode(TreeListNode node) { CloseEditor(); node?.Remove(); }
 
         public IEnumerable<TreeListNode> AllNodes() => Walk(base.Nodes);

@@ -133,13 +133,22 @@ namespace DevExpress.XtraGrid.Views.Base
         internal protected override void DataSourceChanged()
         {
             int prev = focusedRowHandle;
+            if (list is IBindingList old) old.ListChanged -= OnListChanged;
             list = ResolveList(GridControl?.DataSource, GridControl?.DataMember);
+            if (list is IBindingList bl) bl.ListChanged += OnListChanged;
             props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             unbound.Clear();
             Resort();
             focusedRowHandle = RowCount > 0 ? Math.Min(Math.Max(prev, 0), RowCount - 1) : GridControl.InvalidRowHandle;
             LayoutChanged();
             RaiseFocusedRowChanged(prev == focusedRowHandle && prev >= 0 ? GridControl.InvalidRowHandle : prev);
+        }
+
+        // Rows added to or taken from a bound list or table show at once; a changed row is repainted.
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged) { int h = GetRowHandle(e.NewIndex); if (h >= 0) RefreshRow(h); }
+            else if (e.ListChangedType != ListChangedType.PropertyDescriptorAdded && e.ListChangedType != ListChangedType.PropertyDescriptorChanged && e.ListChangedType != ListChangedType.PropertyDescriptorDeleted) RefreshData();
         }
 
         static IList ResolveList(object source, string member)
