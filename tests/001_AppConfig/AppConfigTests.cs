@@ -73,6 +73,28 @@ namespace Tests
         }
 
         [Fact]
+        public void EditPanelLocksTheEditorsOfALockedRecord()
+        {
+            using (var panel = new EditPanelBase())
+            {
+                var inner = new PanelControl();
+                var text = new TextEdit();
+                var button = new SimpleButton();
+                inner.Controls.Add(text);
+                panel.Controls.Add(inner);
+                panel.Controls.Add(button);
+
+                panel.Bind(new EditableRecord { Locked = true }, null);
+                Assert.True(text.Properties.ReadOnly);
+                Assert.False(button.Enabled);
+
+                panel.Bind(new EditableRecord(), null);
+                Assert.False(text.Properties.ReadOnly);
+                Assert.True(button.Enabled);
+            }
+        }
+
+        [Fact]
         public void SoftwareInfoReadsTheVersionFileItWrites()
         {
             string file = Path.GetTempFileName();
