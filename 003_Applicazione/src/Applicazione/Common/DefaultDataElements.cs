@@ -167,9 +167,8 @@ namespace Applicazione.Common
         /// </summary>
         public void Save(XmlNode xmlNode)
         {
-            // A null component writes no attribute. On Load the missing attribute reads as 0, so
-            // that component is set to the archive entry whose Id is 0, or to whatever Find
-            // returns when no entry has that Id.
+            // A null component writes no attribute. On Load the missing attribute reads as an
+            // empty Id, which no archive entry has, so Find leaves that component null.
             if (this.AmplificatoreSAT != null) Library.XmlDoc.WriteAttribute(xmlNode, Definitions.DEFAULTAMPLIFICATORESATID, this.AmplificatoreSAT.Id);
             if (this.AmplificatoreTV != null) Library.XmlDoc.WriteAttribute(xmlNode, Definitions.DEFAULTAMPLIFICATORETVID, this.AmplificatoreTV.Id);
             if (this.Derivatore != null) Library.XmlDoc.WriteAttribute(xmlNode, Definitions.DEFAULTDERIVATOREID, this.Derivatore.Id);
@@ -221,30 +220,30 @@ namespace Applicazione.Common
             // Find tests each archive entry with the predicate, and the predicate reads the
             // attribute again on each call, defaulting to 0 when the attribute is absent. The
             // first entry whose Id equals that value becomes the default.
-            this.AmplificatoreSAT = documento.Archivio.AmplificatoriSAT.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTAMPLIFICATORESATID, 0));
-            this.AmplificatoreTV = documento.Archivio.AmplificatoriTV.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTAMPLIFICATORETVID, 0));
-            this.Derivatore = documento.Archivio.Derivatori.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTDERIVATOREID, 0));
-            this.Divisore = documento.Archivio.Divisori.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTDIVISOREID, 0));
-            this.MixDemix = documento.Archivio.MixDemixes.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTMIXDEMIXID, 0));
+            this.AmplificatoreSAT = documento.Archivio.AmplificatoriSAT.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTAMPLIFICATORESATID));
+            this.AmplificatoreTV = documento.Archivio.AmplificatoriTV.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTAMPLIFICATORETVID));
+            this.Derivatore = documento.Archivio.Derivatori.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTDERIVATOREID));
+            this.Divisore = documento.Archivio.Divisori.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTDIVISOREID));
+            this.MixDemix = documento.Archivio.MixDemixes.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTMIXDEMIXID));
             // The three outlet lookups search the same Prese list, so two outlet defaults saved
             // with the same Id resolve to the same entry.
-            this.PresaSAT = documento.Archivio.Prese.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTPRESASATID, 0));
-            this.PresaSAT_TV = documento.Archivio.Prese.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTPRESASATTVID, 0));
-            this.PresaTV = documento.Archivio.Prese.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTPRESATVID, 0));
-            this.Switch = documento.Archivio.Switches.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTSWITCHID, 0));
-            this.CavoSorgente = documento.Archivio.Cavi.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTCAVOSORGENTEID, 0));
-            this.CavoDistribuzione = documento.Archivio.Cavi.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTCAVODISTRIBUZIONEID, 0));
-            this.CavoMontante = documento.Archivio.Cavi.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTCAVOMONTANTEID, 0));
-            this.AntennaIII = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTANTENNA3ID, 0));
-            this.AntennaIII_IV = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTANTENNA34ID, 0));
-            this.AntennaIII_IV_V = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTANTENNA345ID, 0));
-            this.AntennaIV = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTANTENNA4ID, 0));
-            this.AntennaIV_V = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTANTENNA45ID, 0));
-            this.AntennaV = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTANTENNA5ID, 0));
-            this.DerivatoreOttico = documento.Archivio.DerivatoriOttici.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTDERIVATOREOTTICOID, 0));
-            this.DivisoreOttico = documento.Archivio.DivisoriOttici.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTDIVISOREOTTICOID, 0));
-            this.RicevitoreOttico = documento.Archivio.RicevitoriOttici.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTRICEVITOREOTTICOID, 0));
-            this.TrasmettitoreOttico = documento.Archivio.TrasmettitoriOttici.Find(x => x.Id == Library.XmlDoc.ReadIntegerAttribute(xmlNode, Definitions.DEFAULTTRASMETTITOREOTTICOID, 0));
+            this.PresaSAT = documento.Archivio.Prese.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTPRESASATID));
+            this.PresaSAT_TV = documento.Archivio.Prese.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTPRESASATTVID));
+            this.PresaTV = documento.Archivio.Prese.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTPRESATVID));
+            this.Switch = documento.Archivio.Switches.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTSWITCHID));
+            this.CavoSorgente = documento.Archivio.Cavi.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTCAVOSORGENTEID));
+            this.CavoDistribuzione = documento.Archivio.Cavi.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTCAVODISTRIBUZIONEID));
+            this.CavoMontante = documento.Archivio.Cavi.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTCAVOMONTANTEID));
+            this.AntennaIII = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTANTENNA3ID));
+            this.AntennaIII_IV = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTANTENNA34ID));
+            this.AntennaIII_IV_V = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTANTENNA345ID));
+            this.AntennaIV = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTANTENNA4ID));
+            this.AntennaIV_V = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTANTENNA45ID));
+            this.AntennaV = documento.Archivio.Antenne.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTANTENNA5ID));
+            this.DerivatoreOttico = documento.Archivio.DerivatoriOttici.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTDERIVATOREOTTICOID));
+            this.DivisoreOttico = documento.Archivio.DivisoriOttici.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTDIVISOREOTTICOID));
+            this.RicevitoreOttico = documento.Archivio.RicevitoriOttici.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTRICEVITOREOTTICOID));
+            this.TrasmettitoreOttico = documento.Archivio.TrasmettitoriOttici.Find(x => x.Id == Library.XmlDoc.ReadAttribute(xmlNode, Definitions.DEFAULTTRASMETTITOREOTTICOID));
 
             // When an attribute is missing, each distance takes the Definitions constant with the
             // same name; ReadCultureSafeDoubleAttribute is used to parse the stored text.
