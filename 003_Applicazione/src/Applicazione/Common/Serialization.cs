@@ -20,7 +20,10 @@ namespace Applicazione.Common
 
         public static void WriteInt(XmlNode xmlNode, string name, int value) => XmlNodeHelper.SetAttribute(xmlNode, name, value);
 
-        public static string ReadString(XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeString(xmlNode, name);
+        public static string ReadString(XmlNode xmlNode, string name, string defaultValue = "")
+        {
+            return xmlNode.Attributes?[name] == null ? defaultValue : XmlNodeHelper.GetAttributeString(xmlNode, name);
+        }
 
         public static double ReadDouble(XmlNode xmlNode, string name, double defaultValue = 0)
         {
