@@ -1,7 +1,7 @@
 /*
  * The reads and writes that the plant's classes call on their XML nodes. Attributes are written and
  * read with the invariant culture through XmlNodeHelper; AddTextNode and GetTextNode keep a value as
- * the text of a child element. AttributeValue and GetAttributeValue give an XmlAttributeValue that the caller
+ * the text of a child element; ids (AddAttributeGuid, GetAttributeGuid, GetId) are attribute text. AttributeValue and GetAttributeValue give an XmlAttributeValue that the caller
  * assigns to the type it stores (text, integer, number or flag); a missing attribute reads as 0,
  * false or an empty string.
  */
@@ -39,6 +39,12 @@ namespace Applicazione
         }
 
         public static string GetTextNode(this XmlNode xmlNode, string name) => xmlNode[name]?.InnerText ?? string.Empty;
+
+        public static void AddAttributeGuid(this XmlNode xmlNode, string name, object id) => XmlNodeHelper.SetAttribute(xmlNode, name, id);
+
+        public static string GetAttributeGuid(this XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeString(xmlNode, name);
+
+        public static string GetId(this XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeString(xmlNode, name);
     }
 
     /// <summary>

@@ -181,7 +181,7 @@ namespace Applicazione.Common.Edges
             base.Load(xmlNode, nodeA, documento, nodiDeserializzati);
             // If no cable in the archive has the saved id, DataElement becomes null. SegnaleOUT
             // then applies no cable loss and the estimate keeps the base line.
-            DataElement = documento.Archivio.Cavi.Find(x => x.Id == XmlUtil.GetAttributeInt(xmlNode, Costanti.DATAELEMENTID));
+            DataElement = documento.Archivio.Cavi.Find(x => x.Id == XmlUtil.GetAttribute(xmlNode, Costanti.DATAELEMENTID));
         }
 
         #region --- Gestione preventivi ---

@@ -102,7 +102,7 @@ namespace Applicazione.Common.Edges
             Adattatori = XmlUtil.GetAttribute(xmlNode, Costanti.ADATTATORI);
             // The fibre is resolved by id in the document's FibreOttiche archive. If nothing
             // matches, it becomes null.
-            DataElement = documento.Archivio.FibreOttiche.Find(x => x.Id == XmlUtil.GetAttributeInt(xmlNode, Costanti.DATAELEMENTID));
+            DataElement = documento.Archivio.FibreOttiche.Find(x => x.Id == XmlUtil.GetAttribute(xmlNode, Costanti.DATAELEMENTID));
         }
 
         #region --- Metodi per elenchi accessori ---
