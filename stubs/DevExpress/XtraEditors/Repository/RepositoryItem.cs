@@ -41,6 +41,11 @@ namespace DevExpress.XtraEditors.Repository
         public void EndInit() { }
     }
 
+    // The repository items a grid, tree or vertical grid holds.
+    public class RepositoryItemCollection : System.Collections.Generic.List<RepositoryItem>
+    {
+    }
+
     public class RepositoryItemTextEdit : RepositoryItem
     {
         int maxLength;
