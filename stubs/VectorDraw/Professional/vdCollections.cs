@@ -29,6 +29,14 @@ namespace VectorDraw.Professional.vdCollections
 
     public class vdEntities : vdCollection<vdFigure>
     {
+        /// <summary>Adds the figure; a figure bound to no document joins the list's document.</summary>
+        public new bool AddItem(vdFigure figure)
+        {
+            if (figure != null && figure.Document == null && Document != null) figure.SetUnRegisterDocument(Document);
+            Add(figure);
+            return true;
+        }
+
         public Box GetBoundingBox() { return GetBoundingBox(true, false); }
 
         public Box GetBoundingBox(bool useLineWeight, bool ignoreHidden)
@@ -141,11 +149,6 @@ namespace VectorDraw.Professional.vdCollections
     {
         private readonly List<vdFigure> items = new List<vdFigure>();
 
-        public vdSelection() { }
-
-        public vdSelection(string name) { Name = name; }
-
-        public string Name { get; set; }
         public int Count { get { return items.Count; } }
         public vdFigure this[int index] { get { return items[index]; } }
 
