@@ -4,6 +4,9 @@
  * closes with DialogResult.OK; Cancel rolls it back; closing the window closes the page down; F1
  * shows its help. The page carries its own read-only state (SetData), so OK and Cancel are always
  * offered; the flags are taken as the helpers pass them. The bottom bar shows a status text.
+ * Identifier and HelpTopic name the window for the helpers. CtrlDataElementNew (item panels) and
+ * CtrlCerca_DataElements (search panels, with the archive's name in the bottom bar) are the same
+ * dialog under the names and arguments their helpers use.
  */
 using System;
 using System.Drawing;
@@ -48,6 +51,10 @@ namespace Applicazione
             FormClosed += (s, e) => (page as IEvPage)?.CloseDown();
         }
 
+        public NomiHelper.NomeMaschera Identifier { get; set; }
+
+        public string HelpTopic { get; set; } = string.Empty;
+
         public void SetTitoloBarraInferiore(GbTestiStatici testo, string valore)
         {
             lblBarraInferiore.Text = valore;
@@ -60,6 +67,43 @@ namespace Applicazione
                 return;
             evPage?.Commit();
             DialogResult = DialogResult.OK;
+        }
+    }
+
+    public class CtrlDataElementNew : FrmContainer
+    {
+        public CtrlDataElementNew(Control page, bool disegnaDataElement, bool abilitaIncrementaAliasDistinta, bool creaOrigineCommand)
+            : base(page)
+        {
+        }
+    }
+
+    public class CtrlCerca_DataElements : FrmContainer
+    {
+        public CtrlCerca_DataElements(Control page)
+            : base(page)
+        {
+        }
+
+        public void SetDescrizioneArchivio(string descrizione, string dettaglio)
+        {
+            SetTitoloBarraInferiore(GbTestiStatici.Vuoto, (descrizione + " " + dettaglio).Trim());
+        }
+    }
+
+    public static class NomiHelper
+    {
+        /// <summary>
+        /// The windows the catalogue helpers open, by the item kind they show.
+        /// </summary>
+        public enum NomeMaschera
+        {
+            NESSUNA,
+            DE_ACCESSORIO,
+            DE_AMPLIFICATORE_SAT,
+            DE_AMPLIFICATORE_TV,
+            DE_ANTENNA,
+            ANTENNA_LISTA_SELEZIONE,
         }
     }
 }

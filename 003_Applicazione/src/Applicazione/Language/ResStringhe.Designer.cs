@@ -502,5 +502,41 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString(EncodedStrings.Table.Get(99390), resourceCulture);
             }
         }
+            
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Eliminare l'elemento selezionato?.
+        /// </summary>
+        internal static string MessageConfermaEliminaElemento {
+            get {
+                return ResourceManager.GetString("MessageConfermaEliminaElemento", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Elemento copiato nell'archivio utente..
+        /// </summary>
+        internal static string MessageElementoCopiatoInArchivioUtente {
+            get {
+                return ResourceManager.GetString("MessageElementoCopiatoInArchivioUtente", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a L'elemento è utilizzato nell'impianto e non può essere eliminato..
+        /// </summary>
+        internal static string MessageElementoUtilizzatoNellImpianto {
+            get {
+                return ResourceManager.GetString("MessageElementoUtilizzatoNellImpianto", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a copia.
+        /// </summary>
+        internal static string TestoCopiaOggettoFibraNome {
+            get {
+                return ResourceManager.GetString("TestoCopiaOggettoFibraNome", resourceCulture);
+            }
+        }
     }
 }

@@ -21,7 +21,7 @@ namespace Applicazione.Archivi.Biz
             // element, so the control starts with it already set.
             var newAccessorio = new DeAccessorio
             {
-                TipoArchivio = documento.GetTipoArchivio()
+                TipoArchivio = DataElementHelper.GetTipoArchivio(documento)
             };
 
             using (CtrlAccessorio userControl = new CtrlAccessorio())

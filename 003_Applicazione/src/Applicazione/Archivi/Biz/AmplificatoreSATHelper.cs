@@ -20,7 +20,7 @@ namespace Applicazione.Archivi.Biz
         {
             var newAmplificatoreSAT = new DeAmplificatoreSAT
             {
-                TipoArchivio = documento.GetTipoArchivio()
+                TipoArchivio = DataElementHelper.GetTipoArchivio(documento)
             };
 
             using (var userControl = new CtrlAmplificatoreSAT())

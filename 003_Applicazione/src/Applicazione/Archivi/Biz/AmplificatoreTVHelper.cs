@@ -21,7 +21,7 @@ namespace Applicazione.Archivi.Biz
             // set.
             DeAmplificatoreTV newAmplificatoreTV = new DeAmplificatoreTV
             {
-                TipoArchivio = documento.GetTipoArchivio()
+                TipoArchivio = DataElementHelper.GetTipoArchivio(documento)
             };
 
             using (CtrlAmplificatoreTV userControl = new CtrlAmplificatoreTV())

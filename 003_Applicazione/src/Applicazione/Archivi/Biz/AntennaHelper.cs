@@ -24,7 +24,7 @@ namespace Applicazione.Archivi.Biz
             // shows it from the start.
             var newAntenna = new DeAntenna
             {
-                TipoArchivio = documento.GetTipoArchivio()
+                TipoArchivio = DataElementHelper.GetTipoArchivio(documento)
             };
 
             using (var userControl = new CtrlAntenna())

@@ -9,7 +9,6 @@ namespace Applicazione.Archivi.Biz
 {
 using System;
 using System.Windows.Forms;
-using Applicazione.Commands.DataElements;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlDataElements;
@@ -27,7 +26,7 @@ internal static class CavoHelper
         //numeri riferimento attributi alias in maniera univoca con campo TipoArchivio e progressivo su tutto l'archivio
         dataElement.TipoArchivio = DataElementHelper.GetTipoArchivio(documento);
 
-        using (UserControlArchivioBase ctrlCavo = new CtrlCavo())
+        using (CtrlBaseDataElement ctrlCavo = new CtrlCavo())
         {
             ((CtrlCavo)ctrlCavo).SetData(documento, dataElement, insert: true);
             ctrlCavo.LoadData();
@@ -85,7 +84,7 @@ internal static class CavoHelper
 
     internal static void Visualizza(Documento documento, Applicazione.Archivi.Common.DeCavo dataElement, bool readOnly)
     {
-        using (UserControlArchivioBase ctrlCavo = new CtrlCavo())
+        using (CtrlBaseDataElement ctrlCavo = new CtrlCavo())
         {
             ((CtrlCavo)ctrlCavo).SetData(documento, dataElement, readOnly);
             ctrlCavo.LoadData();

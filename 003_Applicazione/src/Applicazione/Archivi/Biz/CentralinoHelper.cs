@@ -27,7 +27,7 @@ internal static class CentralinoHelper
         //numeri riferimento attributi alias in maniera univoca con campo TipoArchivio e progressivo su tutto l'archivio
         dataElement.TipoArchivio = DataElementHelper.GetTipoArchivio(documento);
 
-        using (UserControlArchivioBase ctrlCentralino = new CtrlCentralino())
+        using (CtrlBaseDataElement ctrlCentralino = new CtrlCentralino())
         {
             ((CtrlCentralino)ctrlCentralino).SetData(documento, dataElement, insert: true);
             ctrlCentralino.LoadData();
@@ -109,7 +109,7 @@ internal static class CentralinoHelper
 
     internal static void Visualizza(Documento documento, DeCentralino dataElement, bool readOnly)
     {
-        using (UserControlArchivioBase ctrlCentralino = new CtrlCentralino())
+        using (CtrlBaseDataElement ctrlCentralino = new CtrlCentralino())
         {
             ((CtrlCentralino)ctrlCentralino).SetData(documento, dataElement, readOnly);
             ctrlCentralino.LoadData();

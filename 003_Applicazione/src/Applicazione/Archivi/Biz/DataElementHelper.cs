@@ -12,10 +12,8 @@
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Biz;
-using Applicazione.Biz.Messaggi;
 using Applicazione.Common.Edges;
 using Applicazione.Common.Nodes;
-using Applicazione.Forms.Ambienti;
 using Applicazione.Global;
 using Applicazione.Language;
 using System;
@@ -33,23 +31,23 @@ namespace Applicazione.Archivi.Biz
     public static class DataElementHelper
     {
         /// <summary>
-        /// Maps the document type to the archive type its elements belong to. DA_CONSEGNARE maps to
-        /// UTENTE and SCHEMA maps to DOCUMENTO_SCHEMA. Every other document type, including any
-        /// added to the enum later, falls through to DOCUMENTO_PREVENTIVO.
+        /// Maps the document type to the archive type its elements belong to. The user archive maps
+        /// to ArchivioUtente and the programme archive to ArchivioProgramma. Every other document,
+        /// a project, falls through to ArchivioDocumento.
         /// </summary>
         internal static DataElement.TipiArchivio GetTipoArchivio(Documento documento)
         {
-            if (documento.TipoDocumento == Documento.TipiDocumento.DA_CONSEGNARE)
+            if (documento.TipoDocumento == Applicazione.Common.TipoArchivio.Utente)
             {
-                return DataElement.TipiArchivio.UTENTE;
+                return DataElement.TipiArchivio.ArchivioUtente;
             }
-            else if (documento.TipoDocumento == Documento.TipiDocumento.SCHEMA)
+            else if (documento.TipoDocumento == Applicazione.Common.TipoArchivio.Programma)
             {
-                return DataElement.TipiArchivio.DOCUMENTO_SCHEMA;
+                return DataElement.TipiArchivio.ArchivioProgramma;
             }
             else
             {
-                return DataElement.TipiArchivio.DOCUMENTO_PREVENTIVO;
+                return DataElement.TipiArchivio.ArchivioDocumento;
             }
         }
 
@@ -66,7 +64,7 @@ namespace Applicazione.Archivi.Biz
             // A fresh GUID makes the user copy a distinct element rather than a second entry with
             // the source's Id.
             newDataElement.Id = Guid.NewGuid().ToString();
-            newDataElement.TipoArchivio = DataElement.TipiArchivio.UTENTE;
+            newDataElement.TipoArchivio = DataElement.TipiArchivio.ArchivioUtente;
 
             // Runs before the Add so the clone enters the catalogue already holding the final
             // image file name chosen by the copy.
@@ -162,7 +160,7 @@ namespace Applicazione.Archivi.Biz
                 // DuplicaDataElement. The archive type is always DOCUMENTO_PREVENTIVO, whatever
                 // GetTipoArchivio would give for this document.
                 DataElement newDataElement = dataElement.Clone() as DataElement;
-                newDataElement.TipoArchivio = DataElement.TipiArchivio.DOCUMENTO_PREVENTIVO;
+                newDataElement.TipoArchivio = DataElement.TipiArchivio.ArchivioDocumento;
 
                 // The source element still carries its own TipoArchivio.
                 // CopiaImmagineInArchivioDocumento uses it to pick the program or user image
@@ -394,7 +392,7 @@ namespace Applicazione.Archivi.Biz
                 // Images come from the program folder unless the source element belongs to
                 // AMBIENTE_UTENTE, in which case the user image folder is used.
                 String pathFolderSource = PathManager.FolderPathImmaginiProgramma;
-                if (deSource.TipoArchivio == DataElement.TipiArchivio.AMBIENTE_UTENTE)
+                if (deSource.TipoArchivio == DataElement.TipiArchivio.ArchivioUtente)
                 {
                     pathFolderSource = PathManager.FolderPathImmaginiUtente;
                 }
@@ -520,120 +518,120 @@ namespace Applicazione.Archivi.Biz
         /// <summary>
         /// Opens the type-specific selection through that type's helper and returns what the helper
         /// returns. The current selection and the filter are passed on. The selection is cast with
-        /// "as", so a selection of a different type reaches the helper as null. Types with no case
-        /// return null without opening anything.
+        /// "as", so a selection of a different type reaches the helper as null. The pick is brought
+        /// into the document's archive. Types with no case return null without opening anything.
         /// </summary>
         internal static DataElement SelezionaDataElement(Documento documento, DataElement dataElementSelezionato, DataElement.Tipi tipoElemento, Filtro filtro)
         {
             switch (tipoElemento)
             {
                 case DataElement.Tipi.ACCESSORIO:
-                    return AccessorioHelper.Seleziona(documento, dataElementSelezionato as DeAccessorio, filtro);
+                    return AccessorioHelper.Seleziona(documento, dataElementSelezionato as DeAccessorio, filtro, true);
                 case DataElement.Tipi.AMPLIFICATORE_SAT:
-                    return AmplificatoreSATHelper.Seleziona(documento, dataElementSelezionato as DeAmplificatoreSAT, filtro);
+                    return AmplificatoreSATHelper.Seleziona(documento, dataElementSelezionato as DeAmplificatoreSAT, filtro, true);
                 case DataElement.Tipi.AMPLIFICATORE_TV:
-                    return AmplificatoreTVHelper.Seleziona(documento, dataElementSelezionato as DeAmplificatoreTV, filtro);
+                    return AmplificatoreTVHelper.Seleziona(documento, dataElementSelezionato as DeAmplificatoreTV, filtro, true);
                 case DataElement.Tipi.ANTENNA:
-                    return AntennaHelper.Seleziona(documento, dataElementSelezionato as DeAntenna, filtro);
+                    return AntennaHelper.Seleziona(documento, dataElementSelezionato as DeAntenna, filtro, true);
                 case DataElement.Tipi.CAVO:
-                    return CavoHelper.Seleziona(documento, dataElementSelezionato as DeCavo, filtro);
+                    return CavoHelper.Seleziona(documento, dataElementSelezionato as DeCavo, filtro, true);
                 case DataElement.Tipi.CENTRALINO:
-                    return CentralinoHelper.Seleziona(documento, dataElementSelezionato as DeCentralino, filtro);
+                    return CentralinoHelper.Seleziona(documento, dataElementSelezionato as DeCentralino, filtro, true);
                 case DataElement.Tipi.DERIVATORE:
-                    return DerivatoreHelper.Seleziona(documento, dataElementSelezionato as DeDerivatore, filtro);
+                    return DerivatoreHelper.Seleziona(documento, dataElementSelezionato as DeDerivatore, filtro, true);
                 case DataElement.Tipi.DERIVATORE_OTTICO:
-                    return DerivatoreOtticoHelper.Seleziona(documento, dataElementSelezionato as DeDerivatoreOttico, filtro);
+                    return DerivatoreOtticoHelper.Seleziona(documento, dataElementSelezionato as DeDerivatoreOttico, filtro, true);
                 case DataElement.Tipi.DIVISORE:
-                    return DivisoreHelper.Seleziona(documento, dataElementSelezionato as DeDivisore, filtro);
+                    return DivisoreHelper.Seleziona(documento, dataElementSelezionato as DeDivisore, filtro, true);
                 case DataElement.Tipi.DIVISORE_OTTICO:
-                    return DivisoreOtticoHelper.Seleziona(documento, dataElementSelezionato as DeDivisoreOttico, filtro);
+                    return DivisoreOtticoHelper.Seleziona(documento, dataElementSelezionato as DeDivisoreOttico, filtro, true);
                 case DataElement.Tipi.FIBRA_OTTICA:
-                    return FibraOtticaHelper.Seleziona(documento, dataElementSelezionato as DeFibraOttica, filtro);
+                    return FibraOtticaHelper.Seleziona(documento, dataElementSelezionato as DeFibraOttica, filtro, true);
                 case DataElement.Tipi.LNB:
-                    return LNBHelper.Seleziona(documento, dataElementSelezionato as DeLNB, filtro);
+                    return LNBHelper.Seleziona(documento, dataElementSelezionato as DeLNB, filtro, true);
                 case DataElement.Tipi.LNB_OTTICO:
-                    return LNBOtticoHelper.Seleziona(documento, dataElementSelezionato as DeLNBOttico, filtro);
+                    return LNBOtticoHelper.Seleziona(documento, dataElementSelezionato as DeLNBOttico, filtro, true);
                 case DataElement.Tipi.MIX_DEMIX:
-                    return MixDemixHelper.Seleziona(documento, dataElementSelezionato as DeMixDemix, filtro);
+                    return MixDemixHelper.Seleziona(documento, dataElementSelezionato as DeMixDemix, filtro, true);
                 case DataElement.Tipi.PARABOLA:
-                    return ParabolaHelper.Seleziona(documento, dataElementSelezionato as DeParabola, filtro);
+                    return ParabolaHelper.Seleziona(documento, dataElementSelezionato as DeParabola, filtro, true);
                 case DataElement.Tipi.PRESA:
-                    return PresaHelper.Seleziona(documento, dataElementSelezionato as DePresa, filtro);
+                    return PresaHelper.Seleziona(documento, dataElementSelezionato as DePresa, filtro, true);
                 case DataElement.Tipi.RICEVITORE_OTTICO:
-                    return RicevitoreOtticoHelper.Seleziona(documento, dataElementSelezionato as DeRicevitoreOttico, filtro);
+                    return RicevitoreOtticoHelper.Seleziona(documento, dataElementSelezionato as DeRicevitoreOttico, filtro, true);
                 case DataElement.Tipi.SWITCH:
-                    return SwitchHelper.Seleziona(documento, dataElementSelezionato as DeSwitch, filtro);
+                    return SwitchHelper.Seleziona(documento, dataElementSelezionato as DeSwitch, filtro, true);
                 case DataElement.Tipi.TRASMETTITORE_OTTICO:
-                    return TrasmettitoreOtticoHelper.Seleziona(documento, dataElementSelezionato as DeTrasmettitoreOttico, filtro);
+                    return TrasmettitoreOtticoHelper.Seleziona(documento, dataElementSelezionato as DeTrasmettitoreOttico, filtro, true);
                 default:
                     return null;
             }
         }
 
         /// <summary>
-        /// Shows the element through the helper for its own TipoElemento, which must therefore be
-        /// set. Types with no case do nothing.
+        /// Shows the element, read-only, through the helper for its own TipoElemento, which must
+        /// therefore be set. Types with no case do nothing.
         /// </summary>
         internal static void VisualizzaDataElement(Documento documento, DataElement dataElementSelezionato)
         {
             switch (dataElementSelezionato.TipoElemento)
             {
                 case DataElement.Tipi.ACCESSORIO:
-                    AccessorioHelper.Visualizza(documento, dataElementSelezionato as DeAccessorio);
+                    AccessorioHelper.Visualizza(documento, dataElementSelezionato as DeAccessorio, true);
                     break;
                 case DataElement.Tipi.AMPLIFICATORE_SAT:
-                    AmplificatoreSATHelper.Visualizza(documento, dataElementSelezionato as DeAmplificatoreSAT);
+                    AmplificatoreSATHelper.Visualizza(documento, dataElementSelezionato as DeAmplificatoreSAT, true);
                     break;
                 case DataElement.Tipi.AMPLIFICATORE_TV:
-                    AmplificatoreTVHelper.Visualizza(documento, dataElementSelezionato as DeAmplificatoreTV);
+                    AmplificatoreTVHelper.Visualizza(documento, dataElementSelezionato as DeAmplificatoreTV, true);
                     break;
                 case DataElement.Tipi.ANTENNA:
-                    AntennaHelper.Visualizza(documento, dataElementSelezionato as DeAntenna);
+                    AntennaHelper.Visualizza(documento, dataElementSelezionato as DeAntenna, true);
                     break;
                 case DataElement.Tipi.CAVO:
-                    CavoHelper.Visualizza(documento, dataElementSelezionato as DeCavo);
+                    CavoHelper.Visualizza(documento, dataElementSelezionato as DeCavo, true);
                     break;
                 case DataElement.Tipi.CENTRALINO:
-                    CentralinoHelper.Visualizza(documento, dataElementSelezionato as DeCentralino);
+                    CentralinoHelper.Visualizza(documento, dataElementSelezionato as DeCentralino, true);
                     break;
                 case DataElement.Tipi.DERIVATORE:
-                    DerivatoreHelper.Visualizza(documento, dataElementSelezionato as DeDerivatore);
+                    DerivatoreHelper.Visualizza(documento, dataElementSelezionato as DeDerivatore, true);
                     break;
                 case DataElement.Tipi.DERIVATORE_OTTICO:
-                    DerivatoreOtticoHelper.Visualizza(documento, dataElementSelezionato as DeDerivatoreOttico);
+                    DerivatoreOtticoHelper.Visualizza(documento, dataElementSelezionato as DeDerivatoreOttico, true);
                     break;
                 case DataElement.Tipi.DIVISORE:
-                    DivisoreHelper.Visualizza(documento, dataElementSelezionato as DeDivisore);
+                    DivisoreHelper.Visualizza(documento, dataElementSelezionato as DeDivisore, true);
                     break;
                 case DataElement.Tipi.DIVISORE_OTTICO:
-                    DivisoreOtticoHelper.Visualizza(documento, dataElementSelezionato as DeDivisoreOttico);
+                    DivisoreOtticoHelper.Visualizza(documento, dataElementSelezionato as DeDivisoreOttico, true);
                     break;
                 case DataElement.Tipi.FIBRA_OTTICA:
-                    FibraOtticaHelper.Visualizza(documento, dataElementSelezionato as DeFibraOttica);
+                    FibraOtticaHelper.Visualizza(documento, dataElementSelezionato as DeFibraOttica, true);
                     break;
                 case DataElement.Tipi.LNB:
-                    LNBHelper.Visualizza(documento, dataElementSelezionato as DeLNB);
+                    LNBHelper.Visualizza(documento, dataElementSelezionato as DeLNB, true);
                     break;
                 case DataElement.Tipi.LNB_OTTICO:
-                    LNBOtticoHelper.Visualizza(documento, dataElementSelezionato as DeLNBOttico);
+                    LNBOtticoHelper.Visualizza(documento, dataElementSelezionato as DeLNBOttico, true);
                     break;
                 case DataElement.Tipi.MIX_DEMIX:
-                    MixDemixHelper.Visualizza(documento, dataElementSelezionato as DeMixDemix);
+                    MixDemixHelper.Visualizza(documento, dataElementSelezionato as DeMixDemix, true);
                     break;
                 case DataElement.Tipi.PARABOLA:
-                    ParabolaHelper.Visualizza(documento, dataElementSelezionato as DeParabola);
+                    ParabolaHelper.Visualizza(documento, dataElementSelezionato as DeParabola, true);
                     break;
                 case DataElement.Tipi.PRESA:
-                    PresaHelper.Visualizza(documento, dataElementSelezionato as DePresa);
+                    PresaHelper.Visualizza(documento, dataElementSelezionato as DePresa, true);
                     break;
                 case DataElement.Tipi.RICEVITORE_OTTICO:
-                    RicevitoreOtticoHelper.Visualizza(documento, dataElementSelezionato as DeRicevitoreOttico);
+                    RicevitoreOtticoHelper.Visualizza(documento, dataElementSelezionato as DeRicevitoreOttico, true);
                     break;
                 case DataElement.Tipi.SWITCH:
-                    SwitchHelper.Visualizza(documento, dataElementSelezionato as DeSwitch);
+                    SwitchHelper.Visualizza(documento, dataElementSelezionato as DeSwitch, true);
                     break;
                 case DataElement.Tipi.TRASMETTITORE_OTTICO:
-                    TrasmettitoreOtticoHelper.Visualizza(documento, dataElementSelezionato as DeTrasmettitoreOttico);
+                    TrasmettitoreOtticoHelper.Visualizza(documento, dataElementSelezionato as DeTrasmettitoreOttico, true);
                     break;
             }
         }
@@ -908,10 +906,10 @@ namespace Applicazione.Archivi.Biz
             {
                 // Only the DOCUMENTO_PREVENTIVO tag counts as already belonging to the document.
                 // An item tagged DOCUMENTO_SCHEMA is cloned like a catalogue item.
-                if (item.TipoArchivio != DataElement.TipiArchivio.DOCUMENTO_PREVENTIVO)
+                if (item.TipoArchivio != DataElement.TipiArchivio.ArchivioDocumento)
                 {
                     DeAntenna newdeAntenna = item.Clone() as DeAntenna;
-                    newdeAntenna.TipoArchivio = DataElement.TipiArchivio.DOCUMENTO_PREVENTIVO;
+                    newdeAntenna.TipoArchivio = DataElement.TipiArchivio.ArchivioDocumento;
 
                     CopiaImmagineInArchivioDocumento(documento, item, newdeAntenna);
 
@@ -938,10 +936,10 @@ namespace Applicazione.Archivi.Biz
             List<DeSwitch> result = new List<DeSwitch>();
             foreach (DeSwitch item in switches)
             {
-                if (item.TipoArchivio != DataElement.TipiArchivio.DOCUMENTO_PREVENTIVO)
+                if (item.TipoArchivio != DataElement.TipiArchivio.ArchivioDocumento)
                 {
                     DeSwitch newdeSwitch = item.Clone() as DeSwitch;
-                    newdeSwitch.TipoArchivio = DataElement.TipiArchivio.DOCUMENTO_PREVENTIVO;
+                    newdeSwitch.TipoArchivio = DataElement.TipiArchivio.ArchivioDocumento;
 
                     CopiaImmagineInArchivioDocumento(documento, item, newdeSwitch);
 

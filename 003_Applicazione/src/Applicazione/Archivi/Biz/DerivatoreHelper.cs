@@ -8,7 +8,6 @@ namespace Applicazione.Archivi.Biz
 {
 using System;
 using System.Windows.Forms;
-using Applicazione.Commands.DataElements;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlDataElements;
@@ -26,7 +25,7 @@ internal static class DerivatoreHelper
         //numeri riferimento attributi alias in maniera univoca con campo TipoArchivio e progressivo su tutto l'archivio
         dataElement.TipoArchivio = DataElementHelper.GetTipoArchivio(documento);
 
-        using (UserControlArchivioBase ctrlDerivatore = new CtrlDerivatore())
+        using (CtrlBaseDataElement ctrlDerivatore = new CtrlDerivatore())
         {
             ((CtrlDerivatore)ctrlDerivatore).SetData(documento, dataElement, insert: true);
             ctrlDerivatore.LoadData();
@@ -83,7 +82,7 @@ internal static class DerivatoreHelper
 
     internal static void Visualizza(Documento documento, Applicazione.Archivi.Common.DeDerivatore dataElement, bool readOnly)
     {
-        using (UserControlArchivioBase ctrlDerivatore = new CtrlDerivatore())
+        using (CtrlBaseDataElement ctrlDerivatore = new CtrlDerivatore())
         {
             ((CtrlDerivatore)ctrlDerivatore).SetData(documento, dataElement, readOnly);
             ctrlDerivatore.LoadData();

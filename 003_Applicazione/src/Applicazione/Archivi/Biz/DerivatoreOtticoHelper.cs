@@ -26,7 +26,7 @@ internal static class DerivatoreOtticoHelper
         //numeri riferimento attributi alias in maniera univoca con campo TipoArchivio e progressivo su tutto l'archivio
         dataElement.TipoArchivio = DataElementHelper.GetTipoArchivio(documento);
 
-        using (UserControlArchivioBase ctrlDerivatoreOttico = new CtrlDerivatoreOttico())
+        using (CtrlBaseDataElement ctrlDerivatoreOttico = new CtrlDerivatoreOttico())
         {
             ((CtrlDerivatoreOttico)ctrlDerivatoreOttico).SetData(documento, dataElement, insert: true);
             ctrlDerivatoreOttico.LoadData();
@@ -82,7 +82,7 @@ internal static class DerivatoreOtticoHelper
 
     internal static void Visualizza(Documento documento, DeDerivatoreOttico dataElement, bool readOnly)
     {
-        using (UserControlArchivioBase ctrlDerivatoreOttico = new CtrlDerivatoreOttico())
+        using (CtrlBaseDataElement ctrlDerivatoreOttico = new CtrlDerivatoreOttico())
         {
             ((CtrlDerivatoreOttico)ctrlDerivatoreOttico).SetData(documento, dataElement, readOnly);
             ctrlDerivatoreOttico.LoadData();

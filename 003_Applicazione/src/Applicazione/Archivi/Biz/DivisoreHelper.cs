@@ -8,7 +8,6 @@ namespace Applicazione.Archivi.Biz
 {
 using System;
 using System.Windows.Forms;
-using Applicazione.Commands.DataElements;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlDataElements;
@@ -26,7 +25,7 @@ internal static class DivisoreHelper
         //numeri riferimento attributi alias in maniera univoca con campo TipoArchivio e progressivo su tutto l'archivio
         dataElement.TipoArchivio = DataElementHelper.GetTipoArchivio(documento);
 
-        using (UserControlArchivioBase ctrlDivisore = new CtrlDivisore())
+        using (CtrlBaseDataElement ctrlDivisore = new CtrlDivisore())
         {
             ((CtrlDivisore)ctrlDivisore).SetData(documento, dataElement, insert: true);
             ctrlDivisore.LoadData();
@@ -83,7 +82,7 @@ internal static class DivisoreHelper
 
     internal static void Visualizza(Documento documento, DeDivisore dataElement, bool readOnly)
     {
-        using (UserControlArchivioBase ctrlDivisore = new CtrlDivisore())
+        using (CtrlBaseDataElement ctrlDivisore = new CtrlDivisore())
         {
             ((CtrlDivisore)ctrlDivisore).SetData(documento, dataElement, readOnly);
             ctrlDivisore.LoadData();

@@ -6,7 +6,6 @@
  * has no default splitter yet, and stores the choice back on the plant.
  */
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.Common.Interfaces;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlDataElements;

@@ -6,7 +6,6 @@
  * plant.
  */
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.Common.Interfaces;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlDataElements;
