@@ -9,7 +9,7 @@ using Applicazione.Archivi.Common.Editors;
 using Applicazione.Language;
 using System.ServiceModel;
 using Applicazione.Global.Core.Static;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global.RegistrazioneFunzioni;
 using Applicazione.Common;
 

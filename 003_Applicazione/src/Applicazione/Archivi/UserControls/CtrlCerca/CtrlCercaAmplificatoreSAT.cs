@@ -13,7 +13,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using ADF.UserControls;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using DevExpress.XtraEditors;
 using Applicazione.Biz;
 using Applicazione.Archivi.Biz;

@@ -17,7 +17,7 @@ using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.UserControls.DataEditor;
 using Applicazione.Biz;
 using Applicazione.Common;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global;
 using Applicazione.Language;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;

@@ -16,7 +16,7 @@ using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Archivi.UserControls.Op;
 using Applicazione.Biz;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 

@@ -17,7 +17,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ADF.UserControls;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Archivi.Filtri;
 using System.Collections.Generic;
 

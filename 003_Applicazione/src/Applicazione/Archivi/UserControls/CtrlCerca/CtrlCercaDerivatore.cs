@@ -17,7 +17,7 @@ using Applicazione.Archivi.UserControls.CtrlDataElement;
 using Applicazione.Biz;
 using ADF.BusinessFunctions;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Archivi.UserControls.GridExt;
 using System.Drawing;

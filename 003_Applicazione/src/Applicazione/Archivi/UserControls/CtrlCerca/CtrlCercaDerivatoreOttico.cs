@@ -16,7 +16,7 @@ using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Biz;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using Applicazione.Resources;

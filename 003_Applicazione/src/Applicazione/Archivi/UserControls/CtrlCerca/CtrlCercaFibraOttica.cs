@@ -10,7 +10,7 @@
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Biz;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global;
 using Applicazione.Resources;
 using Applicazione.Archivi.Filtri;

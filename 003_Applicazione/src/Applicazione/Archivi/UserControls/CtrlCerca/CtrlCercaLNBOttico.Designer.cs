@@ -3,7 +3,7 @@ using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Biz;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using System;
 using System.Collections.Generic;

@@ -17,7 +17,7 @@ using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Resources;
 using Applicazione.Language;
 using Applicazione.Biz;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 

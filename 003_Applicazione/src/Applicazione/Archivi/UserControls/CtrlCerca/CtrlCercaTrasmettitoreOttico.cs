@@ -12,7 +12,7 @@ using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Biz;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using Applicazione.Resources;
