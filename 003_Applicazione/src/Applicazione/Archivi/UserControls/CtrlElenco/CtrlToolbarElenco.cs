@@ -1,11 +1,10 @@
 /*
  * Toolbar control whose designer part creates six icon buttons in a row and exposes them as
- * internal fields.
+ * internal fields. SetButtonsState enables them for the list shown: adding needs a list that may
+ * be edited, deleting and duplicating also need a row, details and export need a row, and copying
+ * to the user archive needs a row from another archive than the user's own.
  */
 using System.Windows.Forms;
-using Alma.Common_NIC31.Interfaces;
-using Applicazione.Archivi.BLL.Utility;
-using DevExpress.Data.Mask;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 
@@ -18,6 +17,17 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // Must run before any button field is used, since the buttons stay null until it
             // creates them.
             InitializeComponent();
+        }
+
+        public void SetButtonsState(Applicazione.Common.TipoArchivio tipoDocumento, int numeroRighe, bool readOnly)
+        {
+            bool righe = numeroRighe > 0;
+            btnAdd.Enabled = !readOnly;
+            btnDel.Enabled = !readOnly && righe;
+            btnDuplica.Enabled = !readOnly && righe;
+            btnVisualizzaDettagli.Enabled = righe;
+            btnEsportaExcel.Enabled = righe;
+            btnCopiaInArchivioUtente.Enabled = righe && tipoDocumento != Applicazione.Common.TipoArchivio.Utente;
         }
     }
 }
