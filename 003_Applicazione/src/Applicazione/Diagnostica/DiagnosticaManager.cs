@@ -32,9 +32,9 @@ namespace Applicazione.Diagnostica
         internal RisultatoDiagnostica AvviaDiagnostica()
         {
             List<Segnalazione> ret = new List<Segnalazione>();
-            // The foreach casts every node whose Type is B_SWITCH to NodeSwitch, so such a node of
+            // The foreach casts every node whose Type is SWITCH to NodeSwitch, so such a node of
             // another class throws InvalidCastException.
-            foreach (NodeSwitch node in impianto.GetNodes().FindAll(x => x.Type == Node.ENodeObject.B_SWITCH))
+            foreach (NodeSwitch node in impianto.GetNodes().FindAll(x => x.Type == Node.Types.SWITCH))
             {
                 if (node.InSaturazione)
                 {
@@ -63,7 +63,7 @@ namespace Applicazione.Diagnostica
                 }
             }
 
-            foreach (NodePresa node in impianto.GetNodes().FindAll(x => x.Type == Node.ENodeObject.B_PRESA))
+            foreach (NodePresa node in impianto.GetNodes().FindAll(x => x.Type == Node.Types.PRESA))
             {
                 // LowLevels wins: an outlet gets P004 or else F003, never both.
                 if (node != null && !node.LevelsOK)
