@@ -35,7 +35,10 @@ namespace Applicazione.Common
         {
             TV_SAT,
             SAT,
-            TV
+            TV,
+            FTTH_SAT_TV = TV_SAT,
+            FTTH_SAT = SAT,
+            FTTH_TV = TV
         }
         /// <summary>
         /// Chooses the multiswitch filter in GetSwitches for fibre distribution: SCR keeps switches
