@@ -12,7 +12,11 @@ namespace VectorDraw.Professional.vdPrimaries
     public abstract class vdFigure : vdPrimary
     {
         public vdColor PenColor { get; set; } = new vdColor();
-        public vdLayer Layer { get; set; }
+        private vdLayer layer;
+
+        /// <summary>The figure's layer; a figure given none is on the document's active layer.</summary>
+        public vdLayer Layer { get { return layer ?? Document?.ActiveLayer; } set { layer = value; } }
+
         public vdLineType LineType { get; set; }
         public VdConstLineWeight LineWeight { get; set; } = VdConstLineWeight.ByLayer;
         public bool visibility { get; set; } = true;
@@ -68,8 +72,6 @@ namespace VectorDraw.Professional.vdPrimaries
     {
         public vdBlock() { Entities = new vdEntities(); Origin = new gPoint(); }
 
-        public vdBlock(vdDocument document) : this() { SetUnRegisterDocument(document); }
-
         public string Name { get; set; }
         public vdEntities Entities { get; private set; }
         public gPoint Origin { get; set; }
@@ -81,7 +83,6 @@ namespace VectorDraw.Professional.vdPrimaries
     {
         public string Name { get; set; }
         public bool Lock { get; set; }
-        public bool Frozen { get; set; }
         public vdColor PenColor { get; set; } = new vdColor(Color.Black);
     }
 
@@ -122,7 +123,6 @@ namespace VectorDraw.Professional.vdPrimaries
             Printer = new vdPrint(this);
         }
 
-        public string Name { get; set; }
         public vdEntities Entities { get; private set; }
         public Color BkColorEx { get; set; } = Color.White;
         public vdRender Render { get; private set; }
