@@ -80,7 +80,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
                 SmallImages = imageCollection
             };
 
-            Biz.ComboFiller.FillArchivioOrigine(riCmbArchivioOrigine, imageCollection);
+            Applicazione.Biz.ComboFiller.FillArchivioOrigine(riCmbArchivioOrigine, imageCollection);
         }
 
         protected void MakeVisibleAllColumns()
