@@ -28,7 +28,7 @@ internal static class CavoHelper
 
         using (CtrlBaseDataElement ctrlCavo = new CtrlCavo())
         {
-            ((CtrlCavo)ctrlCavo).SetData(documento, dataElement, insert: true);
+            ((CtrlCavo)ctrlCavo).SetData(documento, dataElement, false);
             ctrlCavo.LoadData();
             // Unlike the Aggiungi methods of the other helpers except DivisoreHelper, this passes
             // disegnaDataElement as true.

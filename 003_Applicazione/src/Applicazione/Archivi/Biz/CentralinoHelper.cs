@@ -29,7 +29,7 @@ internal static class CentralinoHelper
 
         using (CtrlBaseDataElement ctrlCentralino = new CtrlCentralino())
         {
-            ((CtrlCentralino)ctrlCentralino).SetData(documento, dataElement, insert: true);
+            ((CtrlCentralino)ctrlCentralino).SetData(documento, dataElement, false);
             ctrlCentralino.LoadData();
             // Among these helpers, only this Aggiungi passes creaOrigineCommand as true.
             using (CtrlDataElementNew ctrlDataElementNew = new CtrlDataElementNew(ctrlCentralino, disegnaDataElement: false, abilitaIncrementaAliasDistinta: false, creaOrigineCommand: true))

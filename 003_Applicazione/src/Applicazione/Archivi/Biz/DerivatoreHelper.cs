@@ -27,7 +27,7 @@ internal static class DerivatoreHelper
 
         using (CtrlBaseDataElement ctrlDerivatore = new CtrlDerivatore())
         {
-            ((CtrlDerivatore)ctrlDerivatore).SetData(documento, dataElement, insert: true);
+            ((CtrlDerivatore)ctrlDerivatore).SetData(documento, dataElement, false);
             ctrlDerivatore.LoadData();
             using (CtrlDataElementNew ctrlDataElementNew = new CtrlDataElementNew(ctrlDerivatore, disegnaDataElement: false, abilitaIncrementaAliasDistinta: false, creaOrigineCommand: false))
             {

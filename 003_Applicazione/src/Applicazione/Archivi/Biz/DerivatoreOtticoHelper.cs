@@ -28,7 +28,7 @@ internal static class DerivatoreOtticoHelper
 
         using (CtrlBaseDataElement ctrlDerivatoreOttico = new CtrlDerivatoreOttico())
         {
-            ((CtrlDerivatoreOttico)ctrlDerivatoreOttico).SetData(documento, dataElement, insert: true);
+            ((CtrlDerivatoreOttico)ctrlDerivatoreOttico).SetData(documento, dataElement, false);
             ctrlDerivatoreOttico.LoadData();
             using (CtrlDataElementNew ctrlDataElementNew = new CtrlDataElementNew(ctrlDerivatoreOttico, disegnaDataElement: false, abilitaIncrementaAliasDistinta: false, creaOrigineCommand: false))
             {

@@ -27,7 +27,7 @@ internal static class DivisoreHelper
 
         using (CtrlBaseDataElement ctrlDivisore = new CtrlDivisore())
         {
-            ((CtrlDivisore)ctrlDivisore).SetData(documento, dataElement, insert: true);
+            ((CtrlDivisore)ctrlDivisore).SetData(documento, dataElement, false);
             ctrlDivisore.LoadData();
             // disegnaDataElement is true here, as in CavoHelper.Aggiungi, but false in Visualizza.
             using (CtrlDataElementNew ctrlDataElementNew = new CtrlDataElementNew(ctrlDivisore, disegnaDataElement: true, abilitaIncrementaAliasDistinta: false, creaOrigineCommand: false))

@@ -93,6 +93,11 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
         /// <param name="documento"></param>
         /// <param name="accessorio"></param>
         /// <param name="readOnly"></param>
+        /// <summary>
+        /// The element given to SetData, which Commit updates; the helpers add it to the archive.
+        /// </summary>
+        public DataElement DataElement => accessorio;
+
         public void SetData(
             Documento documento,
             DeAccessorio accessorio,

@@ -309,6 +309,11 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 		/// the shared element. readOnly is only stored here and reaches the editors in the next
 		/// LoadData.
 		/// </summary>
+		/// <summary>
+		/// The element given to SetData, which Commit updates; the helpers add it to the archive.
+		/// </summary>
+		public DataElement DataElement => amplificatoreSAT;
+
 		public void SetData(Documento documento, DeAmplificatoreSAT amplificatoreSAT, bool readOnly) {
 			this.amplificatoreSAT = amplificatoreSAT;
 			this.amplificatoreSATClone = this.amplificatoreSAT.Clone() as DeAmplificatoreSAT;

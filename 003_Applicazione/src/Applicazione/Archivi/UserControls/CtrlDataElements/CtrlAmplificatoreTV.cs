@@ -118,6 +118,15 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             amplificatoreTV.Copy(amplificatoreTVClone);
         }
 
+        /// <summary>
+
+        /// The element given to SetData, which Commit updates; the helpers add it to the archive.
+
+        /// </summary>
+
+        public DataElement DataElement => amplificatoreTV;
+
+
         public void SetData(Documento documento, DeAmplificatoreTV amplificatoreTV, bool readOnly)
         {
             this.amplificatoreTV = amplificatoreTV;

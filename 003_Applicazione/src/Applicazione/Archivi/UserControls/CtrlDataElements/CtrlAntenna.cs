@@ -168,6 +168,11 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     /// <summary>
     /// Permette di assegnare un documento esterno di cui viene gestito primario 
     /// </summary>
+    /// <summary>
+    /// The element given to SetData, which Commit updates; the helpers add it to the archive.
+    /// </summary>
+    public DataElement DataElement => antenna;
+
     public void SetData(Documento documento, DeAntenna antenna, bool readOnly)
     {
       // The source serves only as the target of Copy in Commit; every edit goes to the clone until
