@@ -27,9 +27,9 @@ internal static class CentralinoHelper
         //numeri riferimento attributi alias in maniera univoca con campo TipoArchivio e progressivo su tutto l'archivio
         dataElement.TipoArchivio = DataElementHelper.GetTipoArchivio(documento);
 
-        using (UserControlArchivioBase ctrlCentralino = new CtrlCentralino())
+        using (CtrlBaseDataElement ctrlCentralino = new CtrlCentralino())
         {
-            ((CtrlCentralino)ctrlCentralino).SetData(documento, dataElement, insert: true);
+            ((CtrlCentralino)ctrlCentralino).SetData(documento, dataElement, false);
             ctrlCentralino.LoadData();
             // Among these helpers, only this Aggiungi passes creaOrigineCommand as true.
             using (CtrlDataElementNew ctrlDataElementNew = new CtrlDataElementNew(ctrlCentralino, disegnaDataElement: false, abilitaIncrementaAliasDistinta: false, creaOrigineCommand: true))
@@ -109,7 +109,7 @@ internal static class CentralinoHelper
 
     internal static void Visualizza(Documento documento, DeCentralino dataElement, bool readOnly)
     {
-        using (UserControlArchivioBase ctrlCentralino = new CtrlCentralino())
+        using (CtrlBaseDataElement ctrlCentralino = new CtrlCentralino())
         {
             ((CtrlCentralino)ctrlCentralino).SetData(documento, dataElement, readOnly);
             ctrlCentralino.LoadData();
