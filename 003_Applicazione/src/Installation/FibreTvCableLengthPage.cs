@@ -1,10 +1,8 @@
 namespace Installation {
     using DevExpress.Utils;
-    using DevExpress.Utils.Controls;
     using DevExpress.XtraBars.Docking;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraEditors.Repository;
     using System;
     using System.ComponentModel;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.Data.Filtering;
 
 namespace Installation
 {

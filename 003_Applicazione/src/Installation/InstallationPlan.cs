@@ -4,7 +4,6 @@ using System.Drawing.Drawing2D;
 
 
 using DevExpress.XtraEditors;
-using DevExpress.Accessibility;
 using DevExpress.XtraRichEdit;
 
 using DevExpress.XtraVerticalGrid.Rows;

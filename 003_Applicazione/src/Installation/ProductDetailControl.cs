@@ -6,7 +6,6 @@ namespace Installation {
     using System.Xml.Schema;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
 
     public class ProductDetailControl : WizardPageBase {

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 namespace Installation
 {
     partial class SatelliteSettingsPanel

@@ -1,5 +1,4 @@
 using DevExpress.Utils;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms; 
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.ViewInfo;
 
 namespace Installation
 {
