@@ -1,7 +1,7 @@
 /*
  * The reads and writes that the plant's classes call on their XML nodes. Attributes are written and
  * read with the invariant culture through XmlNodeHelper; AddTextNode and GetTextNode keep a value as
- * the text of a child element. AttributeValue and GetAttributeValue give an XmlValue that the caller
+ * the text of a child element; ids (AddAttributeGuid, GetAttributeGuid, GetId) are attribute text. AttributeValue and GetAttributeValue give an XmlAttributeValue that the caller
  * assigns to the type it stores (text, integer, number or flag); a missing attribute reads as 0,
  * false or an empty string.
  */
@@ -10,7 +10,7 @@ using System.Xml;
 
 namespace Applicazione
 {
-    public static class XmlNodeExtensions
+    public static class XmlNodeAttributeExtensions
     {
         public static XmlElement CreateElement(this XmlNode xmlNode, string name)
         {
@@ -23,9 +23,9 @@ namespace Applicazione
 
         public static void AppendAttribute(this XmlNode xmlNode, string name, object value) => XmlNodeHelper.SetAttribute(xmlNode, name, value);
 
-        public static XmlValue AttributeValue(this XmlNode xmlNode, string name) => new XmlValue(XmlNodeHelper.GetAttributeString(xmlNode, name));
+        public static XmlAttributeValue AttributeValue(this XmlNode xmlNode, string name) => new XmlAttributeValue(XmlNodeHelper.GetAttributeString(xmlNode, name));
 
-        public static XmlValue GetAttributeValue(this XmlNode xmlNode, string name) => AttributeValue(xmlNode, name);
+        public static XmlAttributeValue GetAttributeValue(this XmlNode xmlNode, string name) => AttributeValue(xmlNode, name);
 
         public static string GetString(this XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeString(xmlNode, name);
 
@@ -39,35 +39,41 @@ namespace Applicazione
         }
 
         public static string GetTextNode(this XmlNode xmlNode, string name) => xmlNode[name]?.InnerText ?? string.Empty;
+
+        public static void AddAttributeGuid(this XmlNode xmlNode, string name, object id) => XmlNodeHelper.SetAttribute(xmlNode, name, id);
+
+        public static string GetAttributeGuid(this XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeString(xmlNode, name);
+
+        public static string GetId(this XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeString(xmlNode, name);
     }
 
     /// <summary>
     /// The text of an attribute, converted to the type it is assigned to.
     /// </summary>
-    public struct XmlValue
+    public struct XmlAttributeValue
     {
         private readonly string text;
 
-        public XmlValue(string text)
+        public XmlAttributeValue(string text)
         {
             this.text = text ?? string.Empty;
         }
 
-        public static implicit operator string(XmlValue value) => value.text;
+        public static implicit operator string(XmlAttributeValue value) => value.text;
 
-        public static implicit operator int(XmlValue value)
+        public static implicit operator int(XmlAttributeValue value)
         {
             int.TryParse(value.text, NumberStyles.Integer, CultureInfo.InvariantCulture, out int result);
             return result;
         }
 
-        public static implicit operator double(XmlValue value)
+        public static implicit operator double(XmlAttributeValue value)
         {
             double.TryParse(value.text, NumberStyles.Float, CultureInfo.InvariantCulture, out double result);
             return result;
         }
 
-        public static implicit operator bool(XmlValue value)
+        public static implicit operator bool(XmlAttributeValue value)
         {
             bool.TryParse(value.text, out bool result);
             return result;
