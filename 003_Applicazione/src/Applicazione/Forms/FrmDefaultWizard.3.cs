@@ -10,6 +10,10 @@ namespace Applicazione.Forms
 {
     public partial class FrmDefaultWizard
     {
+        private DevExpress.XtraEditors.StyleController StyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// BeginInit and SuspendLayout come first so that EndInit and ResumeLayout apply every
         /// property at once.

@@ -14,13 +14,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTab;
 
 using Applicazione.Biz;
-using Applicazione.Forms.Common;
-using Applicazione.Forms.Common.ctrlInventariCustom;
-using Applicazione.Forms.Common.ctrlDeCommon;
 
 using Applicazione.Common;
 using Applicazione.Common.ImpiantoWizard;
-using Applicazione.Common.ModuleImpiantoWizard;
 
 using Applicazione.Archivi;
 using Applicazione.Archivi.Common;
@@ -28,7 +24,6 @@ using Applicazione.Archivi.Common;
 using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using Applicazione.Forms.Documenti.ImpiantoWizard;
 
 
 namespace Applicazione.Forms

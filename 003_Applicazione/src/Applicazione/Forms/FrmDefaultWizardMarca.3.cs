@@ -14,8 +14,6 @@ using System.Windows.Forms;
 
 using Applicazione.Biz;
 using Applicazione.Common.ImpiantoWizard;
-using Applicazione.Arc.Biz;
-using Applicazione.Arc.Biz.Filtri;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.Common;
@@ -24,14 +22,8 @@ using Applicazione.Utilita;
 
 
 using AlmaControlStyles;
-using Applicazione.Biz.WizardInterfaccia;
-using Applicazione.CommonBase;
-using Applicazione.CommonBase.Apparati;
 using Applicazione.Global.Core;
 using Applicazione.Global.Core.Service;
-using Applicazione.Helpers.GetBillOfMateriaServiceRef;
-using Applicazione.ImpiantoDati.Common;
-using Applicazione.Localization;
 using DevExpress.XtraTreeList;
 
 namespace Applicazione.Forms

@@ -8,8 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
-using Applicazione.Libreria;
-using Applicazione.Database;
 using DevExpress.XtraBars;
 
 using au = Applicazione.Libreria.Auto;

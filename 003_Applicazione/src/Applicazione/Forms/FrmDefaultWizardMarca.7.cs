@@ -7,12 +7,6 @@ using Solrozo.ClientServices;
 using Solrozo.ClientServices.ControlStyles;
 using Solrozo.Library;
 using Solrozo.Library.Xml;
-using Applicazione.DataStructures;
-using Applicazione.DataStructures.Sols;
-using Applicazione.DataStructures.Sols.Exceptions;
-using Applicazione.DataStructures.Sols.Kit;
-using Applicazione.DataStructures.Tes;
-using Applicazione.DataStructures.Tes.Resources;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -20,8 +14,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
-using solFS5.InstallaLibrary.ComandoSolrozo;
-using solFS5.InstallaLibrary.TipoPianta;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -31,6 +23,11 @@ namespace Applicazione.Forms
 {
     public partial class FrmDefaultWizardMarca : FrmBaseAutoLayout
     {
+        private DevExpress.XtraEditors.StyleController formattableStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEditor = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Every size, position and flag is read through DesignValues.Int, with booleans taken as
         /// any nonzero result; both grids show one read-only "nr" column.

@@ -7,14 +7,8 @@
  * adapter menu enum to a partial form derived from FrmDefaultWizard.
  */
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.DB;
-using Applicazione.Archivi.Tabelle;
 using Applicazione.Common;
-using RalleNoAppUtilities;
-using RalleNoFS5Utilities;
-using RalleNoUtilities;
 using DevExpress.Utils;
-using Applicazione.Archivi.Common.Cataloghi;
 
 namespace Applicazione.Forms
 {

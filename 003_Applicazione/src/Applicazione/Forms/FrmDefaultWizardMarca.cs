@@ -12,7 +12,6 @@ using Applicazione.Archivi;
 using Applicazione.Archivi.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Applicazione.Archivi.TreeSaveNameSpace;
 using Applicazione.Common;
 
 

@@ -12,7 +12,6 @@ using DevExpress.XtraVerticalGrid.Rows;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Utility;
 
 namespace Applicazione.Forms
 {

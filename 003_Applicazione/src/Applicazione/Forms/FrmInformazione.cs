@@ -73,6 +73,10 @@ namespace Applicazione.Forms
 
         #region Codice generato da Progettazione Windows Form
 
+        private DevExpress.LookAndFeel.DefaultLookAndFeel defaultLookAndFeel1 = new DevExpress.LookAndFeel.DefaultLookAndFeel();
+        private DevExpress.XtraEditors.StyleController initialController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController readOnlyController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Required method for Designer support.
         /// </summary>

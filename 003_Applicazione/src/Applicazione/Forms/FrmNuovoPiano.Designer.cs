@@ -23,6 +23,10 @@ namespace Applicazione.Forms
 
         #region Codice generato da Progettazione Windows Form
 
+        private DevExpress.XtraEditors.StyleController mc_styleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController mccolStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ml_styleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ms_styleController = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare 
         /// il contenuto del metodo con l'editor di codice.

@@ -7,7 +7,6 @@
  */
 using Alma.TE.Forms;
 using Applicazione.Common.Structural;
-using Applicazione.Forms.Common;
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;

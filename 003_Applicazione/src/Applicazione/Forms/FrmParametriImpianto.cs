@@ -212,6 +212,10 @@ namespace Applicazione.Forms
       }
       base.Dispose(disposing);
     }
+    private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
     /// <summary>
     /// Builds the layout and sets the design-time values. Every value shown is then overwritten by
     /// LoadData from the clone. The change handlers attached here are the ones LoadData detaches

@@ -83,6 +83,10 @@ namespace Applicazione.Forms
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController controlStyle = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController controlStyleDisabled = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController controlStyleLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController controlStyleLinkLabel = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Builds the fixed 252×143 borderless layout and wires the Load handler at the end.
         /// </summary>

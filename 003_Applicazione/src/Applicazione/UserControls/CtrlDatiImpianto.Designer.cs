@@ -58,6 +58,10 @@ namespace Applicazione.UserControls
       base.Dispose(disposing);
     }
 
+    private DevExpress.XtraEditors.StyleController styleControllerEditor = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerTesto = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleControllerTitolo = new DevExpress.XtraEditors.StyleController();
     private void InitializeComponent()
     {
       ctrlHeader1 = new CtrlHeader();

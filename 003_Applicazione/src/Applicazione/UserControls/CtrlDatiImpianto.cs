@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Applicazione.Biz;
 using Applicazione.Global;
-using Common.Library;
 
 namespace Applicazione.UserControls
 {

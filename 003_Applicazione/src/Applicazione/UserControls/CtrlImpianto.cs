@@ -41,7 +41,6 @@ using DevExpress.XtraPrinting;
 using Applicazione.Biz.ImpiantoManagers;
 using Applicazione.Language;
 using Applicazione.Global;
-using Applicazione.UserControls.CtrlDocuments;
 
 
 
@@ -1248,6 +1247,10 @@ namespace Applicazione.UserControls
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController styleControllerEditors = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerFonts = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabels = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitles = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Builds the layout: a standalone toolbar at the top, the canvas filling the centre, the
         /// property panel docked on the right and a tabbed bottom panel holding the tree and the

@@ -41,6 +41,10 @@ namespace Applicazione.UserControls
 
         #region Codice generato da Progettazione componenti
 
+        private DevExpress.XtraEditors.StyleController styleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerHorizLine = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTrialText = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare 
         /// il contenuto del metodo con l'editor di codice.

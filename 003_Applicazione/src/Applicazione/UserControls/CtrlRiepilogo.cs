@@ -280,6 +280,10 @@ namespace Applicazione.UserControls
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController styleControllerButton = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Designer layout: no column can be edited or moved, and Titolo is the only resizable one.
         /// The value columns are fixed at 80 pixels wide, and FrequenzeVerificate shows its value

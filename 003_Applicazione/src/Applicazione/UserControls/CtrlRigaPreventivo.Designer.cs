@@ -24,6 +24,10 @@ namespace Applicazione.UserControls
 
         #region Codice generato da Progettazione componenti
 
+        private DevExpress.XtraEditors.StyleController editableControlStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerDisabled = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerGeneric = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerHelvetica = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare 
         /// il contenuto del metodo con l'editor di codice.

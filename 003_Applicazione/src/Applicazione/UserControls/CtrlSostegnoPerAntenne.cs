@@ -21,7 +21,6 @@ namespace Applicazione.UserControls {
     using Applicazione.Diagnostica;
     using Applicazione.Common;
     using DevExpress.XtraGrid.Columns;
-    using Applicazione.UserControls.Common;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Base;
     
@@ -564,6 +563,10 @@ namespace Applicazione.UserControls {
         
         #region Component Designer generated code
         
+        private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNonModificabile = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerPersonalizzato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerX = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.

@@ -19,7 +19,6 @@ using Applicazione.Common;
 using Applicazione.Forms;
 using Applicazione.Language;
 using DevExpress.XtraEditors;
-using Applicazione.ExceptionManagement;
 using Applicazione.Global;
 using static Applicazione.Global.Core;
 
@@ -28,7 +27,7 @@ namespace Applicazione.UserControls
 	/// <summary>
 	/// Descrizione di riepilogo per CtrlStampe.
 	/// </summary>
-	public class CtrlStampa : BaseControl
+	public class CtrlStampa : CtrlBase
 	{
 		/// <summary>
 		/// Current print record, set only by SetData; every other method reads it, so they all need
@@ -486,6 +485,9 @@ namespace Applicazione.UserControls
 		}
 
 		#region Windows Form Designer generated code
+		private DevExpress.XtraEditors.StyleController standardStyleController = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControllerDefaultLook = new DevExpress.XtraEditors.StyleController();
 		/// <summary>
 		/// Required method for Designer support - do not modify
 		/// the contents of this method with the code editor.

@@ -19,7 +19,6 @@
  using Applicazione.Global;
  using Applicazione.Language;
 
-using SOLROZO.CountryCommon;
 namespace Applicazione.UserControls
 {
 	public class CtrlTecnico : TechPublishControl
@@ -586,6 +585,8 @@ namespace Applicazione.UserControls
 			base.Dispose(disposing);
 		}
 
+		private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
 		/// <summary>
 		/// Labels sit at x=10, 130 px wide and right-aligned, and editors at x=150, in rows 26 px
 		/// apart from y=30. leComune and txtComune share the spot at (150, 264), and LoadData shows

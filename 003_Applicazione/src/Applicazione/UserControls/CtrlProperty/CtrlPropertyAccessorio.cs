@@ -6,7 +6,6 @@
  * NodeAccessorio must run first.
  */
 using System.Windows.Forms;
-using Common;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using Applicazione.Biz;
@@ -14,7 +13,6 @@ using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Common.Nodes;
 using Applicazione.Common.Property;
-using PersistenceManager;
 using Applicazione.Events;
 using System.Collections.Generic;
 

@@ -9,10 +9,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using Applicazione.Global;
-using Applicazione.Commands;
 using Applicazione.Common;
 using Applicazione.Common.FTTH;
-using Applicazione.Common.Global;
 using DevExpress.XtraVerticalGrid.Rows;
 
 namespace Applicazione.UserControls.CtrlProperty

@@ -4,7 +4,6 @@
  */
 using System;
 using System.Windows.Forms;
-using Applicazione.Common.Border;
 using Applicazione.Common.Property;
 using DevExpress.XtraVerticalGrid;
 

@@ -16,7 +16,6 @@ using System.Windows.Forms;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
-using Applicazione.Articles;
 using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Common.Nodes;

@@ -16,9 +16,6 @@ using DevExpress.XtraEditors.Controls;
 using Alma.Common.Logger;
 using Alma.Common;
 using DevExpress.XtraVerticalGrid.Rows;
-using Applicazione.Common.Biz;
-using Applicazione.Common.Interface;
-using Applicazione.Common.Utilita;
 using Applicazione.Common.Property;
 using Applicazione.Events;
 

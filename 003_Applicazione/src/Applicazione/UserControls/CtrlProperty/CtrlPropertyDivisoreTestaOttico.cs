@@ -10,7 +10,6 @@ using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.Filtri.Editors;
 using Applicazione.Biz;
-using Applicazione.Biz.Filtri;
 using Applicazione.Common.Nodes;
 using Applicazione.Common.Property;
 using DevExpress.XtraEditors;

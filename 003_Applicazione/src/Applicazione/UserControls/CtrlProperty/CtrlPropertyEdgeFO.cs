@@ -9,9 +9,7 @@
 using Applicazione.Biz;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Common;
-using Applicazione.Common.Documents;
 using Applicazione.Common.Edges;
-using Applicazione.Common.Edges.Interfaces;
 using Applicazione.Common.FTTH;
 using Applicazione.Common.Nodes;
 using Applicazione.Common.Property;
@@ -25,7 +23,6 @@ using DevExpress.XtraVerticalGrid.Rows;
 using System;
 using System.Windows.Forms;
 using System.Linq;
-using Applicazione.Common.SerializedElements;
 
 namespace Applicazione.UserControls.CtrlProperty
     {

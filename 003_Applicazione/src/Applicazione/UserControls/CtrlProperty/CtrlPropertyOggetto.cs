@@ -11,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Applicazione.Common;
-using Applicazione.WorkSpace;
 using Applicazione.Events;
 using Nodes = Applicazione.Common.Nodes;
 using Edges = Applicazione.Common.Edges;

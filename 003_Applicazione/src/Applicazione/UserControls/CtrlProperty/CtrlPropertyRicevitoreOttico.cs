@@ -25,7 +25,6 @@ using Applicazione.Language.FrmAutoCablaggio;
 using Applicazione.Language.UserControls.CtrlPBase;
 using DevExpress.XtraEditors;
 using DevExpress.XtraVerticalGrid.Events;
-using Applicazione.Listini.Biz;
 using Applicazione.Events;
 using Applicazione.Language.FrmImpianto;
 namespace Applicazione.UserControls.CtrlProperty

@@ -18,18 +18,14 @@ using System.Net.Mail;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
-using API_VDraw;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using ADFInterrop;
-using BusinessLogicLayer;
-using BusinessLogicLayer.XmlSerializer;
 using Alma.ControlStyles;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data.Filtering;
 using DevExpress.Data;
-using Applicazione.Class;
 using System.Net.NetworkInformation;
 
 namespace Applicazione.UserControls.CtrlsHome

@@ -38,6 +38,10 @@ namespace Applicazione.UserControls.Wizard
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerFont = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

@@ -21,7 +21,6 @@ using Applicazione.Language.DataPresentation;
 using Applicazione.Language.UserControls.Wizard;
 using Applicazione.Language;
 using Applicazione.Common;
-using Applicazione.Dialogs;
 using Applicazione.Resources;
 
 

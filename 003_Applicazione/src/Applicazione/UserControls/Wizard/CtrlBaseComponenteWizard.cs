@@ -210,6 +210,10 @@ namespace Applicazione.UserControls.Wizard
 			base.Dispose(disposing);
 		}
 
+		private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControllerFont = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControllerLabel2 = new DevExpress.XtraEditors.StyleController();
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();

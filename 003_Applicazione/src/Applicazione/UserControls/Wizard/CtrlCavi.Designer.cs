@@ -16,6 +16,10 @@ namespace Applicazione.UserControls.Wizard
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController styleControllerEditor = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEtichette = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerPulsanti = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitoli = new DevExpress.XtraEditors.StyleController();
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

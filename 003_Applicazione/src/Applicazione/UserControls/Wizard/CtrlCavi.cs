@@ -16,7 +16,6 @@ using Applicazione.Archivi.Filtri;
 using Applicazione.Common;
 using Applicazione.Language;
 using Applicazione.Resources;
-using Applicazione.Formatters;
 
 namespace Applicazione.UserControls.Wizard
 {

@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Applicazione.Documenti;
 using Applicazione.Biz;
 using Applicazione.Global;
 using Applicazione.Common;
@@ -229,6 +228,10 @@ namespace Applicazione.UserControls.Wizard.Common
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerText = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// In this layout cmbArchivi and cmbMarca start without change handlers, which LoadData
         /// attaches, while cmbSerie gets its handler here.

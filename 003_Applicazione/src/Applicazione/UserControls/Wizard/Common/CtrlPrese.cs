@@ -15,7 +15,6 @@ using System.Windows.Forms;
 using Applicazione.Archivi.Common;
 using VectorDraw.Geometry;
 using Applicazione.Archivi.Filtri;
-using Applicazione.Archivi.Import;
 
 namespace Applicazione.UserControls.Wizard.Common {
   /// <summary>
@@ -306,6 +305,10 @@ namespace Applicazione.UserControls.Wizard.Common {
       base.Dispose(disposing); 
     } 
   
+    private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+    private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
     /// <summary>  
     /// Metodo di inizializzazione
     /// </summary>  

@@ -232,6 +232,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA {
 			base.Dispose(disposing);
 		}
 
+		private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
 		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlCentralini));

@@ -13,10 +13,8 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Applicazione.Common;
-using Applicazione.UserControls.Common;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
-using Applicazione.Help;
 using Applicazione.Language;
 
 namespace Applicazione.UserControls.Wizard.FIBRA
@@ -243,6 +241,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA
         }
 
         //---------------------------------------------------------------
+        private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerSottotitolo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitolo = new DevExpress.XtraEditors.StyleController();
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

@@ -19,7 +19,6 @@ using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Common.ImpiantoWizard;
-using Applicazione.Common.Interfaces;
 using Applicazione.Common.Nodes;
 using Applicazione.Global;
 using Applicazione.Language;

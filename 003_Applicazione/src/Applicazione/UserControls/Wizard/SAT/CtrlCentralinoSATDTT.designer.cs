@@ -28,6 +28,9 @@ namespace Applicazione.UserControls.Wizard.SAT
 
         #region Codice generato da Progettazione componenti
 
+        private DevExpress.XtraEditors.StyleController styleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController switchLineStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController titleStyleController = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare 
         /// il contenuto del metodo con l'editor di codice.

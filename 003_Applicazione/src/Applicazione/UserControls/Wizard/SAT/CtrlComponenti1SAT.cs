@@ -16,10 +16,8 @@ using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Common;
 using Applicazione.Language;
-using Applicazione.TuttoEdificio;
 using DevExpress.XtraEditors;
 
-using Applicazione.Prezzari;
 
 
 #endregion
@@ -243,6 +241,10 @@ namespace Applicazione.UserControls.Wizard.SAT
 
         #region Component Designer generated code
 
+        private DevExpress.XtraEditors.StyleController styleControllerEditor = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerFont = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Besides building the layout, this method attaches each spin edit's EditValueChanged
         /// handler once. LoadData's SetEvent pair is balanced against that subscription.

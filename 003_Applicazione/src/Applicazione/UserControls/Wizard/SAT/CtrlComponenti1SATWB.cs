@@ -357,6 +357,10 @@ namespace Applicazione.UserControls.Wizard.SAT
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController editStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController labelStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController spinEditStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Designer layout: the three picker controls dock left inside panel1, and the level panel
         /// docks to its bottom. Only the SAT1 spin edits get EditValueChanged here; SetEvent

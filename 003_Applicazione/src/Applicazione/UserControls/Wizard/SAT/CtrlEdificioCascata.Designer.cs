@@ -27,6 +27,10 @@ namespace Applicazione.UserControls.Wizard.SAT
 
       #region Component Designer generated code
 
+      private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+      private DevExpress.XtraEditors.StyleController styleControllerEvidenza = new DevExpress.XtraEditors.StyleController();
+      private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+      private DevExpress.XtraEditors.StyleController styleControllerTitolo = new DevExpress.XtraEditors.StyleController();
       /// <summary>
       /// Metodo necessario per il supporto della finestra di progettazione. Non modificare
       /// il contenuto del metodo con l'editor di codice.

@@ -11,7 +11,6 @@ namespace Applicazione.UserControls.Wizard.SAT
    using System.Linq;
    using System.Windows.Forms;
    using Applicazione.Common;
-   using Applicazione.Common.EventArg;
    using Applicazione.Language;
    using DevExpress.XtraEditors;
    using DevExpress.XtraEditors.Controls;

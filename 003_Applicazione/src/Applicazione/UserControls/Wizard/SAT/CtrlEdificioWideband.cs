@@ -13,7 +13,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Applicazione.Common;
-using Applicazione.Common.Catalogo;
 using Applicazione.Common.Serialization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -21,7 +20,6 @@ using Applicazione.Common.Structural;
 using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using static Applicazione.Common.Wizard.WizardDocumento.TaskCreazione;
-using Applicazione.Common.Wizard;
 using Applicazione.Language;
 using static Applicazione.Common.Impianto.ImpiantoWizard;
 
@@ -215,6 +213,10 @@ namespace Applicazione.UserControls.Wizard.SAT
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController styleControllerEditor = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEtichetta = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerSottotitolo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitolo = new DevExpress.XtraEditors.StyleController();
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

@@ -11,7 +11,6 @@ using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Biz;
 using Applicazione.Common.ImpiantoWizard;
-using Applicazione.Editor.Document;
 using Applicazione.Global;
 using Applicazione.Language;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
@@ -229,6 +228,10 @@ namespace Applicazione.UserControls.Wizard.SAT
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController styleControllerDescription = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// The styleController fields used here are not declared in this class. BeginInit and
         /// EndInit bracket their setup together with the panels and combos.

@@ -191,6 +191,10 @@ namespace Applicazione.UserControls.Wizard.SAT
 			base.Dispose(disposing);
 		}
 
+		private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControllerLookUp = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
 		/// <summary>
 		/// Labels start with empty text and every editor starts at 0. The diagram label fills the
 		/// whole 1040x280 centre panel. Because it is added to the panel last, it sits behind the

@@ -8,16 +8,12 @@
  * step may be left. SetData must run before LoadData, because every other method dereferences
  * documento.
  */
-using Applicazione.Archivi.TVSAT;
 using Applicazione.Archivi.Common;
 using Applicazione.Biz;
-using Applicazione.Biz.Helpers;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Common;
 using Applicazione.Common.ImpiantoWizard;
 using Applicazione.Common.Nodes;
-using Applicazione.Co.Support;
-using Applicazione.Gui.Support;
 using Applicazione.Language;
 using Applicazione.Language.Archivi;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
@@ -27,14 +23,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using Persistence;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using xDati;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {
@@ -426,6 +420,10 @@ namespace Applicazione.UserControls.Wizard.SAT
 		}
 
 		#region Component Designer generated code
+		private DevExpress.XtraEditors.StyleController ccStyleController1 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController ccStyleController2 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController ccStyleController3 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController = new DevExpress.XtraEditors.StyleController();
 		/// <summary>
 		/// Required method for Designer support - do not modify
 		/// the contents of this method with the code editor.

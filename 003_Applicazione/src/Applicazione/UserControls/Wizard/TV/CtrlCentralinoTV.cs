@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using Applicazione.Biz;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Common;
-using Applicazione.Common.Interfaces;
 using Applicazione.Common.Nodes;
 using Applicazione.Global;
 using Applicazione.Language;

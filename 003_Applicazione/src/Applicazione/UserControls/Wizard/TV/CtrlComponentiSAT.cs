@@ -215,6 +215,10 @@ namespace Applicazione.UserControls.Wizard.TV {
 
 		#region Component Designer generated code
 
+		private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControllerText = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
 		/// <summary>
 		/// The top-docked panels stack as pnlImpianto, ctrlParabola1, ctrlParabola2, ctrlLNB, so
 		/// hiding ctrlParabola2 moves ctrlLNB up into its place.

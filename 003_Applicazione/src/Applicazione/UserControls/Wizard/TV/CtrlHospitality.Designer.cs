@@ -26,6 +26,10 @@ namespace Applicazione.UserControls.Wizard.TV
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController styleControllerButton = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerSubtitle = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

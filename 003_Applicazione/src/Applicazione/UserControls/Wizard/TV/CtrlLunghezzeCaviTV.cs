@@ -224,6 +224,10 @@ namespace Applicazione.UserControls.Wizard.TV
         #endregion
 
         #region Component Designer generated code
+        private DevExpress.XtraEditors.StyleController comboBoxStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController labelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController panelStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Builds the non-hotel layout that RefreshHotel reproduces. Every editor starts at 0,
         /// accepts values up to 999999999 and is subscribed to its handler here, which is the

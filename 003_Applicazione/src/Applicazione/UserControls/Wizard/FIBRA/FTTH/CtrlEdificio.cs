@@ -289,6 +289,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
         private ComboBoxEdit cmbNumeroSatelliti;
         private LabelControl labelControl3;
 
+        private DevExpress.XtraEditors.StyleController styleControl = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlData = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlLayout = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControlText = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Lays out the plant panel with its two combos to the right of the building control; text
         /// editing is disabled, so only the listed values can be chosen.

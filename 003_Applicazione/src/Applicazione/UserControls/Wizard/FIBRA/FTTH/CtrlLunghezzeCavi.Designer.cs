@@ -22,6 +22,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 
 		#region Codice generato da Progettazione componenti
 
+		private DevExpress.XtraEditors.StyleController styleControl = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControlGroupBox = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControlLabel = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleControlTextBoxReadOnly = new DevExpress.XtraEditors.StyleController();
 		/// <summary> 
 		/// Metodo necessario per il supporto della finestra di progettazione. Non modificare 
 		/// il contenuto del metodo con l'editor di codice.

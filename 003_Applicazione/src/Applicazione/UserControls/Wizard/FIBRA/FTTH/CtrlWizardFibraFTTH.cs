@@ -17,7 +17,6 @@ using Applicazione.Biz;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Global;
 using Applicazione.Global.Core;
-using Applicazione.UserControls.Imported;
 using Applicazione.UserControls.Wizard.Common;
 using Applicazione.UserControls.Wizard.SAT;
 using ImpiantoWizardFibraTradFTTH = Applicazione.Biz.ImpiantoWizardFibraFTTH;

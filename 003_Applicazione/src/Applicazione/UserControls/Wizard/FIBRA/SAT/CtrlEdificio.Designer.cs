@@ -23,6 +23,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
 
         #region Codice generato da Progettazione componenti
 
+        private DevExpress.XtraEditors.StyleController alma3StyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController alma3StyleController2 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController alma3StyleController3 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController alma3StyleController4 = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare
         /// il contenuto del metodo con l'editor di codice.

@@ -15,7 +15,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Applicazione.Language;
-using Applicazione.Ribbon;
 using Applicazione.Common;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.TV
@@ -109,6 +108,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerText = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();

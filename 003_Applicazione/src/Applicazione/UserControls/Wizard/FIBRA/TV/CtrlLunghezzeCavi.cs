@@ -189,6 +189,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController styleControllerDescription = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerTitle = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Builds the controls. lblImageCascata is added to pnlCenter last, so it is drawn behind
         /// the two labels and spin edits that overlay it. Its starting image and the starting

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Common;
-using Applicazione.Common.Controls.UserControls;
 using Applicazione.Global;
 using Applicazione.Global.Core;
 using Applicazione.Global.L10n;

@@ -17,7 +17,6 @@ using DevExpress.XtraEditors;
 
 using Applicazione.Language;
 using Applicazione.Common;
-using Applicazione.Strutture;
 using Applicazione.Common.Structural;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
@@ -313,6 +312,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 			base.Dispose(disposing);
 		}
 
+		private DevExpress.XtraEditors.StyleController editStyleController = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController labelStyleController1 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController labelStyleController2 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
 		/// <summary>
 		/// Required method for Designer support - do not modify 
 		/// the contents of this method with the code editor.

@@ -155,6 +155,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController DataStyleControllerSAT_CP_PDU_CPC = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController DataStyleControllerSAT_CP_PDU_CPC_1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleControllerCpDerComDeriv = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController StyleControllerSAT_CP_PDU_CPC = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// The spin editors accept up to 100000000, and their mask allows only an optional minus
         /// sign followed by digits.

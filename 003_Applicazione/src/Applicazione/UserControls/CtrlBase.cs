@@ -1,0 +1,97 @@
+/*
+ * Base dei pannelli che CtrlDati mostra a destra dell'albero: SetData(documento, oggetto) consegna
+ * il documento e l'oggetto del nodo e ricarica i controlli, ValidateAndCommit conferma le modifiche
+ * prima del cambio di nodo, Undo le annulla, ModifiedData avvisa CtrlDati di ogni modifica e
+ * ShowHelp apre il file di aiuto del pannello.
+ */
+using System;
+using System.Windows.Forms;
+
+namespace Applicazione
+{
+    public class ModifiedDataEventArgs : EventArgs
+    {
+        public ModifiedDataEventArgs(bool modified)
+        {
+            Modified = modified;
+        }
+
+        public bool Modified { get; }
+    }
+
+    public class CtrlBase : BaseControl
+    {
+        protected Documento documento;
+        protected string HelpFile;
+
+        public bool IsReadOnly { get; set; }
+
+        /// <summary>
+        /// Stato di sola lettura passato alle finestre che il pannello apre.
+        /// </summary>
+        public bool ReadOnlyControls => IsReadOnly;
+
+        public event EventHandler<ModifiedDataEventArgs> ModifiedData;
+
+        protected void OnModifiedData(ModifiedDataEventArgs e)
+        {
+            ModifiedData?.Invoke(this, e);
+        }
+
+        public virtual void SetData(Documento documento, object obj)
+        {
+            this.documento = documento;
+            SetData(obj);
+            LoadData();
+            ApplyReadOnly();
+        }
+
+        public virtual void Rollback()
+        {
+            LoadData();
+        }
+
+        /// <summary>
+        /// Porta lo stato IsReadOnly sugli editor del pannello.
+        /// </summary>
+        protected virtual void ApplyReadOnly()
+        {
+            ApplyReadOnly(Controls);
+        }
+
+        private void ApplyReadOnly(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                if (c is DevExpress.XtraEditors.BaseEdit edit)
+                    edit.Properties.ReadOnly = IsReadOnly;
+                else
+                    ApplyReadOnly(c.Controls);
+            }
+        }
+
+        public void UpdateReadOnlyOnLock()
+        {
+            ApplyReadOnly();
+        }
+
+        public bool ValidateAndCommit()
+        {
+            if (!ValidateData())
+                return false;
+            Commit();
+            return true;
+        }
+
+        public void Undo()
+        {
+            Rollback();
+        }
+
+        public void ShowHelp()
+        {
+            if (!string.IsNullOrEmpty(HelpFile))
+                Archivi.Utils.Support.ShowHelp(HelpFile);
+        }
+    }
+}
