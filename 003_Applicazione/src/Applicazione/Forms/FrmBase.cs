@@ -6,5 +6,9 @@ namespace Applicazione.Forms
 {
     public class FrmBase : DevExpress.XtraEditors.XtraForm
     {
+        /// <summary>
+        /// File di aiuto della finestra.
+        /// </summary>
+        protected string HelpFile;
     }
 }

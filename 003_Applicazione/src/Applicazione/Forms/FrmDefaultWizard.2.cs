@@ -22,7 +22,7 @@ using Applicazione.Archivi.Filtri;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmDefaultWizard : Alma.ControlStyles.Forms.FormStyleTematico
+    public partial class FrmDefaultWizard : FrmBase
     {
         /// <summary>
         /// Only the outlet picker passes a filter, which limits the choice to outlets of SatTv use.

@@ -11,7 +11,7 @@ using Applicazione.Common;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmDefaultWizard : Applicazione.Forms.WizardConDefault
+    public partial class FrmDefaultWizard : FrmBase
     {
 		/// <summary>
 		/// Takes one item and returns bool, which matches Predicate&lt;T&gt;. Because Codice is

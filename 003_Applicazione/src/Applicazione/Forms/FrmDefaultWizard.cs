@@ -14,7 +14,7 @@ using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using Applicazione.Common;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Resources;
 using Applicazione.UserControls;
 using DevExpress.XtraEditors;

@@ -16,7 +16,7 @@ using DevExpress.XtraTab;
 using Applicazione.Biz;
 
 using Applicazione.Common;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 
 using Applicazione.Archivi;
 using Applicazione.Archivi.Common;
@@ -28,7 +28,7 @@ using System.Collections.Generic;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmDefaultWizardMarca : FrmStdBase
+    public partial class FrmDefaultWizardMarca : FrmBase
     {
         /// <summary>
         /// Reads defaultClone and documento, which must both be set before this runs. Each block

@@ -13,22 +13,22 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Applicazione.Biz;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.Common;
-using Applicazione.Utilita;
+using static Applicazione.Utilita;
 
 
 
 using AlmaControlStyles;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Global.Core.Service;
 using DevExpress.XtraTreeList;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmDefaultWizardMarca : frmBase
+    public partial class FrmDefaultWizardMarca : FrmBase
     {
         /// <summary>
         /// Fills gridCtrlAdattatoreSCAPCFemmina from the copy's AdattatoreClickSCAPC_Femmina

@@ -16,7 +16,7 @@ using DevExpress.XtraLayout;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmDefaultWizardMarca : Alma.ControlStyles.Wizards.AlmaWizardFormBase
+    public partial class FrmDefaultWizardMarca : FrmBase
     {
         #region EVENTI seDistanze
         /// <summary>
@@ -250,7 +250,7 @@ namespace Applicazione.Forms
         /// </summary>
         private void BtnAddAdattatoreSCAPCMaschio_Click(object sender, EventArgs e)
         {
-            adattatoreMenu = AdattatoriMenu.SCAPC_MASCHIO;
+            adattatoreMenu = AdattatoriMenu.Sc_Apc_Maschio;
             // The popup opens at the current screen position of the mouse pointer.
             popupMenu.ShowPopup(System.Windows.Forms.Control.MousePosition);
         }
@@ -273,7 +273,7 @@ namespace Applicazione.Forms
 
         private void BtnAddAdattatoreSCAPCFemmina_Click(object sender, EventArgs e)
         {
-            adattatoreMenu = AdattatoriMenu.SCAPC_FEMMINA;
+            adattatoreMenu = AdattatoriMenu.Sc_Apc_Femmina;
             popupMenu.ShowPopup(System.Windows.Forms.Control.MousePosition);
         }
 
@@ -295,7 +295,7 @@ namespace Applicazione.Forms
 
         private void BtnAddAdattatoreFCAPCFemmina_Click(object sender, EventArgs e)
         {
-            adattatoreMenu = AdattatoriMenu.FCPC_FEMMINA;
+            adattatoreMenu = AdattatoriMenu.Fc_Apc_Femmina;
             popupMenu.ShowPopup(System.Windows.Forms.Control.MousePosition);
         }
 
@@ -363,17 +363,17 @@ namespace Applicazione.Forms
                 // three cases the choice is discarded.
                 switch (adattatoreMenu)
                 {
-                    case AdattatoriMenu.SCAPC_FEMMINA:
+                    case AdattatoriMenu.Sc_Apc_Femmina:
                         // Appends the separator and then the code, so a list "X" becomes "X" +
                         // separator + "Y" after choosing Y; the grid is reloaded right after.
                         this.defaultClone.AdattatoreClickSCAPC_Femmina += AlmaConstants.STR_AccessoriStringSeparator + accessorio.Codice;
                         this.CaricaGrigliaAdattatoriSCAPCFemmina();
                         break;
-                    case AdattatoriMenu.SCAPC_MASCHIO:
+                    case AdattatoriMenu.Sc_Apc_Maschio:
                         this.defaultClone.AdattatoreClickSCAPC_Maschio += AlmaConstants.STR_AccessoriStringSeparator + accessorio.Codice;
                         this.CaricaGrigliaAdattatoriSCAPCMaschio();
                         break;
-                    case AdattatoriMenu.FCPC_FEMMINA:
+                    case AdattatoriMenu.Fc_Apc_Femmina:
                         this.defaultClone.AdattatoreClickFCPC += AlmaConstants.STR_AccessoriStringSeparator + accessorio.Codice;
                         this.CaricaGrigliaAdattatoriClickFCPC();
                         break;
@@ -395,15 +395,15 @@ namespace Applicazione.Forms
             {
                 switch (adattatoreMenu)
                 {
-                    case AdattatoriMenu.SCAPC_FEMMINA:
+                    case AdattatoriMenu.Sc_Apc_Femmina:
                         this.defaultClone.AdattatoreClickSCAPC_Femmina += AlmaConstants.STR_AccessoriStringSeparator + fibraOttica.Codice;
                         this.CaricaGrigliaAdattatoriSCAPCFemmina();
                         break;
-                    case AdattatoriMenu.SCAPC_MASCHIO:
+                    case AdattatoriMenu.Sc_Apc_Maschio:
                         this.defaultClone.AdattatoreClickSCAPC_Maschio += AlmaConstants.STR_AccessoriStringSeparator + fibraOttica.Codice;
                         this.CaricaGrigliaAdattatoriSCAPCMaschio();
                         break;
-                    case AdattatoriMenu.FCPC_FEMMINA:
+                    case AdattatoriMenu.Fc_Apc_Femmina:
                         this.defaultClone.AdattatoreClickFCPC += AlmaConstants.STR_AccessoriStringSeparator + fibraOttica.Codice;
                         this.CaricaGrigliaAdattatoriClickFCPC();
                         break;

@@ -26,7 +26,7 @@ namespace Applicazione.Forms
     /// <summary>
     ///  Wizard Di dettaglio standard.
     /// </summary>
-    public partial class FrmDefaultWizardMarca : FrmTranslationWithOkCancel<ImpiantoWizardDefaultData>
+    public partial class FrmDefaultWizardMarca : FrmBase
     {
         /// <summary>
         /// Managed components are disposed only when called with disposing true, not during

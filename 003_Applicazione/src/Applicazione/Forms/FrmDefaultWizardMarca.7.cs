@@ -21,7 +21,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmDefaultWizardMarca : FrmBaseAutoLayout
+    public partial class FrmDefaultWizardMarca : FrmBase
     {
         private DevExpress.XtraEditors.StyleController formattableStyleController1 = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();

@@ -12,13 +12,8 @@ using DevExpress.Utils;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmDefaultWizardMarca : FrmDefaultWizard
+    public partial class FrmDefaultWizardMarca : FrmBase
     {
-        /// <summary>
-        /// Every test below reads this field on each call. It must refer to an object before any
-        /// test runs, or the member access throws NullReferenceException.
-        /// </summary>
-        ImpiantoWizardDefaultData defaultClone;
 
         #region metodi auto
 
@@ -140,17 +135,6 @@ namespace Applicazione.Forms
         bool Wiz2Tb_Ric2WizWb_CodFilter(DeRicevitoreOttico item) { return item.Codice == defaultClone.DefaultCodRicevitoreOtticoWB; }
         bool Wiz2Tb_Ric2WizWb_CodFilter2(DeRicevitoreOttico item) { return item.Codice == defaultClone.DefaultCodRicevitoreOtticoWB; }
 
-        /// <summary>
-        /// The members have no explicit values, so they number 0, 1 and 2 in declaration order. Any
-        /// stored or cast integer depends on this order, and inserting a member shifts the members
-        /// after it.
-        /// </summary>
-        enum AdattatoriMenu
-        {
-            SCAPC_FEMMINA,
-            SCAPC_MASCHIO,
-            FCPC_FEMMINA
-        };
         #endregion
     }
 }

@@ -40,26 +40,26 @@ namespace Applicazione.Forms
 		/// </summary>
 		private System.ComponentModel.IContainer components;
 		/// <summary>
-		/// Each CtrlMostraGestisciMarca shows one default product choice. SetData turns off its
+		/// Each CtrlMostraGestisci shows one default product choice. SetData turns off its
 		/// ScegliEnabled when the document is locked.
 		/// </summary>
-		private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlLNBOtticoStandard;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlLNBOtticoODU32;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlLNB;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlTrasmettitoreOtticoTV;
+		private Applicazione.UserControls.CtrlMostraGestisci ctrlLNBOtticoStandard;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlLNBOtticoODU32;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlLNB;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlTrasmettitoreOtticoTV;
 
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlParabola;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlPresaSATTV;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlPresaSAT;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlPresaTV;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlParabola;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlPresaSATTV;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlPresaSAT;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlPresaTV;
 
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlCavoDistribuzioneSAT;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlCavoMontanteSAT;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlCavoSorgenteCentraleSAT;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlCavoDistribuzioneSAT;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlCavoMontanteSAT;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlCavoSorgenteCentraleSAT;
 
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlCavoDistribuzioneTV;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlCavoMontanteTV;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlCavoSorgenteCentraleTV;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlCavoDistribuzioneTV;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlCavoMontanteTV;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlCavoSorgenteCentraleTV;
 
 
 
@@ -107,12 +107,12 @@ namespace Applicazione.Forms
         private PanelControlEx panelControlEx4;
         private PanelControlEx panelControlEx5;
 
-        private UserControls.CtrlMostraGestisciMarca ctrlResistenzaChiusura;
+        private UserControls.CtrlMostraGestisci ctrlResistenzaChiusura;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.SpinEdit seNumeroPreseDerivata;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlRicevitoreOttico4Polarita;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlRicevitoreOtticoTvSatStandard;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlRicevitoreOtticoTV;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlRicevitoreOttico4Polarita;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlRicevitoreOtticoTvSatStandard;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlRicevitoreOtticoTV;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.SpinEdit seNumeroSwitchCascata;
         private DevExpress.XtraEditors.LabelControl labelControl3;
@@ -121,15 +121,15 @@ namespace Applicazione.Forms
         private DevExpress.XtraEditors.SpinEdit seMinimoAttenuatore;
         private DevExpress.XtraEditors.LabelControl labelControl5;
         private DevExpress.XtraEditors.LabelControl labelControl6;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlParabolaWideband;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlLNBWideband;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlParabolaWideband;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlLNBWideband;
         private DevExpress.XtraEditors.LabelControl labelControl7;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlResistenzaChiusuraMultiswitchWideband;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlResistenzaChiusuraMultiswitchWideband;
         private DevExpress.XtraTab.XtraTabControl tabControl;
         private DevExpress.XtraTab.XtraTabPage tabPageCavi;
         private DevExpress.XtraTab.XtraTabPage tabPageComune;
         private DevExpress.XtraTab.XtraTabPage tabPageFibraOttica;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlAttenuatore;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlAttenuatore;
         private DevExpress.XtraGrid.GridControl gridCtrlAdattatoreFCAPCFemmina;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewAdattatoreFCAPCFemmina;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
@@ -148,11 +148,11 @@ namespace Applicazione.Forms
         private DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit repGuadagni;
         private DevExpress.XtraEditors.SimpleButton btnDelAdattatoreSCAPCFemmina;
         private DevExpress.XtraEditors.SimpleButton btnAddAdattatoreSCAPCFemmina;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlRicevitoreOtticoWideband;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlAdattatorePresa1Foro;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlAdattatorePresa2Fori;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlConnettoreF;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlAlimentatoreLNB;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlRicevitoreOtticoWideband;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlAdattatorePresa1Foro;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlAdattatorePresa2Fori;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlConnettoreF;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlAlimentatoreLNB;
         private DevExpress.XtraEditors.LabelControl labelControl8;
         private DevExpress.XtraEditors.ComboBoxEdit cmbTipoDistribuzione;
         private DevExpress.XtraEditors.LabelControl lblTipoConnettoreF;
@@ -173,7 +173,7 @@ namespace Applicazione.Forms
         private DevExpress.XtraEditors.SimpleButton btnAddAccessoriFissaggioTV;
         private DevExpress.XtraEditors.LabelControl labelControl10;
         private DevExpress.XtraEditors.SpinEdit seNumeroDerivazioniAlimentate;
-        private Applicazione.UserControls.CtrlMostraGestisciMarca ctrlIniettoreAlimentazioneLNB;
+        private Applicazione.UserControls.CtrlMostraGestisci ctrlIniettoreAlimentazioneLNB;
         private DevExpress.XtraEditors.SimpleButton btnDettagliAccessoriFissaggioSAT;
         private DevExpress.XtraEditors.SimpleButton btnDettagliAccessoriFissaggioTV;
         private DevExpress.XtraEditors.SimpleButton btnDettagliAdattatoreFCAPCFemmina;
@@ -188,7 +188,7 @@ namespace Applicazione.Forms
         private DevExpress.XtraBars.BarDockControl barDockControlLeft;
         private DevExpress.XtraBars.BarDockControl barDockControlRight;
         private DevExpress.XtraTab.XtraTabPage tabPagePrese;
-        private UserControls.CtrlMostraGestisciMarca ctrlTrasmettitoreOtticoWB;
+        private UserControls.CtrlMostraGestisci ctrlTrasmettitoreOtticoWB;
         private LabelControl lblDistanzaTraPianiHotel;
         private SpinEdit seDistanzaTraPianiHotel;
 
@@ -215,6 +215,139 @@ namespace Applicazione.Forms
 
 
 		}
+
+
+        /// <summary>
+        /// Crea i controlli della finestra e ne imposta le proprietà nelle parti del designer.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.ctrlLNBOtticoStandard = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlLNBOtticoODU32 = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlLNB = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlTrasmettitoreOtticoTV = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlParabola = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlPresaSATTV = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlPresaSAT = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlPresaTV = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlCavoDistribuzioneSAT = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlCavoMontanteSAT = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlCavoSorgenteCentraleSAT = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlCavoDistribuzioneTV = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlCavoMontanteTV = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlCavoSorgenteCentraleTV = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.btnConferma = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAnnulla = new DevExpress.XtraEditors.SimpleButton();
+            this.pnlBottom = new DevExpress.XtraEditors.PanelControl();
+            this.ctrlHeader1 = new CtrlHeader();
+            this.btnRestore = new DevExpress.XtraEditors.SimpleButton();
+            this.btnImpostaDefault = new DevExpress.XtraEditors.SimpleButton();
+            this.pnlLivelloSegnali = new PanelControlEx();
+            this.toolTipController1 = new DevExpress.Utils.ToolTipController();
+            this.lblDistanzaAntennaCentrale = new LabelControl();
+            this.seDistanzaSorgenteCentrale = new SpinEdit();
+            this.seDistanzaCentraleTestaScala = new SpinEdit();
+            this.lblDistanzaCentraleDerivatore = new LabelControl();
+            this.seDistanzaTraPiani = new SpinEdit();
+            this.seDistanzaDistribuzione = new SpinEdit();
+            this.lblDistanzaTraPiani = new LabelControl();
+            this.lblDistanzaPrese = new LabelControl();
+            this.panelControlEx1 = new PanelControlEx();
+            this.panelControlEx2 = new PanelControlEx();
+            this.panelControlEx3 = new PanelControlEx();
+            this.panelControlEx4 = new PanelControlEx();
+            this.panelControlEx5 = new PanelControlEx();
+            this.ctrlResistenzaChiusura = new UserControls.CtrlMostraGestisci();
+            this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            this.seNumeroPreseDerivata = new DevExpress.XtraEditors.SpinEdit();
+            this.ctrlRicevitoreOttico4Polarita = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlRicevitoreOtticoTvSatStandard = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlRicevitoreOtticoTV = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            this.seNumeroSwitchCascata = new DevExpress.XtraEditors.SpinEdit();
+            this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+            this.seMassimoAttenuatore = new DevExpress.XtraEditors.SpinEdit();
+            this.seMinimoAttenuatore = new DevExpress.XtraEditors.SpinEdit();
+            this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
+            this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
+            this.ctrlParabolaWideband = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlLNBWideband = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.labelControl7 = new DevExpress.XtraEditors.LabelControl();
+            this.ctrlResistenzaChiusuraMultiswitchWideband = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.tabControl = new DevExpress.XtraTab.XtraTabControl();
+            this.tabPageCavi = new DevExpress.XtraTab.XtraTabPage();
+            this.tabPageComune = new DevExpress.XtraTab.XtraTabPage();
+            this.tabPageFibraOttica = new DevExpress.XtraTab.XtraTabPage();
+            this.ctrlAttenuatore = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.gridCtrlAdattatoreFCAPCFemmina = new DevExpress.XtraGrid.GridControl();
+            this.gridViewAdattatoreFCAPCFemmina = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemSpinEdit2 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+            this.btnDelAdattatoreFCAPCFemmina = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAddAdattatoreFCAPCFemmina = new DevExpress.XtraEditors.SimpleButton();
+            this.gridCtrlAdattatoreSCAPCMaschio = new DevExpress.XtraGrid.GridControl();
+            this.gridViewAdattatoreSCAPCMaschio = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemSpinEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+            this.btnDelAdattatoreSCAPCMaschio = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAddAdattatoreSCAPCMaschio = new DevExpress.XtraEditors.SimpleButton();
+            this.gridCtrlAdattatoreSCAPCFemmina = new DevExpress.XtraGrid.GridControl();
+            this.gridViewAdattatoreSCAPCFemmina = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gcCodice = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repGuadagni = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+            this.btnDelAdattatoreSCAPCFemmina = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAddAdattatoreSCAPCFemmina = new DevExpress.XtraEditors.SimpleButton();
+            this.ctrlRicevitoreOtticoWideband = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlAdattatorePresa1Foro = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlAdattatorePresa2Fori = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlConnettoreF = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.ctrlAlimentatoreLNB = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.labelControl8 = new DevExpress.XtraEditors.LabelControl();
+            this.cmbTipoDistribuzione = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lblTipoConnettoreF = new DevExpress.XtraEditors.LabelControl();
+            this.tabPageAccessoriFissaggio = new DevExpress.XtraTab.XtraTabPage();
+            this.panelControlEx6 = new PanelControlEx();
+            this.gridCtrlAccessoriFissaggioSAT = new DevExpress.XtraGrid.GridControl();
+            this.gridViewAccessoriFissaggioSAT = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn4 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemSpinEdit4 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+            this.btnRemoveAccessoriFissaggioSAT = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAddAccessoriFissaggioSAT = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
+            this.gridCtrlAccessoriFissaggioTV = new DevExpress.XtraGrid.GridControl();
+            this.gridViewAccessoriFissaggioTV = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumn5 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryItemSpinEdit5 = new DevExpress.XtraEditors.Repository.RepositoryItemSpinEdit();
+            this.btnRemoveAccessoriFissaggioTV = new DevExpress.XtraEditors.SimpleButton();
+            this.btnAddAccessoriFissaggioTV = new DevExpress.XtraEditors.SimpleButton();
+            this.labelControl10 = new DevExpress.XtraEditors.LabelControl();
+            this.seNumeroDerivazioniAlimentate = new DevExpress.XtraEditors.SpinEdit();
+            this.ctrlIniettoreAlimentazioneLNB = new Applicazione.UserControls.CtrlMostraGestisci();
+            this.btnDettagliAccessoriFissaggioSAT = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDettagliAccessoriFissaggioTV = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDettagliAdattatoreFCAPCFemmina = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDettagliAdattatoreSCAPCMaschio = new DevExpress.XtraEditors.SimpleButton();
+            this.btnDettagliAdattatoreSCAPCFemmina = new DevExpress.XtraEditors.SimpleButton();
+            this.popupMenu = new DevExpress.XtraBars.PopupMenu();
+            this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
+            this.barManager1 = new DevExpress.XtraBars.BarManager();
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.tabPagePrese = new DevExpress.XtraTab.XtraTabPage();
+            this.ctrlTrasmettitoreOtticoWB = new UserControls.CtrlMostraGestisci();
+            this.lblDistanzaTraPianiHotel = new LabelControl();
+            this.seDistanzaTraPianiHotel = new SpinEdit();
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            InitializeComponentPart4();
+            InitializeComponentPart5();
+            InitializeComponentPart6();
+        }
 
 		/// <summary>
 		/// Binds the form to a document. It keeps the document, takes a fresh clone of its wizard

@@ -15,7 +15,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmDefaultWizardMarca : Alma.ControlStyles.ControlStyles
+    public partial class FrmDefaultWizardMarca : FrmBase
     {
         /// <summary>
         /// All controls must already be created; this only sets their properties and attaches

@@ -13,7 +13,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmNuovoPiano : CFormDB
+    public partial class FrmNuovoPiano : FrmBase
     {
         #region Constructor
 

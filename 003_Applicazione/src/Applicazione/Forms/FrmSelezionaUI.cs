@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmSelezionaUI : XtraFormBase
+    public partial class FrmSelezionaUI : FrmBase
     {
 
         #region Field

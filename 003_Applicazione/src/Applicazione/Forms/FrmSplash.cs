@@ -4,7 +4,7 @@
  * the form. LoadData can also be called on its own.
  */
 using Applicazione.Biz;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

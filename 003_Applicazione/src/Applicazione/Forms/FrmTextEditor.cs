@@ -6,7 +6,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Resources;
 using A;
 using A.Embedded.ITEXTSHARP;

@@ -12,14 +12,14 @@ using System;
 using Applicazione.Common;
 using Applicazione.UserControls.Wizard.SAT;
 using Applicazione.UserControls.Wizard.TV;
-using Applicazione.Common.Impianto;
+using static Applicazione.Common.Impianto;
 using DevExpress.XtraEditors;
 using Applicazione.UserControls.Wizard.FIBRA.TVSAT;
 using Applicazione.UserControls.Wizard.FIBRA.TV;
 using Applicazione.UserControls.Wizard.FIBRA.SAT;
 using Applicazione.UserControls.Wizard.FIBRA.FTTH;
 using ResStringhe = Applicazione.Language.ResStringhe;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 
 #endregion
 

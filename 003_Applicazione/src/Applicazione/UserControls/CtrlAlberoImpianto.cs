@@ -29,7 +29,7 @@ namespace Applicazione.UserControls
     /// A document must arrive through SetData before GeneraAlbero runs, because GeneraAlbero reads
     /// documento.Impianto without checking documento for null.
     /// </summary>
-    public class CtrlAlberoImpianto : BaseUserControl
+    public class CtrlAlberoImpianto : CtrlBase
     {
         #region Eventi
 

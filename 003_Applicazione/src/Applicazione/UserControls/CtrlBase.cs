@@ -24,7 +24,10 @@ namespace Applicazione
         protected Documento documento;
         protected string HelpFile;
 
-        public bool IsReadOnly { get; set; }
+        /// <summary>
+        /// Il pannello è in sola lettura quando il documento è bloccato.
+        /// </summary>
+        public bool IsReadOnly => documento != null && documento.Locked;
 
         /// <summary>
         /// Stato di sola lettura passato alle finestre che il pannello apre.

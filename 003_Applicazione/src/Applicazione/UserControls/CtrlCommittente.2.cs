@@ -14,7 +14,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.UserControls
 {
-    public partial class CtrlCommittente : CtrlValidation
+    public partial class CtrlCommittente : CtrlBase
     {
         private void txtCodiceFiscale_EditValueChanged(object sender, EventArgs e)
         {

@@ -51,7 +51,7 @@ namespace Applicazione.UserControls
     /// control.
     /// </summary>
     [ DesignerCategory( "UserControl" ) ]
-    public class CtrlImpianto : CtrlDocument
+    public class CtrlImpianto : CtrlBase
     {
         #region private data
 

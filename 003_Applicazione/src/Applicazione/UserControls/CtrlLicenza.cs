@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.UserControls
 {
-    public partial class CtrlLicenza : FrmBaseControl
+    public partial class CtrlLicenza : CtrlBase
     {
         public CtrlLicenza()
         {

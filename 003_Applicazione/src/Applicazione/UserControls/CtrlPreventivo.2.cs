@@ -26,11 +26,11 @@ using Applicazione.Language;
 using Applicazione.Language.UserControls;
 using Applicazione.Helpers;
 using Applicazione.Language.Generic;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 
 namespace Applicazione.UserControls
 {
-    public partial class CtrlPreventivo : UserControlExt
+    public partial class CtrlPreventivo : CtrlBase
     {
         /// <summary>
         /// Tells ScegliElemento which of the two quote-level items, survey or test, the user is

@@ -6,7 +6,7 @@ using A;
 
 namespace Applicazione.UserControls
 {
-    public partial class CtrlPreventivo : ControlloBase
+    public partial class CtrlPreventivo : CtrlBase
     {
         /// <summary>
         /// Holds values only; nothing here derives Importo from Imponibile and AliquotaIva.

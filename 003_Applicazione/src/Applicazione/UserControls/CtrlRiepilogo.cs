@@ -14,13 +14,13 @@ using Applicazione.Common;
 using Applicazione.Common.Nodes;
 using Applicazione.Common.Structural;
 using Applicazione.Diagnostica;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Helpers;
 using Applicazione.Language;
 
 namespace Applicazione.UserControls
 {
-    public class CtrlRiepilogo : ControlloPropieta
+    public class CtrlRiepilogo : CtrlBase
     {
         
         /// <summary>

@@ -13,7 +13,7 @@ using DevExpress.XtraEditors;
 
 namespace Applicazione.UserControls
 {
-    public partial class CtrlRigaPreventivo : CtrlDBase, ICtrlCommittable
+    public partial class CtrlRigaPreventivo : CtrlBase
     {
         /// <summary>
         /// The line handed in by SetData; only Commit writes to it.

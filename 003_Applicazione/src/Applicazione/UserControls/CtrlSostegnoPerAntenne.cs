@@ -25,7 +25,7 @@ namespace Applicazione.UserControls {
     using DevExpress.XtraGrid.Views.Base;
     
     
-    public class CtrlSostegnoPerAntenne : UserControlBase {
+    public class CtrlSostegnoPerAntenne : CtrlBase {
         
         /// <summary>
         /// The object received by SetData. Only Commit writes to it, copying the clone's values in,

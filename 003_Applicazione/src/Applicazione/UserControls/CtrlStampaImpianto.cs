@@ -32,7 +32,7 @@ using vdScrollableControl;
 
 namespace Applicazione.UserControls
 {
-    public class CtrlStampaImpianto : MyUserControlBase
+    public class CtrlStampaImpianto : CtrlBase
     {
         #region Campi
 

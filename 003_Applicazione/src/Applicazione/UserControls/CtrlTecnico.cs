@@ -21,7 +21,7 @@
 
 namespace Applicazione.UserControls
 {
-	public class CtrlTecnico : TechPublishControl
+	public class CtrlTecnico : CtrlBase
 	{
 		/// <summary>
 		/// The object passed to SetData; it is written to only through Commit.

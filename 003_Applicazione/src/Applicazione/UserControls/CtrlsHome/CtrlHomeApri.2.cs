@@ -30,7 +30,7 @@ using System.Net.NetworkInformation;
 
 namespace Applicazione.UserControls.CtrlsHome
 {
-    public partial class CtrlHomeApri : ctlMasterUserControl    { 
+    public partial class CtrlHomeApri : DevExpress.XtraEditors.XtraUserControl    { 
         #region Init
         /// <summary>
         /// Every component is wrapped in BeginInit/SuspendLayout before its properties are set and

@@ -20,14 +20,14 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Applicazione.Language;
 using Applicazione.Global;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Forms;
 using DevExpress.Utils.Menu;
 using DevExpress.Utils;
 
 namespace Applicazione.UserControls.CtrlsHome
 {
-    public partial class CtrlHomeApri : CtrlHome.CtrlHomeBase, ICtrlHome
+    public partial class CtrlHomeApri : DevExpress.XtraEditors.XtraUserControl
     {
         #region Events
         public event EventHandler<EventArgs> GoHome;

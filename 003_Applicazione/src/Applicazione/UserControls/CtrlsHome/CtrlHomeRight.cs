@@ -5,7 +5,7 @@
  * browser to it or renders it as HTML. Any download failure becomes a fixed error string, which is
  * rendered as page text.
  */
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using DevExpress.XtraEditors;
 using System;
 using System.ComponentModel;

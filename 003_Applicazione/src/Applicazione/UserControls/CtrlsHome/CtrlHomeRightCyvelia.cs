@@ -9,7 +9,7 @@
 namespace Applicazione.UserControls.CtrlsHome
 {
 	using Applicazione.Global;
-	using Applicazione.Global.Core;
+	using static Applicazione.Global.Core;
 	using Applicazione.Language;
 	using DevExpress.XtraEditors;
 	using System;

@@ -10,7 +10,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using System.Drawing.Imaging;
 
 namespace Applicazione.UserControls.CtrlsHome

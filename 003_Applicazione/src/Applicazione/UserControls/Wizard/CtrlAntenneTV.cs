@@ -27,7 +27,7 @@ using Applicazione.Resources;
 
 namespace Applicazione.UserControls.Wizard
 {
-    public partial class CtrlAntenneTV : XtraUserControlStd, IWizardDidascalia
+    public partial class CtrlAntenneTV : CtrlBase
     {
         /// <summary>
         /// Set only by SetData. Every other method dereferences it, so SetData must receive a

@@ -16,7 +16,7 @@ using Applicazione.Archivi.Common;
 
 namespace Applicazione.UserControls.Wizard
 {
-	public class CtrlBaseComponenteWizard : CtrlWizardBase
+	public class CtrlBaseComponenteWizard : CtrlBase
 	{
 		public CtrlBaseComponenteWizard()
 		{

@@ -19,7 +19,7 @@ using Applicazione.Resources;
 
 namespace Applicazione.UserControls.Wizard
 {
-    public partial class CtrlCavi : BaseWizardUserControl, IWizardPage
+    public partial class CtrlCavi : CtrlBase
     {
         //Attributi
         private Documento documento;

@@ -18,7 +18,7 @@ namespace Applicazione.UserControls.Wizard
 	/// <summary>
 	/// Summary description for ctrlEdificioAutomaticoWizard.
 	/// </summary>
-	public partial class CtrlEdificioAutomaticoWizard : A.UserControlDocXWizard
+	public partial class CtrlEdificioAutomaticoWizard : CtrlBase
 	{
 		/// <summary>
 		/// Building being edited; every change handler writes into it, so it must be set before any

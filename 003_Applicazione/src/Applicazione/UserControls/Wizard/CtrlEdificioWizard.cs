@@ -24,7 +24,7 @@ using DevExpress.XtraEditors;
 
 namespace Applicazione.UserControls.Wizard
 {
-    public partial class CtrlEdificioWizard : CtrlBaseWizard
+    public partial class CtrlEdificioWizard : CtrlBase
     {
         #region Fields
         /// <summary>

@@ -23,7 +23,7 @@ using Applicazione.Archivi.UserControls.GridExt;
 
 namespace Applicazione.UserControls.Wizard.Common
 {
-    public class CtrlDerivatori : DemoUserControlBase, IWizardControl
+    public class CtrlDerivatori : CtrlBase
     {
         /// <summary>
         /// Set only by SetData. Every other method reads or writes the wizard settings through it,

@@ -20,7 +20,7 @@ namespace Applicazione.UserControls.Wizard.Common {
   /// <summary>
   /// Passo del wizard per la scelta delle prese dell'impianto
   /// </summary>
-  public class CtrlPrese : TabComponentebase, ISerializzabile {
+  public class CtrlPrese : CtrlBase {
 
     #region Attributi	
 

@@ -18,11 +18,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Archivi.Common;
 using Applicazione.Global;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 
 namespace Applicazione.UserControls.Wizard.FIBRA {
 	public class CtrlCentralini
-		: CtrlBase, IComponenteWizard {
+		: CtrlBase {
 		/// <summary>
 		/// Set only by SetData, yet every other method dereferences it, so SetData must receive a
 		/// Documento before LoadData or ValidateData run.

@@ -19,7 +19,7 @@ using Applicazione.Language;
 
 namespace Applicazione.UserControls.Wizard.FIBRA
 {
-    public class CtrlFibraTxRx : UserControlWizard, IStepWizard
+    public class CtrlFibraTxRx : CtrlBase
     {
         /// <summary>
         /// Set only by SetData; LoadData and every handler dereference it, so SetData must run with

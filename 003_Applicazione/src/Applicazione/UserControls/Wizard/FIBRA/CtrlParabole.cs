@@ -20,7 +20,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
     /// <summary>
     /// Also serves as a wizard page that supplies its own header and caption text.
     /// </summary>
-    public class CtrlParabole : UserControlEx, IWizardPageIntestazione, IWizardPageDidascalia
+    public class CtrlParabole : CtrlBase
     {
         /// <summary>
         /// Stays null until SetData receives a Documento; both picker handlers test it before

@@ -25,7 +25,7 @@ using DevExpress.XtraEditors;
 
 namespace Applicazione.UserControls.Wizard.FIBRA
 {
-    public partial class CtrlBretelle : CtrlBase, IhndlHelp
+    public partial class CtrlBretelle : CtrlBase
     {
         #region fields
 

@@ -18,7 +18,7 @@ using System.Windows.Forms;
 using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using Applicazione.Biz.ManagersFromWizard;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Common.Nodes;
 using Applicazione.Global;
 using Applicazione.Language;
@@ -30,7 +30,7 @@ using Applicazione.Resources;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {
-    public partial class CtrlCentralinoSATDTT : BaseUC, ICtrlImpiantoSATWizard
+    public partial class CtrlCentralinoSATDTT : CtrlBase
     {
         /// <summary>
         /// Set only by SetData and null until then; the loading and validation methods dereference

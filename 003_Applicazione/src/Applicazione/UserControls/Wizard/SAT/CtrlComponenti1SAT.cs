@@ -24,7 +24,7 @@ using DevExpress.XtraEditors;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {
-    public class CtrlComponenti1SAT : CtrlBaseWizard, IDatiIntestazioneDidascalia
+    public class CtrlComponenti1SAT : CtrlBase
     {
         /// <summary>
         /// Set only by SetData. Every load, picker and spin handler reads the wizard state through

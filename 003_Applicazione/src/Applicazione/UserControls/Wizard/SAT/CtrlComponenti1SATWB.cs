@@ -17,7 +17,7 @@ namespace Applicazione.UserControls.Wizard.SAT
     /// LoadData, ValidateData and the handlers dereference documento, so SetData must receive a
     /// Documento before LoadData runs.
     /// </summary>
-    public class CtrlComponenti1SATWB : DestImmagine, IWizardStep
+    public class CtrlComponenti1SATWB : CtrlBase
     {
         /// <summary>
         /// Null until SetData receives a Documento; every read and write of wizard state goes

@@ -15,7 +15,7 @@ namespace Applicazione.UserControls.Wizard.SAT
    using DevExpress.XtraEditors;
    using DevExpress.XtraEditors.Controls;
 
-   public partial class CtrlEdificioCascata : CtrlWizardBase, ICtrlWizard
+   public partial class CtrlEdificioCascata : CtrlBase
    {
       #region Fields
 

@@ -13,7 +13,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Applicazione.Common;
-using Applicazione.Common.Serialization;
+using static Applicazione.Common.Serialization;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Applicazione.Common.Structural;
@@ -25,7 +25,7 @@ using static Applicazione.Common.Impianto.ImpiantoWizard;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {
-    public class CtrlEdificioWideband : CtrlBaseWizard, IWizardUserControl
+    public class CtrlEdificioWideband : CtrlBase
     {
         Documento documento;
 

@@ -10,7 +10,7 @@ using System.Collections.Generic;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Biz;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global;
 using Applicazione.Language;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
@@ -19,7 +19,7 @@ using DevExpress.XtraEditors;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {
-    public class CtrlElencoMultiswitch : CtrlWizardStepBase, IWizardStep {
+    public class CtrlElencoMultiswitch : CtrlBase {
 
         #region Controlli
 

@@ -17,7 +17,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {
-	public class CtrlLunghezzeCaviCascata : CtrlChild, IHelpfile
+	public class CtrlLunghezzeCaviCascata : CtrlBase
 	{
 		/// <summary>
 		/// Project being edited. SetData sets it, LoadData and RefreshHotel read it, and the four

@@ -9,7 +9,7 @@ using System;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {
-    public class CtrlLunghezzeCaviRadiale : CtrlWizardBase, IWizardStep
+    public class CtrlLunghezzeCaviRadiale : CtrlBase
 	{
 		/// <summary>
 		/// Shared data read by LoadData and RefreshHotel and written by the three handlers; it

@@ -21,7 +21,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {
-   public class CtrlTipoImpianto : CtrlWizard, ICtrlBase
+   public class CtrlTipoImpianto : CtrlBase
    {
       private Applicazione.Common.Impianto impianto;
       /// <summary>

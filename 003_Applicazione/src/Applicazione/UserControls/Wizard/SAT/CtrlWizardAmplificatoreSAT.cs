@@ -12,7 +12,7 @@ using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Common;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Common.Nodes;
 using Applicazione.Language;
 using Applicazione.Language.Archivi;
@@ -34,7 +34,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 {
 	#region CtrlWizardAmplificatoreSAT - public class
 
-	public class CtrlWizardAmplificatoreSAT : UserControlBase, IWizardControl
+	public class CtrlWizardAmplificatoreSAT : CtrlBase
 	{
 		#region Dati Membro
 

@@ -11,12 +11,12 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Biz.ManagersFromWizard;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {
-    public partial class CtrlWizardSAT : UserControls.UControlWizard
+    public partial class CtrlWizardSAT : App.Config.WizardControl
     {
         protected int lastStepIndex;
         /// <summary>

@@ -25,7 +25,7 @@ namespace Applicazione.UserControls.Wizard.TV
     /// Acts as a wizard page through CtrlBaseComponenteWizard and supplies that page's header,
     /// caption and help file through IInfoWizard.
     /// </summary>
-    public class CtrlCentralinoTV : CtrlBaseComponenteWizard, IInfoWizard
+    public class CtrlCentralinoTV : CtrlBaseComponenteWizard
 	{
         #region Campi Privati
         /// <summary>

@@ -18,7 +18,7 @@ using Applicazione.Language;
 using DevExpress.XtraEditors;
 
 namespace Applicazione.UserControls.Wizard.TV {
-	public class CtrlComponentiSAT : CtrlBaseWizard, ICtrlWizard {
+	public class CtrlComponentiSAT : CtrlBase {
 		#region Attributi
 
 		/// <summary>

@@ -18,7 +18,7 @@ using Applicazione.Common;
 
 namespace Applicazione.UserControls.Wizard.TV
 {
-    public partial class CtrlHospitality : CtrlWizardStepBase, IWizardStep
+    public partial class CtrlHospitality : CtrlBase
     {
         /// <summary>
         /// Set only by SetData, so Impianto and ImpiantoWizard fail until a Documento has been

@@ -17,8 +17,7 @@ using Applicazione.Common;
 using Applicazione.Language;
 namespace Applicazione.UserControls.Wizard.TV
 {
-    public class CtrlLunghezzeCaviTV : CtrlWizardBase
-        , IWizardStep
+    public class CtrlLunghezzeCaviTV : CtrlBase
     {
         /// <summary>
         /// Set only by SetData and read by LoadData, RefreshHotel and every change handler, so it

@@ -11,14 +11,14 @@ using System;
 using System.Xml;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Common;
-using Applicazione.Common.Impianto;
+using static Applicazione.Common.Impianto;
 using Applicazione.Global;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.UserControls.Wizard.Common;
 using DevExpress.Utils;
 
 namespace Applicazione.UserControls.Wizard.TV {
-    public partial class CtrlWizardTV : CtrlBaseWizard {
+    public partial class CtrlWizardTV : App.Config.WizardControl {
         protected int lastStepIndex;
         /// <summary>
         /// Document being edited. It is null until SetData receives a Documento, and Commit and

@@ -18,7 +18,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
     using System.Linq;
     using System.Windows.Forms;
 
-    public partial class CtrlEdificio : AcquisizioneWizard, IAcquisizioneWizard
+    public partial class CtrlEdificio : CtrlBase
     {
         #region field
         /// <summary>

@@ -16,7 +16,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 	/// <summary>
 	/// Standard del Wizard
 	/// </summary>
-	public partial class CtrlLunghezzeCavi : BaseControl, IControlAvanzamentoWizard
+	public partial class CtrlLunghezzeCavi : CtrlBase
 	{
 		/// <summary>
 		/// Set only by SetData, which ignores objects that are not an Impianto and keeps the

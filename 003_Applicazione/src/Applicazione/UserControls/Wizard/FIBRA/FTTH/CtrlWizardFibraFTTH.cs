@@ -16,14 +16,14 @@ using DevExpress.Data.Extensions;
 using Applicazione.Biz;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Global;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.UserControls.Wizard.Common;
 using Applicazione.UserControls.Wizard.SAT;
 using ImpiantoWizardFibraTradFTTH = Applicazione.Biz.ImpiantoWizardFibraFTTH;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 {
-    public partial class CtrlWizardFibraFTTH : CtrlWizard
+    public partial class CtrlWizardFibraFTTH : App.Config.WizardControl
     {
         protected int lastStepIndex = 0;
 

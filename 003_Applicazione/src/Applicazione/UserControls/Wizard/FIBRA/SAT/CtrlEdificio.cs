@@ -17,7 +17,7 @@ using Alma.ControlStyles;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.SAT
 {
-    public partial class CtrlEdificio : XtraUserControl_Wizard, IWizardControl
+    public partial class CtrlEdificio : CtrlBase
     {
         #region Proprietà
         /// <summary>

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.SAT
 {
-    public partial class CtrlLunghezzeCavi : UserControlWizard, IWizardStep
+    public partial class CtrlLunghezzeCavi : CtrlBase
     {
         #region Private Fields
 

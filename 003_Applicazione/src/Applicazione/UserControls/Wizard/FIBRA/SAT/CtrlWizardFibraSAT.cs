@@ -12,7 +12,7 @@ using System.Xml;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Biz.ManagersFromWizard;
 using DevExpress.Utils;
 
@@ -20,7 +20,7 @@ using DevExpress.Utils;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.SAT
 {
-    public class CtrlWizardFibraSAT : AWizard
+    public class CtrlWizardFibraSAT : App.Config.WizardControl
     {
         #region fields
 

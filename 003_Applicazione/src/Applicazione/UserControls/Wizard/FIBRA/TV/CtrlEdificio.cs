@@ -19,7 +19,7 @@ using Applicazione.Common;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.TV
 {
-    public class CtrlEdificio : CtrlBaseUserControl, IWizardDocumentControl
+    public class CtrlEdificio : CtrlBase
     {
         private Documento documento;
         private IContainer components;

@@ -18,7 +18,7 @@ using Applicazione.Language;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.TV
 {
-    public class CtrlLunghezzeCavi : IWizardUserControlNew, IWizardUserControlHelp
+    public class CtrlLunghezzeCavi : CtrlBase
     {
         #region Campi
         /// <summary>

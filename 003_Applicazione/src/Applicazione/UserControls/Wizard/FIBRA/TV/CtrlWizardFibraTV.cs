@@ -11,14 +11,14 @@ using System.Windows.Forms;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Common;
 using Applicazione.Global;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 using Applicazione.Global.L10n;
 using Applicazione.UserControls.Wizard.Common;
 using DevExpress.XtraBars;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.TV
 {
-    public class CtrlWizardFibraTV : CtrlBaseSequenceControl
+    public class CtrlWizardFibraTV : App.Config.WizardControl
     {
         protected int lastStepIndex;
         protected Documento documento;

@@ -20,7 +20,7 @@ using Applicazione.Common;
 using Applicazione.Common.Structural;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
-	public class CtrlEdificio : BaseControlTecnico, IWizardStep {
+	public class CtrlEdificio : CtrlBase {
 		Documento documento;
 		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraEditors.PanelControl pnlMain;

@@ -16,7 +16,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
 {
-    public class CtrlLunghezzeCavi : UserControlWizard, IStepImpostazioni
+    public class CtrlLunghezzeCavi : CtrlBase
     {
         /// <summary>
         /// Set only by SetData; stays null until an Impianto is passed in.

@@ -9,7 +9,7 @@
 namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
 {
     using Applicazione.Biz.ManagersFromWizard;
-    using Applicazione.Global.Core;
+    using static Applicazione.Global.Core;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -17,7 +17,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
     using System.Windows.Forms;
     using System.Xml;
 
-    public class CtrlWizardFibraStandard : CtrlWizardBase
+    public class CtrlWizardFibraStandard : App.Config.WizardControl
     {
         protected int lastStepIndex;
         /// <summary>
