@@ -31,64 +31,6 @@ namespace Applicazione.UserControls
         /// </summary>
         private Committente committenteClone;
 
-        private System.ComponentModel.IContainer components;
-        private LookUpEdit leComune;
-        private PanelControl pnlDatiAzienda;
-        private LookUpEdit leComuneGiuridica;
-        private ComboBoxEdit cmbRuolo;
-        private TextEdit txtPartitaIvaGiuridica;
-        private TextEdit txtCapGiuridica;
-        private TextEdit txtRagioneSociale;
-        private TextEdit txtIndirizzoGiuridica;
-        private TextEdit txtCodiceFiscale;
-        private ComboBoxEdit cmbPersona;
-        private TextEdit txtCap;
-        private TextEdit txtNome;
-        private TextEdit txtCognome;
-        private TextEdit txtIndirizzo;
-        private TextEdit txtTelefono;
-        private TextEdit txtFax;
-        private TextEdit txtEmail;
-        private TextEdit txtCodiceFiscaleGiuridica;
-        private TextEdit txtEmailGiuridica;
-        private TextEdit txtTelefonoGiuridica;
-        private TextEdit txtFaxGiuridica;
-        private TextEdit txtProvincia;
-        private TextEdit txtProvinciaGiuridica;
-        private LabelControl labelControl9;
-        private LabelControl labelControl10;
-        private LabelControl labelControl11;
-        private LabelControl labelControl12;
-        private LabelControl labelControl13;
-        private LabelControl labelControl14;
-        private LabelControl labelControl15;
-        private LabelControl labelControl18;
-        private LabelControl labelControl17;
-        private LabelControl labelControl16;
-        private LabelControl labelControl5;
-        private LabelControl labelControl6;
-        private LabelControl labelControl7;
-        private LabelControl labelControl8;
-        private LabelControl labelControl4;
-        private LabelControl labelControl3;
-        private LabelControl labelControl2;
-        private LabelControl lblComune;
-        private LabelControl labelControl22;
-        private LabelControl labelControl19;
-        private LabelControl labelControl20;
-        private LabelControl labelControl21;
-        private LabelControl labelControl23;
-        private TextEdit txtPartitaIva;
-        private CtrlHeader ctrlHeader;
-        private CtrlPanel pnlCenter;
-        private LabelControl lbLuogoDiNascita;
-        private LabelControl lblDataDiNascita;
-        private ComboBoxEdit cmbLuogoDiNascita;
-        private DateEdit dtDataDiNascita;
-        private TextEdit txtComuneGiuridica;
-        private TextEdit txtComune;
-        private XtraScrollableControl scrollableControl;
-        private LabelControl labelControl1;
         
         #endregion
         #region [=====CONSTRUCTORS=====]
@@ -373,25 +315,25 @@ namespace Applicazione.UserControls
             committenteClone.TipoPersona = (Committente.TipiPersona)cmbPersona.SelectedIndex;
             pnlDatiAzienda.Enabled = committenteClone.TipoPersona == Committente.TipiPersona.Giuridica;
             txtPartitaIva.Enabled = committenteClone.TipoPersona == Committente.TipiPersona.Fisica;
-            base.OnContentModificated(new ContentModificatedEventArgs(true));
+            base.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtNome_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.Nome = txtNome.Text;
-            base.OnContentModificated(new ContentModificatedEventArgs(true));
+            base.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtCognome_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.Cognome = txtCognome.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtIndirizzo_EditValueChanged(object sender, EventArgs e)
         {
             this.committenteClone.Recapito.Indirizzo = this.txtIndirizzo.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -420,7 +362,7 @@ namespace Applicazione.UserControls
                 committenteClone.Recapito.Comune = String.Empty;
                 committenteClone.Recapito.Provincia = String.Empty;
             }
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -429,7 +371,7 @@ namespace Applicazione.UserControls
         private void txtComune_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.Recapito.Comune = txtComune.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -439,31 +381,31 @@ namespace Applicazione.UserControls
         private void txtProvincia_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.Recapito.Provincia = txtProvincia.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtCap_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.Recapito.Cap = txtCap.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtTelefono_EditValueChanged(object sender, EventArgs e)
         {
             this.committenteClone.Contatti.NumeroTelefono = this.txtTelefono.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtFax_EditValueChanged(object sender, EventArgs e)
         {
             this.committenteClone.Contatti.NumeroFax = this.txtFax.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtEmail_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.Contatti.Email = txtEmail.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
         #endregion
 
@@ -473,7 +415,7 @@ namespace Applicazione.UserControls
         private void txtCodiceFiscale_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.CodiceFiscale = txtCodiceFiscale.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -483,7 +425,7 @@ namespace Applicazione.UserControls
         private void txtPartitaIva_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.PartitaIVA = txtPartitaIva.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -508,7 +450,7 @@ namespace Applicazione.UserControls
                 committenteClone.RecapitoGiuridica.Comune = String.Empty;
                 committenteClone.RecapitoGiuridica.Provincia = String.Empty;
             }
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -517,7 +459,7 @@ namespace Applicazione.UserControls
         private void txtComuneGiuridica_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.RecapitoGiuridica.Comune = txtComuneGiuridica.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -526,13 +468,13 @@ namespace Applicazione.UserControls
         private void txtProvinciaGiuridica_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.RecapitoGiuridica.Provincia = txtProvinciaGiuridica.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtCapGiuridica_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.RecapitoGiuridica.Cap = txtCapGiuridica.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -542,19 +484,19 @@ namespace Applicazione.UserControls
         private void txtTelefonoGiuridica_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.ContattiGiuridica.NumeroTelefono = txtTelefonoGiuridica.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtFaxGiuridica_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.ContattiGiuridica.NumeroFax = txtFaxGiuridica.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtEmailGiuridica_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.ContattiGiuridica.Email = txtEmailGiuridica.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -563,7 +505,7 @@ namespace Applicazione.UserControls
         private void txtCodiceFiscaleGiuridica_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.CodiceFiscaleGiuridica = txtCodiceFiscaleGiuridica.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -573,7 +515,7 @@ namespace Applicazione.UserControls
         private void txtPartitaIvaGiuridica_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.PartitaIVAGiuridica = txtPartitaIvaGiuridica.Text;
-            OnContentModificated(new ContentModificatedEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
         #endregion
 

@@ -2,7 +2,7 @@
  * Edits a DatiImpianto through a working copy, so changes can be kept or thrown away. SetData
  * stores the caller's object and clones it. LoadData then fills the editors from the clone, and
  * each EditValueChanged handler writes one field back into the clone and calls
- * OnDatiImpiantoChanged. Commit copies the clone into the original, and Rollback copies the
+ * OnModifiedData. Commit copies the clone into the original, and Rollback copies the
  * original back and reloads the editors. SetData must run before LoadData, because LoadData and
  * every handler dereference the clone. AppConfig.CountryVersion decides whether the comune is
  * picked from a lookup that fills in the province, or typed as free text.
@@ -278,24 +278,24 @@ namespace Applicazione.UserControls
 
     /// <summary>
     /// Every handler below follows the same pattern: copy the editor's current value into the
-    /// matching clone field, then notify with OnDatiImpiantoChanged.
+    /// matching clone field, then notify with OnModifiedData.
     /// </summary>
     private void txtDenominazione_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.Denominazione = txtDenominazione.Text;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void txtDescrizione_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.Descrizione = txtDescrizione.Text;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void txtIndirizzo_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.Recapito.Indirizzo = txtIndirizzo.Text;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void cmbTipoIntervento_EditValueChanged(object sender, EventArgs e)
@@ -303,19 +303,19 @@ namespace Applicazione.UserControls
       // The `as string` cast yields null when the edit value is not a string, so a cleared combo
       // stores null.
       datiImpiantoClone.DescrizioneTipoIntervento = cmbTipoIntervento.EditValue as string;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void cmbTipologiaUtenza_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.DescrizioneTipoUtenza = cmbTipologiaUtenza.EditValue as string;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void cmbDestinazioniUsoEdificio_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.DescrizioneDestinazioneUso = cmbDestinazioniUsoEdificio.EditValue as string;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     /// <summary>
@@ -342,19 +342,19 @@ namespace Applicazione.UserControls
         datiImpiantoClone.Recapito.Provincia = string.Empty;
       }
 
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void txtComune_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.Recapito.Comune = txtComune.Text;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void txtCap_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.Recapito.Cap = txtCap.Text;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     /// <summary>
@@ -368,43 +368,43 @@ namespace Applicazione.UserControls
     private void txtPosizionamento_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.PosizionamentoComponenti = txtPosizionamento.Text;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void txtNumeroPreventivo_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.NumeroPreventivo = txtNumeroPreventivo.Text;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void deDataPreventivo_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.DataPreventivo = deDataPreventivo.DateTime;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void txtAgenzia_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.Agenzia = txtAgenzia.Text;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void txtRegione_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.Regione = txtRegione.Text;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void txtRiferimento_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.Riferimento = txtRiferimento.Text;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void txtNomeDistributore_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.NomeDistributore = txtNomeDistributore.Text;
-      OnDatiImpiantoChanged(new DettaglioUtenzaEventArgs(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     #endregion Event handlers

@@ -313,16 +313,5 @@ namespace Applicazione.UserControls
         }
 
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            // Designer-created components are released only on an explicit dispose, not during
-            // finalization.
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -41,63 +41,7 @@ namespace Applicazione.UserControls
         /// </summary>
         private PreventivoManager preventivoManger;
 
-        private System.ComponentModel.IContainer components;
-        private PanelControlEx pnlCenter;
-        private GridControl gridPreventivo;
-        private GridView gridViewPreventivo;
-        private GridColumn gcCodice;
-        private GridColumn gcDescrizione;
-        private GridColumn gcUM;
-        private GridColumn gcQuantita;
-        private GridColumn gcPrezzo;
-        private GridColumn gcImponibile;
-        private GridColumn gcIVA;
-        private GridColumn gcImporto;
-        private PanelControl panelControl1;
-        private SpinEdit seTotaleImporto;
         private LabelControl labelControl3;
-        private LabelControl labelControl2;
-        private LabelControl labelControl1;
-        private SimpleButton btnGeneraPreventivo;
-        private SimpleButton btnRimuoviRigaPreventivo;
-        private SimpleButton btnAggiungiRigaPreventivo;
-        private RepositoryItemSpinEdit repIva;
-        private RepositoryItemSpinEdit repN2;
-        private XtraScrollableControl scrollableControl;
-        private CtrlHeader ctrlHeader;
-        private SimpleButton btnDuplica;
-        private SimpleButton btnApplicaIVA;
-        private SimpleButton btnEsporta;
-        private SimpleButton btnStampa;
-        private SimpleButton btnAggiungiDaRicerca;
-        private GridColumn gcCategoria;
-        private SimpleButton btAggiornaPrezzo;
-        private LabelControl labelControl9;
-        private LabelControl labelControl8;
-        private SpinEdit seCollaudo;
-        private SpinEdit seSopralluogo;
-        private SpinEdit seIva;
-        private SpinEdit seTotaleImponibile;
-        private PanelControlEx panelControlEx1;
-        private LabelControl lblCollaudo;
-        private LabelControl lblSopralluogo;
-        private SimpleButton btnScegliCollaudo;
-        private SimpleButton btnScegliSopralluogo;
-        private SimpleButton btnCopiaPreventivo;
-        private SimpleButton btnIncollaPreventivo;
-        private SimpleButton btnSpostaGiu;
-        private SimpleButton btnSpostaSu;
-        private CheckEdit chkRaggruppaMateriali;
-        private GridControl gridPreventivoRaggruppato;
-        private GridView gridViewPreventivoRaggruppato;
-        private GridColumn gcCodiceRagg;
-        private GridColumn gcDescrizioneRagg;
-        private GridColumn gcUMRagg;
-        private GridColumn gcQuantitaRagg;
-        private GridColumn gcPrezzoRagg;
-        private GridColumn gcImponibileRagg;
-        private GridColumn gcIVARagg;
-        private GridColumn gcImportoRagg;
 
         /// <summary>
         /// Picks which data fields the code and description columns of both grids show, based on

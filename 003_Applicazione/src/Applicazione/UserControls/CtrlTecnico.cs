@@ -2,7 +2,7 @@
   * Edits a Tecnico through a working copy rather than the object itself. SetData keeps the object
   * it receives and clones it, and LoadData fills the editors from that clone with their change
   * handlers detached. Each handler then writes its editor's text into the clone and raises
-  * OnDataChanged. Commit calls Copy on the original with the clone, while Rollback calls Copy the
+  * OnModifiedData. Commit calls Copy on the original with the clone, while Rollback calls Copy the
   * other way and reloads the editors. The town field is a lookup bound to the data store when
   * DataStoreManager.CountryVersion is Italian, and a free-text box with an editable province
   * otherwise.
@@ -287,7 +287,7 @@ namespace Applicazione.UserControls
 			{
 				tecnicoClone.Immagine = null;
 				this.LoadImage();
-				OnDataChanged(new DataChangedEventArgs(true));
+				OnModifiedData(new ModifiedDataEventArgs(true));
 			}
 		}
 
@@ -325,7 +325,7 @@ namespace Applicazione.UserControls
 				tecnicoClone.Immagine = img;
 				this.LoadImage();
 
-				OnDataChanged(new DataChangedEventArgs(true));				
+				OnModifiedData(new ModifiedDataEventArgs(true));				
 			}
 		}
 
@@ -406,43 +406,43 @@ namespace Applicazione.UserControls
 		private void txtNome_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.Nome = this.txtNome.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void txtCognome_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.Cognome = this.txtCognome.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void txtQualifica_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.Qualifica = this.txtQualifica.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void txtRagioneSociale_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.RagioneSociale = this.txtRagioneSociale.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void txtCodiceFiscale_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.CodiceFiscale = this.txtCodiceFiscale.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void txtPartitaIVA_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.PartitaIva = this.txtPartitaIva.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void txtIndirizzo_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.Recapito.Indirizzo = this.txtIndirizzo.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		/// <summary>
@@ -469,7 +469,7 @@ namespace Applicazione.UserControls
 				tecnicoClone.Recapito.Comune = string.Empty;
 				tecnicoClone.Recapito.Provincia = string.Empty;
 			}
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		/// <summary>
@@ -479,7 +479,7 @@ namespace Applicazione.UserControls
 		private void txtComune_EditValueChanged(object sender, System.EventArgs e)
 		{
 			tecnicoClone.Recapito.Comune = this.txtComune.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		/// <summary>
@@ -489,30 +489,30 @@ namespace Applicazione.UserControls
 		private void txtProvincia_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.Recapito.Provincia = this.txtProvincia.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		private void txtCAP_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.Recapito.Cap = this.txtCap.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}	
 
 		private void txtTelefono_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.Contatti.NumeroTelefono = this.txtTelefono.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void txtFax_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.Contatti.NumeroFax = this.txtFax.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void txtEmail_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.Contatti.Email = this.txtEmail.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		/// <summary>
@@ -532,19 +532,19 @@ namespace Applicazione.UserControls
 		private void cmbAlbo_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.Albo = this.cmbAlbo.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void txtProvinciaAlbo_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.ProvinciaAlbo = this.txtProvinciaAlbo.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void txtNumeroIscrizioneAlbo_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.NumeroIscrizioneAlbo = this.txtNumeroIscrizioneAlbo.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		
 		/// <summary>
@@ -556,7 +556,7 @@ namespace Applicazione.UserControls
 		{
 			tecnicoClone.DataDiNascita = dtDataDiNascita.DateTime == DateTime.MinValue ?
 			default(DateTime?) : dtDataDiNascita.DateTime;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		
 		/// <summary>
@@ -566,7 +566,7 @@ namespace Applicazione.UserControls
 		private void cmbLuogoDiNascita_EditValueChanged(object sender, EventArgs e)
 		{
 			tecnicoClone.LuogoDiNascita = cmbLuogoDiNascita.Text;
-			OnDataChanged(new DataChangedEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		#endregion
 
