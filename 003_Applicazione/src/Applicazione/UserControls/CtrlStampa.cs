@@ -509,7 +509,7 @@ namespace Applicazione.UserControls
 			this.lblTariffaAcquisto = new DevExpress.XtraEditors.LabelControl();
 			this.dtDataDiStampa = new DevExpress.XtraEditors.DateEdit();
 			this.leLuogoDiStampa = new DevExpress.XtraEditors.LookUpEdit();
-			this.ctrlTextEditor = new Applicazione.UserControls.CtrlTextEditor();
+			this.ctrlTextEditor = new CtrlTextEditor();
 			((System.ComponentModel.ISupportInitialize)(this.styleController1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleControllerDefaultLook)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.standardStyleController)).BeginInit();
