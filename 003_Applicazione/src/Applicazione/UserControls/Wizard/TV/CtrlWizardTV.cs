@@ -8,6 +8,7 @@
  * hospitality flag adds two steps.
  */
 using System;
+using App.Config;
 using System.Xml;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Common;
