@@ -22,6 +22,10 @@ namespace Applicazione.UserControls
 
         #region Codice generato da Progettazione componenti
 
+        private DevExpress.XtraEditors.StyleController ceAltroLeft = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ceStandardControl = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ceStandardLeft = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController ceTitoloLeft = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare 
         /// il contenuto del metodo con l'editor di codice.

@@ -269,6 +269,10 @@ namespace Applicazione.UserControls.Wizard
 
 		#region Component Designer generated code
 
+		private DevExpress.XtraEditors.StyleController scEdit = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController scEditBold = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController scLabel = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController scTitle = new DevExpress.XtraEditors.StyleController();
 		/// <summary>
 		/// Required method for Designer support - do not modify the contents of this method with the code editor.
 		/// </summary>

@@ -386,6 +386,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
         }
 
         #region codice generato da Progettazione componenti
+        private DevExpress.XtraEditors.StyleController style = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare
         /// il contenuto del metodo con l'editor di codice.

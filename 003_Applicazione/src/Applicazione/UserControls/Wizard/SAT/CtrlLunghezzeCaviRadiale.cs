@@ -163,6 +163,10 @@ namespace Applicazione.UserControls.Wizard.SAT
 			base.Dispose(disposing);
 		}
 
+		private DevExpress.XtraEditors.StyleController scEdit = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController scFont = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController scForeColor = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController scLabel = new DevExpress.XtraEditors.StyleController();
 		/// <summary>
 		/// Designer-style layout where every number and string comes from resources; the int arrays
 		/// feed the decimal(int[]) constructor, whose four elements are the low, middle and high 32

@@ -357,6 +357,10 @@ namespace Applicazione.UserControls.Wizard.TV
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController scEdit = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scSottotitolo = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController scTitolo = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Lays out a titled upper panel with the filter bar, the grid with its select button and
         /// the overlapping empty-list message, and below it ctrlCentralino for the chosen unit. The
