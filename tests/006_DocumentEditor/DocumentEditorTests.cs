@@ -1,0 +1,111 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraTreeList;
+using DocumentEditor;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The report editor's jobs, through DocumentEditor2 as 003 and Installation host it.</summary>
+    public class DocumentEditorTests
+    {
+        /// <summary>The toolbar handlers are protected: this host clicks them as a toolbar does.</summary>
+        private class Host : DocumentEditor2
+        {
+            public void ClickInsertDate()
+            {
+                OnInsertDateClick(this, null);
+            }
+
+            public void ClickInsertVariable()
+            {
+                OnCloseItemClick(this, null);
+            }
+
+            public VariableTreePanel Variables
+            {
+                get { return printOptions.Variables; }
+            }
+        }
+
+        internal static string NewFolder()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "p006-" + Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            return folder;
+        }
+
+        [Fact]
+        public void DocumentIsEditedSavedAndReopened()
+        {
+            string folder = NewFolder();
+            string path = Path.Combine(folder, "Relazione.ter");
+            string mail = Path.Combine(folder, "Relazione.eml");
+            File.WriteAllText(mail, "composed mail");
+            using (Host editor = new Host())
+            {
+                editor.SetText("Relazione tecnica ");
+                editor.ClickInsertDate();
+                Assert.True(editor.SaveFile(path));
+            }
+            Assert.False(File.Exists(mail));
+            using (Host editor = new Host())
+            {
+                Assert.True(editor.LoadFile(path));
+                Assert.Contains("Relazione tecnica", editor.TestoCorrente);
+                Assert.Contains(DateTime.Now.Year.ToString("0000"), editor.TestoCorrente);
+            }
+        }
+
+        [Fact]
+        public void SavingAgainWritesToTheOpenFileAndClearsModified()
+        {
+            string path = Path.Combine(NewFolder(), "Lettera.ter");
+            using (Host editor = new Host())
+            {
+                editor.SaveFile(path);
+                editor.SetText("Gentile cliente");
+                editor.Modified = true;
+                editor.Save();
+                Assert.False(editor.Modified);
+            }
+            using (Host editor = new Host())
+            {
+                editor.LoadFile(path);
+                Assert.Contains("Gentile cliente", editor.TestoCorrente);
+            }
+        }
+
+        [Fact]
+        public void InsertVariableWindowWritesTheDoubleClickedVariable()
+        {
+            string variables = Path.Combine(NewFolder(), "Variabili.txt");
+            File.WriteAllText(variables, "Cliente\t[CLIENTE]\r\nData\t[DATA]\r\n");
+            using (Host editor = new Host())
+            {
+                editor.FilePathVariabili = variables;
+                editor.SetText("Spettabile ");
+                editor.ClickInsertVariable();
+                TreeList list = (TreeList)typeof(VariableTreePanel).GetField("treeListVariabili", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(editor.Variables);
+                Assert.Equal(2, list.Nodes.Count);
+                list.FocusedNode = list.Nodes[0];
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { EventArgs.Empty });
+                Assert.Contains("[CLIENTE]", editor.TextEditor.Text);
+                Assert.DoesNotContain("[DATA]", editor.TextEditor.Text);
+            }
+        }
+
+        [Fact]
+        public void OpeningAMissingFileLeavesTheTextAsItIs()
+        {
+            using (Host editor = new Host())
+            {
+                editor.SetText("Testo corrente");
+                Assert.True(editor.LoadFile(Path.Combine(NewFolder(), "missing.ter")));
+                Assert.Contains("Testo corrente", editor.TestoCorrente);
+            }
+        }
+    }
+}
