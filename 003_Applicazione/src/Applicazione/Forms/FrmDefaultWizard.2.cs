@@ -15,16 +15,14 @@ using Applicazione.Common;
 using DevExpress.XtraEditors.Controls;
 using Applicazione.Biz;
 using Applicazione.UserControls;
-using Applicazione.Biz.XmlPacket;
 using System.Xml.Serialization;
-using Applicazione.Biz.XmlPacket.UserSol;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Filtri;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmDefaultWizard : Alma.ControlStyles.Forms.FormStyleTematico
+    public partial class FrmDefaultWizard : FrmBase
     {
         /// <summary>
         /// Only the outlet picker passes a filter, which limits the choice to outlets of SatTv use.

@@ -7,14 +7,13 @@
  */
 using Alma.TE.Forms;
 using Applicazione.Common.Structural;
-using Applicazione.Forms.Common;
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmNuovoPiano : CFormDB
+    public partial class FrmNuovoPiano : FrmBase
     {
         #region Constructor
 

@@ -26,11 +26,11 @@ using Applicazione.Language;
 using Applicazione.Language.UserControls;
 using Applicazione.Helpers;
 using Applicazione.Language.Generic;
-using Applicazione.Global.Core;
+using static Applicazione.Global.Core;
 
 namespace Applicazione.UserControls
 {
-    public partial class CtrlPreventivo : UserControlExt
+    public partial class CtrlPreventivo : CtrlBase
     {
         /// <summary>
         /// Tells ScegliElemento which of the two quote-level items, survey or test, the user is
@@ -313,16 +313,5 @@ namespace Applicazione.UserControls
         }
 
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            // Designer-created components are released only on an explicit dispose, not during
-            // finalization.
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

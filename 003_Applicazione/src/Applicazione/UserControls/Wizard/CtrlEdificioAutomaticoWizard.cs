@@ -18,7 +18,7 @@ namespace Applicazione.UserControls.Wizard
 	/// <summary>
 	/// Summary description for ctrlEdificioAutomaticoWizard.
 	/// </summary>
-	public partial class CtrlEdificioAutomaticoWizard : A.UserControlDocXWizard
+	public partial class CtrlEdificioAutomaticoWizard : CtrlBase
 	{
 		/// <summary>
 		/// Building being edited; every change handler writes into it, so it must be set before any
@@ -269,6 +269,10 @@ namespace Applicazione.UserControls.Wizard
 
 		#region Component Designer generated code
 
+		private DevExpress.XtraEditors.StyleController scEdit = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController scEditBold = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController scLabel = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController scTitle = new DevExpress.XtraEditors.StyleController();
 		/// <summary>
 		/// Required method for Designer support - do not modify the contents of this method with the code editor.
 		/// </summary>

@@ -17,7 +17,7 @@ namespace Applicazione.UserControls.Wizard.SAT
     /// LoadData, ValidateData and the handlers dereference documento, so SetData must receive a
     /// Documento before LoadData runs.
     /// </summary>
-    public class CtrlComponenti1SATWB : DestImmagine, IWizardStep
+    public class CtrlComponenti1SATWB : CtrlBase
     {
         /// <summary>
         /// Null until SetData receives a Documento; every read and write of wizard state goes
@@ -357,6 +357,10 @@ namespace Applicazione.UserControls.Wizard.SAT
             base.Dispose(disposing);
         }
 
+        private DevExpress.XtraEditors.StyleController editStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController labelStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController spinEditStyleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Designer layout: the three picker controls dock left inside panel1, and the level panel
         /// docks to its bottom. Only the SAT1 spin edits get EditValueChanged here; SetEvent
