@@ -32,6 +32,8 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode FirstNode => base.FirstNode as TreeListNode;
         public TreeListNode LastNode => base.LastNode as TreeListNode;
 
+        public object this[object column] { get => GetValue(column); set => SetValue(column, value); }
+
         public object GetValue(object column)
         {
             var c = Owner?.ResolveColumn(column);

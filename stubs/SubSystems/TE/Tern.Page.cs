@@ -374,7 +374,7 @@ namespace SubSystems.TE
 
         public int TerGetRowCellCount(bool dummy) { return 0; }
 
-        public bool TerCellBorder2(int range, int top, int bottom, int left, int right, int inner, bool repaint) { return false; }
+        public bool TerCellBorder2(int range, int top, int bottom, int left, int right, bool inner, bool repaint) { return false; }
 
         public bool TerCellBorderColor(int range, Color top, Color bottom, Color left, Color right, bool repaint) { return false; }
 
