@@ -124,7 +124,7 @@ namespace Applicazione.Biz
 						RigaPreventivo rigaPreventivo = new RigaPreventivo()
 						{
 							Id = dataElement.Id,
-							Categoria = RigaPreventivo.Categorie.AccessoriFissaggio,
+							Categoria = RigaPreventivo.Categorie.ACCESSORI_FISSAGGIO,
 							CodiceTariffa = dataElement.CodiceTariffa,
 							Codice = dataElement.Codice,
 							Descrizione = dataElement.Descrizione,
@@ -155,7 +155,7 @@ namespace Applicazione.Biz
 						RigaPreventivo rigaPreventivo = new RigaPreventivo()
 						{
 							Id = dataElement.Id,
-							Categoria = RigaPreventivo.Categorie.AccessoriFissaggio,
+							Categoria = RigaPreventivo.Categorie.ACCESSORI_FISSAGGIO,
 							CodiceTariffa = dataElement.CodiceTariffa,
 							Codice = dataElement.Codice,
 							Descrizione = dataElement.Descrizione,

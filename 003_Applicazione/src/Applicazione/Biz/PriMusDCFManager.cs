@@ -102,7 +102,7 @@ namespace Applicazione.Biz
 						RigaPreventivo rigaPreventivo = new RigaPreventivo()
 						{
 							Id = dataElement.Id,
-							Categoria = RigaPreventivo.Categorie.AccessoriFissaggio,
+							Categoria = RigaPreventivo.Categorie.ACCESSORI_FISSAGGIO,
 							CodiceTariffa = dataElement.CodiceTariffa,
 							Codice = dataElement.Codice,
 							Descrizione = dataElement.Descrizione,
@@ -130,7 +130,7 @@ namespace Applicazione.Biz
 						RigaPreventivo rigaPreventivo = new RigaPreventivo()
 						{
 							Id = dataElement.Id,
-							Categoria = RigaPreventivo.Categorie.AccessoriFissaggio,
+							Categoria = RigaPreventivo.Categorie.ACCESSORI_FISSAGGIO,
 							CodiceTariffa = dataElement.CodiceTariffa,
 							Codice = dataElement.Codice,
 							Descrizione = dataElement.Descrizione,

@@ -93,12 +93,12 @@ namespace Applicazione.Common
 
         public virtual void Load(XmlNode xmlNode, Documento documento, List<Node> nodiDeserializzati)
         {
-            Id = XmlHelper.ReadStringAttribute(xmlNode, "Id");
+            Id = XmlNodeHelper.GetAttributeString(xmlNode, "Id");
 
             // Emptying the list first means loading into a used box replaces its accessories
             // instead of adding to them.
             this.ListaAccessori.Clear();
-            string ListaAccessori = XmlHelper.ReadStringAttribute(xmlNode, "Accessori");
+            string ListaAccessori = XmlNodeHelper.GetAttributeString(xmlNode, "Accessori");
             if (false == string.IsNullOrEmpty(ListaAccessori))
             {
                 string[] accessori = ListaAccessori.Split('|');
@@ -132,7 +132,7 @@ namespace Applicazione.Common
 
         public virtual void Save(XmlNode xmlNode, List<Node> nodiSerializzati)
         {
-            XmlHelper.AddStringAttribute(xmlNode, "Id", Id);
+            XmlNodeHelper.SetAttribute(xmlNode, "Id", Id);
 
             string codesAccessori = string.Empty;
             // Each entry is written as code*quantity followed by '|', so A with 5 and B with 1
@@ -145,7 +145,7 @@ namespace Applicazione.Common
             {
                 codesAccessori = codesAccessori.Remove(codesAccessori.Length - 1, 1);
 
-                XmlHelper.AddStringAttribute(xmlNode, "Accessori", codesAccessori);
+                XmlNodeHelper.SetAttribute(xmlNode, "Accessori", codesAccessori);
             }
         }
 

@@ -267,39 +267,39 @@ namespace Applicazione.Common.Edges
         /// </summary>
         public virtual void Save(XmlNode xmlNode, List<Node> nodiSerializzati)
         {
-            Utility.XmlHelper.AddAttribute(xmlNode, "TYPE", (int)this.Type);
+            XmlNodeHelper.SetAttribute(xmlNode, "TYPE", (int)this.Type);
             if (this.NodeB != null)
             {
-                Utility.XmlHelper.AddAttribute(xmlNode, "NODE_B_ID", this.NodeB.Id);
+                XmlNodeHelper.SetAttribute(xmlNode, "NODE_B_ID", this.NodeB.Id);
                 if (nodiSerializzati.Find(n => n.Id == this.NodeB.Id) == null)
                 {
-                    XmlNode xmlNodeB = Utility.XmlHelper.AddChildNode(xmlNode, "NODE_B");
+                    XmlNode xmlNodeB = Utilita.XmlAppendChild(xmlNode, "NODE_B");
                     this.NodeB.Save(xmlNodeB, nodiSerializzati);
                     xmlNode.AppendChild(xmlNodeB);
                 }
             }
 
-            Utility.XmlHelper.AddAttribute(xmlNode, "LENGTH", this.Lunghezza);
+            XmlNodeHelper.SetAttribute(xmlNode, "LENGTH", this.Lunghezza);
 
             // The incoming signal is stored as the SN_IN child; SegnaleOUT is not saved.
-            XmlNode xmlNodeSnIN = Utility.XmlHelper.AddChildNode(xmlNode, "SN_IN");
+            XmlNode xmlNodeSnIN = Utilita.XmlAppendChild(xmlNode, "SN_IN");
             this.SegnaleIN.Save(xmlNodeSnIN);
             XmlNode xmlNodeSnINC = xmlNode.AppendChild(xmlNodeSnIN);
         }
 
         public virtual void Load(XmlNode xmlNode, Node nodeA, Documento documento, List<Node> nodiDeserializzati)
         {
-            this.Type = (Types)Utility.XmlHelper.GetAttributeInt(xmlNode, "TYPE");
+            this.Type = (Types)XmlNodeHelper.GetAttributeInt(xmlNode, "TYPE");
             this.NodeA = nodeA;
             // A node already rebuilt elsewhere is found by Id and shared, so a node reached by
             // more than one path is not created twice.
-            this.NodeB = nodiDeserializzati.Find(n => n.Id == Utility.XmlHelper.GetAttributeString(xmlNode, "NODE_B_ID"));
+            this.NodeB = nodiDeserializzati.Find(n => n.Id == XmlNodeHelper.GetAttributeString(xmlNode, "NODE_B_ID"));
             if (this.NodeB == null)
             {
                 XmlElement xmlNodeB = xmlNode["NODE_B"];
                 if (xmlNodeB != null)
                 {
-                    Nodes.Node.Types nodeBType = (Nodes.Node.Types)Utility.XmlHelper.GetAttributeInt(xmlNodeB, "TYPE");
+                    Nodes.Node.Types nodeBType = (Nodes.Node.Types)XmlNodeHelper.GetAttributeInt(xmlNodeB, "TYPE");
                     this.NodeB = Nodes.NodeFactory.Create((Nodes.Node.Types)nodeBType, this.Impianto);
                     // Registered before NodeB.Load runs, so nodes nested inside it that refer back
                     // to it by Id find this instance.
@@ -308,7 +308,7 @@ namespace Applicazione.Common.Edges
                     this.NodeB.EdgeIn = this;
                 }
             }            
-            this.Lunghezza = Utility.XmlHelper.GetAttributeDouble(xmlNode, "LENGTH");
+            this.Lunghezza = XmlNodeHelper.GetAttributeDouble(xmlNode, "LENGTH");
             XmlElement xmlNodeSnIN = xmlNode["SN_IN"];
             // With no SN_IN element the signal keeps the value it got in the constructor.
             if (xmlNodeSnIN != null && this.SegnaleIN != null)

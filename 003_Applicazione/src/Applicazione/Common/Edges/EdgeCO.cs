@@ -189,7 +189,7 @@ namespace Applicazione.Common.Edges
         {
             List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
             righePreventivo[0].TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.Cavo;
-            righePreventivo[0].Categoria = RigaPreventivo.Categorie.Cavi;
+            righePreventivo[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             righePreventivo[0].TipoElementoTxt = ResStringheComputo.Cavo;
 
             var cavo = DataElement as DeCavo;
@@ -252,7 +252,7 @@ namespace Applicazione.Common.Edges
                     {
                         Id = cavoColore.CodiceTariffa,
                         TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.Cavo,
-                        Categoria = RigaPreventivo.Categorie.Cavi,
+                        Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE,
                         CodiceTariffa = cavoColore.CodiceTariffa,
                         Codice = cavoColore.CodiceTariffa,
                         Descrizione = DataElement.Descrizione,

@@ -204,7 +204,7 @@ namespace Applicazione.Common.Edges
                 List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
 
                 righePreventivo[0].TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.FibraOttica;
-                righePreventivo[0].Categoria = RigaPreventivo.Categorie.FibreOtticheBreteleraBipolare;
+                righePreventivo[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
 
                 var cavo = DataElement as DeFibraOttica;
                 if (cavo != null)
@@ -238,7 +238,7 @@ namespace Applicazione.Common.Edges
                     var accessorio = new AccessorioPreventivo()
                     {
                         Codice = item.Codice,
-                        Categoria = RigaPreventivo.Categorie.Accessorio,
+                        Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE,
                         Quantita = Costanti.UNIT_QTA_DEFAULT
                     };
                     accessori.Add(accessorio);

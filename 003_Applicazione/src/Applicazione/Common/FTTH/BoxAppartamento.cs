@@ -84,28 +84,28 @@ namespace Applicazione.Common.FTTH
         public override void Load(XmlNode xmlNode, Documento documento, List<Node> nodiDeserializzati)
         {
             base.Load(xmlNode, documento, nodiDeserializzati);
-            string codiceRicevitoreSAT1 = Utility.XmlHelper.GetAttributeString(xmlNode, "RICEVITORE_SAT1_CODICE");
+            string codiceRicevitoreSAT1 = XmlNodeHelper.GetAttributeString(xmlNode, "RICEVITORE_SAT1_CODICE");
             NodeRicevitoreOttico nodeRicevitoreSAT1 = null;
             if (!string.IsNullOrEmpty(codiceRicevitoreSAT1))
             {
                 nodeRicevitoreSAT1 = nodiDeserializzati.Find(x => x.Id == codiceRicevitoreSAT1) as NodeRicevitoreOttico;
             }
             this.RicevitoreSAT1 = nodeRicevitoreSAT1;
-            string codiceRicevitoreSAT2 = Utility.XmlHelper.GetAttributeString(xmlNode, "RICEVITORE_SAT2_CODICE");
+            string codiceRicevitoreSAT2 = XmlNodeHelper.GetAttributeString(xmlNode, "RICEVITORE_SAT2_CODICE");
             NodeRicevitoreOttico nodeRicevitoreSAT2 = null;
             if (!string.IsNullOrEmpty(codiceRicevitoreSAT2))
             {
                 nodeRicevitoreSAT2 = nodiDeserializzati.Find(x => x.Id == codiceRicevitoreSAT2) as NodeRicevitoreOttico;
             }
             this.RicevitoreSAT2 = nodeRicevitoreSAT2;
-            string codiceRicevitoreTV = Utility.XmlHelper.GetAttributeString(xmlNode, "RICEVITORE_TV_CODICE");
+            string codiceRicevitoreTV = XmlNodeHelper.GetAttributeString(xmlNode, "RICEVITORE_TV_CODICE");
             NodeRicevitoreOttico nodeRicevitoreTV = null;
             if (!string.IsNullOrEmpty(codiceRicevitoreTV))
             {
                 nodeRicevitoreTV = nodiDeserializzati.Find(x => x.Id == codiceRicevitoreTV) as NodeRicevitoreOttico;
             }
             this.RicevitoreTV = nodeRicevitoreTV;
-            string codiceAppartamento = Utility.XmlHelper.GetAttributeString(xmlNode, "APPARTAMENTO_CODICE");
+            string codiceAppartamento = XmlNodeHelper.GetAttributeString(xmlNode, "APPARTAMENTO_CODICE");
             UnitaImmobiliare appartamento = null;
             if (!string.IsNullOrEmpty(codiceAppartamento))
             {
@@ -126,21 +126,21 @@ namespace Applicazione.Common.FTTH
 
             if (this.RicevitoreSAT1 != null)
             {
-                Utility.XmlHelper.AddAttribute(xmlNode, "RICEVITORE_SAT1_CODICE", this.RicevitoreSAT1.Id);
+                XmlNodeHelper.SetAttribute(xmlNode, "RICEVITORE_SAT1_CODICE", this.RicevitoreSAT1.Id);
             }
             if (this.RicevitoreSAT2 != null)
             {
-                Utility.XmlHelper.AddAttribute(xmlNode, "RICEVITORE_SAT2_CODICE", this.RicevitoreSAT2.Id);
+                XmlNodeHelper.SetAttribute(xmlNode, "RICEVITORE_SAT2_CODICE", this.RicevitoreSAT2.Id);
             }
 
             if (this.RicevitoreTV != null)
             {
-                Utility.XmlHelper.AddAttribute(xmlNode, "RICEVITORE_TV_CODICE", this.RicevitoreTV.Id);
+                XmlNodeHelper.SetAttribute(xmlNode, "RICEVITORE_TV_CODICE", this.RicevitoreTV.Id);
             }
 
             if (this.Appartamento != null)
             {
-                Utility.XmlHelper.AddAttribute(xmlNode, "APPARTAMENTO_CODICE", this.Appartamento.Id);
+                XmlNodeHelper.SetAttribute(xmlNode, "APPARTAMENTO_CODICE", this.Appartamento.Id);
             }
         }
 
@@ -153,7 +153,7 @@ namespace Applicazione.Common.FTTH
             List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
             foreach (RigaPreventivo rigaPreventivo in righePreventivo)
             {
-                rigaPreventivo.Categoria = RigaPreventivo.Categorie.COMPONENTI_FTTH_APPARTAMENTO;
+                rigaPreventivo.Categoria = RigaPreventivo.Categorie.BOX_APPARTAMENTO;
             }
 
             return righePreventivo;

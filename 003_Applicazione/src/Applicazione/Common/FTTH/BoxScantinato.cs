@@ -189,7 +189,7 @@ namespace Applicazione.Common.FTTH
             var lista = base.GetRighePreventivo();
 
             foreach (var riga in lista)
-                riga.Categoria = RigaPreventivo.Categorie.Armadietto;
+                riga.Categoria = RigaPreventivo.Categorie.BOX_SCANTINATO;
 
             return lista;
         }
@@ -424,7 +424,7 @@ namespace Applicazione.Common.FTTH
             var lista = base.GetRighePreventivo();
 
             foreach (var riga in lista)
-                riga.Categoria = RigaPreventivo.Categorie.Sottotetto;
+                riga.Categoria = RigaPreventivo.Categorie.BOX_SOTTOTETTO;
 
             return lista;
         }

@@ -191,7 +191,7 @@ namespace Applicazione.Common.FTTH
 
             // The cable code is resolved through the document and cast with as, so a code that is
             // missing, unknown or not a DeFibraOttica leaves the cable null.
-            this.CavoMultifibraSottotettoScantinato = Archivi.Biz.DataElementHelper.GetDataElement(documento, Utility.XmlHelper.GetAttributeString(xmlNode, "CAVO_MULTIFIBRA_SOTTOTETTO_SCANTINATO_CODICE")) as Archivi.Common.DeFibraOttica;
+            this.CavoMultifibraSottotettoScantinato = Archivi.Biz.DataElementHelper.GetDataElement(documento, XmlNodeHelper.GetAttributeString(xmlNode, "CAVO_MULTIFIBRA_SOTTOTETTO_SCANTINATO_CODICE")) as Archivi.Common.DeFibraOttica;
         }
 
         /// <summary>
@@ -200,16 +200,16 @@ namespace Applicazione.Common.FTTH
         /// </summary>
         public virtual void Save(XmlNode xmlNode, List<Node> nodiSerializzati)
         {
-            XmlNode xmlNodeBoxSottotetto = Utility.XmlHelper.AddChildNode(xmlNode, "BOX_SOTTOTETTO");
+            XmlNode xmlNodeBoxSottotetto = Utilita.XmlAppendChild(xmlNode, "BOX_SOTTOTETTO");
             this.BoxSottotetto.Save(xmlNodeBoxSottotetto, nodiSerializzati);
             XmlNode xmlNodeBoxSottotettoC = xmlNode.AppendChild(xmlNodeBoxSottotetto);
-            XmlNode xmlNodeBoxScantinato = Utility.XmlHelper.AddChildNode(xmlNode, "BOX_SCANTINATO");
+            XmlNode xmlNodeBoxScantinato = Utilita.XmlAppendChild(xmlNode, "BOX_SCANTINATO");
             this.BoxScantinato.Save(xmlNodeBoxScantinato, nodiSerializzati);
             XmlNode xmlNodeBoxScantinatoC = xmlNode.AppendChild(xmlNodeBoxScantinato);
-            XmlNode xmlNodeBoxAppartamenti = Utility.XmlHelper.AddChildNode(xmlNode, "BOX_APPARTAMENTI");
+            XmlNode xmlNodeBoxAppartamenti = Utilita.XmlAppendChild(xmlNode, "BOX_APPARTAMENTI");
             foreach (BoxAppartamento boxAppartamento in this.ListaBoxAppartamenti)
             {
-                XmlNode xmlNodeBox = Utility.XmlHelper.AddChildNode(xmlNodeBoxAppartamenti, "BOX");
+                XmlNode xmlNodeBox = Utilita.XmlAppendChild(xmlNodeBoxAppartamenti, "BOX");
                 boxAppartamento.Save(xmlNodeBox, nodiSerializzati);
                 XmlNode xmlNodeBoxC = xmlNodeBoxAppartamenti.AppendChild(xmlNodeBox);
             }
@@ -217,7 +217,7 @@ namespace Applicazione.Common.FTTH
 
             if (this.CavoMultifibraSottotettoScantinato != null)
             {
-                Utility.XmlHelper.AddAttribute(xmlNode, "CAVO_MULTIFIBRA_SOTTOTETTO_SCANTINATO_CODICE", this.CavoMultifibraSottotettoScantinato.Codice);
+                XmlNodeHelper.SetAttribute(xmlNode, "CAVO_MULTIFIBRA_SOTTOTETTO_SCANTINATO_CODICE", this.CavoMultifibraSottotettoScantinato.Codice);
             }
         }
         #endregion

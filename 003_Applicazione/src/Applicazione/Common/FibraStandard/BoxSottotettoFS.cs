@@ -266,7 +266,7 @@ namespace Applicazione.Common.FibraStandard
             List<RigaPreventivo> lista = base.GetRighePreventivo();
             foreach (RigaPreventivo riga in lista)
             {
-                riga.Categoria = RigaPreventivo.Categorie.BoxSottotettoEdificio;
+                riga.Categoria = RigaPreventivo.Categorie.BOX_SOTTOTETTO;
             }
             return lista;
         }

@@ -542,7 +542,7 @@ namespace Applicazione.Common.Nodes
                         UnitaMisura = ResStringheComputo.Pezzo,
                         TipoElemento = Archivi.Common.DataElement.Tipi.Parabola,
                         TipoElementoTxt = ResStringheComputo.Parabola,
-                        Categoria = RigaPreventivo.Categorie.Parabole,
+                        Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT,
                     };
                     righePreventivo.Add(rigaPreventivo);
                 }

@@ -182,8 +182,8 @@ namespace Applicazione.Common.Nodes
 						signal.Livello1350.Valore += GuadagnoIO2;
 						// The |= makes these checks accumulate on top of the input checks from
 						// CalcolaSegnale. They never clear a flag.
-						InSaturazione950 |= signal.VerificaSaturazione950(uscitaMax);
-						InSaturazione1350 |= signal.VerificaSaturazione1350(uscitaMax);
+						InSaturazione950 |= signal.VerificaSaturazione950(uscitaMax, true);
+						InSaturazione1350 |= signal.VerificaSaturazione1350(uscitaMax, true);
 					}
 					else if (Impianto.IsWideband)
 					{
@@ -196,8 +196,8 @@ namespace Applicazione.Common.Nodes
 					{
 						signal.Livello1750.Valore += GuadagnoIO3;
 						signal.Livello2150.Valore += GuadagnoIO4;
-						InSaturazione1750 |= signal.VerificaSaturazione1750(uscitaMax);
-						InSaturazione2150 |= signal.VerificaSaturazione2150(uscitaMax);
+						InSaturazione1750 |= signal.VerificaSaturazione1750(uscitaMax, true);
+						InSaturazione2150 |= signal.VerificaSaturazione2150(uscitaMax, true);
 					}
 					else if (Impianto.IsWideband)
 					{
@@ -225,9 +225,9 @@ namespace Applicazione.Common.Nodes
 							signal.LivelloIIIBanda.Valore += GuadagnoIOTV;
 							signal.LivelloIVBanda.Valore += GuadagnoIOTV;
 							signal.LivelloVBanda.Valore += GuadagnoIOTV;
-							InSaturazioneIOTV |= signal.VerificaSaturazioneIII(uscitaMax);
-							InSaturazioneIOTV |= signal.VerificaSaturazioneIV(uscitaMax);
-							InSaturazioneIOTV |= signal.VerificaSaturazioneV(uscitaMax);
+							InSaturazioneIOTV |= signal.VerificaSaturazioneIII(uscitaMax, true);
+							InSaturazioneIOTV |= signal.VerificaSaturazioneIV(uscitaMax, true);
+							InSaturazioneIOTV |= signal.VerificaSaturazioneV(uscitaMax, true);
 						}
 					}
 				}
@@ -855,21 +855,21 @@ namespace Applicazione.Common.Nodes
 			{
 				if (AmplificaSat1)
 				{
-					InSaturazione950 = SegnaleIN.VerificaSaturazione950(DeAmplificatoreSAT.IngressoMax);
-					InSaturazione1350 = SegnaleIN.VerificaSaturazione1350(DeAmplificatoreSAT.IngressoMax);
+					InSaturazione950 = SegnaleIN.VerificaSaturazione950(DeAmplificatoreSAT.IngressoMax, false);
+					InSaturazione1350 = SegnaleIN.VerificaSaturazione1350(DeAmplificatoreSAT.IngressoMax, false);
 				}
 				if (AmplificaSat2)
 				{
-					InSaturazione1750 = SegnaleIN.VerificaSaturazione1750(DeAmplificatoreSAT.IngressoMax);
-					InSaturazione2150 = SegnaleIN.VerificaSaturazione2150(DeAmplificatoreSAT.IngressoMax);
+					InSaturazione1750 = SegnaleIN.VerificaSaturazione1750(DeAmplificatoreSAT.IngressoMax, false);
+					InSaturazione2150 = SegnaleIN.VerificaSaturazione2150(DeAmplificatoreSAT.IngressoMax, false);
 				}
 				if (DeAmplificatoreSAT.IngressoTVPresente && SegnaleIN.IsTV)
 				{
 					// The first band uses plain assignment and the next two use OR, so the TV flag
 					// is true when any TV band exceeds IngressoMax.
-					InSaturazioneIOTV = SegnaleIN.VerificaSaturazioneIII(DeAmplificatoreSAT.IngressoMax);
-					InSaturazioneIOTV |= SegnaleIN.VerificaSaturazioneIV(DeAmplificatoreSAT.IngressoMax);
-					InSaturazioneIOTV |= SegnaleIN.VerificaSaturazioneV(DeAmplificatoreSAT.IngressoMax);
+					InSaturazioneIOTV = SegnaleIN.VerificaSaturazioneIII(DeAmplificatoreSAT.IngressoMax, false);
+					InSaturazioneIOTV |= SegnaleIN.VerificaSaturazioneIV(DeAmplificatoreSAT.IngressoMax, false);
+					InSaturazioneIOTV |= SegnaleIN.VerificaSaturazioneV(DeAmplificatoreSAT.IngressoMax, false);
 				}
 			}
 			// Propagation continues recursively down the graph through the outgoing edge. The last
@@ -915,7 +915,7 @@ namespace Applicazione.Common.Nodes
 		{
 			List<RigaPreventivo> list = base.GetRighePreventivo();
 			list[0].TipoElemento = DataElement.Tipi.Amplificatore;
-			list[0].Categoria = RigaPreventivo.Categorie.I01;
+			list[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT;
 			list[0].TipoElementoTxt = ResStringheComputo.AmplificatoreSAT;
 			// A non-head wideband unit that amplifies only the second satellite counts as half a
 			// unit in the quote.
@@ -942,17 +942,17 @@ namespace Applicazione.Common.Nodes
 				{
 					quantita = 0.0;
 				}
-				list.Add(new AccessorioPreventivo(deAmplificatoreSAT.Alimentatore, quantita, RigaPreventivo.Categorie.I05));
+				list.Add(new AccessorioPreventivo(deAmplificatoreSAT.Alimentatore, quantita, RigaPreventivo.Categorie.CENTRALE_TESTA_SAT));
 			}
 			// Caps are added here.
-			AggiungiTappi(list, RigaPreventivo.Categorie.SE3);
+			AggiungiTappi(list, RigaPreventivo.Categorie.CENTRALE_TESTA_SAT);
 			if (EdgeOut != null)
 			{
-				AggiungiConnettoriF(list, EdgeOut.DataElement as DeCavo, RigaPreventivo.Categorie.SE75125);
+				AggiungiConnettoriF(list, EdgeOut.DataElement as DeCavo, RigaPreventivo.Categorie.CENTRALE_TESTA_SAT);
 			}
 			if (EdgeIn != null)
 			{
-				AggiungiConnettoriF(list, EdgeIn.DataElement as DeCavo, RigaPreventivo.Categorie.SE75125);
+				AggiungiConnettoriF(list, EdgeIn.DataElement as DeCavo, RigaPreventivo.Categorie.CENTRALE_TESTA_SAT);
 			}
 			return list;
 		}

@@ -236,7 +236,7 @@ namespace Applicazione.Common.Nodes
             List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
             
             righePreventivo[0].TipoElemento = DataElement.Tipi.AMPLIFICATORETV;
-            righePreventivo[0].Categoria = RigaPreventivo.Categorie.EQUIPMENTS;
+            righePreventivo[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_TV;
             righePreventivo[0].TipoElementoTxt = ResStringheComputo.AmplificatoreTV;
             return righePreventivo;
         }
@@ -253,24 +253,24 @@ namespace Applicazione.Common.Nodes
             
             if (!String.IsNullOrEmpty(deAmplificatoreTV.Alimentatore))
             {
-                AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo {Codice = deAmplificatoreTV.Alimentatore, Categoria = RigaPreventivo.Categorie.EQUIPMENTS, Quantita = 1};
+                AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo {Codice = deAmplificatoreTV.Alimentatore, Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_TV, Quantita = 1};
                 accessoriPreventivo.Add(accessorioPreventivo);
             }
 
-            AggiungiTappi(accessoriPreventivo, RigaPreventivo.Categorie.EQUIPMENTS);
+            AggiungiTappi(accessoriPreventivo, RigaPreventivo.Categorie.CENTRALE_TESTA_TV);
             
             if(EdgeOut!=null)
             {
                 // The edge's element is cast to a cable. AggiungiConnettoriF dereferences it, so
                 // each connected edge needs a cable element.
                 DeCavo deCavo = EdgeOut.DataElement as DeCavo;
-                AggiungiConnettoriF(accessoriPreventivo, deCavo, RigaPreventivo.Categorie.EQUIPMENTS);
+                AggiungiConnettoriF(accessoriPreventivo, deCavo, RigaPreventivo.Categorie.CENTRALE_TESTA_TV);
             }
 
 			if(EdgeIn!=null)
 			{
 				DeCavo deCavo = EdgeIn.DataElement as DeCavo;
-                AggiungiConnettoriF(accessoriPreventivo, deCavo, RigaPreventivo.Categorie.EQUIPMENTS);
+                AggiungiConnettoriF(accessoriPreventivo, deCavo, RigaPreventivo.Categorie.CENTRALE_TESTA_TV);
 			}
                         
             return accessoriPreventivo;

@@ -130,7 +130,7 @@ namespace Applicazione.Common.Nodes
             List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
             
             righePreventivo[0].TipoElemento = DataElement.Tipi.ANTENNA;
-            righePreventivo[0].Categoria = RigaPreventivo.Categorie.EQUIPMENTS;
+            righePreventivo[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_TV;
             righePreventivo[0].TipoElementoTxt = ResStringheComputo.AntennaTV;
             
             return righePreventivo;
@@ -147,7 +147,7 @@ namespace Applicazione.Common.Nodes
             
             if(EdgeOut==null)
             {
-                AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo {Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo, Categoria = RigaPreventivo.Categorie.EQUIPMENTS, Quantita = 1};
+                AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo {Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo, Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_TV, Quantita = 1};
                 accessoriPreventivo.Add(accessorioPreventivo);
             }else
             {
@@ -157,7 +157,7 @@ namespace Applicazione.Common.Nodes
                     String codiceConnettore = deCavo.ConnettoriF.GetConnettore(Impianto.ParametriImpianto.TipoConnettoreF);
 					if(!String.IsNullOrEmpty(codiceConnettore))
 					{
-						AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo {Categoria = RigaPreventivo.Categorie.EQUIPMENTS, Codice = codiceConnettore, Quantita = 1};
+						AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo {Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_TV, Codice = codiceConnettore, Quantita = 1};
                        	accessoriPreventivo.Add(accessorioPreventivo);
 					}
                 }

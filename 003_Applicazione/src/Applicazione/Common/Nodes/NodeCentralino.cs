@@ -1068,7 +1068,7 @@ namespace Applicazione.Common.Nodes
             List<RigaPreventivo> ret = base.GetRighePreventivo();
 
             ret[0].TipoElemento = Archivi.Common.DataElement.Tipi.Centralino;
-            ret[0].Categoria = RigaPreventivo.Categorie.Centralino;
+            ret[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_TV;
             ret[0].TipoElementoTxt = ResStringheComputo.Centralino;
 
             return ret;
@@ -1083,16 +1083,16 @@ namespace Applicazione.Common.Nodes
             List<AccessorioPreventivo> ret = new List<AccessorioPreventivo>();
             if (this.DeCentralino.Codice == Codici.CE346P)
             {
-                ret.Add(new AccessorioPreventivo(Codici.TM06L2, 1, RigaPreventivo.Categorie.Alimentando));
+                ret.Add(new AccessorioPreventivo(Codici.TM06L2, 1, RigaPreventivo.Categorie.CENTRALE_TESTA_TV));
             }
             if (!string.IsNullOrEmpty(this.DeCentralino.Alimentatore))
             {
-                ret.Add(new AccessorioPreventivo(this.DeCentralino.Alimentatore, 1, RigaPreventivo.Categorie.Alimentando));
+                ret.Add(new AccessorioPreventivo(this.DeCentralino.Alimentatore, 1, RigaPreventivo.Categorie.CENTRALE_TESTA_TV));
             }
 
             if (this.AttenuatorePresente)
             {
-                ret.Add(new AccessorioPreventivo(this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.Codice, 1, RigaPreventivo.Categorie.Attenuatore));
+                ret.Add(new AccessorioPreventivo(this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.Codice, 1, RigaPreventivo.Categorie.CENTRALE_TESTA_TV));
             }
 
             this.AggiungiTappoEConnettoreUscita(ret);
@@ -1174,14 +1174,14 @@ namespace Applicazione.Common.Nodes
         {
             if (this.EdgeOut == null)
             {
-                accessoriPreventivo.Add(new AccessorioPreventivo(this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo, 1, RigaPreventivo.Categorie.Accessorio));
+                accessoriPreventivo.Add(new AccessorioPreventivo(this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo, 1, RigaPreventivo.Categorie.CENTRALE_TESTA_TV));
             }
             else
             {
                 string codiceConnettore = (this.EdgeOut.DataElement as Archivi.Common.DeCavo).ConnettoriF.GetConnettore(this.Impianto.ParametriImpianto.TipoConnettoreF);
                 if (!string.IsNullOrEmpty(codiceConnettore))
                 {
-                    accessoriPreventivo.Add(new AccessorioPreventivo(codiceConnettore, 1, RigaPreventivo.Categorie.Accessorio));
+                    accessoriPreventivo.Add(new AccessorioPreventivo(codiceConnettore, 1, RigaPreventivo.Categorie.CENTRALE_TESTA_TV));
                 }
             }
         }
@@ -1193,13 +1193,13 @@ namespace Applicazione.Common.Nodes
         /// </summary>
         private void AggiungiTappiEConnettoriIngresso(List<AccessorioPreventivo> accessoriPreventivo)
         {
-            AccessorioPreventivo accessorioPreventivoTappo = new AccessorioPreventivo(this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo, 0, RigaPreventivo.Categorie.Accessorio);
+            AccessorioPreventivo accessorioPreventivoTappo = new AccessorioPreventivo(this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo, 0, RigaPreventivo.Categorie.CENTRALE_TESTA_TV);
             string codiceConnettore = string.Empty;
             if (this.IngressiUsati.Count > 0)
             {
                 codiceConnettore = (this.IngressiUsati[0].EdgeIn.DataElement as Archivi.Common.DeCavo).ConnettoriF.GetConnettore(this.Impianto.ParametriImpianto.TipoConnettoreF);
             }
-            AccessorioPreventivo accessorioPreventivoConnettore = new AccessorioPreventivo(codiceConnettore, 0, RigaPreventivo.Categorie.Accessorio);
+            AccessorioPreventivo accessorioPreventivoConnettore = new AccessorioPreventivo(codiceConnettore, 0, RigaPreventivo.Categorie.CENTRALE_TESTA_TV);
 
             foreach (var item in this.Ingressi)
             {

@@ -223,7 +223,7 @@ namespace Applicazione.Common.Nodes
             // base must return at least one row.
             List<RigaPreventivo> lista = base.GetRighePreventivo();
             lista[0].TipoElemento = DataElement.Tipi.CATALOGO;
-            lista[0].Categoria = RigaPreventivo.Categorie.Derivatori;
+            lista[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             lista[0].TipoElementoTxt = Language.ResStringheComputo.Derivatore;
             return lista;
         }
@@ -239,8 +239,8 @@ namespace Applicazione.Common.Nodes
             List<AccessorioPreventivo> lista = new List<AccessorioPreventivo>();
             // Two running totals, one for caps on free outputs and one for F connectors on cabled
             // outputs. Each is added to the list only if its count ends above zero.
-            AccessorioPreventivo accessorioTappi = new AccessorioPreventivo() { Categoria = RigaPreventivo.Categorie.Accessori };
-            AccessorioPreventivo accessorioConnetterF = new AccessorioPreventivo() { Categoria = RigaPreventivo.Categorie.Accessori };
+            AccessorioPreventivo accessorioTappi = new AccessorioPreventivo() { Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE };
+            AccessorioPreventivo accessorioConnetterF = new AccessorioPreventivo() { Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE };
 
             foreach (NodeUscita currentNodeUscita in Uscite)
             {
@@ -278,18 +278,18 @@ namespace Applicazione.Common.Nodes
 
             // Appends further entries at quantity 0: a cap when the main output has no edge, and,
             // for an IECF tap, F connector entries for the cables on EdgeOut and EdgeIn.
-            AggiungiTappi(lista, RigaPreventivo.Categorie.Accessori);
+            AggiungiTappi(lista, RigaPreventivo.Categorie.DISTRIBUZIONE);
             if (deRiferimento.TipoConnettore == DeConnettori.Tipo.IECF)
             {
                 if (EdgeOut != null)
                 {
                     DeCavo cavoOut = EdgeOut.DataElement as DeCavo;
-                    AggiungiConnettoriF(lista, cavoOut, RigaPreventivo.Categorie.Accessori);
+                    AggiungiConnettoriF(lista, cavoOut, RigaPreventivo.Categorie.DISTRIBUZIONE);
                 }
                 if (EdgeIn != null)
                 {
                     DeCavo cavoIn = EdgeIn.DataElement as DeCavo;
-                    AggiungiConnettoriF(lista, cavoIn, RigaPreventivo.Categorie.Accessori);
+                    AggiungiConnettoriF(lista, cavoIn, RigaPreventivo.Categorie.DISTRIBUZIONE);
                 }
             }
 

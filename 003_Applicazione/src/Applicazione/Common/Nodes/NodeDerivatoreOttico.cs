@@ -200,7 +200,7 @@ namespace Applicazione.Common.Nodes
             // category, so the base must return at least one row.
             List<RigaPreventivo> lista = base.GetRighePreventivo();
             lista[0].TipoElemento = DataElement.Tipi.CATALOGO;
-            lista[0].Categoria = RigaPreventivo.Categorie.Derivatori;
+            lista[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             lista[0].TipoElementoTxt = Language.ResStringheComputo.DerivatoreOttico;
             return lista;
         }
@@ -213,7 +213,7 @@ namespace Applicazione.Common.Nodes
             // A single entry with the default fibre cap code counts one per cabled output plus one
             // for a cabled main run. For example, 4 outputs with 2 cabled and EdgeOut set give
             // Quantita 3. The entry is listed even when the count is 0.
-            AccessorioPreventivo accessorio = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.Connettori, Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappoFibra, Quantita = 0 };
+            AccessorioPreventivo accessorio = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE, Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappoFibra, Quantita = 0 };
             foreach (NodeUscita currentUscita in Uscite)
             {
                 if (currentUscita.EdgeOut != null)

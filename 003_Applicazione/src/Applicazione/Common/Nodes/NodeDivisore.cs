@@ -165,7 +165,7 @@ namespace Applicazione.Common.Nodes
     {
       List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
       righePreventivo[0].TipoElemento = DataElement.Tipi.Divisore;
-      righePreventivo[0].Categoria = RigaPreventivo.Categorie.Impianto;
+      righePreventivo[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
       righePreventivo[0].TipoElementoTxt = Language.ResStringheComputo.Divisore;
       return righePreventivo;
     }
@@ -182,8 +182,8 @@ namespace Applicazione.Common.Nodes
 
       DeDivisore deDivisore = DataElement as DeDivisore;
 
-      AccessorioPreventivo accessorioTappo = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.Impianto };
-      AccessorioPreventivo accessorioFConnector = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.Impianto };
+      AccessorioPreventivo accessorioTappo = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE };
+      AccessorioPreventivo accessorioFConnector = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE };
 
       foreach (NodeUscita nodeUscita in this.Uscite)
       {
@@ -222,7 +222,7 @@ namespace Applicazione.Common.Nodes
         if (this.EdgeIn != null)
         {
           DeCavo deCavoIN = this.EdgeIn.DataElement as DeCavo;
-          this.AggiungiConnettoriF(rc, deCavoIN, RigaPreventivo.Categorie.Impianto);
+          this.AggiungiConnettoriF(rc, deCavoIN, RigaPreventivo.Categorie.DISTRIBUZIONE);
         }
       }
 

@@ -152,7 +152,7 @@ namespace Applicazione.Common.Nodes
             List<RigaPreventivo> lista = base.GetRighePreventivo();
             lista[0].TipoElemento = DataElement.Tipi.CATALOGO;
             lista[0].TipoElementoTxt = Language.ResStringheComputo.DivisoreOttico;
-            lista[0].Categoria = RigaPreventivo.Categorie.Derivatori;
+            lista[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             return lista;
         }
         /// <summary>
@@ -175,7 +175,7 @@ namespace Applicazione.Common.Nodes
             }
 
             // Inserisco il connettore e la quantità di connettori relativamente quelli collegati alle uscite...
-            AccessorioPreventivo accessorio = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.Connettori, Codice = connettore, Quantita = 0 };
+            AccessorioPreventivo accessorio = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE, Codice = connettore, Quantita = 0 };
             // Counts only outputs with an outgoing edge: 8 outputs with 5 cabled give Quantita 5.
             // Unlike the optical tap, there is no extra count for a main run, and the entry is
             // listed even at 0.

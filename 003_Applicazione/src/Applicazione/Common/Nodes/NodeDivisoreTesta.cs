@@ -130,7 +130,7 @@ namespace Applicazione.Common.Nodes
             retval[0].TipoElementoTxt = ResStringheComputo.Divisore;
 
             // Satellite-only input files the row under SAT2G, anything else under DTT4G.
-            retval[0].Categoria = (SegnaleIN.IsSoloSAT ? RigaPreventivo.Categorie.SAT2G : RigaPreventivo.Categorie.DTT4G);
+            retval[0].Categoria = (SegnaleIN.IsSoloSAT ? RigaPreventivo.Categorie.CENTRALE_TESTA_SAT : RigaPreventivo.Categorie.CENTRALE_TESTA_TV);
 
             //SE IL DIVISORE è IL PAR4
             if (DataElement is DeDivisore dd && dd.Tipo == DeDivisore.Tipi.IngressiMultipli)
@@ -154,7 +154,7 @@ namespace Applicazione.Common.Nodes
         {
             List<AccessorioPreventivo> accessori = new List<AccessorioPreventivo>();
             // Caps and connectors use the same category rule as the quote row.
-            RigaPreventivo.Categorie cat = (SegnaleIN.IsSoloSAT ? RigaPreventivo.Categorie.SAT2G : RigaPreventivo.Categorie.DTT4G);
+            RigaPreventivo.Categorie cat = (SegnaleIN.IsSoloSAT ? RigaPreventivo.Categorie.CENTRALE_TESTA_SAT : RigaPreventivo.Categorie.CENTRALE_TESTA_TV);
             DeDivisore divisore = DataElement as DeDivisore;
             // One cap line and one connector line accumulate over all outputs. The cap code comes
             // from the plant wizard defaults, while the connector code is filled in from the

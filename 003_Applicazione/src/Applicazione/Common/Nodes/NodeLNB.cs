@@ -86,7 +86,7 @@ namespace Applicazione.Common.Nodes
     {
       List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
       righePreventivo[0].TipoElemento = DataElement.Tipi.LNB;
-      righePreventivo[0].Categoria = RigaPreventivo.Categorie.Impianto;
+      righePreventivo[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT;
       righePreventivo[0].TipoElementoTxt = Language.ResStringheComputo.LNB;
       return righePreventivo;
     }
@@ -101,19 +101,19 @@ namespace Applicazione.Common.Nodes
       List<AccessorioPreventivo> rc = new List<AccessorioPreventivo>();
       if (this.IniettorePresente)
       {
-        AccessorioPreventivo accessorioIniettore = new AccessorioPreventivo { Codice = this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodIniettore, Categoria = RigaPreventivo.Categorie.Impianto, Quantita = 1 };
+        AccessorioPreventivo accessorioIniettore = new AccessorioPreventivo { Codice = this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodIniettore, Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT, Quantita = 1 };
         rc.Add(accessorioIniettore);
-        AccessorioPreventivo accessorioAlimentatore = new AccessorioPreventivo { Codice = this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodAlimentatore, Categoria = RigaPreventivo.Categorie.Impianto, Quantita = 1 };
+        AccessorioPreventivo accessorioAlimentatore = new AccessorioPreventivo { Codice = this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodAlimentatore, Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT, Quantita = 1 };
         rc.Add(accessorioAlimentatore);
 
         //aggiungi tappi
-        this.AggiungiTappi(rc, RigaPreventivo.Categorie.Impianto);
+        this.AggiungiTappi(rc, RigaPreventivo.Categorie.CENTRALE_TESTA_SAT);
       }
 
       if (this.EdgeOut != null)
       {
         DeCavo deCavoOUT = this.EdgeOut.DataElement as DeCavo;
-        this.AggiungiConnettoriF(rc, deCavoOUT, RigaPreventivo.Categorie.Impianto);
+        this.AggiungiConnettoriF(rc, deCavoOUT, RigaPreventivo.Categorie.CENTRALE_TESTA_SAT);
       }
 
       // With a single dish the flange comes from the first head's dish but is added only while
@@ -128,7 +128,7 @@ namespace Applicazione.Common.Nodes
           {
             if (!string.IsNullOrEmpty(iDParabolaScelta.Flangia))
             {
-              AccessorioPreventivo accessorioFlangia = new AccessorioPreventivo { Codice = iDParabolaScelta.Flangia, Categoria = RigaPreventivo.Categorie.Impianto, Quantita = 1 };
+              AccessorioPreventivo accessorioFlangia = new AccessorioPreventivo { Codice = iDParabolaScelta.Flangia, Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT, Quantita = 1 };
               rc.Add(accessorioFlangia);
             }
           }

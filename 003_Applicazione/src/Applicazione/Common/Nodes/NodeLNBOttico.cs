@@ -225,7 +225,7 @@ namespace Applicazione.Common.Nodes
             List<RigaPreventivo> result = base.GetRighePreventivo();
             // Only the first row returned by the base class is relabelled, as an optical LNB row.
             result[0].TipoElemento = DataElement.Tipi.Lnb;
-            result[0].Categoria = RigaPreventivo.Categorie.Ottica;
+            result[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT;
             result[0].TipoElementoTxt = ResStringheComputo.LNBOttico;
 
             return result;
@@ -235,7 +235,7 @@ namespace Applicazione.Common.Nodes
         {
             List<AccessorioPreventivo> result = new List<AccessorioPreventivo>();
 
-            var categoria = RigaPreventivo.Categorie.Ottica;
+            var categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT;
 
             //Attenuatore
             if (Attenuatore.Valore != AttenuatoreFibra.AttenuatoreAssente.Valore)

@@ -661,7 +661,7 @@ namespace Applicazione.Common.Nodes
         {
             var r = base.GetRighePreventivo();
             r[0].TipoElemento = Archivi.Common.DataElement.Tipi.Presa;
-            r[0].Categoria = RigaPreventivo.Categorie.Passiva;
+            r[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             r[0].TipoElementoTxt = Language.ResStringheComputo.Presa;
 
             return r;
@@ -679,7 +679,7 @@ namespace Applicazione.Common.Nodes
                 var aa = new AccessorioPreventivo
                 {
                     Codice = this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodAdattatore2Fori,
-                    Categoria = RigaPreventivo.Categorie.Attiva,
+                    Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE,
                     Quantita = 1
                 };
                 r.Add(aa);
@@ -689,7 +689,7 @@ namespace Applicazione.Common.Nodes
                 var aa = new AccessorioPreventivo
                 {
                     Codice = this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodAdattatore1Foro,
-                    Categoria = RigaPreventivo.Categorie.Attiva,
+                    Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE,
                     Quantita = 1
                 };
                 r.Add(aa);

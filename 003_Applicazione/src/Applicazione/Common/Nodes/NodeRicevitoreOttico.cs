@@ -79,6 +79,7 @@ namespace Applicazione.Common.Nodes
                 return SegnaleIN.Clone();
             }
         }
+        public Signal SegnaleOUT => Segnale;
         #endregion
 
         #region Property
@@ -497,10 +498,10 @@ namespace Applicazione.Common.Nodes
         {
             List<RigaPreventivo> list = base.GetRighePreventivo();
             list[0].TipoElemento = DataElement.Tipi.Ricevitore;
-            list[0].Categoria = RigaPreventivo.Categorie.AltroNonImpacchettabile;
+            list[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             list[0].TipoElementoTxt = ResStringheComputo.RicevitoreOttico;
             if (Impianto.IsFTTH)
-                list[0].Categoria = RigaPreventivo.Categorie.Isolated;
+                list[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             return list;
         }
 
@@ -512,7 +513,7 @@ namespace Applicazione.Common.Nodes
         {
             AccessorioPreventivo acc = new AccessorioPreventivo();
             {
-                acc.Categoria = RigaPreventivo.Categorie.Isolated;
+                acc.Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             };
 
             DeCavo cav = edge.DataElement as DeCavo;
@@ -537,7 +538,7 @@ namespace Applicazione.Common.Nodes
         {
             List<AccessorioPreventivo> list = new List<AccessorioPreventivo>();
             //Tappo Connettore
-            AccessorioPreventivo tappoConnettore = new AccessorioPreventivo() { Categoria = RigaPreventivo.Categorie.Isolated, Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo };
+            AccessorioPreventivo tappoConnettore = new AccessorioPreventivo() { Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE, Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo };
             // A TV-only model has a single output. It gets a connector for its cable when
             // connected, or a cap when free.
             if (DeRicevitore.IsTvOnly)
@@ -593,7 +594,7 @@ namespace Applicazione.Common.Nodes
             {
                 foreach (string ca in DeRicevitore.GetCodiciApparatiAlimentazione())
                 {
-                    list.Add(new AccessorioPreventivo(ca, 1, RigaPreventivo.Categorie.AltroNonImpacchettabile));
+                    list.Add(new AccessorioPreventivo(ca, 1, RigaPreventivo.Categorie.DISTRIBUZIONE));
                 }
             }
             return list;

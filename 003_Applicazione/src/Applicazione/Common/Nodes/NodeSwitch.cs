@@ -389,7 +389,7 @@ namespace Applicazione.Common.Nodes
 			// The first line returned by the base class describes this device, and it is
 			// relabelled as a multiswitch entry.
 			righepreventivo[0].TipoElemento			= DataElement.Tipi.MultiSwitch;
-			righepreventivo[0].Categoria			= RigaPreventivo.Categorie.Multiswitch;
+			righepreventivo[0].Categoria			= RigaPreventivo.Categorie.DISTRIBUZIONE;
 			righepreventivo[0].TipoElementoTxt		= ResStringheComputo.Switch;
 			
 			return righepreventivo;
@@ -400,15 +400,15 @@ namespace Applicazione.Common.Nodes
 
 			var accessorioTappiWB = new AccessorioPreventivo
 			{
-				Categoria				 = RigaPreventivo.Categorie.TappiCableConnettoriConnessioni
+				Categoria				 = RigaPreventivo.Categorie.DISTRIBUZIONE
 			};
 			var accessorioConnettoriWB = new AccessorioPreventivo
 			{
-				Categoria				 = RigaPreventivo.Categorie.TappiCableConnettoriConnessioni
+				Categoria				 = RigaPreventivo.Categorie.DISTRIBUZIONE
 			};
 			var accessorioAttenuatorirf = new AccessorioPreventivo
 			{
-				Categoria = RigaPreventivo.Categorie.AttenuatoriRF,
+				Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE,
 				Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.Codice
 			};
 
@@ -453,15 +453,15 @@ namespace Applicazione.Common.Nodes
 
 			// Connectors and caps for the cascade output and the input ports are appended after
 			// the per-output counts.
-			AggiungiConnettoriTappiUscita(accessoriPreventivo, RigaPreventivo.Categorie.TappiCableConnettoriConnessioni);
+			AggiungiConnettoriTappiUscita(accessoriPreventivo, RigaPreventivo.Categorie.DISTRIBUZIONE);
 
-			AggiungiConnettoriTappiIngresso(accessoriPreventivo, RigaPreventivo.Categorie.TappiCableConnettoriConnessioni);
+			AggiungiConnettoriTappiIngresso(accessoriPreventivo, RigaPreventivo.Categorie.DISTRIBUZIONE);
 
 			if (AlimentatorePresente)
 			{
 				// Each power-supply code from the model is added once with quantity 1.
 				foreach(var codice in DeSwitch.GetCodiciApparatiAlimentazione())
-					accessoriPreventivo.Add(new AccessorioPreventivo(codice, 1, RigaPreventivo.Categorie.AlimentatoriSMW));
+					accessoriPreventivo.Add(new AccessorioPreventivo(codice, 1, RigaPreventivo.Categorie.DISTRIBUZIONE));
 				accessorioConnettoriWB.Quantita += 1;
 			}
 			
