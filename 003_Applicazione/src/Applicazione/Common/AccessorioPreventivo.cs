@@ -356,7 +356,7 @@ namespace Applicazione.Common
                     DescrizioneEstesa = DeParabola1.DescrizioneEstesa,
                     Prezzo = DeParabola1.Prezzo,
                     UnitaMisura = Language.ResStringheComputo.Pezzo,
-                    TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.DeParabola,
+                    TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.PARABOLA,
                     TipoElementoTxt = Language.ResStringheComputo.Parabola,
                     Categoria = RigaPreventivo.Categorie.ComponentiDaLavorare
                 };
@@ -376,7 +376,7 @@ namespace Applicazione.Common
                     DescrizioneEstesa = DeCavo.DescrizioneEstesa,
                     Prezzo = DeCavo.Prezzo,
                     UnitaMisura = Language.ResStringheComputo.Lunghezza,
-                    TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.DeCavo,
+                    TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.CAVO,
                     TipoElementoTxt = Language.ResStringheComputo.Cavo,
                     Categoria = RigaPreventivo.Categorie.ComponentiDaLavorare,
                     Quantita = LunghezzaCavo, Lunghezza = LunghezzaCavo
@@ -397,7 +397,7 @@ namespace Applicazione.Common
                     DescrizioneEstesa = DeParabola2.DescrizioneEstesa,
                     Prezzo = DeParabola2.Prezzo,
                     UnitaMisura = Language.ResStringheComputo.Pezzo,
-                    TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.DeParabola,
+                    TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.PARABOLA,
                     TipoElementoTxt = Language.ResStringheComputo.Parabola,
                     Categoria = RigaPreventivo.Categorie.ComponentiDaLavorareSecondoSatellite
                 };

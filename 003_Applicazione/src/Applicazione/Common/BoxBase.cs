@@ -220,7 +220,7 @@ namespace Applicazione.Common
                         Id = deAccessorio.Codice,
                         Codice = deAccessorio.Codice,
                         CodiceTariffa = deAccessorio.CodiceTariffa,
-                        TipoElemento = DataElement.Tipi.accessorio,
+                        TipoElemento = DataElement.Tipi.ACCESSORIO,
                         Categoria = accessorio.Categoria,
                         Descrizione = deAccessorio.Descrizione,
                         DescrizioneEstesa = deAccessorio.DescrizioneEstesa,

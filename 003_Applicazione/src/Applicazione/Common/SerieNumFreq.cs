@@ -46,7 +46,7 @@ namespace Applicazione.Common
                 // Only DiSEqC descriptions include the frequency count, matching Equals: two
                 // non-DiSEqC entries that differ only in count show the same text and compare
                 // equal.
-                if (TipoSegnaleSAT == TipiSegnaleSAT.Tipo_DiSEqC)
+                if (TipoSegnaleSAT == TipiSegnaleSAT.SCR)
                 {
                     return string.Format(ResStringhe.SerieNumFreq_Desc, Serie, NumFrequenzeSCR);
                 }
@@ -72,7 +72,7 @@ namespace Applicazione.Common
                 // non-DiSEqC entries of one series with 8 and 24 frequencies are equal, while two
                 // DiSEqC ones are not.
                 b = Serie == c.Serie && TipoSegnaleSAT == c.TipoSegnaleSAT;
-                if (TipoSegnaleSAT == TipiSegnaleSAT.Tipo_DiSEqC)
+                if (TipoSegnaleSAT == TipiSegnaleSAT.SCR)
                 {
                     b &= NumFrequenzeSCR == c.NumFrequenzeSCR;
                 }
@@ -95,7 +95,7 @@ namespace Applicazione.Common
             // since the properties are settable, changing them while the object is a dictionary
             // key leaves it under its old hash.
             int hash = (Serie != null ? Serie.GetHashCode() : 0) ^ TipoSegnaleSAT.GetHashCode();
-            if (TipoSegnaleSAT == TipiSegnaleSAT.Tipo_DiSEqC)
+            if (TipoSegnaleSAT == TipiSegnaleSAT.SCR)
             {
                 hash ^= NumFrequenzeSCR.GetHashCode();
             }

@@ -55,12 +55,12 @@ namespace Applicazione.Diagnostica
 			imagesGruppiSegnalazioni.AddImage(ResDiagnostica.Informazioni);
 
 			//aggiungo i gruppi all'interno della collection
-			riCmbGruppi.Items.Add(new ImageComboBoxItem(ResStringheDiagnostica.Errori, Applicazione.Diagnostica.GruppiSegnalazioni.ERROR, 0));
+			riCmbGruppi.Items.Add(new ImageComboBoxItem(ResStringheDiagnostica.Errori, Segnalazione.TipiSegnalazione.ERROR, 0));
 			// Each item maps a GruppiSegnalazioni value to a caption and an image in
 			// imagesGruppiSegnalazioni; the group rows show these through [#image] and [#edit] in
 			// GroupFormat.
-			riCmbGruppi.Items.Add(new ImageComboBoxItem(ResStringheDiagnostica.Warning, Applicazione.Diagnostica.GruppiSegnalazioni.WARNING, 1));
-			riCmbGruppi.Items.Add(new ImageComboBoxItem(ResStringheDiagnostica.Informazioni, Applicazione.Diagnostica.GruppiSegnalazioni.INFO, 2));
+			riCmbGruppi.Items.Add(new ImageComboBoxItem(ResStringheDiagnostica.Warning, Segnalazione.TipiSegnalazione.WARNING, 1));
+			riCmbGruppi.Items.Add(new ImageComboBoxItem(ResStringheDiagnostica.Informazioni, Segnalazione.TipiSegnalazione.INFORMAZIONE, 2));
         }
 
         /// <summary>

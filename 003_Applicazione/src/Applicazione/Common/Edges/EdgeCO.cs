@@ -20,7 +20,7 @@ namespace Applicazione.Common.Edges
         public EdgeCO(Impianto impianto)
             : base(impianto)
         {
-            Type = Types.Coassiale;
+            Type = Types.COAXIAL;
         }
 
         /// <summary>
@@ -188,7 +188,7 @@ namespace Applicazione.Common.Edges
         public override List<RigaPreventivo> GetRighePreventivo()
         {
             List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
-            righePreventivo[0].TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.Cavo;
+            righePreventivo[0].TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.CAVO;
             righePreventivo[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             righePreventivo[0].TipoElementoTxt = ResStringheComputo.Cavo;
 
@@ -251,7 +251,7 @@ namespace Applicazione.Common.Edges
                     var rigaPreventivo = new RigaPreventivo()
                     {
                         Id = cavoColore.CodiceTariffa,
-                        TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.Cavo,
+                        TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.CAVO,
                         Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE,
                         CodiceTariffa = cavoColore.CodiceTariffa,
                         Codice = cavoColore.CodiceTariffa,

@@ -29,7 +29,7 @@ namespace Applicazione.Common.Edges
         public EdgeFO(Impianto impianto)
             : base(impianto)
         {
-            Type = Types.FibraOttica;
+            Type = Types.FIBRA;
         }
 
         public bool IsVirtual { get; set; }
@@ -203,7 +203,7 @@ namespace Applicazione.Common.Edges
             {
                 List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
 
-                righePreventivo[0].TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.FibraOttica;
+                righePreventivo[0].TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.FIBRA_OTTICA;
                 righePreventivo[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
 
                 var cavo = DataElement as DeFibraOttica;

@@ -12,10 +12,10 @@ namespace Applicazione.Common.Edges
 
             switch (edgeType)
             {
-                case Edge.Types.Coassiale:
+                case Edge.Types.COAXIAL:
                     edge = new EdgeCO(impianto);
                     break;
-                case Edge.Types.FibraOttica:
+                case Edge.Types.FIBRA:
                     edge = new EdgeFO(impianto);
                     break;
             }

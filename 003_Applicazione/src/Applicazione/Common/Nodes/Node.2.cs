@@ -368,7 +368,7 @@ namespace Applicazione.Common.Nodes {
         if (deAccessorio != null) {
           RigaPreventivo rigaPreventivo = new RigaPreventivo {
             Id = deAccessorio.Codice , Codice = deAccessorio.Codice , CodiceTariffa = deAccessorio.CodiceTariffa ,
-            TipoElemento = DataElement.Tipi.Accessorio , Categoria = accessorio.Categoria ,
+            TipoElemento = DataElement.Tipi.ACCESSORIO , Categoria = accessorio.Categoria ,
             Descrizione = deAccessorio.Descrizione , DescrizioneEstesa = deAccessorio.DescrizioneEstesa , Prezzo = deAccessorio.Prezzo ,
             UnitaMisura = ResStringheComputo.Pezzo , Quantita = accessorio.Quantita , TipoElementoTxt = ResStringheComputo.Accessorio
           };

@@ -540,7 +540,7 @@ namespace Applicazione.Common.Nodes
                         DescrizioneEstesa = this.ParabolaDataElement.DescrizioneEstesa,
                         Prezzo = this.ParabolaDataElement.Prezzo,
                         UnitaMisura = ResStringheComputo.Pezzo,
-                        TipoElemento = Archivi.Common.DataElement.Tipi.Parabola,
+                        TipoElemento = Archivi.Common.DataElement.Tipi.PARABOLA,
                         TipoElementoTxt = ResStringheComputo.Parabola,
                         Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT,
                     };

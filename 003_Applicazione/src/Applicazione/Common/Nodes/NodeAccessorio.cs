@@ -111,7 +111,7 @@ namespace Applicazione.Common.Nodes
 		{
 			List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
 			// Indexes the first line, so the base must return at least one.
-			righePreventivo[0].TipoElemento = DataElement.Tipi.Generico;
+			righePreventivo[0].TipoElemento = DataElement.Tipi.ACCESSORIO;
 			righePreventivo[0].Categoria = RigaPreventivo.Categorie.ACCESSORI_FISSAGGIO;
 			righePreventivo[0].TipoElementoTxt = Applicazione.Language.ResStringheComputo.Accessorio;
 			return righePreventivo;

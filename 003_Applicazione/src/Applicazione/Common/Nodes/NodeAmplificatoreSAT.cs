@@ -914,7 +914,7 @@ namespace Applicazione.Common.Nodes
 		public override List<RigaPreventivo> GetRighePreventivo()
 		{
 			List<RigaPreventivo> list = base.GetRighePreventivo();
-			list[0].TipoElemento = DataElement.Tipi.Amplificatore;
+			list[0].TipoElemento = DataElement.Tipi.AMPLIFICATORE_SAT;
 			list[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT;
 			list[0].TipoElementoTxt = ResStringheComputo.AmplificatoreSAT;
 			// A non-head wideband unit that amplifies only the second satellite counts as half a

@@ -37,7 +37,7 @@ namespace Applicazione.Common.Nodes
         {
             // SaturazioneValle picks amplifiers among GetNodes by this Type value before casting,
             // so it must stay AMPLIFICATORETV.
-            Type=Types.AMPLIFICATORETV;
+            Type=Types.AMPLIFICATORE_TV;
             
             // The flags stay false until CalcolaSegnale runs with an amplifier element assigned.
             InSaturazioneIII=false;
@@ -113,7 +113,7 @@ namespace Applicazione.Common.Nodes
         {
             get
             {
-                return GetNodes().FindAll( (x) => x.Type == Types.AMPLIFICATORETV ? ((NodeAmplificatoreTV)x).InSaturazione : false ).Count > 0;
+                return GetNodes().FindAll( (x) => x.Type == Types.AMPLIFICATORE_TV ? ((NodeAmplificatoreTV)x).InSaturazione : false ).Count > 0;
             }
         }
 
@@ -235,7 +235,7 @@ namespace Applicazione.Common.Nodes
             // return at least one row.
             List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
             
-            righePreventivo[0].TipoElemento = DataElement.Tipi.AMPLIFICATORETV;
+            righePreventivo[0].TipoElemento = DataElement.Tipi.AMPLIFICATORE_TV;
             righePreventivo[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_TV;
             righePreventivo[0].TipoElementoTxt = ResStringheComputo.AmplificatoreTV;
             return righePreventivo;
@@ -381,7 +381,7 @@ namespace Applicazione.Common.Nodes
 
 			// The amplifier element is found by the id stored under the amplifier type's attribute
 			// name, in the document archive only.
-			DataElement = documento.Archivio.AmplificatoriTV.Find(x => x.Id == XmlHelpers.GetAttributeValueString(xmlNode, DataElement.TipiLiteral[DataElement.Tipi.AMPLIFICATORETV]));
+			DataElement = documento.Archivio.AmplificatoriTV.Find(x => x.Id == XmlHelpers.GetAttributeValueString(xmlNode, DataElement.TipiLiteral[DataElement.Tipi.AMPLIFICATORE_TV]));
 		}
         
         /// <summary>

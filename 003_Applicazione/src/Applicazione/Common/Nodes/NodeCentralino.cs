@@ -39,7 +39,7 @@ namespace Applicazione.Common.Nodes
         public NodeCentralino(Impianto impianto)
             : base(impianto)
         {
-            this.Type = Types.Centralino;
+            this.Type = Types.CENTRALINO;
             this.Ingressi = new List<NodeIngressoCentralino>();
             this.Selezionato = false;
             this.IsOK = false;
@@ -1067,7 +1067,7 @@ namespace Applicazione.Common.Nodes
         {
             List<RigaPreventivo> ret = base.GetRighePreventivo();
 
-            ret[0].TipoElemento = Archivi.Common.DataElement.Tipi.Centralino;
+            ret[0].TipoElemento = Archivi.Common.DataElement.Tipi.CENTRALINO;
             ret[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_TV;
             ret[0].TipoElementoTxt = ResStringheComputo.Centralino;
 

@@ -82,12 +82,12 @@ namespace Applicazione.Common.Nodes
         {
             get
             {
-                // Gathers Types.PresaTV nodes under each output in UsciteUsate, output by output;
+                // Gathers Types.PRESA nodes under each output in UsciteUsate, output by output;
                 // unused outputs contribute nothing.
                 List<NodePresa> ret = new List<NodePresa>();
                 foreach (NodeUscita currentUscita in UsciteUsate)
                 {
-                    foreach (Node currentNode in currentUscita.GetNodes().FindAll(x => x.Type == Types.PresaTV))
+                    foreach (Node currentNode in currentUscita.GetNodes().FindAll(x => x.Type == Types.PRESA))
                     {
                         ret.Add(currentNode as NodePresa); ;
                     }
@@ -105,7 +105,7 @@ namespace Applicazione.Common.Nodes
                 List<NodePresa> ret = new List<NodePresa>();
                 // Reads EdgeOut.NodeB directly, so it expects a downstream edge. Only PresaTV
                 // nodes under that node are returned.
-                foreach (Node currentNode in EdgeOut.NodeB.GetNodes().FindAll(x => x.Type == Types.PresaTV))
+                foreach (Node currentNode in EdgeOut.NodeB.GetNodes().FindAll(x => x.Type == Types.PRESA))
                 {
                     ret.Add(currentNode as NodePresa);
                 }
@@ -120,7 +120,7 @@ namespace Applicazione.Common.Nodes
         /// <param name="impianto">Riferimento all'impianto per cui è stato creato il nodo.</param>
         public NodeDerivatore(Impianto impianto) : base(impianto)
         {
-            Type = Types.Derivatore;
+            Type = Types.DERIVATORE;
             // Default for new nodes; Load passes true as its fallback too, so both paths agree.
             IsMontante = true;
         }
@@ -222,7 +222,7 @@ namespace Applicazione.Common.Nodes
             // Relabels the first base row as a catalogue item in the Derivatori category, so the
             // base must return at least one row.
             List<RigaPreventivo> lista = base.GetRighePreventivo();
-            lista[0].TipoElemento = DataElement.Tipi.CATALOGO;
+            lista[0].TipoElemento = DataElement.Tipi.DERIVATORE;
             lista[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             lista[0].TipoElementoTxt = Language.ResStringheComputo.Derivatore;
             return lista;

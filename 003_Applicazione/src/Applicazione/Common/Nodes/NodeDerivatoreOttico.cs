@@ -77,9 +77,9 @@ namespace Applicazione.Common.Nodes
             get
             {
                 // Looks at the node on the far side of EdgeOut and keeps only the
-                // Types.RicevitoreOttico entries from its GetNodes. EdgeOut is dereferenced
+                // Types.RICEVITORE_OTTICO entries from its GetNodes. EdgeOut is dereferenced
                 // directly, so this expects the tap to have a downstream edge.
-                return EdgeOut.NodeB.GetNodes().FindAll(x => x.Type == Types.RicevitoreOttico).ConvertAll<NodeRicevitoreOttico>(x => (NodeRicevitoreOttico)x);
+                return EdgeOut.NodeB.GetNodes().FindAll(x => x.Type == Types.RICEVITORE_OTTICO).ConvertAll<NodeRicevitoreOttico>(x => (NodeRicevitoreOttico)x);
             }
         }
         /// <summary>
@@ -94,7 +94,7 @@ namespace Applicazione.Common.Nodes
                 List<NodeRicevitoreOttico> ret = new List<NodeRicevitoreOttico>();
                 foreach (NodeUscita currentUscita in UsciteUsate)
                 {
-                    foreach (Node currentNode in currentUscita.GetNodes().FindAll(x => x.Type == Types.RicevitoreOttico))
+                    foreach (Node currentNode in currentUscita.GetNodes().FindAll(x => x.Type == Types.RICEVITORE_OTTICO))
                     {
                         ret.Add(currentNode as NodeRicevitoreOttico); ;
                     }
@@ -112,7 +112,7 @@ namespace Applicazione.Common.Nodes
         {
             // Sets the tag that Types-based filters, such as the FindAll calls in this class,
             // match against.
-            Type = Types.DerivatoreOttico;
+            Type = Types.DERIVATORE_OTTICO;
         }
         #endregion
         #region Methods
@@ -199,7 +199,7 @@ namespace Applicazione.Common.Nodes
             // Relabels the first row of the base list as a catalogue item in the Derivatori
             // category, so the base must return at least one row.
             List<RigaPreventivo> lista = base.GetRighePreventivo();
-            lista[0].TipoElemento = DataElement.Tipi.CATALOGO;
+            lista[0].TipoElemento = DataElement.Tipi.DERIVATORE_OTTICO;
             lista[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             lista[0].TipoElementoTxt = Language.ResStringheComputo.DerivatoreOttico;
             return lista;

@@ -164,7 +164,7 @@ namespace Applicazione.Common.Nodes
     public override List<RigaPreventivo> GetRighePreventivo()
     {
       List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
-      righePreventivo[0].TipoElemento = DataElement.Tipi.Divisore;
+      righePreventivo[0].TipoElemento = DataElement.Tipi.DIVISORE;
       righePreventivo[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
       righePreventivo[0].TipoElementoTxt = Language.ResStringheComputo.Divisore;
       return righePreventivo;

@@ -79,7 +79,7 @@ namespace Applicazione.Common.Nodes
         /// <param name="impianto">Riferimento all'impianto per cui è stato creato il nodo.</param>
         public NodeDivisoreOttico(Impianto impianto) : base(impianto)
         {
-            Type = Types.DivisoreOttico;
+            Type = Types.DIVISORE_OTTICO;
         }
         #endregion
         #region Methods
@@ -150,7 +150,7 @@ namespace Applicazione.Common.Nodes
             // Relabels the first base row as a catalogue item in the Derivatori category, the same
             // category as the taps; the base must return at least one row.
             List<RigaPreventivo> lista = base.GetRighePreventivo();
-            lista[0].TipoElemento = DataElement.Tipi.CATALOGO;
+            lista[0].TipoElemento = DataElement.Tipi.DIVISORE_OTTICO;
             lista[0].TipoElementoTxt = Language.ResStringheComputo.DivisoreOttico;
             lista[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             return lista;

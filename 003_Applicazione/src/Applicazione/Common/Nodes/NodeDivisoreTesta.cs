@@ -85,7 +85,7 @@ namespace Applicazione.Common.Nodes
             get
             {
                 if (DataElement is DeDivisore bt)
-                    return bt.Tipo == DeDivisore.Tipi.IngressiMultipli;
+                    return bt.Tipo == TipologieDivisore.PAR4;
 
                 // Defaults to true when DataElement is not a DeDivisore, whereas GetBlockName and
                 // GetDescrizioneLegenda fall back to the base values in that case.
@@ -126,14 +126,14 @@ namespace Applicazione.Common.Nodes
             // rewritten here.
             List<RigaPreventivo> retval = base.GetRighePreventivo();
 
-            retval[0].TipoElemento = DataElement.Tipi.DeDivisore;
+            retval[0].TipoElemento = DataElement.Tipi.DIVISORE;
             retval[0].TipoElementoTxt = ResStringheComputo.Divisore;
 
             // Satellite-only input files the row under SAT2G, anything else under DTT4G.
             retval[0].Categoria = (SegnaleIN.IsSoloSAT ? RigaPreventivo.Categorie.CENTRALE_TESTA_SAT : RigaPreventivo.Categorie.CENTRALE_TESTA_TV);
 
             //SE IL DIVISORE è IL PAR4
-            if (DataElement is DeDivisore dd && dd.Tipo == DeDivisore.Tipi.IngressiMultipli)
+            if (DataElement is DeDivisore dd && dd.Tipo == TipologieDivisore.PAR4)
                 //INSERISCO LA QUANTITà
                 retval[0].Quantita = 1;
             else
@@ -163,7 +163,7 @@ namespace Applicazione.Common.Nodes
             AccessorioPreventivo appCodConnettore = new AccessorioPreventivo { Categoria = cat };
 
             //SONO PAR4
-            bool isPAR4 = (divisore.Tipo == DeDivisore.Tipi.IngressiMultipli);
+            bool isPAR4 = (divisore.Tipo == TipologieDivisore.PAR4);
 
             // Connectors are counted only when TipoConnettore is ConConnettore. Caps on free
             // outputs are counted regardless.
@@ -340,7 +340,7 @@ namespace Applicazione.Common.Nodes
             // Multi-input dividers use the PAR4 block. Everything else, including a missing
             // DeDivisore, uses the base block.
             if (DataElement is DeDivisore dt)
-                if (dt.Tipo == DeDivisore.Tipi.IngressiMultipli)
+                if (dt.Tipo == TipologieDivisore.PAR4)
                     return BlockNames.PAR4;
 
             return base.GetBlockName();
@@ -349,7 +349,7 @@ namespace Applicazione.Common.Nodes
         public override String GetDescrizioneLegenda()
         {
             if (DataElement is DeDivisore dt)
-                if (dt.Tipo == DeDivisore.Tipi.IngressiMultipli)
+                if (dt.Tipo == TipologieDivisore.PAR4)
                     return ResDescrizioneLegenda.DivisoreMultiIngresso;
 
             return base.GetDescrizioneLegenda();

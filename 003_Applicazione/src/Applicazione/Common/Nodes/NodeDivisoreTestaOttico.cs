@@ -107,7 +107,7 @@ namespace Applicazione.Common.Nodes
             List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
             // Relies on the base returning at least one row. The row is filed as fibre in FTTH
             // plants and as coaxial cable otherwise.
-            righePreventivo[0].TipoElemento = DataElement.Tipi.DivisoreOttico;
+            righePreventivo[0].TipoElemento = DataElement.Tipi.DIVISORE_OTTICO;
             righePreventivo[0].TipoElementoTxt = ResStringheComputo.DivisoreOttico;
             if (this.Impianto.IsFTTH)
             {

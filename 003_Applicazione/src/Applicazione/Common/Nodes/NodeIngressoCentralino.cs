@@ -39,7 +39,7 @@ namespace Applicazione.Common.Nodes
         public NodeIngressoCentralino(Impianto impianto, IngressoCentralino ingressoCentralino,NodeCentralino nodeCentralino)
             : base(impianto)
         {
-            this.Type = Types.IngressoCentralino;
+            this.Type = Types.INGRESSO_CENTRALINO;
             this.GuadagnoVHF = 0;
             this.GuadagnoUHF = 0;
             this.IngressoCentralino = ingressoCentralino;

@@ -18,7 +18,7 @@ namespace Applicazione.Common.Nodes
     {
         public NodeIngressoTV(Impianto impianto) : base(impianto)
         {
-            Type = Types.IngressoTV;
+            Type = Types.INGRESSO_TV;
         }
 
         public Node NodeCollegato { get; set; } = null;

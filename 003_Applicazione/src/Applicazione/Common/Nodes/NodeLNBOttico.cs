@@ -25,7 +25,7 @@ namespace Applicazione.Common.Nodes
     {
         public NodeLNBOttico(Impianto impianto) : base(impianto)
         {
-            Type = Types.LNBOttico;
+            Type = Types.LNB_OTTICO;
             // The input optical level is marked present as soon as the node is created, and the
             // node starts with no outputs; AssegnaDataElement creates them.
             SegnaleIN.LivelloOptical.Presente = ConstSegnali.LivelloOpticalPresente;
@@ -224,7 +224,7 @@ namespace Applicazione.Common.Nodes
         {
             List<RigaPreventivo> result = base.GetRighePreventivo();
             // Only the first row returned by the base class is relabelled, as an optical LNB row.
-            result[0].TipoElemento = DataElement.Tipi.Lnb;
+            result[0].TipoElemento = DataElement.Tipi.LNB_OTTICO;
             result[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT;
             result[0].TipoElementoTxt = ResStringheComputo.LNBOttico;
 

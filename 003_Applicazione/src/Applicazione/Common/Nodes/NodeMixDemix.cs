@@ -18,7 +18,7 @@ namespace Applicazione.Common.Nodes
 	{
 		public NodeMixDemix(Impianto impianto) : base(impianto)
 		{
-			Type = Types.MixDe;
+			Type = Types.MIX_DEMIX;
 			// Both outputs are created here, so a new node always starts with two free ports.
 			UscitaTV = new NodeUscita(impianto){ Denominazione = "TV Out" };
 			UscitaSAT = new NodeUscita(impianto){ Denominazione = "SAT Out" };
@@ -140,7 +140,7 @@ namespace Applicazione.Common.Nodes
 			var righe = base.GetRighePreventivo();
 			// Relies on the base class returning at least one row; the first row is relabelled as
 			// this device's quote line.
-			righe[0].TipoElemento = DataElement.Tipi.ParametriDeMixDemix;
+			righe[0].TipoElemento = DataElement.Tipi.MIX_DEMIX;
 			righe[0].Categoria = RigaPreventivo.Categorie.APPARATIOUT;
 			righe[0].TipoElementoTxt = Language.ResStringheComputo.MixDemix;
 			return righe;

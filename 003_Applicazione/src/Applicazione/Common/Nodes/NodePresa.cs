@@ -660,7 +660,7 @@ namespace Applicazione.Common.Nodes
         public override System.Collections.Generic.List<RigaPreventivo> GetRighePreventivo()
         {
             var r = base.GetRighePreventivo();
-            r[0].TipoElemento = Archivi.Common.DataElement.Tipi.Presa;
+            r[0].TipoElemento = Archivi.Common.DataElement.Tipi.PRESA;
             r[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             r[0].TipoElementoTxt = Language.ResStringheComputo.Presa;
 

@@ -32,7 +32,7 @@ namespace Applicazione.Common.Nodes
         #region Costruttori
         public NodeRicevitoreOttico(Impianto impianto) : base(impianto)
         {
-            Type = Types.RicevitoreOttico;
+            Type = Types.RICEVITORE_OTTICO;
             // Starts empty. Outputs are only created later, when a receiver data element is
             // assigned, or when the node is loaded from XML or copied.
             Uscite = new List<NodeUscita>();
@@ -497,7 +497,7 @@ namespace Applicazione.Common.Nodes
         public override List<RigaPreventivo> GetRighePreventivo()
         {
             List<RigaPreventivo> list = base.GetRighePreventivo();
-            list[0].TipoElemento = DataElement.Tipi.Ricevitore;
+            list[0].TipoElemento = DataElement.Tipi.RICEVITORE_OTTICO;
             list[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             list[0].TipoElementoTxt = ResStringheComputo.RicevitoreOttico;
             if (Impianto.IsFTTH)

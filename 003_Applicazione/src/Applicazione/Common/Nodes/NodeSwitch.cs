@@ -27,7 +27,7 @@ namespace Applicazione.Common.Nodes
 	{
 		public NodeSwitch(Impianto impianto) : base(impianto)
 		{
-			Type		= Types.MultiSwitch;
+			Type		= Types.SWITCH;
 			// Outputs are created only by AssegnaDataElement, Load or Copy; a new switch has none
 			// until a model is assigned.
 			Uscite		= new List<NodeUscitaSwitch>();
@@ -388,7 +388,7 @@ namespace Applicazione.Common.Nodes
 			
 			// The first line returned by the base class describes this device, and it is
 			// relabelled as a multiswitch entry.
-			righepreventivo[0].TipoElemento			= DataElement.Tipi.MultiSwitch;
+			righepreventivo[0].TipoElemento			= DataElement.Tipi.SWITCH;
 			righepreventivo[0].Categoria			= RigaPreventivo.Categorie.DISTRIBUZIONE;
 			righepreventivo[0].TipoElementoTxt		= ResStringheComputo.Switch;
 			

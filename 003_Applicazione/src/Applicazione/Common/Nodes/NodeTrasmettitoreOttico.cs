@@ -45,7 +45,7 @@ namespace Applicazione.Common.Nodes
         {
             // The output list starts empty; AssegnaDataElement or Load fills it, so the
             // output-based properties return nothing until one of them has run.
-            Type = Types.TrasmettitoreOptico;
+            Type = Types.TRASMETTITORE_OTTICO;
             Uscite = new List<NodeUscita>();
         }
 
@@ -413,7 +413,7 @@ namespace Applicazione.Common.Nodes
             // Relies on the base list having at least one row; only the first row is retyped and
             // categorised.
             var res = base.GetRighePreventivo();
-            res[0].TipoElemento = DataElement.Tipi.TrasmettitoreOttico;
+            res[0].TipoElemento = DataElement.Tipi.TRASMETTITORE_OTTICO;
             res[0].TipoElementoTxt = ResStringheComputo.TrasmettitoreOttico;
             // An FTTH design, or a terrestrial-only device, is booked as a non-controllable
             // element; any other device is booked as controllable.

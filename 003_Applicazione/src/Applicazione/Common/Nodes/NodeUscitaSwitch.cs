@@ -25,7 +25,7 @@ namespace Applicazione.Common.Nodes
         public NodeUscitaSwitch(Impianto impianto)
             : base(impianto)
         {
-            Type = Types.UscitaSwitch;
+            Type = Types.USCITA_SWITCH;
             // The gain starts at the borderline default, and NumeroFrequenzeSCR below truncates
             // that same default to an int.
             Guadagno = Constants.DefaultLivelloBorderline;
