@@ -99,7 +99,7 @@ namespace Applicazione.Common.FibraStandard
             // Clearing first keeps a second Load from appending to what an earlier Load put in the
             // list.
             this.TrasmettitoriSAT1.Clear();
-            string str = Documento.GetValue(xmlNode, "TrasmettitoriSAT1");
+            string str = XmlNodeHelper.GetAttributeString(xmlNode, "TrasmettitoriSAT1");
             char[] chArray = new char[] { '|' };
             string[] sts = str.Split(chArray);
             // The saved value is a '|'-separated Id list, and each token is trimmed and looked up,
@@ -114,7 +114,7 @@ namespace Applicazione.Common.FibraStandard
             }
 
             this.TrasmettitoriSAT2.Clear();
-            string str1 = Documento.GetValue(xmlNode, "TrasmettitoriSAT2");
+            string str1 = XmlNodeHelper.GetAttributeString(xmlNode, "TrasmettitoriSAT2");
             char[] chArray1 = new char[] { '|' };
             string[] sts1 = str1.Split(chArray1);
             for (int i = 0; i < sts1.Length; i += 1)
@@ -127,7 +127,7 @@ namespace Applicazione.Common.FibraStandard
             }
 
             this.TrasmettitoriTV.Clear();
-            string str2 = Documento.GetValue(xmlNode, "TrasmettitoriTV");
+            string str2 = XmlNodeHelper.GetAttributeString(xmlNode, "TrasmettitoriTV");
             char[] chArray2 = new char[] { '|' };
             string[] sts2 = str2.Split(chArray2);
             for (int i = 0; i < sts2.Length; i += 1)
@@ -142,7 +142,7 @@ namespace Applicazione.Common.FibraStandard
             // Splitter Ids are compared as read, without the Trim the list tokens get; a missing,
             // empty or unmatched Id sets the splitter to null, so an earlier value never survives
             // a Load.
-            string codiceDivisoreSAT1 = Documento.GetValue(xmlNode, "DivisoreSAT1");
+            string codiceDivisoreSAT1 = XmlNodeHelper.GetAttributeString(xmlNode, "DivisoreSAT1");
             if (!string.IsNullOrEmpty(codiceDivisoreSAT1))
             {
                 Node node = nodiDeserializzati.Find(x => x.Id == codiceDivisoreSAT1);
@@ -154,7 +154,7 @@ namespace Applicazione.Common.FibraStandard
             else
                 this.DivisoreSAT1 = null;
 
-            string codiceDivisoreSAT2 = Documento.GetValue(xmlNode, "DivisoreSAT2");
+            string codiceDivisoreSAT2 = XmlNodeHelper.GetAttributeString(xmlNode, "DivisoreSAT2");
             if (!string.IsNullOrEmpty(codiceDivisoreSAT2))
             {
                 Node node = nodiDeserializzati.Find(x => x.Id == codiceDivisoreSAT2);
@@ -166,7 +166,7 @@ namespace Applicazione.Common.FibraStandard
             else
                 this.DivisoreSAT2 = null;
 
-            string codiceDivisoreTV = Documento.GetValue(xmlNode, "DivisoreTV");
+            string codiceDivisoreTV = XmlNodeHelper.GetAttributeString(xmlNode, "DivisoreTV");
             if (!string.IsNullOrEmpty(codiceDivisoreTV))
             {
                 Node node = nodiDeserializzati.Find(x => x.Id == codiceDivisoreTV);
@@ -178,7 +178,7 @@ namespace Applicazione.Common.FibraStandard
             else
                 this.DivisoreTV = null;
 
-            string codiceDivisoreSATTV = Documento.GetValue(xmlNode, "DivisoreSATTV");
+            string codiceDivisoreSATTV = XmlNodeHelper.GetAttributeString(xmlNode, "DivisoreSATTV");
             if (!string.IsNullOrEmpty(codiceDivisoreSATTV))
             {
                 Node node = nodiDeserializzati.Find(x => x.Id == codiceDivisoreSATTV);
@@ -209,7 +209,7 @@ namespace Applicazione.Common.FibraStandard
                 else
                     codiceNodi = codiceNodi + "|" + this.TrasmettitoriSAT1[i].Id;
             }
-            Documento.SetValue(xmlNode, "TrasmettitoriSAT1", codiceNodi);
+            XmlNodeHelper.SetAttribute(xmlNode, "TrasmettitoriSAT1", codiceNodi);
 
             codiceNodi = string.Empty;
             for (int i = 0; i < this.TrasmettitoriSAT2.Count; i += 1)
@@ -219,7 +219,7 @@ namespace Applicazione.Common.FibraStandard
                 else
                     codiceNodi = codiceNodi + "|" + this.TrasmettitoriSAT2[i].Id;
             }
-            Documento.SetValue(xmlNode, "TrasmettitoriSAT2", codiceNodi);
+            XmlNodeHelper.SetAttribute(xmlNode, "TrasmettitoriSAT2", codiceNodi);
 
             codiceNodi = string.Empty;
             for (int i = 0; i < this.TrasmettitoriTV.Count; i += 1)
@@ -229,31 +229,31 @@ namespace Applicazione.Common.FibraStandard
                 else
                     codiceNodi = codiceNodi + "|" + this.TrasmettitoriTV[i].Id;
             }
-            Documento.SetValue(xmlNode, "TrasmettitoriTV", codiceNodi);
+            XmlNodeHelper.SetAttribute(xmlNode, "TrasmettitoriTV", codiceNodi);
 
             // A null splitter is skipped, so nothing is written under its key.
             if (this.DivisoreSAT1 != null)
             {
                 string sCodice = this.DivisoreSAT1.Id;
-                Documento.SetValue(xmlNode, "DivisoreSAT1", sCodice);
+                XmlNodeHelper.SetAttribute(xmlNode, "DivisoreSAT1", sCodice);
             }
 
             if (this.DivisoreSAT2 != null)
             {
                 string sCodice = this.DivisoreSAT2.Id;
-                Documento.SetValue(xmlNode, "DivisoreSAT2", sCodice);
+                XmlNodeHelper.SetAttribute(xmlNode, "DivisoreSAT2", sCodice);
             }
 
             if (this.DivisoreTV != null)
             {
                 string sCodice = this.DivisoreTV.Id;
-                Documento.SetValue(xmlNode, "DivisoreTV", sCodice);
+                XmlNodeHelper.SetAttribute(xmlNode, "DivisoreTV", sCodice);
             }
 
             if (this.DivisoreSATTV != null)
             {
                 string sCodice = this.DivisoreSATTV.Id;
-                Documento.SetValue(xmlNode, "DivisoreSATTV", sCodice);
+                XmlNodeHelper.SetAttribute(xmlNode, "DivisoreSATTV", sCodice);
             }
         }
 

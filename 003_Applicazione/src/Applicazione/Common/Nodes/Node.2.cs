@@ -452,9 +452,9 @@ namespace Applicazione.Common.Nodes {
     public virtual void Load(XmlNode xmlNode, Documento documento, List<Node> nodiDeserializzati) {
       // Type is restored from the attribute, overriding whatever the constructor of the concrete
       // class set.
-      Type = (Types)xmlNode.GetAttributeInt("type");
-      Id = xmlNode.GetAttributeString("id");
-      Denominazione = xmlNode.GetAttributeString("denominazione");
+      Type = (Types)XmlNodeHelper.GetAttributeInt(xmlNode, "type");
+      Id = XmlNodeHelper.GetAttributeString(xmlNode, "id");
+      Denominazione = XmlNodeHelper.GetAttributeString(xmlNode, "denominazione");
 
       // Reset first, so a node without an EDGEOUT element ends up with no outgoing edge.
       EdgeOut = null;
@@ -502,12 +502,12 @@ namespace Applicazione.Common.Nodes {
       if (EdgeOut != null)
       {
         // The EDGEOUT child is appended before SIGNAL.
-        XmlNode edgeNode = xmlNode.CreateNode(Tags.EDGEOUT);
+        XmlNode edgeNode = UtilityXML.CreaNodo(xmlNode, Tags.EDGEOUT);
         EdgeOut.Save(edgeNode, nodiSerializzati);
         xmlNode.AppendChild(edgeNode);
       }
 
-      XmlNode signalNode = xmlNode.CreateNode(Tags.SIGNAL);
+      XmlNode signalNode = UtilityXML.CreaNodo(xmlNode, Tags.SIGNAL);
       SegnaleIN.Save(signalNode);
       xmlNode.AppendChild(signalNode);
 

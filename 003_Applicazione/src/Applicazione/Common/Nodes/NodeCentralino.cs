@@ -1253,17 +1253,17 @@ namespace Applicazione.Common.Nodes
         {
             base.Save(xmlNode, nodiSerializzati);
 
-            XmlNode xmlNodeIngressi = xmlNode.CreateChildElement("Inputs");
+            XmlNode xmlNodeIngressi = UtilityXML.CreaNodo(xmlNode, "Inputs");
             foreach (NodeIngressoCentralino item in this.Ingressi)
             {
-                XmlNode xmlNodeIngresso = xmlNodeIngressi.CreateChildElement("Input");
+                XmlNode xmlNodeIngresso = UtilityXML.CreaNodo(xmlNodeIngressi, "Input");
                 item.Save(xmlNodeIngresso, nodiSerializzati);
                 xmlNodeIngressi.AppendChild(xmlNodeIngresso);
             }
             xmlNode.AppendChild(xmlNodeIngressi);
 
-            xmlNode.SetAttribute("AttenuatorePresente", this.AttenuatorePresente);
-            xmlNode.SetAttribute("AttenuatoreValue", this.AttenuatoreValue);
+            XmlNodeHelper.SetAttribute(xmlNode, "AttenuatorePresente", this.AttenuatorePresente);
+            XmlNodeHelper.SetAttribute(xmlNode, "AttenuatoreValue", this.AttenuatoreValue);
         }
 
         /// <summary>
@@ -1295,8 +1295,8 @@ namespace Applicazione.Common.Nodes
                 }
             }
 
-            this.AttenuatorePresente = xmlNode.ReadAttributeBool("AttenuatorePresente");
-            this.AttenuatoreValue = xmlNode.ReadAttributeDouble("AttenuatoreValue");
+            this.AttenuatorePresente = XmlNodeHelper.GetAttributeBool(xmlNode, "AttenuatorePresente");
+            this.AttenuatoreValue = XmlNodeHelper.GetAttributeDouble(xmlNode, "AttenuatoreValue");
         }
 
         /// <summary>

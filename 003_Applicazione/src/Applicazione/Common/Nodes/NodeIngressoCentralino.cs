@@ -304,8 +304,8 @@ namespace Applicazione.Common.Nodes
 
             // These stored gains can be replaced further down when a positive MaxIn attribute is
             // present.
-            this.GuadagnoVHF = xmlNode.XmlGetAttributeDouble("GuadagnoVHF");
-            this.GuadagnoUHF = xmlNode.XmlGetAttributeDouble("GuadagnoUHF");
+            this.GuadagnoVHF = XmlNodeHelper.GetAttributeDouble(xmlNode, "GuadagnoVHF");
+            this.GuadagnoUHF = XmlNodeHelper.GetAttributeDouble(xmlNode, "GuadagnoUHF");
 
             XmlElement xmlNodeAntenna = xmlNode["NodeAntenna"];
             if (xmlNodeAntenna != null)
@@ -322,12 +322,12 @@ namespace Applicazione.Common.Nodes
 
             // Looks up the data element by the IdCentralino attribute; if no Id matches, Find
             // gives null.
-            this.DataElement = documento.Archivio.Centralini.Find(x => x.Id == xmlNode.XmlGetAttributeInt("IdCentralino"));
+            this.DataElement = documento.Archivio.Centralini.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xmlNode, "IdCentralino"));
 
             // A positive MaxIn derives both gains from the input's maxima, overriding the saved
             // ones. For example, MaxVHF 110 with MaxIn 100 gives GuadagnoVHF 10. A missing or
             // non-positive MaxIn keeps the saved attributes.
-            double maxIn = xmlNode.XmlGetAttributeDouble("MaxIn");
+            double maxIn = XmlNodeHelper.GetAttributeDouble(xmlNode, "MaxIn");
             if(maxIn > 0)
             {
                 this.GuadagnoVHF = IngressoCentralino.MaxVHF - maxIn;
@@ -338,14 +338,14 @@ namespace Applicazione.Common.Nodes
         {
             base.Save(xmlNode, nodiSerializzati);
 
-            xmlNode.XmlSetAttributeDouble("GuadagnoVHF", GuadagnoVHF);
-            xmlNode.XmlSetAttributeDouble("GuadagnoUHF", GuadagnoUHF);
+            XmlNodeHelper.SetAttribute(xmlNode, "GuadagnoVHF", GuadagnoVHF);
+            XmlNodeHelper.SetAttribute(xmlNode, "GuadagnoUHF", GuadagnoUHF);
 
             // The linked antenna is written as a child element, so Load can rebuild it as a new
             // NodeAntenna.
             if (NodeAntenna != null)
             {
-                XmlNode xmlNodeAntenna = xmlNode.XmlAppendChildNew("NodeAntenna");
+                XmlNode xmlNodeAntenna = UtilityXML.CreaNodo(xmlNode, "NodeAntenna");
 
                 NodeAntenna.Save(xmlNodeAntenna, nodiSerializzati);
                 nodiSerializzati.Add(NodeAntenna);

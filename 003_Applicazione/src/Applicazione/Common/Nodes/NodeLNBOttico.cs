@@ -377,17 +377,17 @@ namespace Applicazione.Common.Nodes
                 // is embedded only if it is not already in the serialized list.
                 if (nodiSerializzati.Find(n => n.Id == NodeIngressoTV.Id) == null)
                 {
-                    XmlNode xmlNodeNodeIngressoTV = xmlNode.AddChild("NodeIngressoTV");
+                    XmlNode xmlNodeNodeIngressoTV = UtilityXML.CreaNodo(xmlNode, "NodeIngressoTV");
                     NodeIngressoTV.Save(xmlNodeNodeIngressoTV, nodiSerializzati);
                     XmlNode nodeIngressoTV = xmlNode.AppendChild(xmlNodeNodeIngressoTV);
                 }
             }
 
             // Outputs are written in list order, and Load reads them back in that same order.
-            XmlNode xmlNodeUscite = xmlNode.AddChild("Uscite");
+            XmlNode xmlNodeUscite = UtilityXML.CreaNodo(xmlNode, "Uscite");
             foreach (NodeUscita nodeUscita in Uscite)
             {
-                XmlNode xmlNodeUscita = xmlNodeUscite.AddChild("Uscita");
+                XmlNode xmlNodeUscita = UtilityXML.CreaNodo(xmlNodeUscite, "Uscita");
                 nodeUscita.Save(xmlNodeUscita, nodiSerializzati);
                 xmlNodeUscite.AppendChild(xmlNodeUscita);
             }

@@ -245,7 +245,7 @@ namespace Applicazione.Common.Nodes
 			base.Load(xmlNode, documento, nodiDeserializzati);
 			// The data element is matched by the saved id; if no archive entry matches, Find
 			// yields null and the output signals carry no path loss.
-			DataElement = documento.Archivio.MixDemixes.Find(x => x.Id == xmlNode.SafeAttributeValue("DataElement"));
+			DataElement = documento.Archivio.MixDemixes.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xmlNode, "DataElement"));
 
 			// If the child element is absent, the output built by the constructor is kept.
 			var node = xmlNode[nameof(UscitaSAT)];
@@ -271,13 +271,13 @@ namespace Applicazione.Common.Nodes
 			if (UscitaSAT != null)
 			{
 				// The element name comes from nameof, the same key Load uses to find it.
-				var node = xmlNode.SafeAddChild(nameof(UscitaSAT));
+				var node = UtilityXML.CreaNodo(xmlNode, nameof(UscitaSAT));
 				UscitaSAT.Save(node, nodiSerializzati);
 				xmlNode.AppendChild(node);
 			}
 			if (UscitaTV != null)
 			{
-				var node = xmlNode.SafeAddChild(nameof(UscitaTV));
+				var node = UtilityXML.CreaNodo(xmlNode, nameof(UscitaTV));
 				UscitaTV.Save(node, nodiSerializzati);
 				xmlNode.AppendChild(node);
 			}

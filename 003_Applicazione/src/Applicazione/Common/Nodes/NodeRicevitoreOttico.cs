@@ -630,7 +630,7 @@ namespace Applicazione.Common.Nodes
         {
             XmlNode xnLoadBoxQDSA = xmlNode;
             base.Load(xmlNode, documento, nodiDeserializzati);
-            this.DataElement = documento.Archivio.RicevitoriOttici.Find(x => x.Id == LanneVik.Utility.GetAttribute(xnLoadBoxQDSA, Language.ResSerializzazione.AttDataElemetId));
+            this.DataElement = documento.Archivio.RicevitoriOttici.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xnLoadBoxQDSA, Language.ResSerializzazione.AttDataElemetId));
             Uscite.Clear();
             XmlElement uscite = xmlNode[Applicazione.Language.ResSerializzazione.Uscite];
             if (uscite != null)
@@ -642,8 +642,8 @@ namespace Applicazione.Common.Nodes
                     Uscite.Add(u);
                 }
             }
-            InSaturazione = LanneVik.Utility.GetAttribute(xmlNode, Language.ResSerializzazione.AttInSaturazione, false);
-            BoxQDSA = documento.Archivio.Accessori.Find(x => x.Id == LanneVik.Utility.GetAttribute(xnLoadBoxQDSA, Language.ResSerializzazione.AttBoxQDSA));
+            InSaturazione = XmlNodeHelper.GetAttributeBool(xmlNode, Language.ResSerializzazione.AttInSaturazione);
+            BoxQDSA = documento.Archivio.Accessori.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xnLoadBoxQDSA, Language.ResSerializzazione.AttBoxQDSA));
         }
         /// <summary>
         /// Writes the outputs element with one child per output in list order, which Load reads
@@ -652,18 +652,18 @@ namespace Applicazione.Common.Nodes
         public override void Save(XmlNode xmlNode, List<Node> nodiSerializzati)
         {
             base.Save(xmlNode, nodiSerializzati);
-            XmlNode nodoUscite = LanneVik.Utility.CreaNodo(xmlNode, Applicazione.Language.ResSerializzazione.Uscite);
+            XmlNode nodoUscite = UtilityXML.CreaNodo(xmlNode, Applicazione.Language.ResSerializzazione.Uscite);
             foreach (NodeUscita u in Uscite)
             {
-                XmlNode c = LanneVik.Utility.CreaNodo(nodoUscite, Language.ResSerializzazione.NodoFiglio);
+                XmlNode c = UtilityXML.CreaNodo(nodoUscite, Language.ResSerializzazione.NodoFiglio);
                 u.Save(c, nodiSerializzati);
                 XmlNode upd = nodoUscite.AppendChild(c);
             }
             XmlNode xn = xmlNode.AppendChild(nodoUscite);
-            LanneVik.Utility.AppendAttribute(xmlNode, Language.ResSerializzazione.AttInSaturazione, InSaturazione);
+            XmlNodeHelper.SetAttribute(xmlNode, Language.ResSerializzazione.AttInSaturazione, InSaturazione);
             if (BoxQDSA != null)
             {
-                LanneVik.Utility.AppendAttribute(xmlNode, Language.ResSerializzazione.AttBoxQDSA, BoxQDSA.Id);
+                XmlNodeHelper.SetAttribute(xmlNode, Language.ResSerializzazione.AttBoxQDSA, BoxQDSA.Id);
             }
         }
 

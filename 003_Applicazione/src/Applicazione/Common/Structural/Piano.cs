@@ -96,11 +96,11 @@ namespace Applicazione.Common.Structural
             base.Save(xmlNode);
             xmlNode.AddAttribute("DislivelloPerDistanza", DislivelloPerDistanza);
             xmlNode.AddAttribute("Distanza", Distanza);            
-            XmlNode unitaImmobiliareXmlNode = xmlNode.AddNewXmlNode("UnitaImmobiliari");
+            XmlNode unitaImmobiliareXmlNode = UtilityXML.CreaNodo(xmlNode, "UnitaImmobiliari");
 
             foreach (UnitaImmobiliare unitaImmobiliare in UnitaImmobiliari)
             {
-                XmlNode unitaImmobiliareXmlChild = unitaImmobiliareXmlNode.AddNewXmlNode("UnitaImmobiliare");
+                XmlNode unitaImmobiliareXmlChild = UtilityXML.CreaNodo(unitaImmobiliareXmlNode, "UnitaImmobiliare");
                 unitaImmobiliare.Save(unitaImmobiliareXmlChild);
                 unitaImmobiliareXmlNode.AppendChild(unitaImmobiliareXmlChild);
             }

@@ -92,11 +92,11 @@ namespace Applicazione.Common.Structural
             base.Save(xmlNode);
             xmlNode.AddAttribute("DistanzaSottotetto", DistanzaSottotetto);
             xmlNode.AddAttribute("GruppoPerMontante", GruppoPerMontante);
-            XmlNode xmlNodePiani = xmlNode.AddNewXmlNode("Piani");
+            XmlNode xmlNodePiani = UtilityXML.CreaNodo(xmlNode, "Piani");
 
             foreach (Piano piano in Piani)
             {
-                XmlNode xmlNodePiano = xmlNodePiani.AddNewXmlNode("Piano");
+                XmlNode xmlNodePiano = UtilityXML.CreaNodo(xmlNodePiani, "Piano");
                 piano.Save(xmlNodePiano);
                 xmlNodePiano = xmlNodePiani.AppendChild(xmlNodePiano);
             }
