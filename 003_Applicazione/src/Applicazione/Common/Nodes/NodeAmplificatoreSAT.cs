@@ -935,12 +935,12 @@ namespace Applicazione.Common.Nodes
 			DeAmplificatoreSAT deAmplificatoreSAT = DataElement as DeAmplificatoreSAT;
 			if (!string.IsNullOrEmpty(deAmplificatoreSAT.Alimentatore))
 			{
-				double quantita = 1.0;
+				int quantita = 1;
 				// The same non-head BANDASAT2 case adds the power supply with quantity 0, so it is
 				// listed but not charged.
 				if (!IsAmplificatoreTesta && Impianto.IsWideband && LineeAmplificate == EnumLineeAmplificate.BANDASAT2)
 				{
-					quantita = 0.0;
+					quantita = 0;
 				}
 				list.Add(new AccessorioPreventivo(deAmplificatoreSAT.Alimentatore, quantita, RigaPreventivo.Categorie.CENTRALE_TESTA_SAT));
 			}
@@ -988,7 +988,7 @@ namespace Applicazione.Common.Nodes
 		/// </summary>
 		public void AggiungiTappi(List<AccessorioPreventivo> accessoriPreventivo, RigaPreventivo.Categorie tipoCategoriaPreventivo)
 		{
-			AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo(Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo, 0.0, tipoCategoriaPreventivo);
+			AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo(Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo, 0, tipoCategoriaPreventivo);
 			// With no outgoing edge, one cap is added for a TV or non-TV model alike, plus another
 			// for an unused TV input. Worked example: an unconnected output on a model whose TV
 			// input is unused gives 2.
@@ -998,25 +998,25 @@ namespace Applicazione.Common.Nodes
 				{
 					if (DeAmplificatoreSAT.IngressoTVPresente)
 					{
-						accessorioPreventivo.Quantita += 1.0;
+						accessorioPreventivo.Quantita += 1;
 					}
 					else
 					{
-						accessorioPreventivo.Quantita += 1.0;
+						accessorioPreventivo.Quantita += 1;
 					}
 				}
 				if (DeAmplificatoreSAT != null)
 				{
 					if (DeAmplificatoreSAT.IngressoTVPresente && !IngressoTVCollegato)
 					{
-						accessorioPreventivo.Quantita += 1.0;
+						accessorioPreventivo.Quantita += 1;
 					}
 				}
 			}
 			else if (DeAmplificatoreSAT != null && DeAmplificatoreSAT.IngressoTVPresente && !IngressoTVCollegato)
 			{
 				// With the output connected, only an unused TV input needs a cap.
-				accessorioPreventivo.Quantita += 1.0;
+				accessorioPreventivo.Quantita += 1;
 			}
 			if (accessorioPreventivo.Quantita > 0.0)
 			{
@@ -1033,16 +1033,16 @@ namespace Applicazione.Common.Nodes
 			string connettore = deCavo.ConnettoriF.GetConnettore(Impianto.ParametriImpianto.TipoConnettoreF);
 			if (!string.IsNullOrEmpty(connettore))
 			{
-				AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo(connettore, 0.0, tipoCategoriaPreventivo);
+				AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo(connettore, 0, tipoCategoriaPreventivo);
 				if (DeAmplificatoreSAT != null)
 				{
 					if (DeAmplificatoreSAT.IngressoTVPresente && IngressoTVCollegato)
 					{
-						accessorioPreventivo.Quantita += 1.0;
+						accessorioPreventivo.Quantita += 1;
 					}
 					else
 					{
-						accessorioPreventivo.Quantita += 1.0;
+						accessorioPreventivo.Quantita += 1;
 					}
 				}
 				accessoriPreventivo.Add(accessorioPreventivo);
