@@ -196,7 +196,7 @@ namespace Applicazione.Common.Edges
             if (cavo != null)
             {
                 //Verifico di essere in caso di montante con cavi colorati
-                if (cavo.TipoColore == DeCavo.EnumTipoColoreCavi.Colorato && IsMontante)
+                if (cavo.TipoColore == DeCavo.TipiColore.MULTICOLORE && IsMontante)
                 {
                     //Elimino le righe precedenti dato che devo segnare i colori 
                     righePreventivo.Clear();
@@ -204,15 +204,15 @@ namespace Applicazione.Common.Edges
 
                     if (SegnaleIN.IsSAT)
                     {
-                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.Bianco);
-                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.Blu);
-                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.Nero);
-                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.Grigio);
+                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.BIANCO);
+                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.BLU);
+                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.NERO);
+                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.GRIGIO);
                     }
 
                     if (SegnaleIN.IsTV)
                     {
-                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.Rosso);
+                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.ROSSO);
                     }
                 }
                 else

@@ -462,7 +462,7 @@ namespace Applicazione.Common.Nodes {
 
       if (edgeOutNode != null)
       {
-        Edge.Types tipoEdgeOut = (Edge.Types)edgeOutNode.GetAttributeInt("type");
+        Edge.Types tipoEdgeOut = (Edge.Types)XmlNodeHelper.GetAttributeInt(edgeOutNode, "type");
         // The edge class comes from the edge's own "type" attribute. Edge.Load gets this node as
         // its start and the shared nodiDeserializzati list, so the rest of the chain loads through
         // the edge.

@@ -311,7 +311,7 @@ namespace Applicazione.Common.Nodes
 
             // Tipo is read first because the switch below uses it to choose the transmitter slot
             // this input fills.
-            this.Tipo = (TipiIngresso)xmlNode.GetInt(StrCache.AttributoTipo);
+            this.Tipo = (TipiIngresso)XmlNodeHelper.GetAttributeInt(xmlNode, StrCache.AttributoTipo);
 
             //...Per retro-compatibilità, con le versioni vecchie il subnode era salvato come nodo figlio
             this.NodeTrasmettitore = nodiDeserializzati.Find(n => n.Id == xmlNode.GetString(StrCache.AttributoNodeTrasmettitore));
@@ -323,7 +323,7 @@ namespace Applicazione.Common.Nodes
                 if(eNode != null)
                 {
                     // The nested element's own type attribute picks the class through NodeFactory.
-                    Types nodeType = (Types)eNode.GetInt(StrCache.AttributoType);
+                    Types nodeType = (Types)XmlNodeHelper.GetAttributeInt(eNode, StrCache.AttributoType);
                     this.NodeTrasmettitore = NodeFactory.Create(nodeType, this.Impianto);
                     // The transmitter is added to the list before its own Load, so nodes inside it
                     // that refer to it by id can find it.
@@ -376,7 +376,7 @@ namespace Applicazione.Common.Nodes
                 // id is already in nodiSerializzati. Otherwise only the id attribute links to it.
                 if(nodiSerializzati.Find(n => n.Id == this.NodeTrasmettitore.Id) == null)
                 {
-                    XmlNode subNode = xmlNode.AppendXmlNode(StrCache.NodeNodo);
+                    XmlNode subNode = UtilityXML.CreaNodo(xmlNode, StrCache.NodeNodo);
                     this.NodeTrasmettitore.Save(subNode, nodiSerializzati);
                     XmlNode xn = xmlNode.AppendChild(subNode);
                 }

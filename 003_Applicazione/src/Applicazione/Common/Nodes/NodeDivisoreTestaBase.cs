@@ -186,7 +186,7 @@ namespace Applicazione.Common.Nodes
             base.Load(xmlNode, documento, nodiDeserializzati);
             // Looks up the catalogue item whose Id equals the integer read for divisore; Find
             // gives null when none matches.
-            this.DataElement = documento.Archivio.Divisori.Find(x => x.Id == Xml.GetInt(xmlNode, "divisore"));
+            this.DataElement = documento.Archivio.Divisori.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xmlNode, "divisore"));
             this.Uscite.Clear();
             XmlElement xmlElement = xmlNode["nodi_uscite"];
             if (xmlElement != null)

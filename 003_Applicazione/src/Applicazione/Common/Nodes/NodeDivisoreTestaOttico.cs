@@ -157,7 +157,7 @@ namespace Applicazione.Common.Nodes
             base.Load(xmlNode, documento, nodiDeserializzati);
             // Replaces the item that the base Load found in Divisori with the one whose Id equals
             // the divisore value in DivisoriOttici, or null when no optical item matches.
-            this.DataElement = documento.Archivio.DivisoriOttici.Find(x => x.Id == Xml.GetInt(xmlNode, "divisore"));
+            this.DataElement = documento.Archivio.DivisoriOttici.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xmlNode, "divisore"));
         }
     }
 }

@@ -402,7 +402,7 @@ namespace Applicazione.Common.Nodes
             {
                 // Only the 32-output ODU type gets its own drawing block; every other type uses
                 // the base block.
-                if (deLnbOttico.Tipo == DeLNBOttico.TipoLNBOttico.ODU_32Uscite)
+                if (deLnbOttico.Tipo == TipiLNBOttici.ODU_32)
                 {
                     return BlockNames.LNB_ODU32;
                 }
@@ -418,7 +418,7 @@ namespace Applicazione.Common.Nodes
             {
                 // The legend text follows the same rule as the drawing block: only the 32-output
                 // ODU type differs from the base.
-                if (deLnbOttico.Tipo == DeLNBOttico.TipoLNBOttico.ODU_32Uscite)
+                if (deLnbOttico.Tipo == TipiLNBOttici.ODU_32)
                 {
                     return ResDescrizioneLegenda.KitODU32;
                 }

@@ -731,7 +731,7 @@ namespace Applicazione.Common.Nodes
             // The archive element is found in documento.Archivio.Prese by matching its Id to the
             // IdDataElement attribute. The predicate re-reads that attribute for every entry it
             // tests.
-            this.DataElement = documento.Archivio.Prese.Find(x => x.Id == Functions.ReadIntAttribute(xmlNode, "IdDataElement"));
+            this.DataElement = documento.Archivio.Prese.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xmlNode, "IdDataElement"));
         }
 
         /// <summary>

@@ -204,7 +204,7 @@ namespace Applicazione.Common.Nodes
             {
                 NodeCollegato = nodeDaCollegare,
                 NodeTrasmettitore = this,
-                Tipo = NodeIngressoTrasmettitoreOttico.TipiIngresso.SAT1
+                Tipo = NodeIngressoTrasmettitoreOttico.TipiIngresso.SAT
             };
         }
 
@@ -233,7 +233,7 @@ namespace Applicazione.Common.Nodes
             {
                 NodeCollegato = nodeDaCollegare,
                 NodeTrasmettitore = this,
-                Tipo = NodeIngressoTrasmettitoreOttico.TipiIngresso.DTT
+                Tipo = NodeIngressoTrasmettitoreOttico.TipiIngresso.TV
             };
         }
 
@@ -415,21 +415,21 @@ namespace Applicazione.Common.Nodes
             var res = base.GetRighePreventivo();
             res[0].TipoElemento = DataElement.Tipi.TRASMETTITORE_OTTICO;
             res[0].TipoElementoTxt = ResStringheComputo.TrasmettitoreOttico;
-            // An FTTH design, or a terrestrial-only device, is booked as a non-controllable
-            // element; any other device is booked as controllable.
+            // An FTTH design books the device under FTTH, a terrestrial-only device under the TV
+            // head-end, any other device under the SAT head-end.
             if (Impianto.IsFTTH)
             {
-                res[0].Categoria = RigaPreventivo.Categorie.ElemInControllabili;
+                res[0].Categoria = RigaPreventivo.Categorie.IMPIANTO_FTTH;
             }
             else
             {
-                if ((DataElement as DeTrasmettitoreOttico).Tipo == DeTrasmettitoreOttico.TipiDispositivo.SoloTerrestre)
+                if ((DataElement as DeTrasmettitoreOttico).Tipo == DeTrasmettitoreOttico.TipiTrasmettitore.TV)
                 {
-                    res[0].Categoria = RigaPreventivo.Categorie.ElemInControllabili;
+                    res[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_TV;
                 }
                 else
                 {
-                    res[0].Categoria = RigaPreventivo.Categorie.ElemControllabili;
+                    res[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT;
                 }
             }
 
@@ -442,7 +442,7 @@ namespace Applicazione.Common.Nodes
 
             // Uses the same terrestrial-only test as GetRighePreventivo, except that it ignores
             // FTTH, so accessories take the device's category.
-            RigaPreventivo.Categorie cat = DeTrasmettitoreOttico.Tipo == DeTrasmettitoreOttico.TipiDispositivo.SoloTerrestre ? RigaPreventivo.Categorie.ElemInControllabili : RigaPreventivo.Categorie.ElemControllabili;
+            RigaPreventivo.Categorie cat = DeTrasmettitoreOttico.Tipo == DeTrasmettitoreOttico.TipiTrasmettitore.TV ? RigaPreventivo.Categorie.CENTRALE_TESTA_TV : RigaPreventivo.Categorie.CENTRALE_TESTA_SAT;
             if (Attenuatore.Valore != 0)
             {
                 // Viene inserito l'attenuatore solo se è stato scelto un attenuatore che è > di 0 dB
@@ -491,7 +491,7 @@ namespace Applicazione.Common.Nodes
                     l.Add(app1);
                 }
             }
-            else if (DeTrasmettitoreOttico.Tipo != DeTrasmettitoreOttico.TipiDispositivo.SoloTerrestre)
+            else if (DeTrasmettitoreOttico.Tipo != DeTrasmettitoreOttico.TipiTrasmettitore.TV)
                 ap.Quantita += 1;
 
             // The cap line is added only when its quantity is above zero.
@@ -499,12 +499,12 @@ namespace Applicazione.Common.Nodes
                 l.Add(ap);
 
             // Each power-supply code the device returns becomes its own accessory line of quantity
-            // 1, in the Accessorio category.
+            // 1, in the device's category.
             if (DeTrasmettitoreOttico.GetCodiciApparatiAlimentazione().Count > 0)
             {
                 foreach (string codice in DeTrasmettitoreOttico.GetCodiciApparatiAlimentazione())
                 {
-                    l.Add(new AccessorioPreventivo(codice, 1, RigaPreventivo.Categorie.Accessorio));
+                    l.Add(new AccessorioPreventivo(codice, 1, cat));
                 }
             }
 
