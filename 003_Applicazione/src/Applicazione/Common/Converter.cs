@@ -22,8 +22,10 @@ namespace Applicazione.Common
             return value;
         }
 
-        public static int GetIntValue(XmlNode xmlNode, string name)
+        public static int GetIntValue(XmlNode xmlNode, string name, int defaultValue = 0)
         {
+            if (xmlNode[name] == null)
+                return defaultValue;
             int.TryParse(GetStringValue(xmlNode, name), NumberStyles.Integer, CultureInfo.InvariantCulture, out int value);
             return value;
         }

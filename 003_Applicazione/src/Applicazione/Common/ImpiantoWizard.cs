@@ -41,7 +41,7 @@ namespace Applicazione.Common
             FTTH_TV = TV
         }
         /// <summary>
-        /// Chooses the multiswitch filter in GetSwitches for fibre distribution: SCR keeps switches
+        /// Chooses the multiswitch filter in GetSwitches for cascade distribution: SCR keeps switches
         /// flagged IsDSCR and STANDARD keeps those flagged IsStandard. It is persisted as an
         /// integer, so member order is part of the saved format.
         /// </summary>
@@ -873,13 +873,13 @@ namespace Applicazione.Common
         /// </summary>
         public List<DeSwitch> GetSwitches()
         {
-            // The list starts empty, so any distribution type other than fibre and wideband
+            // The list starts empty, so any distribution type other than cascade and wideband
             // returns an empty list.
             IEnumerable<DeSwitch> list = new List<DeSwitch>();
 
             switch (Impianto.TipoDistribuzione)
             {
-                case Impianto.TipiDistribuzione.FIBRA_OTTICA:
+                case Impianto.TipiDistribuzione.CASCATA:
                     {
                         // SCR keeps non-terminal DSCR switches and breaks the last ties by number
                         // of SCR frequencies. For example, with 5 inputs set, a 9-input DSCR
@@ -899,7 +899,7 @@ namespace Applicazione.Common
                         }
                         break;
                     }
-                // The wideband case does not exclude terminal switches, unlike the fibre case
+                // The wideband case does not exclude terminal switches, unlike the cascade case
                 // above.
                 case Impianto.TipiDistribuzione.WIDEBAND:
                     {
@@ -939,7 +939,7 @@ namespace Applicazione.Common
         {
             // FindAll keeps the order of GetDivisori, so the standard splitters stay sorted by
             // outputs and then attenuation.
-            return GetDivisori().FindAll(x => x.Tipo == DeDivisore.TipoDivisore.DIVISORE_STANDARD);
+            return GetDivisori().FindAll(x => x.Tipo == TipologieDivisore.STANDARD);
         }
 
         public List<DeDivisoreOttico> GetDivisoriOttici()
