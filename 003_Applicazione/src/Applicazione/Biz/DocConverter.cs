@@ -66,7 +66,7 @@ namespace Applicazione.Biz
 				{
 					if (deSwitch.TipoUscita == TipoUscitaSwitch.Tradizionali)
 					{
-						impiantoWizard.TipoSegnaleSAT = ImpiantoWizard.TipiSegnaleSAT.Tradizionale;
+						impiantoWizard.TipoSegnaleSAT = ImpiantoWizard.TipiSegnaleSAT.STANDARD;
 					}
 					else
 					{

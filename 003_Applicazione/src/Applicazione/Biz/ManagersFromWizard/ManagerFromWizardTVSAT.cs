@@ -266,7 +266,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         /// </summary>
         private void AssegnaAlimentatoriWelroLor(NodeLNB nodeLNB)
         {
-            if(ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.SegnaleStandard)
+            if(ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.STANDARD)
             {
                 var listaNodi = nodeLNB.GetNodes();
                 var numScale = Impianto.Edificio.NumeroScale;
@@ -511,7 +511,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             // because the builders below branch on TipoSegnaleSAT. The setting stays changed after
             // the call.
             if (this.Impianto.IsWideband)
-                this.ImpiantoWizard.TipoSegnaleSAT = ImpiantoWizard.TipiSegnaleSAT.SegnaleStandard;
+                this.ImpiantoWizard.TipoSegnaleSAT = ImpiantoWizard.TipiSegnaleSAT.STANDARD;
             // Resetting here makes every rebuild, including those in the Genera loops, start
             // naming and model lookup from scratch.
             ResetConteggi();
@@ -578,7 +578,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         {
             List<NodeSwitch> nodiDaCollegare = null;
             var nodiDaCollegarePerTest = new List<Node>();
-            nodiDaCollegarePerTest.AddRange(scala.Piani.SelectMany(piano => ImpiantoWizard.TipoSegnaleSAT != ImpiantoWizard.TipiSegnaleSAT.SegnaleStandard
+            nodiDaCollegarePerTest.AddRange(scala.Piani.SelectMany(piano => ImpiantoWizard.TipoSegnaleSAT != ImpiantoWizard.TipiSegnaleSAT.STANDARD
                 ? piano.UnitaImmobiliari.SelectMany(ui => GetNodiDistribuzioneSegnaleDCSS(scala, piano, ui))
                 : piano.UnitaImmobiliari.SelectMany(ui => GetNodiDistribuzioneSegnaleStandard(scala, piano, ui))));
             // A head splitter means each stairwell has its own riser, which changes the cable
@@ -739,7 +739,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             List<Node> nodiDaAggiungere = new List<Node>();
             if (this.Impianto.IsMisto)
             {
-                if (ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.SegnaleStandard)
+                if (ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.STANDARD)
                 {
                     nodiDaAggiungere.AddRange(GetNodiDistribuzioneSegnaleStandard(scala, piano, ui));
                 }
@@ -750,7 +750,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             }
             else
             {
-                if (ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.SegnaleStandard)
+                if (ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.STANDARD)
                 {
                     nodiDaAggiungere.AddRange(GetListaNodiDistribuzionePerUnitaImmobiliare_SegnaleStandard(scala, piano, ui));
                 }
@@ -786,7 +786,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             List<Node> nodiDaAggiungere = new List<Node>();
             if (this.Impianto.IsMisto)
             {
-                if (ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.SegnaleStandard)
+                if (ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.STANDARD)
                 {
                     foreach(var ui in piano.UnitaImmobiliari)
                         nodiDaAggiungere.AddRange( GetNodiDistribuzioneSegnaleStandard(scala, piano, ui));
@@ -799,7 +799,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             }
             else
             {
-                if (ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.SegnaleStandard)
+                if (ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.STANDARD)
                 {
                     foreach (var ui in piano.UnitaImmobiliari)
                         nodiDaAggiungere.AddRange(GetListaNodiDistribuzionePerUnitaImmobiliare_SegnaleStandard(scala, piano, ui));
@@ -822,7 +822,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 			List<Node> nodiDaAggiungere = new List<Node>();
 			if (this.Impianto.IsMisto)
 			{
-                if (ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.SegnaleStandard)
+                if (ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.STANDARD)
                 {
 					foreach (var ui in piano.UnitaImmobiliari)
 						nodiDaAggiungere.AddRange(GetNodiDistribuzioneSegnaleStandard(scala, piano, ui));
@@ -835,7 +835,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             }
 			else
 			{
-				if (this.ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.SegnaleStandard)
+				if (this.ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.STANDARD)
 				{
                     foreach (var ui in piano.UnitaImmobiliari)
                         nodiDaAggiungere.AddRange(GetListaNodiDistribuzionePerUnitaImmobiliare_SegnaleStandard(scala, piano, ui));
@@ -1430,13 +1430,13 @@ namespace Applicazione.Biz.ManagersFromWizard
 					{
 						while (nPreseSATDaInserire > 0 && item.EsisteUscitaLibera)
 						{
-							CreaCollegamentoCO(item.UscitaLibera, CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.UnicoUtenteSAT, 1), ImpiantoWizard.CavoDistribuzione, ImpiantoWizard.SAT_DistanzaPrese);
+							CreaCollegamentoCO(item.UscitaLibera, CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.SCR, 1), ImpiantoWizard.CavoDistribuzione, ImpiantoWizard.SAT_DistanzaPrese);
 							nPreseSATDaInserire -= 1;
 						}
 					}
 					// A single remaining outlet is returned directly rather than behind a divider.
 					if (nPreseSATDaInserire == 1)
-						retVal.Add(CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.UnicoUtenteSAT, 1));
+						retVal.Add(CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.SCR, 1));
 					else
 					{
 						while (nPreseSATDaInserire > 0)
@@ -1444,7 +1444,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 							var nodeDivisore = CreaDivisore(scala, piano, ui, divisoreDaUtilizzare);
 							while (nPreseSATDaInserire > 0 && nodeDivisore.EsisteUscitaLibera)
 							{
-								CreaCollegamentoCO(nodeDivisore.UscitaLibera, CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.UnicoUtenteSAT, 1), ImpiantoWizard.CavoDistribuzione, ImpiantoWizard.SAT_DistanzaPrese);
+								CreaCollegamentoCO(nodeDivisore.UscitaLibera, CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.SCR, 1), ImpiantoWizard.CavoDistribuzione, ImpiantoWizard.SAT_DistanzaPrese);
 								nPreseSATDaInserire -= 1;
 							}
 							retVal.Add(nodeDivisore);
@@ -1455,7 +1455,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                 {
 					while (nPreseSATDaInserire > 0)
 					{
-						retVal.Add(CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.UnicoUtenteSAT, 1));
+						retVal.Add(CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.SCR, 1));
 						nPreseSATDaInserire -= 1;
 					}
 				}
@@ -1464,7 +1464,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         }
 
 		/// <summary>
-		/// Maps the local outlet kind to its factory. SAT uses the single-user SAT type, and an
+		/// Maps the local outlet kind to its factory. SAT uses the SCR outlet type, and an
 		/// unknown value returns null.
 		/// </summary>
 		private NodePresa CreaPresa(Scala scala, Piano piano, UnitaImmobiliare ui, EnumTipiPresa tipoPresa)
@@ -1474,7 +1474,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 				case EnumTipiPresa.TV:
 					return CreaPresaDTT(scala, piano, ui);
 				case EnumTipiPresa.SAT:
-					return CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.UnicoUtenteSAT);
+					return CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.SCR);
 				case EnumTipiPresa.MIX:
 					return CreaPresaDemiscelata(scala, piano, ui);
 				default:
@@ -1591,7 +1591,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 		{
 			var nodiPerUI = new List<Node>();
 			for (int i = 0; i < ui.NumeroPreseSAT; i++)
-				nodiPerUI.Add(CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.UnicoUtenteSAT, 1));
+				nodiPerUI.Add(CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.STANDARD, 1));
 			for (int i = 0; i < ui.NumeroPreseDemiscelate; i += 2)
 				nodiPerUI.Add(this.CreaPresaDemiscelata(scala, piano, ui));
 			if (ui.NumeroPreseTV > 0)
@@ -1648,7 +1648,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             {
 				for (int i = 0; i < ui.NumeroPreseSAT; i++)
 				{
-					nodiPerUI.Add(CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.UnicoUtenteSAT, 1));
+					nodiPerUI.Add(CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.STANDARD, 1));
 				}
 				for (int i = 0; i < ui.NumeroPreseDemiscelate; i += 2)
 				{
@@ -1697,7 +1697,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 				// Non-mixed plants return SAT outlets only; TV and mixed counts are ignored here.
 				for (int i = 0; i < ui.NumeroPreseSAT; i++)
 				{
-					nodiPerUI.Add(CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.UnicoUtenteSAT, 1));
+					nodiPerUI.Add(CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.STANDARD, 1));
 				}
 			}
 			return nodiPerUI;
