@@ -151,7 +151,7 @@ namespace Applicazione.Common {
 
       // The child element is filled before it is attached under xmlNode, and its name must match
       // the one Load looks up.
-      XmlNode node = XmlTools.CreateXmlNode(xmlNode, "ImpiantoWizardDefaultData");
+      XmlNode node = Utility.XmlCfg.GetXmlCfgNode(xmlNode, "ImpiantoWizardDefaultData");
       ImpiantoWizardDefaultData.Save(node);
       node = xmlNode.AppendChild(node);
     }

@@ -240,7 +240,7 @@ namespace Applicazione.Common
             {
                 sopralluogo.Id = Funzioni.GetAttributeString(nodeSopralluogo, Testo.RigaPreventivo_Codice);
                 sopralluogo.Descrizione = Funzioni.GetAttributeString(nodeSopralluogo, Testo.RigaPreventivo_Descrizione);
-                sopralluogo.Prezzo = Funzioni.GetAttributeDouble(nodeSopralluogo, Testo.RigaPreventivo_Prezzo);
+                sopralluogo.Prezzo = XmlNodeHelper.GetAttributeDouble(nodeSopralluogo, Testo.RigaPreventivo_Prezzo);
             }
 
             System.Xml.XmlNode nodeCollaudo = xmlNode[Testo.Collaudo_Descr];
@@ -248,7 +248,7 @@ namespace Applicazione.Common
             {
                 collaudo.Id = Funzioni.GetAttributeString(nodeCollaudo, Testo.RigaPreventivo_Codice);
                 collaudo.Descrizione = Funzioni.GetAttributeString(nodeCollaudo, Testo.RigaPreventivo_Descrizione);
-                collaudo.Prezzo = Funzioni.GetAttributeDouble(nodeCollaudo, Testo.RigaPreventivo_Prezzo);
+                collaudo.Prezzo = XmlNodeHelper.GetAttributeDouble(nodeCollaudo, Testo.RigaPreventivo_Prezzo);
             }
         }
     }

@@ -96,7 +96,7 @@ namespace Applicazione.Common
         {
             get
             {
-                string text = Xml.STRING_EMPTY;
+                string text = string.Empty;
                 if (generata)
                     text = dataCompilazione.ToString(Format.DateOreText);
                 return text;

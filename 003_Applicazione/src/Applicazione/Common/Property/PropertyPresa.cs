@@ -65,7 +65,7 @@ namespace Applicazione.Common.Property
 				// The index is cast straight to TipiPresaSAT, so it must match the enum's order;
 				// choosing Semplice resets the outlet to a single SCR frequency.
 				NodePresa.TipoPresaSAT = (NodePresa.TipiPresaSAT)value;
-				if (NodePresa.TipoPresaSAT == NodePresa.TipiPresaSAT.Semplice)
+				if (NodePresa.TipoPresaSAT == NodePresa.TipiPresaSAT.STANDARD)
 				{
 					NodePresa.NumeroFrequenzeSCR = 1;
 				}
