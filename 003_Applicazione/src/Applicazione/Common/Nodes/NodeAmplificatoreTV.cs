@@ -37,7 +37,7 @@ namespace Applicazione.Common.Nodes
         {
             // SaturazioneValle picks amplifiers among GetNodes by this Type value before casting,
             // so it must stay AMPLIFICATORETV.
-            Type=Types.AMPLIFICATORETV;
+            Type=Types.AMPLIFICATORE_TV;
             
             // The flags stay false until CalcolaSegnale runs with an amplifier element assigned.
             InSaturazioneIII=false;
@@ -113,7 +113,7 @@ namespace Applicazione.Common.Nodes
         {
             get
             {
-                return GetNodes().FindAll( (x) => x.Type == Types.AMPLIFICATORETV ? ((NodeAmplificatoreTV)x).InSaturazione : false ).Count > 0;
+                return GetNodes().FindAll( (x) => x.Type == Types.AMPLIFICATORE_TV ? ((NodeAmplificatoreTV)x).InSaturazione : false ).Count > 0;
             }
         }
 
@@ -235,8 +235,8 @@ namespace Applicazione.Common.Nodes
             // return at least one row.
             List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
             
-            righePreventivo[0].TipoElemento = DataElement.Tipi.AMPLIFICATORETV;
-            righePreventivo[0].Categoria = RigaPreventivo.Categorie.EQUIPMENTS;
+            righePreventivo[0].TipoElemento = DataElement.Tipi.AMPLIFICATORE_TV;
+            righePreventivo[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_TV;
             righePreventivo[0].TipoElementoTxt = ResStringheComputo.AmplificatoreTV;
             return righePreventivo;
         }
@@ -253,24 +253,24 @@ namespace Applicazione.Common.Nodes
             
             if (!String.IsNullOrEmpty(deAmplificatoreTV.Alimentatore))
             {
-                AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo {Codice = deAmplificatoreTV.Alimentatore, Categoria = RigaPreventivo.Categorie.EQUIPMENTS, Quantita = 1};
+                AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo {Codice = deAmplificatoreTV.Alimentatore, Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_TV, Quantita = 1};
                 accessoriPreventivo.Add(accessorioPreventivo);
             }
 
-            AggiungiTappi(accessoriPreventivo, RigaPreventivo.Categorie.EQUIPMENTS);
+            AggiungiTappi(accessoriPreventivo, RigaPreventivo.Categorie.CENTRALE_TESTA_TV);
             
             if(EdgeOut!=null)
             {
                 // The edge's element is cast to a cable. AggiungiConnettoriF dereferences it, so
                 // each connected edge needs a cable element.
                 DeCavo deCavo = EdgeOut.DataElement as DeCavo;
-                AggiungiConnettoriF(accessoriPreventivo, deCavo, RigaPreventivo.Categorie.EQUIPMENTS);
+                AggiungiConnettoriF(accessoriPreventivo, deCavo, RigaPreventivo.Categorie.CENTRALE_TESTA_TV);
             }
 
 			if(EdgeIn!=null)
 			{
 				DeCavo deCavo = EdgeIn.DataElement as DeCavo;
-                AggiungiConnettoriF(accessoriPreventivo, deCavo, RigaPreventivo.Categorie.EQUIPMENTS);
+                AggiungiConnettoriF(accessoriPreventivo, deCavo, RigaPreventivo.Categorie.CENTRALE_TESTA_TV);
 			}
                         
             return accessoriPreventivo;
@@ -381,7 +381,7 @@ namespace Applicazione.Common.Nodes
 
 			// The amplifier element is found by the id stored under the amplifier type's attribute
 			// name, in the document archive only.
-			DataElement = documento.Archivio.AmplificatoriTV.Find(x => x.Id == XmlHelpers.GetAttributeValueString(xmlNode, DataElement.TipiLiteral[DataElement.Tipi.AMPLIFICATORETV]));
+			DataElement = documento.Archivio.AmplificatoriTV.Find(x => x.Id == XmlHelpers.GetAttributeValueString(xmlNode, DataElement.TipiLiteral[DataElement.Tipi.AMPLIFICATORE_TV]));
 		}
         
         /// <summary>

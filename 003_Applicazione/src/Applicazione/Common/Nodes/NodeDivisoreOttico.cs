@@ -79,7 +79,7 @@ namespace Applicazione.Common.Nodes
         /// <param name="impianto">Riferimento all'impianto per cui è stato creato il nodo.</param>
         public NodeDivisoreOttico(Impianto impianto) : base(impianto)
         {
-            Type = Types.DivisoreOttico;
+            Type = Types.DIVISORE_OTTICO;
         }
         #endregion
         #region Methods
@@ -150,9 +150,9 @@ namespace Applicazione.Common.Nodes
             // Relabels the first base row as a catalogue item in the Derivatori category, the same
             // category as the taps; the base must return at least one row.
             List<RigaPreventivo> lista = base.GetRighePreventivo();
-            lista[0].TipoElemento = DataElement.Tipi.CATALOGO;
+            lista[0].TipoElemento = DataElement.Tipi.DIVISORE_OTTICO;
             lista[0].TipoElementoTxt = Language.ResStringheComputo.DivisoreOttico;
-            lista[0].Categoria = RigaPreventivo.Categorie.Derivatori;
+            lista[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             return lista;
         }
         /// <summary>
@@ -175,7 +175,7 @@ namespace Applicazione.Common.Nodes
             }
 
             // Inserisco il connettore e la quantità di connettori relativamente quelli collegati alle uscite...
-            AccessorioPreventivo accessorio = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.Connettori, Codice = connettore, Quantita = 0 };
+            AccessorioPreventivo accessorio = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE, Codice = connettore, Quantita = 0 };
             // Counts only outputs with an outgoing edge: 8 outputs with 5 cabled give Quantita 5.
             // Unlike the optical tap, there is no extra count for a main run, and the entry is
             // listed even at 0.

@@ -18,7 +18,7 @@ namespace Applicazione.Common.Nodes
 	{
 		public NodeMixDemix(Impianto impianto) : base(impianto)
 		{
-			Type = Types.MixDe;
+			Type = Types.MIX_DEMIX;
 			// Both outputs are created here, so a new node always starts with two free ports.
 			UscitaTV = new NodeUscita(impianto){ Denominazione = "TV Out" };
 			UscitaSAT = new NodeUscita(impianto){ Denominazione = "SAT Out" };
@@ -140,7 +140,7 @@ namespace Applicazione.Common.Nodes
 			var righe = base.GetRighePreventivo();
 			// Relies on the base class returning at least one row; the first row is relabelled as
 			// this device's quote line.
-			righe[0].TipoElemento = DataElement.Tipi.ParametriDeMixDemix;
+			righe[0].TipoElemento = DataElement.Tipi.MIX_DEMIX;
 			righe[0].Categoria = RigaPreventivo.Categorie.APPARATIOUT;
 			righe[0].TipoElementoTxt = Language.ResStringheComputo.MixDemix;
 			return righe;
@@ -245,7 +245,7 @@ namespace Applicazione.Common.Nodes
 			base.Load(xmlNode, documento, nodiDeserializzati);
 			// The data element is matched by the saved id; if no archive entry matches, Find
 			// yields null and the output signals carry no path loss.
-			DataElement = documento.Archivio.MixDemixes.Find(x => x.Id == xmlNode.SafeAttributeValue("DataElement"));
+			DataElement = documento.Archivio.MixDemixes.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xmlNode, "DataElement"));
 
 			// If the child element is absent, the output built by the constructor is kept.
 			var node = xmlNode[nameof(UscitaSAT)];
@@ -271,13 +271,13 @@ namespace Applicazione.Common.Nodes
 			if (UscitaSAT != null)
 			{
 				// The element name comes from nameof, the same key Load uses to find it.
-				var node = xmlNode.SafeAddChild(nameof(UscitaSAT));
+				var node = UtilityXML.CreaNodo(xmlNode, nameof(UscitaSAT));
 				UscitaSAT.Save(node, nodiSerializzati);
 				xmlNode.AppendChild(node);
 			}
 			if (UscitaTV != null)
 			{
-				var node = xmlNode.SafeAddChild(nameof(UscitaTV));
+				var node = UtilityXML.CreaNodo(xmlNode, nameof(UscitaTV));
 				UscitaTV.Save(node, nodiSerializzati);
 				xmlNode.AppendChild(node);
 			}
