@@ -26,6 +26,7 @@ using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Filtri;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -25,6 +25,7 @@ using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Resources;
 using Applicazione.Language.Archivi.Common;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -22,6 +22,7 @@ using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
 using ADL.Controls;
 using ArchiviWizard = Applicazione.Common.ImpiantoWizard.ArchiviWizard;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -27,6 +27,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 #endregion Using
 

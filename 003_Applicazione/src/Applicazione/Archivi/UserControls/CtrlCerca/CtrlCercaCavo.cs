@@ -24,6 +24,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

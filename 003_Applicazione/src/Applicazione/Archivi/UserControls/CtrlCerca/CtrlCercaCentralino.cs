@@ -19,6 +19,7 @@ using Applicazione.Biz;
 using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -20,6 +20,7 @@ using ADF.UserControls;
 using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Archivi.Filtri;
 using System.Collections.Generic;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

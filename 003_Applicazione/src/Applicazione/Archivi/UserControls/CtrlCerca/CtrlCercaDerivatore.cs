@@ -22,6 +22,7 @@ using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Archivi.UserControls.GridExt;
 using System.Drawing;
 using System.Windows.Forms;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

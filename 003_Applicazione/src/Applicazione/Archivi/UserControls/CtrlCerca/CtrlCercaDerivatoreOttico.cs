@@ -20,6 +20,7 @@ using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using Applicazione.Resources;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 #endregion
 

@@ -22,6 +22,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ADF.UserControls;
 using Applicazione.Archivi.Common;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -8,6 +8,7 @@ using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

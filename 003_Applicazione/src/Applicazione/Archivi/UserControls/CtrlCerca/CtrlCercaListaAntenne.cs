@@ -17,6 +17,7 @@ using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using Applicazione.Language;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -37,6 +37,7 @@ using Applicazione.Archivi.Filtri;
 using Applicazione.Resources;
 
 using ArchiviWizard = Applicazione.Common.ImpiantoWizard.ArchiviWizard;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -20,6 +20,7 @@ using Applicazione.Global;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -25,6 +25,7 @@ using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Archivi.Biz;
 using Applicazione.Global;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

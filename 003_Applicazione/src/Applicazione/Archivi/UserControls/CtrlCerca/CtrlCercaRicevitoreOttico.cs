@@ -23,6 +23,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
     /// <summary>
     /// The filtro, documento and dataElementSelezionato fields used here come from CtrlBaseCerca.

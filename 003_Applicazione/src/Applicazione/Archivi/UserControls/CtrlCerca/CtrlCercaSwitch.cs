@@ -20,6 +20,7 @@ using Applicazione.Biz;
 using static Applicazione.Common.ImpiantoWizard;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -223,7 +223,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
         #region Component Designer generated code
         /// <summary>
         /// Every size, flag and enum here comes from GL.GetConfigInt and every text from
-        /// GS.GetString. The BeginInit/EndInit pairs and SuspendLayout/ResumeLayout keep the
+        /// EncodedStrings.Table.Get. The BeginInit/EndInit pairs and SuspendLayout/ResumeLayout keep the
         /// controls from acting on settings piecemeal until all of them are in place. Spin editors
         /// repN0, repN1 and repN2 are each shared by several numeric columns.
         /// </summary>
@@ -275,7 +275,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             //
             // imageCollection
             //
-            this.imageCollection.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject(GS.GetString(146599))));
+            this.imageCollection.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject(Language.EncodedStrings.Table.Get(146599))));
             //
             // styleController1
             //
@@ -307,7 +307,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.gridCtrl.Dock = (DockStyle)GL.GetConfigInt(137339);
             this.gridCtrl.Location = new Point(GL.GetConfigInt(137343), GL.GetConfigInt(137347));
             this.gridCtrl.MainView = this.gridView;
-            this.gridCtrl.Name = GS.GetString(35732);
+            this.gridCtrl.Name = Language.EncodedStrings.Table.Get(35732);
             this.gridCtrl.RepositoryItems.AddRange(new RepositoryItem[] {
                 this.riChkSelezionato,
                 this.repN0,
@@ -370,7 +370,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
                 this.colImage});
             this.gridView.FocusRectStyle = (DrawFocusRectStyle)GL.GetConfigInt(137583);
             this.gridView.GridControl = this.gridCtrl;
-            this.gridView.Name = GS.GetString(35749);
+            this.gridView.Name = Language.EncodedStrings.Table.Get(35749);
             this.gridView.OptionsBehavior.Editable = GL.GetConfigInt(137587) != 0;
             this.gridView.OptionsCustomization.AllowQuickHideColumns = GL.GetConfigInt(137591) != 0;
             this.gridView.OptionsNavigation.UseTabKey = GL.GetConfigInt(137595) != 0;
@@ -382,13 +382,13 @@ namespace Applicazione.Archivi.UserControls.GridExt
             //
             // colSelezionato
             //
-            this.colSelezionato.Caption = GS.GetString(11472);
+            this.colSelezionato.Caption = Language.EncodedStrings.Table.Get(11472);
             this.colSelezionato.ColumnEdit = this.riChkSelezionato;
-            this.colSelezionato.FieldName = GS.GetString(41079);
+            this.colSelezionato.FieldName = Language.EncodedStrings.Table.Get(41079);
             this.colSelezionato.Fixed = (FixedStyle)GL.GetConfigInt(137619);
             this.colSelezionato.MaxWidth = GL.GetConfigInt(137623);
             this.colSelezionato.MinWidth = GL.GetConfigInt(137627);
-            this.colSelezionato.Name = GS.GetString(41102);
+            this.colSelezionato.Name = Language.EncodedStrings.Table.Get(41102);
             this.colSelezionato.Visible = GL.GetConfigInt(137631) != 0;
             this.colSelezionato.VisibleIndex = GL.GetConfigInt(137635);
             this.colSelezionato.Width = GL.GetConfigInt(137639);
@@ -399,82 +399,82 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.riChkSelezionato.CheckStyle = (CheckStyles)GL.GetConfigInt(137647);
             this.riChkSelezionato.ImageOptions.ImageChecked = ResComuni.Check;
             this.riChkSelezionato.ImageOptions.ImageUnchecked = ResComuni.Uncheck;
-            this.riChkSelezionato.Name = GS.GetString(41131);
+            this.riChkSelezionato.Name = Language.EncodedStrings.Table.Get(41131);
             //
             // colArchivio
             //
-            this.colArchivio.Caption = GS.GetString(11472);
-            this.colArchivio.FieldName = GS.GetString(41164);
+            this.colArchivio.Caption = Language.EncodedStrings.Table.Get(11472);
+            this.colArchivio.FieldName = Language.EncodedStrings.Table.Get(41164);
             this.colArchivio.MaxWidth = GL.GetConfigInt(137651);
             this.colArchivio.MinWidth = GL.GetConfigInt(137655);
-            this.colArchivio.Name = GS.GetString(41193);
-            this.colArchivio.ToolTip = GS.GetString(41216);
+            this.colArchivio.Name = Language.EncodedStrings.Table.Get(41193);
+            this.colArchivio.ToolTip = Language.EncodedStrings.Table.Get(41216);
             this.colArchivio.Visible = GL.GetConfigInt(137659) != 0;
             this.colArchivio.VisibleIndex = GL.GetConfigInt(137663);
             this.colArchivio.Width = GL.GetConfigInt(137667);
             //
             // colCodice
             //
-            this.colCodice.Caption = GS.GetString(11548);
-            this.colCodice.FieldName = GS.GetString(11548);
+            this.colCodice.Caption = Language.EncodedStrings.Table.Get(11548);
+            this.colCodice.FieldName = Language.EncodedStrings.Table.Get(11548);
             this.colCodice.MinWidth = GL.GetConfigInt(137671);
-            this.colCodice.Name = GS.GetString(35766);
-            this.colCodice.ToolTip = GS.GetString(11548);
+            this.colCodice.Name = Language.EncodedStrings.Table.Get(35766);
+            this.colCodice.ToolTip = Language.EncodedStrings.Table.Get(11548);
             this.colCodice.Visible = GL.GetConfigInt(137675) != 0;
             this.colCodice.VisibleIndex = GL.GetConfigInt(137679);
             this.colCodice.Width = GL.GetConfigInt(137683);
             //
             // colMarca
             //
-            this.colMarca.Caption = GS.GetString(35456);
-            this.colMarca.FieldName = GS.GetString(35456);
+            this.colMarca.Caption = Language.EncodedStrings.Table.Get(35456);
+            this.colMarca.FieldName = Language.EncodedStrings.Table.Get(35456);
             this.colMarca.MinWidth = GL.GetConfigInt(137687);
-            this.colMarca.Name = GS.GetString(35785);
-            this.colMarca.ToolTip = GS.GetString(35456);
+            this.colMarca.Name = Language.EncodedStrings.Table.Get(35785);
+            this.colMarca.ToolTip = Language.EncodedStrings.Table.Get(35456);
             this.colMarca.Visible = GL.GetConfigInt(137691) != 0;
             this.colMarca.VisibleIndex = GL.GetConfigInt(137695);
             this.colMarca.Width = GL.GetConfigInt(137699);
             //
             // colSerie
             //
-            this.colSerie.Caption = GS.GetString(51831);
-            this.colSerie.FieldName = GS.GetString(51831);
+            this.colSerie.Caption = Language.EncodedStrings.Table.Get(51831);
+            this.colSerie.FieldName = Language.EncodedStrings.Table.Get(51831);
             this.colSerie.MinWidth = GL.GetConfigInt(137703);
-            this.colSerie.Name = GS.GetString(146690);
-            this.colSerie.ToolTip = GS.GetString(51831);
+            this.colSerie.Name = Language.EncodedStrings.Table.Get(146690);
+            this.colSerie.ToolTip = Language.EncodedStrings.Table.Get(51831);
             this.colSerie.Visible = GL.GetConfigInt(137707) != 0;
             this.colSerie.VisibleIndex = GL.GetConfigInt(137711);
             this.colSerie.Width = GL.GetConfigInt(137715);
             //
             // colDescrizione
             //
-            this.colDescrizione.Caption = GS.GetString(11580);
-            this.colDescrizione.FieldName = GS.GetString(11580);
+            this.colDescrizione.Caption = Language.EncodedStrings.Table.Get(11580);
+            this.colDescrizione.FieldName = Language.EncodedStrings.Table.Get(11580);
             this.colDescrizione.MinWidth = GL.GetConfigInt(137719);
-            this.colDescrizione.Name = GS.GetString(35802);
-            this.colDescrizione.ToolTip = GS.GetString(11580);
+            this.colDescrizione.Name = Language.EncodedStrings.Table.Get(35802);
+            this.colDescrizione.ToolTip = Language.EncodedStrings.Table.Get(11580);
             this.colDescrizione.Visible = GL.GetConfigInt(137723) != 0;
             this.colDescrizione.VisibleIndex = GL.GetConfigInt(137727);
             this.colDescrizione.Width = GL.GetConfigInt(137731);
             //
             // colDescrizioneEstesa
             //
-            this.colDescrizioneEstesa.Caption = GS.GetString(146707);
-            this.colDescrizioneEstesa.FieldName = GS.GetString(146744);
+            this.colDescrizioneEstesa.Caption = Language.EncodedStrings.Table.Get(146707);
+            this.colDescrizioneEstesa.FieldName = Language.EncodedStrings.Table.Get(146744);
             this.colDescrizioneEstesa.MinWidth = GL.GetConfigInt(137735);
-            this.colDescrizioneEstesa.Name = GS.GetString(146779);
-            this.colDescrizioneEstesa.ToolTip = GS.GetString(146707);
+            this.colDescrizioneEstesa.Name = Language.EncodedStrings.Table.Get(146779);
+            this.colDescrizioneEstesa.ToolTip = Language.EncodedStrings.Table.Get(146707);
             this.colDescrizioneEstesa.Visible = GL.GetConfigInt(137739) != 0;
             this.colDescrizioneEstesa.VisibleIndex = GL.GetConfigInt(137743);
             this.colDescrizioneEstesa.Width = GL.GetConfigInt(137747);
             //
             // colTipo
             //
-            this.colTipo.Caption = GS.GetString(41640);
+            this.colTipo.Caption = Language.EncodedStrings.Table.Get(41640);
             this.colTipo.ColumnEdit = this.repTipoLNB;
-            this.colTipo.FieldName = GS.GetString(157174);
+            this.colTipo.FieldName = Language.EncodedStrings.Table.Get(157174);
             this.colTipo.MinWidth = GL.GetConfigInt(137751);
-            this.colTipo.Name = GS.GetString(149444);
+            this.colTipo.Name = Language.EncodedStrings.Table.Get(149444);
             this.colTipo.Visible = GL.GetConfigInt(137755) != 0;
             this.colTipo.VisibleIndex = GL.GetConfigInt(137759);
             this.colTipo.Width = GL.GetConfigInt(137763);
@@ -485,22 +485,22 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.repTipoLNB.Buttons.AddRange(new EditorButton[] {
                 new EditorButton((ButtonPredefines)GL.GetConfigInt(137779))});
             this.repTipoLNB.Items.AddRange(new ImageComboBoxItem[] {
-                new ImageComboBoxItem(GS.GetString(154500), GL.GetConfigInt(137791), GL.GetConfigInt(137795)),
-                new ImageComboBoxItem(GS.GetString(150588), GL.GetConfigInt(137803), GL.GetConfigInt(137807)),
-                new ImageComboBoxItem(GS.GetString(157195), GL.GetConfigInt(137815), GL.GetConfigInt(137819)),
-                new ImageComboBoxItem(GS.GetString(157208), GL.GetConfigInt(137827), GL.GetConfigInt(137831)),
-                new ImageComboBoxItem(GS.GetString(157217), GL.GetConfigInt(137839), GL.GetConfigInt(137843)),
-                new ImageComboBoxItem(GS.GetString(157226), GL.GetConfigInt(137851), GL.GetConfigInt(137855))});
-            this.repTipoLNB.Name = GS.GetString(156558);
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(154500), GL.GetConfigInt(137791), GL.GetConfigInt(137795)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(150588), GL.GetConfigInt(137803), GL.GetConfigInt(137807)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157195), GL.GetConfigInt(137815), GL.GetConfigInt(137819)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157208), GL.GetConfigInt(137827), GL.GetConfigInt(137831)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157217), GL.GetConfigInt(137839), GL.GetConfigInt(137843)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157226), GL.GetConfigInt(137851), GL.GetConfigInt(137855))});
+            this.repTipoLNB.Name = Language.EncodedStrings.Table.Get(156558);
             //
             // colGuadagnoTV
             //
-            this.colGuadagnoTV.Caption = GS.GetString(61815);
+            this.colGuadagnoTV.Caption = Language.EncodedStrings.Table.Get(61815);
             this.colGuadagnoTV.ColumnEdit = this.repN1;
-            this.colGuadagnoTV.FieldName = GS.GetString(61815);
+            this.colGuadagnoTV.FieldName = Language.EncodedStrings.Table.Get(61815);
             this.colGuadagnoTV.MinWidth = GL.GetConfigInt(137859);
-            this.colGuadagnoTV.Name = GS.GetString(157235);
-            this.colGuadagnoTV.ToolTip = GS.GetString(61788);
+            this.colGuadagnoTV.Name = Language.EncodedStrings.Table.Get(157235);
+            this.colGuadagnoTV.ToolTip = Language.EncodedStrings.Table.Get(61788);
             this.colGuadagnoTV.Visible = GL.GetConfigInt(137863) != 0;
             this.colGuadagnoTV.VisibleIndex = GL.GetConfigInt(137867);
             this.colGuadagnoTV.Width = GL.GetConfigInt(137871);
@@ -510,30 +510,30 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.repN1.AutoHeight = GL.GetConfigInt(137875) != 0;
             this.repN1.Buttons.AddRange(new EditorButton[] {
                 new EditorButton()});
-            this.repN1.Mask.EditMask = GS.GetString(29017);
+            this.repN1.Mask.EditMask = Language.EncodedStrings.Table.Get(29017);
             this.repN1.Mask.UseMaskAsDisplayFormat = GL.GetConfigInt(137887) != 0;
-            this.repN1.Name = GS.GetString(147468);
+            this.repN1.Name = Language.EncodedStrings.Table.Get(147468);
             //
             // colRumore
             //
-            this.colRumore.Caption = GS.GetString(41677);
+            this.colRumore.Caption = Language.EncodedStrings.Table.Get(41677);
             this.colRumore.ColumnEdit = this.repN1;
-            this.colRumore.FieldName = GS.GetString(157262);
+            this.colRumore.FieldName = Language.EncodedStrings.Table.Get(157262);
             this.colRumore.MinWidth = GL.GetConfigInt(137891);
-            this.colRumore.Name = GS.GetString(41709);
-            this.colRumore.ToolTip = GS.GetString(157289);
+            this.colRumore.Name = Language.EncodedStrings.Table.Get(41709);
+            this.colRumore.ToolTip = Language.EncodedStrings.Table.Get(157289);
             this.colRumore.Visible = GL.GetConfigInt(137895) != 0;
             this.colRumore.VisibleIndex = GL.GetConfigInt(137899);
             this.colRumore.Width = GL.GetConfigInt(137903);
             //
             // colCorrenteAssorbita
             //
-            this.colCorrenteAssorbita.Caption = GS.GetString(150106);
+            this.colCorrenteAssorbita.Caption = Language.EncodedStrings.Table.Get(150106);
             this.colCorrenteAssorbita.ColumnEdit = this.repN0;
-            this.colCorrenteAssorbita.FieldName = GS.GetString(151503);
+            this.colCorrenteAssorbita.FieldName = Language.EncodedStrings.Table.Get(151503);
             this.colCorrenteAssorbita.MinWidth = GL.GetConfigInt(137907);
-            this.colCorrenteAssorbita.Name = GS.GetString(41965);
-            this.colCorrenteAssorbita.ToolTip = GS.GetString(42006);
+            this.colCorrenteAssorbita.Name = Language.EncodedStrings.Table.Get(41965);
+            this.colCorrenteAssorbita.ToolTip = Language.EncodedStrings.Table.Get(42006);
             this.colCorrenteAssorbita.Visible = GL.GetConfigInt(137911) != 0;
             this.colCorrenteAssorbita.VisibleIndex = GL.GetConfigInt(137915);
             this.colCorrenteAssorbita.Width = GL.GetConfigInt(137919);
@@ -543,29 +543,29 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.repN0.AutoHeight = GL.GetConfigInt(137923) != 0;
             this.repN0.Buttons.AddRange(new EditorButton[] {
                 new EditorButton()});
-            this.repN0.Mask.EditMask = GS.GetString(11964);
+            this.repN0.Mask.EditMask = Language.EncodedStrings.Table.Get(11964);
             this.repN0.Mask.UseMaskAsDisplayFormat = GL.GetConfigInt(137935) != 0;
-            this.repN0.Name = GS.GetString(156452);
+            this.repN0.Name = Language.EncodedStrings.Table.Get(156452);
             //
             // colCodiceTariffa
             //
-            this.colCodiceTariffa.Caption = GS.GetString(146820);
-            this.colCodiceTariffa.FieldName = GS.GetString(16585);
+            this.colCodiceTariffa.Caption = Language.EncodedStrings.Table.Get(146820);
+            this.colCodiceTariffa.FieldName = Language.EncodedStrings.Table.Get(16585);
             this.colCodiceTariffa.MinWidth = GL.GetConfigInt(137939);
-            this.colCodiceTariffa.Name = GS.GetString(146849);
-            this.colCodiceTariffa.ToolTip = GS.GetString(146820);
+            this.colCodiceTariffa.Name = Language.EncodedStrings.Table.Get(146849);
+            this.colCodiceTariffa.ToolTip = Language.EncodedStrings.Table.Get(146820);
             this.colCodiceTariffa.Visible = GL.GetConfigInt(137943) != 0;
             this.colCodiceTariffa.VisibleIndex = GL.GetConfigInt(137947);
             this.colCodiceTariffa.Width = GL.GetConfigInt(137951);
             //
             // colPrezzo
             //
-            this.colPrezzo.Caption = GS.GetString(15854);
+            this.colPrezzo.Caption = Language.EncodedStrings.Table.Get(15854);
             this.colPrezzo.ColumnEdit = this.repN2;
-            this.colPrezzo.FieldName = GS.GetString(15854);
+            this.colPrezzo.FieldName = Language.EncodedStrings.Table.Get(15854);
             this.colPrezzo.MinWidth = GL.GetConfigInt(137955);
-            this.colPrezzo.Name = GS.GetString(146882);
-            this.colPrezzo.ToolTip = GS.GetString(15884);
+            this.colPrezzo.Name = Language.EncodedStrings.Table.Get(146882);
+            this.colPrezzo.ToolTip = Language.EncodedStrings.Table.Get(15884);
             this.colPrezzo.Visible = GL.GetConfigInt(137959) != 0;
             this.colPrezzo.VisibleIndex = GL.GetConfigInt(137963);
             this.colPrezzo.Width = GL.GetConfigInt(137967);
@@ -575,52 +575,52 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.repN2.AutoHeight = GL.GetConfigInt(137971) != 0;
             this.repN2.Buttons.AddRange(new EditorButton[] {
                 new EditorButton()});
-            this.repN2.Mask.EditMask = GS.GetString(15214);
+            this.repN2.Mask.EditMask = Language.EncodedStrings.Table.Get(15214);
             this.repN2.Mask.UseMaskAsDisplayFormat = GL.GetConfigInt(137983) != 0;
-            this.repN2.Name = GS.GetString(15843);
+            this.repN2.Name = Language.EncodedStrings.Table.Get(15843);
             //
             // colLunghezza
             //
-            this.colLunghezza.Caption = GS.GetString(150137);
+            this.colLunghezza.Caption = Language.EncodedStrings.Table.Get(150137);
             this.colLunghezza.ColumnEdit = this.repN0;
-            this.colLunghezza.FieldName = GS.GetString(30492);
+            this.colLunghezza.FieldName = Language.EncodedStrings.Table.Get(30492);
             this.colLunghezza.MinWidth = GL.GetConfigInt(137987);
-            this.colLunghezza.Name = GS.GetString(30511);
-            this.colLunghezza.ToolTip = GS.GetString(150148);
+            this.colLunghezza.Name = Language.EncodedStrings.Table.Get(30511);
+            this.colLunghezza.ToolTip = Language.EncodedStrings.Table.Get(150148);
             this.colLunghezza.Visible = GL.GetConfigInt(137991) != 0;
             this.colLunghezza.VisibleIndex = GL.GetConfigInt(137995);
             this.colLunghezza.Width = GL.GetConfigInt(137999);
             //
             // colLarghezza
             //
-            this.colLarghezza.Caption = GS.GetString(150177);
+            this.colLarghezza.Caption = Language.EncodedStrings.Table.Get(150177);
             this.colLarghezza.ColumnEdit = this.repN0;
-            this.colLarghezza.FieldName = GS.GetString(150188);
+            this.colLarghezza.FieldName = Language.EncodedStrings.Table.Get(150188);
             this.colLarghezza.MinWidth = GL.GetConfigInt(138003);
-            this.colLarghezza.Name = GS.GetString(150207);
-            this.colLarghezza.ToolTip = GS.GetString(150232);
+            this.colLarghezza.Name = Language.EncodedStrings.Table.Get(150207);
+            this.colLarghezza.ToolTip = Language.EncodedStrings.Table.Get(150232);
             this.colLarghezza.Visible = GL.GetConfigInt(138007) != 0;
             this.colLarghezza.VisibleIndex = GL.GetConfigInt(138011);
             this.colLarghezza.Width = GL.GetConfigInt(138015);
             //
             // colAltezza
             //
-            this.colAltezza.Caption = GS.GetString(150261);
+            this.colAltezza.Caption = Language.EncodedStrings.Table.Get(150261);
             this.colAltezza.ColumnEdit = this.repN0;
-            this.colAltezza.FieldName = GS.GetString(150270);
+            this.colAltezza.FieldName = Language.EncodedStrings.Table.Get(150270);
             this.colAltezza.MinWidth = GL.GetConfigInt(138019);
-            this.colAltezza.Name = GS.GetString(150285);
-            this.colAltezza.ToolTip = GS.GetString(150306);
+            this.colAltezza.Name = Language.EncodedStrings.Table.Get(150285);
+            this.colAltezza.ToolTip = Language.EncodedStrings.Table.Get(150306);
             this.colAltezza.Visible = GL.GetConfigInt(138023) != 0;
             this.colAltezza.VisibleIndex = GL.GetConfigInt(138027);
             this.colAltezza.Width = GL.GetConfigInt(138031);
             //
             // colImage
             //
-            this.colImage.Caption = GS.GetString(473);
-            this.colImage.FieldName = GS.GetString(146910);
+            this.colImage.Caption = Language.EncodedStrings.Table.Get(473);
+            this.colImage.FieldName = Language.EncodedStrings.Table.Get(146910);
             this.colImage.MinWidth = GL.GetConfigInt(138035);
-            this.colImage.Name = GS.GetString(153445);
+            this.colImage.Name = Language.EncodedStrings.Table.Get(153445);
             this.colImage.Visible = GL.GetConfigInt(138039) != 0;
             this.colImage.VisibleIndex = GL.GetConfigInt(138043);
             this.colImage.Width = GL.GetConfigInt(138047);
@@ -631,10 +631,10 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.repTipo.Buttons.AddRange(new EditorButton[] {
                 new EditorButton((ButtonPredefines)GL.GetConfigInt(138063))});
             this.repTipo.Items.AddRange(new ImageComboBoxItem[] {
-                new ImageComboBoxItem(GS.GetString(156463), GL.GetConfigInt(138075), GL.GetConfigInt(138079)),
-                new ImageComboBoxItem(GS.GetString(80168), GL.GetConfigInt(138087), GL.GetConfigInt(138091)),
-                new ImageComboBoxItem(GS.GetString(93234), GL.GetConfigInt(138099), GL.GetConfigInt(138103))});
-            this.repTipo.Name = GS.GetString(156480);
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(156463), GL.GetConfigInt(138075), GL.GetConfigInt(138079)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(80168), GL.GetConfigInt(138087), GL.GetConfigInt(138091)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(93234), GL.GetConfigInt(138099), GL.GetConfigInt(138103))});
+            this.repTipo.Name = Language.EncodedStrings.Table.Get(156480);
             //
             // repUscite
             //
@@ -642,9 +642,9 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.repUscite.Buttons.AddRange(new EditorButton[] {
                 new EditorButton((ButtonPredefines)GL.GetConfigInt(138119))});
             this.repUscite.Items.AddRange(new ImageComboBoxItem[] {
-                new ImageComboBoxItem(GS.GetString(150929), GL.GetConfigInt(138131), GL.GetConfigInt(138135)),
-                new ImageComboBoxItem(GS.GetString(150932), GL.GetConfigInt(138143), GL.GetConfigInt(138147))});
-            this.repUscite.Name = GS.GetString(156495);
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(150929), GL.GetConfigInt(138131), GL.GetConfigInt(138135)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(150932), GL.GetConfigInt(138143), GL.GetConfigInt(138147))});
+            this.repUscite.Name = Language.EncodedStrings.Table.Get(156495);
             //
             // GridLNB
             //
@@ -652,7 +652,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.Appearance.Options.UseBackColor = GL.GetConfigInt(138151) != 0;
             this.AutoScaleMode = (AutoScaleMode)GL.GetConfigInt(138155);
             this.Controls.Add(this.gridCtrl);
-            this.Name = GS.GetString(157330);
+            this.Name = Language.EncodedStrings.Table.Get(157330);
             this.Size = new Size(GL.GetConfigInt(138159), GL.GetConfigInt(138163));
             ((System.ComponentModel.ISupportInitialize)(this.riCmbArchivioOrigine)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection)).EndInit();
