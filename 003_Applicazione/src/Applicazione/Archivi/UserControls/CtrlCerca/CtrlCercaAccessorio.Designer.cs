@@ -1,4 +1,6 @@
 using Applicazione.Resources;
+using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

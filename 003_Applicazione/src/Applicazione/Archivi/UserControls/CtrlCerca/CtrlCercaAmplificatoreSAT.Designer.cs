@@ -1,5 +1,7 @@
 using ADF.UserControls;
 using Applicazione.Resources;
+using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

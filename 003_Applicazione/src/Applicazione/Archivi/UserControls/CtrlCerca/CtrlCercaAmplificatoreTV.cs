@@ -23,6 +23,7 @@ using Applicazione.Archivi.Filtri;
 using ADL.Controls;
 using ArchiviWizard = Applicazione.Common.ImpiantoWizard.ArchiviWizard;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

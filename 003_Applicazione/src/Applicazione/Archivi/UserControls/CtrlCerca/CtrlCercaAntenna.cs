@@ -28,6 +28,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitolo = App.Styles.TitledPanel;
 
 #endregion Using
 

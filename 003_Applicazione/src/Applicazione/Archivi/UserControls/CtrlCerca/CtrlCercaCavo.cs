@@ -25,6 +25,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -1,3 +1,5 @@
+using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitolo = App.Styles.TitledPanel;
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
     partial class CtrlCercaDerivatore

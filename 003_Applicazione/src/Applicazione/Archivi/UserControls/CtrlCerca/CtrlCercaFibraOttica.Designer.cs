@@ -1,4 +1,5 @@
 using Applicazione.Resources;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

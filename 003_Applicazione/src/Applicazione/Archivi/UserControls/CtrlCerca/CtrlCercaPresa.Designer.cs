@@ -1,4 +1,6 @@
 using LanguageCommon = Applicazione.Language.Common.ResComuni;
+using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

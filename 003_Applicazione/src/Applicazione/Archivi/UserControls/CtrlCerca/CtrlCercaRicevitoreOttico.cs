@@ -24,6 +24,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     using System.Collections.Generic;
     using System.Linq;
     using DataStoreManager = Applicazione.Biz.DataStoreManager;
+    using CtrlHeader = App.Config.TitledPanelControl;
 
     /// <summary>
     /// The filtro, documento and dataElementSelezionato fields used here come from CtrlBaseCerca.

@@ -21,6 +21,7 @@ using static Applicazione.Common.ImpiantoWizard;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

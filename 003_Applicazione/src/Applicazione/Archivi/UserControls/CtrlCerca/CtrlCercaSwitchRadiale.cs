@@ -29,6 +29,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca {
     /// <summary>

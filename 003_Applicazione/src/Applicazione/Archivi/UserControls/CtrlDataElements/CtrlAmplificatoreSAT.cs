@@ -18,6 +18,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
   using ControlStyles;
   using Application;
 	using Applicazione.Archivi.Common;
+	using CtrlHeader = App.Config.TitledPanelControl;
 
   #endregion
   /// <summary>

@@ -20,6 +20,8 @@ using Alma.UIAppControls;
 
 using DevExpress.XtraEditors;
 using Applicazione.Common;
+using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

@@ -1,3 +1,4 @@
+using CtrlHeader = App.Config.TitledPanelControl;
 namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 	partial class CtrlCentralino {
 		/// <summary> 

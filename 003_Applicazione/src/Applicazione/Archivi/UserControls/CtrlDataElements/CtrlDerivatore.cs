@@ -17,6 +17,7 @@ using Alma.ControlStyles.UserControls;
 using Applicazione.Resources;
 using Applicazione.Common;
 using Applicazione.Archivi.Common;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

@@ -11,6 +11,7 @@ using System.ComponentModel;
 using DevExpress.XtraEditors;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Cache;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

@@ -21,6 +21,7 @@ using Applicazione.Archivi.Common.Tabelle;
 using Applicazione.Archivi.Common.Archivi;
 using DevExpress.XtraEditors.Repository;
 using Applicazione.Archivi.Form;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

@@ -14,6 +14,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
+    using CtrlHeader = App.Config.TitledPanelControl;
 
     public class CtrlDivisoreOttico : CtrlBaseDataElement, IDataElementControl
     {

@@ -14,6 +14,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 #endregion Using directives
 

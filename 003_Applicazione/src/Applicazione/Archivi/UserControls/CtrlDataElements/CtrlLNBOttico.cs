@@ -16,6 +16,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Applicazione.Common;
 using Applicazione.Archivi.Common;
 using Applicazione.Resources;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

@@ -9,6 +9,7 @@ using System;
 using System.Windows.Forms;
 using Applicazione.Archivi.Common;
 using DevExpress.XtraEditors.Controls;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

@@ -1,3 +1,5 @@
+using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitolo = App.Styles.TitledPanel;
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
     partial class CtrlParabola

@@ -19,6 +19,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
+    using CtrlHeader = App.Config.TitledPanelControl;
     #endregion
 
     public partial class CtrlSwitch : CtrlBaseDataElement, IDataElementHeader

@@ -24,6 +24,7 @@ using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UI.Common;
 using Applicazione.Common;
 using Applicazione.Resources;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

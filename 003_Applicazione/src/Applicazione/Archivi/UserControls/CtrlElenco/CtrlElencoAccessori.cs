@@ -16,6 +16,7 @@ using Applicazione.Resources;
 using Applicazione.Global;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {

@@ -16,6 +16,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Applicazione.Archivi.UserControls.GridExt.Model;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {

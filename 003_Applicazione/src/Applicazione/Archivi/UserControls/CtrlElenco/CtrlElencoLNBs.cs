@@ -16,6 +16,7 @@ using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Global;
 using Applicazione.Resources;
 using DevExpress.XtraEditors;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {

@@ -21,6 +21,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Archivi.Constants;
 using Applicazione.Archivi.UserControls.Dialogs;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {

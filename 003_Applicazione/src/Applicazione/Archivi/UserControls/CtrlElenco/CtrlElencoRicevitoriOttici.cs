@@ -14,6 +14,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using CtrlHeader = App.Config.TitledPanelControl;
 using static Applicazione.Archivi.UserControls.GridExt.GridBase;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco

@@ -13,6 +13,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
+    using CtrlHeader = App.Config.TitledPanelControl;
 
     public partial class CtrlElencoSwitches : ControlElenco, IElencoDataElement
     {

@@ -16,6 +16,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     using Applicazione.Archivi.Common;
     using Applicazione.Archivi.UserControls.GridExt;
     using Applicazione.Resources;
+    using CtrlHeader = App.Config.TitledPanelControl;
 
     public partial class CtrlElencoTrasmettitoriOttici : CtrlElencoDataElement, IElencoDataElement
     {

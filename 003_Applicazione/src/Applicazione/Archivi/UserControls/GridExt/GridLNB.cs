@@ -279,33 +279,33 @@ namespace Applicazione.Archivi.UserControls.GridExt
             //
             // styleController1
             //
-            this.styleController1.AppearanceDisabled.BackColor = Color.FromArgb(GL.GetConfigInt(137251), GL.GetConfigInt(137255), GL.GetConfigInt(137259));
-            this.styleController1.AppearanceDisabled.ForeColor = Color.FromArgb(GL.GetConfigInt(137263), GL.GetConfigInt(137267), GL.GetConfigInt(137271));
-            this.styleController1.AppearanceDisabled.Options.UseBackColor = GL.GetConfigInt(137275) != 0;
-            this.styleController1.AppearanceDisabled.Options.UseForeColor = GL.GetConfigInt(137279) != 0;
-            this.styleController1.AppearanceReadOnly.BackColor = Color.FromArgb(GL.GetConfigInt(137283), GL.GetConfigInt(137287), GL.GetConfigInt(137291));
-            this.styleController1.AppearanceReadOnly.Options.UseBackColor = GL.GetConfigInt(137295) != 0;
+            this.styleController1.AppearanceDisabled.BackColor = Color.FromArgb(Consts.Int(137251), Consts.Int(137255), Consts.Int(137259));
+            this.styleController1.AppearanceDisabled.ForeColor = Color.FromArgb(Consts.Int(137263), Consts.Int(137267), Consts.Int(137271));
+            this.styleController1.AppearanceDisabled.Options.UseBackColor = Consts.Int(137275) != 0;
+            this.styleController1.AppearanceDisabled.Options.UseForeColor = Consts.Int(137279) != 0;
+            this.styleController1.AppearanceReadOnly.BackColor = Color.FromArgb(Consts.Int(137283), Consts.Int(137287), Consts.Int(137291));
+            this.styleController1.AppearanceReadOnly.Options.UseBackColor = Consts.Int(137295) != 0;
             //
             // styleController2
             //
-            this.styleController2.Appearance.ForeColor = Color.FromArgb(GL.GetConfigInt(137299), GL.GetConfigInt(137303), GL.GetConfigInt(137307));
-            this.styleController2.Appearance.Options.UseFont = GL.GetConfigInt(137311) != 0;
-            this.styleController2.Appearance.Options.UseForeColor = GL.GetConfigInt(137315) != 0;
+            this.styleController2.Appearance.ForeColor = Color.FromArgb(Consts.Int(137299), Consts.Int(137303), Consts.Int(137307));
+            this.styleController2.Appearance.Options.UseFont = Consts.Int(137311) != 0;
+            this.styleController2.Appearance.Options.UseForeColor = Consts.Int(137315) != 0;
             //
             // styleController3
             //
             this.styleController3.Appearance.ForeColor = Color.Black;
-            this.styleController3.Appearance.Options.UseForeColor = GL.GetConfigInt(137319) != 0;
+            this.styleController3.Appearance.Options.UseForeColor = Consts.Int(137319) != 0;
             //
             // styleController4
             //
-            this.styleController4.Appearance.ForeColor = Color.FromArgb(GL.GetConfigInt(137323), GL.GetConfigInt(137327), GL.GetConfigInt(137331));
-            this.styleController4.Appearance.Options.UseForeColor = GL.GetConfigInt(137335) != 0;
+            this.styleController4.Appearance.ForeColor = Color.FromArgb(Consts.Int(137323), Consts.Int(137327), Consts.Int(137331));
+            this.styleController4.Appearance.Options.UseForeColor = Consts.Int(137335) != 0;
             //
             // gridCtrl
             //
-            this.gridCtrl.Dock = (DockStyle)GL.GetConfigInt(137339);
-            this.gridCtrl.Location = new Point(GL.GetConfigInt(137343), GL.GetConfigInt(137347));
+            this.gridCtrl.Dock = (DockStyle)Consts.Int(137339);
+            this.gridCtrl.Location = new Point(Consts.Int(137343), Consts.Int(137347));
             this.gridCtrl.MainView = this.gridView;
             this.gridCtrl.Name = Language.EncodedStrings.Table.Get(35732);
             this.gridCtrl.RepositoryItems.AddRange(new RepositoryItem[] {
@@ -316,40 +316,40 @@ namespace Applicazione.Archivi.UserControls.GridExt
                 this.repN1,
                 this.repUscite,
                 this.repTipoLNB});
-            this.gridCtrl.Size = new Size(GL.GetConfigInt(137383), GL.GetConfigInt(137387));
-            this.gridCtrl.TabIndex = GL.GetConfigInt(137391);
+            this.gridCtrl.Size = new Size(Consts.Int(137383), Consts.Int(137387));
+            this.gridCtrl.TabIndex = Consts.Int(137391);
             this.gridCtrl.ViewCollection.AddRange(new BaseView[] {
                 this.gridView});
             //
             // gridView
             //
-            this.gridView.Appearance.ColumnFilterButton.Options.UseFont = GL.GetConfigInt(137403) != 0;
-            this.gridView.Appearance.ColumnFilterButtonActive.Options.UseFont = GL.GetConfigInt(137407) != 0;
-            this.gridView.Appearance.CustomizationFormHint.Options.UseFont = GL.GetConfigInt(137411) != 0;
-            this.gridView.Appearance.DetailTip.Options.UseFont = GL.GetConfigInt(137415) != 0;
-            this.gridView.Appearance.Empty.Options.UseFont = GL.GetConfigInt(137419) != 0;
-            this.gridView.Appearance.EvenRow.Options.UseFont = GL.GetConfigInt(137423) != 0;
-            this.gridView.Appearance.FilterCloseButton.Options.UseFont = GL.GetConfigInt(137427) != 0;
-            this.gridView.Appearance.FilterPanel.Options.UseFont = GL.GetConfigInt(137431) != 0;
-            this.gridView.Appearance.FixedLine.Options.UseFont = GL.GetConfigInt(137435) != 0;
-            this.gridView.Appearance.FocusedCell.Options.UseFont = GL.GetConfigInt(137439) != 0;
-            this.gridView.Appearance.FocusedRow.Options.UseFont = GL.GetConfigInt(137443) != 0;
-            this.gridView.Appearance.FooterPanel.Options.UseFont = GL.GetConfigInt(137447) != 0;
-            this.gridView.Appearance.GroupButton.Options.UseFont = GL.GetConfigInt(137451) != 0;
-            this.gridView.Appearance.GroupFooter.Options.UseFont = GL.GetConfigInt(137455) != 0;
-            this.gridView.Appearance.GroupPanel.Options.UseFont = GL.GetConfigInt(137459) != 0;
-            this.gridView.Appearance.GroupRow.Options.UseFont = GL.GetConfigInt(137463) != 0;
-            this.gridView.Appearance.HeaderPanel.Options.UseFont = GL.GetConfigInt(137467) != 0;
-            this.gridView.Appearance.HideSelectionRow.Options.UseFont = GL.GetConfigInt(137471) != 0;
-            this.gridView.Appearance.HorzLine.Options.UseFont = GL.GetConfigInt(137475) != 0;
-            this.gridView.Appearance.OddRow.Options.UseFont = GL.GetConfigInt(137479) != 0;
-            this.gridView.Appearance.Preview.Options.UseFont = GL.GetConfigInt(137483) != 0;
-            this.gridView.Appearance.Row.Options.UseFont = GL.GetConfigInt(137487) != 0;
-            this.gridView.Appearance.RowSeparator.Options.UseFont = GL.GetConfigInt(137491) != 0;
-            this.gridView.Appearance.SelectedRow.Options.UseFont = GL.GetConfigInt(137495) != 0;
-            this.gridView.Appearance.TopNewRow.Options.UseFont = GL.GetConfigInt(137499) != 0;
-            this.gridView.Appearance.VertLine.Options.UseFont = GL.GetConfigInt(137503) != 0;
-            this.gridView.Appearance.ViewCaption.Options.UseFont = GL.GetConfigInt(137507) != 0;
+            this.gridView.Appearance.ColumnFilterButton.Options.UseFont = Consts.Int(137403) != 0;
+            this.gridView.Appearance.ColumnFilterButtonActive.Options.UseFont = Consts.Int(137407) != 0;
+            this.gridView.Appearance.CustomizationFormHint.Options.UseFont = Consts.Int(137411) != 0;
+            this.gridView.Appearance.DetailTip.Options.UseFont = Consts.Int(137415) != 0;
+            this.gridView.Appearance.Empty.Options.UseFont = Consts.Int(137419) != 0;
+            this.gridView.Appearance.EvenRow.Options.UseFont = Consts.Int(137423) != 0;
+            this.gridView.Appearance.FilterCloseButton.Options.UseFont = Consts.Int(137427) != 0;
+            this.gridView.Appearance.FilterPanel.Options.UseFont = Consts.Int(137431) != 0;
+            this.gridView.Appearance.FixedLine.Options.UseFont = Consts.Int(137435) != 0;
+            this.gridView.Appearance.FocusedCell.Options.UseFont = Consts.Int(137439) != 0;
+            this.gridView.Appearance.FocusedRow.Options.UseFont = Consts.Int(137443) != 0;
+            this.gridView.Appearance.FooterPanel.Options.UseFont = Consts.Int(137447) != 0;
+            this.gridView.Appearance.GroupButton.Options.UseFont = Consts.Int(137451) != 0;
+            this.gridView.Appearance.GroupFooter.Options.UseFont = Consts.Int(137455) != 0;
+            this.gridView.Appearance.GroupPanel.Options.UseFont = Consts.Int(137459) != 0;
+            this.gridView.Appearance.GroupRow.Options.UseFont = Consts.Int(137463) != 0;
+            this.gridView.Appearance.HeaderPanel.Options.UseFont = Consts.Int(137467) != 0;
+            this.gridView.Appearance.HideSelectionRow.Options.UseFont = Consts.Int(137471) != 0;
+            this.gridView.Appearance.HorzLine.Options.UseFont = Consts.Int(137475) != 0;
+            this.gridView.Appearance.OddRow.Options.UseFont = Consts.Int(137479) != 0;
+            this.gridView.Appearance.Preview.Options.UseFont = Consts.Int(137483) != 0;
+            this.gridView.Appearance.Row.Options.UseFont = Consts.Int(137487) != 0;
+            this.gridView.Appearance.RowSeparator.Options.UseFont = Consts.Int(137491) != 0;
+            this.gridView.Appearance.SelectedRow.Options.UseFont = Consts.Int(137495) != 0;
+            this.gridView.Appearance.TopNewRow.Options.UseFont = Consts.Int(137499) != 0;
+            this.gridView.Appearance.VertLine.Options.UseFont = Consts.Int(137503) != 0;
+            this.gridView.Appearance.ViewCaption.Options.UseFont = Consts.Int(137507) != 0;
             this.gridView.Columns.AddRange(new GridColumn[] {
                 this.colSelezionato,
                 this.colArchivio,
@@ -368,35 +368,35 @@ namespace Applicazione.Archivi.UserControls.GridExt
                 this.colLarghezza,
                 this.colAltezza,
                 this.colImage});
-            this.gridView.FocusRectStyle = (DrawFocusRectStyle)GL.GetConfigInt(137583);
+            this.gridView.FocusRectStyle = (DrawFocusRectStyle)Consts.Int(137583);
             this.gridView.GridControl = this.gridCtrl;
             this.gridView.Name = Language.EncodedStrings.Table.Get(35749);
-            this.gridView.OptionsBehavior.Editable = GL.GetConfigInt(137587) != 0;
-            this.gridView.OptionsCustomization.AllowQuickHideColumns = GL.GetConfigInt(137591) != 0;
-            this.gridView.OptionsNavigation.UseTabKey = GL.GetConfigInt(137595) != 0;
-            this.gridView.OptionsSelection.EnableAppearanceFocusedCell = GL.GetConfigInt(137599) != 0;
-            this.gridView.OptionsView.AllowHtmlDrawHeaders = GL.GetConfigInt(137603) != 0;
-            this.gridView.OptionsView.ColumnAutoWidth = GL.GetConfigInt(137607) != 0;
-            this.gridView.OptionsView.ShowButtonMode = (ShowButtonModeEnum)GL.GetConfigInt(137611);
-            this.gridView.OptionsView.ShowIndicator = GL.GetConfigInt(137615) != 0;
+            this.gridView.OptionsBehavior.Editable = Consts.Int(137587) != 0;
+            this.gridView.OptionsCustomization.AllowQuickHideColumns = Consts.Int(137591) != 0;
+            this.gridView.OptionsNavigation.UseTabKey = Consts.Int(137595) != 0;
+            this.gridView.OptionsSelection.EnableAppearanceFocusedCell = Consts.Int(137599) != 0;
+            this.gridView.OptionsView.AllowHtmlDrawHeaders = Consts.Int(137603) != 0;
+            this.gridView.OptionsView.ColumnAutoWidth = Consts.Int(137607) != 0;
+            this.gridView.OptionsView.ShowButtonMode = (ShowButtonModeEnum)Consts.Int(137611);
+            this.gridView.OptionsView.ShowIndicator = Consts.Int(137615) != 0;
             //
             // colSelezionato
             //
             this.colSelezionato.Caption = Language.EncodedStrings.Table.Get(11472);
             this.colSelezionato.ColumnEdit = this.riChkSelezionato;
             this.colSelezionato.FieldName = Language.EncodedStrings.Table.Get(41079);
-            this.colSelezionato.Fixed = (FixedStyle)GL.GetConfigInt(137619);
-            this.colSelezionato.MaxWidth = GL.GetConfigInt(137623);
-            this.colSelezionato.MinWidth = GL.GetConfigInt(137627);
+            this.colSelezionato.Fixed = (FixedStyle)Consts.Int(137619);
+            this.colSelezionato.MaxWidth = Consts.Int(137623);
+            this.colSelezionato.MinWidth = Consts.Int(137627);
             this.colSelezionato.Name = Language.EncodedStrings.Table.Get(41102);
-            this.colSelezionato.Visible = GL.GetConfigInt(137631) != 0;
-            this.colSelezionato.VisibleIndex = GL.GetConfigInt(137635);
-            this.colSelezionato.Width = GL.GetConfigInt(137639);
+            this.colSelezionato.Visible = Consts.Int(137631) != 0;
+            this.colSelezionato.VisibleIndex = Consts.Int(137635);
+            this.colSelezionato.Width = Consts.Int(137639);
             //
             // riChkSelezionato
             //
-            this.riChkSelezionato.AutoHeight = GL.GetConfigInt(137643) != 0;
-            this.riChkSelezionato.CheckStyle = (CheckStyles)GL.GetConfigInt(137647);
+            this.riChkSelezionato.AutoHeight = Consts.Int(137643) != 0;
+            this.riChkSelezionato.CheckStyle = (CheckStyles)Consts.Int(137647);
             this.riChkSelezionato.ImageOptions.ImageChecked = ResComuni.Check;
             this.riChkSelezionato.ImageOptions.ImageUnchecked = ResComuni.Uncheck;
             this.riChkSelezionato.Name = Language.EncodedStrings.Table.Get(41131);
@@ -405,92 +405,92 @@ namespace Applicazione.Archivi.UserControls.GridExt
             //
             this.colArchivio.Caption = Language.EncodedStrings.Table.Get(11472);
             this.colArchivio.FieldName = Language.EncodedStrings.Table.Get(41164);
-            this.colArchivio.MaxWidth = GL.GetConfigInt(137651);
-            this.colArchivio.MinWidth = GL.GetConfigInt(137655);
+            this.colArchivio.MaxWidth = Consts.Int(137651);
+            this.colArchivio.MinWidth = Consts.Int(137655);
             this.colArchivio.Name = Language.EncodedStrings.Table.Get(41193);
             this.colArchivio.ToolTip = Language.EncodedStrings.Table.Get(41216);
-            this.colArchivio.Visible = GL.GetConfigInt(137659) != 0;
-            this.colArchivio.VisibleIndex = GL.GetConfigInt(137663);
-            this.colArchivio.Width = GL.GetConfigInt(137667);
+            this.colArchivio.Visible = Consts.Int(137659) != 0;
+            this.colArchivio.VisibleIndex = Consts.Int(137663);
+            this.colArchivio.Width = Consts.Int(137667);
             //
             // colCodice
             //
             this.colCodice.Caption = Language.EncodedStrings.Table.Get(11548);
             this.colCodice.FieldName = Language.EncodedStrings.Table.Get(11548);
-            this.colCodice.MinWidth = GL.GetConfigInt(137671);
+            this.colCodice.MinWidth = Consts.Int(137671);
             this.colCodice.Name = Language.EncodedStrings.Table.Get(35766);
             this.colCodice.ToolTip = Language.EncodedStrings.Table.Get(11548);
-            this.colCodice.Visible = GL.GetConfigInt(137675) != 0;
-            this.colCodice.VisibleIndex = GL.GetConfigInt(137679);
-            this.colCodice.Width = GL.GetConfigInt(137683);
+            this.colCodice.Visible = Consts.Int(137675) != 0;
+            this.colCodice.VisibleIndex = Consts.Int(137679);
+            this.colCodice.Width = Consts.Int(137683);
             //
             // colMarca
             //
             this.colMarca.Caption = Language.EncodedStrings.Table.Get(35456);
             this.colMarca.FieldName = Language.EncodedStrings.Table.Get(35456);
-            this.colMarca.MinWidth = GL.GetConfigInt(137687);
+            this.colMarca.MinWidth = Consts.Int(137687);
             this.colMarca.Name = Language.EncodedStrings.Table.Get(35785);
             this.colMarca.ToolTip = Language.EncodedStrings.Table.Get(35456);
-            this.colMarca.Visible = GL.GetConfigInt(137691) != 0;
-            this.colMarca.VisibleIndex = GL.GetConfigInt(137695);
-            this.colMarca.Width = GL.GetConfigInt(137699);
+            this.colMarca.Visible = Consts.Int(137691) != 0;
+            this.colMarca.VisibleIndex = Consts.Int(137695);
+            this.colMarca.Width = Consts.Int(137699);
             //
             // colSerie
             //
             this.colSerie.Caption = Language.EncodedStrings.Table.Get(51831);
             this.colSerie.FieldName = Language.EncodedStrings.Table.Get(51831);
-            this.colSerie.MinWidth = GL.GetConfigInt(137703);
+            this.colSerie.MinWidth = Consts.Int(137703);
             this.colSerie.Name = Language.EncodedStrings.Table.Get(146690);
             this.colSerie.ToolTip = Language.EncodedStrings.Table.Get(51831);
-            this.colSerie.Visible = GL.GetConfigInt(137707) != 0;
-            this.colSerie.VisibleIndex = GL.GetConfigInt(137711);
-            this.colSerie.Width = GL.GetConfigInt(137715);
+            this.colSerie.Visible = Consts.Int(137707) != 0;
+            this.colSerie.VisibleIndex = Consts.Int(137711);
+            this.colSerie.Width = Consts.Int(137715);
             //
             // colDescrizione
             //
             this.colDescrizione.Caption = Language.EncodedStrings.Table.Get(11580);
             this.colDescrizione.FieldName = Language.EncodedStrings.Table.Get(11580);
-            this.colDescrizione.MinWidth = GL.GetConfigInt(137719);
+            this.colDescrizione.MinWidth = Consts.Int(137719);
             this.colDescrizione.Name = Language.EncodedStrings.Table.Get(35802);
             this.colDescrizione.ToolTip = Language.EncodedStrings.Table.Get(11580);
-            this.colDescrizione.Visible = GL.GetConfigInt(137723) != 0;
-            this.colDescrizione.VisibleIndex = GL.GetConfigInt(137727);
-            this.colDescrizione.Width = GL.GetConfigInt(137731);
+            this.colDescrizione.Visible = Consts.Int(137723) != 0;
+            this.colDescrizione.VisibleIndex = Consts.Int(137727);
+            this.colDescrizione.Width = Consts.Int(137731);
             //
             // colDescrizioneEstesa
             //
             this.colDescrizioneEstesa.Caption = Language.EncodedStrings.Table.Get(146707);
             this.colDescrizioneEstesa.FieldName = Language.EncodedStrings.Table.Get(146744);
-            this.colDescrizioneEstesa.MinWidth = GL.GetConfigInt(137735);
+            this.colDescrizioneEstesa.MinWidth = Consts.Int(137735);
             this.colDescrizioneEstesa.Name = Language.EncodedStrings.Table.Get(146779);
             this.colDescrizioneEstesa.ToolTip = Language.EncodedStrings.Table.Get(146707);
-            this.colDescrizioneEstesa.Visible = GL.GetConfigInt(137739) != 0;
-            this.colDescrizioneEstesa.VisibleIndex = GL.GetConfigInt(137743);
-            this.colDescrizioneEstesa.Width = GL.GetConfigInt(137747);
+            this.colDescrizioneEstesa.Visible = Consts.Int(137739) != 0;
+            this.colDescrizioneEstesa.VisibleIndex = Consts.Int(137743);
+            this.colDescrizioneEstesa.Width = Consts.Int(137747);
             //
             // colTipo
             //
             this.colTipo.Caption = Language.EncodedStrings.Table.Get(41640);
             this.colTipo.ColumnEdit = this.repTipoLNB;
             this.colTipo.FieldName = Language.EncodedStrings.Table.Get(157174);
-            this.colTipo.MinWidth = GL.GetConfigInt(137751);
+            this.colTipo.MinWidth = Consts.Int(137751);
             this.colTipo.Name = Language.EncodedStrings.Table.Get(149444);
-            this.colTipo.Visible = GL.GetConfigInt(137755) != 0;
-            this.colTipo.VisibleIndex = GL.GetConfigInt(137759);
-            this.colTipo.Width = GL.GetConfigInt(137763);
+            this.colTipo.Visible = Consts.Int(137755) != 0;
+            this.colTipo.VisibleIndex = Consts.Int(137759);
+            this.colTipo.Width = Consts.Int(137763);
             //
             // repTipoLNB
             //
-            this.repTipoLNB.AutoHeight = GL.GetConfigInt(137767) != 0;
+            this.repTipoLNB.AutoHeight = Consts.Int(137767) != 0;
             this.repTipoLNB.Buttons.AddRange(new EditorButton[] {
-                new EditorButton((ButtonPredefines)GL.GetConfigInt(137779))});
+                new EditorButton((ButtonPredefines)Consts.Int(137779))});
             this.repTipoLNB.Items.AddRange(new ImageComboBoxItem[] {
-                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(154500), GL.GetConfigInt(137791), GL.GetConfigInt(137795)),
-                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(150588), GL.GetConfigInt(137803), GL.GetConfigInt(137807)),
-                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157195), GL.GetConfigInt(137815), GL.GetConfigInt(137819)),
-                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157208), GL.GetConfigInt(137827), GL.GetConfigInt(137831)),
-                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157217), GL.GetConfigInt(137839), GL.GetConfigInt(137843)),
-                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157226), GL.GetConfigInt(137851), GL.GetConfigInt(137855))});
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(154500), Consts.Int(137791), Consts.Int(137795)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(150588), Consts.Int(137803), Consts.Int(137807)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157195), Consts.Int(137815), Consts.Int(137819)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157208), Consts.Int(137827), Consts.Int(137831)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157217), Consts.Int(137839), Consts.Int(137843)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(157226), Consts.Int(137851), Consts.Int(137855))});
             this.repTipoLNB.Name = Language.EncodedStrings.Table.Get(156558);
             //
             // colGuadagnoTV
@@ -498,20 +498,20 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.colGuadagnoTV.Caption = Language.EncodedStrings.Table.Get(61815);
             this.colGuadagnoTV.ColumnEdit = this.repN1;
             this.colGuadagnoTV.FieldName = Language.EncodedStrings.Table.Get(61815);
-            this.colGuadagnoTV.MinWidth = GL.GetConfigInt(137859);
+            this.colGuadagnoTV.MinWidth = Consts.Int(137859);
             this.colGuadagnoTV.Name = Language.EncodedStrings.Table.Get(157235);
             this.colGuadagnoTV.ToolTip = Language.EncodedStrings.Table.Get(61788);
-            this.colGuadagnoTV.Visible = GL.GetConfigInt(137863) != 0;
-            this.colGuadagnoTV.VisibleIndex = GL.GetConfigInt(137867);
-            this.colGuadagnoTV.Width = GL.GetConfigInt(137871);
+            this.colGuadagnoTV.Visible = Consts.Int(137863) != 0;
+            this.colGuadagnoTV.VisibleIndex = Consts.Int(137867);
+            this.colGuadagnoTV.Width = Consts.Int(137871);
             //
             // repN1
             //
-            this.repN1.AutoHeight = GL.GetConfigInt(137875) != 0;
+            this.repN1.AutoHeight = Consts.Int(137875) != 0;
             this.repN1.Buttons.AddRange(new EditorButton[] {
                 new EditorButton()});
             this.repN1.Mask.EditMask = Language.EncodedStrings.Table.Get(29017);
-            this.repN1.Mask.UseMaskAsDisplayFormat = GL.GetConfigInt(137887) != 0;
+            this.repN1.Mask.UseMaskAsDisplayFormat = Consts.Int(137887) != 0;
             this.repN1.Name = Language.EncodedStrings.Table.Get(147468);
             //
             // colRumore
@@ -519,64 +519,64 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.colRumore.Caption = Language.EncodedStrings.Table.Get(41677);
             this.colRumore.ColumnEdit = this.repN1;
             this.colRumore.FieldName = Language.EncodedStrings.Table.Get(157262);
-            this.colRumore.MinWidth = GL.GetConfigInt(137891);
+            this.colRumore.MinWidth = Consts.Int(137891);
             this.colRumore.Name = Language.EncodedStrings.Table.Get(41709);
             this.colRumore.ToolTip = Language.EncodedStrings.Table.Get(157289);
-            this.colRumore.Visible = GL.GetConfigInt(137895) != 0;
-            this.colRumore.VisibleIndex = GL.GetConfigInt(137899);
-            this.colRumore.Width = GL.GetConfigInt(137903);
+            this.colRumore.Visible = Consts.Int(137895) != 0;
+            this.colRumore.VisibleIndex = Consts.Int(137899);
+            this.colRumore.Width = Consts.Int(137903);
             //
             // colCorrenteAssorbita
             //
             this.colCorrenteAssorbita.Caption = Language.EncodedStrings.Table.Get(150106);
             this.colCorrenteAssorbita.ColumnEdit = this.repN0;
             this.colCorrenteAssorbita.FieldName = Language.EncodedStrings.Table.Get(151503);
-            this.colCorrenteAssorbita.MinWidth = GL.GetConfigInt(137907);
+            this.colCorrenteAssorbita.MinWidth = Consts.Int(137907);
             this.colCorrenteAssorbita.Name = Language.EncodedStrings.Table.Get(41965);
             this.colCorrenteAssorbita.ToolTip = Language.EncodedStrings.Table.Get(42006);
-            this.colCorrenteAssorbita.Visible = GL.GetConfigInt(137911) != 0;
-            this.colCorrenteAssorbita.VisibleIndex = GL.GetConfigInt(137915);
-            this.colCorrenteAssorbita.Width = GL.GetConfigInt(137919);
+            this.colCorrenteAssorbita.Visible = Consts.Int(137911) != 0;
+            this.colCorrenteAssorbita.VisibleIndex = Consts.Int(137915);
+            this.colCorrenteAssorbita.Width = Consts.Int(137919);
             //
             // repN0
             //
-            this.repN0.AutoHeight = GL.GetConfigInt(137923) != 0;
+            this.repN0.AutoHeight = Consts.Int(137923) != 0;
             this.repN0.Buttons.AddRange(new EditorButton[] {
                 new EditorButton()});
             this.repN0.Mask.EditMask = Language.EncodedStrings.Table.Get(11964);
-            this.repN0.Mask.UseMaskAsDisplayFormat = GL.GetConfigInt(137935) != 0;
+            this.repN0.Mask.UseMaskAsDisplayFormat = Consts.Int(137935) != 0;
             this.repN0.Name = Language.EncodedStrings.Table.Get(156452);
             //
             // colCodiceTariffa
             //
             this.colCodiceTariffa.Caption = Language.EncodedStrings.Table.Get(146820);
             this.colCodiceTariffa.FieldName = Language.EncodedStrings.Table.Get(16585);
-            this.colCodiceTariffa.MinWidth = GL.GetConfigInt(137939);
+            this.colCodiceTariffa.MinWidth = Consts.Int(137939);
             this.colCodiceTariffa.Name = Language.EncodedStrings.Table.Get(146849);
             this.colCodiceTariffa.ToolTip = Language.EncodedStrings.Table.Get(146820);
-            this.colCodiceTariffa.Visible = GL.GetConfigInt(137943) != 0;
-            this.colCodiceTariffa.VisibleIndex = GL.GetConfigInt(137947);
-            this.colCodiceTariffa.Width = GL.GetConfigInt(137951);
+            this.colCodiceTariffa.Visible = Consts.Int(137943) != 0;
+            this.colCodiceTariffa.VisibleIndex = Consts.Int(137947);
+            this.colCodiceTariffa.Width = Consts.Int(137951);
             //
             // colPrezzo
             //
             this.colPrezzo.Caption = Language.EncodedStrings.Table.Get(15854);
             this.colPrezzo.ColumnEdit = this.repN2;
             this.colPrezzo.FieldName = Language.EncodedStrings.Table.Get(15854);
-            this.colPrezzo.MinWidth = GL.GetConfigInt(137955);
+            this.colPrezzo.MinWidth = Consts.Int(137955);
             this.colPrezzo.Name = Language.EncodedStrings.Table.Get(146882);
             this.colPrezzo.ToolTip = Language.EncodedStrings.Table.Get(15884);
-            this.colPrezzo.Visible = GL.GetConfigInt(137959) != 0;
-            this.colPrezzo.VisibleIndex = GL.GetConfigInt(137963);
-            this.colPrezzo.Width = GL.GetConfigInt(137967);
+            this.colPrezzo.Visible = Consts.Int(137959) != 0;
+            this.colPrezzo.VisibleIndex = Consts.Int(137963);
+            this.colPrezzo.Width = Consts.Int(137967);
             //
             // repN2
             //
-            this.repN2.AutoHeight = GL.GetConfigInt(137971) != 0;
+            this.repN2.AutoHeight = Consts.Int(137971) != 0;
             this.repN2.Buttons.AddRange(new EditorButton[] {
                 new EditorButton()});
             this.repN2.Mask.EditMask = Language.EncodedStrings.Table.Get(15214);
-            this.repN2.Mask.UseMaskAsDisplayFormat = GL.GetConfigInt(137983) != 0;
+            this.repN2.Mask.UseMaskAsDisplayFormat = Consts.Int(137983) != 0;
             this.repN2.Name = Language.EncodedStrings.Table.Get(15843);
             //
             // colLunghezza
@@ -584,76 +584,76 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.colLunghezza.Caption = Language.EncodedStrings.Table.Get(150137);
             this.colLunghezza.ColumnEdit = this.repN0;
             this.colLunghezza.FieldName = Language.EncodedStrings.Table.Get(30492);
-            this.colLunghezza.MinWidth = GL.GetConfigInt(137987);
+            this.colLunghezza.MinWidth = Consts.Int(137987);
             this.colLunghezza.Name = Language.EncodedStrings.Table.Get(30511);
             this.colLunghezza.ToolTip = Language.EncodedStrings.Table.Get(150148);
-            this.colLunghezza.Visible = GL.GetConfigInt(137991) != 0;
-            this.colLunghezza.VisibleIndex = GL.GetConfigInt(137995);
-            this.colLunghezza.Width = GL.GetConfigInt(137999);
+            this.colLunghezza.Visible = Consts.Int(137991) != 0;
+            this.colLunghezza.VisibleIndex = Consts.Int(137995);
+            this.colLunghezza.Width = Consts.Int(137999);
             //
             // colLarghezza
             //
             this.colLarghezza.Caption = Language.EncodedStrings.Table.Get(150177);
             this.colLarghezza.ColumnEdit = this.repN0;
             this.colLarghezza.FieldName = Language.EncodedStrings.Table.Get(150188);
-            this.colLarghezza.MinWidth = GL.GetConfigInt(138003);
+            this.colLarghezza.MinWidth = Consts.Int(138003);
             this.colLarghezza.Name = Language.EncodedStrings.Table.Get(150207);
             this.colLarghezza.ToolTip = Language.EncodedStrings.Table.Get(150232);
-            this.colLarghezza.Visible = GL.GetConfigInt(138007) != 0;
-            this.colLarghezza.VisibleIndex = GL.GetConfigInt(138011);
-            this.colLarghezza.Width = GL.GetConfigInt(138015);
+            this.colLarghezza.Visible = Consts.Int(138007) != 0;
+            this.colLarghezza.VisibleIndex = Consts.Int(138011);
+            this.colLarghezza.Width = Consts.Int(138015);
             //
             // colAltezza
             //
             this.colAltezza.Caption = Language.EncodedStrings.Table.Get(150261);
             this.colAltezza.ColumnEdit = this.repN0;
             this.colAltezza.FieldName = Language.EncodedStrings.Table.Get(150270);
-            this.colAltezza.MinWidth = GL.GetConfigInt(138019);
+            this.colAltezza.MinWidth = Consts.Int(138019);
             this.colAltezza.Name = Language.EncodedStrings.Table.Get(150285);
             this.colAltezza.ToolTip = Language.EncodedStrings.Table.Get(150306);
-            this.colAltezza.Visible = GL.GetConfigInt(138023) != 0;
-            this.colAltezza.VisibleIndex = GL.GetConfigInt(138027);
-            this.colAltezza.Width = GL.GetConfigInt(138031);
+            this.colAltezza.Visible = Consts.Int(138023) != 0;
+            this.colAltezza.VisibleIndex = Consts.Int(138027);
+            this.colAltezza.Width = Consts.Int(138031);
             //
             // colImage
             //
             this.colImage.Caption = Language.EncodedStrings.Table.Get(473);
             this.colImage.FieldName = Language.EncodedStrings.Table.Get(146910);
-            this.colImage.MinWidth = GL.GetConfigInt(138035);
+            this.colImage.MinWidth = Consts.Int(138035);
             this.colImage.Name = Language.EncodedStrings.Table.Get(153445);
-            this.colImage.Visible = GL.GetConfigInt(138039) != 0;
-            this.colImage.VisibleIndex = GL.GetConfigInt(138043);
-            this.colImage.Width = GL.GetConfigInt(138047);
+            this.colImage.Visible = Consts.Int(138039) != 0;
+            this.colImage.VisibleIndex = Consts.Int(138043);
+            this.colImage.Width = Consts.Int(138047);
             //
             // repTipo
             //
-            this.repTipo.AutoHeight = GL.GetConfigInt(138051) != 0;
+            this.repTipo.AutoHeight = Consts.Int(138051) != 0;
             this.repTipo.Buttons.AddRange(new EditorButton[] {
-                new EditorButton((ButtonPredefines)GL.GetConfigInt(138063))});
+                new EditorButton((ButtonPredefines)Consts.Int(138063))});
             this.repTipo.Items.AddRange(new ImageComboBoxItem[] {
-                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(156463), GL.GetConfigInt(138075), GL.GetConfigInt(138079)),
-                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(80168), GL.GetConfigInt(138087), GL.GetConfigInt(138091)),
-                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(93234), GL.GetConfigInt(138099), GL.GetConfigInt(138103))});
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(156463), Consts.Int(138075), Consts.Int(138079)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(80168), Consts.Int(138087), Consts.Int(138091)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(93234), Consts.Int(138099), Consts.Int(138103))});
             this.repTipo.Name = Language.EncodedStrings.Table.Get(156480);
             //
             // repUscite
             //
-            this.repUscite.AutoHeight = GL.GetConfigInt(138107) != 0;
+            this.repUscite.AutoHeight = Consts.Int(138107) != 0;
             this.repUscite.Buttons.AddRange(new EditorButton[] {
-                new EditorButton((ButtonPredefines)GL.GetConfigInt(138119))});
+                new EditorButton((ButtonPredefines)Consts.Int(138119))});
             this.repUscite.Items.AddRange(new ImageComboBoxItem[] {
-                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(150929), GL.GetConfigInt(138131), GL.GetConfigInt(138135)),
-                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(150932), GL.GetConfigInt(138143), GL.GetConfigInt(138147))});
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(150929), Consts.Int(138131), Consts.Int(138135)),
+                new ImageComboBoxItem(Language.EncodedStrings.Table.Get(150932), Consts.Int(138143), Consts.Int(138147))});
             this.repUscite.Name = Language.EncodedStrings.Table.Get(156495);
             //
             // GridLNB
             //
             this.Appearance.BackColor = Color.White;
-            this.Appearance.Options.UseBackColor = GL.GetConfigInt(138151) != 0;
-            this.AutoScaleMode = (AutoScaleMode)GL.GetConfigInt(138155);
+            this.Appearance.Options.UseBackColor = Consts.Int(138151) != 0;
+            this.AutoScaleMode = (AutoScaleMode)Consts.Int(138155);
             this.Controls.Add(this.gridCtrl);
             this.Name = Language.EncodedStrings.Table.Get(157330);
-            this.Size = new Size(GL.GetConfigInt(138159), GL.GetConfigInt(138163));
+            this.Size = new Size(Consts.Int(138159), Consts.Int(138163));
             ((System.ComponentModel.ISupportInitialize)(this.riCmbArchivioOrigine)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleController1)).EndInit();
@@ -669,7 +669,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             ((System.ComponentModel.ISupportInitialize)(this.repN2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repTipo)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repUscite)).EndInit();
-            this.ResumeLayout(GL.GetConfigInt(138167) != 0);
+            this.ResumeLayout(Consts.Int(138167) != 0);
         }
         #endregion
 
