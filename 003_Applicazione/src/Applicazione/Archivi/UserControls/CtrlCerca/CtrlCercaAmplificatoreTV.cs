@@ -350,7 +350,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.gridAmplificatoriTV = new Applicazione.Archivi.UserControls.GridExt.GridAmplificatoriTV();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlHeader = new ADL.Controls.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
             this.cmbArchivi = new DevExpress.XtraEditors.ImageComboBoxEdit();

@@ -1,6 +1,7 @@
 using Applicazione.Language;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
@@ -38,7 +39,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.gridCentralini = new Applicazione.Archivi.UserControls.GridExt.GridCentralini();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlHeader = new ADF.UserControls.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
             this.cmbArchivi = new DevExpress.XtraEditors.ImageComboBoxEdit();
@@ -280,7 +281,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         #endregion
 
         private PanelControl pnlMain;
-        private ADF.UserControls.CtrlHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private ChildControl pnlElenco;
         private SimpleButton btnSeleziona;
         private SimpleButton btnVisualizzaDettagli;

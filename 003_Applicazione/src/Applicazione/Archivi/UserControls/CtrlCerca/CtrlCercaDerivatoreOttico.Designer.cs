@@ -4,6 +4,7 @@ using Applicazione.Resources;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
+using App.Styles;
 
 #endregion
 
@@ -17,7 +18,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		private System.ComponentModel.IContainer components = null;
 		private DevExpress.XtraEditors.PanelControl pnlMain;
 		private Applicazione.UserControls.Common.ctrlHeader ctrlHeader;
-		private ADF.UserControls.TitledPanel pnlElenco;
+		private TitledPanel pnlElenco;
 		private DevExpress.XtraEditors.SimpleButton btnSeleziona;
 		private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
 		private DevExpress.XtraEditors.SpinEdit seNumeroMinimoUscite;
@@ -31,7 +32,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		private DevExpress.XtraEditors.LabelControl labelControl4;
 		private DevExpress.XtraEditors.ImageComboBoxEdit cmbMarca;
 		private DevExpress.XtraEditors.LabelControl labelControl5;
-		private ADF.UserControls.TitledPanel pnlParametriRicerca;
+		private TitledPanel pnlParametriRicerca;
 
 		#region Codice generato da Progettazione componenti
 
@@ -43,7 +44,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		{
 			this.components = new System.ComponentModel.Container();
 			this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-			this.pnlElenco = new ADF.UserControls.TitledPanel(this.components);
+			this.pnlElenco = new TitledPanel(this.components);
 			this.gridDerivatoriOttici = new Applicazione.Archivi.UserControls.GridExt.GridDerivatoriOttici();
 			this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
 			this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
@@ -58,7 +59,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
 			this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
 			this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-			this.pnlParametriRicerca = new ADF.UserControls.TitledPanel(this.components);
+			this.pnlParametriRicerca = new TitledPanel(this.components);
 			((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();

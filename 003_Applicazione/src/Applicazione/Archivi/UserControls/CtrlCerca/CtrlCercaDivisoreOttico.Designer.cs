@@ -1,3 +1,4 @@
+using CtrlHeader = App.Config.TitledPanelControl;
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
     partial class CtrlCercaDivisoreOttico
@@ -37,7 +38,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.gridDivisoriOttici = new Applicazione.Archivi.UserControls.GridExt.GridDivisoriOttici();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlHeader = new Applicazione.UserControls.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.pnlBanda = new DevExpress.XtraEditors.PanelControl();
             this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
@@ -362,7 +363,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         #endregion
 
         private DevExpress.XtraEditors.PanelControl pnlMain;
-        private Applicazione.UserControls.CtrlHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private Alma.ControlStyles.ControlStylesPanelControl pnlElenco;
         private DevExpress.XtraEditors.SimpleButton btnSeleziona;
         private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;

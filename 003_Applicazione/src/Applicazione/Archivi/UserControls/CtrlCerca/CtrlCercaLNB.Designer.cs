@@ -1,3 +1,4 @@
+using CtrlHeader = App.Config.TitledPanelControl;
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
     partial class CtrlCercaLNB
@@ -7,7 +8,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         /// </summary>
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.PanelControl pnlMain;
-        private Applicazione.CtrlHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private Applicazione.CtlCollapsibleGroupBox pnlElenco;
         private DevExpress.XtraEditors.SimpleButton btnSeleziona;
         private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
@@ -47,7 +48,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.gridLNB = new Applicazione.Archivi.UserControls.GridExt.GridLNB();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlHeader = new Applicazione.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
             this.cmbArchivi = new DevExpress.XtraEditors.ImageComboBoxEdit();

@@ -305,7 +305,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.gridRicevitoriOttici = new Applicazione.Archivi.UserControls.GridExt.GridRicevitoriOttici();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlCerca.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
             this.cmbArchivi = new DevExpress.XtraEditors.ImageComboBoxEdit();

@@ -333,7 +333,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         /// </summary>
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl pnlMain;
-        private Applicazione.UserControls.CtrlHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private Alma.TEControl.XtraPanelText pnlElenco;
         private DevExpress.XtraEditors.SimpleButton btnSeleziona;
         private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
@@ -365,7 +365,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.cmbCompare = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.seNumeroMinimoUscite = new DevExpress.XtraEditors.SpinEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.ctrlHeader = new Applicazione.UserControls.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.pnlBanda = new DevExpress.XtraEditors.PanelControl();
             this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();

@@ -17,6 +17,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using App.Styles;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

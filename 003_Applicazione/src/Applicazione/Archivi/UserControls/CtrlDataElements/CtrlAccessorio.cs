@@ -13,6 +13,7 @@ using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using Applicazione.Archivi.Common;
 using Applicazione.Resources;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 	/// <summary>
@@ -31,7 +32,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 		/// Required designer variable.
 		/// </summary>
 		private System.ComponentModel.IContainer components;
-		private CtrlArchivi.CtrlHeader ctrlHeader; //Header
+		private CtrlHeader ctrlHeader; //Header
         private CtrlDataElement ctrlDataElement;
 
         /// <summary>
@@ -145,7 +146,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 		/// </summary>
 		private void InitializeComponent() {
 			this.ctrlDataElement = new Applicazione.Archivi.UserControls.CtrlDataElements.CtrlDataElement();
-			this.ctrlHeader = new CtrlArchivi.CtrlHeader();
+			this.ctrlHeader = new CtrlHeader();
 			((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleCheckEditStandard)).BeginInit();

@@ -14,6 +14,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using CtrlHeader = App.Config.TitledPanelControl;
+using App.Styles;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

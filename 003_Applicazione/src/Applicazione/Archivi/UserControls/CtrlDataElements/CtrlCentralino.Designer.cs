@@ -27,7 +27,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 		/// </summary>
 		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
-			this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlHeader();
+			this.ctrlHeader = new CtrlHeader();
 			this.lblTensioneAlimentazione = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl2 = new DevExpress.XtraEditors.LabelControl();

@@ -187,7 +187,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             labelControl10 = new DevExpress.XtraEditors.LabelControl();
             seNumeroUscite = new DevExpress.XtraEditors.SpinEdit();
             labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            ctrlHeader = new CtrlCtrlHeader();
+            ctrlHeader = new CtrlHeader();
             ctrlDataElement = new CtrlDataElement();
             ((ISupportInitialize)(styleEditStandard)).BeginInit();
             ((ISupportInitialize)(styleLabelStandard)).BeginInit();
@@ -411,7 +411,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         }
 
         private IContainer      components          = null;
-        private CtrlCtrlHeader  ctrlHeader;
+        private CtrlHeader  ctrlHeader;
         private CtrlDataElement ctrlDataElement;
 
         private CtrlPanelControl pnlGenerale;

@@ -22,6 +22,7 @@ using Applicazione.Archivi.Common.Archivi;
 using DevExpress.XtraEditors.Repository;
 using Applicazione.Archivi.Form;
 using CtrlHeader = App.Config.TitledPanelControl;
+using App.Styles;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

@@ -316,7 +316,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlDataElements.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.pnlGenerale = new Alma.ControlStyles.ExtendedControls.PanelControlEx(this.components);
             this.seNumeroCavi = new DevExpress.XtraEditors.SpinEdit();
             this.lblNumeroCavi = new DevExpress.XtraEditors.LabelControl();

@@ -13,6 +13,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
@@ -20,7 +21,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     {
         private Applicazione.Archivi.Common.DeLNB lnb;
         private System.ComponentModel.IContainer components;
-        private UserControls.CtrlHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private CtrlDataElement ctrlDataElement;
         private Applicazione.UserControls.GroupPanel pnlGenerale;
         private DevExpress.XtraEditors.SpinEdit seGuadagno;
@@ -203,7 +204,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             this.seGuadagno = new DevExpress.XtraEditors.SpinEdit();
             this.lblGuadagno = new DevExpress.XtraEditors.LabelControl();
             this.ctrlDataElement = new Applicazione.Archivi.UserControls.CtrlDataElements.CtrlDataElement();
-            this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleCheckEditStandard)).BeginInit();

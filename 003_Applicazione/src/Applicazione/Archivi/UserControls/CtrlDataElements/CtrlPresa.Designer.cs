@@ -1,3 +1,4 @@
+using CtrlHeader = App.Config.TitledPanelControl;
 namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 
     partial class CtrlPresa {
@@ -33,7 +34,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
             this.cmbTipo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lblUso = new DevExpress.XtraEditors.LabelControl();
             this.ctrlDataElement = new Applicazione.Archivi.UserControls.CtrlDataElements.CtrlDataElement();
-            this.ctrlHeader = new Applicazione.ControlStyles.CtrlHeaderControl.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleCheckEditStandard)).BeginInit();
@@ -396,7 +397,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 
         #endregion
 
-        private Applicazione.ControlStyles.CtrlHeaderControl.CtrlHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private Applicazione.Archivi.UserControls.CtrlDataElements.CtrlDataElement ctrlDataElement;
         private DevExpress.XtraEditors.ComboBoxEdit cmbUso;
         private DevExpress.XtraEditors.LabelControl lblUso;

@@ -1,3 +1,4 @@
+using CtrlHeader = App.Config.TitledPanelControl;
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
     partial class CtrlElencoAmplificatoriSAT
@@ -25,7 +26,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private DevExpress.XtraEditors.XtraScrollableControl scrollableControl;
         private DevExpress.XtraEditors.PanelControl pnlCenter;
-        private ControlStyles.CtrlHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private CtrlToolbarElenco ctrlToolbarElenco;
         private GridExt.GridAmplificatoriSAT gridAmplificatoriSAT;
 
@@ -39,7 +40,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
             this.gridAmplificatoriSAT = new Applicazione.Archivi.UserControls.GridExt.GridAmplificatoriSAT();
             this.ctrlToolbarElenco = new Applicazione.Archivi.UserControls.CtrlElenco.CtrlToolbarElenco();
-            this.ctrlHeader = new ControlStyles.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             ((System.ComponentModel.ISupportInitialize)(this.styleController1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleController4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleController2)).BeginInit();

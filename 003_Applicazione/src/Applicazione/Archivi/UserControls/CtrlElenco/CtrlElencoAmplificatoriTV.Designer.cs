@@ -1,3 +1,4 @@
+using CtrlHeader = App.Config.TitledPanelControl;
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
     partial class CtrlElencoAmplificatoriTV
@@ -35,7 +36,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
             this.gridAmplificatoriTV = new Applicazione.Archivi.UserControls.GridExt.GridAmplificatoriTV();
             this.ctrlToolbarElenco = new Applicazione.Archivi.UserControls.CtrlElenco.CtrlToolbarElenco();
-            this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlElenco.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             ((System.ComponentModel.ISupportInitialize)(this.StyleController)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DefaultStyles)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DefaultTextStyles)).BeginInit();
@@ -159,7 +160,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private DevExpress.XtraEditors.XtraScrollableControl scrollableControl;
         private DevExpress.XtraEditors.PanelControl pnlCenter;
-        private UserControls.CtrlElenco.CtrlHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private UserControls.CtrlElenco.CtrlToolbarElenco ctrlToolbarElenco;
         private UserControls.GridExt.GridAmplificatoriTV gridAmplificatoriTV;
     }

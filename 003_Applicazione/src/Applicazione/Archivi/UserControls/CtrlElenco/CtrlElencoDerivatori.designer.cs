@@ -1,4 +1,5 @@
 using Applicazione.Archivi.UserControls.GridExt;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
@@ -34,7 +35,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
             this.gridDerivatori = new Applicazione.Archivi.UserControls.GridExt.GridDerivatori();
             this.ctrlToolbarElenco = new Applicazione.Archivi.UserControls.CtrlElenco.CtrlToolbarElenco();
-            this.ctrlHeader = new Alma.ControlStyles.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.styleController1.BeginInit();
             this.richTextEditConverter.BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemMemoEdit)).BeginInit();
@@ -152,7 +153,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private DevExpress.XtraEditors.XtraScrollableControl scrollableControl;
         private DevExpress.XtraEditors.PanelControl pnlCenter;
-        private Alma.ControlStyles.CtrlHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private CtrlToolbarElenco ctrlToolbarElenco;
         private GridDerivatori gridDerivatori;
 

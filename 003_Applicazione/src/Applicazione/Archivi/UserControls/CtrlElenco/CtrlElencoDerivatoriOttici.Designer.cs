@@ -1,3 +1,4 @@
+using CtrlHeader = App.Config.TitledPanelControl;
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
     partial class CtrlElencoDerivatoriOttici
@@ -35,7 +36,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
             this.gridDerivatoriOttici = new Applicazione.Archivi.UserControls.GridExt.GridDerivatoriOttici();
             this.ctrlToolbarElenco = new Applicazione.Archivi.UserControls.CtrlElenco.CtrlToolbarElenco();
-            this.ctrlHeader = new Applicazione.Archivi.UserControls.GridExt.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             ((System.ComponentModel.ISupportInitialize)(this.defaultLookAndFeel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.editorsStyleController)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.defaultStyleController)).BeginInit();
@@ -155,7 +156,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         }
         private DevExpress.XtraEditors.XtraScrollableControl scrollableControl;
-        private GridExt.CtrlHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private DevExpress.XtraEditors.PanelControl pnlCenter;
         private CtrlToolbarElenco ctrlToolbarElenco;
         private GridExt.GridDerivatoriOttici gridDerivatoriOttici;

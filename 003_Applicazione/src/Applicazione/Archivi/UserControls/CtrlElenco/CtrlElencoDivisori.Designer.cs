@@ -13,7 +13,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
       this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
       this.gridDivisori = new Applicazione.Archivi.UserControls.GridExt.GridDivisori();
       this.ctrlToolbarElenco = new Applicazione.Archivi.UserControls.CtrlElenco.CtrlToolbarElenco();
-      this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlHeader();
+      this.ctrlHeader = new CtrlHeader();
       ((System.ComponentModel.ISupportInitialize)(this.styleController)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.DesingCalcWhitStyleController)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.TextBoxWhitStyleController)).BeginInit();

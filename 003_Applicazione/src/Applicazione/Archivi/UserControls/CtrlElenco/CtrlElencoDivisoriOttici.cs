@@ -335,7 +335,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
             this.gridDivisoriOttici = new Applicazione.Archivi.UserControls.GridExt.GridDivisoriOttici();
             this.ctrlToolbarElenco = new Applicazione.Archivi.UserControls.CtrlElenco.CtrlToolbarElenco();
-            this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             ((System.ComponentModel.ISupportInitialize)(this.ctrlReadOnlyEnableDisable)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ctrlAppearance)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ctrlObbligatorieta)).BeginInit();

@@ -7,6 +7,7 @@ using Applicazione.Archivi.Common;
 using Applicazione.Archivi.DlgArchivio;
 using Applicazione.Archivi.UserControls.GridExt;
 using DevExpress.XtraGrid;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
@@ -39,7 +40,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
             this.gridParabole = new Applicazione.Archivi.UserControls.GridExt.GridParabole();
             this.ctrlToolbarElenco = new Applicazione.Archivi.UserControls.CtrlElenco.CtrlToolbarElenco();
-            this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlElenco.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             ((System.ComponentModel.ISupportInitialize)(this.styleControllerEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleControllerLabel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleControllerCombo)).BeginInit();
@@ -163,7 +164,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private DevExpress.XtraEditors.XtraScrollableControl scrollableControl;
         private DevExpress.XtraEditors.PanelControl pnlCenter;
-        private UserControls.CtrlElenco.CtrlHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private CtrlToolbarElenco ctrlToolbarElenco;
         private GridParabole gridParabole;
     }
