@@ -20,7 +20,6 @@ using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
-using ADL.Controls;
 using ArchiviWizard = Applicazione.Common.ImpiantoWizard.ArchiviWizard;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
 using CtrlHeader = App.Config.TitledPanelControl;

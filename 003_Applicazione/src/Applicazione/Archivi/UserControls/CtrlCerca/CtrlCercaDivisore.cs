@@ -8,7 +8,6 @@
  */
 using ADF;
 using ADF.UserControls;
-using Alma.ControlStyles.DCE.Core;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;

@@ -1,4 +1,5 @@
 using CtrlHeader = App.Config.TitledPanelControl;
+using App.Styles;
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
     partial class CtrlCercaDivisoreOttico
@@ -34,7 +35,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.cmbCompare = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.seNumeroMinimoUscite = new DevExpress.XtraEditors.SpinEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlElenco = new Alma.ControlStyles.ControlStylesPanelControl(this.components);
+            this.pnlElenco = new TitledPanel(this.components);
             this.gridDivisoriOttici = new Applicazione.Archivi.UserControls.GridExt.GridDivisoriOttici();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
@@ -46,7 +47,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlParametriRicerca = new Alma.ControlStyles.ControlStylesPanelControl(this.components);
+            this.pnlParametriRicerca = new TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();
@@ -364,7 +365,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
         private DevExpress.XtraEditors.PanelControl pnlMain;
         private CtrlHeader ctrlHeader;
-        private Alma.ControlStyles.ControlStylesPanelControl pnlElenco;
+        private TitledPanel pnlElenco;
         private DevExpress.XtraEditors.SimpleButton btnSeleziona;
         private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
         private DevExpress.XtraEditors.SpinEdit seNumeroMinimoUscite;
@@ -378,6 +379,6 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.ImageComboBoxEdit cmbMarca;
         private DevExpress.XtraEditors.LabelControl labelControl5;
-        private Alma.ControlStyles.ControlStylesPanelControl pnlParametriRicerca;
+        private TitledPanel pnlParametriRicerca;
     }
 }

@@ -15,7 +15,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     using Applicazione.Archivi.UserControls.GridExt;
     using Applicazione.Biz;
     using Applicazione.Common;
-    using Applicazione.Common.ImpiantoWizard;
+    using static Applicazione.Common.ImpiantoWizard;
     using Applicazione.Global;
     using Applicazione.Language.Archivi.UserControls.CtrlCerca;
     using DevExpress.Utils;
@@ -25,6 +25,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     using System.Linq;
     using DataStoreManager = Applicazione.Biz.DataStoreManager;
     using CtrlHeader = App.Config.TitledPanelControl;
+    using App.Styles;
 
     /// <summary>
     /// The filtro, documento and dataElementSelezionato fields used here come from CtrlBaseCerca.
@@ -33,7 +34,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     {
         private System.ComponentModel.IContainer components;
         private PanelControl pnlMain;
-        private Alma.ControlStyles.CtrlPanelTitled pnlElenco;
+        private TitledPanel pnlElenco;
         private CtrlHeader ctrlHeader;
         private SimpleButton btnSeleziona;
         private SimpleButton btnVisualizzaDettagli;
@@ -44,7 +45,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         private LabelControl labelControl4;
         private ImageComboBoxEdit cmbMarca;
         private LabelControl labelControl3;
-        private Alma.ControlStyles.CtrlPanelTitled pnlParametriRicerca;
+        private TitledPanel pnlParametriRicerca;
 
         /// <summary>
         /// The archive/brand and search-parameter panels are shown, and the archive combo filled,
@@ -301,7 +302,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         {
             this.components = new System.ComponentModel.Container();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlElenco = new Alma.ControlStyles.CtrlPanelTitled(this.components);
+            this.pnlElenco = new TitledPanel(this.components);
             this.gridRicevitoriOttici = new Applicazione.Archivi.UserControls.GridExt.GridRicevitoriOttici();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
@@ -312,7 +313,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlParametriRicerca = new Alma.ControlStyles.CtrlPanelTitled(this.components);
+            this.pnlParametriRicerca = new TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();

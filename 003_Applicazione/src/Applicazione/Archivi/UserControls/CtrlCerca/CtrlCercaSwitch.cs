@@ -22,6 +22,7 @@ using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
 using CtrlHeader = App.Config.TitledPanelControl;
+using App.Styles;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
@@ -334,7 +335,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl pnlMain;
         private CtrlHeader ctrlHeader;
-        private Alma.TEControl.XtraPanelText pnlElenco;
+        private TitledPanel pnlElenco;
         private DevExpress.XtraEditors.SimpleButton btnSeleziona;
         private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
         private GridExt.GridSwitches gridSwitches;
@@ -348,7 +349,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.ImageComboBoxEdit cmbMarca;
         private DevExpress.XtraEditors.LabelControl labelControl5;
-        private Alma.TEControl.XtraPanelText pnlParametriRicerca;
+        private TitledPanel pnlParametriRicerca;
 
         /// <summary>
         /// Required method for Designer support - do not modify
@@ -358,7 +359,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         {
             this.components = new System.ComponentModel.Container();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlElenco = new Alma.TEControl.XtraPanelText(this.components);
+            this.pnlElenco = new TitledPanel(this.components);
             this.gridSwitches = new GridExt.GridSwitches();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
@@ -373,7 +374,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlParametriRicerca = new Alma.TEControl.XtraPanelText(this.components);
+            this.pnlParametriRicerca = new TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();

@@ -15,8 +15,6 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
   using System.Windows.Forms;
   using System.ComponentModel;
   using DevExpress.XtraEditors;
-  using ControlStyles;
-  using Application;
 	using Applicazione.Archivi.Common;
 	using CtrlHeader = App.Config.TitledPanelControl;
 

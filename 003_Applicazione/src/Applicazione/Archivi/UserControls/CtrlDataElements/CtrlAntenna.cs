@@ -16,7 +16,6 @@ using System.Windows.Forms;
 using Applicazione.Archivi.Common;
 using Applicazione.Resources;
 
-using Alma.UIAppControls;
 
 using DevExpress.XtraEditors;
 using Applicazione.Common;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Solrozo.ControlStyles;
 using ADF.BusinessLogic.PowerEditor;
 using ADF.BusinessLogic.Dati;
 using DevExpress.XtraGrid;

@@ -13,7 +13,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Alma.ControlStyles.UserControls;
 using Applicazione.Resources;
 using Applicazione.Common;
 using Applicazione.Archivi.Common;

@@ -8,13 +8,12 @@
  */
 #region Using directives
 
-using Alma.ControlStyles;
-using Alma.ControlStyles.ExtendedControls;
 using DevExpress.XtraEditors;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using CtrlHeader = App.Config.TitledPanelControl;
+using App.Styles;
 
 #endregion Using directives
 
@@ -317,7 +316,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             this.components = new System.ComponentModel.Container();
             this.ctrlHeader = new CtrlHeader();
-            this.pnlGenerale = new Alma.ControlStyles.ExtendedControls.PanelControlEx(this.components);
+            this.pnlGenerale = new TitledPanel(this.components);
             this.seNumeroCavi = new DevExpress.XtraEditors.SpinEdit();
             this.lblNumeroCavi = new DevExpress.XtraEditors.LabelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();

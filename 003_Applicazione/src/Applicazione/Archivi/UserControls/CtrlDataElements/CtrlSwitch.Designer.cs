@@ -1,3 +1,5 @@
+using CtrlHeader = App.Config.TitledPanelControl;
+using App.Styles;
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
     partial class CtrlSwitch
@@ -14,7 +16,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.ctrlHeader = new Alma.ControlStyles.CtrlBaseHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.ctrlDataElement = new Applicazione.Archivi.UserControls.CtrlDataElements.CtrlDataElement();
             this.lblAttenuazionePassaggioTV = new DevExpress.XtraEditors.LabelControl();
             this.seAttenuazionePassaggioTV = new DevExpress.XtraEditors.SpinEdit();
@@ -61,11 +63,11 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.seLivelloMaxIngressoTV = new DevExpress.XtraEditors.SpinEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlDatiSAT = new Alma.ControlStyles.Components.PannelloControlloLineeGuida(this.components);
+            this.pnlDatiSAT = new TitledPanel(this.components);
             this.pnlLivelloIngressoMinSAT = new DevExpress.XtraEditors.PanelControl();
-            this.pnlDatiDTT = new Alma.ControlStyles.Components.PannelloControlloLineeGuida(this.components);
+            this.pnlDatiDTT = new TitledPanel(this.components);
             this.pnlAttenuazionePassaggioTV = new DevExpress.XtraEditors.PanelControl();
-            this.pnlDatiTecnici = new Alma.ControlStyles.Components.PannelloControlloLineeGuida(this.components);
+            this.pnlDatiTecnici = new TitledPanel(this.components);
             this.txtAlimentatore = new DevExpress.XtraEditors.TextEdit();
             this.labelControl6 = new DevExpress.XtraEditors.LabelControl();
             this.pnlTipo = new DevExpress.XtraEditors.PanelControl();

@@ -1,3 +1,4 @@
+using CtrlHeader = App.Config.TitledPanelControl;
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
     partial class CtrlElencoCentralini
@@ -35,7 +36,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
             this.gridCentralini = new Applicazione.Archivi.UserControls.GridExt.GridCentralini();
             this.ctrlToolbarElenco = new Applicazione.Archivi.UserControls.CtrlElenco.CtrlToolbarElenco();
-            this.ctrlHeader = new Alma.ControlStyles.Forms.CtrlPageHeader();
+            this.ctrlHeader = new CtrlHeader();
             ((System.ComponentModel.ISupportInitialize)(this.styleController1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textStyleController)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.buttonsStyleController)).BeginInit();
@@ -162,7 +163,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private DevExpress.XtraEditors.XtraScrollableControl scrollableControl;
         private DevExpress.XtraEditors.PanelControl pnlCenter;
-        private Alma.ControlStyles.Forms.CtrlPageHeader ctrlHeader;
+        private CtrlHeader ctrlHeader;
         private CtrlToolbarElenco ctrlToolbarElenco;
         private GridExt.GridCentralini gridCentralini;
 

@@ -16,7 +16,6 @@ using Applicazione.Resources;
 using Applicazione.Global.ComponentsHelper;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Biz;
-using Alma.Archivi;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
 using Applicazione.Archivi.UserControls.GridExt;

@@ -7,7 +7,6 @@
  * Copying does not update this grid; it raises CopiaInArchivioUtenteEvent with the copy for the
  * hosting code to handle.
  */
-using Alma.Subject.Classes;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UserControls.GridExt;

@@ -20,20 +20,12 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 
 
-using Solrozo.C2i.EaseControl;
 using Applicazione.Global;
 using Applicazione.Biz;
 using Applicazione;
-using Galileo.Component;
-using Galileo.Schema;
-using Galileo.Datagate;
-using Galileo.Language;
 using Applicazione.Language;
-using Galileo.Component.TreeList;
 
-using Valrarix.Galileo.ComponentRes;
 using TreeList = Galileo.Component.TreeList.TreeList;
-using iTalk;
 
 
 namespace Applicazione.Archivi.UserControls.GridExt

@@ -8,20 +8,12 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors;
-using IB.Alma.TargheStyle;
-using IB.Alma.Training;
-using IB.Applicazione;
-using IB.Applicazione.Language;
-using PR.TabellaCosti;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
-using Alma.Custom.Training;
-using Alma.Custom.IBridge;
-using IB.Applicazione.Ext;
 using ADF;
 
 namespace Applicazione.Archivi.UserControls.GridExt
