@@ -27,7 +27,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         /// Raised by every field handler with a true flag, after the element has already been
         /// updated.
         /// </summary>
-        public event EventHandler<Archivi.EventArgs.ModifiedDataEventArgs> ModifiedData;
+        public event EventHandler<ModifiedDataEventArgs> ModifiedData;
 
         private Documento documento;
         private Common.DataElement dataElement;
@@ -54,7 +54,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         /// Raises ModifiedData with this control as sender, and does nothing when no handler is
         /// attached.
         /// </summary>
-        protected void OnModifiedData(Archivi.EventArgs.ModifiedDataEventArgs e)
+        protected void OnModifiedData(ModifiedDataEventArgs e)
         {
             if (this.ModifiedData != null)
             {
@@ -378,52 +378,52 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void txtCodice_EditValueChanged(object sender, System.EventArgs e)
         {
             this.dataElement.Codice = this.txtCodice.Text;
-            this.OnModifiedData(new Archivi.EventArgs.ModifiedDataEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void txtMarca_EditValueChanged(object sender, System.EventArgs e)
         {
             this.dataElement.Marca = this.txtMarca.Text;
-            this.OnModifiedData(new Archivi.EventArgs.ModifiedDataEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void txtSerie_EditValueChanged(object sender, System.EventArgs e)
         {
             this.dataElement.Serie = this.txtSerie.Text;
-            this.OnModifiedData(new Archivi.EventArgs.ModifiedDataEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void txtDescrizione_EditValueChanged(object sender, System.EventArgs e)
         {
             this.dataElement.Descrizione = this.txtDescrizione.Text;
-            this.OnModifiedData(new Archivi.EventArgs.ModifiedDataEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void txtDescrizioneEstesa_EditValueChanged(object sender, System.EventArgs e)
         {
             this.dataElement.DescrizioneEstesa = this.txtDescrizioneEstesa.Text;
-            this.OnModifiedData(new Archivi.EventArgs.ModifiedDataEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void txtCodiceTariffa_EditValueChanged(object sender, System.EventArgs e)
         {
             this.dataElement.CodiceTariffa = this.txtCodiceTariffa.Text;
-            this.OnModifiedData(new Archivi.EventArgs.ModifiedDataEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void sePrezzo_EditValueChanged(object sender, System.EventArgs e)
         {
             this.dataElement.Prezzo = (double)this.sePrezzo.Value;
-            this.OnModifiedData(new Archivi.EventArgs.ModifiedDataEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void seLunghezza_EditValueChanged(object sender, System.EventArgs e)
         {
             this.dataElement.Lunghezza = (double)this.seLunghezza.Value;
-            this.OnModifiedData(new Archivi.EventArgs.ModifiedDataEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void seLarghezza_EditValueChanged(object sender, System.EventArgs e)
         {
             this.dataElement.Larghezza = (double)this.seLarghezza.Value;
-            this.OnModifiedData(new Archivi.EventArgs.ModifiedDataEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void seAltezza_EditValueChanged(object sender, System.EventArgs e)
         {
             this.dataElement.Altezza = (double)this.seAltezza.Value;
-            this.OnModifiedData(new Archivi.EventArgs.ModifiedDataEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>

@@ -19,19 +19,19 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 			// The spin editor's Value is converted to double before it is stored, and only the
 			// clone is written.
 			amplificatoreSATClone.GuadagnoMinIO1 = (double)seMin950.Value;
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		private void seMin2350_EditValueChanged(object sender, System.EventArgs e)
 		{
 			amplificatoreSATClone.GuadagnoMinIO2 = (double)seMin2350.Value;
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		private void seMin290_EditValueChanged(object sender, System.EventArgs e)
 		{
 			amplificatoreSATClone.GuadagnoMinIO1 = (double)seMin290.Value;
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		private void cmbTipologia_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -41,26 +41,26 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 			// nothing is selected, gives a value outside the named members.
 			amplificatoreSATClone.Tipologia = (DeAmplificatoreSAT.TipologieAmplificatore)cmbTipologia.SelectedIndex;
 			RefreshGuadagni();
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
-		private void ctrlDataElementComune_ModifiedData(object sender, CommandEventArgs e)
+		private void ctrlDataElementComune_ModifiedData(object sender, ModifiedDataEventArgs e)
 		{
 			// The sub-control's change is reported as this control's own, so the host has a single
 			// event to listen to.
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		private void seMinTV_EditValueChanged(object sender, System.EventArgs e)
 		{
 			amplificatoreSATClone.GuadagnoMinIOTV = (double)seMinTV.Value;
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		private void seMaxTV_EditValueChanged(object sender, System.EventArgs e)
 		{
 			amplificatoreSATClone.GuadagnoMaxIOTV = (double)seMaxTV.Value;
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		private void cmbIngressoTVPresente_EditValueChanged(object sender, System.EventArgs e)
@@ -97,39 +97,39 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 
 			// This is raised in both branches, because IngressoTVPresente itself changed even when
 			// the TV editors are only re-enabled.
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		private void seUscitaMax_EditValueChanged(object sender, System.EventArgs e)
 		{
 			amplificatoreSATClone.UscitaMax = (double)seUscitaMax.Value;
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		private void seConsumo_EditValueChanged(object sender, System.EventArgs e)
 		{
 			amplificatoreSATClone.Consumo = (double)seConsumo.Value;
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		private void cmbTipoAmplificatore_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// As with Tipologia, the index maps by position onto TipiAmplificatore.
 			amplificatoreSATClone.TipoAmplificatore = (DeAmplificatoreSAT.TipiAmplificatore)cmbTipoAmplificatore.SelectedIndex;
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		private void seIngressoMax_EditValueChanged(object sender, System.EventArgs e)
 		{
 			amplificatoreSATClone.IngressoMax = (double)seIngressoMax.Value;
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		private void txtAlimentatore_EditValueChanged(object sender, System.EventArgs e)
 		{
 			// The text is stored exactly as typed, an empty string included.
 			amplificatoreSATClone.Alimentatore = txtAlimentatore.Text;
-			OnModifiedData(new CommandEventArgs(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		//----------------------------------------------------------------------------
 		protected override void Dispose(bool disposing)

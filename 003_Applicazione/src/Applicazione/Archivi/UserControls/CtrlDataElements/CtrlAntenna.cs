@@ -229,26 +229,26 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     /// The flag carried by e is ignored; any change in the common fields marks the whole item as
     /// modified.
     /// </summary>
-    private void ctrlDataElementComune_ModifiedData(object sender, EventArgsEx<bool> e)
-    { OnModifiedData(new EventArgsEx<bool>(true)); }
+    private void ctrlDataElementComune_ModifiedData(object sender, ModifiedDataEventArgs e)
+    { OnModifiedData(new ModifiedDataEventArgs(true)); }
 
     private void txtColore_EditValueChanged(object sender, EventArgs e)
     {
       // Colour and the opening angles are kept as free text, with no numeric parsing.
       antennaClone.Colore = txtColore.Text;
-      OnModifiedData(new EventArgsEx<bool>(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void txtAngoloAperturaVHF_EditValueChanged(object sender, EventArgs e)
     {
       antennaClone.AngoloAperturaVHF = txtAngoloAperturaVHF.Text;
-      OnModifiedData(new EventArgsEx<bool>(true));      
+      OnModifiedData(new ModifiedDataEventArgs(true));      
     }
 
     private void txtAngoloAperturaUHF_EditValueChanged(object sender, EventArgs e)
     {
       antennaClone.AngoloAperturaUHF = txtAngoloAperturaUHF.Text;
-      OnModifiedData(new EventArgsEx<bool>(true));      
+      OnModifiedData(new ModifiedDataEventArgs(true));      
     }
 
     private void seGuadagnoVHF_EditValueChanged(object sender, EventArgs e)
@@ -256,31 +256,31 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
       // The spin editor's decimal Value is cast to double for the clone; the other spin handlers
       // do the same.
       antennaClone.GuadagnoVHF = (double)seGuadagnoVHF.Value;
-      OnModifiedData(new EventArgsEx<bool>(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void seGuadagnoUHF_EditValueChanged(object sender, EventArgs e)
     {
       antennaClone.GuadagnoUHF = (double)seGuadagnoUHF.Value;
-      OnModifiedData(new EventArgsEx<bool>(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void seRapportoAIVHF_EditValueChanged(object sender, EventArgs e)
     {
       antennaClone.RapportoAIVHF = (double)seRapportoAIVHF.Value;
-      OnModifiedData(new EventArgsEx<bool>(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void seRapportoAIUHF_EditValueChanged(object sender, EventArgs e)
     {
       antennaClone.RapportoAIUHF = (double)seRapportoAIUHF.Value;
-      OnModifiedData(new EventArgsEx<bool>(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void seCaricoVento_EditValueChanged(object sender, EventArgs e)
     {
       antennaClone.CaricoVento = (double)seCaricoVento.Value;
-      OnModifiedData(new EventArgsEx<bool>(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     private void cmbBande_SelectedIndexChanged(object sender, EventArgs e)
@@ -323,7 +323,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 
       // Raised once for the whole band change; the reload adds no events because its handlers are
       // detached.
-      OnModifiedData(new EventArgsEx<bool>(true));
+      OnModifiedData(new ModifiedDataEventArgs(true));
     }
 
     #endregion
@@ -512,7 +512,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
       // ctrlDataElement
       // 
       this.ctrlDataElement.Appearance.BackColor = System.Drawing.Color.White;
-      this.ctrlDataElement.ModifiedData += new System.EventHandler<EventArgsEx<bool>>(this.ctrlDataElementComune_ModifiedData);
+      this.ctrlDataElement.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
       // 
       // CtrlAntenna
       // 

@@ -297,9 +297,9 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         /// <summary>
         /// Relays the child control's change notification as a change of this whole control.
         /// </summary>
-        private void ctrlDataElementComune_ModifiedData(object sender, CBModifiedDataEventArgs e)
+        private void ctrlDataElementComune_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazione200_EditValueChanged(object sender, EventArgs e)
@@ -307,43 +307,43 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // SpinEdit.Value is decimal, so it is converted to the double the attenuation property
             // holds.
             cavoClone.Attenuazione.ValoreA200 = (double)seAttenuazione175.Value;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazione470_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.Attenuazione.ValoreA470 = (double)seAttenuazione470.Value;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazione862_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.Attenuazione.ValoreA862 = (double)seAttenuazione800.Value;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazione950_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.Attenuazione.ValoreA950 = (double)seAttenuazione950.Value;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazione1350_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.Attenuazione.ValoreA1350 = (double)seAttenuazione1350.Value;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazione1750_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.Attenuazione.ValoreA1750 = (double)seAttenuazione1750.Value;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazione2150_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.Attenuazione.ValoreA2150 = (double)seAttenuazione2150.Value;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbLunghezzaFissa_SelectedIndexChanged(object sender, EventArgs e)
@@ -351,20 +351,20 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // Hiding the length editor for free length leaves LunghezzaCavo unchanged in the
             // clone; it is not reset.
             cavoClone.LunghezzaFissa = cmbLunghezzaFissa.SelectedIndex == 0;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
             MakeLunghezzaVisible(cavoClone.LunghezzaFissa);
         }
 
         private void seLunghezza_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.LunghezzaCavo = (double)seLunghezza.Value;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seDiametro_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.Diametro = (double)seDiametro.Value;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbTipoColore_SelectedIndexChanged(object sender, EventArgs e)
@@ -373,7 +373,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // TipiColore. Panels are switched before the change is signalled.
             cavoClone.TipoColore = (DeCavo.TipiColore)cmbTipoColore.SelectedIndex;
             RefreshByTipologia();
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbColore_SelectedIndexChanged(object sender, EventArgs e)
@@ -381,7 +381,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // Casts the index to EnumColoriCavo, which relies on the same ordering rule as the
             // type combo.
             cavoClone.Colore = (DeCavo.EnumColoriCavo)cmbColore.SelectedIndex;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -419,31 +419,31 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             // The text is stored as typed, including an empty string when the box is cleared.
             cavoClone.ConnettoriF.AVite = txtConnettoriAVite.Text;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtConnettoriAViteProfessionali_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.ConnettoriF.AViteProfessionale = txtConnettoriAViteProfessionali.Text;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtConnettoriACrimpare_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.ConnettoriF.ACrimpare = txtConnettoriACrimpare.Text;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtConnettoriACrimpareProfessionale_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.ConnettoriF.ACrimpareProfessionale = txtConnettoriACrimpareProfessionale.Text;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtConnettoriACompressione_EditValueChanged(object sender, EventArgs e)
         {
             cavoClone.ConnettoriF.ACompressione = txtConnettoriACompressione.Text;
-            OnModifiedData(new CBModifiedDataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>

@@ -689,7 +689,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             this.ctrlDataElement.PannelloTariffaPrezzoVisibile = false;
             this.ctrlDataElement.Size = new System.Drawing.Size(598, 248);
             this.ctrlDataElement.TabIndex = 1;
-            this.ctrlDataElement.ModifiedData += new System.EventHandler<Applicazione.Archivi.UserControls.CtrlDataElements.ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
+            this.ctrlDataElement.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
             // 
             // CtrlFibraOttica
             // 

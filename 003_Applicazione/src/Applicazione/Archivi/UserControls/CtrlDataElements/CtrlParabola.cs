@@ -160,45 +160,45 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // and 1000, shown with one decimal.
             parabolaClone.Guadagno = (double)seGuadagno.Value;            
             // Passes false for DeveRicaricareTutto, since only this field changed.
-            OnModifiedData(new Applicazione.Archivi.UserControls.CtrlDataElements.ModifiedDataEventArgs(false));
+            OnModifiedData(new ModifiedDataEventArgs(false));
         }
 
         private void txtColore_EditValueChanged(object sender, EventArgs e)
         {
             // Text editors store their Text directly, so a cleared box stores an empty string.
             parabolaClone.Colore = txtColore.Text;
-            OnModifiedData(new Applicazione.Archivi.UserControls.CtrlDataElements.ModifiedDataEventArgs(false));
+            OnModifiedData(new ModifiedDataEventArgs(false));
         }
 
         private void txtDiametro_EditValueChanged(object sender, EventArgs e)
         {
             parabolaClone.Diametro = txtDiametro.Text;
-            OnModifiedData(new Applicazione.Archivi.UserControls.CtrlDataElements.ModifiedDataEventArgs(false));
+            OnModifiedData(new ModifiedDataEventArgs(false));
         }
 
         private void txtPhiFissaggioPalo_EditValueChanged(object sender, EventArgs e)
         {
             parabolaClone.PhiPaloFissaggio = txtPhiFissaggioPalo.Text;
-            OnModifiedData(new Applicazione.Archivi.UserControls.CtrlDataElements.ModifiedDataEventArgs(false));
+            OnModifiedData(new ModifiedDataEventArgs(false));
         }
 
         private void seCaricoVento_EditValueChanged(object sender, EventArgs e)
         {            
             parabolaClone.CaricoVento = (double)seCaricoVento.Value;            
-            OnModifiedData(new Applicazione.Archivi.UserControls.CtrlDataElements.ModifiedDataEventArgs(false));
+            OnModifiedData(new ModifiedDataEventArgs(false));
         }
 
         private void seDiametroNominale_EditValueChanged(object sender, EventArgs e)
         {
             // The designer caps this value at 100000 and shows it with two decimals.
             parabolaClone.DiametroNominale = (double)seDiametroNominale.Value;
-            OnModifiedData(new Applicazione.Archivi.UserControls.CtrlDataElements.ModifiedDataEventArgs(false));
+            OnModifiedData(new ModifiedDataEventArgs(false));
         }
 
         private void TxtFlangia_EditValueChanged(object sender, EventArgs e)
         {
             parabolaClone.Flangia = txtFlangia.Text;
-            OnModifiedData(new Applicazione.Archivi.UserControls.CtrlDataElements.ModifiedDataEventArgs(false));
+            OnModifiedData(new ModifiedDataEventArgs(false));
         }
 		
 		#endregion            	    

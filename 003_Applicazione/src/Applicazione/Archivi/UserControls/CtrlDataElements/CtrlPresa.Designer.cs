@@ -350,7 +350,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
             this.ctrlDataElement.PannelloTariffaPrezzoVisibile = true;
             this.ctrlDataElement.Size = new System.Drawing.Size(500, 201);
             this.ctrlDataElement.TabIndex = 18;
-            this.ctrlDataElement.ModifiedData += new System.EventHandler<Applicazione.Global.EventArgs.BoolEventArgs>(this.ctrlDataElementComune_ModifiedData);
+            this.ctrlDataElement.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
             // 
             // ctrlHeader
             // 

@@ -170,10 +170,10 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
         #region  GESTIONE EVENTI
         #region controlli documento
 
-        private void ctrlDataElementComune_ModifiedData(object sender, Applicazione.Global.EventArgs.BoolEventArgs e) {
+        private void ctrlDataElementComune_ModifiedData(object sender, ModifiedDataEventArgs e) {
             // Changes reported by the shared panel are forwarded with false, while this control's
             // own editors raise true.
-            OnModifiedData(new Applicazione.Global.EventArgs.BoolEventArgs(false));
+            OnModifiedData(new ModifiedDataEventArgs(false));
         }
 
         #endregion
@@ -195,7 +195,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 
             this.SetDisabledEditors();
 
-            OnModifiedData(new Applicazione.Global.EventArgs.BoolEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbTipo_SelectedIndexChanged(object sender, EventArgs e) {
@@ -212,36 +212,36 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
             LoadDataAttenuazioni();
 
             this.SetDisabledEditors();
-            OnModifiedData(new Applicazione.Global.EventArgs.BoolEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbConnettore_SelectedIndexChanged(object sender, EventArgs e) {
             // Changing the connector affects neither the attenuations nor which fields are
             // enabled.
             presaClone.Connettore = (DePresa.Connettori) cmbConnettore.SelectedIndex;
-            OnModifiedData(new Applicazione.Global.EventArgs.BoolEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazioneUscitaSAT_EditValueChanged(object sender, EventArgs e) {
             // SpinEdit.Value is a decimal and is converted to double for the model. The f1 mask
             // shows one decimal place.
             presaClone.AttenuazioneSATOut = (double) (decimal) seAttenuazioneUscitaSAT.Value;
-            OnModifiedData(new Applicazione.Global.EventArgs.BoolEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazionePassaggioSAT_EditValueChanged(object sender, EventArgs e) {
             presaClone.AttenuazioneSATPass = (double) (decimal) seAttenuazionePassaggioSAT.Value;
-            OnModifiedData(new Applicazione.Global.EventArgs.BoolEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazioneUscitaTV_EditValueChanged(object sender, EventArgs e) {
             presaClone.AttenuazioneTVOut = (double) (decimal) seAttenuazioneUscitaTV.Value;
-            OnModifiedData(new Applicazione.Global.EventArgs.BoolEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazionePassaggioTV_EditValueChanged(object sender, EventArgs e) {
             presaClone.AttenuazioneTVPass = (double) (decimal) seAttenuazionePassaggioTV.Value;
-            OnModifiedData(new Applicazione.Global.EventArgs.BoolEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
         #endregion
         #endregion

@@ -90,7 +90,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // The cast to int drops any fractional part of the spin editor's decimal value.
             ricevitoreOtticoClone.NumeroUscite = (int)seNumeroUscite.Value;
 
-            OnModifiedData(new DataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         public override void Commit()
@@ -172,21 +172,21 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             this.ricevitoreOtticoClone.ConnettoreIdx = this.cmbConnettore.SelectedIndex;
 
-            OnModifiedData(new DataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
-        private void ctrlDataElementComune_ModifiedData(object sender, DataEventArgs e)
+        private void ctrlDataElementComune_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             // Changes from the shared panel are passed on as this control's own modified
             // notification.
-            OnModifiedData(new DataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void sePotenzaUscitaDTT_EditValueChanged(object sender, EventArgs e)
         {
             // The cast to int truncates the value, so 12.7 is stored as 12.
             this.ricevitoreOtticoClone.PotenzaUscitaDTT = (int)sePotenzaUscitaDTT.Value;
-            OnModifiedData(new DataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void sePotenzaUscitaSAT_EditValueChanged(object sender, EventArgs e)
@@ -194,19 +194,19 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // The spin editor's decimal Value is converted to double to match the other power
             // fields.
             this.ricevitoreOtticoClone.PotenzaUscitaSAT = (double)sePotenzaUscitaSAT.Value;
-            OnModifiedData(new DataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void sePotenzaMinimaIngressoOttico_EditValueChanged(object sender, EventArgs e)
         {
             this.ricevitoreOtticoClone.PotenzaMinimaIngressoOttico = (double)sePotenzaMinimaIngressoOttico.Value;
-            OnModifiedData(new DataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void sePotenzaMassimaIngressoOttico_EditValueChanged(object sender, EventArgs e)
         {
             this.ricevitoreOtticoClone.PotenzaMassimaIngressoOttico = (double)sePotenzaMassimaIngressoOttico.Value;
-            OnModifiedData(new DataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbTipo_SelectedIndexChanged(object sender, EventArgs e)
@@ -227,7 +227,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // Visibility is refreshed after the type and SAT power are updated, because it reads
             // IsSAT and IsHV from the clone.
             this.AggiornaVisibilitaPannelli();
-            OnModifiedData(new DataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtAlimentatore_EditValueChanged(object sender, EventArgs e)
@@ -235,7 +235,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // The text is stored as typed, empty text included, and each change raises a modified
             // notification.
             this.ricevitoreOtticoClone.Alimentatore = this.txtAlimentatore.Text;
-            OnModifiedData(new DataEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
     }
 }

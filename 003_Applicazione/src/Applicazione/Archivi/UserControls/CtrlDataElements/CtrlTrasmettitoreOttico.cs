@@ -175,7 +175,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             // Stores the raw combo index; with no selection that is -1.
             trasmettitoreOtticoClone.ConnettoreIdx = cmbConnettore.SelectedIndex;
-            OnModifiedData(new MadeModificationsEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -187,17 +187,17 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // the index is cast directly; C# does not check the cast, so -1 becomes an undefined
             // enum value.
             trasmettitoreOtticoClone.Tipo = (DeTrasmettitoreOttico.TipiTrasmettitore)cmbTipo.SelectedIndex;
-            OnModifiedData(new MadeModificationsEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
         /// Gestisce l'evento che notifica le modifiche apportate nel controllo CtrlDataElement
         /// </summary>
-        void ctrlDataElementComune_ModifiedData(object sender, MadeModificationsEventArgs e)
+        void ctrlDataElementComune_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             // Any change in the common-data editor is reported as a change of this control, always
             // with the flag set to true.
-            OnModifiedData(new MadeModificationsEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -207,7 +207,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             // Casting the decimal spin value to int truncates toward zero, so 3.9 is stored as 3.
             trasmettitoreOtticoClone.NumeroUsciteOttiche = (int)seNumeroUsciteOttiche.Value;
-            OnModifiedData(new MadeModificationsEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             // Spin values are decimal and are converted to double for the record.
             trasmettitoreOtticoClone.PotenzaOttica = (double)sePotenzaOttica.Value;
-            OnModifiedData(new MadeModificationsEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void seConsumo_EditValueChanged(object sender, EventArgs e)
         {
             trasmettitoreOtticoClone.Consumo = (double)seConsumo.Value;
-            OnModifiedData(new MadeModificationsEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -236,7 +236,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             // Same truncation as the outputs count: 2.5 nodes are stored as 2.
             trasmettitoreOtticoClone.NumeroNodiOtticiSupportati = (int)seNumeroNodiSupportati.Value;
-            OnModifiedData(new MadeModificationsEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -245,7 +245,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void sePotenzaMassimaIngresso_EditValueChanged(object sender, EventArgs e)
         {
             trasmettitoreOtticoClone.PotenzaMassimaIngresso = (double)sePotenzaMassimaIngresso.Value;
-            OnModifiedData(new MadeModificationsEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void sePotenzaMinimaIngresso_EditValueChanged(object sender, EventArgs e)
         {
             trasmettitoreOtticoClone.PotenzaMinimaIngresso = (double)sePotenzaMinimaIngresso.Value;
-            OnModifiedData(new MadeModificationsEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -300,7 +300,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             // Stores the raw text, which may be empty.
             trasmettitoreOtticoClone.Alimentatore = txtAlimentatore.Text;
-            OnModifiedData(new MadeModificationsEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -520,7 +520,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // ctrlDataElement
             // 
             ctrlDataElement.Appearance.BackColor = System.Drawing.Color.White;
-            ctrlDataElement.ModifiedData += new EventHandler<MadeModificationsEventArgs>(ctrlDataElementComune_ModifiedData);
+            ctrlDataElement.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlDataElementComune_ModifiedData);
             // 
             // ctrlHeader
             // 

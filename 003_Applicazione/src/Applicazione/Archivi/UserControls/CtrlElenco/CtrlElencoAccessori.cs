@@ -66,8 +66,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         }
 
         //----------------------------------------------------------------------------------------------------
-        public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
-        public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // The null check avoids a NullReferenceException when nothing has subscribed.
             if (CopiaInArchivioUtenteEvent != null)
@@ -162,7 +162,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // The copy goes to the user archive rather than the document, so the grid stays
             // unchanged. The result is passed to subscribers through the event.
             var ambiente = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(ambiente));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(ambiente));
         }
 
         //----------------------------------------------------------------------------------------------------

@@ -26,8 +26,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// Raised with the element returned by the copy, so subscribers receive the copy rather
         /// than the focused row.
         /// </summary>
-        public event EventHandler<DataElementEventArgs> CopiaInArchivioUtenteEvent;
-        public void OnCopiaInArchivioUtenteEvent(DataElementEventArgs e)
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             CopiaInArchivioUtenteEvent?.Invoke(this, e);
         }
@@ -134,7 +134,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void CopiaInArchivioUtente()
         {
             DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new DataElementEventArgs(dataElement));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
         }
 
         public void FocusNodeFromDataElement(DeAmplificatoreSAT dataElement)

@@ -74,13 +74,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// <summary>
         /// Evento generato quando è richiesta la copia in archivio utente di un amplificatore
         /// </summary>
-        public event EventHandler<EventCopiaInArchivioUtenteArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Metodo richiamato al verificarsi dell'evento omonimo
         /// </summary>
         /// <param name="e">argomenti dell'evento</param>
-        public void OnCopiaInArchivioUtenteEvent(EventCopiaInArchivioUtenteArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // With no subscriber, the copy request has no effect beyond the copy already made.
             if (CopiaInArchivioUtenteEvent != null)
@@ -201,7 +201,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // avviso il documento della richiesta: quando ricarica il form considera l'eventualità del 
             // dataelement da duplicare
-            this.OnCopiaInArchivioUtenteEvent(new EventCopiaInArchivioUtenteArgs(de));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(de));
         }
 
         #region Eventi dalla griglia

@@ -67,8 +67,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         #region eventi
 
-        public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
-        public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // With no subscribers the event is null and invoking it would throw, so it is raised
             // only when someone listens.
@@ -170,7 +170,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // through the event arguments.
             DataElement newDataElement = DataElementHelper.CopiaDataElementInArchivioUtente(this.FocusedDataElement);
 
-            OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(newDataElement));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(newDataElement));
         }
 
         public void FocusNodeFromDataElement(DeAntenna dataElement)

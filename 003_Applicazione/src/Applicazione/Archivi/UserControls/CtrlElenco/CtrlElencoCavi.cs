@@ -22,11 +22,11 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
   public class CtrlElencoCavi : CtrlDocBase, IElencoDataElement
   {
     #region Events
-    public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+    public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
     /// <summary>
     /// Does nothing when no handler is subscribed.
     /// </summary>
-    public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+    public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
     {
       if (CopiaInArchivioUtenteEvent != null)
         CopiaInArchivioUtenteEvent(this, e);
@@ -135,7 +135,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private void CopiaInArchivioUtente()
     {
       DataElement duplicato = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-      OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(duplicato));
+      OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(duplicato));
     }
 
 

@@ -70,12 +70,12 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// Raised after the focused entry has been copied; the event args carry the DataElement
         /// returned by the copy.
         /// </summary>
-        public event EventHandler<EventArgsCopiaInArchivioUtente> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Does nothing when no handler is attached.
         /// </summary>
-        public void OnCopiaInArchivioUtenteEvent(EventArgsCopiaInArchivioUtente e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             if (CopiaInArchivioUtenteEvent != null)
             {
@@ -183,7 +183,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void CopiaInArchivioUtente()
         {
             DataElement deCollegamento = DataElementHelper.CopiaDataElementInArchivioUtente(this.FocusedDataElement);
-            this.OnCopiaInArchivioUtenteEvent(new EventArgsCopiaInArchivioUtente(deCollegamento));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(deCollegamento));
         }
 
         /// <summary>

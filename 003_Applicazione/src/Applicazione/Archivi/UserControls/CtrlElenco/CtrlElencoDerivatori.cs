@@ -52,8 +52,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         #region Classe che Gestisce l'evento di copia in archivio utente
 
-        public event EventHandler<ElementoSelezionatoEventArgs> CopiaInArchivioUtenteEvent;
-        public void OnCopiaInArchivioUtenteEvent(ElementoSelezionatoEventArgs e)
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // With no subscribers the copy helper has still run, but its result goes nowhere.
             if (CopiaInArchivioUtenteEvent != null)
@@ -161,7 +161,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // The copied element goes only to event subscribers; this grid's list is unchanged.
             DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            this.OnCopiaInArchivioUtenteEvent(new ElementoSelezionatoEventArgs(dataElement));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
         }
 
         /// <summary>

@@ -53,11 +53,11 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         #region EVENT
 
-        public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
     /// <summary>
     /// The null check avoids a NullReferenceException when nothing has subscribed.
     /// </summary>
-    public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+    public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
     {
       if (CopiaInArchivioUtenteEvent != null)
       {
@@ -146,7 +146,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void CopiaInArchivioUtente()
         {
             DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(dataElement as DataElement));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement as DataElement));
         }
 
         public void FocusNodeFromDataElement(DeDerivatoreOttico dataElement)

@@ -26,11 +26,11 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
     #region Events
 
-    public event EventHandler<DataEventArgs> CopiaInArchivioUtenteEvent;
+    public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
     /// <summary>
     /// Raises the event only when there is a subscriber, with this control as sender.
     /// </summary>
-    public void OnCopiaInArchivioUtenteEvent(DataEventArgs e)
+    public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
     {
       if (this.CopiaInArchivioUtenteEvent != null)
         this.CopiaInArchivioUtenteEvent(this, e);
@@ -164,7 +164,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private void CopiaInArchivioUtente()
     {
       DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(this.FocusedDataElement);
-      this.OnCopiaInArchivioUtenteEvent(new DataEventArgs(dataElement));
+      this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
     }
 
     public void FocusNodeFromDataElement(DeDivisore dataElement)

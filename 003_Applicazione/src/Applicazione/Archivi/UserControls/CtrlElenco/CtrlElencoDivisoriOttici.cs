@@ -163,13 +163,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// <summary>
         /// Evento per la copia dei dati in archivio utente.
         /// </summary>
-        public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Dispara l'evento per la copia dei dati in archivio utente.
         /// </summary>
         /// <param name="e">Argomenti evento.</param>
-        public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // With no subscribers the event is not raised, so the copied element goes nowhere.
             if (CopiaInArchivioUtenteEvent != null)
@@ -285,7 +285,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // The copied element is passed to the event handlers, which decide what happens next
             // in the user archive.
             DataElement element = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            this.OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(element));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(element));
         }
 
         /// <summary>

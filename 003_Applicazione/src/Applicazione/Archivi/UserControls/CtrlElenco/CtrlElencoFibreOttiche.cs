@@ -31,8 +31,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// Raised after the focused fibre is copied; the event arguments wrap the element returned
         /// by the copy helper.
         /// </summary>
-        public event EventHandler<EventArgsDataElement> CopiaInArchivioUtenteEvent;
-        public void OnCopiaInArchivioUtenteEvent(EventArgsDataElement e)
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             if (CopiaInArchivioUtenteEvent != null) CopiaInArchivioUtenteEvent(this, e);
         }
@@ -147,7 +147,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void CopiaInArchivioUtente()
         {
             var dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new EventArgsDataElement(dataElement));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
         }
 
         #endregion

@@ -25,7 +25,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 		/// <summary>
 		/// Raised with the copied item so the hosting control can react to it.
 		/// </summary>
-		public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+		public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 		
 		/// <summary>
 		/// List bound to the grid; only SetData assigns it.
@@ -63,7 +63,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 				this.gridLNB.SetStatoGriglia(Archivi.UserControls.GridExt.GridBase.StatiGriglia.Visualizzazione);
 		}
 
-		public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+		public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
 		{
 			if (this.CopiaInArchivioUtenteEvent != null)
 				this.CopiaInArchivioUtenteEvent(this, e);
@@ -156,7 +156,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 		{
 			DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(this.FocusedDataElement);
 			// The copied item is only forwarded through the event; the local list is not changed.
-			this.OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(dataElement));
+			this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
 		}
 
 		public void RefreshGrid()

@@ -21,7 +21,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     public partial class CtrlElencoMixDemixes : CtrlElencoBase
     {
         //Evento per la copia in archivio
-        public event EventHandler<CopiaInArchivioEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Null until SetData receives a list of this type; LoadData binds whatever it holds.
@@ -60,7 +60,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// <summary>
         /// Evento da gestire per la copia del mix/demix nell'archivio utente
         /// </summary>
-        public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // With no subscribers the event field is null, and raising it is skipped.
             if (CopiaInArchivioUtenteEvent != null)
@@ -139,7 +139,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // The copy is built from the focused row and handed to subscribers; this control's
             // list and grid stay as they are.
             DataElement dRec = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new CopiaInArchivioEventArgs(dRec));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dRec));
         }
 
         public void FocusNodeFromDataElement(DeMixDemix dataElement)

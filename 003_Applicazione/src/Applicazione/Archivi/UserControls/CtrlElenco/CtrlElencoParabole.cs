@@ -19,14 +19,14 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
     public partial class CtrlElencoParabole : ArchBaseControl, IElencoDataElement
     {
-        public event EventHandler<DataElementEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
         /// <summary>
         /// The delegate is copied to a local first, so a handler removed between the null check and
         /// the call cannot cause a null reference.
         /// </summary>
-        public void OnCopiaInArchivioUtenteEvent(DataElementEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
-            EventHandler<DataElementEventArgs> handler = CopiaInArchivioUtenteEvent;
+            EventHandler<SelectedNodeEventArgs> handler = CopiaInArchivioUtenteEvent;
             if (handler != null) handler(this, e);
         }
 
@@ -148,7 +148,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void CopiaInArchivioUtente()
         {
             DataElement copia = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new DataElementEventArgs(copia));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(copia));
         }
         public void FocusNodeFromDataElement(DeParabola dataElement)
         {

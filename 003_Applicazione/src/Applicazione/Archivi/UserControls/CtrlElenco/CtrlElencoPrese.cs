@@ -31,7 +31,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// Raised through OnCopiaInArchivioUtenteEvent with the copied element, so subscribers
         /// perform the archive update, not this control.
         /// </summary>
-        public event EventHandler<ElencoCopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;  // evento per aggiornamento archivio utente
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;  // evento per aggiornamento archivio utente
 
         /// <summary>
         /// Bound as the grid's data source; SetData replaces it only when given a
@@ -72,7 +72,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 				gridPrese.SetStatoGriglia(GridPrese.StatiGriglia.Base);
         }
 
-        public void OnCopiaInArchivioUtenteEvent(ElencoCopiaInArchivioUtenteEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
 		{
 			// With no subscribers the call does nothing.
 			if (CopiaInArchivioUtenteEvent != null)
@@ -156,7 +156,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
 			DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
             // The host is notified with whatever element the helper returned.
-            OnCopiaInArchivioUtenteEvent(new ElencoCopiaInArchivioUtenteEventArgs(dataElement));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
         }
 
         public void FocusNodeFromDataElement(DePresa dataElement)

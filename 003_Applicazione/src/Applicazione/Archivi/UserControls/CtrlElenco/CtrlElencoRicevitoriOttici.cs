@@ -23,7 +23,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     {
         #region Events
 
-        public event EventHandler<RicevitoreOtticoPopUpRiceviEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         #endregion Events
 
@@ -199,7 +199,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             DataElement de = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
             // The event is raised with whatever the helper returns, with no null check.
-            OnCopiaInArchivioUtenteEvent(new RicevitoreOtticoPopUpRiceviEventArgs(de));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(de));
         }
 
         public void FocusNodeFromDataElement(DeRicevitoreOttico dataElement)
@@ -219,7 +219,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         #region Eventi
 
-        public void OnCopiaInArchivioUtenteEvent(RicevitoreOtticoPopUpRiceviEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // Does nothing when no handler is attached.
             CopiaInArchivioUtenteEvent?.Invoke(this, e);

@@ -67,13 +67,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             base.Dispose(disposing);
         }
 
-        public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Raises the event only when a handler is attached, so raising it with no listener does
         /// nothing.
         /// </summary>
-        public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             if (this.CopiaInArchivioUtenteEvent != null)
             {
@@ -167,7 +167,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // The copy goes to the handlers of the event and is not added to this list.
             DataElement element = DataElementHelper.CopiaDataElementInArchivioUtente(this.FocusedDataElement);
-            this.OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(element));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(element));
         }
 
         private void Duplica()

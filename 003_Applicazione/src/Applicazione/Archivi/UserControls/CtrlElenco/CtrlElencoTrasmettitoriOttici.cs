@@ -22,13 +22,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     {
         #region Public Delegate/Events
 
-        public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Raises the event with this control as sender. It does nothing when no handler is
         /// subscribed.
         /// </summary>
-        public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             if (CopiaInArchivioUtenteEvent != null)
             {
@@ -160,7 +160,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // Listeners receive the copied element returned by the helper. The grid itself is not
             // reloaded.
-            this.OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(dataElement));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
         }
 
         #endregion Operazioni
