@@ -21,12 +21,11 @@ namespace Applicazione.UserControls {
     using Applicazione.Diagnostica;
     using Applicazione.Common;
     using DevExpress.XtraGrid.Columns;
-    using Applicazione.UserControls.Common;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Base;
     
     
-    public class CtrlSostegnoPerAntenne : UserControlBase {
+    public class CtrlSostegnoPerAntenne : CtrlBase {
         
         /// <summary>
         /// The object received by SetData. Only Commit writes to it, copying the clone's values in,
@@ -564,6 +563,10 @@ namespace Applicazione.UserControls {
         
         #region Component Designer generated code
         
+        private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerNonModificabile = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerPersonalizzato = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleControllerX = new DevExpress.XtraEditors.StyleController();
         /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
