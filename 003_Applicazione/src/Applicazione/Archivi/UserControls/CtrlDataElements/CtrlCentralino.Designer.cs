@@ -365,7 +365,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			this.ctrlDataElement.PannelloTariffaPrezzoVisibile = false;
 			this.ctrlDataElement.Size = new System.Drawing.Size(173, 502);
 			this.ctrlDataElement.TabIndex = 8;
-			this.ctrlDataElement.ModifiedData += new System.EventHandler<Applicazione.Archivi.UserControls.ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
+			this.ctrlDataElement.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
 			// 
 			// btnDelInput
 			// 
