@@ -21,7 +21,7 @@ using CtrlHeader = App.Config.TitledPanelControl;
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
     //----------------------------------------------------------------------------------------------------
-    public partial class CtrlElencoAccessori : ArchivioGriglia, IElencoDataElement
+    public partial class CtrlElencoAccessori : CtrlElencoBase, IElencoDataElement
     {
         /// <summary>
         /// The list bound to the grid in LoadData. Items are matched to grid rows by their index in
@@ -93,7 +93,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridAccessori.GridControl.DataSource = null;
             gridAccessori.GridControl.DataSource = accessori;
             // This must run after binding, because the button state depends on the new RowCount.
-            ctrlToolbarElenco.SetButtonsState(theData.TipoDocumento, gridAccessori.GridView.RowCount, IsReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridAccessori.GridView.RowCount, IsReadOnly);
         }
 
         //------------------------------------------------------------------------------------
@@ -102,7 +102,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridAccessori.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
             // Button state is refreshed here too, so changing read-only mode alone updates the
             // toolbar.
-            ctrlToolbarElenco.SetButtonsState(theData.TipoDocumento, gridAccessori.GridView.RowCount, IsReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridAccessori.GridView.RowCount, IsReadOnly);
         }
 
         //------------------------------------------------------------------------------------

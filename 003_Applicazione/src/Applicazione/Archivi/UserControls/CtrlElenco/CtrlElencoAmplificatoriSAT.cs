@@ -19,7 +19,7 @@ using Applicazione.Resources;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-    public partial class CtrlElencoAmplificatoriSAT : ControlStyles.BaseDocControl, IElencoDataElement
+    public partial class CtrlElencoAmplificatoriSAT : CtrlElencoBase, IElencoDataElement
     {
         #region Eventi
         /// <summary>
@@ -83,13 +83,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // The row count is read after rebinding, so the toolbar sees rows just added or
             // removed.
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridAmplificatoriSAT.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridAmplificatoriSAT.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            gridAmplificatoriSAT.GridView.OptionsBehavior.ReadOnly = ReadOnly;
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridAmplificatoriSAT.GridView.RowCount, ReadOnly);
+            gridAmplificatoriSAT.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridAmplificatoriSAT.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()

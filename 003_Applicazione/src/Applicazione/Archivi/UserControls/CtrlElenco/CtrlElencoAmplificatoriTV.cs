@@ -22,7 +22,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     /// <summary>
     /// Controllo per elenco amplificatori tv per documento.
     /// </summary>
-    public partial class CtrlElencoAmplificatoriTV : CtrlElenco, IElencoDataElement
+    public partial class CtrlElencoAmplificatoriTV : CtrlElencoBase, IElencoDataElement
     {
         // campi
         private List<DeAmplificatoreTV> amplificatori;
@@ -116,7 +116,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // The row count is read after rebinding, so the toolbar sees the new count, for
             // example 0 rows after the last one is deleted.
-            this.ctrlToolbarElenco.SetButtonsState(this.DocumentData.TipoDocumento, this.gridAmplificatoriTV.GridView.RowCount, this.IsReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridAmplificatoriTV.GridView.RowCount, this.IsReadOnly);
         }
         /// <summary>
         /// applica la modalita' readonly ai suoi controlli
@@ -128,7 +128,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.gridAmplificatoriTV.GridView.OptionsBehavior.ReadOnly = this.IsReadOnly;
 
             //richiede anche il setup della toolbar
-            this.ctrlToolbarElenco.SetButtonsState(this.DocumentData.TipoDocumento, this.gridAmplificatoriTV.GridView.RowCount, this.IsReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridAmplificatoriTV.GridView.RowCount, this.IsReadOnly);
         }
         #endregion
 

@@ -24,7 +24,7 @@ using Applicazione.Global;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-    public partial class CtrlElencoAntenne : CtrlDataElementForm, IElencoDataElement
+    public partial class CtrlElencoAntenne : CtrlElencoBase, IElencoDataElement
     {
         /// <summary>
         /// List shown by the grid; SetData assigns it only when its argument is a
@@ -98,16 +98,16 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // RowCount is read after rebinding, so the buttons reflect the current number of rows,
             // including zero.
-            ctrlToolbarElenco.SetButtonsState(base.TipoDocumento, gridAntenne.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridAntenne.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
             // Read-only mode changes the toolbar as well as the grid, so both are updated
             // together.
-            this.gridAntenne.GridView.OptionsBehavior.ReadOnly = ReadOnly;
+            this.gridAntenne.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
 
-            ctrlToolbarElenco.SetButtonsState(base.TipoDocumento, gridAntenne.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridAntenne.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()

@@ -19,7 +19,7 @@ using DevExpress.XtraEditors;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-  public class CtrlElencoCavi : CtrlDocBase, IElencoDataElement
+  public class CtrlElencoCavi : CtrlElencoBase, IElencoDataElement
   {
     #region Events
     public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
@@ -81,13 +81,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
       gridCavi.GridControl.DataSource = cavi;
 
       // Button state depends on RowCount, so it must follow the rebind.
-      ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridCavi.GridView.RowCount, this.ReadOnly);
+      ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridCavi.GridView.RowCount, IsReadOnly);
     }
 
     protected override void ApplyReadOnly()
     {
-      this.gridCavi.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
-      ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridCavi.GridView.RowCount, this.ReadOnly);
+      this.gridCavi.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+      ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridCavi.GridView.RowCount, IsReadOnly);
     }
 
     public void RefreshGrid()

@@ -29,7 +29,7 @@ using Applicazione.Resources.HELP;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-    public partial class CtrlElencoCentralini : ModuleBase, IElencoDataElement
+    public partial class CtrlElencoCentralini : CtrlElencoBase, IElencoDataElement
     {
         #region constructors
         /// <summary>
@@ -116,13 +116,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             this.gridCentralini.GridControl.DataSource = null;
             this.gridCentralini.GridControl.DataSource = this.centralini;
-            this.ctrlToolbarElenco.SetButtonsState(this.Documento.TipoDocumento, this.gridCentralini.GridView.RowCount, this.ReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridCentralini.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            this.gridCentralini.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
-            this.ctrlToolbarElenco.SetButtonsState(this.Documento.TipoDocumento, this.gridCentralini.GridView.RowCount, this.ReadOnly);
+            this.gridCentralini.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridCentralini.GridView.RowCount, IsReadOnly);
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ using Applicazione.Archivi.Common;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-    public partial class CtrlElencoDerivatori : ElencoDataElement, IElencoDataElement
+    public partial class CtrlElencoDerivatori : CtrlElencoBase, IElencoDataElement
     {
         public CtrlElencoDerivatori()
         {
@@ -86,15 +86,15 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // The toolbar is set after the bind because the button state depends on the new row
             // count.
-            this.ctrlToolbarElenco.SetButtonsState(documentoPadre.TipoDocumento, gridDerivatori.GridView.RowCount, ReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDerivatori.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
             // Keeps the grid's editing lock and the toolbar in step when the read-only state
             // changes.
-            gridDerivatori.GridView.OptionsBehavior.ReadOnly = ReadOnly;
-            this.ctrlToolbarElenco.SetButtonsState(documentoPadre.TipoDocumento, gridDerivatori.GridView.RowCount, ReadOnly);
+            gridDerivatori.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDerivatori.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()

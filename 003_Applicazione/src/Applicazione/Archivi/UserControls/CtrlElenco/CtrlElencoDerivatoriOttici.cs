@@ -86,13 +86,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridDerivatoriOttici.GridControl.DataSource = derivatoriOttici;
 
             // The row count is read after rebinding, so it reflects the current list.
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridDerivatoriOttici.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDerivatoriOttici.GridView.RowCount, IsReadOnly);
         }
         protected override void ApplyReadOnly()
         {
             // Both the grid and the toolbar follow ReadOnly together.
-            gridDerivatoriOttici.GridView.OptionsBehavior.ReadOnly = ReadOnly;
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridDerivatoriOttici.GridView.RowCount, ReadOnly);
+            gridDerivatoriOttici.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDerivatoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()

@@ -21,7 +21,7 @@ using System.Windows.Forms;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-  public partial class CtrlElencoDivisori : CtrlDataElementElenco, IElencoDataElement
+  public partial class CtrlElencoDivisori : CtrlElencoBase, IElencoDataElement
   {
 
     #region Events
@@ -96,18 +96,18 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
       this.gridDivisori.GridControl.DataSource = this.divisori;
 
       // Button state depends on the row count, so it is computed only after binding.
-      this.ctrlToolbarElenco.SetButtonsState(this.dataElement.TipoDocumento, this.gridDivisori.GridView.RowCount, this.ReadOnly);
+      this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridDivisori.GridView.RowCount, IsReadOnly);
 
     }
     #endregion
 
         protected override void ApplyReadOnly()
         {
-            this.gridDivisori.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
+            this.gridDivisori.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
 
             // Uses the same button rule as LoadData, so toggling read-only updates the toolbar
             // without rebinding.
-            this.ctrlToolbarElenco.SetButtonsState(this.dataElement.TipoDocumento, this.gridDivisori.GridView.RowCount, this.ReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridDivisori.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()

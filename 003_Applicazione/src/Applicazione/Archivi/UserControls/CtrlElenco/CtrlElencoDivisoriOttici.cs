@@ -23,7 +23,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     /// <summary>
     /// Controllo elenco divisori ottici.
     /// </summary>
-    public partial class CtrlElencoDivisoriOttici : XtraControlBase, IElencoDataElement
+    public partial class CtrlElencoDivisoriOttici : CtrlElencoBase, IElencoDataElement
     {
         #region Constructors
 
@@ -210,7 +210,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridDivisoriOttici.GridControl.DataSource = divisoriOttici;
             // Runs after binding so RowCount reflects the new list; for example, deleting the last
             // item gives 0 rows and the buttons follow that count.
-            ctrlToolbarElenco.SetButtonsState(doc.TipoDocumento, gridDivisoriOttici.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDivisoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         /// <summary>
@@ -220,8 +220,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // Grid editing and toolbar buttons are switched together, so a read-only document
             // disables both.
-            gridDivisoriOttici.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
-            ctrlToolbarElenco.SetButtonsState(doc.TipoDocumento, gridDivisoriOttici.GridView.RowCount, ReadOnly);
+            gridDivisoriOttici.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDivisoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         /// <summary>

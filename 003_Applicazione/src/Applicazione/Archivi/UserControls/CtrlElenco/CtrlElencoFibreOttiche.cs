@@ -23,7 +23,7 @@ using System;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-    public partial class CtrlElencoFibreOttiche : CElenco, IElencoDataElement
+    public partial class CtrlElencoFibreOttiche : CtrlElencoBase, IElencoDataElement
     {
         #region Eventi
 
@@ -90,13 +90,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridFibreOttiche.GridControl.DataSource = fibreOttiche;
             // Button state is recomputed from the current row count after every reload, so it
             // follows additions and deletions.
-            ctrlToolbarElenco.SetButtonsState(cceDataElementHolder.TipoDocumento, gridFibreOttiche.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridFibreOttiche.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            gridFibreOttiche.GridView.OptionsBehavior.ReadOnly = ReadOnly;
-            ctrlToolbarElenco.SetButtonsState(cceDataElementHolder.TipoDocumento, gridFibreOttiche.GridView.RowCount, ReadOnly);
+            gridFibreOttiche.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridFibreOttiche.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()

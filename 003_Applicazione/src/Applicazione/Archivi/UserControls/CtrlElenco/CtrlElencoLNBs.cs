@@ -20,7 +20,7 @@ using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-	public partial class CtrlElencoLNBs : DataElementControl, IElencoDataElement
+	public partial class CtrlElencoLNBs : CtrlElencoBase, IElencoDataElement
 	{
 		/// <summary>
 		/// Raised with the copied item so the hosting control can react to it.
@@ -95,7 +95,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
 			// Button states depend on document type, row count and read-only flag, so they are
 			// recomputed after every rebind.
-			this.ctrlToolbarElenco.SetButtonsState(this.DocumentoOrigine.TipoDocumento, gridLNB.GridView.RowCount, this.ReadOnly);
+			this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridLNB.GridView.RowCount, IsReadOnly);
 		}
 
 		/// <summary>
@@ -103,10 +103,10 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 		/// </summary>
 		protected override void ApplyReadOnly()
 		{
-			this.gridLNB.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
+			this.gridLNB.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
 			// Called again here because the read-only flag changes which toolbar buttons are
 			// enabled.
-			this.ctrlToolbarElenco.SetButtonsState(this.DocumentoOrigine.TipoDocumento, gridLNB.GridView.RowCount, this.ReadOnly);
+			this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridLNB.GridView.RowCount, IsReadOnly);
 		}
 
 		/// <summary>

@@ -87,13 +87,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridMixDemix.GridControl.DataSource = mixDemixes;
             // Called after every rebind because the row count passed to the toolbar can change
             // with each action.
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridMixDemix.GridView.RowCount, Readonly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridMixDemix.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            gridMixDemix.GridView.OptionsBehavior.ReadOnly = Readonly;
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridMixDemix.GridView.RowCount, Readonly);
+            gridMixDemix.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridMixDemix.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()

@@ -17,7 +17,7 @@ using DevExpress.XtraEditors;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-    public partial class CtrlElencoParabole : ArchBaseControl, IElencoDataElement
+    public partial class CtrlElencoParabole : CtrlElencoBase, IElencoDataElement
     {
         public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
         /// <summary>
@@ -88,7 +88,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             gridParabole.GridControl.DataSource = null;
             gridParabole.GridControl.DataSource = parabole;
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridParabole.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridParabole.GridView.RowCount, IsReadOnly);
         }
 
         /// <summary>
@@ -97,8 +97,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         protected override void ApplyReadOnly()
         {
-            gridParabole.GridView.OptionsBehavior.ReadOnly = ReadOnly;
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridParabole.GridView.RowCount, ReadOnly);
+            gridParabole.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridParabole.GridView.RowCount, IsReadOnly);
         }
         #endregion
 

@@ -99,15 +99,15 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 			gridPrese.GridControl.DataSource = prese;
 
           // abilita o disabilita la toolbar
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridPrese.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridPrese.GridView.RowCount, IsReadOnly);
         }
 		protected override void ApplyReadOnly()
 		{
 			// Locks in-grid editing; the toolbar is updated separately below.
-			gridPrese.GridView.OptionsBehavior.ReadOnly = ReadOnly;
+			gridPrese.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
 
 			// abilita o disabilita la toolbar
-			ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridPrese.GridView.RowCount, ReadOnly);
+			ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridPrese.GridView.RowCount, IsReadOnly);
 		}
 		public void RefreshGrid()
 		{

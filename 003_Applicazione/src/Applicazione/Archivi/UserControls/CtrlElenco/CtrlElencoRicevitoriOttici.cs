@@ -132,7 +132,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.gridRicevitoriOttici.GridControl.DataSource = ricevitoriOttici;
             // This comes after the rebind so the toolbar sees the current row count, for example
             // zero rows after the last record is deleted.
-            ctrlToolbarElenco.SetButtonsState(Doc.TipoDocumento, gridRicevitoriOttici.GridView.RowCount, IsReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridRicevitoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
@@ -140,7 +140,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.gridRicevitoriOttici.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
             // The toolbar is refreshed here too, so the buttons stay in step with the read-only
             // flag.
-            ctrlToolbarElenco.SetButtonsState(Doc.TipoDocumento, gridRicevitoriOttici.GridView.RowCount, IsReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridRicevitoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         /// <summary>

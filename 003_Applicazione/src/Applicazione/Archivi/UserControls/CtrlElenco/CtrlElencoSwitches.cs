@@ -15,7 +15,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     using System.Windows.Forms;
     using CtrlHeader = App.Config.TitledPanelControl;
 
-    public partial class CtrlElencoSwitches : ControlElenco, IElencoDataElement
+    public partial class CtrlElencoSwitches : CtrlElencoBase, IElencoDataElement
     {
         /// <summary>
         /// List bound to the grid and searched to find the row of a new or duplicated element;
@@ -99,13 +99,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.gridSwitches.GridControl.DataSource = this.switches;
             // Button state is computed after rebinding so it uses the new row count together with
             // the document type and read-only flag.
-            this.ctrlToolbarElenco.SetButtonsState(base.Documento.TipoDocumento, this.gridSwitches.GridView.RowCount, this.ReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridSwitches.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            this.gridSwitches.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
-            this.ctrlToolbarElenco.SetButtonsState(base.Documento.TipoDocumento, this.gridSwitches.GridView.RowCount, this.ReadOnly);
+            this.gridSwitches.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridSwitches.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()

@@ -18,7 +18,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     using Applicazione.Resources;
     using CtrlHeader = App.Config.TitledPanelControl;
 
-    public partial class CtrlElencoTrasmettitoriOttici : CtrlElencoDataElement, IElencoDataElement
+    public partial class CtrlElencoTrasmettitoriOttici : CtrlElencoBase, IElencoDataElement
     {
         #region Public Delegate/Events
 
@@ -101,13 +101,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // The button state depends on the current row count and the read-only flag. That is
             // why both LoadData and ApplyReadOnly recompute it.
-            this.ctrlToolbarElenco.SetButtonsState(ElementoCollegato.TipoDocumento, this.gridTrasmettitoriOttici.GridView.RowCount, this.inSolaLettura);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridTrasmettitoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            this.gridTrasmettitoriOttici.GridView.OptionsBehavior.ReadOnly = this.inSolaLettura;
-            this.ctrlToolbarElenco.SetButtonsState(ElementoCollegato.TipoDocumento, this.gridTrasmettitoriOttici.GridView.RowCount, this.inSolaLettura);
+            this.gridTrasmettitoriOttici.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridTrasmettitoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         #region Operazioni

@@ -1,0 +1,54 @@
+/*
+ * Base of the catalogue lists (CtrlElenco*) that CtrlDati shows beside the archive tree: a CtrlBase
+ * panel, plus the style controllers that the lists' designer parts configure and hand to their
+ * controls without creating them. IElencoDataElement is what CtrlDati calls to redraw a list.
+ */
+using DevExpress.XtraEditors;
+
+namespace Applicazione.Archivi.UserControls.CtrlElenco
+{
+    public interface IElencoDataElement
+    {
+        void RefreshGrid();
+    }
+
+    public class CtrlElencoBase : CtrlBase
+    {
+        protected StyleController styleController = new StyleController();
+        protected StyleController styleController1 = new StyleController();
+        protected StyleController styleController2 = new StyleController();
+        protected StyleController styleController3 = new StyleController();
+        protected StyleController styleController4 = new StyleController();
+        protected StyleController styleControllerEdit = new StyleController();
+        protected StyleController styleControllerFont = new StyleController();
+        protected StyleController styleControllerCombo = new StyleController();
+        protected StyleController styleControllerLabel = new StyleController();
+        protected StyleController styleControllerLabelUnit = new StyleController();
+        protected StyleController styleControllerLabelTitolo = new StyleController();
+        protected StyleController styleControllerReadOnly = new StyleController();
+        protected StyleController StyleController = new StyleController();
+        protected StyleController editorsStyleController = new StyleController();
+        protected StyleController layoutStyleController = new StyleController();
+        protected StyleController buttonsStyleController = new StyleController();
+        protected StyleController comboBoxStyleController = new StyleController();
+        protected StyleController textStyleController = new StyleController();
+        protected StyleController defaultStyleController = new StyleController();
+        protected StyleController readOnlyController = new StyleController();
+        protected StyleController TextBoxWhitStyleController = new StyleController();
+        protected StyleController SpinEditWhitStyleController = new StyleController();
+        protected StyleController DesingCalcWhitStyleController = new StyleController();
+        protected StyleController DefaultTextStyles = new StyleController();
+        protected StyleController DefaultStyles = new StyleController();
+        protected StyleController DefaultLabelControlStyle = new StyleController();
+        protected StyleController ctrlObbligatorieta = new StyleController();
+        protected StyleController ctrlReadOnlyEnableDisable = new StyleController();
+        protected StyleController ctrlEvidenziazione = new StyleController();
+        protected StyleController ctrlAppearance = new StyleController();
+        protected StyleController repositoryItemMemoEdit = new StyleController();
+        protected StyleController repositoryItemTextEdit = new StyleController();
+        protected StyleController richTextEditConverter = new StyleController();
+        protected StyleController editTextRO = new StyleController();
+        protected StyleController cmbSearchType = new StyleController();
+        protected StyleController cmbBreviTutti = new StyleController();
+    }
+}
