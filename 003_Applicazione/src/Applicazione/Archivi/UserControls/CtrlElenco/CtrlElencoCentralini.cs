@@ -148,7 +148,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Aggiungi()
         {
-            DeCentralino centralino = CentralinoHelper.Aggiungi(this.Documento as Documento);
+            DeCentralino centralino = CentralinoHelper.Aggiungi(documento as Documento);
             if (centralino != null)
             {
                 this.LoadData();
@@ -161,7 +161,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Elimina()
         {
-            if (DataElementHelper.EliminaDataElement(this.Documento as Documento, this.FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
             {
                 this.LoadData();
             }
@@ -172,7 +172,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Duplica()
         {
-            DataElement dataElement = DataElementHelper.DuplicaDataElement(this.Documento as Documento, this.FocusedDataElement);
+            DataElement dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
             this.LoadData();
             this.gridCentralini.GridView.FocusedRowHandle = this.gridCentralini.GridView.GetRowHandle(this.centralini.IndexOf(dataElement as DeCentralino));
         }

@@ -130,7 +130,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private void Aggiungi()
     {
 
-      DeDivisore divisore = DivisoreHelper.Aggiungi(this.dataElement as Documento);
+      DeDivisore divisore = DivisoreHelper.Aggiungi(documento as Documento);
 
       // A null result means nothing was added, so the grid is not reloaded.
       if (divisore != null)
@@ -147,7 +147,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     {
 
       // Reloads only when the helper reports that the item was deleted.
-      if (DataElementHelper.EliminaDataElement(this.dataElement as Documento, this.FocusedDataElement))
+      if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
       {
         this.LoadData();
       }
@@ -156,7 +156,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private void Duplica()
     {
 
-      DataElement dataElementDuplicato = DataElementHelper.DuplicaDataElement(this.dataElement as Documento, this.FocusedDataElement);
+      DataElement dataElementDuplicato = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
       this.LoadData();
       this.gridDivisori.GridView.FocusedRowHandle = this.gridDivisori.GridView.GetRowHandle(divisori.IndexOf(dataElementDuplicato as DeDivisore));
     }

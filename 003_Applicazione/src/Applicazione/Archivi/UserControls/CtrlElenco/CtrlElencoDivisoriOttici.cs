@@ -240,7 +240,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Aggiungi()
         {
             // A null result means nothing was added, and the grid is left as it was.
-            DeDivisoreOttico divisore = DivisoreOtticoHelper.Aggiungi(doc as Documento);
+            DeDivisoreOttico divisore = DivisoreOtticoHelper.Aggiungi(documento as Documento);
             if (divisore != null)
             {
                 LoadData();
@@ -257,7 +257,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // The grid is reloaded only when the helper reports a deletion; otherwise rows and
             // buttons stay as they were.
-            bool elimina = DataElementHelper.EliminaDataElement(doc as Documento, FocusedDataElement);
+            bool elimina = DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement);
 
             if (elimina)
                 LoadData();
@@ -268,7 +268,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Duplica()
         {
-            DataElement dataElement = DataElementHelper.DuplicaDataElement(doc as Documento, FocusedDataElement);
+            DataElement dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
             // Unlike Aggiungi and Elimina, the grid reloads whatever the helper returned.
             LoadData();
             // The result is cast back to DeDivisoreOttico to search the list; the row is then

@@ -117,7 +117,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeFibraOttica dataElement = FibraOtticaHelper.Aggiungi(cceDataElementHolder as Documento);
+            DeFibraOttica dataElement = FibraOtticaHelper.Aggiungi(documento as Documento);
             if (dataElement != null)
             {
                 LoadData(); // ricarico i dati per aggiornare eventuali campi di riepilogo
@@ -131,7 +131,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // The grid reloads only when the helper reports that the element was removed;
             // otherwise it is left untouched.
-            if (DataElementHelper.EliminaDataElement(cceDataElementHolder as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
             {
                 LoadData(); // ricarico i dati per aggiornare eventuali campi di riepilogo
             }
@@ -139,7 +139,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
         {
-            var dataElement = DataElementHelper.DuplicaDataElement(cceDataElementHolder as Documento, FocusedDataElement);
+            var dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
             LoadData(); // ricarico i dati per aggiornare eventuali campi di riepilogo
             gridFibreOttiche.GridView.FocusedRowHandle = gridFibreOttiche.GridView.GetRowHandle(fibreOttiche.IndexOf(dataElement as DeFibraOttica));
         }

@@ -107,7 +107,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Aggiungi()
         {
             // The helper returns null when nothing was added, and then the grid is left as it was.
-            DeMixDemix dataElement = MixDemixHelper.Aggiungi(Documento as Documento);
+            DeMixDemix dataElement = MixDemixHelper.Aggiungi(documento as Documento);
 
             if (dataElement != null)
             {
@@ -121,7 +121,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is reloaded only when the helper reports that the element was removed.
-            if (DataElementHelper.EliminaDataElement(Documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
             {
                 LoadData();
             }
@@ -129,7 +129,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
         {
-            DataElement newRec = DataElementHelper.DuplicaDataElement(Documento as Documento, FocusedDataElement);
+            DataElement newRec = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
             LoadData();
             gridMixDemix.GridView.FocusedRowHandle = gridMixDemix.GridView.GetRowHandle(mixDemixes.IndexOf(newRec as DeMixDemix));
         }

@@ -122,7 +122,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         }
         private void Aggiungi()
         {
-            DePresa presa = PresaHelper.Aggiungi(Documento as Documento) as DePresa;
+            DePresa presa = PresaHelper.Aggiungi(documento as Documento) as DePresa;
 
             // A null result means nothing was added, and the grid is left untouched.
             if (presa != null)
@@ -137,7 +137,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is reloaded only when the helper reports the deletion succeeded.
-            if (DataElementHelper.EliminaDataElement(Documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
             {
                 LoadData();
             }
@@ -145,7 +145,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
 		{
-			DataElement dataElement = DataElementHelper.DuplicaDataElement(Documento as Documento, FocusedDataElement);
+			DataElement dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
 
 			// Unlike Aggiungi, this reloads without checking the result, then focuses the returned
 			// copy by its list index.
