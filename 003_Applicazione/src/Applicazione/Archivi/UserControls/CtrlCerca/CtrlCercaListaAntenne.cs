@@ -21,7 +21,7 @@ using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-	public class CtrlCercaListaAntenne : BaseTabControl, ICtrlPopup
+	public class CtrlCercaListaAntenne : ADF.UserControls.CtrlBaseCerca, ICtrlPopup
 	{
 		/// <summary>
 		/// Set by SetData; passed to GetAntenne and to AntennaHelper.Visualizza.
