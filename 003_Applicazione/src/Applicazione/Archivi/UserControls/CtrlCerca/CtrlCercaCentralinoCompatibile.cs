@@ -23,10 +23,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-    public partial class CtrlCercaCentralinoCompatibile : AbstractCtrlCerca, ICtrlFindTitle
+    public partial class CtrlCercaCentralinoCompatibile : ADF.UserControls.CtrlBaseCerca, ICtrlFindTitle
     {
         private Documento documento;
         /// <summary>

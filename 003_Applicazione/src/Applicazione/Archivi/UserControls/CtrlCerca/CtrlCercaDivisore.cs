@@ -8,7 +8,6 @@
  */
 using ADF;
 using ADF.UserControls;
-using Alma.ControlStyles.DCE.Core;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
@@ -23,6 +22,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -17,10 +17,11 @@ using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using Applicazione.Language;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-	public class CtrlCercaListaAntenne : BaseTabControl, ICtrlPopup
+	public class CtrlCercaListaAntenne : ADF.UserControls.CtrlBaseCerca, ICtrlPopup
 	{
 		/// <summary>
 		/// Set by SetData; passed to GetAntenne and to AntennaHelper.Visualizza.

@@ -15,9 +15,8 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
   using System.Windows.Forms;
   using System.ComponentModel;
   using DevExpress.XtraEditors;
-  using ControlStyles;
-  using Application;
 	using Applicazione.Archivi.Common;
+	using CtrlHeader = App.Config.TitledPanelControl;
 
   #endregion
   /// <summary>

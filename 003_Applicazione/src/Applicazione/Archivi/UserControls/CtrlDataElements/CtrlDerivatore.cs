@@ -13,10 +13,10 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Alma.ControlStyles.UserControls;
 using Applicazione.Resources;
 using Applicazione.Common;
 using Applicazione.Archivi.Common;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

@@ -19,14 +19,14 @@ using DevExpress.XtraEditors;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-  public class CtrlElencoCavi : CtrlDocBase, IElencoDataElement
+  public class CtrlElencoCavi : CtrlElencoBase, IElencoDataElement
   {
     #region Events
-    public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+    public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
     /// <summary>
     /// Does nothing when no handler is subscribed.
     /// </summary>
-    public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+    public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
     {
       if (CopiaInArchivioUtenteEvent != null)
         CopiaInArchivioUtenteEvent(this, e);
@@ -81,13 +81,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
       gridCavi.GridControl.DataSource = cavi;
 
       // Button state depends on RowCount, so it must follow the rebind.
-      ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridCavi.GridView.RowCount, this.ReadOnly);
+      ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridCavi.GridView.RowCount, IsReadOnly);
     }
 
     protected override void ApplyReadOnly()
     {
-      this.gridCavi.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
-      ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridCavi.GridView.RowCount, this.ReadOnly);
+      this.gridCavi.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+      ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridCavi.GridView.RowCount, IsReadOnly);
     }
 
     public void RefreshGrid()
@@ -135,7 +135,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private void CopiaInArchivioUtente()
     {
       DataElement duplicato = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-      OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(duplicato));
+      OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(duplicato));
     }
 
 

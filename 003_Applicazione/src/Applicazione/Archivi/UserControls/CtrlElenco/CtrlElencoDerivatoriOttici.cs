@@ -53,11 +53,11 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         #region EVENT
 
-        public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
     /// <summary>
     /// The null check avoids a NullReferenceException when nothing has subscribed.
     /// </summary>
-    public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+    public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
     {
       if (CopiaInArchivioUtenteEvent != null)
       {
@@ -86,13 +86,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridDerivatoriOttici.GridControl.DataSource = derivatoriOttici;
 
             // The row count is read after rebinding, so it reflects the current list.
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridDerivatoriOttici.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDerivatoriOttici.GridView.RowCount, IsReadOnly);
         }
         protected override void ApplyReadOnly()
         {
             // Both the grid and the toolbar follow ReadOnly together.
-            gridDerivatoriOttici.GridView.OptionsBehavior.ReadOnly = ReadOnly;
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridDerivatoriOttici.GridView.RowCount, ReadOnly);
+            gridDerivatoriOttici.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDerivatoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()
@@ -114,7 +114,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeDerivatoreOttico derivatoreOttico = DerivatoreOtticoHelper.Aggiungi(Documento as Documento);
+            DeDerivatoreOttico derivatoreOttico = DerivatoreOtticoHelper.Aggiungi(documento as Documento);
 
             // Only a non-null result reloads. GetRowHandle maps the list index to a grid row
             // handle, which can differ when the grid is sorted.
@@ -128,7 +128,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid reloads only when the helper reports a deletion.
-            if (DataElementHelper.EliminaDataElement(Documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
             {
                 this.LoadData();
             }
@@ -138,7 +138,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // This reloads unconditionally. IndexOf gives -1 when the result is null or is not in
             // the list.
-            DataElement dataElement = DataElementHelper.DuplicaDataElement(Documento as Documento, FocusedDataElement);
+            DataElement dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
             this.LoadData();
             gridDerivatoriOttici.GridView.FocusedRowHandle = gridDerivatoriOttici.GridView.GetRowHandle(derivatoriOttici.IndexOf(dataElement as DeDerivatoreOttico));
         }
@@ -146,7 +146,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void CopiaInArchivioUtente()
         {
             DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(dataElement as DataElement));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement as DataElement));
         }
 
         public void FocusNodeFromDataElement(DeDerivatoreOttico dataElement)

@@ -16,13 +16,14 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Applicazione.Archivi.UserControls.GridExt.Model;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
     /// <summary>
     /// Controllo elenco divisori ottici.
     /// </summary>
-    public partial class CtrlElencoDivisoriOttici : XtraControlBase, IElencoDataElement
+    public partial class CtrlElencoDivisoriOttici : CtrlElencoBase, IElencoDataElement
     {
         #region Constructors
 
@@ -162,13 +163,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// <summary>
         /// Evento per la copia dei dati in archivio utente.
         /// </summary>
-        public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Dispara l'evento per la copia dei dati in archivio utente.
         /// </summary>
         /// <param name="e">Argomenti evento.</param>
-        public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // With no subscribers the event is not raised, so the copied element goes nowhere.
             if (CopiaInArchivioUtenteEvent != null)
@@ -209,7 +210,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridDivisoriOttici.GridControl.DataSource = divisoriOttici;
             // Runs after binding so RowCount reflects the new list; for example, deleting the last
             // item gives 0 rows and the buttons follow that count.
-            ctrlToolbarElenco.SetButtonsState(doc.TipoDocumento, gridDivisoriOttici.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDivisoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         /// <summary>
@@ -219,8 +220,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // Grid editing and toolbar buttons are switched together, so a read-only document
             // disables both.
-            gridDivisoriOttici.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
-            ctrlToolbarElenco.SetButtonsState(doc.TipoDocumento, gridDivisoriOttici.GridView.RowCount, ReadOnly);
+            gridDivisoriOttici.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDivisoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         /// <summary>
@@ -239,7 +240,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Aggiungi()
         {
             // A null result means nothing was added, and the grid is left as it was.
-            DeDivisoreOttico divisore = DivisoreOtticoHelper.Aggiungi(doc as Documento);
+            DeDivisoreOttico divisore = DivisoreOtticoHelper.Aggiungi(documento as Documento);
             if (divisore != null)
             {
                 LoadData();
@@ -256,7 +257,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // The grid is reloaded only when the helper reports a deletion; otherwise rows and
             // buttons stay as they were.
-            bool elimina = DataElementHelper.EliminaDataElement(doc as Documento, FocusedDataElement);
+            bool elimina = DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement);
 
             if (elimina)
                 LoadData();
@@ -267,7 +268,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Duplica()
         {
-            DataElement dataElement = DataElementHelper.DuplicaDataElement(doc as Documento, FocusedDataElement);
+            DataElement dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
             // Unlike Aggiungi and Elimina, the grid reloads whatever the helper returned.
             LoadData();
             // The result is cast back to DeDivisoreOttico to search the list; the row is then
@@ -284,7 +285,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // The copied element is passed to the event handlers, which decide what happens next
             // in the user archive.
             DataElement element = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            this.OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(element));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(element));
         }
 
         /// <summary>
@@ -334,7 +335,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
             this.gridDivisoriOttici = new Applicazione.Archivi.UserControls.GridExt.GridDivisoriOttici();
             this.ctrlToolbarElenco = new Applicazione.Archivi.UserControls.CtrlElenco.CtrlToolbarElenco();
-            this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             ((System.ComponentModel.ISupportInitialize)(this.ctrlReadOnlyEnableDisable)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ctrlAppearance)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ctrlObbligatorieta)).BeginInit();

@@ -16,15 +16,16 @@ using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Global;
 using Applicazione.Resources;
 using DevExpress.XtraEditors;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-	public partial class CtrlElencoLNBs : DataElementControl, IElencoDataElement
+	public partial class CtrlElencoLNBs : CtrlElencoBase, IElencoDataElement
 	{
 		/// <summary>
 		/// Raised with the copied item so the hosting control can react to it.
 		/// </summary>
-		public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+		public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 		
 		/// <summary>
 		/// List bound to the grid; only SetData assigns it.
@@ -62,7 +63,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 				this.gridLNB.SetStatoGriglia(Archivi.UserControls.GridExt.GridBase.StatiGriglia.Visualizzazione);
 		}
 
-		public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+		public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
 		{
 			if (this.CopiaInArchivioUtenteEvent != null)
 				this.CopiaInArchivioUtenteEvent(this, e);
@@ -94,7 +95,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
 			// Button states depend on document type, row count and read-only flag, so they are
 			// recomputed after every rebind.
-			this.ctrlToolbarElenco.SetButtonsState(this.DocumentoOrigine.TipoDocumento, gridLNB.GridView.RowCount, this.ReadOnly);
+			this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridLNB.GridView.RowCount, IsReadOnly);
 		}
 
 		/// <summary>
@@ -102,10 +103,10 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 		/// </summary>
 		protected override void ApplyReadOnly()
 		{
-			this.gridLNB.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
+			this.gridLNB.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
 			// Called again here because the read-only flag changes which toolbar buttons are
 			// enabled.
-			this.ctrlToolbarElenco.SetButtonsState(this.DocumentoOrigine.TipoDocumento, gridLNB.GridView.RowCount, this.ReadOnly);
+			this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridLNB.GridView.RowCount, IsReadOnly);
 		}
 
 		/// <summary>
@@ -122,7 +123,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 		/// </summary>
 		private void Aggiungi()
 		{
-			DeLNB dataElement = LNBHelper.Aggiungi(this.DocumentoOrigine as Documenti.Documento);
+			DeLNB dataElement = LNBHelper.Aggiungi(documento as Documento);
 
 			// A null result means nothing was added, so the grid and focus are left unchanged.
 			if (dataElement != null)
@@ -137,7 +138,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 		private void Elimina()
 		{
 			// The grid is reloaded only when the helper reports that the deletion took place.
-			if (DataElementHelper.EliminaDataElement(this.DocumentoOrigine as Documenti.Documento, this.FocusedDataElement))
+			if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
 			{
 				this.LoadData();
 			}
@@ -145,7 +146,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
 		private void Duplica()
 		{
-			DataElement de = DataElementHelper.DuplicaDataElement(this.DocumentoOrigine as Documenti.Documento, this.FocusedDataElement);
+			DataElement de = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
 			this.LoadData();
 			// Focuses the copy using the same index-to-handle mapping as Aggiungi.
 			this.gridLNB.GridView.FocusedRowHandle = this.gridLNB.GridView.GetRowHandle(this.LNBs.IndexOf(de as DeLNB));
@@ -155,7 +156,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 		{
 			DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(this.FocusedDataElement);
 			// The copied item is only forwarded through the event; the local list is not changed.
-			this.OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(dataElement));
+			this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
 		}
 
 		public void RefreshGrid()

@@ -21,7 +21,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     public partial class CtrlElencoMixDemixes : CtrlElencoBase
     {
         //Evento per la copia in archivio
-        public event EventHandler<CopiaInArchivioEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Null until SetData receives a list of this type; LoadData binds whatever it holds.
@@ -60,7 +60,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// <summary>
         /// Evento da gestire per la copia del mix/demix nell'archivio utente
         /// </summary>
-        public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // With no subscribers the event field is null, and raising it is skipped.
             if (CopiaInArchivioUtenteEvent != null)
@@ -87,13 +87,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridMixDemix.GridControl.DataSource = mixDemixes;
             // Called after every rebind because the row count passed to the toolbar can change
             // with each action.
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridMixDemix.GridView.RowCount, Readonly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridMixDemix.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            gridMixDemix.GridView.OptionsBehavior.ReadOnly = Readonly;
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridMixDemix.GridView.RowCount, Readonly);
+            gridMixDemix.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridMixDemix.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()
@@ -107,7 +107,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Aggiungi()
         {
             // The helper returns null when nothing was added, and then the grid is left as it was.
-            DeMixDemix dataElement = MixDemixHelper.Aggiungi(Documento as Documento);
+            DeMixDemix dataElement = MixDemixHelper.Aggiungi(documento as Documento);
 
             if (dataElement != null)
             {
@@ -121,7 +121,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is reloaded only when the helper reports that the element was removed.
-            if (DataElementHelper.EliminaDataElement(Documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
             {
                 LoadData();
             }
@@ -129,7 +129,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
         {
-            DataElement newRec = DataElementHelper.DuplicaDataElement(Documento as Documento, FocusedDataElement);
+            DataElement newRec = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
             LoadData();
             gridMixDemix.GridView.FocusedRowHandle = gridMixDemix.GridView.GetRowHandle(mixDemixes.IndexOf(newRec as DeMixDemix));
         }
@@ -139,7 +139,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // The copy is built from the focused row and handed to subscribers; this control's
             // list and grid stay as they are.
             DataElement dRec = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new CopiaInArchivioEventArgs(dRec));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dRec));
         }
 
         public void FocusNodeFromDataElement(DeMixDemix dataElement)

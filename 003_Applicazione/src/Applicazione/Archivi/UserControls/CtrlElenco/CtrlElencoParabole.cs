@@ -17,16 +17,16 @@ using DevExpress.XtraEditors;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-    public partial class CtrlElencoParabole : ArchBaseControl, IElencoDataElement
+    public partial class CtrlElencoParabole : CtrlElencoBase, IElencoDataElement
     {
-        public event EventHandler<DataElementEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
         /// <summary>
         /// The delegate is copied to a local first, so a handler removed between the null check and
         /// the call cannot cause a null reference.
         /// </summary>
-        public void OnCopiaInArchivioUtenteEvent(DataElementEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
-            EventHandler<DataElementEventArgs> handler = CopiaInArchivioUtenteEvent;
+            EventHandler<SelectedNodeEventArgs> handler = CopiaInArchivioUtenteEvent;
             if (handler != null) handler(this, e);
         }
 
@@ -88,7 +88,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             gridParabole.GridControl.DataSource = null;
             gridParabole.GridControl.DataSource = parabole;
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridParabole.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridParabole.GridView.RowCount, IsReadOnly);
         }
 
         /// <summary>
@@ -97,8 +97,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         protected override void ApplyReadOnly()
         {
-            gridParabole.GridView.OptionsBehavior.ReadOnly = ReadOnly;
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridParabole.GridView.RowCount, ReadOnly);
+            gridParabole.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridParabole.GridView.RowCount, IsReadOnly);
         }
         #endregion
 
@@ -124,7 +124,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         #region Private Methods
         private void Aggiungi()
         {
-            var nuovo = ParabolaHelper.Aggiungi(Documento as Documento);
+            var nuovo = ParabolaHelper.Aggiungi(documento as Documento);
             // A null result means nothing was added, so the grid is left as it is.
             if (nuovo == null) return;
             LoadData();
@@ -134,21 +134,21 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         }
         private void Elimina()
         {
-            if (DataElementHelper.EliminaDataElement(Documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
             {
                 LoadData();
             }
         }
         private void Duplica()
         {
-            DataElement clone = DataElementHelper.DuplicaDataElement(Documento as Documento, FocusedDataElement);
+            DataElement clone = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
             LoadData();
             gridParabole.GridView.FocusedRowHandle = gridParabole.GridView.GetRowHandle(parabole.IndexOf(clone as DeParabola));
         }
         private void CopiaInArchivioUtente()
         {
             DataElement copia = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new DataElementEventArgs(copia));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(copia));
         }
         public void FocusNodeFromDataElement(DeParabola dataElement)
         {
