@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
+using RibbonControlHost = DevExpress.XtraBars.Ribbon.RibbonControl;
 
 namespace App.Documents
 {

@@ -1,0 +1,31 @@
+// The start, missing from the first commit: the program's own start-up, then the main window.
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Applicazione.Global;
+using Applicazione.Resources;
+
+namespace App.Documents
+{
+	internal static class Program
+	{
+		[STAThread]
+		private static void Main(string[] args)
+		{
+			Application.EnableVisualStyles();
+			Application.SetCompatibleTextRenderingDefault(false);
+			Core.ApplicationInfo = new ProductSettings();
+			Core.Initialise(null, Path.Combine(PathManager.FolderPathApplication, FileApp.FileZendaro),
+				Path.Combine(PathManager.FolderPathApplication, FileApp.ArchivioProgramma), string.Empty,
+				Core.ActivationInfo.SoftwareIdForActivation, Core.UseCodiceTariffaInPreventivo, Core.ShowMessageLicenzaTrial);
+			try
+			{
+				Application.Run(new MainForm(args));
+			}
+			finally
+			{
+				Core.Closedown();
+			}
+		}
+	}
+}
