@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ModifiedEventArgs = App.Config.ModifiedEventArgs;
+using ItemEventArgs = App.Config.ObjectEventArgs;
+using AppGlobals = Applicazione.Global.Core;
 
 namespace App.Documents
 {
@@ -134,7 +137,7 @@ namespace App.Documents
             MainForm a = ParentForm as MainForm;
             if (a != null)
             {
-                a.UpdateCommands();
+                a.UpdateCommandStates();
             }
         }
 
@@ -143,7 +146,7 @@ namespace App.Documents
             MainForm a = ParentForm as MainForm;
             if (a != null)
             {
-                a.SetModified(e.Modified);
+                a.SetSaveActivationStatus(e.Modified);
             }
         }
 
@@ -152,7 +155,7 @@ namespace App.Documents
             MainForm a = ParentForm as MainForm;
             if (a != null)
             {
-                a.UpdateCommands();
+                a.UpdateCommandStates();
             }
         }
 

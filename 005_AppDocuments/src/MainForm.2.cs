@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
+using AppGlobals = Applicazione.Global.Core;
 
 namespace App.Documents
 {
@@ -151,10 +152,10 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                     fileVersionOk = DocumentManager.DocVersion(filePath, out version);
                     if (fileVersionOk)
                     {
-                        if (version < AppGlobals.Info.FileVersion)
+                        if (version < AppGlobals.ApplicationInfo.FileVersion)
                         {
                             if (Dialogs.Message(string.Format(PromptTexts.ConvertireDocumento,
-                                AppGlobals.Info.ApplicationName, AppGlobals.Info.ApplicationFullVersion)) == DialogResult.Yes)
+                                AppGlobals.ApplicationInfo.ApplicationName, AppGlobals.ApplicationInfo.ApplicationFullVersion)) == DialogResult.Yes)
                             {
                                 fileVersionOk = true;
                             }
@@ -173,7 +174,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                             // The default folder moves to this file's folder only after
                             // OpenDocument returns a document, so a failed open leaves it
                             // unchanged.
-                            AppGlobals.Settings.DefaultFolder = Path.GetDirectoryName(filePath);
+                            AppGlobals.ApplicationData.DefaultFolder = Path.GetDirectoryName(filePath);
                         }
                     }
 
@@ -250,9 +251,9 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                 // The wait cursor is reset after the call returns. If the save throws, the reset
                 // is skipped.
                 this.Cursor = Cursors.WaitCursor;
-                // The result of Save_As_OkToReOpen is stored but never read here. The false
+                // The result of SaveAs is stored but never read here. The false
                 // argument is passed straight to the document.
-                bool reOpen = lActiveDocument.Save_As_OkToReOpen(false);
+                bool reOpen = lActiveDocument.SaveAs(false);
                 this.Cursor = Cursors.Default;
             }
         }
@@ -262,7 +263,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
             if (lActiveDocument != null)
             {
                 this.Cursor = Cursors.WaitCursor;
-                lActiveDocument.Save_As();
+                lActiveDocument.SaveAs(true);
                 this.Cursor = Cursors.Default;
             }
         }

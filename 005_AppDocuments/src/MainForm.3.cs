@@ -7,6 +7,8 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
+using ItemEventArgs = App.Config.ObjectEventArgs;
+using AppGlobals = Applicazione.Global.Core;
 
 
 namespace App.Documents
@@ -92,9 +94,9 @@ namespace App.Documents
         {
             DocumentForm vista = null;
             // The limit counts every MDI child, including the archive window.
-            if (MdiChildren.Length >= AppGlobals.Settings.NumeroMaxDocAperti)
+            if (MdiChildren.Length >= AppGlobals.ApplicationOptions.NumeroMaxDocAperti)
             {
-                Dialogs.ShowWarning(string.Format(ErrorMessages.ImpossibileAprirePiuDocumenti, AppGlobals.Settings.NumeroMaxDocAperti));
+                Dialogs.ShowWarning(string.Format(ErrorMessages.ImpossibileAprirePiuDocumenti, AppGlobals.ApplicationOptions.NumeroMaxDocAperti));
                 return null;
             }
             Cursor = Cursors.WaitCursor;
@@ -150,8 +152,8 @@ namespace App.Documents
 
         private void ApplyApplicationTexts()
         {
-            Text = AppGlobals.Info.ApplicationFormTitle;
-            appNameLabel.Text = AppGlobals.Info.ApplicationNameForLabel;
+            Text = AppGlobals.ApplicationInfo.ApplicationFormTitle;
+            appNameLabel.Text = AppGlobals.ApplicationInfo.ApplicationNameForLabel;
             licenseStatusItem.Caption = AppGlobals.License.DescrizioneLicenza;
         }
 
@@ -165,16 +167,16 @@ namespace App.Documents
             {
                 if (WindowState == FormWindowState.Normal)
                 {
-                    AppGlobals.Settings.WindowSize = Size;
-                    AppGlobals.Settings.WindowLocation = Location;
+                    AppGlobals.ApplicationOptions.WindowSize = Size;
+                    AppGlobals.ApplicationOptions.WindowLocation = Location;
                 }
                 else
                 {
                     if (WindowState == FormWindowState.Maximized)
                     {
                         // A 1 by 1 size at the origin is the stored value for a maximized window.
-                        AppGlobals.Settings.WindowSize = new Size(1, 1);
-                        AppGlobals.Settings.WindowLocation = new Point(0, 0);
+                        AppGlobals.ApplicationOptions.WindowSize = new Size(1, 1);
+                        AppGlobals.ApplicationOptions.WindowLocation = new Point(0, 0);
                     }
                 }
             }
@@ -184,7 +186,7 @@ namespace App.Documents
         {
             // The application name label shows only when no document window is active.
             appNameLabel.Visible = ActiveMdiChild == null;
-            UpdateRibbonForActiveDocument();
+            UpdateCommandStates();
         }
 
         /// <summary>
@@ -200,7 +202,7 @@ namespace App.Documents
                 {
                     // The path is normalized before its extension is compared with the
                     // application's file extension.
-                    if (!(Path.GetExtension(PayloadReader.NormalizePath(files[0])).ToLower().Equals(AppGlobals.Info.FileExtension)))
+                    if (!(Path.GetExtension(PayloadReader.NormalizePath(files[0])).ToLower().Equals(AppGlobals.ApplicationInfo.FileExtension)))
                     {
                         e.Effect = DragDropEffects.None;
                     }
@@ -237,7 +239,7 @@ namespace App.Documents
                     {
                         // Here the extension is checked on the raw path, and the path is
                         // normalized only when the file is opened.
-                        if (Path.GetExtension(files[i]).ToLower().Equals(AppGlobals.Info.FileExtension))
+                        if (Path.GetExtension(files[i]).ToLower().Equals(AppGlobals.ApplicationInfo.FileExtension))
                         {
                             OpenDocumentPath(PayloadReader.NormalizePath(files[i]));
                         }
@@ -439,9 +441,9 @@ namespace App.Documents
             // Starts from the last chosen printer settings when there are any.
             using (PrintDialog printDialog = new PrintDialog())
             {
-                if (AppGlobals.Printing.PrinterSettings != null)
+                if (AppGlobals.ApplicationData.PrinterSettings != null)
                 {
-                    printDialog.PrinterSettings = AppGlobals.Printing.PrinterSettings;
+                    printDialog.PrinterSettings = AppGlobals.ApplicationData.PrinterSettings;
                 }
                 printDialog.AllowSomePages = true;
                 printDialog.AllowCurrentPage = true;
@@ -463,7 +465,7 @@ namespace App.Documents
                     {
                         // The chosen settings are kept for the next dialog even if setting the
                         // default printer throws.
-                        AppGlobals.Printing.PrinterSettings = printDialog.PrinterSettings;
+                        AppGlobals.ApplicationData.PrinterSettings = printDialog.PrinterSettings;
                     }
                 }
             }

@@ -1,4 +1,7 @@
 #pragma warning disable 1591
+using ModifiedEventArgs = App.Config.ModifiedEventArgs;
+using AppGlobals = Applicazione.Global.Core;
+using AppInfo = Applicazione.Global.ApplicationInfoExt;
 
 namespace App.Documents
 {
@@ -11,9 +14,9 @@ namespace App.Documents
 	{
 		private void ToggleHospitality(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DocumentForm documentForm = this.OpenDocumentWindow((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(800));
+			DocumentForm documentForm = this.CreateNewDocument((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(800));
 			
-			// The flag is set on the document of the window just opened, after OpenDocumentWindow
+			// The flag is set on the document of the window just opened, after CreateNewDocument
 			// has returned it.
 			documentForm.DocManager.Documento.Impianto.ForHospitality = EmbeddedDataReader.ReadInt32(804) != 0;
 			
@@ -21,22 +24,22 @@ namespace App.Documents
 		
 		private void OpenPlantEditor(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DocumentForm archivioView = this.OpenDocumentWindow((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(808));
+			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(808));
 		}
 		
 		private void OpenCatalogue(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{		
-			this.OpenDocumentWindow((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(812));
+			this.CreateNewDocument((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(812));
 		}
 
 		private void OpenPlantReport(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DocumentForm archivioView = this.OpenDocumentWindow((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(816));
+			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(816));
 		}		
 		
 		private void OpenPlantSetup(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DocumentForm archivioView = this.OpenDocumentWindow((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(820));
+			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(820));
 		}	
 		
 		private void OpenFileFromDisk(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -44,9 +47,9 @@ namespace App.Documents
 			
 			
 			// With an empty default folder the dialog keeps its own initial directory.
-			if (((AppSettings2)AppGlobals.Settings).DefaultFolder != string.Empty)
+			if (AppGlobals.ApplicationData.DefaultFolder != string.Empty)
 			{
-				openFileDialog.InitialDirectory =  ((AppSettings2)AppGlobals.Settings).DefaultFolder;
+				openFileDialog.InitialDirectory =  AppGlobals.ApplicationData.DefaultFolder;
 			}
 			
 			try
@@ -93,7 +96,7 @@ namespace App.Documents
 			DocumentForm documentForm = base.ActiveMdiChild as  DocumentForm;
 			if (documentForm != null)
 			{			
-				documentForm.RefreshCommands();
+				documentForm.Refresh();
 				// The save item's state comes from a stored flag, not from the document just
 				// refreshed.
 				saveItem.Enabled = EmbeddedDataReader.ReadInt32(828) != 0;
@@ -147,7 +150,7 @@ namespace App.Documents
 				
 				if(template != null)
 				{
-					documentForm.ApplyTemplate(template);
+					documentForm.ShowControl(template);
 				}
 			}
 		}
@@ -194,9 +197,9 @@ namespace App.Documents
 				openFileDialog.Filter = filtro;
 				
 				
-				if (((AppSettings2)AppGlobals.Settings).DefaultFolder != string.Empty)
+				if (AppGlobals.ApplicationData.DefaultFolder != string.Empty)
 				{
-					openFileDialog.InitialDirectory = ((AppSettings2)AppGlobals.Settings).DefaultFolder;
+					openFileDialog.InitialDirectory = AppGlobals.ApplicationData.DefaultFolder;
 				}
 				
 				
@@ -241,7 +244,7 @@ namespace App.Documents
 				
 				if(template != null)
 				{
-					documentForm.ApplyTemplate(template);
+					documentForm.ShowControl(template);
 				}
 			}
 		}
@@ -361,14 +364,14 @@ namespace App.Documents
 			// Messages are dropped while the channel is inactive.
 			if(AppGlobals.Channel.IsActive)
 			{
-				if(e.ChannelName.Equals(((AppInfo)AppGlobals.Info).CanaleDati))
+				if(e.ChannelName.Equals(((AppInfo)AppGlobals.ApplicationInfo).CanaleDati))
 				{
 					// The channel data is cast to string, so a non-string payload throws
 					// InvalidCastException here. A null payload reaches ResolvePath as null.
 					string fileName = PayloadReader.ResolvePath((string)e.Data);
 					OpenDocumentPath(fileName);
 				}
-				else if(e.ChannelName.Equals(((AppInfo)AppGlobals.Info).CanaleFinestra))
+				else if(e.ChannelName.Equals(((AppInfo)AppGlobals.ApplicationInfo).CanaleFinestra))
 				{
 					// The window is only brought forward when the message equals the stored
 					// command string. Other text on this channel is ignored.

@@ -3,6 +3,10 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using RibbonControlHost = DevExpress.XtraBars.Ribbon.RibbonControl;
+using ItemEventArgs = App.Config.ObjectEventArgs;
+using ModifiedChangedEventArgs = App.Config.ModifiedEventArgs;
+using AppGlobals = Applicazione.Global.Core;
+using AppPaths = Applicazione.Global.ZendaroPathManager;
 
 namespace App.Documents
 {
@@ -131,15 +135,15 @@ namespace App.Documents
 			_Args = args;
 
 			// Abilito il filter!
-			openFileDialog.Filter = AppGlobals.Info.FileTypeFilterString;
+			openFileDialog.Filter = AppGlobals.ApplicationInfo.FileTypeFilterString;
 
 			// IPC Communications
 			_Com = new IpcClient();
 			// Binds the IPC client to this form's window handle; reading Handle forces the native
 			// window to be created here, before the form is shown.
 			_Com.AssignHandle(this.Handle);
-			_Com.Channels.Add(AppGlobals.Info.CanaleDati);
-			_Com.Channels.Add(AppGlobals.Info.CanaleFinestra);
+			_Com.Channels.Add(AppGlobals.ApplicationInfo.CanaleDati);
+			_Com.Channels.Add(AppGlobals.ApplicationInfo.CanaleFinestra);
 			_Com.MessageReceived += new ChannelMessageEventHandler(OnChannelMessage);
 
 			// Mi assicuro che la backstage si apra nella prima tab
@@ -155,18 +159,18 @@ namespace App.Documents
 			// The interval and the enabled state of the reminder timer are set only when the
 			// reminder setting is on; otherwise the timer keeps the values it had after
 			// InitializeComponent.
-			if (AppGlobals.Settings.AvvisoSalvataggioAttivo)
+			if (AppGlobals.ApplicationOptions.AvvisoSalvataggioAttivo)
 			{
 				// Interval is the product of the configured reminder interval and two embedded
 				// factors; the int multiplication is unchecked, so a large setting can wrap to a
 				// negative or wrong value, and Timer.Interval rejects values below 1.
-				autoSaveTimer.Interval = AppGlobals.Settings.AvvisoSalvataggioIntervallo * EmbeddedDataReader.ReadInt32(3816) * EmbeddedDataReader.ReadInt32(3820);
+				autoSaveTimer.Interval = AppGlobals.ApplicationOptions.AvvisoSalvataggioIntervallo * EmbeddedDataReader.ReadInt32(3816) * EmbeddedDataReader.ReadInt32(3820);
 				autoSaveTimer.Enabled = EmbeddedDataReader.ReadInt32(3824) != 0;
 			}
 
 			// The second tab receives the same timer instance, so changes it makes to the reminder
 			// act on the timer started above.
-			secondTabContent.ConfigureAutoSave(AppGlobals.Settings, autoSaveTimer);
+			secondTabContent.ConfigureAutoSave(AppGlobals.ApplicationOptions, autoSaveTimer);
 			thirdTabContent.StatusChanged += new EventHandler<EventArgs>(RefreshStatus);
 
 			// Called again now that the channels, tabs and timer are set up; the first call ran
@@ -310,7 +314,7 @@ namespace App.Documents
 		/// A new document is opened from the shared template path; the two flags passed to
 		/// OpenDocument come from embedded values.
 		/// </summary>
-		private DocumentForm CreateFromTemplate(FileOpenOptions.DocumentKind kind)
+		private DocumentForm CreateNewDocument(FileOpenOptions.DocumentKind kind)
 		{
 			return OpenDocument(AppPaths.FilePathTemplate, EmbeddedDataReader.ReadInt32(300) != 0, EmbeddedDataReader.ReadInt32(304) != 0, kind);
 		}
