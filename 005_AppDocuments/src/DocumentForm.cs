@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ModifiedEventArgs = App.Config.ModifiedEventArgs;
-using ItemEventArgs = App.Config.ObjectEventArgs;
 using AppGlobals = Applicazione.Global.Core;
 
 namespace App.Documents

@@ -154,7 +154,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                     {
                         if (version < AppGlobals.ApplicationInfo.FileVersion)
                         {
-                            if (Dialogs.Message(string.Format(PromptTexts.ConvertireDocumento,
+                            if (Dialogs.ShowWarningConfirm(string.Format(PromptTexts.ConvertireDocumento,
                                 AppGlobals.ApplicationInfo.ApplicationName, AppGlobals.ApplicationInfo.ApplicationFullVersion)) == DialogResult.Yes)
                             {
                                 fileVersionOk = true;
@@ -165,7 +165,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                     // cancels the open.
                     if (fileVersionOk && readOnly)
                     {
-                        fileVersionOk = Dialogs.Message(string.Format(PromptTexts.AprireInSolaLettra, filePath)) == DialogResult.Yes;
+                        fileVersionOk = Dialogs.ShowWarningConfirm(string.Format(PromptTexts.AprireInSolaLettra, filePath)) == DialogResult.Yes;
                     }
                     if (fileVersionOk)
                     {
@@ -184,7 +184,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                 }
                 else
                 {
-                    Dialogs.ErrorMessage(ErrorMessages.AFileInUso);
+                    Dialogs.ShowWarningNotice(ErrorMessages.AFileInUso);
                 }
             }
         }
@@ -195,7 +195,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
             string lFilePath = PayloadReader.EnsureFileExists(file.FilePath);
             if (lFilePath.Equals(string.Empty))
             {
-                Dialogs.WarningMessage(ErrorMessages.EFileNonEsiste);
+                Dialogs.ShowWarning(ErrorMessages.EFileNonEsiste);
                 AppState.RecentFilesManager.RemoveFilePath(file.FilePath);
             }
             else
@@ -209,7 +209,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
             // A missing folder is removed from the recent-folders list, and no dialog opens.
             if(PayloadReader.EnsureFileExists(folder.FolderPath).Equals(string.Empty))
             {
-                Dialogs.WarningMessage(ErrorMessages.EFolderNonEsiste);
+                Dialogs.ShowWarning(ErrorMessages.EFolderNonEsiste);
                 AppState.RecentFoldersManager.Remove(folder.FolderPath);
             }
             else
@@ -225,7 +225,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                     string lFilePath = PayloadReader.EnsureFileExists(openFileDialog.FileName);
                     if (lFilePath.Equals(string.Empty))
                     {
-                        Dialogs.WarningMessage(string.Format(ErrorTexts.IFileNonTrovatoFormat, openFileDialog.FileName));
+                        Dialogs.ShowWarning(string.Format(ErrorTexts.IFileNonTrovatoFormat, openFileDialog.FileName));
                     }
                     else
                     {

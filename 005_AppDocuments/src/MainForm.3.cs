@@ -7,7 +7,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
-using ItemEventArgs = App.Config.ObjectEventArgs;
 using AppGlobals = Applicazione.Global.Core;
 
 
@@ -113,7 +112,7 @@ namespace App.Documents
                 // A failure with an empty message closes silently, with no dialog.
                 if (exception.Message != string.Empty)
                 {
-                    Dialogs.ShowError(exception.Message);
+                    Dialogs.ShowWarningNotice(exception.Message);
                 }
             }
             if (vero)

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using RibbonControlHost = DevExpress.XtraBars.Ribbon.RibbonControl;
-using ItemEventArgs = App.Config.ObjectEventArgs;
-using ModifiedChangedEventArgs = App.Config.ModifiedEventArgs;
 using AppGlobals = Applicazione.Global.Core;
 using AppPaths = Applicazione.Global.ZendaroPathManager;
 
