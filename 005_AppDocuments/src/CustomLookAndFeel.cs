@@ -4,6 +4,9 @@ namespace App.Documents
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using System.Drawing;
+    using PanelStyleSettings = App.Styles.AppearanceSettings;
+    using StyleHolder = App.Styles.GlobalStyles;
+    using DefaultStyleController = App.Styles.PanelTitleStyle;
 
     /// <summary>
     /// Both constructors apply the same process-wide static settings, so creating a second instance

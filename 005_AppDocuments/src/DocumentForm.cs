@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ModifiedEventArgs = App.Config.ModifiedEventArgs;
 using AppGlobals = Applicazione.Global.Core;
+using GroupLabels = Applicazione.Language.ResStringhe;
 
 namespace App.Documents
 {
