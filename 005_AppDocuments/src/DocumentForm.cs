@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ModifiedEventArgs = App.Config.ModifiedEventArgs;
 using AppGlobals = Applicazione.Global.Core;
+using DocumentManager = Applicazione.Common.DocManager;
+using DocumentLoader = Applicazione.Biz.DocManager;
 using GroupLabels = Applicazione.Language.ResStringhe;
 
 namespace App.Documents

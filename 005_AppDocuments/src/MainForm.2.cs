@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using AppGlobals = Applicazione.Global.Core;
+using DocumentManager = Applicazione.Common.DocManager;
 using GroupLabels = Applicazione.Language.ResStringhe;
 using ErrorTexts = Applicazione.Language.ResInfoMessages;
 using ErrorMessages = Applicazione.Language.ResErrorMessages;

@@ -8,6 +8,7 @@ using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using AppGlobals = Applicazione.Global.Core;
+using DocumentLoader = Applicazione.Biz.DocManager;
 using ErrorMessages = Applicazione.Language.ResErrorMessages;
 
 
