@@ -12,11 +12,10 @@ using DevExpress.XtraVerticalGrid.Rows;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Utility;
 
 namespace Applicazione.Forms
 {
-    public partial class FrmDefaultWizardMarca : Alma.ControlStyles.ControlStyles
+    public partial class FrmDefaultWizardMarca : FrmBase
     {
         /// <summary>
         /// All controls must already be created; this only sets their properties and attaches

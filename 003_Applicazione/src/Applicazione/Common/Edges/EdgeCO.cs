@@ -20,7 +20,7 @@ namespace Applicazione.Common.Edges
         public EdgeCO(Impianto impianto)
             : base(impianto)
         {
-            Type = Types.Coassiale;
+            Type = Types.COAXIAL;
         }
 
         /// <summary>
@@ -188,15 +188,15 @@ namespace Applicazione.Common.Edges
         public override List<RigaPreventivo> GetRighePreventivo()
         {
             List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
-            righePreventivo[0].TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.Cavo;
-            righePreventivo[0].Categoria = RigaPreventivo.Categorie.Cavi;
+            righePreventivo[0].TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.CAVO;
+            righePreventivo[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             righePreventivo[0].TipoElementoTxt = ResStringheComputo.Cavo;
 
             var cavo = DataElement as DeCavo;
             if (cavo != null)
             {
                 //Verifico di essere in caso di montante con cavi colorati
-                if (cavo.TipoColore == DeCavo.EnumTipoColoreCavi.Colorato && IsMontante)
+                if (cavo.TipoColore == DeCavo.TipiColore.MULTICOLORE && IsMontante)
                 {
                     //Elimino le righe precedenti dato che devo segnare i colori 
                     righePreventivo.Clear();
@@ -204,15 +204,15 @@ namespace Applicazione.Common.Edges
 
                     if (SegnaleIN.IsSAT)
                     {
-                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.Bianco);
-                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.Blu);
-                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.Nero);
-                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.Grigio);
+                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.BIANCO);
+                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.BLU);
+                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.NERO);
+                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.GRIGIO);
                     }
 
                     if (SegnaleIN.IsTV)
                     {
-                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.Rosso);
+                        AddRigaPreventivo(righePreventivo, DeCavo.EnumColoriCavo.ROSSO);
                     }
                 }
                 else
@@ -251,8 +251,8 @@ namespace Applicazione.Common.Edges
                     var rigaPreventivo = new RigaPreventivo()
                     {
                         Id = cavoColore.CodiceTariffa,
-                        TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.Cavo,
-                        Categoria = RigaPreventivo.Categorie.Cavi,
+                        TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.CAVO,
+                        Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE,
                         CodiceTariffa = cavoColore.CodiceTariffa,
                         Codice = cavoColore.CodiceTariffa,
                         Descrizione = DataElement.Descrizione,

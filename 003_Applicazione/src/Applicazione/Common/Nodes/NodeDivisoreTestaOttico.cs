@@ -107,7 +107,7 @@ namespace Applicazione.Common.Nodes
             List<RigaPreventivo> righePreventivo = base.GetRighePreventivo();
             // Relies on the base returning at least one row. The row is filed as fibre in FTTH
             // plants and as coaxial cable otherwise.
-            righePreventivo[0].TipoElemento = DataElement.Tipi.DivisoreOttico;
+            righePreventivo[0].TipoElemento = DataElement.Tipi.DIVISORE_OTTICO;
             righePreventivo[0].TipoElementoTxt = ResStringheComputo.DivisoreOttico;
             if (this.Impianto.IsFTTH)
             {
@@ -157,7 +157,7 @@ namespace Applicazione.Common.Nodes
             base.Load(xmlNode, documento, nodiDeserializzati);
             // Replaces the item that the base Load found in Divisori with the one whose Id equals
             // the divisore value in DivisoriOttici, or null when no optical item matches.
-            this.DataElement = documento.Archivio.DivisoriOttici.Find(x => x.Id == Xml.GetInt(xmlNode, "divisore"));
+            this.DataElement = documento.Archivio.DivisoriOttici.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xmlNode, "divisore"));
         }
     }
 }

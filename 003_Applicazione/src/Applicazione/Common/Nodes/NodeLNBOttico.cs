@@ -25,7 +25,7 @@ namespace Applicazione.Common.Nodes
     {
         public NodeLNBOttico(Impianto impianto) : base(impianto)
         {
-            Type = Types.LNBOttico;
+            Type = Types.LNB_OTTICO;
             // The input optical level is marked present as soon as the node is created, and the
             // node starts with no outputs; AssegnaDataElement creates them.
             SegnaleIN.LivelloOptical.Presente = ConstSegnali.LivelloOpticalPresente;
@@ -224,8 +224,8 @@ namespace Applicazione.Common.Nodes
         {
             List<RigaPreventivo> result = base.GetRighePreventivo();
             // Only the first row returned by the base class is relabelled, as an optical LNB row.
-            result[0].TipoElemento = DataElement.Tipi.Lnb;
-            result[0].Categoria = RigaPreventivo.Categorie.Ottica;
+            result[0].TipoElemento = DataElement.Tipi.LNB_OTTICO;
+            result[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT;
             result[0].TipoElementoTxt = ResStringheComputo.LNBOttico;
 
             return result;
@@ -235,7 +235,7 @@ namespace Applicazione.Common.Nodes
         {
             List<AccessorioPreventivo> result = new List<AccessorioPreventivo>();
 
-            var categoria = RigaPreventivo.Categorie.Ottica;
+            var categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT;
 
             //Attenuatore
             if (Attenuatore.Valore != AttenuatoreFibra.AttenuatoreAssente.Valore)
@@ -377,17 +377,17 @@ namespace Applicazione.Common.Nodes
                 // is embedded only if it is not already in the serialized list.
                 if (nodiSerializzati.Find(n => n.Id == NodeIngressoTV.Id) == null)
                 {
-                    XmlNode xmlNodeNodeIngressoTV = xmlNode.AddChild("NodeIngressoTV");
+                    XmlNode xmlNodeNodeIngressoTV = UtilityXML.CreaNodo(xmlNode, "NodeIngressoTV");
                     NodeIngressoTV.Save(xmlNodeNodeIngressoTV, nodiSerializzati);
                     XmlNode nodeIngressoTV = xmlNode.AppendChild(xmlNodeNodeIngressoTV);
                 }
             }
 
             // Outputs are written in list order, and Load reads them back in that same order.
-            XmlNode xmlNodeUscite = xmlNode.AddChild("Uscite");
+            XmlNode xmlNodeUscite = UtilityXML.CreaNodo(xmlNode, "Uscite");
             foreach (NodeUscita nodeUscita in Uscite)
             {
-                XmlNode xmlNodeUscita = xmlNodeUscite.AddChild("Uscita");
+                XmlNode xmlNodeUscita = UtilityXML.CreaNodo(xmlNodeUscite, "Uscita");
                 nodeUscita.Save(xmlNodeUscita, nodiSerializzati);
                 xmlNodeUscite.AppendChild(xmlNodeUscita);
             }
@@ -402,7 +402,7 @@ namespace Applicazione.Common.Nodes
             {
                 // Only the 32-output ODU type gets its own drawing block; every other type uses
                 // the base block.
-                if (deLnbOttico.Tipo == DeLNBOttico.TipoLNBOttico.ODU_32Uscite)
+                if (deLnbOttico.Tipo == TipiLNBOttici.ODU_32)
                 {
                     return BlockNames.LNB_ODU32;
                 }
@@ -418,7 +418,7 @@ namespace Applicazione.Common.Nodes
             {
                 // The legend text follows the same rule as the drawing block: only the 32-output
                 // ODU type differs from the base.
-                if (deLnbOttico.Tipo == DeLNBOttico.TipoLNBOttico.ODU_32Uscite)
+                if (deLnbOttico.Tipo == TipiLNBOttici.ODU_32)
                 {
                     return ResDescrizioneLegenda.KitODU32;
                 }

@@ -32,7 +32,7 @@ namespace Applicazione.Common.Nodes
         #region Costruttori
         public NodeRicevitoreOttico(Impianto impianto) : base(impianto)
         {
-            Type = Types.RicevitoreOttico;
+            Type = Types.RICEVITORE_OTTICO;
             // Starts empty. Outputs are only created later, when a receiver data element is
             // assigned, or when the node is loaded from XML or copied.
             Uscite = new List<NodeUscita>();
@@ -79,6 +79,7 @@ namespace Applicazione.Common.Nodes
                 return SegnaleIN.Clone();
             }
         }
+        public Signal SegnaleOUT => Segnale;
         #endregion
 
         #region Property
@@ -496,11 +497,11 @@ namespace Applicazione.Common.Nodes
         public override List<RigaPreventivo> GetRighePreventivo()
         {
             List<RigaPreventivo> list = base.GetRighePreventivo();
-            list[0].TipoElemento = DataElement.Tipi.Ricevitore;
-            list[0].Categoria = RigaPreventivo.Categorie.AltroNonImpacchettabile;
+            list[0].TipoElemento = DataElement.Tipi.RICEVITORE_OTTICO;
+            list[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             list[0].TipoElementoTxt = ResStringheComputo.RicevitoreOttico;
             if (Impianto.IsFTTH)
-                list[0].Categoria = RigaPreventivo.Categorie.Isolated;
+                list[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             return list;
         }
 
@@ -512,7 +513,7 @@ namespace Applicazione.Common.Nodes
         {
             AccessorioPreventivo acc = new AccessorioPreventivo();
             {
-                acc.Categoria = RigaPreventivo.Categorie.Isolated;
+                acc.Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             };
 
             DeCavo cav = edge.DataElement as DeCavo;
@@ -537,7 +538,7 @@ namespace Applicazione.Common.Nodes
         {
             List<AccessorioPreventivo> list = new List<AccessorioPreventivo>();
             //Tappo Connettore
-            AccessorioPreventivo tappoConnettore = new AccessorioPreventivo() { Categoria = RigaPreventivo.Categorie.Isolated, Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo };
+            AccessorioPreventivo tappoConnettore = new AccessorioPreventivo() { Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE, Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo };
             // A TV-only model has a single output. It gets a connector for its cable when
             // connected, or a cap when free.
             if (DeRicevitore.IsTvOnly)
@@ -593,7 +594,7 @@ namespace Applicazione.Common.Nodes
             {
                 foreach (string ca in DeRicevitore.GetCodiciApparatiAlimentazione())
                 {
-                    list.Add(new AccessorioPreventivo(ca, 1, RigaPreventivo.Categorie.AltroNonImpacchettabile));
+                    list.Add(new AccessorioPreventivo(ca, 1, RigaPreventivo.Categorie.DISTRIBUZIONE));
                 }
             }
             return list;
@@ -629,7 +630,7 @@ namespace Applicazione.Common.Nodes
         {
             XmlNode xnLoadBoxQDSA = xmlNode;
             base.Load(xmlNode, documento, nodiDeserializzati);
-            this.DataElement = documento.Archivio.RicevitoriOttici.Find(x => x.Id == LanneVik.Utility.GetAttribute(xnLoadBoxQDSA, Language.ResSerializzazione.AttDataElemetId));
+            this.DataElement = documento.Archivio.RicevitoriOttici.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xnLoadBoxQDSA, Language.ResSerializzazione.AttDataElemetId));
             Uscite.Clear();
             XmlElement uscite = xmlNode[Applicazione.Language.ResSerializzazione.Uscite];
             if (uscite != null)
@@ -641,8 +642,8 @@ namespace Applicazione.Common.Nodes
                     Uscite.Add(u);
                 }
             }
-            InSaturazione = LanneVik.Utility.GetAttribute(xmlNode, Language.ResSerializzazione.AttInSaturazione, false);
-            BoxQDSA = documento.Archivio.Accessori.Find(x => x.Id == LanneVik.Utility.GetAttribute(xnLoadBoxQDSA, Language.ResSerializzazione.AttBoxQDSA));
+            InSaturazione = XmlNodeHelper.GetAttributeBool(xmlNode, Language.ResSerializzazione.AttInSaturazione);
+            BoxQDSA = documento.Archivio.Accessori.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xnLoadBoxQDSA, Language.ResSerializzazione.AttBoxQDSA));
         }
         /// <summary>
         /// Writes the outputs element with one child per output in list order, which Load reads
@@ -651,18 +652,18 @@ namespace Applicazione.Common.Nodes
         public override void Save(XmlNode xmlNode, List<Node> nodiSerializzati)
         {
             base.Save(xmlNode, nodiSerializzati);
-            XmlNode nodoUscite = LanneVik.Utility.CreaNodo(xmlNode, Applicazione.Language.ResSerializzazione.Uscite);
+            XmlNode nodoUscite = UtilityXML.CreaNodo(xmlNode, Applicazione.Language.ResSerializzazione.Uscite);
             foreach (NodeUscita u in Uscite)
             {
-                XmlNode c = LanneVik.Utility.CreaNodo(nodoUscite, Language.ResSerializzazione.NodoFiglio);
+                XmlNode c = UtilityXML.CreaNodo(nodoUscite, Language.ResSerializzazione.NodoFiglio);
                 u.Save(c, nodiSerializzati);
                 XmlNode upd = nodoUscite.AppendChild(c);
             }
             XmlNode xn = xmlNode.AppendChild(nodoUscite);
-            LanneVik.Utility.AppendAttribute(xmlNode, Language.ResSerializzazione.AttInSaturazione, InSaturazione);
+            XmlNodeHelper.SetAttribute(xmlNode, Language.ResSerializzazione.AttInSaturazione, InSaturazione);
             if (BoxQDSA != null)
             {
-                LanneVik.Utility.AppendAttribute(xmlNode, Language.ResSerializzazione.AttBoxQDSA, BoxQDSA.Id);
+                XmlNodeHelper.SetAttribute(xmlNode, Language.ResSerializzazione.AttBoxQDSA, BoxQDSA.Id);
             }
         }
 

@@ -21,14 +21,13 @@ using Applicazione.Language.DataPresentation;
 using Applicazione.Language.UserControls.Wizard;
 using Applicazione.Language;
 using Applicazione.Common;
-using Applicazione.Dialogs;
 using Applicazione.Resources;
 
 
 
 namespace Applicazione.UserControls.Wizard
 {
-    public partial class CtrlAntenneTV : XtraUserControlStd, IWizardDidascalia
+    public partial class CtrlAntenneTV : CtrlBase
     {
         /// <summary>
         /// Set only by SetData. Every other method dereferences it, so SetData must receive a

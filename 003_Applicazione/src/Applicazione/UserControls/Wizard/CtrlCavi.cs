@@ -16,11 +16,10 @@ using Applicazione.Archivi.Filtri;
 using Applicazione.Common;
 using Applicazione.Language;
 using Applicazione.Resources;
-using Applicazione.Formatters;
 
 namespace Applicazione.UserControls.Wizard
 {
-    public partial class CtrlCavi : BaseWizardUserControl, IWizardPage
+    public partial class CtrlCavi : CtrlBase
     {
         //Attributi
         private Documento documento;

@@ -20,8 +20,9 @@ using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
-using ADL.Controls;
 using ArchiviWizard = Applicazione.Common.ImpiantoWizard.ArchiviWizard;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
@@ -348,7 +349,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.gridAmplificatoriTV = new Applicazione.Archivi.UserControls.GridExt.GridAmplificatoriTV();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlHeader = new ADL.Controls.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
             this.cmbArchivi = new DevExpress.XtraEditors.ImageComboBoxEdit();

@@ -20,6 +20,9 @@ using Applicazione.Biz;
 using static Applicazione.Common.ImpiantoWizard;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using CtrlHeader = App.Config.TitledPanelControl;
+using App.Styles;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
@@ -331,8 +334,8 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         /// </summary>
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl pnlMain;
-        private Applicazione.UserControls.CtrlHeader ctrlHeader;
-        private Alma.TEControl.XtraPanelText pnlElenco;
+        private CtrlHeader ctrlHeader;
+        private TitledPanel pnlElenco;
         private DevExpress.XtraEditors.SimpleButton btnSeleziona;
         private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
         private GridExt.GridSwitches gridSwitches;
@@ -346,7 +349,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.ImageComboBoxEdit cmbMarca;
         private DevExpress.XtraEditors.LabelControl labelControl5;
-        private Alma.TEControl.XtraPanelText pnlParametriRicerca;
+        private TitledPanel pnlParametriRicerca;
 
         /// <summary>
         /// Required method for Designer support - do not modify
@@ -356,14 +359,14 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         {
             this.components = new System.ComponentModel.Container();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlElenco = new Alma.TEControl.XtraPanelText(this.components);
+            this.pnlElenco = new TitledPanel(this.components);
             this.gridSwitches = new GridExt.GridSwitches();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
             this.cmbCompare = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.seNumeroMinimoUscite = new DevExpress.XtraEditors.SpinEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.ctrlHeader = new Applicazione.UserControls.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.pnlBanda = new DevExpress.XtraEditors.PanelControl();
             this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
@@ -371,7 +374,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlParametriRicerca = new Alma.TEControl.XtraPanelText(this.components);
+            this.pnlParametriRicerca = new TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();

@@ -13,6 +13,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using CtrlHeader = App.Config.TitledPanelControl;
+using App.Styles;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

@@ -16,11 +16,12 @@ using Applicazione.Resources;
 using Applicazione.Global;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
     //----------------------------------------------------------------------------------------------------
-    public partial class CtrlElencoAccessori : ArchivioGriglia, IElencoDataElement
+    public partial class CtrlElencoAccessori : CtrlElencoBase, IElencoDataElement
     {
         /// <summary>
         /// The list bound to the grid in LoadData. Items are matched to grid rows by their index in
@@ -65,8 +66,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         }
 
         //----------------------------------------------------------------------------------------------------
-        public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
-        public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // The null check avoids a NullReferenceException when nothing has subscribed.
             if (CopiaInArchivioUtenteEvent != null)
@@ -92,7 +93,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridAccessori.GridControl.DataSource = null;
             gridAccessori.GridControl.DataSource = accessori;
             // This must run after binding, because the button state depends on the new RowCount.
-            ctrlToolbarElenco.SetButtonsState(theData.TipoDocumento, gridAccessori.GridView.RowCount, IsReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridAccessori.GridView.RowCount, IsReadOnly);
         }
 
         //------------------------------------------------------------------------------------
@@ -101,7 +102,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridAccessori.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
             // Button state is refreshed here too, so changing read-only mode alone updates the
             // toolbar.
-            ctrlToolbarElenco.SetButtonsState(theData.TipoDocumento, gridAccessori.GridView.RowCount, IsReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridAccessori.GridView.RowCount, IsReadOnly);
         }
 
         //------------------------------------------------------------------------------------
@@ -124,7 +125,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         //------------------------------------------------------------------------------------
         private void Aggiungi()
         {
-            var accessorio = AccessorioHelper.Aggiungi(theData as Documento);
+            var accessorio = AccessorioHelper.Aggiungi(documento as Documento);
             // A null result means nothing was added, so the grid and focus stay as they were.
             if (accessorio != null)
             {
@@ -140,14 +141,14 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is rebound only when the helper reports that the element was removed.
-            if (DataElementHelper.EliminaDataElement(theData as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
                 LoadData();
         }
 
         //------------------------------------------------------------------------------------
         private void Duplica()
         {
-            var accessorio = DataElementHelper.DuplicaDataElement(theData as Documento, FocusedDataElement);
+            var accessorio = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
 
             // Rebinds before moving the focus, so the duplicate already has a row when its handle
             // is looked up.
@@ -161,7 +162,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // The copy goes to the user archive rather than the document, so the grid stays
             // unchanged. The result is passed to subscribers through the event.
             var ambiente = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(ambiente));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(ambiente));
         }
 
         //----------------------------------------------------------------------------------------------------

@@ -22,7 +22,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     /// <summary>
     /// Controllo per elenco amplificatori tv per documento.
     /// </summary>
-    public partial class CtrlElencoAmplificatoriTV : CtrlElenco, IElencoDataElement
+    public partial class CtrlElencoAmplificatoriTV : CtrlElencoBase, IElencoDataElement
     {
         // campi
         private List<DeAmplificatoreTV> amplificatori;
@@ -74,13 +74,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// <summary>
         /// Evento generato quando è richiesta la copia in archivio utente di un amplificatore
         /// </summary>
-        public event EventHandler<EventCopiaInArchivioUtenteArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Metodo richiamato al verificarsi dell'evento omonimo
         /// </summary>
         /// <param name="e">argomenti dell'evento</param>
-        public void OnCopiaInArchivioUtenteEvent(EventCopiaInArchivioUtenteArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // With no subscriber, the copy request has no effect beyond the copy already made.
             if (CopiaInArchivioUtenteEvent != null)
@@ -116,7 +116,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // The row count is read after rebinding, so the toolbar sees the new count, for
             // example 0 rows after the last one is deleted.
-            this.ctrlToolbarElenco.SetButtonsState(this.DocumentData.TipoDocumento, this.gridAmplificatoriTV.GridView.RowCount, this.IsReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridAmplificatoriTV.GridView.RowCount, this.IsReadOnly);
         }
         /// <summary>
         /// applica la modalita' readonly ai suoi controlli
@@ -128,7 +128,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.gridAmplificatoriTV.GridView.OptionsBehavior.ReadOnly = this.IsReadOnly;
 
             //richiede anche il setup della toolbar
-            this.ctrlToolbarElenco.SetButtonsState(this.DocumentData.TipoDocumento, this.gridAmplificatoriTV.GridView.RowCount, this.IsReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridAmplificatoriTV.GridView.RowCount, this.IsReadOnly);
         }
         #endregion
 
@@ -156,7 +156,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Aggiungi()
         {
-            DeAmplificatoreTV de = AmplificatoreTVHelper.Aggiungi(this.DocumentData as Documento);
+            DeAmplificatoreTV de = AmplificatoreTVHelper.Aggiungi(documento as Documento);
             // A null result means nothing was added, and the grid is left untouched.
             if (de != null)
             {
@@ -173,7 +173,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is reloaded only when the helper reports that the element was removed.
-            if (DataElementHelper.EliminaDataElement(this.DocumentData as Documento, this.FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
                 this.LoadData();
         }
 
@@ -182,7 +182,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Duplica()
         {
-            DataElement de = DataElementHelper.DuplicaDataElement(this.DocumentData as Documento, this.FocusedDataElement);
+            DataElement de = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
             // Reloading first gives the duplicate a row in the grid before its handle is looked
             // up.
             this.LoadData();
@@ -201,7 +201,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // avviso il documento della richiesta: quando ricarica il form considera l'eventualità del 
             // dataelement da duplicare
-            this.OnCopiaInArchivioUtenteEvent(new EventCopiaInArchivioUtenteArgs(de));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(de));
         }
 
         #region Eventi dalla griglia

@@ -16,7 +16,6 @@ using Applicazione.Resources;
 using Applicazione.Global.ComponentsHelper;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Biz;
-using Alma.Archivi;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList;
 using Applicazione.Archivi.UserControls.GridExt;
@@ -30,7 +29,7 @@ using Applicazione.Resources.HELP;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-    public partial class CtrlElencoCentralini : ModuleBase, IElencoDataElement
+    public partial class CtrlElencoCentralini : CtrlElencoBase, IElencoDataElement
     {
         #region constructors
         /// <summary>
@@ -71,12 +70,12 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// Raised after the focused entry has been copied; the event args carry the DataElement
         /// returned by the copy.
         /// </summary>
-        public event EventHandler<EventArgsCopiaInArchivioUtente> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Does nothing when no handler is attached.
         /// </summary>
-        public void OnCopiaInArchivioUtenteEvent(EventArgsCopiaInArchivioUtente e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             if (CopiaInArchivioUtenteEvent != null)
             {
@@ -117,13 +116,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             this.gridCentralini.GridControl.DataSource = null;
             this.gridCentralini.GridControl.DataSource = this.centralini;
-            this.ctrlToolbarElenco.SetButtonsState(this.Documento.TipoDocumento, this.gridCentralini.GridView.RowCount, this.ReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridCentralini.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            this.gridCentralini.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
-            this.ctrlToolbarElenco.SetButtonsState(this.Documento.TipoDocumento, this.gridCentralini.GridView.RowCount, this.ReadOnly);
+            this.gridCentralini.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridCentralini.GridView.RowCount, IsReadOnly);
         }
 
         /// <summary>
@@ -149,7 +148,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Aggiungi()
         {
-            DeCentralino centralino = CentralinoHelper.Aggiungi(this.Documento as Documento);
+            DeCentralino centralino = CentralinoHelper.Aggiungi(documento as Documento);
             if (centralino != null)
             {
                 this.LoadData();
@@ -162,7 +161,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Elimina()
         {
-            if (DataElementHelper.EliminaDataElement(this.Documento as Documento, this.FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
             {
                 this.LoadData();
             }
@@ -173,7 +172,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Duplica()
         {
-            DataElement dataElement = DataElementHelper.DuplicaDataElement(this.Documento as Documento, this.FocusedDataElement);
+            DataElement dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
             this.LoadData();
             this.gridCentralini.GridView.FocusedRowHandle = this.gridCentralini.GridView.GetRowHandle(this.centralini.IndexOf(dataElement as DeCentralino));
         }
@@ -184,7 +183,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void CopiaInArchivioUtente()
         {
             DataElement deCollegamento = DataElementHelper.CopiaDataElementInArchivioUtente(this.FocusedDataElement);
-            this.OnCopiaInArchivioUtenteEvent(new EventArgsCopiaInArchivioUtente(deCollegamento));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(deCollegamento));
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ using Applicazione.Archivi.Common;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-    public partial class CtrlElencoDerivatori : ElencoDataElement, IElencoDataElement
+    public partial class CtrlElencoDerivatori : CtrlElencoBase, IElencoDataElement
     {
         public CtrlElencoDerivatori()
         {
@@ -52,8 +52,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         #region Classe che Gestisce l'evento di copia in archivio utente
 
-        public event EventHandler<ElementoSelezionatoEventArgs> CopiaInArchivioUtenteEvent;
-        public void OnCopiaInArchivioUtenteEvent(ElementoSelezionatoEventArgs e)
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // With no subscribers the copy helper has still run, but its result goes nowhere.
             if (CopiaInArchivioUtenteEvent != null)
@@ -86,15 +86,15 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // The toolbar is set after the bind because the button state depends on the new row
             // count.
-            this.ctrlToolbarElenco.SetButtonsState(documentoPadre.TipoDocumento, gridDerivatori.GridView.RowCount, ReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDerivatori.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
             // Keeps the grid's editing lock and the toolbar in step when the read-only state
             // changes.
-            gridDerivatori.GridView.OptionsBehavior.ReadOnly = ReadOnly;
-            this.ctrlToolbarElenco.SetButtonsState(documentoPadre.TipoDocumento, gridDerivatori.GridView.RowCount, ReadOnly);
+            gridDerivatori.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridDerivatori.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()
@@ -118,7 +118,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Aggiungi()
         {
             // A null result means nothing was added, so the grid and focus stay unchanged.
-            DeDerivatore derivatore = DerivatoreHelper.Aggiungi(documentoPadre as Documento);
+            DeDerivatore derivatore = DerivatoreHelper.Aggiungi(documento as Documento);
             if (derivatore != null)
             {
                 LoadData();
@@ -136,7 +136,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // FocusedDataElement is null when no row has focus; the grid reloads only when the
             // helper reports success.
-            bool ok = DataElementHelper.EliminaDataElement(documentoPadre as Documento, FocusedDataElement);
+            bool ok = DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement);
             if (ok)
                 LoadData();  //rileggo tutti i dati
         }
@@ -148,7 +148,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // Unlike Elimina, the grid reloads whatever the helper returns. A result that is not a
             // DeDerivatore becomes null before the focus lookup.
-            DataElement de = DataElementHelper.DuplicaDataElement(documentoPadre as Documento, this.FocusedDataElement);
+            DataElement de = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
 
             //rilaggo tutti i dati
             LoadData();
@@ -161,7 +161,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // The copied element goes only to event subscribers; this grid's list is unchanged.
             DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            this.OnCopiaInArchivioUtenteEvent(new ElementoSelezionatoEventArgs(dataElement));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
         }
 
         /// <summary>

@@ -7,7 +7,6 @@
  * Copying does not update this grid; it raises CopiaInArchivioUtenteEvent with the copy for the
  * hosting code to handle.
  */
-using Alma.Subject.Classes;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UserControls.GridExt;
@@ -22,16 +21,16 @@ using System.Windows.Forms;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-  public partial class CtrlElencoDivisori : CtrlDataElementElenco, IElencoDataElement
+  public partial class CtrlElencoDivisori : CtrlElencoBase, IElencoDataElement
   {
 
     #region Events
 
-    public event EventHandler<DataEventArgs> CopiaInArchivioUtenteEvent;
+    public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
     /// <summary>
     /// Raises the event only when there is a subscriber, with this control as sender.
     /// </summary>
-    public void OnCopiaInArchivioUtenteEvent(DataEventArgs e)
+    public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
     {
       if (this.CopiaInArchivioUtenteEvent != null)
         this.CopiaInArchivioUtenteEvent(this, e);
@@ -97,18 +96,18 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
       this.gridDivisori.GridControl.DataSource = this.divisori;
 
       // Button state depends on the row count, so it is computed only after binding.
-      this.ctrlToolbarElenco.SetButtonsState(this.dataElement.TipoDocumento, this.gridDivisori.GridView.RowCount, this.ReadOnly);
+      this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridDivisori.GridView.RowCount, IsReadOnly);
 
     }
     #endregion
 
         protected override void ApplyReadOnly()
         {
-            this.gridDivisori.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
+            this.gridDivisori.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
 
             // Uses the same button rule as LoadData, so toggling read-only updates the toolbar
             // without rebinding.
-            this.ctrlToolbarElenco.SetButtonsState(this.dataElement.TipoDocumento, this.gridDivisori.GridView.RowCount, this.ReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridDivisori.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()
@@ -131,7 +130,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private void Aggiungi()
     {
 
-      DeDivisore divisore = DivisoreHelper.Aggiungi(this.dataElement as Documento);
+      DeDivisore divisore = DivisoreHelper.Aggiungi(documento as Documento);
 
       // A null result means nothing was added, so the grid is not reloaded.
       if (divisore != null)
@@ -148,7 +147,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     {
 
       // Reloads only when the helper reports that the item was deleted.
-      if (DataElementHelper.EliminaDataElement(this.dataElement as Documento, this.FocusedDataElement))
+      if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
       {
         this.LoadData();
       }
@@ -157,7 +156,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private void Duplica()
     {
 
-      DataElement dataElementDuplicato = DataElementHelper.DuplicaDataElement(this.dataElement as Documento, this.FocusedDataElement);
+      DataElement dataElementDuplicato = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
       this.LoadData();
       this.gridDivisori.GridView.FocusedRowHandle = this.gridDivisori.GridView.GetRowHandle(divisori.IndexOf(dataElementDuplicato as DeDivisore));
     }
@@ -165,7 +164,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private void CopiaInArchivioUtente()
     {
       DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(this.FocusedDataElement);
-      this.OnCopiaInArchivioUtenteEvent(new DataEventArgs(dataElement));
+      this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
     }
 
     public void FocusNodeFromDataElement(DeDivisore dataElement)

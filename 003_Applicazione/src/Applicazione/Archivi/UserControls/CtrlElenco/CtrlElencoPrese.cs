@@ -21,6 +21,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Archivi.Constants;
 using Applicazione.Archivi.UserControls.Dialogs;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
@@ -30,7 +31,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// Raised through OnCopiaInArchivioUtenteEvent with the copied element, so subscribers
         /// perform the archive update, not this control.
         /// </summary>
-        public event EventHandler<ElencoCopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;  // evento per aggiornamento archivio utente
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;  // evento per aggiornamento archivio utente
 
         /// <summary>
         /// Bound as the grid's data source; SetData replaces it only when given a
@@ -71,7 +72,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 				gridPrese.SetStatoGriglia(GridPrese.StatiGriglia.Base);
         }
 
-        public void OnCopiaInArchivioUtenteEvent(ElencoCopiaInArchivioUtenteEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
 		{
 			// With no subscribers the call does nothing.
 			if (CopiaInArchivioUtenteEvent != null)
@@ -98,15 +99,15 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 			gridPrese.GridControl.DataSource = prese;
 
           // abilita o disabilita la toolbar
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridPrese.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridPrese.GridView.RowCount, IsReadOnly);
         }
 		protected override void ApplyReadOnly()
 		{
 			// Locks in-grid editing; the toolbar is updated separately below.
-			gridPrese.GridView.OptionsBehavior.ReadOnly = ReadOnly;
+			gridPrese.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
 
 			// abilita o disabilita la toolbar
-			ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridPrese.GridView.RowCount, ReadOnly);
+			ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridPrese.GridView.RowCount, IsReadOnly);
 		}
 		public void RefreshGrid()
 		{
@@ -121,7 +122,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         }
         private void Aggiungi()
         {
-            DePresa presa = PresaHelper.Aggiungi(Documento as Documento) as DePresa;
+            DePresa presa = PresaHelper.Aggiungi(documento as Documento) as DePresa;
 
             // A null result means nothing was added, and the grid is left untouched.
             if (presa != null)
@@ -136,7 +137,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is reloaded only when the helper reports the deletion succeeded.
-            if (DataElementHelper.EliminaDataElement(Documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
             {
                 LoadData();
             }
@@ -144,7 +145,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
 		{
-			DataElement dataElement = DataElementHelper.DuplicaDataElement(Documento as Documento, FocusedDataElement);
+			DataElement dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
 
 			// Unlike Aggiungi, this reloads without checking the result, then focuses the returned
 			// copy by its list index.
@@ -155,7 +156,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
 			DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
             // The host is notified with whatever element the helper returned.
-            OnCopiaInArchivioUtenteEvent(new ElencoCopiaInArchivioUtenteEventArgs(dataElement));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
         }
 
         public void FocusNodeFromDataElement(DePresa dataElement)

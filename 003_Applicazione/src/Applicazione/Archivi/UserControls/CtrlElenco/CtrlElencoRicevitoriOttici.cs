@@ -14,6 +14,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using CtrlHeader = App.Config.TitledPanelControl;
 using static Applicazione.Archivi.UserControls.GridExt.GridBase;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
@@ -22,7 +23,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     {
         #region Events
 
-        public event EventHandler<RicevitoreOtticoPopUpRiceviEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         #endregion Events
 
@@ -131,7 +132,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.gridRicevitoriOttici.GridControl.DataSource = ricevitoriOttici;
             // This comes after the rebind so the toolbar sees the current row count, for example
             // zero rows after the last record is deleted.
-            ctrlToolbarElenco.SetButtonsState(Doc.TipoDocumento, gridRicevitoriOttici.GridView.RowCount, IsReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridRicevitoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
@@ -139,7 +140,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.gridRicevitoriOttici.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
             // The toolbar is refreshed here too, so the buttons stay in step with the read-only
             // flag.
-            ctrlToolbarElenco.SetButtonsState(Doc.TipoDocumento, gridRicevitoriOttici.GridView.RowCount, IsReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridRicevitoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         /// <summary>
@@ -153,7 +154,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeRicevitoreOttico deRiceviore = Biz.RicevitoreOtticoHelper.Aggiungi(this.Doc as Documento);
+            DeRicevitoreOttico deRiceviore = Biz.RicevitoreOtticoHelper.Aggiungi(documento as Documento);
             if (deRiceviore != null)
             {
                 LoadData();
@@ -170,7 +171,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Elimina()
         {
-            bool ret = Biz.DataElementHelper.EliminaDataElement(this.Doc as Documento, FocusedDataElement);
+            bool ret = Biz.DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement);
 
             // The grid reloads only when the helper reports success, so a failed delete leaves the
             // view as it was.
@@ -182,7 +183,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
         {
-            DataElement de = DataElementHelper.DuplicaDataElement(this.Doc as Documento, FocusedDataElement);
+            DataElement de = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
 
             // Unlike Elimina, this reloads without checking the result. If the helper returns null
             // or another type, the cast gives null and IndexOf looks for null.
@@ -198,7 +199,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             DataElement de = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
             // The event is raised with whatever the helper returns, with no null check.
-            OnCopiaInArchivioUtenteEvent(new RicevitoreOtticoPopUpRiceviEventArgs(de));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(de));
         }
 
         public void FocusNodeFromDataElement(DeRicevitoreOttico dataElement)
@@ -218,7 +219,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         #region Eventi
 
-        public void OnCopiaInArchivioUtenteEvent(RicevitoreOtticoPopUpRiceviEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             // Does nothing when no handler is attached.
             CopiaInArchivioUtenteEvent?.Invoke(this, e);

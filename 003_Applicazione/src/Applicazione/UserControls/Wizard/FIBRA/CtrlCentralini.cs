@@ -18,11 +18,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Archivi.Common;
 using Applicazione.Global;
-using Applicazione.Common.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
 
 namespace Applicazione.UserControls.Wizard.FIBRA {
 	public class CtrlCentralini
-		: CtrlBase, IComponenteWizard {
+		: CtrlBase {
 		/// <summary>
 		/// Set only by SetData, yet every other method dereferences it, so SetData must receive a
 		/// Documento before LoadData or ValidateData run.
@@ -232,6 +232,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA {
 			base.Dispose(disposing);
 		}
 
+		private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController3 = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController styleController4 = new DevExpress.XtraEditors.StyleController();
 		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlCentralini));

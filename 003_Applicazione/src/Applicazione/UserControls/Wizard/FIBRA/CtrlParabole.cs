@@ -20,7 +20,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
     /// <summary>
     /// Also serves as a wizard page that supplies its own header and caption text.
     /// </summary>
-    public class CtrlParabole : UserControlEx, IWizardPageIntestazione, IWizardPageDidascalia
+    public class CtrlParabole : CtrlBase
     {
         /// <summary>
         /// Stays null until SetData receives a Documento; both picker handlers test it before
@@ -386,6 +386,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
         }
 
         #region codice generato da Progettazione componenti
+        private DevExpress.XtraEditors.StyleController style = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare
         /// il contenuto del metodo con l'editor di codice.

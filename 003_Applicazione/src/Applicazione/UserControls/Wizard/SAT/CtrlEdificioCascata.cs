@@ -11,12 +11,11 @@ namespace Applicazione.UserControls.Wizard.SAT
    using System.Linq;
    using System.Windows.Forms;
    using Applicazione.Common;
-   using Applicazione.Common.EventArg;
    using Applicazione.Language;
    using DevExpress.XtraEditors;
    using DevExpress.XtraEditors.Controls;
 
-   public partial class CtrlEdificioCascata : CtrlWizardBase, ICtrlWizard
+   public partial class CtrlEdificioCascata : CtrlBase
    {
       #region Fields
 
