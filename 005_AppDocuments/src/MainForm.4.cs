@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 using ModifiedEventArgs = App.Config.ModifiedEventArgs;
 using AppGlobals = Applicazione.Global.Core;
+using AboutForm = Applicazione.Forms.FrmInformazione;
 using ErrorMessages = Applicazione.Language.ResErrorMessages;
 using AppInfo = Applicazione.Global.ApplicationInfoExt;
 
