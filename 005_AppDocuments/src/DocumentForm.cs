@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ModifiedEventArgs = App.Config.ModifiedEventArgs;
+using AppGlobals = Applicazione.Global.Core;
+using DocumentManager = Applicazione.Common.DocManager;
+using DocumentLoader = Applicazione.Biz.DocManager;
+using GroupLabels = Applicazione.Language.ResStringhe;
 
 namespace App.Documents
 {
@@ -134,7 +139,7 @@ namespace App.Documents
             MainForm a = ParentForm as MainForm;
             if (a != null)
             {
-                a.UpdateCommands();
+                a.UpdateCommandStates();
             }
         }
 
@@ -143,7 +148,7 @@ namespace App.Documents
             MainForm a = ParentForm as MainForm;
             if (a != null)
             {
-                a.SetModified(e.Modified);
+                a.SetSaveActivationStatus(e.Modified);
             }
         }
 
@@ -152,7 +157,7 @@ namespace App.Documents
             MainForm a = ParentForm as MainForm;
             if (a != null)
             {
-                a.UpdateCommands();
+                a.UpdateCommandStates();
             }
         }
 
