@@ -131,6 +131,13 @@ namespace VectorDraw.Professional.vdCollections
     {
         public vdXProperty FindName(string name) { return Find(p => p.Name == name); }
 
+        /// <summary>The value of the property of that name; setting adds the property when missing.</summary>
+        public object this[string name]
+        {
+            get { return FindName(name)?.PropValue; }
+            set { Add(name).PropValue = value; }
+        }
+
         /// <summary>The property of that name, added when missing.</summary>
         public vdXProperty Add(string name)
         {

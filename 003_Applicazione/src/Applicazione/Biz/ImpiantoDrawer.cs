@@ -45,13 +45,13 @@ namespace Applicazione.Biz
                     this.drawer = new DrawerTV(impianto);
                     break;
                 case Impianto.TipiImpianto.SAT:
-                    if (impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.IN_TESTA)
+                    if (impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.PIANO)
                         this.drawer = new DrawerTVSAT(impianto);
                     else
                         this.drawer = new DrawerTVSATRadiale(impianto);
                     break;
                 case Impianto.TipiImpianto.SAT_TV:
-                    if (impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.IN_TESTA)
+                    if (impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.PIANO)
                         this.drawer = new DrawerTVSAT(impianto);
                     else
                         this.drawer = new DrawerTVSATRadiale(impianto);

@@ -28,6 +28,8 @@ namespace Applicazione.Draw
     /// </summary>
     public class DAmplificatore : DrawBase
     {
+        private const double OFFSET_INSERTION_POINT_TXT = 0.3, OffsetSottoSpazioTesto = 0.2;
+
         /// <summary>
         /// X distances from the insertion point to each band's input port. SAT1 low has no offset
         /// because its port is the insertion point itself. Example: with an insertion x of 10, SAT1
@@ -106,7 +108,7 @@ namespace Applicazione.Draw
            // Replaces the constructor's choice with the TV node's block name before the insert.
            bloccoAmplificatore = VdDocument.Blocks.FindName(NodeAmplificatoreTV.GetBlockName());
            VdInsert = drawUtility.DrawInsertNode(Nodo, puntoInserimento, bloccoAmplificatore);
-           drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribDescrizione, Nodo.DataElement.Codice, (Nodo as Common.Nodes.INodePrincipale).Amplificata);
+           drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribDescrizione, Nodo.DataElement.Codice, 1);
             // With the null-conditional, a missing TV data element gives a null length, and null >
             // 0 is false, so the mains socket branch runs instead of the supply.
             if (DeAmplificatoreTV?.Alimentatore.Length > 0)
@@ -114,8 +116,7 @@ namespace Applicazione.Draw
                 // Supply sits at the left edge, one and a half heights below Top. Example: Top 20
                 // and Height 4 give y = 14.
                 var puntoInserimentoAlimentatore = new gPoint(Left, Top - Height * 1.5);
-                var alimentatore = drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreTV.Alimentatore, puntoInserimentoAlimentatore, Nodo,
-                    NodeAmplificatoreTV.Impianto.Is5X .ToString()== "true"&& NodeAmplificatoreTV.NodiSwitchValle.Count !=0);
+                var alimentatore = drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreTV.Alimentatore, puntoInserimentoAlimentatore, Nodo);
             }
             else
             {
@@ -134,14 +135,11 @@ namespace Applicazione.Draw
             VdInsert = drawUtility.DrawInsertNode(Nodo, puntoInserimento, bloccoAmplificatore);
             // Only this path reads Codice through a null-conditional, so a missing DataElement
             // passes null as the text instead of failing here.
-            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribDescrizione, Nodo.DataElement?.Codice, (Nodo as Common.Nodes.INodePrincipale).Amplificata);
+            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribDescrizione, Nodo.DataElement?.Codice, 1);
             if (DeAmplificatoreTV?.Alimentatore.Length > 0)
             {
                 var puntoInserimentoAlimentatore = new gPoint(Left, Top - Height * 1.5);
-                // The supply flag is true only on a 5X plant with no SAT multiswitch downstream
-                // and at least one SAT switch fed from the TV supply.
-                drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreTV.Alimentatore, puntoInserimentoAlimentatore, Nodo, 
-                    NodeAmplificatoreTV.Impianto.Is5X == true && !NodeAmplificatoreTV.IsSatMultiswitchValle && NodeAmplificatoreTV.NodiSwitchValleSATDaAlimentatoreTV.Count!=0);
+                drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreTV.Alimentatore, puntoInserimentoAlimentatore, Nodo);
             }
             else
             {
@@ -257,19 +255,11 @@ namespace Applicazione.Draw
             // Uses the block chosen in the constructor. For a non-wideband plant with a TV input,
             // that is BlockNames.Amplificatore.
             VdInsert = drawUtility.DrawInsertNode(Nodo, puntoInserimento, bloccoAmplificatore);
-            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribDescrizione, Nodo.DataElement.Codice, (Nodo as Common.Nodes.INodePrincipale).Amplificata);
+            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribDescrizione, Nodo.DataElement.Codice, 1);
             if (DeAmplificatoreSAT?.Alimentatore.Length > 0)
             {
                 var puntoInserimentoAlimentatore = new gPoint(Left, Top - Height * 1.5);
-                // The supply flag needs a 5X plant and an input from a different plant that is
-                // positioned in the building, has an amplified output and belongs to a 4X4 plant.
-                // The same test repeats in the other SAT paths.
-                drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo,
-                    NodeAmplificatoreSAT.Impianto.Is5X
-                    &&
-                    Nodo.Ingressi.Any(x=>x.Impianto.Id != Nodo.Impianto.Id && x.PosizioneEdificio == Applicazione.Common.EdgePosizione.Edificio
-                    &&
-                    x.EdgeIn.SegnaleOUT.IsAmplificato && x.Impianto.Is4X4));
+                drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo);
             }
             else
             {
@@ -287,16 +277,11 @@ namespace Applicazione.Draw
         private void DisegnaAmplificatoreSATStandard()
         {
             VdInsert = drawUtility.DrawInsertNode(Nodo, puntoInserimento, bloccoAmplificatore);
-            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribDescrizione, Nodo.DataElement.Codice, (Nodo as Common.Nodes.INodePrincipale).Amplificata);
+            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribDescrizione, Nodo.DataElement.Codice, 1);
             if (DeAmplificatoreSAT?.Alimentatore.Length > 0)
             {
                 var puntoInserimentoAlimentatore = new gPoint(Left, Top - Height * 1.5);
-                var alimentatore = drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo,
-                    NodeAmplificatoreSAT.Impianto.Is5X
-                    &&
-                    Nodo.Ingressi.Any(x => x.Impianto.Id != Nodo.Impianto.Id && x.PosizioneEdificio == Applicazione.Common.EdgePosizione.Edificio
-                    &&
-                    x.EdgeIn.SegnaleOUT.IsAmplificato && x.Impianto.Is4X4));
+                var alimentatore = drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo);
             }
             else
             {
@@ -348,7 +333,7 @@ namespace Applicazione.Draw
         {
             VdInsert = drawUtility.DrawInsertNode(Nodo, puntoInserimento, bloccoAmplificatore);
             // SAT paths write AttribNome, while the TV and standard paths write AttribDescrizione.
-            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, (Nodo as Common.Nodes.INodePrincipale).Amplificata);
+            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, 1);
             // With a second LNB in the plant, SAT2 bands present in the input are drawn as plain
             // lines, since only SAT1 carries the block.
             if (Nodo.Impianto.NodeLNB2 != null)
@@ -366,12 +351,7 @@ namespace Applicazione.Draw
             {
                 var puntoInserimentoAlimentatore = new gPoint(Left, Top - Height * 1.5);
 
-                var alimentatore = drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo,
-                    NodeAmplificatoreSAT.Impianto.Is5X
-                    &&
-                    Nodo.Ingressi.Any(x => x.Impianto.Id != Nodo.Impianto.Id && x.PosizioneEdificio == Applicazione.Common.EdgePosizione.Edificio
-                    &&
-                    x.EdgeIn.SegnaleOUT.IsAmplificato && x.Impianto.Is4X4));
+                var alimentatore = drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo);
             }
             else
             {
@@ -384,7 +364,7 @@ namespace Applicazione.Draw
             // The block is inserted at IngressoSAT2Low, so it covers the SAT2 ports, and the SAT1
             // lines are drawn unconditionally beside it.
             VdInsert = drawUtility.DrawInsertNode(Nodo, IngressoSAT2Low, bloccoAmplificatore);
-            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, (Nodo as Common.Nodes.INodePrincipale).Amplificata);
+            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, 1);
             drawUtility.DrawLine(IngressoSAT1Low, UscitaSAT1Low, Nodo.EdgeIn);
             var linea = drawUtility.DrawLine(IngressoSAT1High, UscitaSAT1High, Nodo.EdgeIn);
             if (DeAmplificatoreSAT?.Alimentatore.Length > 0)
@@ -393,12 +373,7 @@ namespace Applicazione.Draw
                 // Bottom. Example: SAT1 x 10, Bottom 0 and Height 4 give (9.2, 6).
                 var puntoInserimentoAlimentatore = new gPoint(IngressoSAT1Low.x - 0.8, Bottom + Height * 1.5);
 
-                var alimentatore = drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo,
-                    NodeAmplificatoreSAT.Impianto.Is5X
-                    &&
-                    Nodo.Ingressi.Any(x => x.Impianto.Id != Nodo.Impianto.Id && x.PosizioneEdificio == Applicazione.Common.EdgePosizione.Edificio
-                    &&
-                    x.EdgeIn.SegnaleOUT.IsAmplificato && x.Impianto.Is4X4));
+                var alimentatore = drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo);
                 // A horizontal feed line with no edge runs at the supply's height to 0.8 left of
                 // SAT2 low. With x 10 it spans 9.2 to 12.564871.
                 var lineaAlimentazioneIn = drawUtility.DrawLine(new gPoint(IngressoSAT1Low.x - 0.8, Bottom + Height * 1.5),
@@ -414,36 +389,26 @@ namespace Applicazione.Draw
         private void DisegnaAmplificatoreSAT1E2()
         {
             VdInsert = drawUtility.DrawInsertNode(Nodo, puntoInserimento, bloccoAmplificatore);
-            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, (Nodo as Common.Nodes.INodePrincipale).Amplificata);
+            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, 1);
             // A second copy of the same block is inserted at the SAT2 low offset, and both copies
             // get the same attribute text.
             var puntoInserimentoSAT2 = drawUtility.GetOffsetXPoint(puntoInserimento, OFFSET_INSERTION_POINT_SAT_2_LOW);
             var vdInsertAmplificatoreSAT2 = drawUtility.DrawInsertNode(Nodo, puntoInserimentoSAT2,
                                                                        bloccoAmplificatore);
-            drawUtility.SetAttributeTestoInNodoVert(vdInsertAmplificatoreSAT2, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, (Nodo as Common.Nodes.INodePrincipale).Amplificata);
+            drawUtility.SetAttributeTestoInNodoVert(vdInsertAmplificatoreSAT2, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, 1);
             if (DeAmplificatoreSAT?.Alimentatore.Length > 0)
             {
                 // The first supply goes 1.2 left of InsertionPointX, above Bottom, and is joined
                 // by a 0.6-long line from Left + 1.5 to Left + 2.1.
                 var puntoInserimentoAlimentatore = new gPoint(InsertionPointX - 1.2, Bottom + Height * 1.5);
-                drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo,
-                    NodeAmplificatoreSAT.Impianto.Is5X
-                    &&
-                    Nodo.Ingressi.Any(x => x.Impianto.Id != Nodo.Impianto.Id && x.PosizioneEdificio == Applicazione.Common.EdgePosizione.Edificio
-                    &&
-                    x.EdgeIn.SegnaleOUT.IsAmplificato && x.Impianto.Is4X4));
+                drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo);
                 var lineaAlimentazioneIn = drawUtility.DrawLine(new gPoint(Left + 1.5, Bottom + Height * 1.5), new gPoint(Left + 2.1, Bottom + Height * 1.5), null);
 
                 // The second supply reuses the variable and is placed at the left edge below Top,
                 // as in the single-insert paths.
                 puntoInserimentoAlimentatore = new gPoint(Left, Top - Height * 1.5);
 
-                drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo,
-                    NodeAmplificatoreSAT.Impianto.Is5X
-                    &&
-                    Nodo.Ingressi.Any(x => x.Impianto.Id != Nodo.Impianto.Id && x.PosizioneEdificio == Applicazione.Common.EdgePosizione.Edificio
-                    &&
-                    x.EdgeIn.SegnaleOUT.IsAmplificato && x.Impianto.Is4X4));
+                drawUtility.DisegnaAlimentatoreEsterno(DeAmplificatoreSAT.Alimentatore, puntoInserimentoAlimentatore, Nodo);
             }
             else
             {

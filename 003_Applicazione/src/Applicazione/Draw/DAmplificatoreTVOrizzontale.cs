@@ -24,7 +24,7 @@ namespace Applicazione.Draw
         {
             base.Draw(puntoInserimento);
 
-            drawUtility.SetTestiComponentiOrizzontali(Nodo, VdInsert, ResImpiantoDrawer.AttribDescrizione, DrawStrings.Ampli_Tv);
+            drawUtility.SetTestiComponentiOrizzontali(Nodo, VdInsert, ResImpiantoDrawer.AttribDescrizione, 1);
 
             DeAmplificatore deAmpl = DeAmplificatoreTV;
             // The else branch draws the socket when the node is not a NodeAmplificatoreTV, when

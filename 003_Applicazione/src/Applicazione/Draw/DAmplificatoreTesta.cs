@@ -49,7 +49,7 @@ namespace Applicazione.Draw
 
             // The standard block receives the code under the description attribute, while the
             // wideband branch uses the name attribute.
-            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribDescrizione, Nodo.DataElement.Codice, "Amplificatore\r\nCentralizzato");
+            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribDescrizione, Nodo.DataElement.Codice, 1);
             DeAmplificatore deAmpl = DeAmplificatore;
             // With no amplifier data or an empty supply name, a socket is drawn on the right side
             // instead.
@@ -66,7 +66,7 @@ namespace Applicazione.Draw
         {
             vdBlock vdBlock = VdDocument.Blocks.FindName(BlockNames.AmplificatoreWB);
             VdInsert = drawUtility.DrawInsertNode(Nodo, puntoInserimento, vdBlock);
-            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, "Amplificatore\r\nCentralizzato");
+            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, 1);
             // True when this amplifier is among the nodes returned by the second LNB's GetNodes.
             // In that case it gets no socket, and any named supply is placed on the right edge.
             bool noAlimentatore = false;

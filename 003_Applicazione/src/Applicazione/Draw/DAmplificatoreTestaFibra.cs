@@ -39,7 +39,7 @@ namespace Applicazione.Draw
         {
             vdBlock vdBlock = VdDocument.Blocks.FindName(BlockNames.AmplificatoreWBTestaFibra);
             VdInsert = drawUtility.DrawInsertNode(Nodo, puntoInserimento, vdBlock);
-            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, DrawStrings.Amplificatore_Testa_Fibra);
+            drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, 1);
             DeAmplificatore deAmpl = DeAmplificatore;
             if (deAmpl != null && deAmpl.Alimentatore.Length > 0)
             {

@@ -52,7 +52,7 @@ namespace Applicazione.Draw
       OffsetXCollegamenti = drawUtility.DistanzaOrizzontaleUscitaMontanteRadiale / (numeroUscite + 1);
 
       //Se non ci sono bretelle o ho posizione multiswitch la calata va disegnata centrata rispetto al multiswitch
-      if ((NodoPrincipale.Impianto.PosizioneMultiswitch == TypeMultiswitchPosition.EndLeft))
+      if ((NodoPrincipale.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.SCANTINATO))
         PositionX = (numeroUscite * OffsetXCollegamenti);
       else
         PositionX = drawUtility.DistanzaScatoleUscite;
@@ -291,7 +291,7 @@ namespace Applicazione.Draw
       {
         gPoint ancora = new gPoint(NodoPrincipale.NodiSwitchValle[0].DSwitch.Right, nodeSwitch.DSwitch.Top);
 
-        if (NodoPrincipale.Impianto.PosizioneMultiswitch == TypeMultiswitchPosition.EndLeft)
+        if (NodoPrincipale.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.SCANTINATO)
           ancora.y = Limiti.Top;
 
 

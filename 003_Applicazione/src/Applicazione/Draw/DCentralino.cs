@@ -73,7 +73,7 @@ namespace Applicazione.Draw
             double lunghezzaYEdge)
         {
             drawUtility.SetAttributeTestoInNodoOriz(insertCentralino, ResImpiantoDrawer.AttribDescrizione,
-                nodeCentralino.Codice);
+                nodeCentralino.Codice, 1);
 
             // The returned text is not used further here.
             vdText txtSaturazione = drawUtility.DrawSimboloSaturazione(nodeCentralino.InSaturazione, insertCentralino);

@@ -39,7 +39,7 @@ namespace Applicazione.Draw
 
             // Uses the vertical text routine with the same 0.003 value that the horizontal tap-off
             // passes for its label.
-            drawUtility.SetTestiNodoVert(Nodo, VdInsert, ResImpiantoDrawer.AttribDescrizione, 0.003);
+            drawUtility.SetTestiNodoVert(Nodo, VdInsert, ResImpiantoDrawer.AttribDescrizione, 0);
 
             if (Nodo.EdgeOut == null)
             {

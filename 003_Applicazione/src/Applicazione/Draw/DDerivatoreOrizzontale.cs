@@ -28,6 +28,8 @@ namespace Applicazione.Draw
     /// </summary>
     public class DDerivatoreOrizzontale : DrawBase
     {
+        private const double _offsetTestoX = 0.2, _offsetTestoY = 0.2, _lunghezzaEdge = 1, _lunghezzaEdgeNodoFiglio = 0.5;
+
         /// <summary>
         /// Costruttore del derivatore(classe che estende DrawBase).
         /// </summary>
@@ -47,7 +49,7 @@ namespace Applicazione.Draw
         {
             base.Draw(puntoInserimento);
 
-            drawUtility.SetTestiComponentiOrizzontali(Nodo, VdInsert, ResImpiantoDrawer.AttribDescrizione, 0.003);
+            drawUtility.SetTestiComponentiOrizzontali(Nodo, VdInsert, ResImpiantoDrawer.AttribDescrizione, 0);
 
             // With no outgoing edge nothing continues from the right side, so a cap is drawn there
             // at mid height, oriented with OrarioPositivo.
@@ -207,7 +209,7 @@ namespace Applicazione.Draw
 
             // Down orients the socket toward the tap-off beneath it, and the socket's extents are
             // then merged into limitiExt.
-            DPresaOrizzontale drawTmp = drawUtility.DisegnaDPresaOrizzontale(nodoNext, insertionPointEdgeFiglio, DPresaOrizzontale.EnumDirections.Down);
+            DPresaOrizzontale drawTmp = drawUtility.DisegnaDPresaOrizzontale(nodoNext, insertionPointEdgeFiglio, DPresaOrizzontale.EnumDirections.Bottom);
             limitiExt.AddBox(drawTmp.LimitiExt);
         }
 
@@ -236,7 +238,7 @@ namespace Applicazione.Draw
             gPoint insertionPointEdgeFiglio = new gPoint(insertionPointAttacco.x, insertionPointAttacco.y - _lunghezzaEdge - _lunghezzaEdgeNodoFiglio);
             vdLine vdLinea = drawUtility.DrawLine(insertionPointEdge, insertionPointEdgeFiglio, nodoNext.EdgeIn);
 
-            DPresaOrizzontale drawTmp = drawUtility.DisegnaDPresaOrizzontale(nodoNext, insertionPointEdgeFiglio, DPresaOrizzontale.EnumDirections.Up);
+            DPresaOrizzontale drawTmp = drawUtility.DisegnaDPresaOrizzontale(nodoNext, insertionPointEdgeFiglio, DPresaOrizzontale.EnumDirections.Top);
             limitiExt.AddBox(drawTmp.LimitiExt);
         }
 

@@ -12,6 +12,8 @@ namespace Applicazione.Draw
 {
     public class DKitODU32 : DrawBase
     {
+        private const double offsetDX = 0.3, DistCentralinoDaIngressoSelDX = 0.5, DistCentralinoDaIngressoSelDY = 0.5;
+
         /// <summary>
         /// Height of the attenuator insert drawn by Draw, left at zero when none was drawn; Uscita1
         /// and Uscita2 both move down by this amount.
@@ -50,7 +52,7 @@ namespace Applicazione.Draw
                 // Vertical gap between the amplifier's insertion point and the TV input, passed to
                 // the connector so it can route the staggered vertical link.
                 double dy = centralinoDrawer.InsertionPointY - IngressoTV.y;
-                vdPolyline vdPlineLNB_Centralino = drawUtility.CollegaVerticaleSfalsato(NodeLNB.Impianto.NodeCentralino.EdgeOut, centralinoDrawer.InsertionPoint, IngressoTV, dy, ResDebugConfiguration.WizardContent);
+                vdPolyline vdPlineLNB_Centralino = drawUtility.CollegaVerticaleSfalsato(NodeLNB.Impianto.NodeCentralino.EdgeOut, centralinoDrawer.InsertionPoint, IngressoTV, dy, false);
             }
         }
 

@@ -14,6 +14,8 @@ namespace Applicazione.Draw
 {
     public class DLNB : DrawBase, IUsciteSATMontante, IUsciteSATMontanteWideband
     {
+        private const double offsetDX = 0.3, pulsanteOffsetX = 0.6, SepNonLineareOffset = 0.5, OffsetDistUscLNB = 0.3, dyGotteLNB = 0.5, distIniettore = 0.2;
+
         public DLNB(vdDocument vdDocument, Node node, List<Biz.ImpiantiDrawers.DescrizioneLegenda> listaDescrizioneLegenda)
             : base(vdDocument, node, listaDescrizioneLegenda)
         {

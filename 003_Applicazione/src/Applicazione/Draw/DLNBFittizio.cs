@@ -16,6 +16,8 @@ namespace Applicazione.Draw
 {
     public class DLNBFittizio : DrawBase, IUsciteSATMontanteWideband
     {
+        private const double offsetDX = 0.3;
+
         public DLNBFittizio(vdDocument vdDocument, Node node, List<Biz.ImpiantiDrawers.DescrizioneLegenda> listaDescrizioneLegenda)
             : base(vdDocument, node, listaDescrizioneLegenda)
         {

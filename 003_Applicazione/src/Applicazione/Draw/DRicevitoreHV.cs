@@ -32,7 +32,7 @@ namespace Applicazione.Draw
             base.Draw(puntoInserimento);
 
             //Testi
-            drawUtility.SetTestiNodoOriz(this.NodeRicevitoreOttico, VdInsert, ResImpiantoDrawer.AttribDescrizione, 1.0, VdConstHorJust.VdTextAlignLeft);
+            drawUtility.SetTestiNodoOriz(this.NodeRicevitoreOttico, VdInsert, ResImpiantoDrawer.AttribDescrizione, 1);
 
 
             //Segnalazione se in saturazione

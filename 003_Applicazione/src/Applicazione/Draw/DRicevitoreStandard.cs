@@ -31,7 +31,7 @@ namespace Applicazione.Draw
             base.Draw(puntoInserimento);
 
             //Testi
-            drawUtility.SetTestiNodoOriz(Nodo, VdInsert, ResImpiantoDrawer.AttribNome, 1.0, VdConstHorJust.VdTextAlignLeft);
+            drawUtility.SetTestiNodoOriz(Nodo, VdInsert, ResImpiantoDrawer.AttribNome, 1);
 
 
             //Segnalazione se in saturazione

@@ -32,14 +32,14 @@ namespace Applicazione.Draw
             base.Draw(puntoInserimento);
 
             //Testi
-            drawUtility.SetTestiNodoOriz(this.NodeRicevitoreOttico, VdInsert, ResImpiantoDrawer.AttribNome, 1.0, VdConstHorJust.VdTextAlignLeft);
+            drawUtility.SetTestiNodoOriz(this.NodeRicevitoreOttico, VdInsert, ResImpiantoDrawer.AttribNome, 1);
 
 
             //Segnalazione se in saturazione
             vdText vdSatur = drawUtility.DrawSimboloSaturazione(NodeRicevitoreOttico.InSaturazione, VdInsert);
 
             //Testi
-            drawUtility.SetTestiNodoVert(NodeRicevitoreOttico, VdInsert, ResImpiantoDrawer.AttribDescrizione, 1.0, VdConstHorJust.VdTextAlignCenter);
+            drawUtility.SetTestiNodoVert(NodeRicevitoreOttico, VdInsert, ResImpiantoDrawer.AttribDescrizione, 1);
 
             //Alimentatore
             if (DeRicevitoreOttico != null)

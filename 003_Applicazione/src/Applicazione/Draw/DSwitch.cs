@@ -64,11 +64,11 @@ namespace Applicazione.Draw
             {
                 vdInsert induttoreEsterno = drawUtility.DisegnaAlimentatoreInduttoreEsterno(DeSwitch.GetCodiciApparatiAlimentazione(),
                                                                                             new gPoint(Left + 0.4, Bottom),
-                                                                                            NodeSwitch, NodeSwitch.AlimentatoreNormalmenteOn);
+                                                                                            NodeSwitch, false);
             }
-            else switch (DeSwitch.TipoConfigurazione)
+            else switch (DeSwitch.IsTerminale)
                 {
-                    case TipoConfigurazione.Terminale:
+                    case true:
                         drawUtility.DisegnaPresaCorrenteEsterna(VdInsert, Nodo);
                         break;
 
@@ -81,8 +81,7 @@ namespace Applicazione.Draw
                             if (DeSwitch.GetCodiciApparatiAlimentazione().Count > 0)
                             {
                                 gPoint punto = new gPoint(Left, Top - Height * 0.3);
-                                vdInsert boxAlimentazioneEsterno = drawUtility.DisegnaAlimentatoreEsterno(DeSwitch.Alimentatore, punto, NodeSwitch,
-                                                                                                          NodeSwitch.AlimentatoreNormalmenteOn);
+                                vdInsert boxAlimentazioneEsterno = drawUtility.DisegnaAlimentatoreEsterno(DeSwitch.Alimentatore, punto, NodeSwitch);
                             }
                         }
                         break;
@@ -100,14 +99,14 @@ namespace Applicazione.Draw
                 drawUtility.DisegnaTappo(UscitaV2, BlockDirection.Verticale);
                 drawUtility.DisegnaTappo(UscitaH2, BlockDirection.Orizontale);
 
-                if (NodeSwitch.DataElement.IngressoTVPresente)
+                if (DeSwitch.IngressoTVPresente)
                     drawUtility.DisegnaTappo(UscitaTV, BlockDirection.Orizontale);
             }
             // The checks below can each terminate the TV output independently. A switch with a TV
             // input gets it when the plant has no head-end node, and also when the next switch
             // downstream has its TV input connected. The downstream switch may be reached directly
             // or across one amplifier. With no head-end node, the TV input is terminated too.
-            if (NodeSwitch.DataElement.IngressoTVPresente)
+            if (DeSwitch.IngressoTVPresente)
             {
                 if (NodeSwitch.Impianto.NodeCentralino == null)
                 {
@@ -115,7 +114,7 @@ namespace Applicazione.Draw
                     drawUtility.DisegnaTappo(UscitaTV, BlockDirection.Orizontale);
                 }
             }
-            if (NodeSwitch.DataElement.IngressoTVPresente)
+            if (DeSwitch.IngressoTVPresente)
             {
                 NodeSwitch nodeSwitchConnessoOut = NodeSwitch.GetNodeConnessoOut() as NodeSwitch;
                 if (nodeSwitchConnessoOut != null)
@@ -127,7 +126,7 @@ namespace Applicazione.Draw
                 }
             }
 
-            if (NodeSwitch.DataElement.IngressoTVPresente)
+            if (DeSwitch.IngressoTVPresente)
             {
                 NodeAmplificatoreBase nodoAmplificatore = NodeSwitch.GetNodeConnessoOut() as NodeAmplificatoreBase;
                 if (nodoAmplificatore != null)
@@ -225,7 +224,7 @@ namespace Applicazione.Draw
             {
                 if (DeSwitch != null)
                 {
-                    if (DeSwitch.TipoConfigurazione != TipoConfigurazione.Terminale)
+                    if (!DeSwitch.IsTerminale)
                     {
                         if (NodeSwitch.AlimentatorePresente)
                         {

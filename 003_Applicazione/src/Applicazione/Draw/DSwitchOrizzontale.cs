@@ -20,6 +20,8 @@ namespace Applicazione.Draw
 {
     public class DSwitchOrizzontale : DrawBase
     {
+        private const double scale = 0.1;
+
 
         public DSwitchOrizzontale(vdDocument vdDocument, Common.Nodes.Node node, List<DescrizioneLegenda> listaDescrizioneLegenda) : base(vdDocument, node, listaDescrizioneLegenda)
         {
@@ -49,7 +51,7 @@ namespace Applicazione.Draw
             {
                 if (DeSwitch != null)
                 {
-                    if (DeSwitch.TipoConfigurazione != TipoConfigurazioneSwitch.Terminale)
+                    if (!DeSwitch.IsTerminale)
                     {
                         if (NodeSwitch.AlimentatorePresente)
                         {
@@ -176,12 +178,12 @@ namespace Applicazione.Draw
             // device codes, an external supply is drawn on the left.
             if (AlimentazioneConInduttoreRichiesta)
             {
-                vdInsert insert = drawUtility.DisegnaAlimentatoreInduttoreEsterno(DeSwitch.GetCodiciApparatiAlimentazione(), new gPoint(Right, Bottom + 0.35), NodeSwitch, CommonFunctions.Preferenze.AlimInduttore);
+                vdInsert insert = drawUtility.DisegnaAlimentatoreInduttoreEsterno(DeSwitch.GetCodiciApparatiAlimentazione(), new gPoint(Right, Bottom + 0.35), NodeSwitch, true);
                 LimitiExt.AddBox(insert.BoundingBox);
             }
             else
             {
-                if (DeSwitch.TipoConfigurazione == TipoConfigurazioneSwitch.Terminale)
+                if (DeSwitch.IsTerminale)
                 {
                     // Presa Corrente Orizzontale verso il basso
                     drawUtility.DisegnaPresaCorrenteEsterna(VdInsert, this.Nodo);
@@ -196,7 +198,7 @@ namespace Applicazione.Draw
                             gPoint puntoInserimentoBis = new gPoint(Left, Top - this.Height * (0.70 / 2));
                             // Supply sits on the left edge, 35% of the height below the top. For
                             // example, Height = 0.60 gives Top - 0.21.
-                            drawUtility.DisegnaAlimentatoreEsterno(DeSwitch.Alimentatore, puntoInserimentoBis, this.NodeSwitch, CommonFunctions.Preferenze.AlimInduttore);
+                            drawUtility.DisegnaAlimentatoreEsterno(DeSwitch.Alimentatore, puntoInserimentoBis, this.NodeSwitch, true);
                         }
                     }
                 }
@@ -211,7 +213,7 @@ namespace Applicazione.Draw
                 drawUtility.DisegnaTappo(UscitaH1, BlockDirection.right);
                 drawUtility.DisegnaTappo(UscitaV2, BlockDirection.right);
                 drawUtility.DisegnaTappo(UscitaH2, BlockDirection.right);
-                if (NodeSwitch.DataElement.IngressoTVPresente)
+                if (DeSwitch.IngressoTVPresente)
                 {
                     drawUtility.DisegnaTappo(UscitaTV, BlockDirection.right);
                 }
@@ -219,7 +221,7 @@ namespace Applicazione.Draw
 
             // A TV input with no central unit in the system has no source, so both TV ends are
             // capped.
-            if (NodeSwitch.DataElement.IngressoTVPresente)
+            if (DeSwitch.IngressoTVPresente)
             {
                 if (NodeSwitch.Impianto.NodeCentralino == null)
                 {
@@ -232,7 +234,7 @@ namespace Applicazione.Draw
             // has something on its TV input. This block and the next repeat that check for a
             // switch reached through one amplifier. DisegnaCollegamenti uses the opposite test to
             // decide whether to draw a TV cable.
-            if (NodeSwitch.DataElement.IngressoTVPresente)
+            if (DeSwitch.IngressoTVPresente)
             {
                 if (NodeSwitch.GetNodeConnessoOut() is NodeSwitch swOut)
                 {
@@ -242,7 +244,7 @@ namespace Applicazione.Draw
                     }
                 }
             }
-            if (NodeSwitch.DataElement.IngressoTVPresente)
+            if (DeSwitch.IngressoTVPresente)
             {
                 if (NodeSwitch.GetNodeConnessoOut() is NodeAmplificatoreBase amp)
                 {
@@ -542,7 +544,7 @@ namespace Applicazione.Draw
             vdLine l1 = drawUtility.DrawLine(puntoAttacco, puntoEstrazione, nodeDa.EdgeIn);
 
             // quadratino
-            DPresaOrizzontale presa2 = drawUtility.DisegnaDPresaOrizzontale(nodeDa, puntoEstrazione, DPresaOrizzontale.EnumDirections.Up);
+            DPresaOrizzontale presa2 = drawUtility.DisegnaDPresaOrizzontale(nodeDa, puntoEstrazione, DPresaOrizzontale.EnumDirections.Top);
             this.limitiExt.AddBox(presa2.LimitiExt);
         }
         /// <summary>
@@ -564,7 +566,7 @@ namespace Applicazione.Draw
             vdLine l1 = drawUtility.DrawLine(puntoAttacco, puntoEstrazione, nodeDa.EdgeIn);
 
             // quadratino
-            DPresaOrizzontale presa2 = drawUtility.DisegnaDPresaOrizzontale(nodeDa, puntoEstrazione, DPresaOrizzontale.EnumDirections.Down);
+            DPresaOrizzontale presa2 = drawUtility.DisegnaDPresaOrizzontale(nodeDa, puntoEstrazione, DPresaOrizzontale.EnumDirections.Bottom);
             this.limitiExt.AddBox(presa2.LimitiExt);
         }
 

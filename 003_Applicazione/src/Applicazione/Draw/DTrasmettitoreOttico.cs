@@ -71,8 +71,7 @@ namespace Applicazione.Draw
                     gPoint punto = new gPoint(Left, Top - Height * 0.3);
                     vdInsert boxAlimentazioneEsterno = drawUtility.DisegnaAlimentatoreEsterno(DeTrasmettitoreOttico.Alimentatore,
                                                                                               punto,
-                                                                                              NodeTrasmettitore,
-                                                                                              NodeTrasmettitore.AlimentatoreNormalmenteOn);
+                                                                                              NodeTrasmettitore);
                 }
                 else
                 {

@@ -703,5 +703,23 @@ namespace Applicazione.Resources {
                 return ResourceManager.GetString("UscitaDerivata", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a InputLow.
+        /// </summary>
+        internal static string InputLow {
+            get {
+                return ResourceManager.GetString("InputLow", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a CAMPO.
+        /// </summary>
+        internal static string ncampo {
+            get {
+                return ResourceManager.GetString("ncampo", resourceCulture);
+            }
+        }
     }
 }

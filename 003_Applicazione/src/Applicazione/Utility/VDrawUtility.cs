@@ -10,7 +10,7 @@
  */
 namespace Applicazione.Utility
 {
-    using Solrozo.ControlStyles;
+    using App.Config;
     using System;
     using System.IO;
     using System.Windows.Forms;
@@ -277,16 +277,16 @@ namespace Applicazione.Utility
                             // the exception text.
                             if (flag2)
                             {
-                                ControlStyles.MessageDialog(string.Format(Language.ResStringhe.DisegnoSalvatoCorrettamente, str5));
+                                MessageDialogs.ShowInfo(string.Format(Language.ResStringhe.DisegnoSalvatoCorrettamente, str5));
                             }
                             else
                             {
-                                ControlStyles.ErrorDialog(string.Format(Language.ResStringhe.ErroreSalvataggio, dialog.FileName));
+                                MessageDialogs.ShowWarning(string.Format(Language.ResStringhe.ErroreSalvataggio, dialog.FileName));
                             }
                         }
                         catch (Exception exception)
                         {
-                            ControlStyles.ErrorDialog(string.Format(Language.ResStringhe.ErroreSalvataggioDettagli, dialog.FileName, exception.Message));
+                            MessageDialogs.ShowWarning(string.Format(Language.ResStringhe.ErroreSalvataggioDettagli, dialog.FileName, exception.Message));
                         }
                         finally
                         {
@@ -459,16 +459,16 @@ namespace Applicazione.Utility
                             // the name picked in the dialog.
                             if (flag2)
                             {
-                                ControlStyles.MessageDialog(string.Format(Language.ResStringhe.DisegnoSalvatoCorrettamente, str5));
+                                MessageDialogs.ShowInfo(string.Format(Language.ResStringhe.DisegnoSalvatoCorrettamente, str5));
                             }
                             else
                             {
-                                ControlStyles.ErrorDialog(string.Format(Language.ResStringhe.ErroreSalvataggio, dialog.FileName));
+                                MessageDialogs.ShowWarning(string.Format(Language.ResStringhe.ErroreSalvataggio, dialog.FileName));
                             }
                         }
                         catch (Exception exception)
                         {
-                            ControlStyles.ErrorDialog(string.Format(Language.ResStringhe.ErroreSalvataggioDettagli, dialog.FileName, exception.Message));
+                            MessageDialogs.ShowWarning(string.Format(Language.ResStringhe.ErroreSalvataggioDettagli, dialog.FileName, exception.Message));
                         }
                         finally
                         {

@@ -4,7 +4,6 @@
  * or false until some code assigns it, and any assignment affects every drawer in the process. The
  * fields cover spacings, text heights and margins, cable offsets, and layout flags.
  */
-using Applicazione.Calcolo;
 using System.Drawing;
 
 namespace Applicazione.Biz.ImpiantiDrawers
@@ -100,5 +99,18 @@ namespace Applicazione.Biz.ImpiantiDrawers
         /// Zero by default, like the other distances.
         /// </summary>
         public static double DISTANZA_CENTRALE_HOSPITALITY_DA_CENTRALINO;
+
+        public static double MARGINE_BOX = 0.3;
+        public static double OFFSET_Y_PIANO = 0.5;
+        public static double ALTEZZA_TESTO_LEGENDA = 0.25;
+        public static double BRETELLA_OFFSET_Y_CALATA_TV = 0.3;
+        public static double DISTANZA_Y_PRESA_DERIVATORE_MONTANTE = 0.8;
+        public static double DISTANZA_CAVI_CALATE_VERTICALI = 0.2;
+        public static double HEIGTH_BRETELLA = 0.3;
+        public static double OFFSET_RED_CABLE = 0.1;
+        public static int NUMERO_CAVI_CALATE_BASE = 2;
+        public static int VETTORIALE = (int)Selection.SelectionNetwork;
+        public static string LINETYPE_NORMAL = "CONTINUOUS";
+        public static string AMPLIAMPENTO_LABEL_TV_CHIOCCIOLA = "TV";
     }
 }

@@ -560,7 +560,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
             return new gPoint(point.x + offsetX, point.y + offsetY);
         }
 
-        public gPoint GetOffsetXPoint(gPoint point, double offsetX)
+        public gPoint GetOffsetXPoint(gPoint point, double offsetX = 0)
         {
             return new gPoint(point.x + offsetX, point.y);
         }
@@ -1069,14 +1069,14 @@ namespace Applicazione.Biz.ImpiantiDrawers
                 Vertexes vs1 = vs;
 
                 DrawPolyLine(vs1, nodeUscita.EdgeOut);
-                DrawTextLunghezzaEdgeUscitaDerivata(nodeUscita.EdgeOut, GetOffsetXPoint(p, 0), nodeUscita.Impianto.PosizioneMultiswitch == PosizioneMultiswitch.Right);
+                DrawTextLunghezzaEdgeUscitaDerivata(nodeUscita.EdgeOut, GetOffsetXPoint(p, 0), nodeUscita.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.SOTTOTETTO);
 
                 // Each connected output moves the lane by OffsetXCollegamenti, to the right when
                 // the multiswitch position is Right and to the left otherwise, so successive
                 // cables drop in separate lanes. Example: PositionX 2 and offset 0.3 on the right
                 // give the next lane at 2.3. dCalata is shared between calls, so the call order
                 // sets the lane order.
-                if (nodeUscita.Impianto.PosizioneMultiswitch == PosizioneMultiswitch.Right)
+                if (nodeUscita.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.SOTTOTETTO)
                 {
                     dCalata.PositionX += dCalata.OffsetXCollegamenti;
                 }
@@ -1774,12 +1774,18 @@ namespace Applicazione.Biz.ImpiantiDrawers
             return puntofinale;
         }
 
+        public double IngressoSAT1Offset { get { return 0.4; } }
+        public double IngressoSAT2Offset { get { return 0.8; } }
+        public double IngressoSAT3Offset { get { return 1.2; } }
+        public double DistanzaScatoleUscite { get { return 1; } }
+        public double DistanzaOrizzontaleUscitaMontanteRadiale { get { return 2; } }
+
         /// <summary>
         /// The Top position gets 1.5 units between riser elements; every other position gets 1.2.
         /// </summary>
         public double DistanzaVerticaleMontante(Impianto impianto)
         {
-            if (impianto.PosizioneMultiswitch == PosizioneMultiswitch.Top)
+            if (impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.SOTTOTETTO)
             {
                 return 1.5;
             }
@@ -1835,7 +1841,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
             }
 
             // Disegnare la lunghezza verticale del cavo se impianto multiswictvh in alto
-            if (impianto.PosizioneMultiswitch == PosizioneMultiswitch.Top)
+            if (impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.SOTTOTETTO)
             {
                 // The length label is drawn only in the Top layout.
                 DrawTextLunghezzaEdgeVert(dAmplificatore.EdgeOut, dAmplificatore.UscitaSAT1Low, GetOffsetYPoint(dAmplificatore.UscitaSAT1Low, -distanzaVerticaleMontante));

@@ -9,7 +9,6 @@
  */
 using Applicazione.Common;
 using Applicazione.Common.FTTH;
-using Applicazione.Util;
 using System.Collections.Generic;
 using System.Linq;
 using VectorDraw.Geometry;

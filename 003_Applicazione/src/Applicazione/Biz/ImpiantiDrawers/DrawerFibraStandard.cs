@@ -22,8 +22,6 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using VectorDraw.Professional.Constants;
 
-using Alma.ControlStyles.ADF;
-using Alma.ControlStyles.TreeList;
 using ADF;
 
 
@@ -64,7 +62,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
         /// </summary>
         protected virtual void DisegnaTesta()
         {
-            if (impianto.IsTV && impianto.ImpiantoWizard.FibraSATTVTipoLNB == EnumSatTvTipoLNB.ODU32)
+            if (impianto.IsTV && impianto.ImpiantoWizard.FibraSATTVTipoLNB == ImpiantoWizard.FibraSATTVTipiLNB.ODU32)
             {
                 DisegnaTestaODU32();
             }
@@ -192,7 +190,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
         /// </summary>
         private void DisegnaTestaStandard() 
         {
-            NodeWbAbstract testaInizio = impianto.GetNodeIniziale();
+            Node testaInizio = impianto.GetNodeIniziale();
 
             // Disegno le connessioni tra il sottotetto e i divisori NodoDivisore
             double y = listaDivisori.Max(x => x.InsertionPointY);

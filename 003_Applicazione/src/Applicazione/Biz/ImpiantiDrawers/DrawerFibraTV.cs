@@ -22,6 +22,8 @@ namespace Applicazione.Biz.ImpiantiDrawers
 {
     public class DrawerFibraTV : DrawerFibraStandard
     {
+        private const double PitchTrasmettitoriTV = 2;
+
         public DrawerFibraTV(Common.Impianto impianto)
             : base(impianto)
         {
@@ -57,7 +59,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                                                              , dDivisoreTestaOttico.Ingresso.y + PitchTrasmettitoriTV);
             // The transmitter's node is the node connected into the splitter's input, so the
             // drawing follows the plant's connectivity.
-            Draw.DTrasmettitoreOtticoTV dTrasmettitoreOttico = drawUtility.DisegnaDTrasmettitoreOtticoTV(dDivisoreTestaOttico.Nodo.GetNodeConnessoIn(), puntoIngressoDrawTrasmettitore);
+            Applicazione.Draw.DTrasmettitoreOtticoTV dTrasmettitoreOttico = drawUtility.DisegnaDTrasmettitoreOtticoTV(dDivisoreTestaOttico.Nodo.GetNodeConnessoIn(), puntoIngressoDrawTrasmettitore);
             
             // The line runs from the transmitter output to the splitter input and is tied to
             // EdgeOut, the same edge whose length is written beside it next.
@@ -69,7 +71,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
 
             // The control unit goes one more pitch above the transmitter input, and no cable to it
             // is drawn on this path.
-            Draw.DCentralino dCentralino = drawUtility.DisegnaDCentralino(impianto.NodeCentralino, new gPoint(dTrasmettitoreOttico.Ingresso.x
+            Applicazione.Draw.DCentralino dCentralino = drawUtility.DisegnaDCentralino(impianto.NodeCentralino, new gPoint(dTrasmettitoreOttico.Ingresso.x
                                                                                                              , dTrasmettitoreOttico.Ingresso.y + PitchTrasmettitoriTV));
 
 
@@ -79,7 +81,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
         private void DisegnaTestaMultiTrasmettitore()
         {
             //Trovo le posizioni
-            List<Draw.DTrasmettitoreOtticoTV> listaDisegnatiTrasmettitoriOttici = new List<Draw.DTrasmettitoreOtticoTV>();
+            List<Applicazione.Draw.DTrasmettitoreOtticoTV> listaDisegnatiTrasmettitoriOttici = new List<Applicazione.Draw.DTrasmettitoreOtticoTV>();
             double xMin = PitchTrasmettitoriTV;
             double xMax = PitchTrasmettitoriTV;
 
@@ -91,7 +93,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                 gPoint puntoIngressoDrawTrasmettitore = new gPoint(dDivisoreTestaOttico.Ingresso.x
                                                                  , dDivisoreTestaOttico.Ingresso.y + PitchTrasmettitoriTV);
                 //Disegno trasmettitore
-                Draw.DTrasmettitoreOtticoTV dTrasmettitoreOttico = drawUtility.DisegnaDTrasmettitoreOtticoTV(dDivisoreTestaOttico.Nodo.GetNodeConnessoIn(), puntoIngressoDrawTrasmettitore);
+                Applicazione.Draw.DTrasmettitoreOtticoTV dTrasmettitoreOttico = drawUtility.DisegnaDTrasmettitoreOtticoTV(dDivisoreTestaOttico.Nodo.GetNodeConnessoIn(), puntoIngressoDrawTrasmettitore);
                 listaDisegnatiTrasmettitoriOttici.Add(dTrasmettitoreOttico);
                 
                 vdLine linea = drawUtility.DrawLine(dTrasmettitoreOttico.Uscita, dDivisoreTestaOttico.Ingresso, dTrasmettitoreOttico.EdgeOut);
@@ -105,12 +107,12 @@ namespace Applicazione.Biz.ImpiantiDrawers
             }
 
             //Disegno el divisore in testa
-            gPoint ptSplit = Draw.DTrasmettitoreOtticoTV.CalculareFromListaTrasmettitori(listaDisegnatiTrasmettitoriOttici,vDrawDocument);
+            gPoint ptSplit = Applicazione.Draw.DTrasmettitoreOtticoTV.CalculareFromListaTrasmettitori(listaDisegnatiTrasmettitoriOttici,vDrawDocument);
 
             // The head splitter node is found from the first transmitter's TV input: take the node
             // connected to it, cast it to NodeUscita and use its parent. The cast throws if that
             // node is of another type.
-            Draw.DDivisoreTesta dDivisoreTesta = drawUtility.DisegnaDDivisoreTesta(((Common.Nodes.NodeUscita)listaDisegnatiTrasmettitoriOttici[0].NodeTrasmettitore.NodeIngressoTV.NodeCollegato).NodeParent, ptSplit);
+            Applicazione.Draw.DDivisoreTesta dDivisoreTesta = drawUtility.DisegnaDDivisoreTesta(((Common.Nodes.NodeUscita)listaDisegnatiTrasmettitoriOttici[0].NodeTrasmettitore.NodeIngressoTV.NodeCollegato).NodeParent, ptSplit);
 
             // Connections need both the head splitter's output points and the transmitter inputs,
             // so they are drawn only after both exist.
@@ -123,7 +125,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                                                           //Disegno el centrali
          
 
-            Draw.DCentralino dCentrale = drawUtility.DisegnaDCentralino(impianto.NodeCentralino, new gPoint(dDivisoreTesta.Ingresso.x, dDivisoreTesta.Ingresso.y +  PitchTrasmettitoriTV));
+            Applicazione.Draw.DCentralino dCentrale = drawUtility.DisegnaDCentralino(impianto.NodeCentralino, new gPoint(dDivisoreTesta.Ingresso.x, dDivisoreTesta.Ingresso.y +  PitchTrasmettitoriTV));
 
             //Disegno el cable de divisor a hub
             drawUtility.DrawLine(dCentrale.Uscita, dDivisoreTesta.Ingresso, dCentrale.EdgeOut);
@@ -137,7 +139,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
         /// Draws one orthogonal polyline per used output: down from the output point, across to the
         /// transmitter's x, then to the transmitter input.
         /// </summary>
-        private void DisegnaCollegamentiDivisoreTestaTrasmettitori(Draw.DDivisoreTesta dDivisoreTesta, List<Draw.DTrasmettitoreOtticoTV> listaTrasmettitori)
+        private void DisegnaCollegamentiDivisoreTestaTrasmettitori(Applicazione.Draw.DDivisoreTesta dDivisoreTesta, List<Applicazione.Draw.DTrasmettitoreOtticoTV> listaTrasmettitori)
         {
 
             int numeroUscite = dDivisoreTesta.NodeDivisore.NumeroUscite;

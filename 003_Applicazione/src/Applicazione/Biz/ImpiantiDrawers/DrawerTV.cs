@@ -47,7 +47,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
             listaCalate.Clear();
             // In both branches the downstream part comes first, because the head is placed from
             // the extents of what was already drawn.
-            if (impianto.Edificio.TipoEdificio == TipoEdificioEnum.Orizzontale)
+            if (impianto.Edificio.TipoEdificio == Common.Structural.Edificio.TipiEdificio.Hotel)
             {
                 DisegnaValleOrizzontale();
                 DisegnaTestaOrizzontale();

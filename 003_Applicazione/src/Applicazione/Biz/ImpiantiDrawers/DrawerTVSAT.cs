@@ -24,7 +24,6 @@ using Applicazione.Common.Nodes;
 using Applicazione.Common.Edges;
 using Applicazione.Draw;
 using Applicazione.Resources;
-using Applicazione.Common.Utility;
 using Applicazione.Interface;
 
 namespace Applicazione.Biz.ImpiantiDrawers
@@ -37,6 +36,11 @@ namespace Applicazione.Biz.ImpiantiDrawers
     /// </summary>
     public class DrawerTVSAT : DrawerBase
     {
+        private const double OFFSET_TREE_DISTRIB_SWITCH = 0.3, OFFSET_VERTICALI_DIVISORI_TESTA = 0.3;
+        private const double OFFSET_INIZIALE_VERTICALI_CALATE_ORIZZONTALI = 0.5, OFFSET_PER_CAVI_ORIZZONTALI = 0.5, STANDARD_HEIGHT = 0.2;
+        private const double OFFDIVISORETESTA1 = 0.5, OFFDIVISORETESTA2 = 1, OFFDIVISORETESTA3 = 1.5, OFFDIVISORETESTA4 = 2, OFFDIVISORETESTA5 = 2.5;
+        private const double OFFDIVISORETESTA6 = 3, OFFDIVISORETESTA7 = 3.5, OFFDIVISORETESTA8 = 4, OFFDIVISORETESTA9 = 4.5, OFFDIVISORETESTA10 = 5;
+
         /// <summary>
         /// Top points of the vertical cable columns that CollegaIngressiCalate routes to one
         /// horizontal riser; the hotel head drawers end their SAT cables here. The columns are set
@@ -410,7 +414,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
             listaIngressiCaviTV.Clear();
 
             // caso calate orizzontali
-            if (impianto.Edificio.TipoEdificio == BuildingType.CondominioConCalateOrizzontali)
+            if (impianto.Edificio.TipoEdificio == Common.Structural.Edificio.TipiEdificio.Hotel)
             {
                 // Order matters: risers, then cable columns, then head, because
                 // PuntoInserimentoLNB and the hotel wiring read listaIngressiCalateOrizzontali and

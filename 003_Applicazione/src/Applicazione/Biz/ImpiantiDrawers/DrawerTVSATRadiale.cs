@@ -10,7 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Applicazione.Archivi.Common;
-using Applicazione.Batch;
 using Applicazione.Common;
 using Applicazione.Common.Nodes;
 using Applicazione.Draw;
@@ -81,7 +80,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
 
                 // In the basement layout the y is replaced by the first downline's top minus 3
                 // before the vertical offset is added.
-                if (impianto.PosizioneMultiswitch == MultiswitchPosition.Basement)
+                if (impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.SCANTINATO)
                 {
                     puntoInserimento.y = listaCalate.First().Limiti.Top - 3;
                 }
@@ -116,7 +115,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                     p2 = drawUtility.GetOffsetXPoint(p);
                 }
 
-                if (impianto.PosizioneMultiswitch == MultiswitchPosition.Basement)
+                if (impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.SCANTINATO)
                 {
                     // Top plus 3 here mirrors the first head's minus 3, so in the basement layout
                     // the two heads are 6 units apart in y.
@@ -260,12 +259,12 @@ namespace Applicazione.Biz.ImpiantiDrawers
         private void DisegnaMultiSwitch()
         {
             // Any other position value draws no multiswitch stage.
-            if (impianto.PosizioneMultiswitch == MultiswitchPosition.Attic)
+            if (impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.SOTTOTETTO)
             {
                 DisegnaMultiswitchSottotetto();
                 return;
             }
-            if (impianto.PosizioneMultiswitch == MultiswitchPosition.Basement)
+            if (impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.SCANTINATO)
             {
                 DisegnaMultiswitchScantinato();
             }

@@ -163,6 +163,16 @@ namespace Applicazione.Common.Formati
 		public static double spazioVerticaleCartiglio = 120;
 		public static double spazioOrizzontaleLegenda = 1;
 
+		// Layer, block and extended-data names of the sheet frame and legend.
+		public static string LayerNameTitoli = "Titoli";
+		public static string LayerNameBordo = "Bordo";
+		public static string LayerNamePlan = "Legenda";
+		public static string xDataBlockName = "Blocco";
+		public static string xDataBlockValueLegenda = "Legenda";
+		public static string simboloLegenda = "SimboloLegenda";
+		public static string bloccoLegendaRect = "BloccoLegenda";
+		public static string NomeSimboloLegenda = "NomeSimboloLegenda";
+
 		/// <summary>
 		/// Ten members with implicit values 0 to 9, landscape listed before portrait for each size;
 		/// reordering them changes their numeric values.
