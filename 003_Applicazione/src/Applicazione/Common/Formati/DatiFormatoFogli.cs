@@ -163,10 +163,11 @@ namespace Applicazione.Common.Formati
 		public static double spazioVerticaleCartiglio = 120;
 		public static double spazioOrizzontaleLegenda = 1;
 
-		// Layer, block and extended-data names of the sheet frame and legend.
-		public static string LayerNameTitoli = "Titoli";
-		public static string LayerNameBordo = "Bordo";
-		public static string LayerNamePlan = "Legenda";
+		// Layer, block and extended-data names of the sheet frame and legend; the frame goes on QUOTATURA
+		// (DrawerFormato) and the legend rows on PLAN (LegendaUtility).
+		public static string LayerNameTitoli = "TITOLI";
+		public static string LayerNameBordo = "QUOTATURA";
+		public static string LayerNamePlan = "PLAN";
 		public static string xDataBlockName = "Blocco";
 		public static string xDataBlockValueLegenda = "Legenda";
 		public static string simboloLegenda = "SimboloLegenda";
