@@ -368,7 +368,7 @@ namespace Applicazione.Common.Nodes {
         if (deAccessorio != null) {
           RigaPreventivo rigaPreventivo = new RigaPreventivo {
             Id = deAccessorio.Codice , Codice = deAccessorio.Codice , CodiceTariffa = deAccessorio.CodiceTariffa ,
-            TipoElemento = DataElement.Tipi.Accessorio , Categoria = accessorio.Categoria ,
+            TipoElemento = DataElement.Tipi.ACCESSORIO , Categoria = accessorio.Categoria ,
             Descrizione = deAccessorio.Descrizione , DescrizioneEstesa = deAccessorio.DescrizioneEstesa , Prezzo = deAccessorio.Prezzo ,
             UnitaMisura = ResStringheComputo.Pezzo , Quantita = accessorio.Quantita , TipoElementoTxt = ResStringheComputo.Accessorio
           };
@@ -452,9 +452,9 @@ namespace Applicazione.Common.Nodes {
     public virtual void Load(XmlNode xmlNode, Documento documento, List<Node> nodiDeserializzati) {
       // Type is restored from the attribute, overriding whatever the constructor of the concrete
       // class set.
-      Type = (Types)xmlNode.GetAttributeInt("type");
-      Id = xmlNode.GetAttributeString("id");
-      Denominazione = xmlNode.GetAttributeString("denominazione");
+      Type = (Types)XmlNodeHelper.GetAttributeInt(xmlNode, "type");
+      Id = XmlNodeHelper.GetAttributeString(xmlNode, "id");
+      Denominazione = XmlNodeHelper.GetAttributeString(xmlNode, "denominazione");
 
       // Reset first, so a node without an EDGEOUT element ends up with no outgoing edge.
       EdgeOut = null;
@@ -462,7 +462,7 @@ namespace Applicazione.Common.Nodes {
 
       if (edgeOutNode != null)
       {
-        Edge.Types tipoEdgeOut = (Edge.Types)edgeOutNode.GetAttributeInt("type");
+        Edge.Types tipoEdgeOut = (Edge.Types)XmlNodeHelper.GetAttributeInt(edgeOutNode, "type");
         // The edge class comes from the edge's own "type" attribute. Edge.Load gets this node as
         // its start and the shared nodiDeserializzati list, so the rest of the chain loads through
         // the edge.
@@ -502,12 +502,12 @@ namespace Applicazione.Common.Nodes {
       if (EdgeOut != null)
       {
         // The EDGEOUT child is appended before SIGNAL.
-        XmlNode edgeNode = xmlNode.CreateNode(Tags.EDGEOUT);
+        XmlNode edgeNode = UtilityXML.CreaNodo(xmlNode, Tags.EDGEOUT);
         EdgeOut.Save(edgeNode, nodiSerializzati);
         xmlNode.AppendChild(edgeNode);
       }
 
-      XmlNode signalNode = xmlNode.CreateNode(Tags.SIGNAL);
+      XmlNode signalNode = UtilityXML.CreaNodo(xmlNode, Tags.SIGNAL);
       SegnaleIN.Save(signalNode);
       xmlNode.AppendChild(signalNode);
 

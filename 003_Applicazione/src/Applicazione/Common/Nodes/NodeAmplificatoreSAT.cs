@@ -182,8 +182,8 @@ namespace Applicazione.Common.Nodes
 						signal.Livello1350.Valore += GuadagnoIO2;
 						// The |= makes these checks accumulate on top of the input checks from
 						// CalcolaSegnale. They never clear a flag.
-						InSaturazione950 |= signal.VerificaSaturazione950(uscitaMax);
-						InSaturazione1350 |= signal.VerificaSaturazione1350(uscitaMax);
+						InSaturazione950 |= signal.VerificaSaturazione950(uscitaMax, true);
+						InSaturazione1350 |= signal.VerificaSaturazione1350(uscitaMax, true);
 					}
 					else if (Impianto.IsWideband)
 					{
@@ -196,8 +196,8 @@ namespace Applicazione.Common.Nodes
 					{
 						signal.Livello1750.Valore += GuadagnoIO3;
 						signal.Livello2150.Valore += GuadagnoIO4;
-						InSaturazione1750 |= signal.VerificaSaturazione1750(uscitaMax);
-						InSaturazione2150 |= signal.VerificaSaturazione2150(uscitaMax);
+						InSaturazione1750 |= signal.VerificaSaturazione1750(uscitaMax, true);
+						InSaturazione2150 |= signal.VerificaSaturazione2150(uscitaMax, true);
 					}
 					else if (Impianto.IsWideband)
 					{
@@ -225,9 +225,9 @@ namespace Applicazione.Common.Nodes
 							signal.LivelloIIIBanda.Valore += GuadagnoIOTV;
 							signal.LivelloIVBanda.Valore += GuadagnoIOTV;
 							signal.LivelloVBanda.Valore += GuadagnoIOTV;
-							InSaturazioneIOTV |= signal.VerificaSaturazioneIII(uscitaMax);
-							InSaturazioneIOTV |= signal.VerificaSaturazioneIV(uscitaMax);
-							InSaturazioneIOTV |= signal.VerificaSaturazioneV(uscitaMax);
+							InSaturazioneIOTV |= signal.VerificaSaturazioneIII(uscitaMax, true);
+							InSaturazioneIOTV |= signal.VerificaSaturazioneIV(uscitaMax, true);
+							InSaturazioneIOTV |= signal.VerificaSaturazioneV(uscitaMax, true);
 						}
 					}
 				}
@@ -855,21 +855,21 @@ namespace Applicazione.Common.Nodes
 			{
 				if (AmplificaSat1)
 				{
-					InSaturazione950 = SegnaleIN.VerificaSaturazione950(DeAmplificatoreSAT.IngressoMax);
-					InSaturazione1350 = SegnaleIN.VerificaSaturazione1350(DeAmplificatoreSAT.IngressoMax);
+					InSaturazione950 = SegnaleIN.VerificaSaturazione950(DeAmplificatoreSAT.IngressoMax, false);
+					InSaturazione1350 = SegnaleIN.VerificaSaturazione1350(DeAmplificatoreSAT.IngressoMax, false);
 				}
 				if (AmplificaSat2)
 				{
-					InSaturazione1750 = SegnaleIN.VerificaSaturazione1750(DeAmplificatoreSAT.IngressoMax);
-					InSaturazione2150 = SegnaleIN.VerificaSaturazione2150(DeAmplificatoreSAT.IngressoMax);
+					InSaturazione1750 = SegnaleIN.VerificaSaturazione1750(DeAmplificatoreSAT.IngressoMax, false);
+					InSaturazione2150 = SegnaleIN.VerificaSaturazione2150(DeAmplificatoreSAT.IngressoMax, false);
 				}
 				if (DeAmplificatoreSAT.IngressoTVPresente && SegnaleIN.IsTV)
 				{
 					// The first band uses plain assignment and the next two use OR, so the TV flag
 					// is true when any TV band exceeds IngressoMax.
-					InSaturazioneIOTV = SegnaleIN.VerificaSaturazioneIII(DeAmplificatoreSAT.IngressoMax);
-					InSaturazioneIOTV |= SegnaleIN.VerificaSaturazioneIV(DeAmplificatoreSAT.IngressoMax);
-					InSaturazioneIOTV |= SegnaleIN.VerificaSaturazioneV(DeAmplificatoreSAT.IngressoMax);
+					InSaturazioneIOTV = SegnaleIN.VerificaSaturazioneIII(DeAmplificatoreSAT.IngressoMax, false);
+					InSaturazioneIOTV |= SegnaleIN.VerificaSaturazioneIV(DeAmplificatoreSAT.IngressoMax, false);
+					InSaturazioneIOTV |= SegnaleIN.VerificaSaturazioneV(DeAmplificatoreSAT.IngressoMax, false);
 				}
 			}
 			// Propagation continues recursively down the graph through the outgoing edge. The last
@@ -914,8 +914,8 @@ namespace Applicazione.Common.Nodes
 		public override List<RigaPreventivo> GetRighePreventivo()
 		{
 			List<RigaPreventivo> list = base.GetRighePreventivo();
-			list[0].TipoElemento = DataElement.Tipi.Amplificatore;
-			list[0].Categoria = RigaPreventivo.Categorie.I01;
+			list[0].TipoElemento = DataElement.Tipi.AMPLIFICATORE_SAT;
+			list[0].Categoria = RigaPreventivo.Categorie.CENTRALE_TESTA_SAT;
 			list[0].TipoElementoTxt = ResStringheComputo.AmplificatoreSAT;
 			// A non-head wideband unit that amplifies only the second satellite counts as half a
 			// unit in the quote.
@@ -935,24 +935,24 @@ namespace Applicazione.Common.Nodes
 			DeAmplificatoreSAT deAmplificatoreSAT = DataElement as DeAmplificatoreSAT;
 			if (!string.IsNullOrEmpty(deAmplificatoreSAT.Alimentatore))
 			{
-				double quantita = 1.0;
+				int quantita = 1;
 				// The same non-head BANDASAT2 case adds the power supply with quantity 0, so it is
 				// listed but not charged.
 				if (!IsAmplificatoreTesta && Impianto.IsWideband && LineeAmplificate == EnumLineeAmplificate.BANDASAT2)
 				{
-					quantita = 0.0;
+					quantita = 0;
 				}
-				list.Add(new AccessorioPreventivo(deAmplificatoreSAT.Alimentatore, quantita, RigaPreventivo.Categorie.I05));
+				list.Add(new AccessorioPreventivo(deAmplificatoreSAT.Alimentatore, quantita, RigaPreventivo.Categorie.CENTRALE_TESTA_SAT));
 			}
 			// Caps are added here.
-			AggiungiTappi(list, RigaPreventivo.Categorie.SE3);
+			AggiungiTappi(list, RigaPreventivo.Categorie.CENTRALE_TESTA_SAT);
 			if (EdgeOut != null)
 			{
-				AggiungiConnettoriF(list, EdgeOut.DataElement as DeCavo, RigaPreventivo.Categorie.SE75125);
+				AggiungiConnettoriF(list, EdgeOut.DataElement as DeCavo, RigaPreventivo.Categorie.CENTRALE_TESTA_SAT);
 			}
 			if (EdgeIn != null)
 			{
-				AggiungiConnettoriF(list, EdgeIn.DataElement as DeCavo, RigaPreventivo.Categorie.SE75125);
+				AggiungiConnettoriF(list, EdgeIn.DataElement as DeCavo, RigaPreventivo.Categorie.CENTRALE_TESTA_SAT);
 			}
 			return list;
 		}
@@ -988,7 +988,7 @@ namespace Applicazione.Common.Nodes
 		/// </summary>
 		public void AggiungiTappi(List<AccessorioPreventivo> accessoriPreventivo, RigaPreventivo.Categorie tipoCategoriaPreventivo)
 		{
-			AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo(Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo, 0.0, tipoCategoriaPreventivo);
+			AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo(Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo, 0, tipoCategoriaPreventivo);
 			// With no outgoing edge, one cap is added for a TV or non-TV model alike, plus another
 			// for an unused TV input. Worked example: an unconnected output on a model whose TV
 			// input is unused gives 2.
@@ -998,25 +998,25 @@ namespace Applicazione.Common.Nodes
 				{
 					if (DeAmplificatoreSAT.IngressoTVPresente)
 					{
-						accessorioPreventivo.Quantita += 1.0;
+						accessorioPreventivo.Quantita += 1;
 					}
 					else
 					{
-						accessorioPreventivo.Quantita += 1.0;
+						accessorioPreventivo.Quantita += 1;
 					}
 				}
 				if (DeAmplificatoreSAT != null)
 				{
 					if (DeAmplificatoreSAT.IngressoTVPresente && !IngressoTVCollegato)
 					{
-						accessorioPreventivo.Quantita += 1.0;
+						accessorioPreventivo.Quantita += 1;
 					}
 				}
 			}
 			else if (DeAmplificatoreSAT != null && DeAmplificatoreSAT.IngressoTVPresente && !IngressoTVCollegato)
 			{
 				// With the output connected, only an unused TV input needs a cap.
-				accessorioPreventivo.Quantita += 1.0;
+				accessorioPreventivo.Quantita += 1;
 			}
 			if (accessorioPreventivo.Quantita > 0.0)
 			{
@@ -1033,16 +1033,16 @@ namespace Applicazione.Common.Nodes
 			string connettore = deCavo.ConnettoriF.GetConnettore(Impianto.ParametriImpianto.TipoConnettoreF);
 			if (!string.IsNullOrEmpty(connettore))
 			{
-				AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo(connettore, 0.0, tipoCategoriaPreventivo);
+				AccessorioPreventivo accessorioPreventivo = new AccessorioPreventivo(connettore, 0, tipoCategoriaPreventivo);
 				if (DeAmplificatoreSAT != null)
 				{
 					if (DeAmplificatoreSAT.IngressoTVPresente && IngressoTVCollegato)
 					{
-						accessorioPreventivo.Quantita += 1.0;
+						accessorioPreventivo.Quantita += 1;
 					}
 					else
 					{
-						accessorioPreventivo.Quantita += 1.0;
+						accessorioPreventivo.Quantita += 1;
 					}
 				}
 				accessoriPreventivo.Add(accessorioPreventivo);

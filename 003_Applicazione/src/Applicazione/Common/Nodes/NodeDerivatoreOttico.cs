@@ -77,9 +77,9 @@ namespace Applicazione.Common.Nodes
             get
             {
                 // Looks at the node on the far side of EdgeOut and keeps only the
-                // Types.RicevitoreOttico entries from its GetNodes. EdgeOut is dereferenced
+                // Types.RICEVITORE_OTTICO entries from its GetNodes. EdgeOut is dereferenced
                 // directly, so this expects the tap to have a downstream edge.
-                return EdgeOut.NodeB.GetNodes().FindAll(x => x.Type == Types.RicevitoreOttico).ConvertAll<NodeRicevitoreOttico>(x => (NodeRicevitoreOttico)x);
+                return EdgeOut.NodeB.GetNodes().FindAll(x => x.Type == Types.RICEVITORE_OTTICO).ConvertAll<NodeRicevitoreOttico>(x => (NodeRicevitoreOttico)x);
             }
         }
         /// <summary>
@@ -94,7 +94,7 @@ namespace Applicazione.Common.Nodes
                 List<NodeRicevitoreOttico> ret = new List<NodeRicevitoreOttico>();
                 foreach (NodeUscita currentUscita in UsciteUsate)
                 {
-                    foreach (Node currentNode in currentUscita.GetNodes().FindAll(x => x.Type == Types.RicevitoreOttico))
+                    foreach (Node currentNode in currentUscita.GetNodes().FindAll(x => x.Type == Types.RICEVITORE_OTTICO))
                     {
                         ret.Add(currentNode as NodeRicevitoreOttico); ;
                     }
@@ -112,7 +112,7 @@ namespace Applicazione.Common.Nodes
         {
             // Sets the tag that Types-based filters, such as the FindAll calls in this class,
             // match against.
-            Type = Types.DerivatoreOttico;
+            Type = Types.DERIVATORE_OTTICO;
         }
         #endregion
         #region Methods
@@ -199,8 +199,8 @@ namespace Applicazione.Common.Nodes
             // Relabels the first row of the base list as a catalogue item in the Derivatori
             // category, so the base must return at least one row.
             List<RigaPreventivo> lista = base.GetRighePreventivo();
-            lista[0].TipoElemento = DataElement.Tipi.CATALOGO;
-            lista[0].Categoria = RigaPreventivo.Categorie.Derivatori;
+            lista[0].TipoElemento = DataElement.Tipi.DERIVATORE_OTTICO;
+            lista[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             lista[0].TipoElementoTxt = Language.ResStringheComputo.DerivatoreOttico;
             return lista;
         }
@@ -213,7 +213,7 @@ namespace Applicazione.Common.Nodes
             // A single entry with the default fibre cap code counts one per cabled output plus one
             // for a cabled main run. For example, 4 outputs with 2 cabled and EdgeOut set give
             // Quantita 3. The entry is listed even when the count is 0.
-            AccessorioPreventivo accessorio = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.Connettori, Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappoFibra, Quantita = 0 };
+            AccessorioPreventivo accessorio = new AccessorioPreventivo { Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE, Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappoFibra, Quantita = 0 };
             foreach (NodeUscita currentUscita in Uscite)
             {
                 if (currentUscita.EdgeOut != null)

@@ -660,8 +660,8 @@ namespace Applicazione.Common.Nodes
         public override System.Collections.Generic.List<RigaPreventivo> GetRighePreventivo()
         {
             var r = base.GetRighePreventivo();
-            r[0].TipoElemento = Archivi.Common.DataElement.Tipi.Presa;
-            r[0].Categoria = RigaPreventivo.Categorie.Passiva;
+            r[0].TipoElemento = Archivi.Common.DataElement.Tipi.PRESA;
+            r[0].Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE;
             r[0].TipoElementoTxt = Language.ResStringheComputo.Presa;
 
             return r;
@@ -679,7 +679,7 @@ namespace Applicazione.Common.Nodes
                 var aa = new AccessorioPreventivo
                 {
                     Codice = this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodAdattatore2Fori,
-                    Categoria = RigaPreventivo.Categorie.Attiva,
+                    Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE,
                     Quantita = 1
                 };
                 r.Add(aa);
@@ -689,7 +689,7 @@ namespace Applicazione.Common.Nodes
                 var aa = new AccessorioPreventivo
                 {
                     Codice = this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodAdattatore1Foro,
-                    Categoria = RigaPreventivo.Categorie.Attiva,
+                    Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE,
                     Quantita = 1
                 };
                 r.Add(aa);
@@ -731,7 +731,7 @@ namespace Applicazione.Common.Nodes
             // The archive element is found in documento.Archivio.Prese by matching its Id to the
             // IdDataElement attribute. The predicate re-reads that attribute for every entry it
             // tests.
-            this.DataElement = documento.Archivio.Prese.Find(x => x.Id == Functions.ReadIntAttribute(xmlNode, "IdDataElement"));
+            this.DataElement = documento.Archivio.Prese.Find(x => x.Id == XmlNodeHelper.GetAttributeString(xmlNode, "IdDataElement"));
         }
 
         /// <summary>

@@ -1,3 +1,5 @@
+using CtrlHeader = App.Config.TitledPanelControl;
+using App.Styles;
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
     partial class CtrlCercaDivisoreOttico
@@ -33,11 +35,11 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.cmbCompare = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.seNumeroMinimoUscite = new DevExpress.XtraEditors.SpinEdit();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlElenco = new Alma.ControlStyles.ControlStylesPanelControl(this.components);
+            this.pnlElenco = new TitledPanel(this.components);
             this.gridDivisoriOttici = new Applicazione.Archivi.UserControls.GridExt.GridDivisoriOttici();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlHeader = new Applicazione.UserControls.CtrlHeader();
+            this.ctrlHeader = new CtrlHeader();
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.pnlBanda = new DevExpress.XtraEditors.PanelControl();
             this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
@@ -45,7 +47,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlParametriRicerca = new Alma.ControlStyles.ControlStylesPanelControl(this.components);
+            this.pnlParametriRicerca = new TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();
@@ -362,8 +364,8 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         #endregion
 
         private DevExpress.XtraEditors.PanelControl pnlMain;
-        private Applicazione.UserControls.CtrlHeader ctrlHeader;
-        private Alma.ControlStyles.ControlStylesPanelControl pnlElenco;
+        private CtrlHeader ctrlHeader;
+        private TitledPanel pnlElenco;
         private DevExpress.XtraEditors.SimpleButton btnSeleziona;
         private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
         private DevExpress.XtraEditors.SpinEdit seNumeroMinimoUscite;
@@ -377,6 +379,6 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.ImageComboBoxEdit cmbMarca;
         private DevExpress.XtraEditors.LabelControl labelControl5;
-        private Alma.ControlStyles.ControlStylesPanelControl pnlParametriRicerca;
+        private TitledPanel pnlParametriRicerca;
     }
 }

@@ -1,3 +1,4 @@
+using CtrlHeader = App.Config.TitledPanelControl;
 namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 	partial class CtrlCentralino {
 		/// <summary> 
@@ -26,7 +27,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 		/// </summary>
 		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
-			this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlHeader();
+			this.ctrlHeader = new CtrlHeader();
 			this.lblTensioneAlimentazione = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
 			this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
@@ -364,7 +365,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			this.ctrlDataElement.PannelloTariffaPrezzoVisibile = false;
 			this.ctrlDataElement.Size = new System.Drawing.Size(173, 502);
 			this.ctrlDataElement.TabIndex = 8;
-			this.ctrlDataElement.ModifiedData += new System.EventHandler<Applicazione.Archivi.UserControls.ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
+			this.ctrlDataElement.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
 			// 
 			// btnDelInput
 			// 

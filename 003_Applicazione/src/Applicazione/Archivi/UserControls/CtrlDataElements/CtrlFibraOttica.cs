@@ -8,12 +8,12 @@
  */
 #region Using directives
 
-using Alma.ControlStyles;
-using Alma.ControlStyles.ExtendedControls;
 using DevExpress.XtraEditors;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using CtrlHeader = App.Config.TitledPanelControl;
+using App.Styles;
 
 #endregion Using directives
 
@@ -315,8 +315,8 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlDataElements.CtrlHeader();
-            this.pnlGenerale = new Alma.ControlStyles.ExtendedControls.PanelControlEx(this.components);
+            this.ctrlHeader = new CtrlHeader();
+            this.pnlGenerale = new TitledPanel(this.components);
             this.seNumeroCavi = new DevExpress.XtraEditors.SpinEdit();
             this.lblNumeroCavi = new DevExpress.XtraEditors.LabelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
@@ -689,7 +689,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             this.ctrlDataElement.PannelloTariffaPrezzoVisibile = false;
             this.ctrlDataElement.Size = new System.Drawing.Size(598, 248);
             this.ctrlDataElement.TabIndex = 1;
-            this.ctrlDataElement.ModifiedData += new System.EventHandler<Applicazione.Archivi.UserControls.CtrlDataElements.ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
+            this.ctrlDataElement.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
             // 
             // CtrlFibraOttica
             // 

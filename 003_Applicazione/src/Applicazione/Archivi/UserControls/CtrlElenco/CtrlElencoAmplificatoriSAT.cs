@@ -19,15 +19,15 @@ using Applicazione.Resources;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-    public partial class CtrlElencoAmplificatoriSAT : ControlStyles.BaseDocControl, IElencoDataElement
+    public partial class CtrlElencoAmplificatoriSAT : CtrlElencoBase, IElencoDataElement
     {
         #region Eventi
         /// <summary>
         /// Raised with the element returned by the copy, so subscribers receive the copy rather
         /// than the focused row.
         /// </summary>
-        public event EventHandler<DataElementEventArgs> CopiaInArchivioUtenteEvent;
-        public void OnCopiaInArchivioUtenteEvent(DataElementEventArgs e)
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             CopiaInArchivioUtenteEvent?.Invoke(this, e);
         }
@@ -83,13 +83,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // The row count is read after rebinding, so the toolbar sees rows just added or
             // removed.
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridAmplificatoriSAT.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridAmplificatoriSAT.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            gridAmplificatoriSAT.GridView.OptionsBehavior.ReadOnly = ReadOnly;
-            ctrlToolbarElenco.SetButtonsState(Documento.TipoDocumento, gridAmplificatoriSAT.GridView.RowCount, ReadOnly);
+            gridAmplificatoriSAT.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridAmplificatoriSAT.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()
@@ -104,7 +104,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeAmplificatoreSAT amplificatore = AmplificatoreSATHelper.Aggiungi(Documento as Applicazione.Archivi.Common.Documento);
+            DeAmplificatoreSAT amplificatore = AmplificatoreSATHelper.Aggiungi(documento as Documento);
             // A null result means nothing was added, so the grid is left unchanged.
             if (amplificatore != null)
             {
@@ -118,13 +118,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is reloaded only when the helper reports that the element was deleted.
-            if (DataElementHelper.EliminaDataElement(Documento as Applicazione.Archivi.Common.Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
                 LoadData();
         }
 
         private void Duplica()
         {
-            DataElement dataElementDuplicato = DataElementHelper.DuplicaDataElement(Documento as Applicazione.Archivi.Common.Documento, FocusedDataElement);
+            DataElement dataElementDuplicato = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
 
             LoadData();
 
@@ -134,7 +134,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void CopiaInArchivioUtente()
         {
             DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new DataElementEventArgs(dataElement));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
         }
 
         public void FocusNodeFromDataElement(DeAmplificatoreSAT dataElement)

@@ -23,7 +23,7 @@ using System;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
-    public partial class CtrlElencoFibreOttiche : CElenco, IElencoDataElement
+    public partial class CtrlElencoFibreOttiche : CtrlElencoBase, IElencoDataElement
     {
         #region Eventi
 
@@ -31,8 +31,8 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// Raised after the focused fibre is copied; the event arguments wrap the element returned
         /// by the copy helper.
         /// </summary>
-        public event EventHandler<EventArgsDataElement> CopiaInArchivioUtenteEvent;
-        public void OnCopiaInArchivioUtenteEvent(EventArgsDataElement e)
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             if (CopiaInArchivioUtenteEvent != null) CopiaInArchivioUtenteEvent(this, e);
         }
@@ -90,13 +90,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridFibreOttiche.GridControl.DataSource = fibreOttiche;
             // Button state is recomputed from the current row count after every reload, so it
             // follows additions and deletions.
-            ctrlToolbarElenco.SetButtonsState(cceDataElementHolder.TipoDocumento, gridFibreOttiche.GridView.RowCount, ReadOnly);
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridFibreOttiche.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            gridFibreOttiche.GridView.OptionsBehavior.ReadOnly = ReadOnly;
-            ctrlToolbarElenco.SetButtonsState(cceDataElementHolder.TipoDocumento, gridFibreOttiche.GridView.RowCount, ReadOnly);
+            gridFibreOttiche.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, gridFibreOttiche.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()
@@ -117,7 +117,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeFibraOttica dataElement = FibraOtticaHelper.Aggiungi(cceDataElementHolder as Documento);
+            DeFibraOttica dataElement = FibraOtticaHelper.Aggiungi(documento as Documento);
             if (dataElement != null)
             {
                 LoadData(); // ricarico i dati per aggiornare eventuali campi di riepilogo
@@ -131,7 +131,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // The grid reloads only when the helper reports that the element was removed;
             // otherwise it is left untouched.
-            if (DataElementHelper.EliminaDataElement(cceDataElementHolder as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
             {
                 LoadData(); // ricarico i dati per aggiornare eventuali campi di riepilogo
             }
@@ -139,7 +139,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
         {
-            var dataElement = DataElementHelper.DuplicaDataElement(cceDataElementHolder as Documento, FocusedDataElement);
+            var dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
             LoadData(); // ricarico i dati per aggiornare eventuali campi di riepilogo
             gridFibreOttiche.GridView.FocusedRowHandle = gridFibreOttiche.GridView.GetRowHandle(fibreOttiche.IndexOf(dataElement as DeFibraOttica));
         }
@@ -147,7 +147,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void CopiaInArchivioUtente()
         {
             var dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new EventArgsDataElement(dataElement));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
         }
 
         #endregion

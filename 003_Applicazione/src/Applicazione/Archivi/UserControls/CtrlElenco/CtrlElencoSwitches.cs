@@ -13,8 +13,9 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     using System;
     using System.Collections.Generic;
     using System.Windows.Forms;
+    using CtrlHeader = App.Config.TitledPanelControl;
 
-    public partial class CtrlElencoSwitches : ControlElenco, IElencoDataElement
+    public partial class CtrlElencoSwitches : CtrlElencoBase, IElencoDataElement
     {
         /// <summary>
         /// List bound to the grid and searched to find the row of a new or duplicated element;
@@ -66,13 +67,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             base.Dispose(disposing);
         }
 
-        public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Raises the event only when a handler is attached, so raising it with no listener does
         /// nothing.
         /// </summary>
-        public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             if (this.CopiaInArchivioUtenteEvent != null)
             {
@@ -98,13 +99,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.gridSwitches.GridControl.DataSource = this.switches;
             // Button state is computed after rebinding so it uses the new row count together with
             // the document type and read-only flag.
-            this.ctrlToolbarElenco.SetButtonsState(base.Documento.TipoDocumento, this.gridSwitches.GridView.RowCount, this.ReadOnly);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridSwitches.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            this.gridSwitches.GridView.OptionsBehavior.ReadOnly = this.ReadOnly;
-            this.ctrlToolbarElenco.SetButtonsState(base.Documento.TipoDocumento, this.gridSwitches.GridView.RowCount, this.ReadOnly);
+            this.gridSwitches.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridSwitches.GridView.RowCount, IsReadOnly);
         }
 
         public void RefreshGrid()
@@ -120,7 +121,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeSwitch switch2 = SwitchHelper.Aggiungi(base.Documento as Documento);
+            DeSwitch switch2 = SwitchHelper.Aggiungi(documento as Documento);
             // A null result means nothing was added, so the grid and focus stay as they are.
             if (switch2 != null)
             {
@@ -166,12 +167,12 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // The copy goes to the handlers of the event and is not added to this list.
             DataElement element = DataElementHelper.CopiaDataElementInArchivioUtente(this.FocusedDataElement);
-            this.OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(element));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(element));
         }
 
         private void Duplica()
         {
-            DataElement element = DataElementHelper.DuplicaDataElement(base.Documento as Documento, this.FocusedDataElement);
+            DataElement element = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
             // Reloads whether or not a copy was made, then focuses the copy's row in the same way
             // Aggiungi does.
             this.LoadData();
@@ -181,7 +182,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // Reloads only when the helper reports that the element was removed.
-            if (DataElementHelper.EliminaDataElement(base.Documento as Documento, this.FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
             {
                 this.LoadData();
             }

@@ -16,18 +16,19 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     using Applicazione.Archivi.Common;
     using Applicazione.Archivi.UserControls.GridExt;
     using Applicazione.Resources;
+    using CtrlHeader = App.Config.TitledPanelControl;
 
-    public partial class CtrlElencoTrasmettitoriOttici : CtrlElencoDataElement, IElencoDataElement
+    public partial class CtrlElencoTrasmettitoriOttici : CtrlElencoBase, IElencoDataElement
     {
         #region Public Delegate/Events
 
-        public event EventHandler<CopiaInArchivioUtenteEventArgs> CopiaInArchivioUtenteEvent;
+        public event EventHandler<SelectedNodeEventArgs> CopiaInArchivioUtenteEvent;
 
         /// <summary>
         /// Raises the event with this control as sender. It does nothing when no handler is
         /// subscribed.
         /// </summary>
-        public void OnCopiaInArchivioUtenteEvent(CopiaInArchivioUtenteEventArgs e)
+        public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)
         {
             if (CopiaInArchivioUtenteEvent != null)
             {
@@ -100,13 +101,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // The button state depends on the current row count and the read-only flag. That is
             // why both LoadData and ApplyReadOnly recompute it.
-            this.ctrlToolbarElenco.SetButtonsState(ElementoCollegato.TipoDocumento, this.gridTrasmettitoriOttici.GridView.RowCount, this.inSolaLettura);
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridTrasmettitoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         protected override void ApplyReadOnly()
         {
-            this.gridTrasmettitoriOttici.GridView.OptionsBehavior.ReadOnly = this.inSolaLettura;
-            this.ctrlToolbarElenco.SetButtonsState(ElementoCollegato.TipoDocumento, this.gridTrasmettitoriOttici.GridView.RowCount, this.inSolaLettura);
+            this.gridTrasmettitoriOttici.GridView.OptionsBehavior.ReadOnly = IsReadOnly;
+            this.ctrlToolbarElenco.SetButtonsState(documento.TipoDocumento, this.gridTrasmettitoriOttici.GridView.RowCount, IsReadOnly);
         }
 
         #region Operazioni
@@ -120,7 +121,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            var d = TrasmettitoreOtticoHelper.Aggiungi(ElementoCollegato as Documento);
+            var d = TrasmettitoreOtticoHelper.Aggiungi(documento as Documento);
             // A null result means no item was added, so the grid is neither reloaded nor
             // refocused.
             if (d != null)
@@ -134,7 +135,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Elimina()
         {
-            var deleted = DataElementHelper.EliminaDataElement(ElementoCollegato as Documento, this.FocusedDataElement);
+            var deleted = DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement);
 
             // The grid is reloaded only when the helper reports that the item was removed.
             if (deleted)
@@ -145,7 +146,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
         {
-            var dataElement = DataElementHelper.DuplicaDataElement(ElementoCollegato as Documento, this.FocusedDataElement);
+            var dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
 
             this.LoadData();
 
@@ -159,7 +160,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // Listeners receive the copied element returned by the helper. The grid itself is not
             // reloaded.
-            this.OnCopiaInArchivioUtenteEvent(new CopiaInArchivioUtenteEventArgs(dataElement));
+            this.OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
         }
 
         #endregion Operazioni
