@@ -163,6 +163,17 @@ namespace Applicazione.Common.Formati
 		public static double spazioVerticaleCartiglio = 120;
 		public static double spazioOrizzontaleLegenda = 1;
 
+		// Layer, block and extended-data names of the sheet frame and legend; the frame goes on QUOTATURA
+		// (DrawerFormato) and the legend rows on PLAN (LegendaUtility).
+		public static string LayerNameTitoli = "TITOLI";
+		public static string LayerNameBordo = "QUOTATURA";
+		public static string LayerNamePlan = "PLAN";
+		public static string xDataBlockName = "Blocco";
+		public static string xDataBlockValueLegenda = "Legenda";
+		public static string simboloLegenda = "SimboloLegenda";
+		public static string bloccoLegendaRect = "BloccoLegenda";
+		public static string NomeSimboloLegenda = "NomeSimboloLegenda";
+
 		/// <summary>
 		/// Ten members with implicit values 0 to 9, landscape listed before portrait for each size;
 		/// reordering them changes their numeric values.
