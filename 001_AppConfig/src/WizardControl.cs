@@ -147,7 +147,7 @@ namespace App.Config
 			CurrentStep.Ctrl.Visible = DefaultValues.ReadInt32(3860) != 0;
 			TitleLabel.Text = CurrentStep.Intestazione;
 			descriptionLabel.Text = CurrentStep.Didascalia;
-			CurrentStep.cfaf7f1ea81b99573353c2052ec27ff96.Invoke();
+			CurrentStep.LoadData.Invoke();
 			UpdateStepIndicator();
 		}
 
@@ -171,6 +171,36 @@ namespace App.Config
 			{
 				handler(null, e);
 			}
+		}
+
+		/// <summary>
+		/// Builds the step sequences (StepHistory) and the current one (Steps); each wizard fills it.
+		/// </summary>
+		public virtual void InitSequences()
+		{
+		}
+
+		/// <summary>
+		/// Applies what the wizard collected; each wizard fills it.
+		/// </summary>
+		public virtual void Commit()
+		{
+		}
+
+		/// <summary>
+		/// Undoes what the wizard changed; each wizard fills it.
+		/// </summary>
+		public virtual void Rollback()
+		{
+		}
+
+		/// <summary>
+		/// Shows the first step of the current sequence (Steps).
+		/// </summary>
+		public void StartFirstStep()
+		{
+			CurrentIndex = 0;
+			UpdateButtons();
 		}
 
 		public virtual void OnPageEntering()
@@ -282,9 +312,9 @@ namespace App.Config
 			IWorkflowController controller = CurrentStep.Ctrl as IWorkflowController;
 			if (controller != null && controller.IsRunning())
 			{
-				if (CurrentStep.ca0a0c50e23133c2f0809711810fd3b30 != null)
+				if (CurrentStep.LeavePage != null)
 				{
-					CurrentStep.ca0a0c50e23133c2f0809711810fd3b30();
+					CurrentStep.LeavePage();
 				}
 				CurrentIndex += DefaultValues.ReadInt32(3900);
 				UpdateButtons();
@@ -300,9 +330,9 @@ namespace App.Config
 			{
 				return;
 			}
-			if (CurrentStep.ca0a0c50e23133c2f0809711810fd3b30 != null)
+			if (CurrentStep.LeavePage != null)
 			{
-				CurrentStep.ca0a0c50e23133c2f0809711810fd3b30();
+				CurrentStep.LeavePage();
 			}
 			CurrentIndex -= DefaultValues.ReadInt32(3904);
 			UpdateButtons();
@@ -322,9 +352,9 @@ namespace App.Config
 			IWorkflowController controller = CurrentStep.Ctrl as IWorkflowController;
 			if (controller != null && controller.IsRunning())
 			{
-				if (CurrentStep.ca0a0c50e23133c2f0809711810fd3b30 != null)
+				if (CurrentStep.LeavePage != null)
 				{
-					CurrentStep.ca0a0c50e23133c2f0809711810fd3b30();
+					CurrentStep.LeavePage();
 				}
 				RaiseFinished(new EventArgs());
 			}

@@ -13,7 +13,7 @@ namespace App.Config
         public string Intestazione = string.Empty;
         public string Didascalia = string.Empty;
         public string HelpFile = string.Empty;
-        public Action cfaf7f1ea81b99573353c2052ec27ff96;
-        public Action ca0a0c50e23133c2f0809711810fd3b30;
+        public Action LoadData;
+        public Action LeavePage;
     }
 }

@@ -13,10 +13,10 @@ namespace Applicazione
     {
         public ModifiedDataEventArgs(bool modified)
         {
-            Modified = modified;
+            DeveRicaricareTutto = modified;
         }
 
-        public bool Modified { get; }
+        public bool DeveRicaricareTutto { get; }
     }
 
     public class CtrlBase : BaseControl

@@ -18,8 +18,8 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     {
         #region EVENTI
 
-        public event EventHandler<Applicazione.Archivi.UserControls.Arch.Elements.EventArgsModified> ModifiedData;
-        protected void OnModifiedData(Applicazione.Archivi.UserControls.Arch.Elements.EventArgsModified e)
+        public event EventHandler<ModifiedDataEventArgs> ModifiedData;
+        protected void OnModifiedData(ModifiedDataEventArgs e)
         {
             // The null check skips raising the event when nobody has subscribed.
             if (ModifiedData != null)

@@ -48,21 +48,21 @@ namespace Applicazione.UserControls.Wizard.SAT
 
             // Registers every step control with the base wizard, including ones a given sequence
             // may leave out; CreateSequence picks which are shown.
-            listCtrl.Add(ctrlTipoImpianto);
-            listCtrl.Add(ctrlEdificioCascata);
-            listCtrl.Add(ctrlLunghezzeCaviCascata);
-            listCtrl.Add(ctrlCavi);
-            listCtrl.Add(ctrlComponenti1SAT);
-            listCtrl.Add(ctrlAntenneTV);
-            listCtrl.Add(ctrlCentralinoSATDTT);
-            listCtrl.Add(ctrlPrese);
-            listCtrl.Add(ctrlElencoMultiswitch);
-            listCtrl.Add(ctrlDivisoriSAT);
-            listCtrl.Add(ctrlWizardAmplificatoreSAT);
-            listCtrl.Add(ctrlEdificioRadiale);
-            listCtrl.Add(ctrlLunghezzeCaviRadiale);
-            listCtrl.Add(ctrlEdificioWideband);
-            listCtrl.Add(ctrlComponenti1SATWB1LNB);
+            PageControls.Add(ctrlTipoImpianto);
+            PageControls.Add(ctrlEdificioCascata);
+            PageControls.Add(ctrlLunghezzeCaviCascata);
+            PageControls.Add(ctrlCavi);
+            PageControls.Add(ctrlComponenti1SAT);
+            PageControls.Add(ctrlAntenneTV);
+            PageControls.Add(ctrlCentralinoSATDTT);
+            PageControls.Add(ctrlPrese);
+            PageControls.Add(ctrlElencoMultiswitch);
+            PageControls.Add(ctrlDivisoriSAT);
+            PageControls.Add(ctrlWizardAmplificatoreSAT);
+            PageControls.Add(ctrlEdificioRadiale);
+            PageControls.Add(ctrlLunghezzeCaviRadiale);
+            PageControls.Add(ctrlEdificioWideband);
+            PageControls.Add(ctrlComponenti1SATWB1LNB);
 
 
             // The document only creates the element; the node is never appended to it and serves
@@ -103,7 +103,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 
                 // The sequence must exist before ShowFirstStep can pick its first control.
                 InitSequences();
-                base.ShowFirstStep();
+                StartFirstStep();
             }
         }
 
@@ -146,7 +146,7 @@ namespace Applicazione.UserControls.Wizard.SAT
         public override void InitSequences()
         {
             // Replaces any earlier list; CreateSequence then fills it with a single sequence.
-            listSteps = new List<Step[]>();
+            StepHistory = new List<WizardStep[]>();
 
             CreateSequence();
 
@@ -154,7 +154,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 
         private void CreateSequence()
         {
-            listSteps.Clear();
+            StepHistory.Clear();
             if (documento != null && documento.Impianto != null)
             {
                 // The array length must equal the number of steps added below. The base count of 9
@@ -164,7 +164,7 @@ namespace Applicazione.UserControls.Wizard.SAT
                 int d = 9;
                 d += (documento.Impianto.IsTV == true) ? 2 : 0;
                 d -= documento.Impianto.IsWideband ? 1 : 0;
-                Step[] stepSequence = new Step[d];
+                WizardStep[] stepSequence = new WizardStep[d];
                 int t = 0;
 
                 stepSequence[t++] = NewStepTipoImpianto();
@@ -200,87 +200,87 @@ namespace Applicazione.UserControls.Wizard.SAT
                     stepSequence[t++] = NewStepAntenneTV();
                     stepSequence[t++] = NewStepCentralinoTV();
                 }
-                listSteps.Add(stepSequence);
+                StepHistory.Add(stepSequence);
 
-                // The base wizard navigates through currentSequence, so it is pointed at the
+                // The base wizard navigates through Steps, so it is pointed at the
                 // freshly built array.
-                currentSequence = stepSequence;
+                Steps = stepSequence;
             }
         }
 
-        private Step NewStepTipoImpianto()
+        private WizardStep NewStepTipoImpianto()
         {
-            return new Step { Ctrl = ctrlTipoImpianto, LoadStep = this.ctrlTipoImpianto.LoadData };
+            return new WizardStep { Ctrl = ctrlTipoImpianto, LoadData = this.ctrlTipoImpianto.LoadData };
         }
 
-        private Step NewStepElencoMultiswitch()
+        private WizardStep NewStepElencoMultiswitch()
         {
-            return new Step { Ctrl = ctrlElencoMultiswitch, LoadStep = this.ctrlElencoMultiswitch.LoadData };
+            return new WizardStep { Ctrl = ctrlElencoMultiswitch, LoadData = this.ctrlElencoMultiswitch.LoadData };
         }
 
-        private Step NewStepEdificioCascata()
+        private WizardStep NewStepEdificioCascata()
         {
-            return new Step { Ctrl = ctrlEdificioCascata, LoadStep = this.ctrlEdificioCascata.LoadData };
+            return new WizardStep { Ctrl = ctrlEdificioCascata, LoadData = this.ctrlEdificioCascata.LoadData };
         }
 
-        private Step NewStepEdificioWideband()
+        private WizardStep NewStepEdificioWideband()
         {
-            return new Step { Ctrl = ctrlEdificioWideband, LoadStep = this.ctrlEdificioWideband.LoadData };
+            return new WizardStep { Ctrl = ctrlEdificioWideband, LoadData = this.ctrlEdificioWideband.LoadData };
         }
 
-        private Step NewStepLunghezzeCaviCascata()
+        private WizardStep NewStepLunghezzeCaviCascata()
         {
-            return new Step { Ctrl = ctrlLunghezzeCaviCascata, LoadStep = this.ctrlLunghezzeCaviCascata.LoadData };
+            return new WizardStep { Ctrl = ctrlLunghezzeCaviCascata, LoadData = this.ctrlLunghezzeCaviCascata.LoadData };
         }
 
-        private Step NewStepCavi()
+        private WizardStep NewStepCavi()
         {
-            return new Step { Ctrl = ctrlCavi, LoadStep = this.ctrlCavi.LoadData };
+            return new WizardStep { Ctrl = ctrlCavi, LoadData = this.ctrlCavi.LoadData };
         }
 
-        private Step NewStepComponenti1SAT()
+        private WizardStep NewStepComponenti1SAT()
         {
-            return new Step { Ctrl = ctrlComponenti1SAT, LoadStep = this.ctrlComponenti1SAT.LoadData };
+            return new WizardStep { Ctrl = ctrlComponenti1SAT, LoadData = this.ctrlComponenti1SAT.LoadData };
         }
 
-        private Step NewStepComponenti1SATWB1LNB()
+        private WizardStep NewStepComponenti1SATWB1LNB()
         {
-            return new Step { Ctrl = ctrlComponenti1SATWB1LNB, LoadStep = this.ctrlComponenti1SATWB1LNB.LoadData };
+            return new WizardStep { Ctrl = ctrlComponenti1SATWB1LNB, LoadData = this.ctrlComponenti1SATWB1LNB.LoadData };
         }
 
-        private Step NewStepPrese()
+        private WizardStep NewStepPrese()
         {
-            return new Step { Ctrl = ctrlPrese, LoadStep = this.ctrlPrese.LoadData };
+            return new WizardStep { Ctrl = ctrlPrese, LoadData = this.ctrlPrese.LoadData };
         }
 
-        private Step NewStepAntenneTV()
+        private WizardStep NewStepAntenneTV()
         {
-            return new Step { Ctrl = ctrlAntenneTV, LoadStep = this.ctrlAntenneTV.LoadData };
+            return new WizardStep { Ctrl = ctrlAntenneTV, LoadData = this.ctrlAntenneTV.LoadData };
         }
 
-        private Step NewStepCentralinoTV()
+        private WizardStep NewStepCentralinoTV()
         {
-            return new Step { Ctrl = ctrlCentralinoSATDTT, LoadStep = this.ctrlCentralinoSATDTT.LoadData };
+            return new WizardStep { Ctrl = ctrlCentralinoSATDTT, LoadData = this.ctrlCentralinoSATDTT.LoadData };
         }
 
-        private Step NewStepEdificioRadiale()
+        private WizardStep NewStepEdificioRadiale()
         {
-            return new Step { Ctrl = ctrlEdificioRadiale, LoadStep = this.ctrlEdificioRadiale.LoadData };
+            return new WizardStep { Ctrl = ctrlEdificioRadiale, LoadData = this.ctrlEdificioRadiale.LoadData };
         }
 
-        private Step NewStepLunghezzeCaviRadiale()
+        private WizardStep NewStepLunghezzeCaviRadiale()
         {
-            return new Step { Ctrl = ctrlLunghezzeCaviRadiale, LoadStep = this.ctrlLunghezzeCaviRadiale.LoadData };
+            return new WizardStep { Ctrl = ctrlLunghezzeCaviRadiale, LoadData = this.ctrlLunghezzeCaviRadiale.LoadData };
         }
 
-        private Step NewStepDivisoriSAT()
+        private WizardStep NewStepDivisoriSAT()
         {
-            return new Step { Ctrl = ctrlDivisoriSAT, LoadStep = this.ctrlDivisoriSAT.LoadData };
+            return new WizardStep { Ctrl = ctrlDivisoriSAT, LoadData = this.ctrlDivisoriSAT.LoadData };
         }
 
-        private Step NewStepAmplificatore()
+        private WizardStep NewStepAmplificatore()
         {
-            return new Step { Ctrl = ctrlWizardAmplificatoreSAT, LoadStep = this.ctrlWizardAmplificatoreSAT.LoadData };
+            return new WizardStep { Ctrl = ctrlWizardAmplificatoreSAT, LoadData = this.ctrlWizardAmplificatoreSAT.LoadData };
         }
 
 

@@ -49,20 +49,20 @@ namespace Applicazione.UserControls.Wizard.TV {
             //------
 
 
-            this._controlList.Add(this.ctrlEdificioTV);
+            this.PageControls.Add(this.ctrlEdificioTV);
             // The pages are listed here in a different order from the step sequence built in
             // CreateSequence. For example, the taps and splitters pages swap places, and the
             // outlet splitters page comes before the splitters page here but after it in the
             // sequence.
-            this._controlList.Add(this.ctrlLunghezzeCaviTV);
-            this._controlList.Add(this.ctrlCavi);
-            this._controlList.Add(this.ctrlDivisoriPreseTV);
-            this._controlList.Add(this.ctrlDivisori);
-            this._controlList.Add(this.ctrlDerivatori);
-            this._controlList.Add(this.ctrlAntenneTV);
-            this._controlList.Add(this.ctrlCentralinoTV);
-            this._controlList.Add(this.ctrlComponentiSAT);
-            this._controlList.Add(this.ctrlHospitality);
+            this.PageControls.Add(this.ctrlLunghezzeCaviTV);
+            this.PageControls.Add(this.ctrlCavi);
+            this.PageControls.Add(this.ctrlDivisoriPreseTV);
+            this.PageControls.Add(this.ctrlDivisori);
+            this.PageControls.Add(this.ctrlDerivatori);
+            this.PageControls.Add(this.ctrlAntenneTV);
+            this.PageControls.Add(this.ctrlCentralinoTV);
+            this.PageControls.Add(this.ctrlComponentiSAT);
+            this.PageControls.Add(this.ctrlHospitality);
 
             
             // Crea nodo 'ImpiantoWizard'
@@ -156,12 +156,12 @@ namespace Applicazione.UserControls.Wizard.TV {
         /// the current one.
         /// </summary>
         public override void InitSequences() {
-            _sequences = new System.Collections.Generic.List<WizardStep[]>();
+            StepHistory = new System.Collections.Generic.List<WizardStep[]>();
             CreateSequence();
         }
 
         private void CreateSequence() {
-            _sequences.Clear();
+            StepHistory.Clear();
 
             int numSteps = 0;
             // Base count for the eight steps every installation gets. Hospitality adds the
@@ -221,10 +221,10 @@ namespace Applicazione.UserControls.Wizard.TV {
             
 
 
-            // Only one sequence ever exists. It is both the single entry in _sequences and the
+            // Only one sequence ever exists. It is both the single entry in StepHistory and the
             // current sequence.
-            _sequences.Add(sequence);
-            _currentSequence = sequence;
+            StepHistory.Add(sequence);
+            Steps = sequence;
         }
 
 
@@ -321,7 +321,7 @@ namespace Applicazione.UserControls.Wizard.TV {
 
         /// <summary>
         /// Only ctrlEdificioTV is subscribed, so changes on other pages never alter the step count.
-        /// The rebuild clears and refills the existing _sequences list rather than creating a new
+        /// The rebuild clears and refills the existing StepHistory list rather than creating a new
         /// one.
         /// </summary>
         private void ctrlImpiantoWizard_ModifiedData(object sender, EventArgs e) {

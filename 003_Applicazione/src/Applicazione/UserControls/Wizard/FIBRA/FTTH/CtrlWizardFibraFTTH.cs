@@ -47,19 +47,19 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
             // of the sequence.
             ctrlEdificio.ModifiedData += ctrlImpiantoWizard_ModifiedData;
             // Every page is registered here, including pages that a given sequence leaves out.
-            ctrlUCControlsCollection.Add(ctrlEdificio);
-            ctrlUCControlsCollection.Add(ctrlLunghezzeCavi);
-            ctrlUCControlsCollection.Add(ctrlCavi);
-            ctrlUCControlsCollection.Add(ctrlFibraTxRx);
-            ctrlUCControlsCollection.Add(ctrlSplitter);
-            ctrlUCControlsCollection.Add(ctrlElencoMultiswitch);
-            ctrlUCControlsCollection.Add(ctrlDivisori);
+            PageControls.Add(ctrlEdificio);
+            PageControls.Add(ctrlLunghezzeCavi);
+            PageControls.Add(ctrlCavi);
+            PageControls.Add(ctrlFibraTxRx);
+            PageControls.Add(ctrlSplitter);
+            PageControls.Add(ctrlElencoMultiswitch);
+            PageControls.Add(ctrlDivisori);
 
-            ctrlUCControlsCollection.Add(ctrlPrese);
-            ctrlUCControlsCollection.Add(ctrlAntenneTV);
-            ctrlUCControlsCollection.Add(ctrlDerivatori);
-            ctrlUCControlsCollection.Add(ctrlCentralini);
-            ctrlUCControlsCollection.Add(ctrlComponenti1SATWB); //Paraboole
+            PageControls.Add(ctrlPrese);
+            PageControls.Add(ctrlAntenneTV);
+            PageControls.Add(ctrlDerivatori);
+            PageControls.Add(ctrlCentralini);
+            PageControls.Add(ctrlComponenti1SATWB); //Paraboole
 
             // The XmlDocument serves only to create the node, which is never appended to it.
             XmlDocument xmlDocument = new XmlDocument();
@@ -95,7 +95,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 
                 // The sequence must exist before BuildSequence runs.
                 InitSequences();
-                BuildSequence();
+                StartFirstStep();
             }
         }
 
@@ -122,7 +122,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 
         public override void InitSequences()
         {
-            ListSeqSide = new List<SeqStepSide[]>();
+            StepHistory = new List<WizardStep[]>();
             CreateSequence();
         }
 
@@ -130,7 +130,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
         {
             // Rebuilding always replaces the sequence with one fresh sequence at index 0 instead
             // of adding another.
-            ListSeqSide.Clear();
+            StepHistory.Clear();
 
             //2018-06-15 Implementazione degli step dinamici
             int n = 0;
@@ -159,7 +159,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
             }
 
             //Seq0
-            SeqStepSide[] seq = new SeqStepSide[lenghtStepSeq];
+            WizardStep[] seq = new WizardStep[lenghtStepSeq];
             // Steps are appended in the order the user sees them, and n must end equal to the
             // array length.
             seq[n++] = NewStepFibraTxRx();
@@ -189,31 +189,31 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
                 seq[n++] = NewStepCentralini();
             }
 
-            ListSeqSide.Add(seq);//0
+            StepHistory.Add(seq);//0
             // The sequence becomes the current one straight away, replacing any earlier one.
-            CurrentSeqSide = seq;
+            Steps = seq;
         }
 
         /// <summary>
         /// Each NewStep method pairs a page with its LoadData method as the step's data-compilation
         /// callback, and a new step object is created on every rebuild.
         /// </summary>
-        private SeqStepSide NewStepCentralini()
+        private WizardStep NewStepCentralini()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlCentralini,
-                DataCompilationFunc = ctrlCentralini.LoadData
+                LoadData = ctrlCentralini.LoadData
             };
             return step;
         }
 
-        private SeqStepSide NewStepEdificio()
+        private WizardStep NewStepEdificio()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlEdificio,
-                DataCompilationFunc = ctrlEdificio.LoadData
+                LoadData = ctrlEdificio.LoadData
             };
             return step;
         }
@@ -221,103 +221,103 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
         /// <summary>
         /// The dish step uses the satellite components page.
         /// </summary>
-        private SeqStepSide NewStepParabole()
+        private WizardStep NewStepParabole()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlComponenti1SATWB,
-                DataCompilationFunc = ctrlComponenti1SATWB.LoadData
+                LoadData = ctrlComponenti1SATWB.LoadData
             };
             return step;
         }
 
-        private SeqStepSide NewStepLunghezzeCavi()
+        private WizardStep NewStepLunghezzeCavi()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlLunghezzeCavi,
-                DataCompilationFunc = ctrlLunghezzeCavi.LoadData
+                LoadData = ctrlLunghezzeCavi.LoadData
             };
             return step;
         }
 
-        private SeqStepSide NewStepCavi()
+        private WizardStep NewStepCavi()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlCavi,
-                DataCompilationFunc = ctrlCavi.LoadData
+                LoadData = ctrlCavi.LoadData
             };
             return step;
         }
 
-        private SeqStepSide NewStepFibraTxRx()
+        private WizardStep NewStepFibraTxRx()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlFibraTxRx,
-                DataCompilationFunc = ctrlFibraTxRx.LoadData
+                LoadData = ctrlFibraTxRx.LoadData
             };
             return step;
         }
 
-        private SeqStepSide NewStepSplitter()
+        private WizardStep NewStepSplitter()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlSplitter,
-                DataCompilationFunc = ctrlSplitter.LoadData
+                LoadData = ctrlSplitter.LoadData
             };
             return step;
         }
 
         
-        private SeqStepSide NewStepElencoMultiswitch()
+        private WizardStep NewStepElencoMultiswitch()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlElencoMultiswitch,
-                DataCompilationFunc = ctrlElencoMultiswitch.LoadData
+                LoadData = ctrlElencoMultiswitch.LoadData
             };
             return step;
         }
 
-        private SeqStepSide NewStepDivisori()
+        private WizardStep NewStepDivisori()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlDivisori,
-                DataCompilationFunc = ctrlDivisori.LoadData
+                LoadData = ctrlDivisori.LoadData
             };
             return step;
         }
 
-        private SeqStepSide NewStepDerivatori()
+        private WizardStep NewStepDerivatori()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlDerivatori,
-                DataCompilationFunc = ctrlDerivatori.LoadData
+                LoadData = ctrlDerivatori.LoadData
             };
             return step;
         }
 
-        private SeqStepSide NewStepPrese()
+        private WizardStep NewStepPrese()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlPrese,
-                DataCompilationFunc = ctrlPrese.LoadData
+                LoadData = ctrlPrese.LoadData
             };
             return step;
         }
 
-        private SeqStepSide NewStepAntenneTV()
+        private WizardStep NewStepAntenneTV()
         {
-            SeqStepSide step = new SeqStepSide
+            WizardStep step = new WizardStep
             {
                 Ctrl = ctrlAntenneTV,
-                DataCompilationFunc = ctrlAntenneTV.LoadData
+                LoadData = ctrlAntenneTV.LoadData
             };
             return step;
         }

@@ -62,16 +62,16 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
 
             // Adds every step control to the container. Order here does not set the step order,
             // which CreateSequence decides.
-            this.controlContainer1.Add(this.ctrlEdificio);
-            this.controlContainer1.Add(this.ctrlParabole);
-            this.controlContainer1.Add(this.ctrlLunghezzeCavi);
-            this.controlContainer1.Add(this.ctrlBretelle);
-            this.controlContainer1.Add(this.ctrlCavi);
-            this.controlContainer1.Add(this.ctrlFibraTxRx);
-            this.controlContainer1.Add(this.ctrlSplitter);
-            this.controlContainer1.Add(this.ctrlElencoMultiswitch);
-            this.controlContainer1.Add(this.ctrlDivisori);
-            this.controlContainer1.Add(this.ctrlPrese);
+            this.PageControls.Add(this.ctrlEdificio);
+            this.PageControls.Add(this.ctrlParabole);
+            this.PageControls.Add(this.ctrlLunghezzeCavi);
+            this.PageControls.Add(this.ctrlBretelle);
+            this.PageControls.Add(this.ctrlCavi);
+            this.PageControls.Add(this.ctrlFibraTxRx);
+            this.PageControls.Add(this.ctrlSplitter);
+            this.PageControls.Add(this.ctrlElencoMultiswitch);
+            this.PageControls.Add(this.ctrlDivisori);
+            this.PageControls.Add(this.ctrlPrese);
 
             XmlDocument doc = new XmlDocument();
             // The node is never appended to its XmlDocument. It only serves as an in-memory holder
@@ -111,7 +111,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
                 // Runs after every control has the document, because CreateSequence reads the
                 // optical receiver's IsDCSS flag.
                 this.InitSequences();
-                base.ShowFirstStep();
+                StartFirstStep();
             }
         }
 
@@ -140,7 +140,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         {
             // Replaces the list. CreateSequence then clears it again before adding the single
             // sequence.
-            this.sequences = new System.Collections.Generic.List<Step[]>();
+            this.StepHistory = new System.Collections.Generic.List<WizardStep[]>();
 
             CreateSequence();
         }
@@ -150,7 +150,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         /// </summary>
         private void CreateSequence()
         {
-            this.sequences.Clear();
+            this.StepHistory.Clear();
 
             int index = 0;
             // With a non-DCSS receiver the array has 10 slots and all ten steps fill it. With DCSS
@@ -165,7 +165,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
                     numberOfSteps -= 1;
                 }
             }
-            Step[] sequence = new Step[numberOfSteps];
+            WizardStep[] sequence = new WizardStep[numberOfSteps];
 
             // Step order is transmitter/receiver, dividers, building, cable lengths, patch cords,
             // cables, dishes, splitters, multiswitches when present, and outlets.
@@ -193,61 +193,61 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
 
             // Only one sequence exists, and it is also stored as the main sequence the base class
             // navigates.
-            this.sequences.Add(sequence);
-            this.mainSequence = sequence;
+            this.StepHistory.Add(sequence);
+            this.Steps = sequence;
 
         }
 
-        private Step NewStepEdificio()
+        private WizardStep NewStepEdificio()
         {
             // Each step pairs its control with that control's LoadData, bound as a LoadDelegate.
             // Every NewStep method below follows the same pattern.
-            return new Step() { Ctrl = this.ctrlEdificio, LoadData = new LoadDelegate(this.ctrlEdificio.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlEdificio, LoadData = new Action(this.ctrlEdificio.LoadData) };
         }
 
-        private Step NewStepParabole()
+        private WizardStep NewStepParabole()
         {
-            return new Step() { Ctrl = this.ctrlParabole, LoadData = new LoadDelegate(this.ctrlParabole.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlParabole, LoadData = new Action(this.ctrlParabole.LoadData) };
         }
 
-        private Step NewStepLunghezzeCavi()
+        private WizardStep NewStepLunghezzeCavi()
         {
-            return new Step() { Ctrl = this.ctrlLunghezzeCavi, LoadData = new LoadDelegate(this.ctrlLunghezzeCavi.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlLunghezzeCavi, LoadData = new Action(this.ctrlLunghezzeCavi.LoadData) };
         }
 
-        private Step NewStepCavi()
+        private WizardStep NewStepCavi()
         {
-            return new Step() { Ctrl = this.ctrlCavi, LoadData = new LoadDelegate(this.ctrlCavi.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlCavi, LoadData = new Action(this.ctrlCavi.LoadData) };
         }
 
-        private Step NewStepBretelle()
+        private WizardStep NewStepBretelle()
         {
-            return new Step() { Ctrl = this.ctrlBretelle, LoadData = new LoadDelegate(this.ctrlBretelle.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlBretelle, LoadData = new Action(this.ctrlBretelle.LoadData) };
         }
 
-        private Step NewStepFibraTxRx()
+        private WizardStep NewStepFibraTxRx()
         {
-            return new Step() { Ctrl = this.ctrlFibraTxRx, LoadData = new LoadDelegate(this.ctrlFibraTxRx.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlFibraTxRx, LoadData = new Action(this.ctrlFibraTxRx.LoadData) };
         }
 
-        private Step NewStepSplitter()
+        private WizardStep NewStepSplitter()
         {
-            return new Step() { Ctrl = this.ctrlSplitter, LoadData = new LoadDelegate(this.ctrlSplitter.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlSplitter, LoadData = new Action(this.ctrlSplitter.LoadData) };
         }
 
-        private Step NewStepElencoMultiswitch()
+        private WizardStep NewStepElencoMultiswitch()
         {
-            return new Step() { Ctrl = this.ctrlElencoMultiswitch, LoadData = new LoadDelegate(this.ctrlElencoMultiswitch.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlElencoMultiswitch, LoadData = new Action(this.ctrlElencoMultiswitch.LoadData) };
         }
 
-        private Step NewStepDivisori()
+        private WizardStep NewStepDivisori()
         {
-            return new Step() { Ctrl = this.ctrlDivisori, LoadData = new LoadDelegate(this.ctrlDivisori.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlDivisori, LoadData = new Action(this.ctrlDivisori.LoadData) };
         }
 
-        private Step NewStepPrese()
+        private WizardStep NewStepPrese()
         {
-            return new Step() { Ctrl = this.ctrlPrese, LoadData = new LoadDelegate(this.ctrlPrese.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlPrese, LoadData = new Action(this.ctrlPrese.LoadData) };
         }
 
         private void ctrlImpiantoWizard_ModifiedData(object sender, ModifiedDataEventArgs e)

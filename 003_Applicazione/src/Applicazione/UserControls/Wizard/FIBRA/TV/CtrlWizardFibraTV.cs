@@ -53,18 +53,18 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
             // sequence.
             this.ctrlEdificio.ModifiedData += ctrlImpiantoWizard_ModifiedData;
 
-            this.sequenceControls.Add(this.ctrlEdificio);
-            this.sequenceControls.Add(this.ctrlLunghezzeCavi);
+            this.PageControls.Add(this.ctrlEdificio);
+            this.PageControls.Add(this.ctrlLunghezzeCavi);
             //inserire controlli specifici
-            this.sequenceControls.Add(this.ctrlBretelle);
-            this.sequenceControls.Add(this.ctrlCavi);
-            this.sequenceControls.Add(this.ctrlFibraTxRx);
-            this.sequenceControls.Add(this.ctrlSplitter);
-            this.sequenceControls.Add(this.ctrlDivisori);
-            this.sequenceControls.Add(this.ctrlPrese);
-            this.sequenceControls.Add(this.ctrlAntenneTV);
-            this.sequenceControls.Add(this.ctrlDerivatori);
-            this.sequenceControls.Add(this.ctrlCentralini);
+            this.PageControls.Add(this.ctrlBretelle);
+            this.PageControls.Add(this.ctrlCavi);
+            this.PageControls.Add(this.ctrlFibraTxRx);
+            this.PageControls.Add(this.ctrlSplitter);
+            this.PageControls.Add(this.ctrlDivisori);
+            this.PageControls.Add(this.ctrlPrese);
+            this.PageControls.Add(this.ctrlAntenneTV);
+            this.PageControls.Add(this.ctrlDerivatori);
+            this.PageControls.Add(this.ctrlCentralini);
 
             // The node is detached from any saved file and only serves as an in-memory store for
             // the snapshot.
@@ -103,7 +103,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
                 // The sequence is built only once every page has its data, because each step's
                 // LoadData reads from its page.
                 this.InitSequences();
-                this.AvanzaSequenza();
+                this.StartFirstStep();
             }
 
         }
@@ -131,18 +131,18 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
 
         public override void InitSequences()
         {
-            this.sequences = new System.Collections.Generic.List<StepSequence[]>();
+            this.StepHistory = new System.Collections.Generic.List<WizardStep[]>();
 
             this.CreateSequence();
         }
 
         private void CreateSequence()
         {
-            this.sequences.Clear();
+            this.StepHistory.Clear();
             int num = 0;
             // The array has 17 slots, but only eleven steps are filled, so the last six stay null;
             // a new step takes the next free slot.
-            StepSequence[] steps = new StepSequence[17];
+            WizardStep[] steps = new WizardStep[17];
             steps[num++] = NewStepEdificio();
             steps[num++] = NewStepLunghezzeCavi();
             steps[num++] = NewStepBretelle();
@@ -154,69 +154,69 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
             steps[num++] = NewStepPrese();
             steps[num++] = NewStepAntenneTV();
             steps[num++] = NewCentralini();
-            this.sequences.Add(steps);
+            this.StepHistory.Add(steps);
             // The single sequence becomes the current one and the position returns to the first
             // step, so a rebuild from the building page restarts the wizard.
-            this.currentSequence = steps;
-            this.currentStep = 0;
+            this.Steps = steps;
+            this.CurrentIndex = 0;
         }
 
         /// <summary>
         /// Each NewStep method pairs a page with its own LoadData delegate; the order of calls in
         /// CreateSequence alone sets the step order.
         /// </summary>
-        private StepSequence NewCentralini()
+        private WizardStep NewCentralini()
         {
-            return new StepSequence { Ctrl = this.ctrlCentralini, DelegateLoad = new LoadData(ctrlCentralini.LoadData) };
+            return new WizardStep { Ctrl = this.ctrlCentralini, LoadData = new Action(ctrlCentralini.LoadData) };
         }
-        private StepSequence NewStepEdificio()
+        private WizardStep NewStepEdificio()
         {
-            return new StepSequence { Ctrl = this.ctrlEdificio, DelegateLoad = new LoadData(ctrlEdificio.LoadData) };
-        }
-
-        private StepSequence NewStepLunghezzeCavi()
-        {
-            return new StepSequence { Ctrl = this.ctrlLunghezzeCavi, DelegateLoad = new LoadData(ctrlLunghezzeCavi.LoadData) };
+            return new WizardStep { Ctrl = this.ctrlEdificio, LoadData = new Action(ctrlEdificio.LoadData) };
         }
 
-        private StepSequence NewStepCavi()
+        private WizardStep NewStepLunghezzeCavi()
         {
-            return new StepSequence { Ctrl = this.ctrlCavi, DelegateLoad = new LoadData(ctrlCavi.LoadData) };
+            return new WizardStep { Ctrl = this.ctrlLunghezzeCavi, LoadData = new Action(ctrlLunghezzeCavi.LoadData) };
         }
 
-        private StepSequence NewStepBretelle()
+        private WizardStep NewStepCavi()
         {
-            return new StepSequence { Ctrl = this.ctrlBretelle, DelegateLoad = new LoadData(ctrlBretelle.LoadData) };
+            return new WizardStep { Ctrl = this.ctrlCavi, LoadData = new Action(ctrlCavi.LoadData) };
         }
 
-        private StepSequence NewStepFibraTxRx()
+        private WizardStep NewStepBretelle()
         {
-            return new StepSequence { Ctrl = this.ctrlFibraTxRx, DelegateLoad = new LoadData(ctrlFibraTxRx.LoadData) };
+            return new WizardStep { Ctrl = this.ctrlBretelle, LoadData = new Action(ctrlBretelle.LoadData) };
         }
 
-        private StepSequence NewStepSplitter()
+        private WizardStep NewStepFibraTxRx()
         {
-            return new StepSequence { Ctrl = this.ctrlSplitter, DelegateLoad = new LoadData(ctrlSplitter.LoadData) };
+            return new WizardStep { Ctrl = this.ctrlFibraTxRx, LoadData = new Action(ctrlFibraTxRx.LoadData) };
         }
 
-        private StepSequence NewStepDivisori()
+        private WizardStep NewStepSplitter()
         {
-            return new StepSequence { Ctrl = this.ctrlDivisori, DelegateLoad = new LoadData(ctrlDivisori.LoadData) };
+            return new WizardStep { Ctrl = this.ctrlSplitter, LoadData = new Action(ctrlSplitter.LoadData) };
         }
 
-        private StepSequence NewStepDerivatori()
+        private WizardStep NewStepDivisori()
         {
-            return new StepSequence { Ctrl = this.ctrlDerivatori, DelegateLoad = new LoadData(ctrlDerivatori.LoadData) };
+            return new WizardStep { Ctrl = this.ctrlDivisori, LoadData = new Action(ctrlDivisori.LoadData) };
         }
 
-        private StepSequence NewStepPrese()
+        private WizardStep NewStepDerivatori()
         {
-            return new StepSequence { Ctrl = this.ctrlPrese, DelegateLoad = new LoadData(ctrlPrese.LoadData) };
+            return new WizardStep { Ctrl = this.ctrlDerivatori, LoadData = new Action(ctrlDerivatori.LoadData) };
         }
 
-        private StepSequence NewStepAntenneTV()
+        private WizardStep NewStepPrese()
         {
-            return new StepSequence { Ctrl = this.ctrlAntenneTV, DelegateLoad = new LoadData(ctrlAntenneTV.LoadData) };
+            return new WizardStep { Ctrl = this.ctrlPrese, LoadData = new Action(ctrlPrese.LoadData) };
+        }
+
+        private WizardStep NewStepAntenneTV()
+        {
+            return new WizardStep { Ctrl = this.ctrlAntenneTV, LoadData = new Action(ctrlAntenneTV.LoadData) };
         }
 
         /// <summary>

@@ -55,18 +55,18 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             this.ctrlEdificio.ModifiedData += new EventHandler<Applicazione.UserControls.Wizard.Common.UCObjWizard.UCWizardModifiedEventArgs>(this.ctrlImpiantoWizard_ModifiedData);
             // This list starts with the building step, while the Step array in CreateSequence puts
             // FibraTxRx and Divisori first, so the two orders differ.
-            base.sequenzeSteps.Add(this.ctrlEdificio);
-            base.sequenzeSteps.Add(this.ctrlParabole);
-            base.sequenzeSteps.Add(this.ctrlLunghezzeCavi);
-            base.sequenzeSteps.Add(this.ctrlBretelle);
-            base.sequenzeSteps.Add(this.ctrlCavi);
-            base.sequenzeSteps.Add(this.ctrlFibraTxRx);
-            base.sequenzeSteps.Add(this.ctrlSplitter);
-            base.sequenzeSteps.Add(this.ctrlElencoMultiswitch);
-            base.sequenzeSteps.Add(this.ctrlDivisori);
-            base.sequenzeSteps.Add(this.ctrlPrese);
-            base.sequenzeSteps.Add(this.ctrlAntenneTV);
-            base.sequenzeSteps.Add(this.ctrlCentralini);
+            PageControls.Add(this.ctrlEdificio);
+            PageControls.Add(this.ctrlParabole);
+            PageControls.Add(this.ctrlLunghezzeCavi);
+            PageControls.Add(this.ctrlBretelle);
+            PageControls.Add(this.ctrlCavi);
+            PageControls.Add(this.ctrlFibraTxRx);
+            PageControls.Add(this.ctrlSplitter);
+            PageControls.Add(this.ctrlElencoMultiswitch);
+            PageControls.Add(this.ctrlDivisori);
+            PageControls.Add(this.ctrlPrese);
+            PageControls.Add(this.ctrlAntenneTV);
+            PageControls.Add(this.ctrlCentralini);
             this.xmlNodeImpianto = new XmlDocument().CreateNode(XmlNodeType.Element, "Impianto", "");
         }
 
@@ -97,7 +97,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
                 // Sequences are built only after every control has its data, and ResetSequence
                 // then starts from the newly set current sequence.
                 this.InitSequences();
-                this.ResetSequence();
+                this.StartFirstStep();
             }
         }
 
@@ -124,60 +124,60 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
         {
             // A new list is created on every call, and CreateSequence then clears it and fills it
             // with the single sequence this wizard has.
-            base.allSequenze = new List<Step[]>();
+            StepHistory = new List<WizardStep[]>();
             this.CreateSequence();
         }
 
         private void CreateSequence()
         {
-            base.allSequenze.Clear();
-            // Every NewStep call creates a new Step, so a rebuild never reuses Step objects from
+            StepHistory.Clear();
+            // Every NewStep call creates a new WizardStep, so a rebuild never reuses Step objects from
             // an earlier sequence.
-            Step[] stepArray1 = new Step[] { this.NewStepFibraTxRx(), this.NewStepDivisori(), this.NewStepEdificio(), this.NewStepLunghezzeCavi(), this.NewStepBretelle(), this.NewStepCavi(), this.NewStepParabole(), this.NewStepSplitter(), this.NewStepElencoMultiswitch(), this.NewStepPrese(), this.NewStepAntenneTV(), this.NewStepCentralini() };
-            base.allSequenze.Add(stepArray1);
+            WizardStep[] stepArray1 = new WizardStep[] { this.NewStepFibraTxRx(), this.NewStepDivisori(), this.NewStepEdificio(), this.NewStepLunghezzeCavi(), this.NewStepBretelle(), this.NewStepCavi(), this.NewStepParabole(), this.NewStepSplitter(), this.NewStepElencoMultiswitch(), this.NewStepPrese(), this.NewStepAntenneTV(), this.NewStepCentralini() };
+            StepHistory.Add(stepArray1);
             // The current sequence always points at the array just added, since it is the only
             // one.
-            base.sequenzaCorrente = stepArray1;
+            Steps = stepArray1;
         }
 
         /// <summary>
         /// Each NewStep helper pairs a control with a delegate to that same control's LoadData.
         /// </summary>
-        private Step NewStepCentralini() => 
-            new Step { Ctrl = this.ctrlCentralini, LoadData = new Step.LoadCtrlDataHandle(this.ctrlCentralini.LoadData) };
+        private WizardStep NewStepCentralini() => 
+            new WizardStep { Ctrl = this.ctrlCentralini, LoadData = new Action(this.ctrlCentralini.LoadData) };
 
-        private Step NewStepEdificio() => 
-            new Step { Ctrl = this.ctrlEdificio, LoadData = new Step.LoadCtrlDataHandle(this.ctrlEdificio.LoadData) };
+        private WizardStep NewStepEdificio() => 
+            new WizardStep { Ctrl = this.ctrlEdificio, LoadData = new Action(this.ctrlEdificio.LoadData) };
 
-        private Step NewStepParabole() => 
-            new Step { Ctrl = this.ctrlParabole, LoadData = new Step.LoadCtrlDataHandle(this.ctrlParabole.LoadData) };
+        private WizardStep NewStepParabole() => 
+            new WizardStep { Ctrl = this.ctrlParabole, LoadData = new Action(this.ctrlParabole.LoadData) };
 
-        private Step NewStepLunghezzeCavi() => 
-            new Step { Ctrl = this.ctrlLunghezzeCavi, LoadData = new Step.LoadCtrlDataHandle(this.ctrlLunghezzeCavi.LoadData) };
+        private WizardStep NewStepLunghezzeCavi() => 
+            new WizardStep { Ctrl = this.ctrlLunghezzeCavi, LoadData = new Action(this.ctrlLunghezzeCavi.LoadData) };
 
-        private Step NewStepCavi() => 
-            new Step { Ctrl = this.ctrlCavi, LoadData = new Step.LoadCtrlDataHandle(this.ctrlCavi.LoadData) };
+        private WizardStep NewStepCavi() => 
+            new WizardStep { Ctrl = this.ctrlCavi, LoadData = new Action(this.ctrlCavi.LoadData) };
 
-        private Step NewStepBretelle() => 
-            new Step { Ctrl = this.ctrlBretelle, LoadData = new Step.LoadCtrlDataHandle(this.ctrlBretelle.LoadData) };
+        private WizardStep NewStepBretelle() => 
+            new WizardStep { Ctrl = this.ctrlBretelle, LoadData = new Action(this.ctrlBretelle.LoadData) };
 
-        private Step NewStepFibraTxRx() => 
-            new Step { Ctrl = this.ctrlFibraTxRx, LoadData = new Step.LoadCtrlDataHandle(this.ctrlFibraTxRx.LoadData) };
+        private WizardStep NewStepFibraTxRx() => 
+            new WizardStep { Ctrl = this.ctrlFibraTxRx, LoadData = new Action(this.ctrlFibraTxRx.LoadData) };
 
-        private Step NewStepSplitter() => 
-            new Step { Ctrl = this.ctrlSplitter, LoadData = new Step.LoadCtrlDataHandle(this.ctrlSplitter.LoadData) };
+        private WizardStep NewStepSplitter() => 
+            new WizardStep { Ctrl = this.ctrlSplitter, LoadData = new Action(this.ctrlSplitter.LoadData) };
 
-        private Step NewStepElencoMultiswitch() => 
-            new Step { Ctrl = this.ctrlElencoMultiswitch, LoadData = new Step.LoadCtrlDataHandle(this.ctrlElencoMultiswitch.LoadData) };
+        private WizardStep NewStepElencoMultiswitch() => 
+            new WizardStep { Ctrl = this.ctrlElencoMultiswitch, LoadData = new Action(this.ctrlElencoMultiswitch.LoadData) };
 
-        private Step NewStepDivisori() => 
-            new Step { Ctrl = this.ctrlDivisori, LoadData = new Step.LoadCtrlDataHandle(this.ctrlDivisori.LoadData) };
+        private WizardStep NewStepDivisori() => 
+            new WizardStep { Ctrl = this.ctrlDivisori, LoadData = new Action(this.ctrlDivisori.LoadData) };
 
-        private Step NewStepPrese() => 
-            new Step { Ctrl = this.ctrlPrese, LoadData = new Step.LoadCtrlDataHandle(this.ctrlPrese.LoadData) };
+        private WizardStep NewStepPrese() => 
+            new WizardStep { Ctrl = this.ctrlPrese, LoadData = new Action(this.ctrlPrese.LoadData) };
 
-        private Step NewStepAntenneTV() => 
-            new Step { Ctrl = this.ctrlAntenneTV, LoadData = new Step.LoadCtrlDataHandle(this.ctrlAntenneTV.LoadData) };
+        private WizardStep NewStepAntenneTV() => 
+            new WizardStep { Ctrl = this.ctrlAntenneTV, LoadData = new Action(this.ctrlAntenneTV.LoadData) };
 
         private void ctrlImpiantoWizard_ModifiedData(object sender, Applicazione.UserControls.Wizard.Common.UCObjWizard.UCWizardModifiedEventArgs e)
         {
