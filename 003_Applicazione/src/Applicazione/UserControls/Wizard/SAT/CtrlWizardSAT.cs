@@ -8,6 +8,7 @@
  * recalculates.
  */
 using System;
+using App.Config;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml;

@@ -8,6 +8,7 @@
  * SetData must run first, because every other path reads the document it stores.
  */
 using System;
+using App.Config;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;

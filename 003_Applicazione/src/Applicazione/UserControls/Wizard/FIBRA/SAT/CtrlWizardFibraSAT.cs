@@ -8,6 +8,7 @@
  * snapshot and recalculates.
  */
 using System;
+using App.Config;
 using System.Xml;
 using System.Drawing;
 using System.Windows.Forms;

@@ -8,6 +8,7 @@
  */
 namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
 {
+    using App.Config;
     using Applicazione.Biz.ManagersFromWizard;
     using static Applicazione.Global.Core;
     using System;
