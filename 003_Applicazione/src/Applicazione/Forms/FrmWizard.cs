@@ -65,18 +65,18 @@ namespace Applicazione.Forms
             // All six controls share the same two handlers. The handlers act on ctrlWizard and
             // ignore the sender, so only the wizard selected by SetData is committed or rolled
             // back.
-            ctrlWizardSAT.WizardCompleted += ctrlWizardSistema_WizardCompleted;
-            ctrlWizardSAT.WizardCanceled += ctrlWizardSistema_WizardCanceled;
-            ctrlWizardTV.WizardCompleted += ctrlWizardSistema_WizardCompleted;
-            ctrlWizardTV.WizardCanceled += ctrlWizardSistema_WizardCanceled;
-            ctrlWizardFIBRAStandard.WizardCompleted += ctrlWizardSistema_WizardCompleted;
-            ctrlWizardFIBRAStandard.WizardCanceled += ctrlWizardSistema_WizardCanceled;
-            ctrlWizardFibraTV.WizardCompleted += ctrlWizardSistema_WizardCompleted;
-            ctrlWizardFibraTV.WizardCanceled += ctrlWizardSistema_WizardCanceled;
-            ctrlWizardFibraSAT.WizardCompleted += ctrlWizardSistema_WizardCompleted;
-            ctrlWizardFibraSAT.WizardCanceled += ctrlWizardSistema_WizardCanceled;
-            ctrlWizardFibraFTTH.WizardCompleted += ctrlWizardSistema_WizardCompleted;
-            ctrlWizardFibraFTTH.WizardCanceled += ctrlWizardSistema_WizardCanceled;
+            ctrlWizardSAT.Finished += ctrlWizardSistema_WizardCompleted;
+            ctrlWizardSAT.Cancelled += ctrlWizardSistema_WizardCanceled;
+            ctrlWizardTV.Finished += ctrlWizardSistema_WizardCompleted;
+            ctrlWizardTV.Cancelled += ctrlWizardSistema_WizardCanceled;
+            ctrlWizardFIBRAStandard.Finished += ctrlWizardSistema_WizardCompleted;
+            ctrlWizardFIBRAStandard.Cancelled += ctrlWizardSistema_WizardCanceled;
+            ctrlWizardFibraTV.Finished += ctrlWizardSistema_WizardCompleted;
+            ctrlWizardFibraTV.Cancelled += ctrlWizardSistema_WizardCanceled;
+            ctrlWizardFibraSAT.Finished += ctrlWizardSistema_WizardCompleted;
+            ctrlWizardFibraSAT.Cancelled += ctrlWizardSistema_WizardCanceled;
+            ctrlWizardFibraFTTH.Finished += ctrlWizardSistema_WizardCompleted;
+            ctrlWizardFibraFTTH.Cancelled += ctrlWizardSistema_WizardCanceled;
 
             Icon = ResourceContainer.GetIcona(ResourceContainer.ResExternal, AppMain.WIZARD_STEP_0_ICON);
         }

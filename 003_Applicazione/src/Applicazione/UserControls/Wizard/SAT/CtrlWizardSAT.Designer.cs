@@ -43,43 +43,43 @@ namespace Applicazione.UserControls.Wizard.SAT
             this.ctrlLunghezzeCaviRadiale = new Applicazione.UserControls.Wizard.SAT.CtrlLunghezzeCaviRadiale();
             this.ctrlEdificioWideband = new Applicazione.UserControls.Wizard.SAT.CtrlEdificioWideband();
             this.ctrlComponenti1SATWB1LNB = new Applicazione.UserControls.Wizard.SAT.CtrlComponenti1SATWB();
-            ((System.ComponentModel.ISupportInitialize)(this.picAnteprimaImmagine)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.xtraScrollableControl1)).BeginInit();
-            this.xtraScrollableControl1.SuspendLayout();
-            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).BeginInit();
+            this.FooterPanel.SuspendLayout();
+            this.TitleLabel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // panel1
+            // TitleLabel
             // 
-            this.panel1.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.panel1.Appearance.Options.UseBackColor = true;
-            this.panel1.Appearance.Options.UseTextOptions = true;
-            this.panel1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.panel1.Size = new System.Drawing.Size(1200, 89);
+            this.TitleLabel.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.TitleLabel.Appearance.Options.UseBackColor = true;
+            this.TitleLabel.Appearance.Options.UseTextOptions = true;
+            this.TitleLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.TitleLabel.Size = new System.Drawing.Size(1200, 89);
             // 
-            // picAnteprimaImmagine
+            // LogoBox
             // 
-            this.picAnteprimaImmagine.Image = ((System.Drawing.Image)(Global.Core.ResourceContainer.GetImmagine(Global.Core.ResourceContainer.ResExternal, "CCTV_Wizard.gif")));
+            this.LogoBox.Image = ((System.Drawing.Image)(Global.Core.ResourceContainer.GetImmagine(Global.Core.ResourceContainer.ResExternal, "CCTV_Wizard.gif")));
             // 
-            // xtraScrollableControl1
+            // FooterPanel
             // 
-            this.xtraScrollableControl1.Controls.Add(this.ctrlTipoImpianto);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlEdificioCascata);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlLunghezzeCaviCascata);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlCavi);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlElencoMultiswitch);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlComponenti1SAT);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlDivisoriSAT);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlAntenneTV);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlCentralinoSATDTT);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlWizardAmplificatoreSAT);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlPrese);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlEdificioRadiale);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlEdificioWideband);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlComponenti1SATWB1LNB);
-            this.xtraScrollableControl1.Controls.Add(this.ctrlLunghezzeCaviRadiale);
-            this.xtraScrollableControl1.Size = new System.Drawing.Size(1200, 648);
-            this.xtraScrollableControl1.TabIndex = 0;
+            this.FooterPanel.Controls.Add(this.ctrlTipoImpianto);
+            this.FooterPanel.Controls.Add(this.ctrlEdificioCascata);
+            this.FooterPanel.Controls.Add(this.ctrlLunghezzeCaviCascata);
+            this.FooterPanel.Controls.Add(this.ctrlCavi);
+            this.FooterPanel.Controls.Add(this.ctrlElencoMultiswitch);
+            this.FooterPanel.Controls.Add(this.ctrlComponenti1SAT);
+            this.FooterPanel.Controls.Add(this.ctrlDivisoriSAT);
+            this.FooterPanel.Controls.Add(this.ctrlAntenneTV);
+            this.FooterPanel.Controls.Add(this.ctrlCentralinoSATDTT);
+            this.FooterPanel.Controls.Add(this.ctrlWizardAmplificatoreSAT);
+            this.FooterPanel.Controls.Add(this.ctrlPrese);
+            this.FooterPanel.Controls.Add(this.ctrlEdificioRadiale);
+            this.FooterPanel.Controls.Add(this.ctrlEdificioWideband);
+            this.FooterPanel.Controls.Add(this.ctrlComponenti1SATWB1LNB);
+            this.FooterPanel.Controls.Add(this.ctrlLunghezzeCaviRadiale);
+            this.FooterPanel.Size = new System.Drawing.Size(1200, 648);
+            this.FooterPanel.TabIndex = 0;
             // 
             // ctrlTipoImpianto
             // 
@@ -289,10 +289,10 @@ namespace Applicazione.UserControls.Wizard.SAT
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "CtrlWizardSAT";
             this.Size = new System.Drawing.Size(1200, 745);
-            ((System.ComponentModel.ISupportInitialize)(this.picAnteprimaImmagine)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.xtraScrollableControl1)).EndInit();
-            this.xtraScrollableControl1.ResumeLayout(false);
-            this.panel1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).EndInit();
+            this.FooterPanel.ResumeLayout(false);
+            this.TitleLabel.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

@@ -35,33 +35,33 @@ namespace Applicazione.UserControls.Wizard.TV {
             this.ctrlDivisori = new Applicazione.UserControls.Wizard.Common.CtrlDivisori();
             this.ctrlComponentiSAT = new Applicazione.UserControls.Wizard.TV.CtrlComponentiSAT();
             this.ctrlHospitality = new Applicazione.UserControls.Wizard.TV.CtrlHospitality();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxParams)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelContainer)).BeginInit();
-            this.panelContainer.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).BeginInit();
+            this.FooterPanel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // pictureBoxParams
+            // LogoBox
             // 
-            this.pictureBoxParams.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBoxParams.Appearance.Options.UseBackColor = true;
-            this.pictureBoxParams.Appearance.Options.UseTextOptions = true;
-            this.pictureBoxParams.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.pictureBoxParams.Size = new System.Drawing.Size(111, 114);
+            this.TitleLabel.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.TitleLabel.Appearance.Options.UseBackColor = true;
+            this.TitleLabel.Appearance.Options.UseTextOptions = true;
+            this.TitleLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.TitleLabel.Size = new System.Drawing.Size(111, 114);
             // 
-            // panelContainer
+            // FooterPanel
             // 
-            this.panelContainer.Controls.Add(this.ctrlEdificioTV);
-            this.panelContainer.Controls.Add(this.ctrlHospitality);
-            this.panelContainer.Controls.Add(this.ctrlComponentiSAT);
-            this.panelContainer.Controls.Add(this.ctrlLunghezzeCaviTV);
-            this.panelContainer.Controls.Add(this.ctrlCavi);
-            this.panelContainer.Controls.Add(this.ctrlDerivatori);
-            this.panelContainer.Controls.Add(this.ctrlDivisori);
-            this.panelContainer.Controls.Add(this.ctrlDivisoriPreseTV);
-            this.panelContainer.Controls.Add(this.ctrlAntenneTV);
-            this.panelContainer.Controls.Add(this.ctrlCentralinoTV);
-            this.panelContainer.Size = new System.Drawing.Size(540, 119);
-            this.panelContainer.TabIndex = 1;
+            this.FooterPanel.Controls.Add(this.ctrlEdificioTV);
+            this.FooterPanel.Controls.Add(this.ctrlHospitality);
+            this.FooterPanel.Controls.Add(this.ctrlComponentiSAT);
+            this.FooterPanel.Controls.Add(this.ctrlLunghezzeCaviTV);
+            this.FooterPanel.Controls.Add(this.ctrlCavi);
+            this.FooterPanel.Controls.Add(this.ctrlDerivatori);
+            this.FooterPanel.Controls.Add(this.ctrlDivisori);
+            this.FooterPanel.Controls.Add(this.ctrlDivisoriPreseTV);
+            this.FooterPanel.Controls.Add(this.ctrlAntenneTV);
+            this.FooterPanel.Controls.Add(this.ctrlCentralinoTV);
+            this.FooterPanel.Size = new System.Drawing.Size(540, 119);
+            this.FooterPanel.TabIndex = 1;
             // 
             // ctrlEdificioTV
             // 
@@ -200,9 +200,9 @@ namespace Applicazione.UserControls.Wizard.TV {
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "CtrlWizardTV";
             this.Size = new System.Drawing.Size(540, 146);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxParams)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.panelContainer)).EndInit();
-            this.panelContainer.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).EndInit();
+            this.FooterPanel.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

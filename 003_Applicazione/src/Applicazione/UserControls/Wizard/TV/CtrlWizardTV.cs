@@ -36,7 +36,7 @@ namespace Applicazione.UserControls.Wizard.TV {
             InitializeComponent();
 
             // Immagine del wizard
-            pictureBoxParams.Image = ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Lighthouse.Dpi100.Data.Controls.CtrlWizardTV.EN._038_TV1);
+            LogoBox.Image = ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Lighthouse.Dpi100.Data.Controls.CtrlWizardTV.EN._038_TV1);
             
 
             //-------------------------------

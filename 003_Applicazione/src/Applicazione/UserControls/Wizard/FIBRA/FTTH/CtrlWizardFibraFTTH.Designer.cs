@@ -66,36 +66,36 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
             this.ctrlCentralini = new CtrlCentralini();
             this.ctrlDerivatori = new Common.CtrlDerivatori();
             this.ctrlComponenti1SATWB = new SAT.CtrlComponenti1SATWB();
-            ((System.ComponentModel.ISupportInitialize)(this.pbxImmagineEx)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlScroll)).BeginInit();
-            this.pnlScroll.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).BeginInit();
+            this.FooterPanel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // pbxImmagineEx
+            // LogoBox
             // 
-            this.pbxImmagineEx.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.pbxImmagineEx.Appearance.Options.UseBackColor = true;
-            this.pbxImmagineEx.Appearance.Options.UseTextOptions = true;
-            this.pbxImmagineEx.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.pbxImmagineEx.Size = new System.Drawing.Size(36, 36);
-            this.pbxImmagineEx.Image = ((System.Drawing.Image)(resources.GetObject("pbxImmagineEx.Image")));
+            this.TitleLabel.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.TitleLabel.Appearance.Options.UseBackColor = true;
+            this.TitleLabel.Appearance.Options.UseTextOptions = true;
+            this.TitleLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.TitleLabel.Size = new System.Drawing.Size(36, 36);
+            this.LogoBox.Image = ((System.Drawing.Image)(resources.GetObject("LogoBox.Image")));
             // 
-            // pnlScroll
+            // FooterPanel
             // 
-            this.pnlScroll.Controls.Add(this.ctrlDerivatori);
-            this.pnlScroll.Controls.Add(this.ctrlCentralini);
-            this.pnlScroll.Controls.Add(this.ctrlEdificio);
-            this.pnlScroll.Controls.Add(this.ctrlComponenti1SATWB);
-            this.pnlScroll.Controls.Add(this.ctrlLunghezzeCavi);
-            this.pnlScroll.Controls.Add(this.ctrlCavi);
-            this.pnlScroll.Controls.Add(this.ctrlFibraTxRx);
-            this.pnlScroll.Controls.Add(this.ctrlSplitter);
-            this.pnlScroll.Controls.Add(this.ctrlElencoMultiswitch);
-            this.pnlScroll.Controls.Add(this.ctrlDivisori);
-            this.pnlScroll.Controls.Add(this.ctrlPrese);
-            this.pnlScroll.Controls.Add(this.ctrlAntenneTV);
-            this.pnlScroll.Size = new System.Drawing.Size(668, 415);
-            this.pnlScroll.TabIndex = 2;
+            this.FooterPanel.Controls.Add(this.ctrlDerivatori);
+            this.FooterPanel.Controls.Add(this.ctrlCentralini);
+            this.FooterPanel.Controls.Add(this.ctrlEdificio);
+            this.FooterPanel.Controls.Add(this.ctrlComponenti1SATWB);
+            this.FooterPanel.Controls.Add(this.ctrlLunghezzeCavi);
+            this.FooterPanel.Controls.Add(this.ctrlCavi);
+            this.FooterPanel.Controls.Add(this.ctrlFibraTxRx);
+            this.FooterPanel.Controls.Add(this.ctrlSplitter);
+            this.FooterPanel.Controls.Add(this.ctrlElencoMultiswitch);
+            this.FooterPanel.Controls.Add(this.ctrlDivisori);
+            this.FooterPanel.Controls.Add(this.ctrlPrese);
+            this.FooterPanel.Controls.Add(this.ctrlAntenneTV);
+            this.FooterPanel.Size = new System.Drawing.Size(668, 415);
+            this.FooterPanel.TabIndex = 2;
             // 
             // ctrlEdificio
             // 
@@ -281,9 +281,9 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "CtrlWizardFibraFTTH";
             this.Size = new System.Drawing.Size(668, 451);
-            ((System.ComponentModel.ISupportInitialize)(this.pbxImmagineEx)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlScroll)).EndInit();
-            this.pnlScroll.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).EndInit();
+            this.FooterPanel.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

@@ -43,7 +43,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
         public CtrlWizardFibraFTTH()
         {
             InitializeComponent();
-            pbxImmagineEx.Image = ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Applicazione.Global.Res.IMG_WIZ_FIBRA_FTTH);
+            LogoBox.Image = ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Applicazione.Global.Res.IMG_WIZ_FIBRA_FTTH);
             // A change on the building page can change which steps apply, so it triggers a rebuild
             // of the sequence.
             ctrlEdificio.ModifiedData += ctrlImpiantoWizard_ModifiedData;

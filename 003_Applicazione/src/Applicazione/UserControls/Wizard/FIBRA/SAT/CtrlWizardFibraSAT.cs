@@ -56,7 +56,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         {
             InitializeComponent();
 
-            this.pictureEdit.Image = (Image)ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Resources.RES_FIBRA_SAT);
+            this.LogoBox.Image = (Image)ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Resources.RES_FIBRA_SAT);
 
             // Edits on the building step rebuild the step sequence through CreateSequence.
             this.ctrlEdificio.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlImpiantoWizard_ModifiedData);
@@ -298,37 +298,37 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
             this.ctrlPrese = new Common.CtrlPrese();
             this.ctrlElencoMultiswitch = new CtrlElencoMultiswitch();
             this.ctrlBretelle = new CtrlBretelle();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.controlContainer1)).BeginInit();
-            this.controlContainer1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).BeginInit();
+            this.FooterPanel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // titleLabel
+            // TitleLabel
             // 
-            this.titleLabel.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.titleLabel.Appearance.Options.UseBackColor = true;
-            this.titleLabel.Appearance.Options.UseTextOptions = true;
-            this.titleLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.titleLabel.Size = new System.Drawing.Size(259, 19);
+            this.TitleLabel.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.TitleLabel.Appearance.Options.UseBackColor = true;
+            this.TitleLabel.Appearance.Options.UseTextOptions = true;
+            this.TitleLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.TitleLabel.Size = new System.Drawing.Size(259, 19);
             // 
-            // pictureEdit
+            // LogoBox
             // 
-            this.pictureEdit.Image = ((System.Drawing.Image)(resources.GetObject("pictureEdit.Image")));
+            this.LogoBox.Image = ((System.Drawing.Image)(resources.GetObject("LogoBox.Image")));
             // 
-            // controlContainer1
+            // FooterPanel
             // 
-            this.controlContainer1.Controls.Add(this.ctrlBretelle);
-            this.controlContainer1.Controls.Add(this.ctrlEdificio);
-            this.controlContainer1.Controls.Add(this.ctrlParabole);
-            this.controlContainer1.Controls.Add(this.ctrlLunghezzeCavi);
-            this.controlContainer1.Controls.Add(this.ctrlCavi);
-            this.controlContainer1.Controls.Add(this.ctrlFibraTxRx);
-            this.controlContainer1.Controls.Add(this.ctrlSplitter);
-            this.controlContainer1.Controls.Add(this.ctrlElencoMultiswitch);
-            this.controlContainer1.Controls.Add(this.ctrlDivisori);
-            this.controlContainer1.Controls.Add(this.ctrlPrese);
-            this.controlContainer1.Size = new System.Drawing.Size(590, 468);
-            this.controlContainer1.TabIndex = 4;
+            this.FooterPanel.Controls.Add(this.ctrlBretelle);
+            this.FooterPanel.Controls.Add(this.ctrlEdificio);
+            this.FooterPanel.Controls.Add(this.ctrlParabole);
+            this.FooterPanel.Controls.Add(this.ctrlLunghezzeCavi);
+            this.FooterPanel.Controls.Add(this.ctrlCavi);
+            this.FooterPanel.Controls.Add(this.ctrlFibraTxRx);
+            this.FooterPanel.Controls.Add(this.ctrlSplitter);
+            this.FooterPanel.Controls.Add(this.ctrlElencoMultiswitch);
+            this.FooterPanel.Controls.Add(this.ctrlDivisori);
+            this.FooterPanel.Controls.Add(this.ctrlPrese);
+            this.FooterPanel.Size = new System.Drawing.Size(590, 468);
+            this.FooterPanel.TabIndex = 4;
             // 
             // ctrlEdificio
             // 
@@ -478,9 +478,9 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.Name = "CtrlWizardFibraSAT";
             this.Size = new System.Drawing.Size(836, 468);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.controlContainer1)).EndInit();
-            this.controlContainer1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).EndInit();
+            this.FooterPanel.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

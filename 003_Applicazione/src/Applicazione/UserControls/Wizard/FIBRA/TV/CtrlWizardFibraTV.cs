@@ -48,7 +48,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
 
             // Replaces the designer image with the one picked from the wizard image table by the
             // FibraTV network type.
-            this.pictureBox1.Image = (System.Drawing.Image)ResourceContainer.GetImmagine(ResourceContainer.ResExternal, AbstractWizard.IMG_FILES[(int)Documento.TipoReteWizard.FibraTV]);
+            this.LogoBox.Image = (System.Drawing.Image)ResourceContainer.GetImmagine(ResourceContainer.ResExternal, AbstractWizard.IMG_FILES[(int)Documento.TipoReteWizard.FibraTV]);
 
             // Building data drives the rest of the wizard, so its changes rebuild the step
             // sequence.
@@ -266,38 +266,38 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
             this.ctrlAntenneTV = new Applicazione.UserControls.Wizard.FIBRA.TV.CtrlAntenneTV();
             this.ctrlCentralini = new Applicazione.UserControls.Wizard.FIBRA.TV.CtrlCentralini();
             this.ctrlBretelle = new Applicazione.UserControls.Wizard.FIBRA.TV.CtrlBretelle();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlMainContainer)).BeginInit();
-            this.pnlMainContainer.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).BeginInit();
+            this.FooterPanel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // lblTitolo
+            // TitleLabel
             // 
-            this.lblTitolo.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.lblTitolo.Appearance.Options.UseBackColor = true;
-            this.lblTitolo.Appearance.Options.UseTextOptions = true;
-            this.lblTitolo.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.lblTitolo.Size = new System.Drawing.Size(330, 40);
+            this.TitleLabel.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.TitleLabel.Appearance.Options.UseBackColor = true;
+            this.TitleLabel.Appearance.Options.UseTextOptions = true;
+            this.TitleLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.TitleLabel.Size = new System.Drawing.Size(330, 40);
             // 
-            // pictureBox1
+            // LogoBox
             // 
-            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
+            this.LogoBox.Image = ((System.Drawing.Image)(resources.GetObject("LogoBox.Image")));
             // 
-            // pnlMainContainer
+            // FooterPanel
             // 
-            this.pnlMainContainer.Controls.Add(this.ctrlBretelle);
-            this.pnlMainContainer.Controls.Add(this.ctrlCentralini);
-            this.pnlMainContainer.Controls.Add(this.ctrlDerivatori);
-            this.pnlMainContainer.Controls.Add(this.ctrlEdificio);
-            this.pnlMainContainer.Controls.Add(this.ctrlLunghezzeCavi);
-            this.pnlMainContainer.Controls.Add(this.ctrlCavi);
-            this.pnlMainContainer.Controls.Add(this.ctrlFibraTxRx);
-            this.pnlMainContainer.Controls.Add(this.ctrlSplitter);
-            this.pnlMainContainer.Controls.Add(this.ctrlDivisori);
-            this.pnlMainContainer.Controls.Add(this.ctrlPrese);
-            this.pnlMainContainer.Controls.Add(this.ctrlAntenneTV);
-            this.pnlMainContainer.Size = new System.Drawing.Size(330, 446);
-            this.pnlMainContainer.TabIndex = 5;
+            this.FooterPanel.Controls.Add(this.ctrlBretelle);
+            this.FooterPanel.Controls.Add(this.ctrlCentralini);
+            this.FooterPanel.Controls.Add(this.ctrlDerivatori);
+            this.FooterPanel.Controls.Add(this.ctrlEdificio);
+            this.FooterPanel.Controls.Add(this.ctrlLunghezzeCavi);
+            this.FooterPanel.Controls.Add(this.ctrlCavi);
+            this.FooterPanel.Controls.Add(this.ctrlFibraTxRx);
+            this.FooterPanel.Controls.Add(this.ctrlSplitter);
+            this.FooterPanel.Controls.Add(this.ctrlDivisori);
+            this.FooterPanel.Controls.Add(this.ctrlPrese);
+            this.FooterPanel.Controls.Add(this.ctrlAntenneTV);
+            this.FooterPanel.Size = new System.Drawing.Size(330, 446);
+            this.FooterPanel.TabIndex = 5;
             // 
             // ctrlDerivatori
             // 
@@ -461,9 +461,9 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Name = "CtrlWizardFibraTV";
             this.Size = new System.Drawing.Size(336, 540);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pnlMainContainer)).EndInit();
-            this.pnlMainContainer.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).EndInit();
+            this.FooterPanel.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

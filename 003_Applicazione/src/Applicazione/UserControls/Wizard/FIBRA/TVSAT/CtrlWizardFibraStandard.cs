@@ -50,7 +50,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             this.InitializeComponent();
             // Runs after InitializeComponent, so this image replaces the one the designer loads
             // from the resources.
-            this.ucExternalPictureWizard1.Image = Applicazione.Global.Core.ResourceContainer.GetImmagine(Applicazione.Global.Core.ResourceContainer.ResExternal, "Misc\\DelClImpiantoTVFibra_3_scudo.png");
+            this.LogoBox.Image = Applicazione.Global.Core.ResourceContainer.GetImmagine(Applicazione.Global.Core.ResourceContainer.ResExternal, "Misc\\DelClImpiantoTVFibra_3_scudo.png");
             // Only the building step is subscribed, and each change it reports calls
             // CreateSequence, rebuilding the sequence with fresh Step objects.
             this.ctrlEdificio.ModifiedData += new EventHandler<Applicazione.UserControls.Wizard.Common.UCObjWizard.UCWizardModifiedEventArgs>(this.ctrlImpiantoWizard_ModifiedData);
@@ -213,30 +213,30 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             this.ctrlElencoMultiswitch = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlElencoMultiswitch();
             this.ctrlCentralini = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlCentralini();
             this.ctrlBretelle = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlBretelle();
-            ((System.ComponentModel.ISupportInitialize)(this.ucExternalPictureWizard1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ucPannelloGenericoWizard1)).BeginInit();
-            this.ucPannelloGenericoWizard1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).BeginInit();
+            this.FooterPanel.SuspendLayout();
             base.SuspendLayout();
-            this.ucSeqStepTitle1.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.ucSeqStepTitle1.Appearance.Options.UseBackColor = true;
-            this.ucSeqStepTitle1.Appearance.Options.UseTextOptions = true;
-            this.ucSeqStepTitle1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.ucSeqStepTitle1.Size = new System.Drawing.Size(0x63, 0x4f);
-            this.ucExternalPictureWizard1.Image = ((System.Drawing.Image)(resources.GetObject("ucExternalPictureWizard1.Image")));
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlBretelle);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlCentralini);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlEdificio);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlParabole);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlLunghezzeCavi);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlCavi);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlFibraTxRx);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlSplitter);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlElencoMultiswitch);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlDivisori);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlPrese);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlAntenneTV);
-            this.ucPannelloGenericoWizard1.Size = new System.Drawing.Size(0xb1, 0x73);
-            this.ucPannelloGenericoWizard1.TabIndex = 12;
+            this.TitleLabel.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.TitleLabel.Appearance.Options.UseBackColor = true;
+            this.TitleLabel.Appearance.Options.UseTextOptions = true;
+            this.TitleLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.TitleLabel.Size = new System.Drawing.Size(0x63, 0x4f);
+            this.LogoBox.Image = ((System.Drawing.Image)(resources.GetObject("LogoBox.Image")));
+            this.FooterPanel.Controls.Add(this.ctrlBretelle);
+            this.FooterPanel.Controls.Add(this.ctrlCentralini);
+            this.FooterPanel.Controls.Add(this.ctrlEdificio);
+            this.FooterPanel.Controls.Add(this.ctrlParabole);
+            this.FooterPanel.Controls.Add(this.ctrlLunghezzeCavi);
+            this.FooterPanel.Controls.Add(this.ctrlCavi);
+            this.FooterPanel.Controls.Add(this.ctrlFibraTxRx);
+            this.FooterPanel.Controls.Add(this.ctrlSplitter);
+            this.FooterPanel.Controls.Add(this.ctrlElencoMultiswitch);
+            this.FooterPanel.Controls.Add(this.ctrlDivisori);
+            this.FooterPanel.Controls.Add(this.ctrlPrese);
+            this.FooterPanel.Controls.Add(this.ctrlAntenneTV);
+            this.FooterPanel.Size = new System.Drawing.Size(0xb1, 0x73);
+            this.FooterPanel.TabIndex = 12;
             this.ctrlEdificio.Appearance.BackColor = System.Drawing.Color.White;
             this.ctrlEdificio.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
             this.ctrlEdificio.Appearance.Options.UseBackColor = true;
@@ -375,9 +375,9 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             base.Name = "CtrlWizardFibraStandard";
             base.Size = new System.Drawing.Size(0x11b, 0x93);
-            ((System.ComponentModel.ISupportInitialize)(this.ucExternalPictureWizard1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ucPannelloGenericoWizard1)).EndInit();
-            this.ucPannelloGenericoWizard1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).EndInit();
+            this.FooterPanel.ResumeLayout(false);
             base.ResumeLayout(false);
         }
     }
