@@ -40,12 +40,12 @@ namespace Applicazione.UserControls.Wizard.SAT
             this.LogoBox.Image = (System.Drawing.Image)Global.Core.ResourceContainer.GetImmagine(Global.Core.ResourceContainer.ResExternal, "TV_Wizard.gif"); ;
 
             // aggancio degli eventi di modificaData per l'aggiornamento della sequenza della wizard
-            ctrlTipoImpianto.ModifiedData += new EventHandler<TypedEventArgs<bool>>(ctrlStep_ModifiedData);
+            ctrlTipoImpianto.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlStep_ModifiedData);
             // Like the system type step above, the building steps can change what follows, so any
             // change they report rebuilds the step sequence.
-            ctrlEdificioCascata.ModifiedData += new EventHandler<TypedEventArgs<bool>>(ctrlStep_ModifiedData);
-            ctrlEdificioRadiale.ModifiedData += new EventHandler<TypedEventArgs<bool>>(ctrlStep_ModifiedData);
-            ctrlEdificioWideband.ModifiedData += new EventHandler<TypedEventArgs<bool>>(ctrlStep_ModifiedData);
+            ctrlEdificioCascata.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlStep_ModifiedData);
+            ctrlEdificioRadiale.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlStep_ModifiedData);
+            ctrlEdificioWideband.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlStep_ModifiedData);
 
             // Registers every step control with the base wizard, including ones a given sequence
             // may leave out; CreateSequence picks which are shown.
@@ -285,7 +285,7 @@ namespace Applicazione.UserControls.Wizard.SAT
         }
 
 
-        private void ctrlStep_ModifiedData(object sender, TypedEventArgs<bool> e)
+        private void ctrlStep_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             // Rebuilds from the current IsTV, IsWideband and distribution type values, so the
             // steps that follow match the choice just made.

@@ -53,7 +53,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             this.LogoBox.Image = Applicazione.Global.Core.ResourceContainer.GetImmagine(Applicazione.Global.Core.ResourceContainer.ResExternal, "Misc\\DelClImpiantoTVFibra_3_scudo.png");
             // Only the building step is subscribed, and each change it reports calls
             // CreateSequence, rebuilding the sequence with fresh Step objects.
-            this.ctrlEdificio.ModifiedData += new EventHandler<Applicazione.UserControls.Wizard.Common.UCObjWizard.UCWizardModifiedEventArgs>(this.ctrlImpiantoWizard_ModifiedData);
+            this.ctrlEdificio.ModifiedData += new EventHandler<ModifiedDataEventArgs>(this.ctrlImpiantoWizard_ModifiedData);
             // This list starts with the building step, while the Step array in CreateSequence puts
             // FibraTxRx and Divisori first, so the two orders differ.
             PageControls.Add(this.ctrlEdificio);
@@ -180,7 +180,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
         private WizardStep NewStepAntenneTV() => 
             new WizardStep { Ctrl = this.ctrlAntenneTV, LoadData = new Action(this.ctrlAntenneTV.LoadData) };
 
-        private void ctrlImpiantoWizard_ModifiedData(object sender, Applicazione.UserControls.Wizard.Common.UCObjWizard.UCWizardModifiedEventArgs e)
+        private void ctrlImpiantoWizard_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             this.CreateSequence();
         }
