@@ -31,11 +31,11 @@ namespace Applicazione.UserControls.Wizard.SAT
             this.ctrlTipoImpianto = new Applicazione.UserControls.Wizard.SAT.CtrlTipoImpianto();
             this.ctrlEdificioCascata = new Applicazione.UserControls.Wizard.SAT.CtrlEdificioCascata();
             this.ctrlLunghezzeCaviCascata = new Applicazione.UserControls.Wizard.SAT.CtrlLunghezzeCaviCascata();
-            this.ctrlCavi = new Applicazione.UserControls.Wizard.SAT.CtrlCavi();
+            this.ctrlCavi = new Applicazione.UserControls.Wizard.CtrlCavi();
             this.ctrlElencoMultiswitch = new Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch();
             this.ctrlComponenti1SAT = new Applicazione.UserControls.Wizard.SAT.CtrlComponenti1SAT();
             this.ctrlDivisoriSAT = new Applicazione.UserControls.Wizard.Common.CtrlDivisori();
-            this.ctrlAntenneTV = new Applicazione.UserControls.Wizard.SAT.CtrlAntenneTV();
+            this.ctrlAntenneTV = new Applicazione.UserControls.Wizard.CtrlAntenneTV();
             this.ctrlCentralinoSATDTT = new Applicazione.UserControls.Wizard.SAT.CtrlCentralinoSATDTT();
             this.ctrlWizardAmplificatoreSAT = new Applicazione.UserControls.Wizard.SAT.CtrlWizardAmplificatoreSAT();
             this.ctrlPrese = new Applicazione.UserControls.Wizard.Common.CtrlPrese();

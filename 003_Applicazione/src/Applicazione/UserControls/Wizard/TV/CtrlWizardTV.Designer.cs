@@ -27,10 +27,10 @@ namespace Applicazione.UserControls.Wizard.TV {
         private void InitializeComponent() {
             this.ctrlEdificioTV = new Applicazione.UserControls.Wizard.TV.CtrlEdificioTV();
             this.ctrlLunghezzeCaviTV = new Applicazione.UserControls.Wizard.TV.CtrlLunghezzeCaviTV();
-            this.ctrlCavi = new Applicazione.UserControls.Wizard.TV.CtrlCavi();
+            this.ctrlCavi = new Applicazione.UserControls.Wizard.CtrlCavi();
             this.ctrlDerivatori = new Applicazione.UserControls.Wizard.Common.CtrlDerivatori();
             this.ctrlDivisoriPreseTV = new Applicazione.UserControls.Wizard.Common.CtrlPrese();
-            this.ctrlAntenneTV = new Applicazione.UserControls.Wizard.TV.CtrlAntenneTV();
+            this.ctrlAntenneTV = new Applicazione.UserControls.Wizard.CtrlAntenneTV();
             this.ctrlCentralinoTV = new Applicazione.UserControls.Wizard.TV.CtrlCentralinoTV();
             this.ctrlDivisori = new Applicazione.UserControls.Wizard.Common.CtrlDivisori();
             this.ctrlComponentiSAT = new Applicazione.UserControls.Wizard.TV.CtrlComponentiSAT();

@@ -23,13 +23,13 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 
         private Common.CtrlDivisori ctrlDivisori;
 
-        private CtrlElencoMultiswitch ctrlElencoMultiswitch;
+        private Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch ctrlElencoMultiswitch;
 
         private CtrlCentralini ctrlCentralini;
 
         private Common.CtrlDerivatori ctrlDerivatori;
         
-        private SAT.CtrlComponenti1SATWB ctrlComponenti1SATWB;
+        private Wizard.SAT.CtrlComponenti1SATWB ctrlComponenti1SATWB;
         
 
         /// <summary> 
@@ -62,10 +62,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
             this.ctrlSplitter = new CtrlSplitter();
             this.ctrlDivisori = new Common.CtrlDivisori();
             this.ctrlPrese = new Common.CtrlPrese();
-            this.ctrlElencoMultiswitch = new CtrlElencoMultiswitch();
+            this.ctrlElencoMultiswitch = new Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch();
             this.ctrlCentralini = new CtrlCentralini();
             this.ctrlDerivatori = new Common.CtrlDerivatori();
-            this.ctrlComponenti1SATWB = new SAT.CtrlComponenti1SATWB();
+            this.ctrlComponenti1SATWB = new Wizard.SAT.CtrlComponenti1SATWB();
             ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).BeginInit();
             this.FooterPanel.SuspendLayout();

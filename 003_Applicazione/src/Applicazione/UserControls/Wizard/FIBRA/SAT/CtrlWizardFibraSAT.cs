@@ -45,7 +45,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         private CtrlParabole ctrlParabole;
         private Common.CtrlPrese ctrlPrese;
         private Common.CtrlDivisori ctrlDivisori;
-        private CtrlElencoMultiswitch ctrlElencoMultiswitch;
+        private Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch ctrlElencoMultiswitch;
         private CtrlBretelle ctrlBretelle;
 
         #endregion
@@ -296,7 +296,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
             this.ctrlSplitter = new CtrlSplitter();
             this.ctrlDivisori = new Common.CtrlDivisori();
             this.ctrlPrese = new Common.CtrlPrese();
-            this.ctrlElencoMultiswitch = new CtrlElencoMultiswitch();
+            this.ctrlElencoMultiswitch = new Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch();
             this.ctrlBretelle = new CtrlBretelle();
             ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).BeginInit();

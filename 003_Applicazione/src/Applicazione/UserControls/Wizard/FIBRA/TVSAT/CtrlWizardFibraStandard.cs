@@ -41,7 +41,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
         private CtrlParabole ctrlParabole;
         private Applicazione.UserControls.Wizard.Common.CtrlPrese ctrlPrese;
         private Applicazione.UserControls.Wizard.Common.CtrlDivisori ctrlDivisori;
-        private CtrlElencoMultiswitch ctrlElencoMultiswitch;
+        private Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch ctrlElencoMultiswitch;
         private CtrlCentralini ctrlCentralini;
         private CtrlBretelle ctrlBretelle;
 
@@ -203,16 +203,16 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlWizardFibraStandard));
             this.ctrlEdificio = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlEdificio();
             this.ctrlLunghezzeCavi = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlLunghezzeCavi();
-            this.ctrlCavi = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlCavi();
-            this.ctrlAntenneTV = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlAntenneTV();
-            this.ctrlParabole = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlParabole();
-            this.ctrlFibraTxRx = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlFibraTxRx();
+            this.ctrlCavi = new Applicazione.UserControls.Wizard.CtrlCavi();
+            this.ctrlAntenneTV = new Applicazione.UserControls.Wizard.CtrlAntenneTV();
+            this.ctrlParabole = new Applicazione.UserControls.Wizard.FIBRA.CtrlParabole();
+            this.ctrlFibraTxRx = new Applicazione.UserControls.Wizard.FIBRA.CtrlFibraTxRx();
             this.ctrlSplitter = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlSplitter();
             this.ctrlDivisori = new Applicazione.UserControls.Wizard.Common.CtrlDivisori();
             this.ctrlPrese = new Applicazione.UserControls.Wizard.Common.CtrlPrese();
-            this.ctrlElencoMultiswitch = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlElencoMultiswitch();
-            this.ctrlCentralini = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlCentralini();
-            this.ctrlBretelle = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlBretelle();
+            this.ctrlElencoMultiswitch = new Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch();
+            this.ctrlCentralini = new Applicazione.UserControls.Wizard.FIBRA.CtrlCentralini();
+            this.ctrlBretelle = new Applicazione.UserControls.Wizard.FIBRA.CtrlBretelle();
             ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).BeginInit();
             this.FooterPanel.SuspendLayout();
