@@ -8,6 +8,7 @@
  * snapshot and recalculates.
  */
 using System;
+using App.Config;
 using System.Xml;
 using System.Drawing;
 using System.Windows.Forms;
@@ -44,7 +45,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         private CtrlParabole ctrlParabole;
         private Common.CtrlPrese ctrlPrese;
         private Common.CtrlDivisori ctrlDivisori;
-        private CtrlElencoMultiswitch ctrlElencoMultiswitch;
+        private Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch ctrlElencoMultiswitch;
         private CtrlBretelle ctrlBretelle;
 
         #endregion
@@ -55,23 +56,23 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         {
             InitializeComponent();
 
-            this.pictureEdit.Image = (Image)ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Resources.RES_FIBRA_SAT);
+            this.LogoBox.Image = (Image)ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Resources.RES_FIBRA_SAT);
 
             // Edits on the building step rebuild the step sequence through CreateSequence.
             this.ctrlEdificio.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlImpiantoWizard_ModifiedData);
 
             // Adds every step control to the container. Order here does not set the step order,
             // which CreateSequence decides.
-            this.controlContainer1.Add(this.ctrlEdificio);
-            this.controlContainer1.Add(this.ctrlParabole);
-            this.controlContainer1.Add(this.ctrlLunghezzeCavi);
-            this.controlContainer1.Add(this.ctrlBretelle);
-            this.controlContainer1.Add(this.ctrlCavi);
-            this.controlContainer1.Add(this.ctrlFibraTxRx);
-            this.controlContainer1.Add(this.ctrlSplitter);
-            this.controlContainer1.Add(this.ctrlElencoMultiswitch);
-            this.controlContainer1.Add(this.ctrlDivisori);
-            this.controlContainer1.Add(this.ctrlPrese);
+            this.PageControls.Add(this.ctrlEdificio);
+            this.PageControls.Add(this.ctrlParabole);
+            this.PageControls.Add(this.ctrlLunghezzeCavi);
+            this.PageControls.Add(this.ctrlBretelle);
+            this.PageControls.Add(this.ctrlCavi);
+            this.PageControls.Add(this.ctrlFibraTxRx);
+            this.PageControls.Add(this.ctrlSplitter);
+            this.PageControls.Add(this.ctrlElencoMultiswitch);
+            this.PageControls.Add(this.ctrlDivisori);
+            this.PageControls.Add(this.ctrlPrese);
 
             XmlDocument doc = new XmlDocument();
             // The node is never appended to its XmlDocument. It only serves as an in-memory holder
@@ -111,7 +112,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
                 // Runs after every control has the document, because CreateSequence reads the
                 // optical receiver's IsDCSS flag.
                 this.InitSequences();
-                base.ShowFirstStep();
+                StartFirstStep();
             }
         }
 
@@ -140,7 +141,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         {
             // Replaces the list. CreateSequence then clears it again before adding the single
             // sequence.
-            this.sequences = new System.Collections.Generic.List<Step[]>();
+            this.StepHistory = new System.Collections.Generic.List<WizardStep[]>();
 
             CreateSequence();
         }
@@ -150,7 +151,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         /// </summary>
         private void CreateSequence()
         {
-            this.sequences.Clear();
+            this.StepHistory.Clear();
 
             int index = 0;
             // With a non-DCSS receiver the array has 10 slots and all ten steps fill it. With DCSS
@@ -165,7 +166,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
                     numberOfSteps -= 1;
                 }
             }
-            Step[] sequence = new Step[numberOfSteps];
+            WizardStep[] sequence = new WizardStep[numberOfSteps];
 
             // Step order is transmitter/receiver, dividers, building, cable lengths, patch cords,
             // cables, dishes, splitters, multiswitches when present, and outlets.
@@ -193,61 +194,61 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
 
             // Only one sequence exists, and it is also stored as the main sequence the base class
             // navigates.
-            this.sequences.Add(sequence);
-            this.mainSequence = sequence;
+            this.StepHistory.Add(sequence);
+            this.Steps = sequence;
 
         }
 
-        private Step NewStepEdificio()
+        private WizardStep NewStepEdificio()
         {
             // Each step pairs its control with that control's LoadData, bound as a LoadDelegate.
             // Every NewStep method below follows the same pattern.
-            return new Step() { Ctrl = this.ctrlEdificio, LoadData = new LoadDelegate(this.ctrlEdificio.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlEdificio, LoadData = new Action(this.ctrlEdificio.LoadData) };
         }
 
-        private Step NewStepParabole()
+        private WizardStep NewStepParabole()
         {
-            return new Step() { Ctrl = this.ctrlParabole, LoadData = new LoadDelegate(this.ctrlParabole.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlParabole, LoadData = new Action(this.ctrlParabole.LoadData) };
         }
 
-        private Step NewStepLunghezzeCavi()
+        private WizardStep NewStepLunghezzeCavi()
         {
-            return new Step() { Ctrl = this.ctrlLunghezzeCavi, LoadData = new LoadDelegate(this.ctrlLunghezzeCavi.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlLunghezzeCavi, LoadData = new Action(this.ctrlLunghezzeCavi.LoadData) };
         }
 
-        private Step NewStepCavi()
+        private WizardStep NewStepCavi()
         {
-            return new Step() { Ctrl = this.ctrlCavi, LoadData = new LoadDelegate(this.ctrlCavi.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlCavi, LoadData = new Action(this.ctrlCavi.LoadData) };
         }
 
-        private Step NewStepBretelle()
+        private WizardStep NewStepBretelle()
         {
-            return new Step() { Ctrl = this.ctrlBretelle, LoadData = new LoadDelegate(this.ctrlBretelle.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlBretelle, LoadData = new Action(this.ctrlBretelle.LoadData) };
         }
 
-        private Step NewStepFibraTxRx()
+        private WizardStep NewStepFibraTxRx()
         {
-            return new Step() { Ctrl = this.ctrlFibraTxRx, LoadData = new LoadDelegate(this.ctrlFibraTxRx.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlFibraTxRx, LoadData = new Action(this.ctrlFibraTxRx.LoadData) };
         }
 
-        private Step NewStepSplitter()
+        private WizardStep NewStepSplitter()
         {
-            return new Step() { Ctrl = this.ctrlSplitter, LoadData = new LoadDelegate(this.ctrlSplitter.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlSplitter, LoadData = new Action(this.ctrlSplitter.LoadData) };
         }
 
-        private Step NewStepElencoMultiswitch()
+        private WizardStep NewStepElencoMultiswitch()
         {
-            return new Step() { Ctrl = this.ctrlElencoMultiswitch, LoadData = new LoadDelegate(this.ctrlElencoMultiswitch.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlElencoMultiswitch, LoadData = new Action(this.ctrlElencoMultiswitch.LoadData) };
         }
 
-        private Step NewStepDivisori()
+        private WizardStep NewStepDivisori()
         {
-            return new Step() { Ctrl = this.ctrlDivisori, LoadData = new LoadDelegate(this.ctrlDivisori.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlDivisori, LoadData = new Action(this.ctrlDivisori.LoadData) };
         }
 
-        private Step NewStepPrese()
+        private WizardStep NewStepPrese()
         {
-            return new Step() { Ctrl = this.ctrlPrese, LoadData = new LoadDelegate(this.ctrlPrese.LoadData) };
+            return new WizardStep() { Ctrl = this.ctrlPrese, LoadData = new Action(this.ctrlPrese.LoadData) };
         }
 
         private void ctrlImpiantoWizard_ModifiedData(object sender, ModifiedDataEventArgs e)
@@ -295,39 +296,39 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
             this.ctrlSplitter = new CtrlSplitter();
             this.ctrlDivisori = new Common.CtrlDivisori();
             this.ctrlPrese = new Common.CtrlPrese();
-            this.ctrlElencoMultiswitch = new CtrlElencoMultiswitch();
+            this.ctrlElencoMultiswitch = new Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch();
             this.ctrlBretelle = new CtrlBretelle();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.controlContainer1)).BeginInit();
-            this.controlContainer1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).BeginInit();
+            this.FooterPanel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // titleLabel
+            // TitleLabel
             // 
-            this.titleLabel.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.titleLabel.Appearance.Options.UseBackColor = true;
-            this.titleLabel.Appearance.Options.UseTextOptions = true;
-            this.titleLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
-            this.titleLabel.Size = new System.Drawing.Size(259, 19);
+            this.TitleLabel.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.TitleLabel.Appearance.Options.UseBackColor = true;
+            this.TitleLabel.Appearance.Options.UseTextOptions = true;
+            this.TitleLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
+            this.TitleLabel.Size = new System.Drawing.Size(259, 19);
             // 
-            // pictureEdit
+            // LogoBox
             // 
-            this.pictureEdit.Image = ((System.Drawing.Image)(resources.GetObject("pictureEdit.Image")));
+            this.LogoBox.Image = ((System.Drawing.Image)(resources.GetObject("LogoBox.Image")));
             // 
-            // controlContainer1
+            // FooterPanel
             // 
-            this.controlContainer1.Controls.Add(this.ctrlBretelle);
-            this.controlContainer1.Controls.Add(this.ctrlEdificio);
-            this.controlContainer1.Controls.Add(this.ctrlParabole);
-            this.controlContainer1.Controls.Add(this.ctrlLunghezzeCavi);
-            this.controlContainer1.Controls.Add(this.ctrlCavi);
-            this.controlContainer1.Controls.Add(this.ctrlFibraTxRx);
-            this.controlContainer1.Controls.Add(this.ctrlSplitter);
-            this.controlContainer1.Controls.Add(this.ctrlElencoMultiswitch);
-            this.controlContainer1.Controls.Add(this.ctrlDivisori);
-            this.controlContainer1.Controls.Add(this.ctrlPrese);
-            this.controlContainer1.Size = new System.Drawing.Size(590, 468);
-            this.controlContainer1.TabIndex = 4;
+            this.FooterPanel.Controls.Add(this.ctrlBretelle);
+            this.FooterPanel.Controls.Add(this.ctrlEdificio);
+            this.FooterPanel.Controls.Add(this.ctrlParabole);
+            this.FooterPanel.Controls.Add(this.ctrlLunghezzeCavi);
+            this.FooterPanel.Controls.Add(this.ctrlCavi);
+            this.FooterPanel.Controls.Add(this.ctrlFibraTxRx);
+            this.FooterPanel.Controls.Add(this.ctrlSplitter);
+            this.FooterPanel.Controls.Add(this.ctrlElencoMultiswitch);
+            this.FooterPanel.Controls.Add(this.ctrlDivisori);
+            this.FooterPanel.Controls.Add(this.ctrlPrese);
+            this.FooterPanel.Size = new System.Drawing.Size(590, 468);
+            this.FooterPanel.TabIndex = 4;
             // 
             // ctrlEdificio
             // 
@@ -477,9 +478,9 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.Name = "CtrlWizardFibraSAT";
             this.Size = new System.Drawing.Size(836, 468);
-            ((System.ComponentModel.ISupportInitialize)(this.pictureEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.controlContainer1)).EndInit();
-            this.controlContainer1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).EndInit();
+            this.FooterPanel.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

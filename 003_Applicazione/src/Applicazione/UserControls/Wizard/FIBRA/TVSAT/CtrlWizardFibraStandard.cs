@@ -8,6 +8,7 @@
  */
 namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
 {
+    using App.Config;
     using Applicazione.Biz.ManagersFromWizard;
     using static Applicazione.Global.Core;
     using System;
@@ -40,7 +41,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
         private CtrlParabole ctrlParabole;
         private Applicazione.UserControls.Wizard.Common.CtrlPrese ctrlPrese;
         private Applicazione.UserControls.Wizard.Common.CtrlDivisori ctrlDivisori;
-        private CtrlElencoMultiswitch ctrlElencoMultiswitch;
+        private Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch ctrlElencoMultiswitch;
         private CtrlCentralini ctrlCentralini;
         private CtrlBretelle ctrlBretelle;
 
@@ -49,24 +50,24 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             this.InitializeComponent();
             // Runs after InitializeComponent, so this image replaces the one the designer loads
             // from the resources.
-            this.ucExternalPictureWizard1.Image = Applicazione.Global.Core.ResourceContainer.GetImmagine(Applicazione.Global.Core.ResourceContainer.ResExternal, "Misc\\DelClImpiantoTVFibra_3_scudo.png");
+            this.LogoBox.Image = Applicazione.Global.Core.ResourceContainer.GetImmagine(Applicazione.Global.Core.ResourceContainer.ResExternal, "Misc\\DelClImpiantoTVFibra_3_scudo.png");
             // Only the building step is subscribed, and each change it reports calls
             // CreateSequence, rebuilding the sequence with fresh Step objects.
-            this.ctrlEdificio.ModifiedData += new EventHandler<Applicazione.UserControls.Wizard.Common.UCObjWizard.UCWizardModifiedEventArgs>(this.ctrlImpiantoWizard_ModifiedData);
+            this.ctrlEdificio.ModifiedData += new EventHandler<ModifiedDataEventArgs>(this.ctrlImpiantoWizard_ModifiedData);
             // This list starts with the building step, while the Step array in CreateSequence puts
             // FibraTxRx and Divisori first, so the two orders differ.
-            base.sequenzeSteps.Add(this.ctrlEdificio);
-            base.sequenzeSteps.Add(this.ctrlParabole);
-            base.sequenzeSteps.Add(this.ctrlLunghezzeCavi);
-            base.sequenzeSteps.Add(this.ctrlBretelle);
-            base.sequenzeSteps.Add(this.ctrlCavi);
-            base.sequenzeSteps.Add(this.ctrlFibraTxRx);
-            base.sequenzeSteps.Add(this.ctrlSplitter);
-            base.sequenzeSteps.Add(this.ctrlElencoMultiswitch);
-            base.sequenzeSteps.Add(this.ctrlDivisori);
-            base.sequenzeSteps.Add(this.ctrlPrese);
-            base.sequenzeSteps.Add(this.ctrlAntenneTV);
-            base.sequenzeSteps.Add(this.ctrlCentralini);
+            PageControls.Add(this.ctrlEdificio);
+            PageControls.Add(this.ctrlParabole);
+            PageControls.Add(this.ctrlLunghezzeCavi);
+            PageControls.Add(this.ctrlBretelle);
+            PageControls.Add(this.ctrlCavi);
+            PageControls.Add(this.ctrlFibraTxRx);
+            PageControls.Add(this.ctrlSplitter);
+            PageControls.Add(this.ctrlElencoMultiswitch);
+            PageControls.Add(this.ctrlDivisori);
+            PageControls.Add(this.ctrlPrese);
+            PageControls.Add(this.ctrlAntenneTV);
+            PageControls.Add(this.ctrlCentralini);
             this.xmlNodeImpianto = new XmlDocument().CreateNode(XmlNodeType.Element, "Impianto", "");
         }
 
@@ -97,7 +98,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
                 // Sequences are built only after every control has its data, and ResetSequence
                 // then starts from the newly set current sequence.
                 this.InitSequences();
-                this.ResetSequence();
+                this.StartFirstStep();
             }
         }
 
@@ -124,62 +125,62 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
         {
             // A new list is created on every call, and CreateSequence then clears it and fills it
             // with the single sequence this wizard has.
-            base.allSequenze = new List<Step[]>();
+            StepHistory = new List<WizardStep[]>();
             this.CreateSequence();
         }
 
         private void CreateSequence()
         {
-            base.allSequenze.Clear();
-            // Every NewStep call creates a new Step, so a rebuild never reuses Step objects from
+            StepHistory.Clear();
+            // Every NewStep call creates a new WizardStep, so a rebuild never reuses Step objects from
             // an earlier sequence.
-            Step[] stepArray1 = new Step[] { this.NewStepFibraTxRx(), this.NewStepDivisori(), this.NewStepEdificio(), this.NewStepLunghezzeCavi(), this.NewStepBretelle(), this.NewStepCavi(), this.NewStepParabole(), this.NewStepSplitter(), this.NewStepElencoMultiswitch(), this.NewStepPrese(), this.NewStepAntenneTV(), this.NewStepCentralini() };
-            base.allSequenze.Add(stepArray1);
+            WizardStep[] stepArray1 = new WizardStep[] { this.NewStepFibraTxRx(), this.NewStepDivisori(), this.NewStepEdificio(), this.NewStepLunghezzeCavi(), this.NewStepBretelle(), this.NewStepCavi(), this.NewStepParabole(), this.NewStepSplitter(), this.NewStepElencoMultiswitch(), this.NewStepPrese(), this.NewStepAntenneTV(), this.NewStepCentralini() };
+            StepHistory.Add(stepArray1);
             // The current sequence always points at the array just added, since it is the only
             // one.
-            base.sequenzaCorrente = stepArray1;
+            Steps = stepArray1;
         }
 
         /// <summary>
         /// Each NewStep helper pairs a control with a delegate to that same control's LoadData.
         /// </summary>
-        private Step NewStepCentralini() => 
-            new Step { Ctrl = this.ctrlCentralini, LoadData = new Step.LoadCtrlDataHandle(this.ctrlCentralini.LoadData) };
+        private WizardStep NewStepCentralini() => 
+            new WizardStep { Ctrl = this.ctrlCentralini, LoadData = new Action(this.ctrlCentralini.LoadData) };
 
-        private Step NewStepEdificio() => 
-            new Step { Ctrl = this.ctrlEdificio, LoadData = new Step.LoadCtrlDataHandle(this.ctrlEdificio.LoadData) };
+        private WizardStep NewStepEdificio() => 
+            new WizardStep { Ctrl = this.ctrlEdificio, LoadData = new Action(this.ctrlEdificio.LoadData) };
 
-        private Step NewStepParabole() => 
-            new Step { Ctrl = this.ctrlParabole, LoadData = new Step.LoadCtrlDataHandle(this.ctrlParabole.LoadData) };
+        private WizardStep NewStepParabole() => 
+            new WizardStep { Ctrl = this.ctrlParabole, LoadData = new Action(this.ctrlParabole.LoadData) };
 
-        private Step NewStepLunghezzeCavi() => 
-            new Step { Ctrl = this.ctrlLunghezzeCavi, LoadData = new Step.LoadCtrlDataHandle(this.ctrlLunghezzeCavi.LoadData) };
+        private WizardStep NewStepLunghezzeCavi() => 
+            new WizardStep { Ctrl = this.ctrlLunghezzeCavi, LoadData = new Action(this.ctrlLunghezzeCavi.LoadData) };
 
-        private Step NewStepCavi() => 
-            new Step { Ctrl = this.ctrlCavi, LoadData = new Step.LoadCtrlDataHandle(this.ctrlCavi.LoadData) };
+        private WizardStep NewStepCavi() => 
+            new WizardStep { Ctrl = this.ctrlCavi, LoadData = new Action(this.ctrlCavi.LoadData) };
 
-        private Step NewStepBretelle() => 
-            new Step { Ctrl = this.ctrlBretelle, LoadData = new Step.LoadCtrlDataHandle(this.ctrlBretelle.LoadData) };
+        private WizardStep NewStepBretelle() => 
+            new WizardStep { Ctrl = this.ctrlBretelle, LoadData = new Action(this.ctrlBretelle.LoadData) };
 
-        private Step NewStepFibraTxRx() => 
-            new Step { Ctrl = this.ctrlFibraTxRx, LoadData = new Step.LoadCtrlDataHandle(this.ctrlFibraTxRx.LoadData) };
+        private WizardStep NewStepFibraTxRx() => 
+            new WizardStep { Ctrl = this.ctrlFibraTxRx, LoadData = new Action(this.ctrlFibraTxRx.LoadData) };
 
-        private Step NewStepSplitter() => 
-            new Step { Ctrl = this.ctrlSplitter, LoadData = new Step.LoadCtrlDataHandle(this.ctrlSplitter.LoadData) };
+        private WizardStep NewStepSplitter() => 
+            new WizardStep { Ctrl = this.ctrlSplitter, LoadData = new Action(this.ctrlSplitter.LoadData) };
 
-        private Step NewStepElencoMultiswitch() => 
-            new Step { Ctrl = this.ctrlElencoMultiswitch, LoadData = new Step.LoadCtrlDataHandle(this.ctrlElencoMultiswitch.LoadData) };
+        private WizardStep NewStepElencoMultiswitch() => 
+            new WizardStep { Ctrl = this.ctrlElencoMultiswitch, LoadData = new Action(this.ctrlElencoMultiswitch.LoadData) };
 
-        private Step NewStepDivisori() => 
-            new Step { Ctrl = this.ctrlDivisori, LoadData = new Step.LoadCtrlDataHandle(this.ctrlDivisori.LoadData) };
+        private WizardStep NewStepDivisori() => 
+            new WizardStep { Ctrl = this.ctrlDivisori, LoadData = new Action(this.ctrlDivisori.LoadData) };
 
-        private Step NewStepPrese() => 
-            new Step { Ctrl = this.ctrlPrese, LoadData = new Step.LoadCtrlDataHandle(this.ctrlPrese.LoadData) };
+        private WizardStep NewStepPrese() => 
+            new WizardStep { Ctrl = this.ctrlPrese, LoadData = new Action(this.ctrlPrese.LoadData) };
 
-        private Step NewStepAntenneTV() => 
-            new Step { Ctrl = this.ctrlAntenneTV, LoadData = new Step.LoadCtrlDataHandle(this.ctrlAntenneTV.LoadData) };
+        private WizardStep NewStepAntenneTV() => 
+            new WizardStep { Ctrl = this.ctrlAntenneTV, LoadData = new Action(this.ctrlAntenneTV.LoadData) };
 
-        private void ctrlImpiantoWizard_ModifiedData(object sender, Applicazione.UserControls.Wizard.Common.UCObjWizard.UCWizardModifiedEventArgs e)
+        private void ctrlImpiantoWizard_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             this.CreateSequence();
         }
@@ -202,40 +203,40 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlWizardFibraStandard));
             this.ctrlEdificio = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlEdificio();
             this.ctrlLunghezzeCavi = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlLunghezzeCavi();
-            this.ctrlCavi = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlCavi();
-            this.ctrlAntenneTV = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlAntenneTV();
-            this.ctrlParabole = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlParabole();
-            this.ctrlFibraTxRx = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlFibraTxRx();
+            this.ctrlCavi = new Applicazione.UserControls.Wizard.CtrlCavi();
+            this.ctrlAntenneTV = new Applicazione.UserControls.Wizard.CtrlAntenneTV();
+            this.ctrlParabole = new Applicazione.UserControls.Wizard.FIBRA.CtrlParabole();
+            this.ctrlFibraTxRx = new Applicazione.UserControls.Wizard.FIBRA.CtrlFibraTxRx();
             this.ctrlSplitter = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlSplitter();
             this.ctrlDivisori = new Applicazione.UserControls.Wizard.Common.CtrlDivisori();
             this.ctrlPrese = new Applicazione.UserControls.Wizard.Common.CtrlPrese();
-            this.ctrlElencoMultiswitch = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlElencoMultiswitch();
-            this.ctrlCentralini = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlCentralini();
-            this.ctrlBretelle = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlBretelle();
-            ((System.ComponentModel.ISupportInitialize)(this.ucExternalPictureWizard1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ucPannelloGenericoWizard1)).BeginInit();
-            this.ucPannelloGenericoWizard1.SuspendLayout();
+            this.ctrlElencoMultiswitch = new Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch();
+            this.ctrlCentralini = new Applicazione.UserControls.Wizard.FIBRA.CtrlCentralini();
+            this.ctrlBretelle = new Applicazione.UserControls.Wizard.FIBRA.CtrlBretelle();
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).BeginInit();
+            this.FooterPanel.SuspendLayout();
             base.SuspendLayout();
-            this.ucSeqStepTitle1.Appearance.BackColor = System.Drawing.Color.Transparent;
-            this.ucSeqStepTitle1.Appearance.Options.UseBackColor = true;
-            this.ucSeqStepTitle1.Appearance.Options.UseTextOptions = true;
-            this.ucSeqStepTitle1.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.ucSeqStepTitle1.Size = new System.Drawing.Size(0x63, 0x4f);
-            this.ucExternalPictureWizard1.Image = ((System.Drawing.Image)(resources.GetObject("ucExternalPictureWizard1.Image")));
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlBretelle);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlCentralini);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlEdificio);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlParabole);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlLunghezzeCavi);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlCavi);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlFibraTxRx);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlSplitter);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlElencoMultiswitch);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlDivisori);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlPrese);
-            this.ucPannelloGenericoWizard1.Controls.Add(this.ctrlAntenneTV);
-            this.ucPannelloGenericoWizard1.Size = new System.Drawing.Size(0xb1, 0x73);
-            this.ucPannelloGenericoWizard1.TabIndex = 12;
+            this.TitleLabel.Appearance.BackColor = System.Drawing.Color.Transparent;
+            this.TitleLabel.Appearance.Options.UseBackColor = true;
+            this.TitleLabel.Appearance.Options.UseTextOptions = true;
+            this.TitleLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.TitleLabel.Size = new System.Drawing.Size(0x63, 0x4f);
+            this.LogoBox.Image = ((System.Drawing.Image)(resources.GetObject("LogoBox.Image")));
+            this.FooterPanel.Controls.Add(this.ctrlBretelle);
+            this.FooterPanel.Controls.Add(this.ctrlCentralini);
+            this.FooterPanel.Controls.Add(this.ctrlEdificio);
+            this.FooterPanel.Controls.Add(this.ctrlParabole);
+            this.FooterPanel.Controls.Add(this.ctrlLunghezzeCavi);
+            this.FooterPanel.Controls.Add(this.ctrlCavi);
+            this.FooterPanel.Controls.Add(this.ctrlFibraTxRx);
+            this.FooterPanel.Controls.Add(this.ctrlSplitter);
+            this.FooterPanel.Controls.Add(this.ctrlElencoMultiswitch);
+            this.FooterPanel.Controls.Add(this.ctrlDivisori);
+            this.FooterPanel.Controls.Add(this.ctrlPrese);
+            this.FooterPanel.Controls.Add(this.ctrlAntenneTV);
+            this.FooterPanel.Size = new System.Drawing.Size(0xb1, 0x73);
+            this.FooterPanel.TabIndex = 12;
             this.ctrlEdificio.Appearance.BackColor = System.Drawing.Color.White;
             this.ctrlEdificio.Appearance.Font = new System.Drawing.Font("Tahoma", 10f);
             this.ctrlEdificio.Appearance.Options.UseBackColor = true;
@@ -374,9 +375,9 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             base.Name = "CtrlWizardFibraStandard";
             base.Size = new System.Drawing.Size(0x11b, 0x93);
-            ((System.ComponentModel.ISupportInitialize)(this.ucExternalPictureWizard1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ucPannelloGenericoWizard1)).EndInit();
-            this.ucPannelloGenericoWizard1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.LogoBox)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.FooterPanel)).EndInit();
+            this.FooterPanel.ResumeLayout(false);
             base.ResumeLayout(false);
         }
     }
