@@ -9,16 +9,6 @@ using System.Windows.Forms;
 
 namespace Applicazione
 {
-    public class ModifiedDataEventArgs : EventArgs
-    {
-        public ModifiedDataEventArgs(bool modified)
-        {
-            DeveRicaricareTutto = modified;
-        }
-
-        public bool DeveRicaricareTutto { get; }
-    }
-
     public class CtrlBase : BaseControl
     {
         protected Documento documento;

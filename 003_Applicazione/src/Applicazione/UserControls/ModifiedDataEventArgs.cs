@@ -1,0 +1,14 @@
+using System;
+
+namespace Applicazione
+{
+    public class ModifiedDataEventArgs : EventArgs
+    {
+        public ModifiedDataEventArgs(bool modified)
+        {
+            DeveRicaricareTutto = modified;
+        }
+
+        public bool DeveRicaricareTutto { get; }
+    }
+}
