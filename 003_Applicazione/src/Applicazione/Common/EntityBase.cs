@@ -7,5 +7,10 @@ namespace Applicazione.Common
     public class EntityBase
     {
         public string Id { get; set; }
+        /// <summary>
+        /// Livello di protezione dei dati: diverso da zero, l'albero del documento li segna come
+        /// protetti.
+        /// </summary>
+        public int ProtezioneDati { get; set; }
     }
 }

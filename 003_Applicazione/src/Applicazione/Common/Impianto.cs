@@ -31,6 +31,12 @@ namespace Applicazione.Common
     /// </summary>
     public class Impianto
     {
+        /// <summary>
+        /// Livello di protezione dei dati: diverso da zero, l'albero del documento li segna come
+        /// protetti.
+        /// </summary>
+        public int ProtezioneDati { get; set; }
+
         #region ENUMS ----------------------------------------------------------
         /// <summary>
         /// Save stores this as its integer value and Load casts it back, so the members must keep

@@ -15,6 +15,12 @@ namespace Applicazione.Common
     public class Preventivo
     {
         /// <summary>
+        /// Livello di protezione dei dati: diverso da zero, l'albero del documento li segna come
+        /// protetti.
+        /// </summary>
+        public int ProtezioneDati { get; set; }
+
+        /// <summary>
         /// Initialised so a new quote totals 0 and saves an empty container; the internal setter
         /// can replace the whole list.
         /// </summary>

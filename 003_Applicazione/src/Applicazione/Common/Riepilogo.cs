@@ -14,6 +14,12 @@ namespace Applicazione.Common
     /// </summary>
     internal sealed class Riepilogo
     {
+        /// <summary>
+        /// Livello di protezione dei dati: diverso da zero, l'albero del documento li segna come
+        /// protetti.
+        /// </summary>
+        public int ProtezioneDati { get; set; }
+
         public Riepilogo(Impianto impianto)
         {
             Impianto = impianto;

@@ -17,6 +17,12 @@ namespace Applicazione.Common
 {
     public class SostegnoPerAntenne
     {
+        /// <summary>
+        /// Livello di protezione dei dati: diverso da zero, l'albero del documento li segna come
+        /// protetti.
+        /// </summary>
+        public int ProtezioneDati { get; set; }
+
         // CostruttorePredefinito
         public SostegnoPerAntenne()
         {
