@@ -280,6 +280,11 @@ namespace Applicazione.Common
 
         }
 
+        /// <summary>
+        /// Testo scritto nel riquadro della centrale satellitare hospitality nello schema.
+        /// </summary>
+        public string CentraleSatellitareDescrizione => "Centralino";
+
         public Applicazione.Archivi.Common.DeParabola DeParabola1 { get; set; }
         public Applicazione.Archivi.Common.DeParabola DeParabola2 { get; set; }
         public Applicazione.Archivi.Common.DeLNB DeLNB { get; set; }

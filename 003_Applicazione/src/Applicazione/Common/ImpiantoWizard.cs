@@ -10,6 +10,7 @@
 using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using Applicazione.Biz.ImpiantoManagers;
+using NodeFactory = Applicazione.Biz.ImpiantoManagers.NodeFactory;
 using Applicazione.Common;
 using Applicazione.Common.Nodes;
 using System.Collections.Generic;

@@ -15,6 +15,7 @@ using Applicazione.Common.Nodes;
 using Applicazione.Common.Structural;
 using Applicazione.Biz;
 using Applicazione.Biz.ImpiantoManagers;
+using NodeFactory = Applicazione.Biz.ImpiantoManagers.NodeFactory;
 using Applicazione.Common.Edges;
 using Applicazione.Language;
 

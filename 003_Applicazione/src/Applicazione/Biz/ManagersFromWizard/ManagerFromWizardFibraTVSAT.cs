@@ -20,6 +20,7 @@ using Applicazione.Common.Edges;
 using Applicazione.Common.Structural;
 using Applicazione.Archivi.Common;
 using Applicazione.Biz.ImpiantoManagers;
+using NodeFactory = Applicazione.Biz.ImpiantoManagers.NodeFactory;
 using Applicazione.Common.Extensions;
 
 namespace Applicazione.Biz.ManagersFromWizard
