@@ -57,6 +57,15 @@ namespace Applicazione.Resources {
         }
         
         /// <summary>
+        ///   Cerca una stringa localizzata simile a IniettorePresente.
+        /// </summary>
+        internal static string IniettorePresente {
+            get {
+                return ResourceManager.GetString("IniettorePresente", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Cerca una stringa localizzata simile a IsMontante.
         /// </summary>
         internal static string IsMontante {

@@ -252,7 +252,7 @@ namespace Applicazione.Common.Nodes
     public override void Load(XmlNode xmlNode, Documento documento, List<Node> nodiDeserializzati)
     {
       base.Load(xmlNode, documento, nodiDeserializzati);
-      this.DataElement = documento.Archivio.Divisori.Find(x => x.Id == A4DX.xmlAttributeReadString(xmlNode, A65DX.IdentificativoArchivio));
+      this.DataElement = documento.Archivio.Divisori.Find(x => x.Id == ProgettoXmlLibrary.XmlUtility.AttributoDaXMLNode(xmlNode, Resources.Tags.Id));
     }
 
     public string SegnaleOUT200

@@ -239,14 +239,14 @@ namespace Applicazione.Common.Nodes
     public override void Load(XmlNode xmlNode, Documento documento, List<Node> nodiDeserializzati)
     {
       base.Load(xmlNode, documento, nodiDeserializzati);
-      this.DataElement = documento.Archivio.LNBs.Find(x => x.Id == A4DX.xmlAttributeReadString(xmlNode, A65DX.IdentificativoArchivio));
-      this.IniettorePresente = A4DX.xmlAttributeReadBool(xmlNode, A65DX.IniettorePresente);
+      this.DataElement = documento.Archivio.LNBs.Find(x => x.Id == ProgettoXmlLibrary.XmlUtility.AttributoDaXMLNode(xmlNode, Resources.Tags.Id));
+      this.IniettorePresente = ProgettoXmlLibrary.XmlUtility.GetAttributeValueBool(xmlNode, Resources.Tags.IniettorePresente);
     }
 
     public override void Save(XmlNode xmlNode, List<Node> nodiSerializzati)
     {
       base.Save(xmlNode, nodiSerializzati);
-      A4DX.xmlAttributeWrite(xmlNode, A65DX.IniettorePresente, this.IniettorePresente);
+      ProgettoXmlLibrary.XmlUtility.AddAttributo(xmlNode, Resources.Tags.IniettorePresente, this.IniettorePresente);
     }
 
     /// <summary>
