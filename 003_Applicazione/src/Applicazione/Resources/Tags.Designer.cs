@@ -57,6 +57,15 @@ namespace Applicazione.Resources {
         }
         
         /// <summary>
+        ///   Cerca una stringa localizzata simile a IdNodoCentralino.
+        /// </summary>
+        internal static string IdNodoCentralino {
+            get {
+                return ResourceManager.GetString("IdNodoCentralino", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Cerca una stringa localizzata simile a IniettorePresente.
         /// </summary>
         internal static string IniettorePresente {

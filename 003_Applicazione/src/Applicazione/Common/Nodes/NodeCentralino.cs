@@ -903,7 +903,7 @@ namespace Applicazione.Common.Nodes
 
                 if (showMessageSaturazione)
                 {
-                    Dialogs.Warning(ResMessages.MessaggioSaturazioneDigitale);
+                    Dialogs.ShowWarning(ResMessages.MessaggioSaturazioneDigitale);
                 }
 
             }
@@ -959,11 +959,11 @@ namespace Applicazione.Common.Nodes
                     // terrestrial saturation after the reductions.
                     if (nodeMigliore.SegnaleUscita.BadDTT)
                     {
-                        Dialogs.Warning(ResMessages.MessaggioSaturazioneDigitaleTerresterreAlgoritmo);
+                        Dialogs.ShowWarning(ResMessages.MessaggioSaturazioneDigitaleTerresterreAlgoritmo);
                     }
                     else
                     {
-                        Dialogs.Warning(ResMessages.MessaggioSaturazioneAlgoritmo);
+                        Dialogs.ShowWarning(ResMessages.MessaggioSaturazioneAlgoritmo);
                     }
                 }
             }

@@ -316,11 +316,11 @@ namespace Applicazione.Common.Nodes
             base.Load(xmlNode, documento, nodiDeserializzati);
             // Resolves the catalogue divider by the stored Id. List.Find yields null when no
             // divider in the archive matches.
-            DataElement = documento.Archivio.Divisori.Find(x => x.Id == xmlNode.ReadString(NodeImpostazioniXmlConstants.IDELEMENTEDATABASE));
+            DataElement = documento.Archivio.Divisori.Find(x => x.Id == ProgettoXmlLibrary.XmlUtility.AttributoDaXMLNode(xmlNode, Resources.Tags.Id));
             // Only nodes already deserialized can match, so the central unit must be read before
             // this splitter. A missing Id, an unmatched Id or a node of another type leaves
             // NodeCentralino null.
-            NodeCentralino = nodiDeserializzati.Find(n => n.Id == xmlNode.ReadString(NodeImpostazioniXmlConstants.IDNODECENTRALINO)) as NodeCentralino;
+            NodeCentralino = nodiDeserializzati.Find(n => n.Id == ProgettoXmlLibrary.XmlUtility.AttributoDaXMLNode(xmlNode, Resources.Tags.IdNodoCentralino)) as NodeCentralino;
         }
 
         public override void Save(XmlNode xmlNode, List<Node> nodiSerializzati)
@@ -329,7 +329,7 @@ namespace Applicazione.Common.Nodes
             // Nothing is written when there is no central unit, which Load then reads back as
             // null.
             if (NodeCentralino != null)
-                xmlNode.WriteString(NodeImpostazioniXmlConstants.IDNODECENTRALINO, NodeCentralino.Id);
+                ProgettoXmlLibrary.XmlUtility.AddAttributo(xmlNode, Resources.Tags.IdNodoCentralino, NodeCentralino.Id);
         }
 
         #endregion
