@@ -135,6 +135,10 @@ namespace Applicazione.Diagnostica
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
+			this.styleControllerDisabled = new DevExpress.XtraEditors.StyleController(this.components);
+			this.styleController2 = new DevExpress.XtraEditors.StyleController(this.components);
+			this.styleController1 = new DevExpress.XtraEditors.StyleController(this.components);
+			this.styleController3 = new DevExpress.XtraEditors.StyleController(this.components);
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlDiagnostica));
 			this.gridDiagnostica = new DevExpress.XtraGrid.GridControl();
 			this.gridViewDiagnostica = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -364,6 +368,10 @@ namespace Applicazione.Diagnostica
 		#endregion
 
 		private System.ComponentModel.IContainer components;
+		private DevExpress.XtraEditors.StyleController styleControllerDisabled;
+		private DevExpress.XtraEditors.StyleController styleController2;
+		private DevExpress.XtraEditors.StyleController styleController1;
+		private DevExpress.XtraEditors.StyleController styleController3;
 		private DevExpress.XtraGrid.GridControl gridDiagnostica;
 		private DevExpress.XtraGrid.Views.Grid.GridView gridViewDiagnostica;
 		private DevExpress.XtraGrid.Columns.GridColumn colGruppo;

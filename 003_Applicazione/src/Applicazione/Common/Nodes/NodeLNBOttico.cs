@@ -28,7 +28,7 @@ namespace Applicazione.Common.Nodes
             Type = Types.LNB_OTTICO;
             // The input optical level is marked present as soon as the node is created, and the
             // node starts with no outputs; AssegnaDataElement creates them.
-            SegnaleIN.LivelloOptical.Presente = ConstSegnali.LivelloOpticalPresente;
+            SegnaleIN.LivelloOptical.Presente = true;
             Uscite = new List<NodeUscita>();
         }
 
