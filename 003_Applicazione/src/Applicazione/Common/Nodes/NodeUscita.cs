@@ -85,7 +85,7 @@ namespace Applicazione.Common.Nodes
             base.Load(xmlNode, documento, nodiDeserializzati);
             // The parent must already be among the deserialized nodes. If it is not, or no Id was
             // stored, NodeParent stays null.
-            NodeParent = nodiDeserializzati.Find(x => x.Id == xmlNode.ReadString(NodeImpostazioniXmlConstants.IDNODEPARENT));
+            NodeParent = nodiDeserializzati.Find(x => x.Id == Struct.GetXmlNodeValueString(xmlNode, Tags.IdNodoParent));
         }
 
         public override void Save(XmlNode xmlNode, List<Node> nodiSerializzati)
@@ -93,7 +93,7 @@ namespace Applicazione.Common.Nodes
             base.Save(xmlNode, nodiSerializzati);
             // An output without a parent stores no Id, and Load then leaves NodeParent null.
             if (NodeParent != null)
-                xmlNode.WriteString(NodeImpostazioniXmlConstants.IDNODEPARENT, NodeParent.Id);
+                Struct.SetXmlNodeValue(xmlNode, Tags.IdNodoParent, NodeParent.Id);
         }
 
         #endregion
