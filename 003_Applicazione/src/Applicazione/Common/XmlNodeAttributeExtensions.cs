@@ -1,6 +1,6 @@
 /*
  * The reads and writes that the plant's classes call on their XML nodes. Attributes are written and
- * read with the invariant culture through XmlNodeHelper; AddTextNode and GetTextNode keep a value as
+ * read with the invariant culture through XmlNodeHelper; AddTextNode and GetTextNode (GetTextNodeDouble for numbers) keep a value as
  * the text of a child element; ids (AddAttributeGuid, GetAttributeGuid, GetId) are attribute text. AttributeValue and GetAttributeValue give an XmlAttributeValue that the caller
  * assigns to the type it stores (text, integer, number or flag); a missing attribute reads as 0,
  * false or an empty string.
@@ -39,6 +39,15 @@ namespace Applicazione
         }
 
         public static string GetTextNode(this XmlNode xmlNode, string name) => xmlNode[name]?.InnerText ?? string.Empty;
+
+        /// <summary>
+        /// Number written by AddTextNode (invariant culture); a missing or unreadable child reads as 0.
+        /// </summary>
+        public static double GetTextNodeDouble(this XmlNode xmlNode, string name)
+        {
+            double.TryParse(GetTextNode(xmlNode, name), NumberStyles.Float, CultureInfo.InvariantCulture, out double value);
+            return value;
+        }
 
         public static void AddAttributeGuid(this XmlNode xmlNode, string name, object id) => XmlNodeHelper.SetAttribute(xmlNode, name, id);
 

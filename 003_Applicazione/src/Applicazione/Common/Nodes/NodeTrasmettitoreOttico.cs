@@ -647,7 +647,7 @@ namespace Applicazione.Common.Nodes
             // shared inputs once.
             if (NodeIngressoSAT != null)
             {
-                xmlNode.AddXmlElement("NodeIngressoSAT", NodeIngressoSAT.Id);
+                xmlNode.AddAttributeGuid("NodeIngressoSAT", NodeIngressoSAT.Id);
                 if (nodiSerializzati.Find(n => n.Id == NodeIngressoSAT.Id) == null)
                 {
 
@@ -658,7 +658,7 @@ namespace Applicazione.Common.Nodes
             }
             if (NodeIngressoSAT2 != null)
             {
-                xmlNode.AddXmlElement("NodeIngressoSAT2", NodeIngressoSAT2.Id);
+                xmlNode.AddAttributeGuid("NodeIngressoSAT2", NodeIngressoSAT2.Id);
                 if (nodiSerializzati.Find(n => n.Id == NodeIngressoSAT2.Id) == null)
                 {
 
@@ -670,7 +670,7 @@ namespace Applicazione.Common.Nodes
 
             if (NodeIngressoTV != null)
             {
-                xmlNode.AddXmlElement("NodeIngressoTV", NodeIngressoTV.Id);
+                xmlNode.AddAttributeGuid("NodeIngressoTV", NodeIngressoTV.Id);
                 if (nodiSerializzati.Find(n => n.Id == NodeIngressoTV.Id) == null)
                 {
                     XmlNode nodeIngressoTV = xmlNode.AddNode("NodeIngressoDTT");
