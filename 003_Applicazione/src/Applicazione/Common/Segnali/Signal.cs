@@ -664,7 +664,7 @@ namespace Applicazione.Common.Segnali
             SaveLivello(xmlNode, Livello2150, Costanti.LIVELLO_2150);
             SaveLivello(xmlNode, LivelloOptical, Costanti.LIVELLO_OPTICAL);
             // Stored as the enum's integer value, which the cast in Load reads back.
-            xmlNode.Attr(Costanti.TIPO_USCITA_SWITCH, (int)TipoUscitaSwitch);
+            xmlNode.AddAttribute(Costanti.TIPO_USCITA_SWITCH, (int)TipoUscitaSwitch);
         }
     }
 }
