@@ -7,6 +7,8 @@ using DocumentManager = Applicazione.Common.DocManager;
 using GroupLabels = Applicazione.Language.ResStringhe;
 using ErrorTexts = Applicazione.Language.ResInfoMessages;
 using ErrorMessages = Applicazione.Language.ResErrorMessages;
+using MessageStrings = Applicazione.Language.ResStringheComputo;
+using LegendStrings = Applicazione.Language.ResDescrizioneLegenda;
 
 namespace App.Documents
 {
@@ -33,7 +35,7 @@ namespace App.Documents
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(316)) });
             int mItemDivisoreIndex = this.tvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Divisore, Hint = MessageStrings.Divisore, Image = Images.Divisore,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(320)) });
-            int mItemPresaTVIndex = this.tvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.PresaTV, Hint = MessageStrings.PresaTV, Image = Images.PresaTV,
+            int mItemPresaTVIndex = this.tvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaTV, Hint = LegendStrings.PresaTV, Image = Images.PresaTV,
                 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(324)) });
 
             this.satGroup = new GalleryItemGroup();
@@ -42,7 +44,7 @@ namespace App.Documents
 
             int mItemAmplSATIndex = this.satGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AmplificatoreSAT, Hint = MessageStrings.AmplificatoreSAT, Image = Images.Amplificatore,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(328)) });
-            int mItemMultiswitchIndex = this.satGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Multiswitch, Hint = MessageStrings.Multiswitch, Image = Images.Switch,
+            int mItemMultiswitchIndex = this.satGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.Multiswitch, Hint = LegendStrings.Multiswitch, Image = Images.Switch,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(332)) });
 
             // The same component can appear in more than one group. Each copy reads its own
@@ -50,7 +52,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(332)) });
             int mItemDivisore2Index = this.satGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Divisore, Hint = MessageStrings.Divisore, Image = Images.Divisore,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(336)) });
 
-            int mItemPresaSATIex= this.satGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.PresaSAT, Hint = MessageStrings.PresaSAT, Image = Images.Presa,
+            int mItemPresaSATIex= this.satGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSAT, Hint = LegendStrings.PresaSAT, Image = Images.Presa,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(340)) });
 
 
@@ -64,7 +66,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(340)) });
                 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(348)) });
             int mItemAmplTVIndex2 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AmplificatoreTV, Hint = MessageStrings.AmplificatoreTV, Image = Images.AmplificatoreTV,
                 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(352)) });
-            int mItemMultiswitchIndex2 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Multiswitch, Hint = MessageStrings.Multiswitch, Image = Images.Switch,
+            int mItemMultiswitchIndex2 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.Multiswitch, Hint = LegendStrings.Multiswitch, Image = Images.Switch,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(356)) });
             int mItemGruppoIndex = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.MixDemix, Hint = MessageStrings.MixDemix, Image = Images.MixDemix,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(360)) });
@@ -72,9 +74,9 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(356)) });
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(364)) });
             int mItemPresaSATETVIndex = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.PresaDEMIX, Hint = MessageStrings.PresaDEMIX, Image = Images.PresaMista,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(368)) });
-            int mItemPresaTVIndex2 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.PresaSAT, Hint = MessageStrings.PresaSAT, Image = Images.Presa,
+            int mItemPresaTVIndex2 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSAT, Hint = LegendStrings.PresaSAT, Image = Images.Presa,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(372)) });
-            int mItemPresaTVIndex3 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.PresaTV, Hint = MessageStrings.PresaTV, Image = Images.PresaTV,
+            int mItemPresaTVIndex3 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaTV, Hint = LegendStrings.PresaTV, Image = Images.PresaTV,
                 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(376)) });
 
             this.fiberGroup = new GalleryItemGroup();
@@ -85,7 +87,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(368)) });
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(380)) });
             int mItemRicevitoreOtticoIndex = this.fiberGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.RicevitoreOttico, Hint = MessageStrings.RicevitoreOttico, Image = Images.RicevitoreOttico,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(384)) });
-            int mItemPresaSATFibraIndex = this.fiberGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.PresaSAT, Hint = MessageStrings.PresaSAT, Image = Images.Presa,
+            int mItemPresaSATFibraIndex = this.fiberGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSAT, Hint = LegendStrings.PresaSAT, Image = Images.Presa,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
 
         }

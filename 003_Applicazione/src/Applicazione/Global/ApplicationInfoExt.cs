@@ -13,5 +13,9 @@ namespace Applicazione.Global
         }
 
         public string MarcaDefault { get; set; } = string.Empty;
+        public string CanaleDati => InternalApplicationName + "_Dati";
+        public string CanaleFinestra => InternalApplicationName + "_Finestra";
+        public string ApplicationNameForLabel => ApplicationName + " " + ApplicationBaseVersion;
+        public string ApplicationFormTitle => ApplicationName + " " + ApplicationFullVersion;
     }
 }
