@@ -6,6 +6,8 @@ using AppGlobals = Applicazione.Global.Core;
 using DocumentManager = Applicazione.Common.DocManager;
 using DocumentLoader = Applicazione.Biz.DocManager;
 using GroupLabels = Applicazione.Language.ResStringhe;
+using DocumentView = Applicazione.UserControls.CtrlDati;
+using DocumentPage = Applicazione.CtrlBase;
 
 namespace App.Documents
 {
@@ -24,7 +26,7 @@ namespace App.Documents
 
         public bool SaveAs(bool promptForName)
         {
-            bool a = documentView.SaveAs(promptForName);
+            bool a = documentView.Salva(promptForName);
             if (a)
             {
                 // The title is refreshed only after a successful save, since saving under a new
@@ -36,7 +38,7 @@ namespace App.Documents
 
         public bool Save()
         {
-            bool a = documentView.Save();
+            bool a = documentView.SalvaConNome();
             if (a)
             {
                 this.Text = ((DocumentManager)documentView.DocManager).DocTitle;
@@ -125,7 +127,7 @@ namespace App.Documents
         {
             // The close is cancelled only when the view reports it must stay open; once it goes
             // ahead, selection and modified changes are no longer passed on to the main window.
-            e.Cancel = (documentView.QueryCancelClose() == true);
+            e.Cancel = (documentView.Closedown() == true);
             if (!e.Cancel)
             {
                 documentView.SelectionChanged -= DocumentView_SelectionChanged;

@@ -4,6 +4,7 @@ using AppGlobals = Applicazione.Global.Core;
 using AboutForm = Applicazione.Forms.FrmInformazione;
 using ErrorMessages = Applicazione.Language.ResErrorMessages;
 using AppInfo = Applicazione.Global.ApplicationInfoExt;
+using DocumentView = Applicazione.UserControls.CtrlDati;
 
 namespace App.Documents
 {

@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
+using FirstTabView = Applicazione.UserControls.CtrlsHome.CtrlHomeApri;
+using ThirdTabView = Applicazione.UserControls.CtrlLicenza;
 
 namespace App.Documents
 {

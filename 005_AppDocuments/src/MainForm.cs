@@ -5,6 +5,11 @@ using DevExpress.XtraBars.Ribbon;
 using RibbonControlHost = DevExpress.XtraBars.Ribbon.RibbonControl;
 using AppGlobals = Applicazione.Global.Core;
 using AppPaths = Applicazione.Global.ZendaroPathManager;
+using FirstTabView = Applicazione.UserControls.CtrlsHome.CtrlHomeApri;
+using ThirdTabView = Applicazione.UserControls.CtrlLicenza;
+using DesignView = Applicazione.UserControls.CtrlImpianto;
+using ComponentView = Applicazione.UserControls.CtrlRiepilogo;
+using ReportView = Applicazione.UserControls.CtrlStampa;
 
 namespace App.Documents
 {
