@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ModifiedEventArgs = App.Config.ModifiedEventArgs;
+using ModifiedEventArgs = Applicazione.ModifiedDataEventArgs;
 using AppGlobals = Applicazione.Global.Core;
 using DocumentManager = Applicazione.Common.DocManager;
 using DocumentLoader = Applicazione.Biz.DocManager;
@@ -109,9 +109,9 @@ namespace App.Documents
                 }
             }
 
-            documentView.SelectionChanged += DocumentView_SelectionChanged;
-            documentView.ModifiedChanged += DocumentView_ModifiedChanged;
-            documentView.ContentChanged += DocumentView_ContentChanged;
+            documentView.SelectedNode += DocumentView_SelectionChanged;
+            documentView.ModifiedData += DocumentView_ModifiedChanged;
+            documentView.ControlChanged += DocumentView_ContentChanged;
 
             Icon = AppGlobals.Images.GetIcon(AppGlobals.Images.IconList, StringTable.ReadString(92));
         }
@@ -130,12 +130,12 @@ namespace App.Documents
             e.Cancel = (documentView.Closedown() == true);
             if (!e.Cancel)
             {
-                documentView.SelectionChanged -= DocumentView_SelectionChanged;
-                documentView.ModifiedChanged -= DocumentView_ModifiedChanged;
+                documentView.SelectedNode -= DocumentView_SelectionChanged;
+                documentView.ModifiedData -= DocumentView_ModifiedChanged;
             }
         }
 
-        private void DocumentView_SelectionChanged(System.Object sender, ItemEventArgs e)
+        private void DocumentView_SelectionChanged(System.Object sender, Applicazione.SelectedNodeEventArgs e)
         {
             // A form with no MainForm parent ignores the change.
             MainForm a = ParentForm as MainForm;
@@ -150,7 +150,7 @@ namespace App.Documents
             MainForm a = ParentForm as MainForm;
             if (a != null)
             {
-                a.SetSaveActivationStatus(e.Modified);
+                a.SetSaveActivationStatus(e.DeveRicaricareTutto);
             }
         }
 
