@@ -363,7 +363,7 @@ namespace App.Documents
         {
             if (e.Item == firstBackstageTab)
             {
-                firstTabContent.RefreshContent();
+                firstTabContent.LoadData();
             }
             else
             {
@@ -375,7 +375,7 @@ namespace App.Documents
                 {
                     if (e.Item == thirdBackstageTab)
                     {
-                        thirdTabContent.RefreshContent();
+                        thirdTabContent.LoadData();
                     }
                 }
             }
@@ -432,7 +432,7 @@ namespace App.Documents
         {
             if (backstageView.SelectedTab == firstBackstageTab)
             {
-                firstTabContent.RefreshContent();
+                firstTabContent.LoadData();
             }
         }
 

@@ -157,7 +157,7 @@ namespace App.Documents
 			// The item handler is attached before LoadContent so any selection raised while the
 			// content loads already reaches this form.
 			firstTabContent.ItemSelected += new EventHandler<ItemEventArgs>(OnBackstageItemSelected);
-			firstTabContent.LoadContent();
+			firstTabContent.LoadData();
 
 			// The interval and the enabled state of the reminder timer are set only when the
 			// reminder setting is on; otherwise the timer keeps the values it had after
@@ -174,7 +174,7 @@ namespace App.Documents
 			// The second tab receives the same timer instance, so changes it makes to the reminder
 			// act on the timer started above.
 			secondTabContent.ConfigureAutoSave(AppGlobals.ApplicationOptions, autoSaveTimer);
-			thirdTabContent.StatusChanged += new EventHandler<EventArgs>(RefreshStatus);
+			thirdTabContent.LicenseDataModified += new EventHandler<EventArgs>(RefreshStatus);
 
 			// Called again now that the channels, tabs and timer are set up; the first call ran
 			// right after InitializeComponent.
