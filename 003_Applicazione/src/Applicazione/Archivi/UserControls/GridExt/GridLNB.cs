@@ -4,8 +4,8 @@
  * where any nonzero value counts as true. The constructor builds the controls, captures the
  * designer column order, binds the shared archive-origin editor, hands the grid to the base class
  * and applies the current state. Each of the four state overrides sets its own flags. Normal,
- * Select and Wizard modes then also run SetNoEditMode, which reads a separate group of read-only
- * flags for the optional columns.
+ * Select and Wizard modes then also run SetNoEditMode, which reads the optional columns from
+ * Global.Core.Config.Settings.ConfigurazioneBdD, as the other catalogue grids do.
  */
 using System;
 using System.Drawing;
@@ -97,18 +97,18 @@ namespace Applicazione.Archivi.UserControls.GridExt
 
         /// <summary>
         /// Shows or hides extended description, tariff code, the three dimensions and image, each
-        /// from its own ReadOnly flag. Brand visibility comes from Global.Core.IsCyvelia, not from
+        /// from its own ConfigurazioneBdD setting. Brand visibility comes from Global.Core.IsCyvelia, not from
         /// configuration. SetStatoWizard calls this after applying its own Marca flag, so
         /// IsCyvelia decides colMarca in wizard mode too.
         /// </summary>
         private void SetNoEditMode()
         {
-            colDescrizioneEstesa.Visible = GL.GetConfigInt(ReadOnly.GridLNB.DescrizioneEstesa) != 0;
-            colCodiceTariffa.Visible = GL.GetConfigInt(ReadOnly.GridLNB.CodiceTariffa) != 0;
-            colLunghezza.Visible = GL.GetConfigInt(ReadOnly.GridLNB.Lunghezza) != 0;
-            colLarghezza.Visible = GL.GetConfigInt(ReadOnly.GridLNB.Larghezza) != 0;
-            colAltezza.Visible = GL.GetConfigInt(ReadOnly.GridLNB.Altezza) != 0;
-            colImage.Visible = GL.GetConfigInt(ReadOnly.GridLNB.Image) != 0;
+            colDescrizioneEstesa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaDescrizioneEstesaArticoliConsentita;
+            colCodiceTariffa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValoriziamoCodiceTariffaArticoli;
+            colLunghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLunghezzaArticoli;
+            colLarghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLarghezzaArticoli;
+            colAltezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaAltezzaArticoli;
+            colImage.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaImmagineArticoli;
             colMarca.Visible = Global.Core.IsCyvelia;
         }
         #endregion

@@ -4,7 +4,7 @@
  * visible index, gives the archive column its editor and registers the grid as the current one
  * before applying the mode. The four SetStato overrides each choose column visibility, then take
  * editability and row selection from GriglieSettings.EschiCoperture. The extended-description,
- * tariff-code and image columns follow GriglieSettings.Parabole through SetNoEditMode.
+ * tariff-code and image columns follow Global.Core.Config.Settings.ConfigurazioneBdD through SetNoEditMode.
  */
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -77,9 +77,9 @@ namespace Applicazione.Archivi.UserControls.GridExt
         /// </summary>
         private void SetNoEditMode()
         {
-            colDescrizioneEstesa.Visible = GriglieSettings.Parabole.DescrizioneEstesa;
-            colCodiceTariffa.Visible = GriglieSettings.Parabole.CodiceTariffa;
-            colImage.Visible = GriglieSettings.Parabole.Image;
+            colDescrizioneEstesa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaDescrizioneEstesaArticoliConsentita;
+            colCodiceTariffa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValoriziamoCodiceTariffaArticoli;
+            colImage.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaImmagineArticoli;
             colMarca.Visible = Applicazione.Global.Core.IsCyvelia;
         }
 
