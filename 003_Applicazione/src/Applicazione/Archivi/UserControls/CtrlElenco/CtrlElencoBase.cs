@@ -2,8 +2,14 @@
  * Base of the catalogue lists (CtrlElenco*) that CtrlDati shows beside the archive tree: a CtrlBase
  * panel, plus the style controllers that the lists' designer parts configure and hand to their
  * controls without creating them. IElencoDataElement is what CtrlDati calls to redraw a list.
+ * VisualizzaDettagli shows the focused row of the list's grid read-only.
  */
+using System.Windows.Forms;
+using Applicazione.Archivi.Biz;
+using Applicazione.Archivi.Common;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
@@ -50,5 +56,29 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         protected StyleController editTextRO = new StyleController();
         protected StyleController cmbSearchType = new StyleController();
         protected StyleController cmbBreviTutti = new StyleController();
+
+        /// <summary>
+        /// Shows the focused row of the first grid on the panel through
+        /// DataElementHelper.VisualizzaDataElement. Nothing happens when no row has focus.
+        /// </summary>
+        protected void VisualizzaDettagli()
+        {
+            DataElement dataElement = FocusedRow(this);
+            if (dataElement != null)
+                DataElementHelper.VisualizzaDataElement(documento, dataElement);
+        }
+
+        private static DataElement FocusedRow(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is GridControl grid && grid.MainView is ColumnView view)
+                    return view.GetFocusedRow() as DataElement;
+                DataElement found = FocusedRow(child);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
     }
 }
