@@ -30,7 +30,7 @@ using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-	public partial class CtrlCercaAccessorio : CtrlBaseCerca, ICtrlTitolo
+	public partial class CtrlCercaAccessorio : CtrlBaseCerca
 	{
 		public CtrlCercaAccessorio()
 		{

@@ -29,7 +29,7 @@ using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-    public partial class CtrlCercaAmplificatoreSAT : CtrlBaseCerca, ITitle
+    public partial class CtrlCercaAmplificatoreSAT : CtrlBaseCerca
     {
         public CtrlCercaAmplificatoreSAT()
         {

@@ -29,7 +29,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 	/// <summary>
 	/// User Control per la Ricerca di Amplificatori TV.
 	/// </summary>
-	public class CtrlCercaAmplificatoreTV : ADF.UserControls.CtrlBaseCerca, IModuloCtrl
+	public class CtrlCercaAmplificatoreTV : ADF.UserControls.CtrlBaseCerca
 	{
 		#region Icone.
 		#endregion

@@ -37,7 +37,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
 	#region Classe CtrlCercaAntenna
 
-	public class CtrlCercaAntenna : CtrlBaseCerca, ICtrlTitolo
+	public class CtrlCercaAntenna : CtrlBaseCerca
 	{
 		#region Controlli
 

@@ -33,7 +33,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     /// <summary>
     /// Finestra di dialogo per la selezione dei cavi
     /// </summary>
-    public class CtrlCercaCavo : ADF.UserControls.CtrlBaseCerca, ICtrlTitolo
+    public class CtrlCercaCavo : ADF.UserControls.CtrlBaseCerca
     {
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl pnlMain;

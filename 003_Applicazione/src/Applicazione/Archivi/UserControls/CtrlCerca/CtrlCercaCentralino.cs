@@ -26,7 +26,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     /// <summary>
     /// UserControl per la ricerca dei Centralini
     /// </summary>
-    public partial class CtrlCercaCentralino : CtrlBaseCerca, ICtrlBase
+    public partial class CtrlCercaCentralino : CtrlBaseCerca
     {
         public CtrlCercaCentralino()
         {

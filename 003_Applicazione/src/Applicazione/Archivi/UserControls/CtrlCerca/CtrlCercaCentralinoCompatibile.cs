@@ -27,7 +27,7 @@ using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-    public partial class CtrlCercaCentralinoCompatibile : ADF.UserControls.CtrlBaseCerca, ICtrlFindTitle
+    public partial class CtrlCercaCentralinoCompatibile : ADF.UserControls.CtrlBaseCerca
     {
         private Documento documento;
         /// <summary>

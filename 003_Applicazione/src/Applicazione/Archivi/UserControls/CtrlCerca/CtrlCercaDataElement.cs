@@ -27,9 +27,9 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     /// <summary>
     /// Derives from CtrlBaseCerca, which supplies filtro, documento, dataElementSelezionato,
     /// helpFile and SelezionaFocusedRow; none of these are declared in this class. LoadData
-    /// overrides the base method and also serves as the ILoadData entry point.
+    /// overrides the base method.
     /// </summary>
-    public class CtrlCercaDataElement : CtrlBaseCerca, ILoadData
+    public class CtrlCercaDataElement : CtrlBaseCerca
     {
         #region Standard Generated Code
 

@@ -29,7 +29,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     /// <summary> 
     /// Cerca di un derivatore
     /// </summary>
-    public partial class CtrlCercaDerivatore : ADF.UserControls.CtrlBaseCerca, ICtrlDataElement
+    public partial class CtrlCercaDerivatore : ADF.UserControls.CtrlBaseCerca
     {
         public CtrlCercaDerivatore()
         {

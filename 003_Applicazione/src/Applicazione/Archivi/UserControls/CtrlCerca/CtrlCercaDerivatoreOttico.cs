@@ -27,7 +27,7 @@ using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-	public partial class CtrlCercaDerivatoreOttico : CtrlBaseCerca, ICtrlSelezionaDataElement
+	public partial class CtrlCercaDerivatoreOttico : CtrlBaseCerca
 	{
 		#region Inizializzazioni e disposizioni
 

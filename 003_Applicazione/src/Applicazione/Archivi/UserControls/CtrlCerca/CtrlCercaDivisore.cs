@@ -28,7 +28,7 @@ using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-    public class CtrlCercaDivisore : CtrlBaseCerca, ICtrlConTitolo
+    public class CtrlCercaDivisore : CtrlBaseCerca
     {
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl pnlMain;

@@ -24,7 +24,7 @@ using static Applicazione.Archivi.Filtri.Filtro ;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-    public partial class CtrlCercaDivisoreOttico : CtrlBaseCerca, IDocumento
+    public partial class CtrlCercaDivisoreOttico : CtrlBaseCerca
     {
         #region costruttori
         public CtrlCercaDivisoreOttico()

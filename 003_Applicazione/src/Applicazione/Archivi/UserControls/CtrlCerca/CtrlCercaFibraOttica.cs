@@ -26,7 +26,7 @@ using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-    public partial class CtrlCercaFibraOttica : CtrlBaseCerca, ICtrlCercaTitolo
+    public partial class CtrlCercaFibraOttica : CtrlBaseCerca
     {
         public CtrlCercaFibraOttica()
         {

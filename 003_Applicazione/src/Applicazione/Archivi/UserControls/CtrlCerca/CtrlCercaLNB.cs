@@ -22,7 +22,7 @@ using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-    public partial class CtrlCercaLNB : ADF.UserControls.CtrlBaseCerca, ICtrlConTitolo
+    public partial class CtrlCercaLNB : ADF.UserControls.CtrlBaseCerca
     {
         #region Constructors
 

@@ -12,7 +12,7 @@ using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-	public class CtrlCercaLNBOttico : ADF.UserControls.CtrlBaseCerca, ICtrlCerca
+	public class CtrlCercaLNBOttico : ADF.UserControls.CtrlBaseCerca
 	{
 		/// <summary> 
 		/// Variabile di progettazione necessaria.

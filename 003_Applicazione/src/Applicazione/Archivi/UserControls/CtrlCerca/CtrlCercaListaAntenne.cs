@@ -21,7 +21,7 @@ using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-	public class CtrlCercaListaAntenne : ADF.UserControls.CtrlBaseCerca, ICtrlPopup
+	public class CtrlCercaListaAntenne : ADF.UserControls.CtrlBaseCerca
 	{
 		/// <summary>
 		/// Set by SetData; passed to GetAntenne and to AntennaHelper.Visualizza.

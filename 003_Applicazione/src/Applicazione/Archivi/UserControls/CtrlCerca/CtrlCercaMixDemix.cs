@@ -44,7 +44,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 	/// <summary>
 	/// Descrizione di riepilogo per CtrlCercaMixDemix.
 	/// </summary>
-	public class CtrlCercaMixDemix : ADF.UserControls.CtrlBaseCerca, ITitle
+	public class CtrlCercaMixDemix : ADF.UserControls.CtrlBaseCerca
 	{
 		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraEditors.PanelControl pnlMain;

@@ -27,7 +27,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     /// <summary>
     /// Provides the search parabole user control
     /// </summary>
-    public partial class CtrlCercaParabola : ADF.UserControls.CtrlBaseCerca, ICtrlCerca
+    public partial class CtrlCercaParabola : ADF.UserControls.CtrlBaseCerca
     {
         #region Constructors
 

@@ -29,7 +29,7 @@ using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-  public partial class CtrlCercaPresa : ADF.UserControls.CtrlBaseCerca, ILocalizable
+  public partial class CtrlCercaPresa : ADF.UserControls.CtrlBaseCerca
   {
     #region Fields
     /// <summary>

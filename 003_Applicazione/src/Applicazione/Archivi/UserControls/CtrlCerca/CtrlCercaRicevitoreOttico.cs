@@ -30,7 +30,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     /// <summary>
     /// The filtro, documento and dataElementSelezionato fields used here come from CtrlBaseCerca.
     /// </summary>
-    public class CtrlCercaRicevitoreOttico : CtrlBaseCerca, MessageListener
+    public class CtrlCercaRicevitoreOttico : CtrlBaseCerca
     {
         private System.ComponentModel.IContainer components;
         private PanelControl pnlMain;

@@ -26,7 +26,7 @@ using App.Styles;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-    public class CtrlCercaSwitch : ADF.UserControls.CtrlBaseCerca, ICtrlCercaSwitch
+    public class CtrlCercaSwitch : ADF.UserControls.CtrlBaseCerca
     {
         public CtrlCercaSwitch() : base()
         {

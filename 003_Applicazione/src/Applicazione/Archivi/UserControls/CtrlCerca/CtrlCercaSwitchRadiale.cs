@@ -36,7 +36,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca {
     /// The archive and brand controls take part only when Core.IsCyvelia is true; otherwise the
     /// archive comes from DataStoreManager.OrigineArchivi.
     /// </summary>
-    public class CtrlCercaSwitchRadiale : CtrlBaseCerca, ILinguaManager {
+    public class CtrlCercaSwitchRadiale : CtrlBaseCerca {
         #region  Variabili
         private IContainer components;
         private PanelControl pnlMain;

@@ -28,7 +28,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     /// <summary>
     /// Questo user control serve per la ricerca rapida dei trasmettitori ottici.
     /// </summary>
-    public class CtrlCercaTrasmettitoreOttico : CtrlBaseCerca, IHasTitle
+    public class CtrlCercaTrasmettitoreOttico : CtrlBaseCerca
     {
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl pnlMain;

@@ -17,7 +17,7 @@ using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
-    public class CtrlLNB : CtrlBaseDataElement, ITitle
+    public class CtrlLNB : CtrlBaseDataElement
     {
         private Applicazione.Archivi.Common.DeLNB lnb;
         private System.ComponentModel.IContainer components;

@@ -23,7 +23,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     /// <summary>
     /// User control per la gestione dell'inserimento/modifica di un LNB Ottico
     /// </summary>
-    public partial class CtrlLNBOttico : CtrlBaseDataElement, ICtrlDataElement
+    public partial class CtrlLNBOttico : CtrlBaseDataElement
     {
         #region Attributi
 

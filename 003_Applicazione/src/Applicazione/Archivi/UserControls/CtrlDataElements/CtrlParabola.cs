@@ -19,7 +19,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     /// <summary>
     /// User Control per la gestione dei dati del DeParabola
     /// </summary>
-    public partial class CtrlParabola : CtrlBaseDataElement, ICtrlDataElement
+    public partial class CtrlParabola : CtrlBaseDataElement
     {
         /// <summary>
         /// Original record, null until SetData runs; Commit copies into it, so SetData must be

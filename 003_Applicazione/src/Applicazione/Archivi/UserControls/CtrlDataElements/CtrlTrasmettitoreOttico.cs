@@ -31,7 +31,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     /// <summary>
     /// Controllo per visualizzare i dati di una testata ottica
     /// </summary>
-    public class CtrlTrasmettitoreOttico : CtrlBaseDataElement, ICtrlDataElement
+    public class CtrlTrasmettitoreOttico : CtrlBaseDataElement
     {
         /// <summary>
         /// The first is the record received by SetData and stays null until then; the second is the
