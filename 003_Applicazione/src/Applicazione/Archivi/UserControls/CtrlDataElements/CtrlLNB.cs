@@ -120,10 +120,10 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 
         #region Eventi
 
-        private void ctrlDataElementComune_ModifiedData(object sender, ModifiedEventArgs e)
+        private void ctrlDataElementComune_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             // Forwards changes to the common data as a modification of this whole item.
-            this.OnModifiedData(new ModifiedEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seLivelloMinimoSegnale_EditValueChanged(object sender, EventArgs e)
@@ -131,7 +131,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // The spin value is a decimal and is converted to the double the model stores.
             lnbClone.Guadagno = (double)seGuadagno.Value;
 
-            this.OnModifiedData(new ModifiedEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbNumeroUscite_SelectedIndexChanged(object sender, EventArgs e)
@@ -139,21 +139,21 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // Items are the strings "1" and "2", so picking "2" parses to 2 outputs.
             lnbClone.NumeroUscite = int.Parse(cmbNumeroUscite.Text);
 
-            this.OnModifiedData(new ModifiedEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seConsumo_EditValueChanged(object sender, System.EventArgs e)
         {
             lnbClone.Consumo = (double)seConsumo.Value;
 
-            this.OnModifiedData(new ModifiedEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seCifraRumore_EditValueChanged(object sender, System.EventArgs e)
         {
             lnbClone.CifraDiRumore = (double)seCifraRumore.Value;
 
-            this.OnModifiedData(new ModifiedEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbTipo_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -162,7 +162,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // underlying number is 0.
             lnbClone.TipoLNB = (Applicazione.Archivi.Common.TipiLNB)cmbTipo.SelectedIndex;
 
-            this.OnModifiedData(new ModifiedEventArgs(true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
         #endregion
 
@@ -427,7 +427,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             this.ctrlDataElement.PannelloTariffaPrezzoVisibile = false;
             this.ctrlDataElement.Size = new System.Drawing.Size(280, 341);
             this.ctrlDataElement.TabIndex = 3;
-            this.ctrlDataElement.ModifiedData += new System.EventHandler<Archivi.UserControls.ModifiedEventArgs>(this.ctrlDataElementComune_ModifiedData);
+            this.ctrlDataElement.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
             // 
             // ctrlHeader
             // 
