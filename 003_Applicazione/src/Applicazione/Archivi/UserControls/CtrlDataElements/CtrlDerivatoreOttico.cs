@@ -15,7 +15,7 @@ using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
-    public class CtrlDerivatoreOttico : CtrlBaseDataElement, icCtrlDataElements
+    public class CtrlDerivatoreOttico : CtrlBaseDataElement
     {
         /// <summary>
         /// Original element, null until SetData assigns it; it changes only when Commit copies the
@@ -126,13 +126,13 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // The combo position itself is stored as the connector value, so item order must match
             // the stored indexes.
             derivatoreOtticoClone.ConnettoreIdx = cmbConnettore.SelectedIndex;
-            OnModifiedData(new CtrlBaseDataElementModifiedDataEventArgs(true, null));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
-        private void ctrlDataElementComune_ModifiedData(object sender, CtrlBaseDataElementModifiedDataEventArgs e)
+        private void ctrlDataElementComune_ModifiedData(object sender, ModifiedDataEventArgs e)
         {            
             // Re-raises the common control's change as this panel's own ModifiedData.
-            OnModifiedData(new CtrlBaseDataElementModifiedDataEventArgs(true, null));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seNumeroUscite_EditValueChanged(object sender, EventArgs e)
@@ -140,19 +140,19 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // SpinEdit.Value is a decimal, and the int cast truncates toward zero, so 3.7 is
             // stored as 3.
             derivatoreOtticoClone.NumeroUscite = (int)seNumeroUscite.Value;
-            OnModifiedData(new CtrlBaseDataElementModifiedDataEventArgs(true, null));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazione_EditValueChanged(object sender, EventArgs e)
         {
             derivatoreOtticoClone.Attenuazione = (double)seAttenuazione.Value;
-            OnModifiedData(new CtrlBaseDataElementModifiedDataEventArgs(true, null));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void sePassaggio_EditValueChanged(object sender, EventArgs e)
         {
             derivatoreOtticoClone.Passaggio = (double)sePassaggio.Value;
-            OnModifiedData(new CtrlBaseDataElementModifiedDataEventArgs(true, null));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         #endregion
