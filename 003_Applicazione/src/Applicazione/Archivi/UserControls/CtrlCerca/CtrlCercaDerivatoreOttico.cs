@@ -11,6 +11,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using ADF.UserControls;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
@@ -26,7 +27,7 @@ using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
-	public partial class CtrlCercaDerivatoreOttico : CtrlBaseCerca, ICtrlSelezionaDataElement
+	public partial class CtrlCercaDerivatoreOttico : CtrlBaseCerca
 	{
 		#region Inizializzazioni e disposizioni
 
