@@ -17,6 +17,7 @@ using Applicazione.Biz;
 using Applicazione.UserControls;
 using System.Xml.Serialization;
 using Applicazione.Archivi.Common;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Filtri;
 

@@ -5,6 +5,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Forms
 {
@@ -21,7 +22,7 @@ namespace Applicazione.Forms
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.ctrlHeader1 = new global::Applicazione.UserControls.CtrlHeader();
+            this.ctrlHeader1 = new CtrlHeader();
             this.pnlBottom = new DevExpress.XtraEditors.PanelControl();
             this.btnImpostaDefault = new DevExpress.XtraEditors.SimpleButton();
             this.btnConferma = new DevExpress.XtraEditors.SimpleButton();

@@ -12,12 +12,14 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 using Applicazione.Biz;
 using Applicazione.Common;
 using static Applicazione.Global.Core;
 using Applicazione.Resources;
 using Applicazione.UserControls;
 using DevExpress.XtraEditors;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Forms
 {

@@ -20,6 +20,7 @@ using static Applicazione.Common.ImpiantoWizard;
 
 using Applicazione.Archivi;
 using Applicazione.Archivi.Common;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 using System;
 using System.Windows.Forms;

@@ -17,6 +17,7 @@ using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.Common;
+using DataStoreManager = Applicazione.Biz.DataStoreManager;
 using static Applicazione.Utilita;
 
 

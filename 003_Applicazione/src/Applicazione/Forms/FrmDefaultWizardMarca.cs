@@ -13,6 +13,7 @@ using Applicazione.Archivi.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Applicazione.Common;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 
 namespace Applicazione.Forms

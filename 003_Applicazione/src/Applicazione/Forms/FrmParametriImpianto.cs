@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using Applicazione.Controls;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Forms
 {

@@ -17,6 +17,7 @@ using Applicazione.Diagnostica;
 using static Applicazione.Global.Core;
 using Applicazione.Helpers;
 using Applicazione.Language;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.UserControls
 {

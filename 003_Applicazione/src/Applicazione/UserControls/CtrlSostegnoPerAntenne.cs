@@ -16,6 +16,7 @@ namespace Applicazione.UserControls {
     using Applicazione.Global;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
+    using CtrlHeader = App.Config.TitledPanelControl;
     using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
     using Applicazione.Diagnostica;

@@ -21,6 +21,7 @@ using Applicazione.Language;
 using DevExpress.XtraEditors;
 using Applicazione.Global;
 using static Applicazione.Global.Core;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.UserControls
 {
@@ -496,7 +497,7 @@ namespace Applicazione.UserControls
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlStampa));
-			this.ctrlHeader = new Applicazione.UserControls.CtrlHeader();
+			this.ctrlHeader = new CtrlHeader();
 			this.scrollableControl = new DevExpress.XtraEditors.XtraScrollableControl();
 			this.pnlMain = new DevExpress.XtraEditors.PanelControl();
 			this.pnlDatiStampa = new DevExpress.XtraEditors.PanelControl();

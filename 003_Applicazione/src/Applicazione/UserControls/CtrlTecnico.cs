@@ -18,6 +18,7 @@
  using Applicazione.Biz;
  using Applicazione.Global;
  using Applicazione.Language;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.UserControls
 {
