@@ -23,6 +23,7 @@ using System.Drawing;
 using DevExpress.XtraTreeList;
 using Applicazione.Archivi.UserControls.CtrlElenco;
 using DevExpress.XtraPrinting;
+using DocManager = Applicazione.Biz.DocManager;
 
 namespace Applicazione.UserControls
 {

@@ -204,10 +204,10 @@ namespace Applicazione.UserControls
 			ctrlTextEditor.ShowBtnInserisciVariabile = false;
 			ctrlTextEditor.ShowBtnEsportaVariabili = false;
 			ctrlTextEditor.ShowBtnSalva = false;
-            ctrlTextEditor.EnableEsportaPDFButton = (ApplicationInfo.LicenseVersion == LicenseVersion.Completa || ApplicationInfo.LicenseVersion == LicenseVersion.Edicola);
-            ctrlTextEditor.EnableEsportaRTFButton = ApplicationInfo.LicenseVersion == LicenseVersion.Completa;
+            ctrlTextEditor.EnableEsportaPDFButton = (Core.ApplicationInfo.LicenseVersion == LicenseVersion.Completa || Core.ApplicationInfo.LicenseVersion == LicenseVersion.Edicola);
+            ctrlTextEditor.EnableEsportaRTFButton = Core.ApplicationInfo.LicenseVersion == LicenseVersion.Completa;
             //Metto attiva solo per licenza Completa
-            ctrlTextEditor.EnableModificaRelazioneButton = ApplicationInfo.LicenseVersion == LicenseVersion.Completa;
+            ctrlTextEditor.EnableModificaRelazioneButton = Core.ApplicationInfo.LicenseVersion == LicenseVersion.Completa;
             // Attach event
             ctrlTextEditor.EliminaDocumento += ctrlTextEditor_EliminaDocumento;
 			ctrlTextEditor.PDFProgress += new ProgressEventHandler(ctrlTextEditor_PDFProgress);
@@ -216,7 +216,7 @@ namespace Applicazione.UserControls
 			if (!Global.Core.IsCyvelia)
 			{
 				// Imposta Autore PDF
-				ctrlTextEditor.PDFAuthor = ApplicationInfo.MarcaDefault;
+				ctrlTextEditor.PDFAuthor = Core.ApplicationInfo.MarcaDefault;
             }
 		}
 
@@ -291,7 +291,7 @@ namespace Applicazione.UserControls
 				}
                 // The watermark is added after the save above. Modified is cleared at the end, so
                 // Commit writes the file again only if the user edits afterwards.
-                if (ApplicationInfo.LicenseVersion == LicenseVersion.Edicola )
+                if (Core.ApplicationInfo.LicenseVersion == LicenseVersion.Edicola )
 				{
 					string file = Path.Combine(TempPathManager.FolderPathTemp, Path.GetTempFileName());
 					ResComuni.SfondoEducational.Save(file, ImageFormat.Png);

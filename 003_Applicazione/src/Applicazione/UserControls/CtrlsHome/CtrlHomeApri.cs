@@ -63,7 +63,7 @@ namespace Applicazione.UserControls.CtrlsHome
             InitializeComponent();
 
             //Filtro di selezione dei file
-            openFileDialog1.Filter = ApplicationInfo.FileTypeFilterString;
+            openFileDialog1.Filter = Core.ApplicationInfo.FileTypeFilterString;
 
             // Images are added in this order, so they get indexes 0 and 1 in imageList.
             imageList.Images.Add(ResourceContainer.GetIcona(ResourceContainer.ResExternal, ResApriExplorer.dbAlberature));
@@ -221,8 +221,8 @@ namespace Applicazione.UserControls.CtrlsHome
         {
             // The dialog starts in the default directory only when one is set; otherwise it keeps
             // its own initial folder.
-            if (ApplicationData.DirDefault.Length > 0)
-                openFileDialog1.InitialDirectory = ApplicationData.DirDefault;
+            if (Applicazione.Global.ApplicationData.DirDefault.Length > 0)
+                openFileDialog1.InitialDirectory = Applicazione.Global.ApplicationData.DirDefault;
             try
             {
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
@@ -306,16 +306,16 @@ namespace Applicazione.UserControls.CtrlsHome
         private void SetDataGridDocumentiRecenti()
         {
             Cursor.Current = Cursors.WaitCursor;
-            if (ApplicationData.RecentFilesManager.RecentFiles.Count() > 0)
+            if (Applicazione.Global.ApplicationData.RecentFilesManager.RecentFiles.Count() > 0)
             {
                 // Clearing first makes the next assignment a change even when it is the same
                 // collection object as before.
                 gridRecenti.DataSource = null;
-                gridRecenti.DataSource = ApplicationData.RecentFilesManager.RecentFiles;
+                gridRecenti.DataSource = Applicazione.Global.ApplicationData.RecentFilesManager.RecentFiles;
                 int handle = gridViewRecenti.ViewRowHandleToDataSourceIndex(0);
             }
-            pnlDocumentiRecenti.Visible = (ApplicationData.RecentFilesManager.RecentFiles.Count() > 0);
-            lblNessunLibretto.Visible = (ApplicationData.RecentFilesManager.RecentFiles.Count() == 0);
+            pnlDocumentiRecenti.Visible = (Applicazione.Global.ApplicationData.RecentFilesManager.RecentFiles.Count() > 0);
+            lblNessunLibretto.Visible = (Applicazione.Global.ApplicationData.RecentFilesManager.RecentFiles.Count() == 0);
 
             // Set after the visibility change, so the grid matches the panel's current height.
             gridRecenti.Height = pnlDocumentiRecenti.Height;            
@@ -336,7 +336,7 @@ namespace Applicazione.UserControls.CtrlsHome
                 System.IO.DirectoryInfo sd = new System.IO.DirectoryInfo(PathManager.FolderPathEsempi);
                 // Reads only files directly in the folder whose names match the pattern made from
                 // the application's file extension.
-                System.IO.FileInfo[] rgFichiers = sd.GetFiles("*" + ApplicationInfo.FileExtension);
+                System.IO.FileInfo[] rgFichiers = sd.GetFiles("*" + Core.ApplicationInfo.FileExtension);
                 for (int i = 0; i < rgFichiers.Length; i += 1)
                 {
                     // Each file is wrapped as a DocumentoRecente, so row clicks hand example and
@@ -366,7 +366,7 @@ namespace Applicazione.UserControls.CtrlsHome
         /// </summary>
         private void SetHeightCartelleRecenti()
         {
-            int iCountRecentFolders = ApplicationData.RecentFoldersManager.RecentFolders.Count();
+            int iCountRecentFolders = Applicazione.Global.ApplicationData.RecentFoldersManager.RecentFolders.Count();
             gridCtrlCartelleRecenti.Height = iCountRecentFolders * 30;
             pnlGrigliaCartelle.Height = gridCtrlCartelleRecenti.Height + 1;
 
@@ -386,13 +386,13 @@ namespace Applicazione.UserControls.CtrlsHome
         private void SetDataGridCartelleRecenti()
         {
             Cursor.Current = Cursors.WaitCursor;
-            if (ApplicationData.RecentFoldersManager.RecentFolders.Count() > 0)
+            if (Applicazione.Global.ApplicationData.RecentFoldersManager.RecentFolders.Count() > 0)
             {
                 pnlGrigliaCartelle.Visible = true;
                 lblCartelleRecenti.Visible = true;
                 SetHeightCartelleRecenti();
                 gridCtrlCartelleRecenti.DataSource = null;
-                gridCtrlCartelleRecenti.DataSource = ApplicationData.RecentFoldersManager.RecentFolders;
+                gridCtrlCartelleRecenti.DataSource = Applicazione.Global.ApplicationData.RecentFoldersManager.RecentFolders;
                 int handle = gridViewCartelleRecenti.ViewRowHandleToDataSourceIndex(0);
             }
             else

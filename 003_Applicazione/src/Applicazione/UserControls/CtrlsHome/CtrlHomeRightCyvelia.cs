@@ -55,7 +55,7 @@ namespace Applicazione.UserControls.CtrlsHome
 
 		private void LoadData()
 		{
-			this.richEditControl1.HtmlText = ApplicationData.HomeInfo;
+			this.richEditControl1.HtmlText = Core.ApplicationData.HomeInfo;
 			// These follow the HtmlText assignment so they apply to the document just loaded.
 			this.richEditControl1.Document.Sections[0].Margins.Top = 0f;
 			this.richEditControl1.Document.Sections[0].Margins.Right = 0f;
@@ -66,7 +66,7 @@ namespace Applicazione.UserControls.CtrlsHome
 			this.richEditControl1.ActiveView.ZoomFactor = 1f;
 			this.richEditControl1.Views.SimpleView.Padding = new Padding(2);
 			// The application name fills the {0} slot of the resource format string.
-			this.lblIndispensabiliInfo.Text = string.Format(ResStringheHomeRight.IndispensabiliInfo, ApplicationInfo.ApplicationName);
+			this.lblIndispensabiliInfo.Text = string.Format(ResStringheHomeRight.IndispensabiliInfo, Core.ApplicationInfo.ApplicationName);
 			// When the file is absent, the list stays empty and no error is raised.
 			if(File.Exists(PathManager.FilePathIndispensabili))
 			{
