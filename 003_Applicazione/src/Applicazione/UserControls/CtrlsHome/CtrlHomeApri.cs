@@ -66,7 +66,7 @@ namespace Applicazione.UserControls.CtrlsHome
             openFileDialog1.Filter = Core.ApplicationInfo.FileTypeFilterString;
 
             // Images are added in this order, so they get indexes 0 and 1 in imageList.
-            imageList.Images.Add(ResourceContainer.GetIcona(ResourceContainer.ResExternal, ResApriExplorer.dbAlberature));
+            imageList.Images.Add(Core.ResourceContainer.GetIcona(Core.ResourceContainer.ResExternal, ResApriExplorer.dbAlberature));
             imageList.Images.Add(ResFrmMain.Apri);
         }
         #endregion
