@@ -21,6 +21,7 @@ using Applicazione.Language;
 using DevExpress.XtraEditors;
 using Applicazione.Global;
 using static Applicazione.Global.Core;
+using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.UserControls
 {
@@ -203,10 +204,10 @@ namespace Applicazione.UserControls
 			ctrlTextEditor.ShowBtnInserisciVariabile = false;
 			ctrlTextEditor.ShowBtnEsportaVariabili = false;
 			ctrlTextEditor.ShowBtnSalva = false;
-            ctrlTextEditor.EnableEsportaPDFButton = (ApplicationInfo.LicenseVersion == LicenseVersion.Completa || ApplicationInfo.LicenseVersion == LicenseVersion.Edicola);
-            ctrlTextEditor.EnableEsportaRTFButton = ApplicationInfo.LicenseVersion == LicenseVersion.Completa;
+            ctrlTextEditor.EnableEsportaPDFButton = (Core.ApplicationInfo.LicenseVersion == LicenseVersion.Completa || Core.ApplicationInfo.LicenseVersion == LicenseVersion.Edicola);
+            ctrlTextEditor.EnableEsportaRTFButton = Core.ApplicationInfo.LicenseVersion == LicenseVersion.Completa;
             //Metto attiva solo per licenza Completa
-            ctrlTextEditor.EnableModificaRelazioneButton = ApplicationInfo.LicenseVersion == LicenseVersion.Completa;
+            ctrlTextEditor.EnableModificaRelazioneButton = Core.ApplicationInfo.LicenseVersion == LicenseVersion.Completa;
             // Attach event
             ctrlTextEditor.EliminaDocumento += ctrlTextEditor_EliminaDocumento;
 			ctrlTextEditor.PDFProgress += new ProgressEventHandler(ctrlTextEditor_PDFProgress);
@@ -215,7 +216,7 @@ namespace Applicazione.UserControls
 			if (!Global.Core.IsCyvelia)
 			{
 				// Imposta Autore PDF
-				ctrlTextEditor.PDFAuthor = ApplicationInfo.MarcaDefault;
+				ctrlTextEditor.PDFAuthor = Core.ApplicationInfo.MarcaDefault;
             }
 		}
 
@@ -290,7 +291,7 @@ namespace Applicazione.UserControls
 				}
                 // The watermark is added after the save above. Modified is cleared at the end, so
                 // Commit writes the file again only if the user edits afterwards.
-                if (ApplicationInfo.LicenseVersion == LicenseVersion.Edicola )
+                if (Core.ApplicationInfo.LicenseVersion == LicenseVersion.Edicola )
 				{
 					string file = Path.Combine(TempPathManager.FolderPathTemp, Path.GetTempFileName());
 					ResComuni.SfondoEducational.Save(file, ImageFormat.Png);
@@ -496,7 +497,7 @@ namespace Applicazione.UserControls
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlStampa));
-			this.ctrlHeader = new Applicazione.UserControls.CtrlHeader();
+			this.ctrlHeader = new CtrlHeader();
 			this.scrollableControl = new DevExpress.XtraEditors.XtraScrollableControl();
 			this.pnlMain = new DevExpress.XtraEditors.PanelControl();
 			this.pnlDatiStampa = new DevExpress.XtraEditors.PanelControl();
