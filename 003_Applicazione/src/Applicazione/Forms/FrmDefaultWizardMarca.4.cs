@@ -12,7 +12,6 @@ using System;
 
 using Applicazione.Biz;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
 
 namespace Applicazione.Forms
 {

@@ -13,7 +13,6 @@ using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Properties;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System;
 using static Applicazione.Archivi.Biz.AccessorioHelper;
 using static Applicazione.Archivi.Biz.RicevitoreOtticoHelper;

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using Applicazione.Archivi;
 using Applicazione.Archivi.Common;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using Applicazione.Common;
 using CtrlHeader = App.Config.TitledPanelControl;
 

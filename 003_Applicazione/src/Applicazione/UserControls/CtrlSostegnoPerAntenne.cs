@@ -17,7 +17,6 @@ namespace Applicazione.UserControls {
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using CtrlHeader = App.Config.TitledPanelControl;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
     using Applicazione.Diagnostica;
     using Applicazione.Common;

@@ -18,13 +18,11 @@ using System.Net.Mail;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using ADFInterrop;
 using Alma.ControlStyles;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.Data.Filtering;
 using DevExpress.Data;
 using System.Net.NetworkInformation;
 

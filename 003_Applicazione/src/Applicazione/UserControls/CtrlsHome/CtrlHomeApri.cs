@@ -22,7 +22,6 @@ using Applicazione.Language;
 using Applicazione.Global;
 using static Applicazione.Global.Core;
 using Applicazione.Forms;
-using DevExpress.Utils.Menu;
 using DevExpress.Utils;
 
 namespace Applicazione.UserControls.CtrlsHome

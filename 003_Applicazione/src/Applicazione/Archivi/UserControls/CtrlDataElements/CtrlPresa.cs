@@ -8,7 +8,6 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 
 using Applicazione.Archivi.Common;

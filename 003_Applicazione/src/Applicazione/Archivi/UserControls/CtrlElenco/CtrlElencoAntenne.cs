@@ -8,7 +8,6 @@
  * the new element.
  */
 using System;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;

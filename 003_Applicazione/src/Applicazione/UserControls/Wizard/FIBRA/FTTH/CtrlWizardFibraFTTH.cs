@@ -13,7 +13,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
-using DevExpress.Data.Extensions;
 using Applicazione.Biz;
 using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Global;
