@@ -8,6 +8,9 @@ using DocumentLoader = Applicazione.Biz.DocManager;
 using GroupLabels = Applicazione.Language.ResStringhe;
 using DocumentView = Applicazione.UserControls.CtrlDati;
 using DocumentPage = Applicazione.CtrlBase;
+using FileOpenOptions = Applicazione.Common.Impianto;
+using TemplateInfo = Applicazione.Common.ButtonTag;
+using ArchiveInfo = Applicazione.Biz.DataStoreManager;
 
 namespace App.Documents
 {
@@ -21,7 +24,7 @@ namespace App.Documents
         public DevExpress.XtraTreeList.Nodes.TreeListNode CurrentNode { get { return documentView.FocusedNode; } }
         public DocumentPage CurrentControl { get { return documentView.CurrentControl; } }
 
-        public FileOpenOptions.DocumentKind TipoImpianto { get { return documentView.TipoImpianto; } }
+        public FileOpenOptions.TipiImpianto TipoImpianto { get { return documentView.TipoImpianto; } }
         public FileOpenOptions Impianto { get { return documentView.Impianto; } }
 
         public bool SaveAs(bool promptForName)
@@ -48,22 +51,32 @@ namespace App.Documents
 
         public bool CanCloseDocument()
         {
-            return documentView.CanCloseDocument();
+            return documentView.ValidateAndCommit();
         }
 
         public void ReloadContent()
         {
-            documentView.ReloadContent();
+            documentView.UpdateControlByTagNode();
         }
 
         public void Print()
         {
-            documentView.PrintDocument();
+            documentView.EseguiProgettazioneAssistita();
         }
         
+        public void Preview()
+        {
+            documentView.ParametriImpianto();
+        }
+
+        public void Export()
+        {
+            documentView.DefaultWizard();
+        }
+
         public void CloseDocument()
         {
-            documentView.CloseDocument();
+            documentView.Closedown();
         }
 
         /// <summary>
@@ -77,22 +90,22 @@ namespace App.Documents
 
         public void ShowControl(TemplateInfo template)
         {
-            documentView.ShowControl(template);
+            documentView.AggiungiOggetto(template);
         }
 
         public void ClearSelection()
         {
-            documentView.ClearSelection();
+            documentView.Undo();
         }
 
         public DocumentForm(DocumentLoader loader, DocumentLoader archiveLoader)
         {
             InitializeComponent();
             // Must run after InitializeComponent, which creates contentPanel, and before
-            // documentView.Initialize, which needs the view instance.
+            // documentView.SetDocManager, which needs the view instance.
             InitializeDocumentView();
 
-            documentView.Initialize(loader, archiveLoader);
+            documentView.SetDocManager(loader, archiveLoader);
 
             // With an archive loader the title is the archive header; the read-only marker applies
             // only to a regular document.
@@ -113,7 +126,7 @@ namespace App.Documents
             documentView.ModifiedData += DocumentView_ModifiedChanged;
             documentView.ControlChanged += DocumentView_ContentChanged;
 
-            Icon = AppGlobals.Images.GetIcon(AppGlobals.Images.IconList, StringTable.ReadString(92));
+            Icon = AppGlobals.ResourceContainer.GetIcona(AppGlobals.ResourceContainer.ResExternal, StringTable.ReadString(92));
         }
 
         /// <summary>

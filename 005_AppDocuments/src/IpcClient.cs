@@ -36,6 +36,11 @@ namespace App.Documents
 
 		public List<string> Channels { get; } = new List<string>();
 
+		/// <summary>
+		/// True while the channel listens on a window handle.
+		/// </summary>
+		public bool IsActive => Handle != IntPtr.Zero;
+
 		public event ChannelMessageEventHandler MessageReceived;
 
 		protected override void WndProc(ref Message m)

@@ -9,6 +9,14 @@ using ErrorTexts = Applicazione.Language.ResInfoMessages;
 using ErrorMessages = Applicazione.Language.ResErrorMessages;
 using MessageStrings = Applicazione.Language.ResStringheComputo;
 using LegendStrings = Applicazione.Language.ResDescrizioneLegenda;
+using Images = Applicazione.ResVarie;
+using TemplateInfo = Applicazione.Common.ButtonTag;
+using CommandId = Applicazione.Common.TipiElemento;
+using FileOpenOptions = Applicazione.Common.Impianto;
+using DocumentItem = Applicazione.Global.DocumentoRecente;
+using FolderItem = Applicazione.Global.DocumentoRecenteCartella;
+using AppState = Applicazione.Global.ApplicationData;
+using PromptTexts = Applicazione.Language.ResQuestions;
 
 namespace App.Documents
 {
@@ -72,7 +80,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(356)) });
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(360)) });
             int mItemDivisore3Index = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Divisore, Hint = MessageStrings.Divisore, Image = Images.Divisore,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(364)) });
-            int mItemPresaSATETVIndex = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.PresaDEMIX, Hint = MessageStrings.PresaDEMIX, Image = Images.PresaMista,
+            int mItemPresaSATETVIndex = this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSatTV, Hint = LegendStrings.PresaSatTV, Image = Images.PresaMista,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(368)) });
             int mItemPresaTVIndex2 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSAT, Hint = LegendStrings.PresaSAT, Image = Images.Presa,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(372)) });
@@ -141,7 +149,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
             {
                 // A locked file never reaches the attribute or version code; the user only gets
                 // the "file in use" error.
-                if (!FileDialogs.IsFileLocked(filePath))
+                if (!DocumentManager.IsFileLocked(filePath))
                 {
                     FileAttributes fileAttributes = File.GetAttributes(filePath);
                     // The file counts as read-only only when that flag is set; other attribute
@@ -175,7 +183,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                     }
                     if (fileVersionOk)
                     {
-                        if (OpenDocument(filePath, true, readOnly, FileOpenOptions.DocumentKind.OpenFile) != null)
+                        if (OpenDocument(filePath, true, readOnly, FileOpenOptions.TipiImpianto.TV) != null)
                         {
                             // The default folder moves to this file's folder only after
                             // OpenDocument returns a document, so a failed open leaves it
@@ -220,7 +228,7 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
             }
             else
             {
-                System.Windows.Forms.OpenFileDialog openFileDialog = FileDialogs.GetOpenFileDialog();
+                System.Windows.Forms.OpenFileDialog openFileDialog = this.openFileDialog;
                 openFileDialog.InitialDirectory = folder.FolderPath;
                 if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {

@@ -10,6 +10,12 @@ using DevExpress.XtraTreeList;
 using AppGlobals = Applicazione.Global.Core;
 using DocumentLoader = Applicazione.Biz.DocManager;
 using ErrorMessages = Applicazione.Language.ResErrorMessages;
+using FileOpenOptions = Applicazione.Common.Impianto;
+using DocumentItem = Applicazione.Global.DocumentoRecente;
+using FolderItem = Applicazione.Global.DocumentoRecenteCartella;
+using ProgramArchive = Applicazione.Biz.DataStoreManager;
+using HelpService = Applicazione.Archivi.Utils.Support;
+using HelpTopic = Applicazione.Resources.HelpFiles;
 
 
 namespace App.Documents
@@ -91,7 +97,7 @@ namespace App.Documents
         /// Returns null when the open-window limit is reached or loading fails. Callers must handle
         /// a null result.
         /// </summary>
-        private DocumentForm OpenDocument(string percorso, bool primoFlag, bool secondoFlag, FileOpenOptions.DocumentKind tipo)
+        private DocumentForm OpenDocument(string percorso, bool primoFlag, bool secondoFlag, FileOpenOptions.TipiImpianto tipo)
         {
             DocumentForm vista = null;
             // The limit counts every MDI child, including the archive window.
@@ -251,7 +257,7 @@ namespace App.Documents
 
         private void OnHelpRequested(object sender, HelpEventArgs hlpevent)
         {
-            HelpService.ShowTopic(HelpTopic.Benvenuto);
+            HelpService.ShowHelp(HelpTopic.Benvenuto);
             // Marking the request handled stops it from passing on to parent controls.
             hlpevent.Handled = true;
         }
@@ -284,19 +290,19 @@ namespace App.Documents
         private void OnOpenFirstDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.DocumentKind.ForCompact);
+            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.TV);
         }
 
         private void OnOpenSecondDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.DocumentKind.ForMax);
+            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.SAT);
         }
 
         private void OnOpenThirdDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.DocumentKind.ForMaxPro);
+            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.SAT_TV);
         }
 
         /// <summary>
@@ -305,31 +311,31 @@ namespace App.Documents
         private void OnHospitalityChanged(object sender, EventArgs e)
         {
             HideBackstage();
-            CreateNewDocument(FileOpenOptions.DocumentKind.ForXTR).DocManager.Documento.Impianto.ForHospitality = false;
+            CreateNewDocument(FileOpenOptions.TipiImpianto.SAT_TV).DocManager.Documento.Impianto.ForHospitality = false;
         }
 
         private void OnOpenFourthDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.DocumentKind.ForXTRTZONA);
+            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_TV_SAT);
         }
 
         private void OnOpenFifthDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.DocumentKind.ForXTRTZONAExp);
+            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_TV);
         }
 
         private void OnOpenSixthDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.DocumentKind.ForTIM);
+            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_SAT);
         }
 
         private void OnOpenSeventhDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.DocumentKind.ForEnterprise);
+            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_MULTISERVIZI);
         }
 
         /// <summary>
@@ -474,17 +480,17 @@ namespace App.Documents
 
         private void OnOpenFirstItemClick(object sender, ItemClickEventArgs e)
         {
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.DocumentKind.ForGuide);
+            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.TV);
         }
 
         private void OnOpenSecondItemClick(object sender, ItemClickEventArgs e)
         {
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.DocumentKind.ForExpert);
+            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.SAT);
         }
 
         private void OnOpenThirdItemClick(object sender, ItemClickEventArgs e)
         {
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.DocumentKind.ForGB);
+            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_TV_SAT);
         }
     }
 }

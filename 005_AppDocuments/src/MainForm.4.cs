@@ -1,10 +1,18 @@
 #pragma warning disable 1591
-using ModifiedEventArgs = App.Config.ModifiedEventArgs;
+using ModifiedEventArgs = Applicazione.ModifiedDataEventArgs;
 using AppGlobals = Applicazione.Global.Core;
 using AboutForm = Applicazione.Forms.FrmInformazione;
 using ErrorMessages = Applicazione.Language.ResErrorMessages;
 using AppInfo = Applicazione.Global.ApplicationInfoExt;
 using DocumentView = Applicazione.UserControls.CtrlDati;
+using FileOpenOptions = Applicazione.Common.Impianto;
+using TemplateInfo = Applicazione.Common.ButtonTag;
+using MessageStrings = Applicazione.Language.ResStringheComputo;
+using ProgramArchives = Applicazione.Biz.DataStoreManager;
+using ArchiveUpdater = Applicazione.ImportazioneDatiArchivi.AggiornaArchiviEVVOTROHelper;
+using HelpService = Applicazione.Archivi.Utils.Support;
+using HelpTopic = Applicazione.Resources.HelpFiles;
+using DocumentPropertiesForm = Applicazione.Forms.FrmWizard;
 
 namespace App.Documents
 {
@@ -17,7 +25,7 @@ namespace App.Documents
 	{
 		private void ToggleHospitality(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DocumentForm documentForm = this.CreateNewDocument((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(800));
+			DocumentForm documentForm = this.CreateNewDocument((FileOpenOptions.TipiImpianto)EmbeddedDataReader.ReadInt32(800));
 			
 			// The flag is set on the document of the window just opened, after CreateNewDocument
 			// has returned it.
@@ -27,22 +35,22 @@ namespace App.Documents
 		
 		private void OpenPlantEditor(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(808));
+			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.TipiImpianto)EmbeddedDataReader.ReadInt32(808));
 		}
 		
 		private void OpenCatalogue(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{		
-			this.CreateNewDocument((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(812));
+			this.CreateNewDocument((FileOpenOptions.TipiImpianto)EmbeddedDataReader.ReadInt32(812));
 		}
 
 		private void OpenPlantReport(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(816));
+			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.TipiImpianto)EmbeddedDataReader.ReadInt32(816));
 		}		
 		
 		private void OpenPlantSetup(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.DocumentKind)EmbeddedDataReader.ReadInt32(820));
+			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.TipiImpianto)EmbeddedDataReader.ReadInt32(820));
 		}	
 		
 		private void OpenFileFromDisk(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -64,7 +72,7 @@ namespace App.Documents
 					this.Refresh();
 					// An empty resolved path means the file cannot be opened. The error shows the
 					// name picked in the dialog, not the resolved one.
-					string fileName = PayloadReader.ResolvePath(openFileDialog.FileName);
+					string fileName = PayloadReader.EnsureFileExists(openFileDialog.FileName);
 					
 					if(fileName.Equals(string.Empty))
 					{
@@ -171,16 +179,16 @@ namespace App.Documents
 				
 				using (DocumentPropertiesForm configuration = new DocumentPropertiesForm())
 				{			
-					configuration.LoadDocument(documentForm.DocManager.Documento);
+					configuration.SetData(documentForm.DocManager.Documento);
 					// Galleries and the toolbar are refreshed only when the dialog result matches
 					// the stored value. A cancelled dialog leaves them untouched.
 					if (EmbeddedDataReader.ReadInt32(832) == (int)configuration.ShowDialog())
 					{
 						//aggiorno le gallerie
-						RefreshGalleries();
+						ApplyInstallationState(documentForm);
 						
 						// aggiorno la media toolbar
-						((DocumentView)documentForm.ActiveControl).RefreshToolbar();
+						((DocumentView)documentForm.ActiveControl).UpdateControlByTagNode();
 						
 					}
 				}
@@ -224,7 +232,7 @@ namespace App.Documents
 									
 					// The update always goes into the program archive document, not into the
 					// active child window.
-					ArchiveUpdater.Import(ProgramArchives.ArchivioManagerProgramma.DocManager.Documento, fileName);
+					ArchiveUpdater.AggiornaArchiviDaFile(ProgramArchives.ArchivioManagerProgramma.DocManager.Documento, fileName);
 					pwu.Stop();
 					t.Join();
 				}
@@ -354,7 +362,7 @@ namespace App.Documents
 			DocumentForm documentForm = base.ActiveMdiChild as  DocumentForm;
 			// When the document is modified, the lock flag as 1 or 0 is compared with a stored
 			// value. When it is unmodified, the button state is taken straight from a stored flag.
-			splitterButton.Enabled = (e.Modified ? (documentForm.DocManager.Documento.Locked ? 1 : 0) == EmbeddedDataReader.ReadInt32(952) : EmbeddedDataReader.ReadInt32(956) != 0);
+			splitterButton.Enabled = (e.DeveRicaricareTutto ? (documentForm.DocManager.Documento.Locked ? 1 : 0) == EmbeddedDataReader.ReadInt32(952) : EmbeddedDataReader.ReadInt32(956) != 0);
 		}
 
 		private void RefreshStatus(object sender, System.EventArgs e)
@@ -365,13 +373,13 @@ namespace App.Documents
 		private void OnChannelMessage(object sender, ChannelEventArgs e)
 		{
 			// Messages are dropped while the channel is inactive.
-			if(AppGlobals.Channel.IsActive)
+			if(_Com.IsActive)
 			{
 				if(e.ChannelName.Equals(((AppInfo)AppGlobals.ApplicationInfo).CanaleDati))
 				{
 					// The channel data is cast to string, so a non-string payload throws
 					// InvalidCastException here. A null payload reaches ResolvePath as null.
-					string fileName = PayloadReader.ResolvePath((string)e.Data);
+					string fileName = PayloadReader.EnsureFileExists((string)e.Data);
 					OpenDocumentPath(fileName);
 				}
 				else if(e.ChannelName.Equals(((AppInfo)AppGlobals.ApplicationInfo).CanaleFinestra))

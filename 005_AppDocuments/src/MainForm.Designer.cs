@@ -28,15 +28,15 @@ namespace App.Documents
 			this.installationDropDown = new DevExpress.XtraBars.Ribbon.GalleryDropDown(this.components);
 
 			// Ribbon items
-			this.newItem = CreateItem("Nuovo", this.OnOpenFirstItemClick);
+			this.newItem = CreateItem("Nuovo TV", this.OnOpenFirstItemClick);
 			this.openItem = CreateItem("Apri", this.OpenFileFromDisk);
 			this.editItem = CreateItem("Modifica", this.OpenPlantEditor);
-			this.propertiesItem = CreateItem("Proprietà", this.EditDocumentProperties);
+			this.propertiesItem = CreateItem("Configurazione", this.EditDocumentProperties);
 			this.saveItem = CreateItem("Salva", this.SaveCurrent);
 			this.saveAsItem = CreateItem("Salva con nome", this.ExportCurrent);
-			this.printItem = CreateItem("Stampa", this.PrintActiveChild);
-			this.printPreviewItem = CreateItem("Anteprima di stampa", this.PreviewActiveChild);
-			this.exportItem = CreateItem("Esporta", this.ExportActiveChild);
+			this.printItem = CreateItem("Progettazione assistita", this.PrintActiveChild);
+			this.printPreviewItem = CreateItem("Parametri impianto", this.PreviewActiveChild);
+			this.exportItem = CreateItem("Componenti predefiniti", this.ExportActiveChild);
 			this.closeItem = CreateItem("Chiudi", (s, e) => this.CloseActiveDocument());
 			this.exitItem = CreateItem("Esci", (s, e) => this.ExitApplication());
 			this.archiveItem = CreateItem("Archivio programma", this.ShowSettings);
@@ -51,12 +51,12 @@ namespace App.Documents
 			this.splitterButton = CreateItem("Inserisci", this.ApplyChildTemplate);
 			this.splitterButton.DropDownControl = this.installationDropDown;
 			this.splitterButton.ActAsDropDown = false;
-			this.calculateItem = CreateItem("Calcola", this.OnOpenSecondItemClick);
-			this.materialListItem = CreateItem("Distinta materiali", this.OnOpenThirdItemClick);
+			this.calculateItem = CreateItem("Nuovo SAT", this.OnOpenSecondItemClick);
+			this.materialListItem = CreateItem("Nuovo fibra", this.OnOpenThirdItemClick);
 			this.levelPlanItem = CreateItem("Piano livelli", null);
-			this.exportPdfItem = CreateItem("PDF", this.ExportActiveChild);
-			this.exportImageItem = CreateItem("Immagine", this.ExportActiveChild);
-			this.exportDxfItem = CreateItem("DXF", this.ExportActiveChild);
+			this.exportPdfItem = CreateItem("PDF", null);
+			this.exportImageItem = CreateItem("Immagine", null);
+			this.exportDxfItem = CreateItem("DXF", null);
 			BarButtonItem cascadeItem = CreateItem("Sovrapponi", this.ArrangeChildrenFirst);
 			BarButtonItem tileHorizontalItem = CreateItem("Affianca orizzontalmente", this.ArrangeChildrenSecond);
 			BarButtonItem tileVerticalItem = CreateItem("Affianca verticalmente", this.ArrangeChildrenThird);
@@ -113,20 +113,20 @@ namespace App.Documents
 			// Backstage: the tabs and their content, the buttons
 			this.firstTitleLabel = new LabelControl { Text = "Apri", Dock = DockStyle.Top };
 			this.firstTabContent = new FirstTabView { Dock = DockStyle.Fill };
-			this.firstPanelButton = CreateButton("Sfoglia...", this.OnOpenFirstDocument);
+			this.firstPanelButton = CreateButton("TV", this.OnOpenFirstDocument);
 			this.firstPanel = CreatePanel(this.firstTabContent, this.firstTitleLabel);
 			this.firstClientControl = CreateClient(this.firstPanel);
 			this.firstBackstageTab = new BackstageViewTabItem { Caption = "Apri", ContentControl = this.firstClientControl };
 
 			this.infoTitleLabel = new LabelControl { Text = "Nuovo", Dock = DockStyle.Top };
 			this.featureNoticeLabel = new Label { Text = "Funzioni di progettazione non attive", Dock = DockStyle.Top, AutoSize = true };
-			this.calculateButton = CreateButton("TV", this.OnOpenSecondDocument);
-			this.resetButton = CreateButton("SAT", this.OnOpenThirdDocument);
-			this.applyButton = CreateButton("SAT+TV", this.OnHospitalityChanged);
-			this.addDeviceButton = CreateButton("Fibra", this.OnOpenFourthDocument);
-			this.addCableButton = CreateButton("Fibra esterna", this.OnOpenFifthDocument);
-			this.connectButton = CreateButton("TIM", this.OnOpenSixthDocument);
-			this.browseButton = CreateButton("Enterprise", this.OnOpenSeventhDocument);
+			this.calculateButton = CreateButton("SAT", this.OnOpenSecondDocument);
+			this.resetButton = CreateButton("SAT+TV", this.OnOpenThirdDocument);
+			this.applyButton = CreateButton("SAT+TV (non hospitality)", this.OnHospitalityChanged);
+			this.addDeviceButton = CreateButton("Fibra TV+SAT", this.OnOpenFourthDocument);
+			this.addCableButton = CreateButton("Fibra TV", this.OnOpenFifthDocument);
+			this.connectButton = CreateButton("Fibra SAT", this.OnOpenSixthDocument);
+			this.browseButton = CreateButton("Fibra multiservizi", this.OnOpenSeventhDocument);
 			this.featurePanel = new System.Windows.Forms.Panel { Dock = DockStyle.Top, Height = 320 };
 			this.featurePanel.Controls.AddRange(new Control[] { browseButton, connectButton, addCableButton, addDeviceButton, applyButton, resetButton, calculateButton, firstPanelButton, featureNoticeLabel });
 			this.scrollableControl = new XtraScrollableControl { Dock = DockStyle.Fill, AutoScroll = true };

@@ -10,6 +10,7 @@ using ThirdTabView = Applicazione.UserControls.CtrlLicenza;
 using DesignView = Applicazione.UserControls.CtrlImpianto;
 using ComponentView = Applicazione.UserControls.CtrlRiepilogo;
 using ReportView = Applicazione.UserControls.CtrlStampa;
+using FileOpenOptions = Applicazione.Common.Impianto;
 
 namespace App.Documents
 {
@@ -156,7 +157,7 @@ namespace App.Documents
 
 			// The item handler is attached before LoadContent so any selection raised while the
 			// content loads already reaches this form.
-			firstTabContent.ItemSelected += new EventHandler<ItemEventArgs>(OnBackstageItemSelected);
+			firstTabContent.SelectedObject += new EventHandler<ItemEventArgs>(OnBackstageItemSelected);
 			firstTabContent.LoadData();
 
 			// The interval and the enabled state of the reminder timer are set only when the
@@ -181,7 +182,7 @@ namespace App.Documents
 			UpdateCommandStates();
 			BuildGalleryGroups();
 
-			this.Icon = AppGlobals.Images.GetIcon(AppGlobals.Images.IconAssembly, StringTable.ReadString(92));
+			this.Icon = AppGlobals.ResourceContainer.GetIcona(AppGlobals.ResourceContainer.ResExternal, StringTable.ReadString(92));
 		}
 		#endregion
 
@@ -288,8 +289,8 @@ namespace App.Documents
 				{
 					// Removing before adding keeps exactly one UpdateSaveEnabled subscription,
 					// however often this method runs for the same view.
-					designView.ModifiedChanged -= new EventHandler<ModifiedChangedEventArgs>(UpdateSaveEnabled);
-					designView.ModifiedChanged += new EventHandler<ModifiedChangedEventArgs>(UpdateSaveEnabled);
+					designView.ModifiedData -= new EventHandler<Applicazione.ModifiedDataEventArgs>(UpdateSaveEnabled);
+					designView.ModifiedData += new EventHandler<Applicazione.ModifiedDataEventArgs>(UpdateSaveEnabled);
 				}
 
 				ApplyInstallationState(form);
@@ -317,7 +318,7 @@ namespace App.Documents
 		/// A new document is opened from the shared template path; the two flags passed to
 		/// OpenDocument come from embedded values.
 		/// </summary>
-		private DocumentForm CreateNewDocument(FileOpenOptions.DocumentKind kind)
+		private DocumentForm CreateNewDocument(FileOpenOptions.TipiImpianto kind)
 		{
 			return OpenDocument(AppPaths.FilePathTemplate, EmbeddedDataReader.ReadInt32(300) != 0, EmbeddedDataReader.ReadInt32(304) != 0, kind);
 		}

@@ -82,5 +82,21 @@ namespace Applicazione.Common
             }
             File.Copy(filePath, nome + 1, true);
         }
+
+        /// <summary>
+        /// Legge la versione del formato dal file di versione dentro il documento compresso, come
+        /// fa Load; falso se il documento non si scompatta o non ha il file di versione.
+        /// </summary>
+        public static bool DocVersion(string filePath, out decimal version)
+        {
+            SoftwareInfo versionInfo = new SoftwareInfo();
+            string tempPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            bool ret = FileSequestCompress.UnGZipFile(tempPath, filePath)
+                && versionInfo.Load(Path.Combine(tempPath, Resources.FileDoc.FileVersione));
+            version = versionInfo.FileVersion;
+            if (Directory.Exists(tempPath))
+                Directory.Delete(tempPath, true);
+            return ret;
+        }
     }
 }

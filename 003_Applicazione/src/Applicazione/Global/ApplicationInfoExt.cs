@@ -17,5 +17,15 @@ namespace Applicazione.Global
         public string CanaleFinestra => InternalApplicationName + "_Finestra";
         public string ApplicationNameForLabel => ApplicationName + " " + ApplicationBaseVersion;
         public string ApplicationFormTitle => ApplicationName + " " + ApplicationFullVersion;
+
+        // Filled by 005's ProductSettings; NomeApplicazione is the application name.
+        public string NomeApplicazione { get => ApplicationName; set => ApplicationName = value; }
+        public string VersioneAttuale { get; set; }
+        public string VersioneVersion { get; set; }
+        public string VersioneBuild { get; set; }
+        public string Posizione { get; set; }
+        public string NomeProduttoreAttuale { get; set; }
+        public decimal Avviamenti { get; set; }
+        public string MarcaApplicazione { get; set; }
     }
 }

@@ -83,6 +83,11 @@ namespace Applicazione.Global
                 if (RecentFiles.Count > NumeroMassimo)
                     RecentFiles.RemoveRange(NumeroMassimo, RecentFiles.Count - NumeroMassimo);
             }
+
+            public void RemoveFilePath(string filePath)
+            {
+                RecentFiles.RemoveAll(x => string.Equals(x.FilePath, filePath, StringComparison.OrdinalIgnoreCase));
+            }
         }
 
         public class RecentFoldersManager
@@ -99,6 +104,11 @@ namespace Applicazione.Global
                 RecentFolders.Insert(0, new DocumentoRecenteCartella(folderPath));
                 if (RecentFolders.Count > NumeroMassimo)
                     RecentFolders.RemoveRange(NumeroMassimo, RecentFolders.Count - NumeroMassimo);
+            }
+
+            public void Remove(string folderPath)
+            {
+                RecentFolders.RemoveAll(x => string.Equals(x.FolderPath, folderPath, StringComparison.OrdinalIgnoreCase));
             }
         }
     }

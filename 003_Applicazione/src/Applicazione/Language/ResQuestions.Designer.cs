@@ -117,5 +117,23 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("SostituireLogo", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a ConvertireDocumento.
+        /// </summary>
+        internal static string ConvertireDocumento {
+            get {
+                return ResourceManager.GetString("ConvertireDocumento", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a AprireInSolaLettra.
+        /// </summary>
+        internal static string AprireInSolaLettra {
+            get {
+                return ResourceManager.GetString("AprireInSolaLettra", resourceCulture);
+            }
+        }
     }
 }

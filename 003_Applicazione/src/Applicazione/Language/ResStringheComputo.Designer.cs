@@ -405,5 +405,14 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("TrasmettitoreOttico", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a AggiornamentoArchivioProgramma.
+        /// </summary>
+        internal static string AggiornamentoArchivioProgramma {
+            get {
+                return ResourceManager.GetString("AggiornamentoArchivioProgramma", resourceCulture);
+            }
+        }
     }
 }

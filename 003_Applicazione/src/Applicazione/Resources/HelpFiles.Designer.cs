@@ -621,5 +621,14 @@ namespace Applicazione.Resources {
                 return ResourceManager.GetString("FrmTextEditor", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Benvenuto.
+        /// </summary>
+        internal static string Benvenuto {
+            get {
+                return ResourceManager.GetString("Benvenuto", resourceCulture);
+            }
+        }
     }
 }

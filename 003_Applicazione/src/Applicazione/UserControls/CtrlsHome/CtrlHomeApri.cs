@@ -23,6 +23,7 @@ using Applicazione.Global;
 using static Applicazione.Global.Core;
 using Applicazione.Forms;
 using DevExpress.Utils;
+using SelectedObjectEventArgs = App.Config.ObjectEventArgs;
 
 namespace Applicazione.UserControls.CtrlsHome
 {

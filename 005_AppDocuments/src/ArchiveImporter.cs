@@ -1,0 +1,33 @@
+// The progress window of the archive update (missing from the first commit, written from its
+// caller): Run shows 003's wait form on its own thread until Stop is called.
+using System.Threading;
+using System.Windows.Forms;
+using Applicazione.Utility;
+
+namespace App.Documents
+{
+	internal sealed class ArchiveImporter
+	{
+		private volatile bool running = true;
+
+		public string Titolo { get; set; }
+
+		public void Run()
+		{
+			using (FormAttesaGenerazioneLayout form = new FormAttesaGenerazioneLayout { Text = Titolo, Message = Titolo })
+			{
+				form.Show();
+				while (running)
+				{
+					Application.DoEvents();
+					Thread.Sleep(50);
+				}
+			}
+		}
+
+		public void Stop()
+		{
+			running = false;
+		}
+	}
+}
