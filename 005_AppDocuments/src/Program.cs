@@ -15,6 +15,8 @@ namespace App.Documents
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 			Core.ApplicationInfo = new ProductSettings();
+			// 001's registry settings read the application info from AppInfoProvider.
+			App.Config.AppInfoProvider.SetApplicationInfo(Core.ApplicationInfo);
 			Core.Initialise(null, Path.Combine(PathManager.FolderPathApplication, FileApp.FileZendaro),
 				Path.Combine(PathManager.FolderPathApplication, FileApp.ArchivioProgramma), string.Empty,
 				Core.ActivationInfo.SoftwareIdForActivation, Core.UseCodiceTariffaInPreventivo, Core.ShowMessageLicenzaTrial);

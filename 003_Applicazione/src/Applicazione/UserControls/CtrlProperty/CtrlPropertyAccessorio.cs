@@ -116,7 +116,7 @@ namespace Applicazione.UserControls.CtrlProperty
 
 		internal override void SelezionaDaArchivio()
 		{
-			DeAccessorio del = AccessorioHelper.Seleziona(documento, property.DeAccessorio, null);
+			DeAccessorio del = AccessorioHelper.Seleziona(documento, property.DeAccessorio, null, true);
 
 			// Compared by reference, so getting back the current instance writes nothing and skips
 			// the rebind.
@@ -165,7 +165,7 @@ namespace Applicazione.UserControls.CtrlProperty
 			// Without a chosen article there is nothing to open, so the user gets an alert
 			// instead.
 			if (property.DeAccessorio != null)
-				AccessorioHelper.Visualizza(documento, property.DeAccessorio);
+				AccessorioHelper.Visualizza(documento, property.DeAccessorio, true);
 			else
 				Msg.Alert("Campo non valorizzato.");
 		}

@@ -258,7 +258,7 @@ namespace Applicazione.UserControls.CtrlProperty
             // Without an article there is nothing to show, so the user only gets a warning.
             if (property.DeAmplificatoreSAT != null)
             {
-                AmplificatoreSATHelper.Visualizza(this.documento,property.DeAmplificatoreSAT);
+                AmplificatoreSATHelper.Visualizza(this.documento,property.DeAmplificatoreSAT, true);
             }
             else
             {

@@ -11,6 +11,7 @@ using Applicazione.Events;
 using System.Windows.Forms;
 using VectorDraw.Professional.vdCollections;
 using Applicazione.Utility;
+using Applicazione.Language;
 
 namespace Applicazione.UserControls.CtrlProperty
 {

@@ -68,7 +68,7 @@ namespace Applicazione.UserControls.CtrlProperty
       this.lblTitle.Appearance.BorderColor = System.Drawing.Color.White;
       this.lblTitle.Appearance.Font = new System.Drawing.Font("Tahoma", 11.25F, System.Drawing.FontStyle.Bold);
       this.lblTitle.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(74)))), ((int)(((byte)(100)))), ((int)(((byte)(48)))));
-      this.lblTitle.Appearance.Image = global::Applicazione.Language.UserControls.CtrlProperty.ResVarie.Divisore24;
+      this.lblTitle.Appearance.Image = global::Applicazione.ResVarie.Divisore24;
       this.lblTitle.Appearance.Options.UseBorderColor = true;
       this.lblTitle.Appearance.Options.UseFont = true;
       this.lblTitle.Appearance.Options.UseForeColor = true;

@@ -114,7 +114,7 @@ namespace Applicazione.UserControls.CtrlProperty
             };
 
             // Preleva il divisore dall'archivio
-            global::Applicazione.Archivi.Common.DeDivisore divisore = global::Applicazione.Archivi.Biz.DivisoreHelper.Seleziona(this.documento, this.property.DeDivisore, filtro);
+            global::Applicazione.Archivi.Common.DeDivisore divisore = global::Applicazione.Archivi.Biz.DivisoreHelper.Seleziona(this.documento, this.property.DeDivisore, filtro, true);
             // Reference comparison: the grid is refreshed only when Seleziona returns a different
             // instance. A null result that differs from the current part is assigned too.
             if (divisore != this.property.DeDivisore)

@@ -111,7 +111,7 @@ namespace Applicazione.UserControls.CtrlProperty
             // Limits the catalogue to single-colour cables when the edge IsMontante and its input
             // signal is not SAT.
             filtro.SoloColoreSingolo = (property.EdgeCO.IsMontante && property.EdgeCO.SegnaleIN.IsSAT == false);
-            DeCavo de = CavoHelper.Seleziona(documento, property.DeCavo, filtro);
+            DeCavo de = CavoHelper.Seleziona(documento, property.DeCavo, filtro, true);
             // Compares references, so the grid is refreshed only when the selection returns a
             // different object.
             if (de != property.DeCavo)
@@ -278,7 +278,7 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             // With no cable data, an information box is shown in place of the extended-data view.
             if ( property.DeCavo != null )
-                CavoHelper.Visualizza(this.documento, property.DeCavo);
+                CavoHelper.Visualizza(this.documento, property.DeCavo, true);
             else
                 this.InfoBox("Conoscere i dati estesi del cavo non è possibile (cavo non pertinente).");
         }

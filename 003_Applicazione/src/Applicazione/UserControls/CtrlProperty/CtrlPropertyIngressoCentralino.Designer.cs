@@ -82,7 +82,7 @@ namespace Applicazione.UserControls.CtrlProperty
 			((DevExpress.Utils.AppearanceObject)(lblTitle.Appearance)).BorderColor = System.Drawing.Color.FromArgb((int)0, (int)0, (int)150);
 			((DevExpress.Utils.AppearanceObject)(lblTitle.Appearance)).Font = new System.Drawing.Font("Tahoma", 9f);
 			((DevExpress.Utils.AppearanceObject)(lblTitle.Appearance)).ForeColor = System.Drawing.Color.FromArgb((int)0, (int)0, (int)150);
-			((DevExpress.Utils.AppearanceObject)(lblTitle.Appearance)).Image = global::ResComuni.Visualizza;
+			((DevExpress.Utils.AppearanceObject)(lblTitle.Appearance)).Image = global::Applicazione.ResComuni.Visualizza;
 			((DevExpress.Utils.AppearanceOptions)(lblTitle.Appearance.Options)).UseBorderColor = true;
 			((DevExpress.Utils.AppearanceOptions)(lblTitle.Appearance.Options)).UseFont = true;
 			((DevExpress.Utils.AppearanceOptions)(lblTitle.Appearance.Options)).UseForeColor = true;

@@ -74,7 +74,7 @@ namespace Applicazione.UserControls.CtrlProperty
             this.lblTitle.Appearance.BorderColor = System.Drawing.Color.Black;
             this.lblTitle.Appearance.Font = new System.Drawing.Font("Verdana", 10F);
             this.lblTitle.Appearance.ForeColor = System.Drawing.Color.Black;
-            this.lblTitle.Appearance.Image = global::ResVarie.LNBOttico24;
+            this.lblTitle.Appearance.Image = global::Applicazione.ResVarie.LNBOttico24;
             this.lblTitle.Appearance.Options.UseBorderColor = true;
             this.lblTitle.Appearance.Options.UseFont = true;
             this.lblTitle.Appearance.Options.UseForeColor = true;

@@ -67,7 +67,7 @@ namespace Applicazione.UserControls.CtrlProperty
             FiltroLNBOttico filtro = new FiltroLNBOttico();
             filtro.Tipo = this.property.DeLNBOttico.Tipo;
             filtro.UsaFiltro = true;
-            DeLNBOttico dei = LNBOtticoHelper.Seleziona(this.documento, this.property.DeLNBOttico, filtro);
+            DeLNBOttico dei = LNBOtticoHelper.Seleziona(this.documento, this.property.DeLNBOttico, filtro, true);
             // This is a reference comparison: when Seleziona returns the same instance, the
             // wrapper and grid are left untouched.
             if (dei != this.property.DeLNBOttico)
@@ -146,7 +146,7 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             // A null filter lets any dish be chosen. A new dish overwrites all four signal levels
             // (950, 1350, 1750, 2150) with its defaults.
-            DeParabola dei = ParabolaHelper.Seleziona(this.documento, this.property.DeParabola, null);
+            DeParabola dei = ParabolaHelper.Seleziona(this.documento, this.property.DeParabola, null, true);
             if (dei != this.property.DeParabola)
             {
                 this.property.DeParabola = dei;

@@ -93,7 +93,7 @@ namespace Applicazione.UserControls.CtrlProperty
 
         internal override void SelezionaDaArchivio()
         {
-            DeMixDemix dmx = MixDemixHelper.Seleziona(documento, property.DeMixDemix);
+            DeMixDemix dmx = MixDemixHelper.Seleziona(documento, property.DeMixDemix, null, true);
             // Reference comparison: the part is replaced and the grid rebound only when the
             // selection returns a different instance.
             if (dmx != property.DeMixDemix)

@@ -126,7 +126,7 @@ namespace Applicazione.UserControls.CtrlProperty
               flt.UsaFiltroTipoPrese = true;
             }
 
-            Archivi.Common.DePresa newPresa = Archivi.Biz.PresaHelper.Seleziona(documento, property.DePresa, flt);
+            Archivi.Common.DePresa newPresa = Archivi.Biz.PresaHelper.Seleziona(documento, property.DePresa, flt, true);
             // This is a reference comparison. The grid is refreshed only when Seleziona returns a
             // different article instance.
             if (newPresa != property.DePresa)
@@ -201,7 +201,7 @@ namespace Applicazione.UserControls.CtrlProperty
             // DePresa is null until an article is chosen, and then a notice is shown instead.
             if (property.DePresa != null)
             {
-                Archivi.Biz.PresaHelper.Visualizza(documento, property.DePresa);
+                Archivi.Biz.PresaHelper.Visualizza(documento, property.DePresa, true);
             }
             else
             {

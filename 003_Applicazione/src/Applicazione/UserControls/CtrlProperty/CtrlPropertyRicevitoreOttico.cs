@@ -169,7 +169,7 @@ namespace Applicazione.UserControls.CtrlProperty
             }
             // The current article is passed in along with the filter, and the returned article is
             // compared by reference below.
-            DeRicevitoreOttico codice = RicevitoreOtticoHelper.Seleziona(documento, property.DeRicevitoreOttico, filtro);
+            DeRicevitoreOttico codice = RicevitoreOtticoHelper.Seleziona(documento, property.DeRicevitoreOttico, filtro, true);
             // When the same article comes back, nothing is recalculated, raised or refreshed.
             if (codice != property.DeRicevitoreOttico)
             {
@@ -243,7 +243,7 @@ namespace Applicazione.UserControls.CtrlProperty
         private void repDatiEstesi_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             if (property.DeRicevitoreOttico != null)
-                RicevitoreOtticoHelper.Visualizza(documento, property.DeRicevitoreOttico);
+                RicevitoreOtticoHelper.Visualizza(documento, property.DeRicevitoreOttico, true);
             else
                 MessageBox.Show(ResCtrlPropertyDerivatore.ASelezionaDaArchivio);
         }

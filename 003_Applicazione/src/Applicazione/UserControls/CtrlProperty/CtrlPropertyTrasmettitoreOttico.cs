@@ -148,7 +148,7 @@ namespace Applicazione.UserControls.CtrlProperty
 			// to pick one from the archive instead.
 			if (property.DeTrasmettitoreOttico != null)
 			{
-				TrasmettitoreOtticoHelper.Visualizza(this.documento, property.DeTrasmettitoreOttico);
+				TrasmettitoreOtticoHelper.Visualizza(this.documento, property.DeTrasmettitoreOttico, true);
 			}
 			else
 			{
