@@ -41,7 +41,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             InitializeComponent();
 
-            helpFileName = HelpFiles.CtrlElenco;
+            HelpFile = HelpFiles.CtrlElenco;
 
             // A width of 0 means no horizontal minimum. A height of 390 makes the panel scroll
             // vertically once it is shorter than 390 pixels.
@@ -60,9 +60,9 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // Builds flagged by IsVersioneInterna get the full grid view with grouping; all others
             // get the quick view.
             if (Applicazione.Global.Core.IsVersioneInterna == true)
-                gridAccessori.SetStatoGriglia(GridExt.GridBase.StatiGriglia.VistaCompletaConRaggruppamenti);
+                gridAccessori.SetStatoGriglia(GridExt.GridBase.StatiGriglia.EDIT_MODE);
             else
-                gridAccessori.SetStatoGriglia(GridExt.GridBase.StatiGriglia.VistaRapida);
+                gridAccessori.SetStatoGriglia(GridExt.GridBase.StatiGriglia.NORMAL_MODE);
         }
 
         //----------------------------------------------------------------------------------------------------

@@ -57,12 +57,12 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             ctrlToolbarElenco.btnEsportaExcel.Click += btnEsportaExcel_Click;
             gridAmplificatoriSAT.GridView.DoubleClick += gridView_DoubleClick;
 
-            // Internal builds give the grid the Abilitato state, and all other builds get
-            // AbilitatoStandard.
+            // Internal builds give the grid EDIT_MODE, and all other builds get
+            // NORMAL_MODE.
             if (Global.Core.IsVersioneInterna)
-                gridAmplificatoriSAT.SetStatoGriglia(GridBase.StatiGriglia.Abilitato);
+                gridAmplificatoriSAT.SetStatoGriglia(GridBase.StatiGriglia.EDIT_MODE);
             else
-                gridAmplificatoriSAT.SetStatoGriglia(GridBase.StatiGriglia.AbilitatoStandard);
+                gridAmplificatoriSAT.SetStatoGriglia(GridBase.StatiGriglia.NORMAL_MODE);
         }
 
         public override void SetData(object obj)

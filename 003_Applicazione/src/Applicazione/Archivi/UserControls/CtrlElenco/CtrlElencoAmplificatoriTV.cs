@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
-using Applicazione.Controls;
 using Applicazione.Global;
 using Applicazione.Resources;
 
@@ -37,7 +36,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             InitializeComponent();
 
             // help per il controllo corrente
-            this.HelpTopicId = Applicazione.Resources.HelpFiles.CtrlElenco;
+            this.HelpFile = Applicazione.Resources.HelpFiles.CtrlElenco;
 
             // imposto le dimensioni iniziali prevalenti della tabella
             this.scrollableControl.AutoScrollMinSize =
@@ -59,13 +58,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // abilito o disabilito le funzioni in base alla versione
             if (Core.IsVersioneInterna)
             {
-                // Internal builds put the grid in the ModificaRegistrazioni state; every other
-                // build gets the Normale state.
-                this.gridAmplificatoriTV.SetStatoGriglia(GridExt.GridBase.StatiGriglia.ModificaRegistrazioni);
+                // Internal builds put the grid in EDIT_MODE; every other
+                // build gets NORMAL_MODE.
+                this.gridAmplificatoriTV.SetStatoGriglia(GridExt.GridBase.StatiGriglia.EDIT_MODE);
             }
             else
             {
-                this.gridAmplificatoriTV.SetStatoGriglia(GridExt.GridBase.StatiGriglia.Normale);
+                this.gridAmplificatoriTV.SetStatoGriglia(GridExt.GridBase.StatiGriglia.NORMAL_MODE);
             }
         }
 

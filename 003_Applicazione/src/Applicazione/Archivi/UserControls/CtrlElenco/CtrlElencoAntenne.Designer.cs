@@ -43,7 +43,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.gridAntenne = new Applicazione.Archivi.UserControls.GridExt.GridAntenne();
             this.ctrlToolbarElenco = new CtrlToolbarElenco();
             this.scrollableControl = new DevExpress.XtraEditors.XtraScrollableControl();
-            this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlDataElementHeader();
+            this.ctrlHeader = new App.Config.TitledPanelControl();
             ((System.ComponentModel.ISupportInitialize)(this.styleController1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleController2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmbBreviTutti)).BeginInit();
@@ -158,7 +158,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         #endregion
         private PanelControl pnlCenter;
         private XtraScrollableControl scrollableControl;
-        private CtrlDataElementHeader ctrlHeader;
+        private App.Config.TitledPanelControl ctrlHeader;
         private CtrlToolbarElenco ctrlToolbarElenco;
         private GridAntenne gridAntenne;
     }

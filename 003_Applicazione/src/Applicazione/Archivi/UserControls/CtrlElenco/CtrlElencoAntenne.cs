@@ -38,7 +38,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             InitializeComponent();
 
-            this.HelpFileName = Resources.HelpFiles.CtrlElenco;
+            this.HelpFile = Resources.HelpFiles.CtrlElenco;
             // A minimum scroll height of 980 pixels makes the scrollable area show a scrollbar
             // whenever the control is shorter than that.
             scrollableControl.AutoScrollMinSize = new Size(10, 980);
@@ -52,15 +52,15 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             this.ctrlToolbarElenco.btnEsportaExcel.Click += new EventHandler(this.btnEsportaExcel_Click);
             this.gridAntenne.GridView.DoubleClick += new System.EventHandler(this.gridView_DoubleClick);
             
-            // The grid state is chosen once, at construction: ETIMOLOGIA when
-            // Global.Core.IsVersioneInterna is true, STANDARD otherwise.
+            // The grid state is chosen once, at construction: EDIT_MODE when
+            // Global.Core.IsVersioneInterna is true, NORMAL_MODE otherwise.
             if (Global.Core.IsVersioneInterna)
             {
-                gridAntenne.SetStatoGriglia(GridExt.GridBase.StatiGriglia.ETIMOLOGIA);
+                gridAntenne.SetStatoGriglia(GridExt.GridBase.StatiGriglia.EDIT_MODE);
             }
             else
             {
-                gridAntenne.SetStatoGriglia(GridExt.GridBase.StatiGriglia.STANDARD);
+                gridAntenne.SetStatoGriglia(GridExt.GridBase.StatiGriglia.NORMAL_MODE);
             }
         }
 
@@ -128,7 +128,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Aggiungi()
         {
-            DeAntenna nuovoDataElement = AntennaHelper.Aggiungi(this.DataSource as Documento);
+            DeAntenna nuovoDataElement = AntennaHelper.Aggiungi(documento);
             if (nuovoDataElement != null)
             {
                 this.LoadData();
@@ -144,7 +144,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is reloaded only when the helper reports that the element was removed.
-            if (DataElementHelper.EliminaDataElement(this.DataSource as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, FocusedDataElement))
             {
                 this.LoadData();
             }
@@ -155,7 +155,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Duplica()
         {
-            DataElement nuovodataElement = DataElementHelper.DuplicaDataElement(this.DataSource as Documento, FocusedDataElement);
+            DataElement nuovodataElement = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
 
             // Reloads and focuses the copy using the same list-index to row-handle mapping as
             // Aggiungi.

@@ -2,7 +2,8 @@
  * Base of the catalogue lists (CtrlElenco*) that CtrlDati shows beside the archive tree: a CtrlBase
  * panel, plus the style controllers that the lists' designer parts configure and hand to their
  * controls without creating them. IElencoDataElement is what CtrlDati calls to redraw a list.
- * VisualizzaDettagli shows the focused row of the list's grid read-only.
+ * VisualizzaDettagli shows the focused row of the list's grid read-only. ComponiElenco lays out
+ * the lists whose designer part only creates the controls.
  */
 using System.Windows.Forms;
 using Applicazione.Archivi.Biz;
@@ -66,6 +67,38 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             DataElement dataElement = FocusedRow(this);
             if (dataElement != null)
                 DataElementHelper.VisualizzaDataElement(documento, dataElement);
+        }
+
+        /// <summary>
+        /// Lays out a list whose designer part only creates its controls, as the lists' designer
+        /// parts do: the header docked on top and, below it, the scrollable area holding the centre
+        /// panel with the grid and, under the grid, the toolbar.
+        /// </summary>
+        protected void ComponiElenco(XtraScrollableControl scrollableControl, PanelControl pnlCenter, App.Config.TitledPanelControl ctrlHeader,
+            CtrlToolbarElenco ctrlToolbarElenco, Control grid, string titolo)
+        {
+            SuspendLayout();
+            AnchorStyles anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            grid.Anchor = anchor;
+            grid.Location = new System.Drawing.Point(5, 5);
+            grid.Size = new System.Drawing.Size(546, 316);
+            ctrlToolbarElenco.Anchor = anchor;
+            ctrlToolbarElenco.Location = new System.Drawing.Point(5, 331);
+            ctrlToolbarElenco.Size = new System.Drawing.Size(546, 24);
+            pnlCenter.Anchor = anchor;
+            pnlCenter.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            pnlCenter.Size = new System.Drawing.Size(556, 360);
+            pnlCenter.Controls.Add(grid);
+            pnlCenter.Controls.Add(ctrlToolbarElenco);
+            scrollableControl.Dock = DockStyle.Fill;
+            scrollableControl.Controls.Add(pnlCenter);
+            ctrlHeader.Dock = DockStyle.Top;
+            ctrlHeader.Size = new System.Drawing.Size(576, 23);
+            ctrlHeader.Titolo = titolo;
+            Size = new System.Drawing.Size(576, 405);
+            Controls.Add(scrollableControl);
+            Controls.Add(ctrlHeader);
+            ResumeLayout(false);
         }
 
         private static DataElement FocusedRow(Control parent)

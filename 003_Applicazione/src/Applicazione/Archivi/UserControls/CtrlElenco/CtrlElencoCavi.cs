@@ -13,8 +13,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.Common.Settings;
-using Applicazione.Archivi.UserControls.GridExt.GridElements;
 using DevExpress.XtraEditors;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
@@ -43,10 +41,10 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     {
       InitializeComponent();
 
-      HelpFilePath = Resources.HelpFiles.CtrlElenco;
+      HelpFile = Resources.HelpFiles.CtrlElenco;
 
-      // The same setting supplies both the minimum width and the minimum height.
-      scrollableControl.AutoScrollMinSize = new System.Drawing.Size((int) SizesSettings.Default.CtrlElencoCaviMinSize, (int) SizesSettings.Default.CtrlElencoCaviMinSize);
+      // Scrolling starts once the control is smaller than the centre panel.
+      scrollableControl.AutoScrollMinSize = pnlCenter.Size;
 
       ctrlToolbarElenco.btnAdd.Click += btnAdd_Click;
       ctrlToolbarElenco.btnDel.Click += btnDel_Click;
@@ -59,9 +57,9 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
       // The internal edition always opens the grid read-only, whatever ReadOnly is later set to.
       if (Global.Core.IsVersioneInterna)
-				gridCavi.SetStatoGriglia(UserControls.GridExt.GridBase.StatiGriglia.SolaLettura);
+				gridCavi.SetStatoGriglia(UserControls.GridExt.GridBase.StatiGriglia.EDIT_MODE);
 			else
-				 gridCavi.SetStatoGriglia(UserControls.GridExt.GridBase.StatiGriglia.Normale);
+				 gridCavi.SetStatoGriglia(UserControls.GridExt.GridBase.StatiGriglia.NORMAL_MODE);
 		}
 
     #region IElencoDataElement
@@ -216,7 +214,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
       this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
       this.gridCavi = new Applicazione.Archivi.UserControls.GridExt.GridCavi();
       this.ctrlToolbarElenco = new CtrlToolbarElenco();
-      this.ctrlHeader = new Archivi.UserControls.CtrlIntestazioneTextBox();
+      this.ctrlHeader = new App.Config.TitledPanelControl();
       ((System.ComponentModel.ISupportInitialize)(this.styleController)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.readOnlyController)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.layoutStyleController)).BeginInit();
@@ -315,7 +313,6 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
       this.ctrlHeader.Dock = System.Windows.Forms.DockStyle.Top;
       this.ctrlHeader.Location = new System.Drawing.Point(0, 0);
       this.ctrlHeader.Name = "ctrlHeader";
-      this.ctrlHeader.ReadOnly = false;
       this.ctrlHeader.Size = new System.Drawing.Size(750, 42);
       this.ctrlHeader.TabIndex = 0;
       this.ctrlHeader.Titolo = "Header";
@@ -343,7 +340,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private IContainer components;
     private XtraScrollableControl scrollableControl;
     private PanelControl pnlCenter;
-    private CtrlIntestazioneTextBox ctrlHeader;
+    private App.Config.TitledPanelControl ctrlHeader;
     private CtrlToolbarElenco ctrlToolbarElenco;
     private Archivi.UserControls.GridExt.GridCavi gridCavi;
   }

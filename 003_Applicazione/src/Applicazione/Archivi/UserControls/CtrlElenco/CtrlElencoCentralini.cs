@@ -13,7 +13,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Applicazione.Resources;
-using Applicazione.Global.ComponentsHelper;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Biz;
 using DevExpress.XtraEditors.Controls;
@@ -21,11 +20,9 @@ using DevExpress.XtraTreeList;
 using Applicazione.Archivi.UserControls.GridExt;
 using static Applicazione.Archivi.UserControls.GridExt.GridBase;
 using DevExpress.XtraGrid.Columns;
-using Applicazione.Archivi.UserControls.PropertyGridExt;
 using static Applicazione.Global.Core;
 using DevExpress.XtraBars;
 using DevExpress.XtraRichEdit;
-using Applicazione.Resources.HELP;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
 {
@@ -54,12 +51,12 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             if (IsVersioneInterna ==  true)
             {
                 // no lock, no resize (modalità editazione)
-                gridCentralini.SetStatoGriglia(StatiGriglia.INTERNA);
+                gridCentralini.SetStatoGriglia(StatiGriglia.EDIT_MODE);
             }
             else
             {
                 // no lock, resize (modalità visualizzazione)
-                gridCentralini.SetStatoGriglia(StatiGriglia.PUBBLICA_RESIZE_LOCK);
+                gridCentralini.SetStatoGriglia(StatiGriglia.NORMAL_MODE);
             }
         }
         #endregion // constructors

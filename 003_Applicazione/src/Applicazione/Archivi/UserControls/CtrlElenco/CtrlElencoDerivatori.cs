@@ -16,7 +16,7 @@ using Applicazione.Resources;
 using Applicazione.Global;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.UserControls.GridExt;
-using Applicazione.Archivi.UserControls.GridExt.GridBase;
+using static Applicazione.Archivi.UserControls.GridExt.GridBase;
 using Applicazione.Archivi.Common;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
@@ -32,7 +32,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // Keeps a minimum scroll area, so a small host scrolls the content instead of
             // shrinking it.
-            scrollableControl.AutoScrollMinSize = new System.Drawing.Size(CtrlDimensioni.MinControlWidth, CtrlDimensioni.MinControlHeigh);
+            scrollableControl.AutoScrollMinSize = pnlCenter.Size;
 
             ctrlToolbarElenco.btnAdd.Click += new EventHandler(btnAdd_Click);
             ctrlToolbarElenco.btnDel.Click += new EventHandler(btnDel_Click);
@@ -45,9 +45,9 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
             // The grid mode is chosen once, here, from the internal or user version flag.
             if (Global.Core.IsVersioneInterna)
-                gridDerivatori.SetStatoGriglia(StatiGriglia.ArchiviInterni);
+                gridDerivatori.SetStatoGriglia(StatiGriglia.EDIT_MODE);
             else
-                gridDerivatori.SetStatoGriglia(StatiGriglia.ArchiviUtente);
+                gridDerivatori.SetStatoGriglia(StatiGriglia.NORMAL_MODE);
         }
 
         #region Classe che Gestisce l'evento di copia in archivio utente

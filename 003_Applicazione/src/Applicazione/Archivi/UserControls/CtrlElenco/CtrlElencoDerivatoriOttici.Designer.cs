@@ -160,6 +160,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private DevExpress.XtraEditors.PanelControl pnlCenter;
         private CtrlToolbarElenco ctrlToolbarElenco;
         private GridExt.GridDerivatoriOttici gridDerivatoriOttici;
+        private System.Windows.Forms.ErrorProvider errorProvider = new System.Windows.Forms.ErrorProvider();
 
         #endregion
     }

@@ -45,10 +45,10 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // below.
             if (Applicazione.Global.Core.IsVersioneInterna)
             {
-                gridDerivatoriOttici.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.Modifica);
+                gridDerivatoriOttici.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.EDIT_MODE);
                 return;
             }
-            gridDerivatoriOttici.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.SolaLettura);
+            gridDerivatoriOttici.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.NORMAL_MODE);
         }
 
         #region EVENT

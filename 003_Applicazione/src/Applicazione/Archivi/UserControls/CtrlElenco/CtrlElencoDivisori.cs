@@ -11,7 +11,6 @@ using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Global;
-using Applicazione.SharedUI;
 using DevExpress.XtraEditors;
 using System;
 using System.Collections.Generic;
@@ -46,7 +45,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     public CtrlElencoDivisori()
     {
       InitializeComponent();
-      this.AttachmentName = Applicazione.Resources.HelpFiles.CtrlElenco;
+      this.HelpFile = Applicazione.Resources.HelpFiles.CtrlElenco;
       this.scrollableControl.AutoScrollMinSize = new Size(1250, 350);
 
       //Eventi Toolbar
@@ -63,11 +62,11 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
       // The grid state depends on whether the running version is the internal or the public one.
       if (Global.Core.IsVersioneInterna)
       {
-        this.gridDivisori.SetStatoGriglia(GridBase.StatiGriglia.VersioneInterna);
+        this.gridDivisori.SetStatoGriglia(GridBase.StatiGriglia.EDIT_MODE);
       }
       else
       {
-        this.gridDivisori.SetStatoGriglia(GridBase.StatiGriglia.VersionePubblica);
+        this.gridDivisori.SetStatoGriglia(GridBase.StatiGriglia.NORMAL_MODE);
       }
 
 

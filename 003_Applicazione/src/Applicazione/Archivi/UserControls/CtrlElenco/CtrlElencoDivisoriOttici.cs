@@ -15,7 +15,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Applicazione.Archivi.UserControls.GridExt.Model;
 using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
@@ -36,7 +35,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // and grid it creates.
             InitializeComponent();
 
-            helpFileName = Applicazione.Resources.HelpFiles.CtrlElenco;
+            HelpFile = Applicazione.Resources.HelpFiles.CtrlElenco;
 
             // When the visible area is smaller than 150x180, scrollbars appear instead of the
             // content shrinking further.
@@ -56,9 +55,9 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // The grid mode is chosen once here from Core.IsVersioneInterna and never changes
             // afterwards.
             if (Core.IsVersioneInterna)
-                gridDivisoriOttici.SetStatoGriglia(GridBase.StatiGriglia.VersioneStudio);
+                gridDivisoriOttici.SetStatoGriglia(GridBase.StatiGriglia.EDIT_MODE);
             else
-                gridDivisoriOttici.SetStatoGriglia(GridBase.StatiGriglia.VersioneCliente);
+                gridDivisoriOttici.SetStatoGriglia(GridBase.StatiGriglia.NORMAL_MODE);
         }
 
         #endregion

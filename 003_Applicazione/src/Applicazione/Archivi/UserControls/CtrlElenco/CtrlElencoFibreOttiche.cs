@@ -9,7 +9,6 @@
  */
 using System.Collections.Generic;
 using Applicazione.Archivi.Biz;
-using Applicazione.Archivi.BizClient;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Global;
@@ -49,9 +48,9 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             InitializeComponent();
 
-            TopicAiuto = HelpFiles.CtrlElenco;
+            HelpFile = HelpFiles.CtrlElenco;
 
-            scrollableControl.AutoScrollMinSize = new System.Drawing.Size(Constant.AutoScrollSize, Constant.AutoScrollSize);
+            scrollableControl.AutoScrollMinSize = pnlCenter.Size;
 
             ctrlToolbarElenco.btnAdd.Click += new EventHandler(btnAdd_Click);
             ctrlToolbarElenco.btnDel.Click += new EventHandler(btnDel_Click);
@@ -65,9 +64,9 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // The grid state is fixed at construction; ApplyReadOnly can still make the view
             // read-only later.
             if (Core.IsVersioneInterna)
-                gridFibreOttiche.SetStatoGriglia(GridBase.StatiGriglia.Modificabile);
+                gridFibreOttiche.SetStatoGriglia(GridBase.StatiGriglia.EDIT_MODE);
             else
-                gridFibreOttiche.SetStatoGriglia(GridBase.StatiGriglia.NonModificabile);
+                gridFibreOttiche.SetStatoGriglia(GridBase.StatiGriglia.NORMAL_MODE);
         }
 
         public override void SetData(object obj)

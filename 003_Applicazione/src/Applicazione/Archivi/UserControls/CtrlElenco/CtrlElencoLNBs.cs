@@ -43,10 +43,10 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 		{
 			this.InitializeComponent();
 
-			this.HelpTopic = HelpFiles.CtrlElenco;
+			this.HelpFile = HelpFiles.CtrlElenco;
 			// Reserves vertical scroll room equal to the header height so the header stays
 			// reachable.
-			this.scrollableControl.AutoScrollMinSize = new System.Drawing.Size(0, HeaderHeight);
+			this.scrollableControl.AutoScrollMinSize = new System.Drawing.Size(0, ctrlHeader.Height);
 			this.ctrlToolbarElenco.btnAdd.Click += new EventHandler(this.btnAdd_Click);
 			this.ctrlToolbarElenco.btnDel.Click += new EventHandler(this.btnDel_Click);
 			this.ctrlToolbarElenco.btnDuplica.Click += new EventHandler(this.btnDuplica_Click);
@@ -55,12 +55,12 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 			this.ctrlToolbarElenco.btnEsportaExcel.Click += new EventHandler(this.btnEsportaExcel_Click);
 			this.gridLNB.GridView.DoubleClick += new EventHandler(this.gridView_DoubleClick);
 
-			// Internal builds put the grid in Build state; all others get Visualizzazione state.
+			// Internal builds put the grid in EDIT_MODE; all others get NORMAL_MODE.
 			if (Core.IsVersioneInterna)
-				this.gridLNB.SetStatoGriglia(Archivi.UserControls.GridExt.GridBase.StatiGriglia.Build);
+				this.gridLNB.SetStatoGriglia(Archivi.UserControls.GridExt.GridBase.StatiGriglia.EDIT_MODE);
 
 			else
-				this.gridLNB.SetStatoGriglia(Archivi.UserControls.GridExt.GridBase.StatiGriglia.Visualizzazione);
+				this.gridLNB.SetStatoGriglia(Archivi.UserControls.GridExt.GridBase.StatiGriglia.NORMAL_MODE);
 		}
 
 		public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)

@@ -22,5 +22,15 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private CtrlHeader ctrlHeader;
         private CtrlToolbarElenco ctrlToolbarElenco;
         private Applicazione.Archivi.UserControls.GridExt.GridMixDemix gridMixDemix;
+
+        private void InitializeComponent()
+        {
+            this.scrollableControl = new DevExpress.XtraEditors.XtraScrollableControl();
+            this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
+            this.ctrlHeader = new App.Config.TitledPanelControl();
+            this.ctrlToolbarElenco = new CtrlToolbarElenco();
+            this.gridMixDemix = new Applicazione.Archivi.UserControls.GridExt.GridMixDemix();
+            ComponiElenco(scrollableControl, pnlCenter, ctrlHeader, ctrlToolbarElenco, gridMixDemix, "Elenco Mix/Demix");
+        }
     }
 }

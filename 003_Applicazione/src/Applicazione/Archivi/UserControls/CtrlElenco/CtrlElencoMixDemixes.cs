@@ -12,8 +12,6 @@ using System.Collections.Generic;
 
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.DataBase;
-using Applicazione.Archivi.UserControls.GridExt.GridBase.UserRepository;
 using Applicazione.Global;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
@@ -32,11 +30,11 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             InitializeComponent();
 
-            Helps = Applicazione.Resources.HelpFiles.CtrlElenco;
+            HelpFile = Applicazione.Resources.HelpFiles.CtrlElenco;
 
-            // Sets a fixed minimum scroll area, so the scrollbars appear when the panel is smaller
+            // Sets the centre panel as minimum scroll area, so the scrollbars appear when the panel is smaller
             // than that size.
-            scrollableControl.AutoScrollMinSize = new System.Drawing.Size(CostantsTeb.WIDTH_COMPLETA_SCROLLABLE, CostantsTeb.HEIGHT_COMPLETA_SCROLLABLE);
+            scrollableControl.AutoScrollMinSize = pnlCenter.Size;
 
             ctrlToolbarElenco.btnAdd.Click += new System.EventHandler(btnAdd_Click);
             ctrlToolbarElenco.btnDel.Click += new System.EventHandler(btnDel_Click);
@@ -49,11 +47,11 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // In questo modo si blocca per la versione interna la possibilità di cambiare Stato
             if (Core.IsVersioneInterna)
             {
-                gridMixDemix.SetStatoGriglia(GridExt.GridBase.StatiGriglia.VISUALIZZAZIONE);
+                gridMixDemix.SetStatoGriglia(GridExt.GridBase.StatiGriglia.EDIT_MODE);
             }
             else
             {
-                gridMixDemix.SetStatoGriglia(GridExt.GridBase.StatiGriglia.SBLOCCATA);
+                gridMixDemix.SetStatoGriglia(GridExt.GridBase.StatiGriglia.NORMAL_MODE);
             }
         }
 

@@ -4,7 +4,6 @@ using DevExpress.XtraEditors;
 using VectorDraw.Professional.vdObjects;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.DlgArchivio;
 using Applicazione.Archivi.UserControls.GridExt;
 using DevExpress.XtraGrid;
 using CtrlHeader = App.Config.TitledPanelControl;

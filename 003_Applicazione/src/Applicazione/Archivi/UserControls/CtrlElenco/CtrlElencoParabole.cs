@@ -42,7 +42,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             InitializeComponent();
 
-            HelpNamespace = HelpFiles.CtrlElenco;
+            HelpFile = HelpFiles.CtrlElenco;
 
             // Scroll bars appear once the control is smaller than 630x531, which is just larger
             // than the 625x528 centre panel.
@@ -57,9 +57,9 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             gridParabole.GridView.DoubleClick += gridView_DoubleClick;
 
             if (Global.Core.IsVersioneInterna)
-                gridParabole.SetStatoGriglia(GridBase.StatiGriglia.Disponibilita);
+                gridParabole.SetStatoGriglia(GridBase.StatiGriglia.EDIT_MODE);
             else
-                gridParabole.SetStatoGriglia(GridBase.StatiGriglia.DisponibilitaSintetica);
+                gridParabole.SetStatoGriglia(GridBase.StatiGriglia.NORMAL_MODE);
         }
         #endregion
 

@@ -15,12 +15,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Applicazione.Archivi.Common;
 using Applicazione.Global;
-using Applicazione.Global.Dal;
 using Applicazione.Archivi.UserControls.GridExt;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using Applicazione.Archivi.Constants;
-using Applicazione.Archivi.UserControls.Dialogs;
 using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlElenco
@@ -52,7 +49,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 	        HelpFile = Resources.HelpFiles.CtrlElenco;
 
 			// imposta la dimensione scrollabile
-			scrollableControl.AutoScrollMinSize = new Size(Size.Width - GridPrese.SCROLLBAR_WIDTH, pnlCenter.Location.Y + pnlCenter.Size.Height);
+			scrollableControl.AutoScrollMinSize = new Size(Size.Width - SystemInformation.VerticalScrollBarWidth, pnlCenter.Location.Y + pnlCenter.Size.Height);
 
 			 //gestione pulsanti
 
@@ -65,11 +62,11 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // A double-click opens details exactly like the toolbar button.
             gridPrese.GridView.DoubleClick += new EventHandler(gridView_DoubleClick);
 
-			// Internal builds use the Semplice grid state, all others Base.
+			// Internal builds use the EDIT_MODE grid state, all others NORMAL_MODE.
 			if (Global.Core.IsVersioneInterna)
-                gridPrese.SetStatoGriglia(GridPrese.StatiGriglia.Semplice);
+                gridPrese.SetStatoGriglia(GridPrese.StatiGriglia.EDIT_MODE);
 			else
-				gridPrese.SetStatoGriglia(GridPrese.StatiGriglia.Base);
+				gridPrese.SetStatoGriglia(GridPrese.StatiGriglia.NORMAL_MODE);
         }
 
         public void OnCopiaInArchivioUtenteEvent(SelectedNodeEventArgs e)

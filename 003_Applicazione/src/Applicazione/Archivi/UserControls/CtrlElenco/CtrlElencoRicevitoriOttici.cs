@@ -49,7 +49,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             : base()
         {
             InitializeComponent();
-            HelpFilename = HelpFiles.CtrlElenco;
+            HelpFile = HelpFiles.CtrlElenco;
 
             // The scroll bars appear once the visible area is smaller than 577 by 221 pixels.
             scrollableControl.AutoScrollMinSize = new System.Drawing.Size(577, 221);
@@ -73,11 +73,11 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // rilasciati e che hanno funzionato.
             if (Global.Core.IsVersioneInterna)
             {
-                gridRicevitoriOttici.SetStatoGriglia(StatiGriglia.EditForm);
+                gridRicevitoriOttici.SetStatoGriglia(StatiGriglia.EDIT_MODE);
             }
             else
             {
-                gridRicevitoriOttici.SetStatoGriglia(StatiGriglia.Visualizzazione);
+                gridRicevitoriOttici.SetStatoGriglia(StatiGriglia.NORMAL_MODE);
             }
 
 

@@ -32,7 +32,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         public CtrlElencoSwitches()
         {
             this.InitializeComponent();
-            base.HelpIndex = Applicazione.Resources.HelpFiles.CtrlElenco;
+            base.HelpFile = Applicazione.Resources.HelpFiles.CtrlElenco;
             // When the client area is smaller than 600 by 389 pixels, the panel shows scrollbars
             // instead of squeezing the grid.
             this.scrollableControl.AutoScrollMinSize = new System.Drawing.Size(600, 0x185);
@@ -47,11 +47,11 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // one.
             if (Global.Core.IsVersioneInterna)
             {
-                this.gridSwitches.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.TipoSbriCompleta);
+                this.gridSwitches.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.EDIT_MODE);
             }
             else
             {
-                this.gridSwitches.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.TipoSbriRidotta);
+                this.gridSwitches.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.NORMAL_MODE);
             }
         }
 

@@ -55,9 +55,9 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             InitializeComponent();
 
-            HelpFilename = HelpFiles.CtrlElenco;
+            HelpFile = HelpFiles.CtrlElenco;
 
-            this.scrollableControl.AutoScrollMinSize = Costanti.SCROLLABLE_CONTROL_AUTOSCROLL_MIN_SIZE;
+            this.scrollableControl.AutoScrollMinSize = pnlCenter.Size;
 
             ctrlToolbarElenco.btnAdd.Click += new EventHandler(btnAdd_Click);
             ctrlToolbarElenco.btnDel.Click += new EventHandler(btnDel_Click);
@@ -72,11 +72,11 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
             // the custom columns.
             if (Global.Core.IsVersioneInterna)
             {
-                this.gridTrasmettitoriOttici.SetStatoGriglia(GridBase.StatiGriglia.TUTTE_COLONNE);
+                this.gridTrasmettitoriOttici.SetStatoGriglia(GridBase.StatiGriglia.EDIT_MODE);
             }
             else
             {
-                this.gridTrasmettitoriOttici.SetStatoGriglia(GridBase.StatiGriglia.SENZA_COLONNE_CUSTOM);
+                this.gridTrasmettitoriOttici.SetStatoGriglia(GridBase.StatiGriglia.NORMAL_MODE);
             }
         }
 

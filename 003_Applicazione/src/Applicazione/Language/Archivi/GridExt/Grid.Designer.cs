@@ -198,5 +198,23 @@ namespace Applicazione.Language.Archivi.GridExt {
                 return ResourceManager.GetString("TrasmettitoriOttici", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Amplificatori TV.
+        /// </summary>
+        internal static string AmplificatoriTV {
+            get {
+                return ResourceManager.GetString("AmplificatoriTV", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Derivatori ottici.
+        /// </summary>
+        internal static string DerivatoriOttici {
+            get {
+                return ResourceManager.GetString("DerivatoriOttici", resourceCulture);
+            }
+        }
     }
 }
