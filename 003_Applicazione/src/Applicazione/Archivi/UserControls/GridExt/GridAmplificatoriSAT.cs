@@ -3,9 +3,9 @@
  * are visible, whether cells can be edited and whether rows can be selected. The constructor
  * builds the grid, binds the origin-archive and TV-input editors, registers the grid with the base
  * class and applies the current mode through RefreshByStato. The GridBase mode hooks then run
- * here. Every rule uses the same test: any form type other than Type.UserGridDefault turns the
- * feature on, while in Type.UserGridDefault an ElettricoSAT.* value from Config.Carica turns it on
- * only when it is nonzero.
+ * here. Every rule reads the amplifier grids' settings in Global.Configurazione, as
+ * GridAmplificatoriTV does, and the input-range columns follow the technical fields of
+ * Global.Core.Config.Settings.ConfigurazioneBdD; a nonzero value turns the feature on.
  */
 using System;
 using System.Collections.Generic;
@@ -25,7 +25,6 @@ using Applicazione.Biz;
 using Applicazione;
 using Applicazione.Language;
 
-using TreeList = Galileo.Component.TreeList.TreeList;
 
 
 namespace Applicazione.Archivi.UserControls.GridExt
@@ -120,28 +119,27 @@ namespace Applicazione.Archivi.UserControls.GridExt
 		/// </summary>
 		private void SetNoEditMode()
 		{		
-			// Example: with FormTypeIntern equal to Type.UserGridDefault and
-			// Config.Carica("ElettricoSAT.DescrEstesaEditabile") returning 0, the extended
-			// description is hidden; any other form type shows it.
-			colDescrizioneEstesa.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.DescrEstesaEditabile") != 0);
-			colCodiceTariffa.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.CodTariffaEditabile") != 0);
-			colLunghezza.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.LunghezzaEditabile") != 0);
-			colLarghezza.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.LarghezzaEditabile") != 0);
-			colAltezza.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.AltezzaEditabile") != 0);
-			colImage.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.ImmagineVisibile") != 0);
+			// Example: with GetVisibleGridAmplificatoriDescrEstesa returning 0, the extended
+			// description is hidden; any other value shows it.
+			colDescrizioneEstesa.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriDescrEstesa() != 0);
+			colCodiceTariffa.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriCodTariffa() != 0);
+			colLunghezza.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriLunghezza() != 0);
+			colLarghezza.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriLarghezza() != 0);
+			colAltezza.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriAltezza() != 0);
+			colImage.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriImmagini() != 0);
 			colMarca.Visible = Global.Core.IsCyvelia;
 
-			colIN1Min.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.IN1MinEditabile") != 0);
-			colIN1Max.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.IN1MaxEditabile") != 0);
+			colIN1Min.Visible = (Global.Core.Config.Settings.ConfigurazioneBdD.ValorizziamoCampiTecniciArticoli);
+			colIN1Max.Visible = (Global.Core.Config.Settings.ConfigurazioneBdD.ValorizziamoCampiTecniciArticoli);
 
-			colIN2Min.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.IN2MinEditabile") != 0);
-			colIN2Max.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.IN2MaxEditabile") != 0);
+			colIN2Min.Visible = (Global.Core.Config.Settings.ConfigurazioneBdD.ValorizziamoCampiTecniciArticoli);
+			colIN2Max.Visible = (Global.Core.Config.Settings.ConfigurazioneBdD.ValorizziamoCampiTecniciArticoli);
 
-			colIN3Min.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.IN3MinEditabile") != 0);
-			colIN3Max.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.IN3MaxEditabile") != 0);
+			colIN3Min.Visible = (Global.Core.Config.Settings.ConfigurazioneBdD.ValorizziamoCampiTecniciArticoli);
+			colIN3Max.Visible = (Global.Core.Config.Settings.ConfigurazioneBdD.ValorizziamoCampiTecniciArticoli);
 
-			colIN4Min.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.IN4MinEditabile") != 0);
-			colIN4Max.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.IN4MaxEditabile") != 0);
+			colIN4Min.Visible = (Global.Core.Config.Settings.ConfigurazioneBdD.ValorizziamoCampiTecniciArticoli);
+			colIN4Max.Visible = (Global.Core.Config.Settings.ConfigurazioneBdD.ValorizziamoCampiTecniciArticoli);
 		}
 		/// <summary>
 		/// Does not call SetNoEditMode, so the detail columns keep whatever visibility they had
@@ -149,18 +147,18 @@ namespace Applicazione.Archivi.UserControls.GridExt
 		/// </summary>
 		protected override void SetStatoEditMode()
 		{						
-			colSelezionato.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.SelezioneVisible") != 0);
-			colArchivio.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.ArchivioVisible") != 0);			
-			colMarca.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.MarcaEditabile") != 0);
+			colSelezionato.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriSeleziona() != 0);
+			colArchivio.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriArchivioOrigine() != 0);			
+			colMarca.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriMarca() != 0);
     
 
 			// Turns in-cell editing on or off for the whole view; when it is false, the selection
 			// check box cannot be toggled in its cell either.
-			gridView.OptionsBehavior.Editable = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.EditorAttivo") != 0);
+			gridView.OptionsBehavior.Editable = (Applicazione.Global.Configurazione.GetEditableGridAmplificatoriEdit() != 0);
 
 			// Row selection is switched separately from editing, so a user setting can allow
 			// selecting rows while editing stays off.
-			AbilitaSelezioneRighe(gridView, FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.SelezioneAttiva") != 0);			
+			AbilitaSelezioneRighe(gridView, Applicazione.Global.Configurazione.GetMultiSelectionGridAmplificatoriEdit() != 0);			
 		}
 		/// <summary>
 		/// The selection and archive columns are set before SetNoEditMode, which does not touch
@@ -168,12 +166,12 @@ namespace Applicazione.Archivi.UserControls.GridExt
 		/// </summary>
 		protected override void SetStatoNormalMode()
 		{			
-			colSelezionato.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.SelezioneVisible") != 0);
-			colArchivio.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.ArchivioVisible") != 0);			
+			colSelezionato.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriSeleziona() != 0);
+			colArchivio.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriArchivioOrigine() != 0);			
 
 			SetNoEditMode();
-			gridView.OptionsBehavior.Editable = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.EditorAttivo") != 0);
-			AbilitaSelezioneRighe(gridView, FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.SelezioneAttiva") != 0);
+			gridView.OptionsBehavior.Editable = (Applicazione.Global.Configurazione.GetEditableGridAmplificatoriNormal() != 0);
+			AbilitaSelezioneRighe(gridView, Applicazione.Global.Configurazione.GetMultiSelectionGridAmplificatoriNormal() != 0);
 		}
 		/// <summary>
 		/// Leaves colSelezionato and colArchivio as they were, unlike the normal and wizard modes.
@@ -181,25 +179,25 @@ namespace Applicazione.Archivi.UserControls.GridExt
 		protected override void SetStatoSelectMode()
 		{
 			SetNoEditMode();
-			gridView.OptionsBehavior.Editable = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.EditorAttivo") != 0);
-			AbilitaSelezioneRighe(gridView, FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.SelezioneAttiva") != 0);		
+			gridView.OptionsBehavior.Editable = (Applicazione.Global.Configurazione.GetEditableGridAmplificatoriSelect() != 0);
+			AbilitaSelezioneRighe(gridView, Applicazione.Global.Configurazione.GetMultiSelectionGridAmplificatoriSelect() != 0);		
 		}
 		protected override void SetStatoWizard()
 		{
-			colSelezionato.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.SelezioneVisible") != 0);
+			colSelezionato.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriSeleziona() != 0);
 
 			// SetNoEditMode runs after this line, so the final visibility of colMarca in wizard
 			// mode comes from Global.Core.IsCyvelia.
-			colMarca.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.MarcaVisible") != 0);
-			colSerie.Visible = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.SerieVisible") != 0);
+			colMarca.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriMarca() != 0);
+			colSerie.Visible = (Applicazione.Global.Configurazione.GetVisibleGridAmplificatoriSerie() != 0);
 
 			SetNoEditMode();
 			// The group panel setting is applied only in wizard mode; the other modes leave it as
 			// it is.
-			gridView.OptionsView.ShowGroupPanel = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.VediRaggruppamento") != 0);
+			gridView.OptionsView.ShowGroupPanel = (Applicazione.Global.Configurazione.GetShowGroupPanelGridAmplificatoriWizard() != 0);
 
-			gridView.OptionsBehavior.Editable = (FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.EditorAttivo") != 0);
-			AbilitaSelezioneRighe(gridView, FormTypeIntern != Type.UserGridDefault || Config.Carica("ElettricoSAT.SelezioneAttiva") != 0);		
+			gridView.OptionsBehavior.Editable = (Applicazione.Global.Configurazione.GetEditableGridAmplificatoriWizard() != 0);
+			AbilitaSelezioneRighe(gridView, Applicazione.Global.Configurazione.GetMultiSelectionGridAmplificatoriWizard() != 0);		
 		}
 		#endregion
 

@@ -63,5 +63,9 @@ namespace Applicazione.Archivi.UserControls.GridExt
         protected StyleController styleDisabled = new StyleController();
         protected StyleController styleGridColumn = new StyleController();
         protected StyleController styleGridTotalCell = new StyleController();
+        protected StyleController xpColorCodice = new StyleController();
+        protected StyleController xpColorLibero = new StyleController();
+        protected StyleController xpColorOccupato = new StyleController();
+        protected StyleController xpCtlColor = new StyleController();
     }
 }

@@ -3,8 +3,8 @@
  * columns and a detail view of per-band gains, linked through the relation named Ingressi. The
  * constructor records column positions, attaches the inherited origin-archive combo, registers
  * this grid as the current one and applies the display state. Each state override then sets column
- * visibility, editing, row selection and the detail view from integer parameters in Global.Params,
- * where zero means off and any other value means on.
+ * visibility, editing and row selection, fixed per mode as in GridDivisoriOttici; the optional
+ * columns follow Global.Core.Config.Settings.ConfigurazioneBdD and the detail view is enabled.
  */
 using System;
 
@@ -102,56 +102,53 @@ namespace Applicazione.Archivi.UserControls.GridExt
         }
 
         /// <summary>
-        /// Each flag is read as IntValue != 0, so 0 hides a column and 1 or 5 shows it. Marca
-        /// follows Global.Core.IsCyvelia here, not a parameter. The detail view opens only when
-        /// the detail flag is nonzero. Only the normal, select and wizard states call this method,
+        /// Marca follows Global.Core.IsCyvelia here, not a setting. Only the normal, select and wizard states call this method,
         /// so in edit mode these columns keep whatever visibility they last had.
         /// </summary>
         private void SetNoEditMode()
         {
             // colonna descrizione estesa impostata al valore dipendente dal flag di abilitazione descrizione estesa
-            colDescrizioneEstesa.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_DESCRIZIONE_ESTESA].IntValue != 0;
+            colDescrizioneEstesa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaDescrizioneEstesaArticoliConsentita;
 
             // colonna codice tariffa impostata al valore dipendente dal flag di visibilità
-            colCodiceTariffa.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_TARIFFARIO].IntValue != 0;
+            colCodiceTariffa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValoriziamoCodiceTariffaArticoli;
 
             // colonne pacchetto impostate al valore dipendente dal flag di visibilità
-            colLunghezza.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_PACCHETTO].IntValue != 0;
+            colLunghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLunghezzaArticoli;
             // The three package columns share one flag, so they are always shown or hidden
             // together.
-            colLarghezza.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_PACCHETTO].IntValue != 0;
-            colAltezza.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_PACCHETTO].IntValue != 0;
+            colLarghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLarghezzaArticoli;
+            colAltezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaAltezzaArticoli;
 
             // colonna immagine converter
-            colImmagine.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_IMMAGINE_COLVERTER].IntValue != 0;
+            colImmagine.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaImmagineArticoli;
 
             // visibilità marca
             colMarca.Visible = Global.Core.IsCyvelia;
 
-            // abilita il detail solo se il parametro è impostato
-            gridView.OptionsDetail.EnableMasterViewMode = Global.Params[PARAM_GRID_EXT_DETAIL_ENABLED].IntValue != 0;
+            // abilita il detail
+            gridView.OptionsDetail.EnableMasterViewMode = true;
         }
 
         /// <summary>
-        /// Edit state takes the selection column from the INVERTI_OPERA flag rather than the plain
-        /// selection flag, sets marca from its own flag and does not call SetNoEditMode.
+        /// Edit state shows the selection, origin and brand columns and does not call SetNoEditMode.
         /// </summary>
         protected override void SetStatoEditMode()
         {
             // visibilità colonne edit: dipendenti dai valori dei relativi flag
-            colSelezionato.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_SELEZIONE_INVERTI_OPERA].IntValue != 0;
-            colArchivio.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_ARCHIVIO_ORIGINE].IntValue != 0;
+            colSelezionato.Visible = true;
+            colArchivio.Visible = true;
 
             // visibilità marca: dipendenti dai valori dei relativi flag
-            colMarca.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_MARCA].IntValue != 0;
+            colMarca.Visible = true;
 
-            // abilita il detail solo se il parametro è impostato
-            gridView.OptionsDetail.EnableMasterViewMode = Global.Params[PARAM_GRID_EXT_DETAIL_ENABLED].IntValue != 0;
+            // abilita il detail
+            gridView.OptionsDetail.EnableMasterViewMode = true;
 
             // abilita la grid per la modifica
-            gridView.OptionsBehavior.Editable = Global.Params[PARAM_GRID_EXT_ENABLED_EDIT].IntValue != 0;
+            gridView.OptionsBehavior.Editable = true;
             // Row selection follows its own flag, independent of the Editable flag set just above.
-            AbilitaSelezioneRighe(gridView, Global.Params[PARAM_GRID_EXT_SEL_ROW_ENABLED].IntValue != 0);
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -160,15 +157,15 @@ namespace Applicazione.Archivi.UserControls.GridExt
         /// </summary>
         protected override void SetStatoNormalMode()
         {
-            colSelezionato.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_SELEZIONE].IntValue != 0;
-            colArchivio.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_ARCHIVIO_ORIGINE].IntValue != 0;
+            colSelezionato.Visible = false;
+            colArchivio.Visible = true;
 
             // in questo stato le colonne non editabili riflettono i flag di visibilità generali
             SetNoEditMode();
 
             // modifica secondo il flag
-            gridView.OptionsBehavior.Editable = Global.Params[PARAM_GRID_EXT_ENABLED_EDIT].IntValue != 0;
-            AbilitaSelezioneRighe(gridView, Global.Params[PARAM_GRID_EXT_SEL_ROW_ENABLED].IntValue != 0);
+            gridView.OptionsBehavior.Editable = false;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -180,8 +177,8 @@ namespace Applicazione.Archivi.UserControls.GridExt
             SetNoEditMode();
 
             // modifica secondo il flag
-            gridView.OptionsBehavior.Editable = Global.Params[PARAM_GRID_EXT_ENABLED_EDIT].IntValue != 0;
-            AbilitaSelezioneRighe(gridView, Global.Params[PARAM_GRID_EXT_SEL_ROW_ENABLED].IntValue != 0);
+            gridView.OptionsBehavior.Editable = false;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -191,20 +188,20 @@ namespace Applicazione.Archivi.UserControls.GridExt
         {
             // The colMarca value set here is overwritten by SetNoEditMode below, which assigns it
             // from IsCyvelia. colSerie keeps its value because SetNoEditMode does not touch it.
-            colSelezionato.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_SELEZIONE].IntValue != 0;
-            colMarca.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_MARCA_WIZARD].IntValue != 0;
-            colSerie.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_SERIE_WIZARD].IntValue != 0;
+            colSelezionato.Visible = true;
+            colMarca.Visible = false;
+            colSerie.Visible = false;
 
             // in questo stato le colonne non editabili riflettono i flag di visibilità generali
             SetNoEditMode();
 
             // The group panel is set only in the wizard state; other states leave it as it was
             // last set.
-            gridView.OptionsView.ShowGroupPanel = Global.Params[PARAM_GRID_EXT_GROUP_PANEL_ENABLED].IntValue != 0;
+            gridView.OptionsView.ShowGroupPanel = false;
 
             // modifica secondo il flag
-            gridView.OptionsBehavior.Editable = Global.Params[PARAM_GRID_EXT_ENABLED_EDIT].IntValue != 0;
-            AbilitaSelezioneRighe(gridView, Global.Params[PARAM_GRID_EXT_SEL_ROW_ENABLED].IntValue != 0);
+            gridView.OptionsBehavior.Editable = true;
+            AbilitaSelezioneRighe(gridView, false);
         }
 
         // accessor

@@ -1,9 +1,9 @@
 /*
  * Shows the catalogue of signal taps in a DevExpress grid whose visible columns and editability
  * depend on the screen mode. The constructor prepares the designer layout, hands the grid to the
- * base class and applies the current mode. Each mode method is a base-class override that turns
- * MenuRegistrazioni or WA_Struttura flags into column visibility, where any nonzero value means
- * shown. SetNoEditMode holds the optional columns shared by normal, selection and wizard modes.
+ * base class and applies the current mode. Each mode method is a base-class override that sets
+ * the column visibility, editing and row selection fixed per mode as in GridDivisoriOttici.
+ * SetNoEditMode holds the optional columns shared by normal, selection and wizard modes.
  */
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -44,17 +44,17 @@ namespace Applicazione.Archivi.UserControls.GridExt
 
     #region Metodi a supporto dello stato del grid
     /// <summary>
-    /// Each column is shown when its flag is nonzero. colMarca follows Global.Core.IsCyvelia
+    /// Each column follows its catalogue setting. colMarca follows Global.Core.IsCyvelia
     /// instead, replacing any Marca flag set before this call.
     /// </summary>
     void SetNoEditMode()
     {
-      colDescrizioneEstesa.Visible = MenuRegistrazioni.EditValori_DaDizionario != 0;
-      colCodiceTariffa.Visible = MenuRegistrazioni.EditStrutture_CodiceTariffa != 0;
-      colLunghezza.Visible = MenuRegistrazioni.EditDimensioni_Lunghezza != 0;
-      colLarghezza.Visible = MenuRegistrazioni.EditDimensioni_Larghezza != 0;
-      colAltezza.Visible = MenuRegistrazioni.EditDimensioni_Altezza != 0;
-      colImage.Visible = MenuRegistrazioni.EditPagFacSta_CaricaImmagine != 0;
+      colDescrizioneEstesa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaDescrizioneEstesaArticoliConsentita;
+      colCodiceTariffa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValoriziamoCodiceTariffaArticoli;
+      colLunghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLunghezzaArticoli;
+      colLarghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLarghezzaArticoli;
+      colAltezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaAltezzaArticoli;
+      colImage.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaImmagineArticoli;
       colMarca.Visible = Global.Core.IsCyvelia;
     }
     /// <summary>
@@ -63,22 +63,21 @@ namespace Applicazione.Archivi.UserControls.GridExt
     /// </summary>
     protected override void SetStatoEditMode()
     {
-      colSelezionato.Visible = MenuRegistrazioni.EditStrutture_Selezione != 0;
-      colArchivio.Visible = MenuRegistrazioni.EditDerivatori_Archivio != 0;
-      colMarca.Visible = MenuRegistrazioni.EditValori_Marca != 0;
-      // One flag drives both editing and row selection, so the grid is either editable and
-      // selectable or neither.
-      gridView.OptionsBehavior.Editable = MenuRegistrazioni.EditDerivatori != 0;
-      AbilitaSelezioneRighe(gridView, MenuRegistrazioni.EditDerivatori != 0);
+      colSelezionato.Visible = true;
+      colArchivio.Visible = true;
+      colMarca.Visible = true;
+      // Edit mode turns on both editing and row selection.
+      gridView.OptionsBehavior.Editable = true;
+      AbilitaSelezioneRighe(gridView, true);
     }
 
     protected override void SetStatoNormalMode()
     {
-      colSelezionato.Visible = MenuRegistrazioni.NormalStrutture_Selezione != 0;
-      colArchivio.Visible = MenuRegistrazioni.NormalDerivatori_Archivio != 0;
+      colSelezionato.Visible = false;
+      colArchivio.Visible = true;
       SetNoEditMode();
-      gridView.OptionsBehavior.Editable = MenuRegistrazioni.NormalDerivatori != 0;
-      AbilitaSelezioneRighe(gridView, MenuRegistrazioni.NormalDerivatori != 0);
+      gridView.OptionsBehavior.Editable = false;
+      AbilitaSelezioneRighe(gridView, true);
     }
 
 
@@ -88,22 +87,21 @@ namespace Applicazione.Archivi.UserControls.GridExt
     protected override void SetStatoSelectMode()
     {
       SetNoEditMode();
-      gridView.OptionsBehavior.Editable = MenuRegistrazioni.SelectDerivatori != 0;
-      AbilitaSelezioneRighe(gridView, MenuRegistrazioni.SelectDerivatori != 0);
+      gridView.OptionsBehavior.Editable = false;
+      AbilitaSelezioneRighe(gridView, true);
     }
 
     protected override void SetStatoWizard()
     {
-      colSelezionato.Visible = WA_Struttura.WizardStrutture_Selezione != 0;
-      colMarca.Visible = WA_Struttura.WizardStrutture_Marca != 0;
-      colSerie.Visible = WA_Struttura.WizardStrutture_Serie != 0;
-      // This runs after the wizard flags, so colMarca ends up following IsCyvelia rather than
-      // WizardStrutture_Marca.
+      colSelezionato.Visible = true;
+      colMarca.Visible = false;
+      colSerie.Visible = false;
+      // This runs after the wizard flags, so colMarca ends up following IsCyvelia.
       SetNoEditMode();
       // Only wizard mode sets the group panel; the other modes leave it as it was.
-      gridView.OptionsView.ShowGroupPanel = WA_Struttura.WizardStrutture_GroupPanel != 0;
-      gridView.OptionsBehavior.Editable = WA_Struttura.WizardStrutture != 0;
-      AbilitaSelezioneRighe(gridView, WA_Struttura.WizardStrutture != 0);
+      gridView.OptionsView.ShowGroupPanel = false;
+      gridView.OptionsBehavior.Editable = true;
+      AbilitaSelezioneRighe(gridView, false);
     }
     #endregion
 

@@ -2,17 +2,13 @@
  * Shows optical fibre archive records in a DevExpress grid and switches column visibility, editing
  * and row selection to match the current mode. The constructor builds the grid, then fixes column
  * indices, attaches the archive-source editor and registers the grid as the current one before
- * applying the mode. Each mode hook turns numeric parameter flags into booleans, where any nonzero
- * value means on. The normal, select and wizard hooks share SetNoEditMode for the description,
+ * applying the mode. Each mode hook sets the flags fixed per mode as in GridDivisoriOttici. The
+ * normal, select and wizard hooks share SetNoEditMode for the description,
  * tariff, image and brand columns.
  */
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Applicazione.Archivi.DatiUtente;
-using Applicazione.Archivi.DBLocalArchivi;
-using Applicazione.CompProg;
-using Applicazione.DBArchivi;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -20,7 +16,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using ADF;
-using Applicazione.Archivi.CompFileAPI;
 using Applicazione.Global;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -111,16 +106,15 @@ namespace Applicazione.Archivi.UserControls.GridExt
         #region Funzioni per Gestire gli stati
         private void SetNoEditMode()
         {
-            // A nonzero flag shows the column and zero hides it; the same rule holds for the next
-            // two lines.
-            colDescrizioneEstesa.Visible = (Parametri.IIgnoraEstesaSR != 0);
-            colCodiceTariffaFibra.Visible = (Parametri.IIgnoraTariffaSR != 0);
-            colImage.Visible = (Parametri.IIgnoraImageSR != 0);
+            // The optional columns follow the catalogue settings.
+            colDescrizioneEstesa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaDescrizioneEstesaArticoliConsentita;
+            colCodiceTariffaFibra.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValoriziamoCodiceTariffaArticoli;
+            colImage.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaImmagineArticoli;
             // Brand visibility depends only on Core.IsCyvelia, so any earlier assignment to
             // colMarca in the calling mode is replaced here.
             colMarca.Visible = Core.IsCyvelia;
 
-            gridView.OptionsDetail.EnableMasterViewMode = (Parametri.UsaDettagliSR != 0);
+            gridView.OptionsDetail.EnableMasterViewMode = true;
         }
 
         /// <summary>
@@ -129,23 +123,23 @@ namespace Applicazione.Archivi.UserControls.GridExt
         /// </summary>
         protected override void SetStatoEditMode()
         {
-            colSelezionato.Visible = (Parametri.SelezioneSR != 0);
-            colArchivio.Visible = (Parametri.ColOrigineEditSR != 0);
-            colMarca.Visible = (Parametri.ColMarcaEditSR != 0);
-            gridView.OptionsBehavior.Editable = (Parametri.SrEditableEditSR != 0);
-            gridView.OptionsDetail.EnableMasterViewMode = (Parametri.UsaDettagliEditSR != 0);
-            AbilitaSelezioneRighe(gridView, Parametri.AbilitaSelezioneRigheEditSR != 0);
+            colSelezionato.Visible = true;
+            colArchivio.Visible = true;
+            colMarca.Visible = true;
+            gridView.OptionsBehavior.Editable = true;
+            gridView.OptionsDetail.EnableMasterViewMode = true;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         protected override void SetStatoNormalMode()
         {
-            colSelezionato.Visible = (Parametri.SelezioneNoEditSR != 0);
-            colArchivio.Visible = (Parametri.ColOrigineNoEditSR != 0);
+            colSelezionato.Visible = false;
+            colArchivio.Visible = true;
             // Called after the selection and source columns are set; it overwrites brand
             // visibility and master-detail mode.
             SetNoEditMode();
-            gridView.OptionsBehavior.Editable = (Parametri.SrEditableNoEditSR != 0);
-            AbilitaSelezioneRighe(gridView, Parametri.AbilitaSelezioneNoEditSR != 0);
+            gridView.OptionsBehavior.Editable = false;
+            AbilitaSelezioneRighe(gridView, true);
         }
         
         
@@ -155,23 +149,23 @@ namespace Applicazione.Archivi.UserControls.GridExt
         protected override void SetStatoSelectMode()
         {
             SetNoEditMode();
-            gridView.OptionsBehavior.Editable = (Parametri.SrEditableSelectSR != 0);
-            AbilitaSelezioneRighe(gridView, Parametri.AbilitaSelezioneSelectSR != 0);
+            gridView.OptionsBehavior.Editable = false;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         protected override void SetStatoWizard()
         {
-            colSelezionato.Visible = (Parametri.SelezioneWizSR != 0);
+            colSelezionato.Visible = true;
             // SetNoEditMode runs later and replaces this value with Core.IsCyvelia.
-            colMarca.Visible = (Parametri.ColMarcaWizSR != 0);
-            colSerie.Visible = (Parametri.ColSerieWizSR != 0);
+            colMarca.Visible = false;
+            colSerie.Visible = false;
 
             // Must follow the column settings above, since it overwrites colMarca and
             // EnableMasterViewMode.
             SetNoEditMode();
-            gridView.OptionsView.ShowGroupPanel = (Parametri.SrShowGroupPanelWizSR != 0);
-            gridView.OptionsBehavior.Editable = (Parametri.MgrEditableWizSR != 0);
-            AbilitaSelezioneRighe(gridView, Parametri.AbilitaSelezioneWizSR != 0);
+            gridView.OptionsView.ShowGroupPanel = false;
+            gridView.OptionsBehavior.Editable = true;
+            AbilitaSelezioneRighe(gridView, false);
 
         }
         #endregion

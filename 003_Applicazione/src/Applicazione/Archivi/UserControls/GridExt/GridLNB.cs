@@ -1,7 +1,7 @@
 /*
  * Shows a catalogue of LNB rows in a DevExpress grid. Which columns appear, whether cells can be
- * edited and whether rows can be selected are all set per working mode from GL.GetConfigInt flags,
- * where any nonzero value counts as true. The constructor builds the controls, captures the
+ * edited and whether rows can be selected are all set per working mode, fixed as in
+ * GridDivisoriOttici. The constructor builds the controls, captures the
  * designer column order, binds the shared archive-origin editor, hands the grid to the base class
  * and applies the current state. Each of the four state overrides sets its own flags. Normal,
  * Select and Wizard modes then also run SetNoEditMode, which reads the optional columns from
@@ -120,26 +120,26 @@ namespace Applicazione.Archivi.UserControls.GridExt
         /// </summary>
         protected override void SetStatoEditMode()
         {
-            colSelezionato.Visible = GL.GetConfigInt(EditMode.GridLNB.Importa) != 0;
-            colArchivio.Visible = GL.GetConfigInt(EditMode.GridLNB.Archivio) != 0;
-            colMarca.Visible = GL.GetConfigInt(EditMode.GridLNB.Marca) != 0;
-            this.gridView.OptionsBehavior.Editable = GL.GetConfigInt(EditMode.GridLNB.Editable) != 0;
+            colSelezionato.Visible = true;
+            colArchivio.Visible = true;
+            colMarca.Visible = true;
+            this.gridView.OptionsBehavior.Editable = true;
 
-            AbilitaSelezioneRighe(gridView, GL.GetConfigInt(EditMode.GridLNB.SelezioneRighe) != 0);
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
-        /// The Importa and Archivio flags are applied first; SetNoEditMode does not touch these two
-        /// columns. Editability and row selection then come from the NormalMode group.
+        /// The selection and archive columns are set first; SetNoEditMode does not touch these two
+        /// columns. Editability and row selection are then set for normal mode.
         /// </summary>
         protected override void SetStatoNormalMode()
         {
-            colSelezionato.Visible = GL.GetConfigInt(NormalMode.GridLNB.Importa) != 0;
-            colArchivio.Visible = GL.GetConfigInt(NormalMode.GridLNB.Archivio) != 0;
+            colSelezionato.Visible = false;
+            colArchivio.Visible = true;
             SetNoEditMode();
-            this.gridView.OptionsBehavior.Editable = GL.GetConfigInt(NormalMode.GridLNB.Editable) != 0;
+            this.gridView.OptionsBehavior.Editable = false;
 
-            AbilitaSelezioneRighe(gridView, GL.GetConfigInt(NormalMode.GridLNB.SelezioneRighe) != 0);
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -149,9 +149,9 @@ namespace Applicazione.Archivi.UserControls.GridExt
         protected override void SetStatoSelectMode()
         {
             SetNoEditMode();
-            this.gridView.OptionsBehavior.Editable = GL.GetConfigInt(SelectMode.GridLNB.Editable) != 0;
+            this.gridView.OptionsBehavior.Editable = false;
 
-            AbilitaSelezioneRighe(gridView, GL.GetConfigInt(SelectMode.GridLNB.SelezioneRighe) != 0);
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -160,15 +160,15 @@ namespace Applicazione.Archivi.UserControls.GridExt
         /// </summary>
         protected override void SetStatoWizard()
         {
-            colSelezionato.Visible = GL.GetConfigInt(Wizard.GridLNB.Importa) != 0;
-            colMarca.Visible = GL.GetConfigInt(Wizard.GridLNB.Marca) != 0;
-            colSerie.Visible = GL.GetConfigInt(Wizard.GridLNB.Serie) != 0;
+            colSelezionato.Visible = true;
+            colMarca.Visible = false;
+            colSerie.Visible = false;
 
             SetNoEditMode();
-            this.gridView.OptionsView.ShowGroupPanel = GL.GetConfigInt(Wizard.GridLNB.GroupPanel) != 0;
-            this.gridView.OptionsBehavior.Editable = GL.GetConfigInt(Wizard.GridLNB.Editable) != 0;
+            this.gridView.OptionsView.ShowGroupPanel = false;
+            this.gridView.OptionsBehavior.Editable = true;
 
-            AbilitaSelezioneRighe(gridView, GL.GetConfigInt(Wizard.GridLNB.SelezioneRighe) != 0);
+            AbilitaSelezioneRighe(gridView, false);
         }
         #endregion
 

@@ -2,8 +2,8 @@
  * Shows satellite dish products in a DevExpress grid whose columns, editing and row selection
  * change with the grid's mode. The constructor builds the designer layout, records each column's
  * visible index, gives the archive column its editor and registers the grid as the current one
- * before applying the mode. The four SetStato overrides each choose column visibility, then take
- * editability and row selection from GriglieSettings.EschiCoperture. The extended-description,
+ * before applying the mode. The four SetStato overrides each choose column visibility, editability
+ * and row selection, fixed per mode as in GridDivisoriOttici. The extended-description,
  * tariff-code and image columns follow Global.Core.Config.Settings.ConfigurazioneBdD through SetNoEditMode.
  */
 using System.Collections.Generic;
@@ -85,28 +85,25 @@ namespace Applicazione.Archivi.UserControls.GridExt
 
         protected override void SetStatoEditMode()
         {
-            // ContainsKey guards each lookup, so a key missing from ColumnVisibility hides the
-            // column instead of throwing; for example, with no "Archivio" entry, colArchivio is
-            // hidden.
-            colSelezionato.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Selezionato") && GriglieSettings.EschiCoperture.ColumnVisibility["Selezionato"];
-            colArchivio.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Archivio") && GriglieSettings.EschiCoperture.ColumnVisibility["Archivio"];
-            colMarca.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Marca") && GriglieSettings.EschiCoperture.ColumnVisibility["Marca"];
+            colSelezionato.Visible = true;
+            colArchivio.Visible = true;
+            colMarca.Visible = true;
 
-            gridView.OptionsBehavior.Editable = GriglieSettings.EschiCoperture.AbilitaModifica;
-            AbilitaSelezioneRighe(gridView, GriglieSettings.EschiCoperture.AbilitaSelezione);
+            gridView.OptionsBehavior.Editable = true;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         protected override void SetStatoNormalMode()
         {
-            colSelezionato.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Selezionato") && GriglieSettings.EschiCoperture.ColumnVisibility["Selezionato"];
-            colArchivio.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Archivio") && GriglieSettings.EschiCoperture.ColumnVisibility["Archivio"];
+            colSelezionato.Visible = false;
+            colArchivio.Visible = true;
 
             // Runs after the Selezionato and Archivio settings, but it does not touch those two
             // columns, so their values stand.
             SetNoEditMode();
 
-            gridView.OptionsBehavior.Editable = GriglieSettings.EschiCoperture.AbilitaModifica;
-            AbilitaSelezioneRighe(gridView, GriglieSettings.EschiCoperture.AbilitaSelezione);
+            gridView.OptionsBehavior.Editable = false;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -117,15 +114,15 @@ namespace Applicazione.Archivi.UserControls.GridExt
         {
             SetNoEditMode();
 
-            gridView.OptionsBehavior.Editable = GriglieSettings.EschiCoperture.AbilitaModifica;
-            AbilitaSelezioneRighe(gridView, GriglieSettings.EschiCoperture.AbilitaSelezione);
+            gridView.OptionsBehavior.Editable = false;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         protected override void SetStatoWizard()
         {
-            colSelezionato.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Selezionato") && GriglieSettings.EschiCoperture.ColumnVisibility["Selezionato"];
-            colMarca.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Marca") && GriglieSettings.EschiCoperture.ColumnVisibility["Marca"];
-            colSerie.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Serie") && GriglieSettings.EschiCoperture.ColumnVisibility["Serie"];
+            colSelezionato.Visible = true;
+            colMarca.Visible = false;
+            colSerie.Visible = false;
 
             // Because this runs after the lines above, its IsCyvelia rule decides the final
             // visibility of the brand column in wizard mode.
@@ -135,8 +132,8 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // layout has been applied.
             gridView.OptionsView.ShowGroupPanel = false;
 
-            gridView.OptionsBehavior.Editable = GriglieSettings.EschiCoperture.AbilitaModifica;
-            AbilitaSelezioneRighe(gridView, GriglieSettings.EschiCoperture.AbilitaSelezione);
+            gridView.OptionsBehavior.Editable = true;
+            AbilitaSelezioneRighe(gridView, false);
         }
 
         public DevExpress.XtraGrid.Views.Grid.GridView GridView

@@ -1,7 +1,8 @@
 /*
  * Shows the optical receiver catalogue in a DevExpress grid and decides, per screen mode, which
- * columns are visible, whether cells are editable and whether rows get selection checkboxes, all
- * from integer App.Config flags treated as on when nonzero. The constructor builds the designer
+ * columns are visible, whether cells are editable and whether rows get selection checkboxes: the
+ * optional catalogue columns follow Global.Core.Config.Settings.ConfigurazioneBdD, the other
+ * flags are fixed per mode as in GridDivisoriOttici. The constructor builds the designer
  * layout, records column positions, attaches the archive-origin editor and registers gridCtrl with
  * the base class before the first UI refresh. The protected overrides are the GridBase hooks for
  * edit, normal, select and wizard modes. Each sets its own columns first, and all but edit mode
@@ -115,22 +116,22 @@ namespace Applicazione.Archivi.UserControls.GridExt
         private void SetNoEditMode()
         {
             // Mostro o no il campo descrizione estesa
-            colDescrizioneEstesa.Visible = App.Config.MostraDescEstesaGrid != 0;
+            colDescrizioneEstesa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaDescrizioneEstesaArticoliConsentita;
 
             // Mostro o no il campo codice tariffa
-            colCodiceTariffa.Visible = App.Config.MostraCodTariffaGrid != 0;
+            colCodiceTariffa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValoriziamoCodiceTariffaArticoli;
 
             // Mostro o no il campo larghezza
-            colLarghezza.Visible = App.Config.MostraLarghezzaGrid != 0;
+            colLarghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLarghezzaArticoli;
 
             // Mostro o no il campo lunghezza
-            colLunghezza.Visible = App.Config.MostraLunghezzaGrid != 0;
+            colLunghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLunghezzaArticoli;
 
             // Mostro o no il campo altezza
-            colAltezza.Visible = App.Config.MostraAltezzaGrid != 0;
+            colAltezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaAltezzaArticoli;
 
             // Mostro o no la colonna dell'immagine
-            colImage.Visible = App.Config.MostraImageGrid != 0;
+            colImage.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaImmagineArticoli;
 
             // Gestione visibilità della colonna marca
             colMarca.Visible = Global.Core.IsCyvelia;
@@ -143,19 +144,19 @@ namespace Applicazione.Archivi.UserControls.GridExt
         protected override void SetStatoEditMode()
         {
             // Mostro o no la colonna di selezione
-            colSelezionato.Visible = App.Config.MostraSelectOnEditModeGrid != 0;
+            colSelezionato.Visible = true;
 
             // Gestione colonne 
-            colArchivio.Visible = App.Config.MostraArchivioInEdtMode != 0;
+            colArchivio.Visible = true;
             // In this mode only, the brand column follows a config flag instead of
             // Global.Core.IsCyvelia.
-            colMarca.Visible = App.Config.MostraMarcaInEditMode != 0;
+            colMarca.Visible = true;
 
             // Gestione modalità editabile
-            gridView.OptionsBehavior.Editable = App.Config.DefStateEditModeGrid != 0;
+            gridView.OptionsBehavior.Editable = true;
 
             // Gestione modalità editabile
-            AbilitaSelezioneRighe(gridView, App.Config.DefStateCheckboxEditModeGrid != 0);
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -165,19 +166,19 @@ namespace Applicazione.Archivi.UserControls.GridExt
         protected override void SetStatoNormalMode()
         {
             // Mostro o no la colonna di selezione
-            colSelezionato.Visible = App.Config.MostraSelectOnNormalModeGrid != 0;
+            colSelezionato.Visible = false;
 
             // Gestione colonne
-            colArchivio.Visible = App.Config.MostraArchivioInNormalMode != 0;
+            colArchivio.Visible = true;
 
             // Gestione colonne visibili
             SetNoEditMode();
 
             // Gestione modalità editabile
-            gridView.OptionsBehavior.Editable = App.Config.DefStateNormalModeGrid != 0;
+            gridView.OptionsBehavior.Editable = false;
 
             // Gestione modalità editabile
-            AbilitaSelezioneRighe(gridView, App.Config.DefStateCheckboxNormalModeGrid != 0);
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -190,10 +191,10 @@ namespace Applicazione.Archivi.UserControls.GridExt
             SetNoEditMode();
 
             // Gestione modalità editabile
-            gridView.OptionsBehavior.Editable = App.Config.DefStateSelectModeGrid != 0;
+            gridView.OptionsBehavior.Editable = false;
 
             // Gestione modalità editabile
-            AbilitaSelezioneRighe(gridView, App.Config.DefStateCheckboxSelectModeGrid != 0);
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -204,25 +205,25 @@ namespace Applicazione.Archivi.UserControls.GridExt
         protected override void SetStatoWizard()
         {
             // Mostro o no la colonna di selezione
-            colSelezionato.Visible = App.Config.MostraSelezioneInWizardMode != 0;
+            colSelezionato.Visible = true;
 
             // Mostro o no la colonna marca
-            colMarca.Visible = App.Config.MostraMarcaInWizardMode != 0;
+            colMarca.Visible = false;
 
             // Nascondo o no la colonna serie
-            colSerie.Visible = App.Config.MostraSerieInWizardMode != 0;
+            colSerie.Visible = false;
 
             // Gestione colonne visibili
             SetNoEditMode();
 
             // Gestione del pannello di raggruppamento in base alla configurazione
-            gridView.OptionsView.ShowGroupPanel = App.Config.GroupPanelInOnWizardMode != 0;
+            gridView.OptionsView.ShowGroupPanel = false;
 
             // Gestione modalità editabile
-            gridView.OptionsBehavior.Editable = App.Config.DefStateWizardModeGrid != 0;
+            gridView.OptionsBehavior.Editable = true;
 
             // Gestione modalità editabile
-            AbilitaSelezioneRighe(gridView, App.Config.DefStateCheckboxWizardModeGrid != 0);
+            AbilitaSelezioneRighe(gridView, false);
         }
 
         #endregion
