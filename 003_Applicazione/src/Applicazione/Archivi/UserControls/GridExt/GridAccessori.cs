@@ -11,16 +11,12 @@ using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
 using Applicazione.Language;
-using Applicazione.TipiEventi;
 using VectorDraw.Render;
 using System.Xml.Serialization;
-using Applicazione.Serializers;
-using Applicazione.Serializers.SqlServer;
 
 using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Utils;
 using DevExpress.XtraEditors;
-using Applicazione.Classi;
 
 using DevExpress.XtraGrid;
 

@@ -444,11 +444,11 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.cmbBande.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmbBande.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("I", Global.Core.Itc1, 0),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("II", Global.Core.Itc2 , 1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("III", Global.Core.Itc3, 2),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("IV", Global.Core.Itc4, 3),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("V", Global.Core.Itc5, 4),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("I", 0, 0),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("II", 1 , 1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("III", 2, 2),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("IV", 3, 3),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("V", 4, 4),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", 5, 5)});
             this.cmbBande.Name = "cmbBande";
             // 

@@ -20,13 +20,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Applicazione.Archivi;
 using Applicazione.Global;
 using Applicazione.Language.Archivi.GridExt;
-using Applicazione.Language.Comune;
-using Applicazione.Language.Messaggi;
-using Applicazione.Managers.ProgettiManager;
-using Applicazione.Messaggi;
-using Applicazione.Report;
 using Applicazione.Utility;
-using Applicazione.Utility.Extended;
 
 namespace Applicazione.Archivi.UserControls.GridExt
 {

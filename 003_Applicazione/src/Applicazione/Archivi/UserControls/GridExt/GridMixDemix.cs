@@ -375,8 +375,8 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.riChkSelezionato.AutoHeight = false;
             this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
-            this.riChkSelezionato.ImageOptions.ImageChecked = Global.ResComuni.Check;
-            this.riChkSelezionato.ImageOptions.ImageUnchecked = Global.ResComuni.Uncheck;
+            this.riChkSelezionato.ImageOptions.ImageChecked = Applicazione.ResComuni.Check;
+            this.riChkSelezionato.ImageOptions.ImageUnchecked = Applicazione.ResComuni.Uncheck;
             this.riChkSelezionato.Name = "riChkSelezionato";
             // 
             // colArchivio

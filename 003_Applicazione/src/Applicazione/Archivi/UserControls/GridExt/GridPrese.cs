@@ -17,10 +17,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 
 using Applicazione.Archivi;
-using Applicazione.Archivi.Preventivi;
-using Applicazione.Archivi.Classi;
-using Applicazione.Archivi.Dlg;
-using Applicazione.Archivi.Dlg.Classi;
 
 using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Archivi.UserControls;
@@ -95,6 +91,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
         /// Stores 0 to 4 for F, M, C/X, IEC and F-IEC in that order.
         /// </summary>
         private RepositoryItemImageComboBox cmbConnettore;
+        private RepositoryItemComboBox repositoryItemComboBoxCommon = new RepositoryItemComboBox();
 
 
         #region Costruzione/Distruzione/Definizione
@@ -147,11 +144,11 @@ namespace Applicazione.Archivi.UserControls.GridExt
         /// </summary>
         private void SetNoEditMode()
             {
-            // These three columns follow global settings, so the same grid can look different from
+            // These three columns follow the catalogue settings, so the same grid can look different from
             // one installation to another.
-            colDescrizioneEstesa.Visible = Global.Generale.ExpGridDescEstesa;
-            colCodiceTariffa.Visible = Global.Generale.ExpGridCodTariffa;
-            colImage.Visible = Global.Generale.ExpGridImage;
+            colDescrizioneEstesa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaDescrizioneEstesaArticoliConsentita;
+            colCodiceTariffa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValoriziamoCodiceTariffaArticoli;
+            colImage.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaImmagineArticoli;
             // 2016-05-18
             colMarca.Visible = Global.Core.IsCyvelia;
             }
@@ -214,9 +211,9 @@ namespace Applicazione.Archivi.UserControls.GridExt
             colSelezionato.Visible = false;
             colArchivio.Visible = false;
 
-            // Brand and series follow the wizard's filter flags, read through Core.VeroFalso.
-            colMarca.Visible = Core.VeroFalso(Global.Generale.IviTrovaFiltroMarca);
-            colSerie.Visible = Core.VeroFalso(Global.Generale.IviTrovaFiltroSerie);
+            // Brand and series are hidden as in the other grids' wizard mode.
+            colMarca.Visible = false;
+            colSerie.Visible = false;
 
             SetNoEditMode();
             // The group panel is hidden only in this mode.
@@ -434,8 +431,8 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.ceSelezionato.AutoHeight = false;
             this.ceSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style16;
-            this.ceSelezionato.ImageOptions.ImageChecked = global::Applicazione.Archivi.ResComuni.Check;
-            this.ceSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.Archivi.ResComuni.Uncheck;
+            this.ceSelezionato.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
+            this.ceSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
             this.ceSelezionato.Name = "ceSelezionato";
             // 
             // colArchivio
