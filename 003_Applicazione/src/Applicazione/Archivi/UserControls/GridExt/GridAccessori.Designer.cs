@@ -256,7 +256,7 @@ namespace Applicazione.Archivi.UserControls.GridExt {
 			// colCodiceTariffa
 			// 
 			this.colCodiceTariffa.Caption = "Codice tariffa";
-			this.colCodiceTariffa.FieldName = "CodTariffa";
+			this.colCodiceTariffa.FieldName = "CodiceTariffa";
 			this.colCodiceTariffa.MinWidth = 190;
 			this.colCodiceTariffa.Name = "colCodiceTariffa";
 			this.colCodiceTariffa.ToolTip = "Codice tariffa";

@@ -432,7 +432,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colSelezionato.Caption = "Selezionato";
 			this.colSelezionato.ColumnEdit = this.riChkSelezionato;
-			this.colSelezionato.FieldName = "IsSelected";
+			this.colSelezionato.FieldName = "Selezionato";
 			this.colSelezionato.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
 			this.colSelezionato.MaxWidth = 20;
 			this.colSelezionato.MinWidth = 20;
@@ -519,7 +519,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// colRange
 			// 
 			this.colRange.Caption = "Range";
-			this.colRange.FieldName = "Range";
+			this.colRange.FieldName = "RangeGuadagni";
 			this.colRange.MinWidth = 110;
 			this.colRange.Name = "colRange";
 			this.colRange.Visible = true;
@@ -530,7 +530,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colIN1Min.Caption = "IN 1 Min";
 			this.colIN1Min.ColumnEdit = this.repSpinN1;
-			this.colIN1Min.FieldName = "IN1Min";
+			this.colIN1Min.FieldName = "GuadagnoMinIO1";
 			this.colIN1Min.MinWidth = 50;
 			this.colIN1Min.Name = "colIN1Min";
 			this.colIN1Min.ToolTip = "IN 1 Min";
@@ -551,7 +551,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colIN1Max.Caption = "IN 1 Max";
 			this.colIN1Max.ColumnEdit = this.repSpinN1;
-			this.colIN1Max.FieldName = "IN1Max";
+			this.colIN1Max.FieldName = "GuadagnoMaxIO1";
 			this.colIN1Max.MinWidth = 50;
 			this.colIN1Max.Name = "colIN1Max";
 			this.colIN1Max.ToolTip = "IN 1 Max";
@@ -563,7 +563,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colIN2Min.Caption = "IN 2 Min";
 			this.colIN2Min.ColumnEdit = this.repSpinN1;
-			this.colIN2Min.FieldName = "IN2Min";
+			this.colIN2Min.FieldName = "GuadagnoMinIO2";
 			this.colIN2Min.MinWidth = 50;
 			this.colIN2Min.Name = "colIN2Min";
 			this.colIN2Min.ToolTip = "IN 2 Min";
@@ -575,7 +575,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colIN2Max.Caption = "IN 2 Max";
 			this.colIN2Max.ColumnEdit = this.repSpinN1;
-			this.colIN2Max.FieldName = "IN2Max";
+			this.colIN2Max.FieldName = "GuadagnoMaxIO2";
 			this.colIN2Max.MinWidth = 50;
 			this.colIN2Max.Name = "colIN2Max";
 			this.colIN2Max.ToolTip = "IN 2 Max";
@@ -587,7 +587,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colIN3Min.Caption = "IN 3 Min";
 			this.colIN3Min.ColumnEdit = this.repSpinN1;
-			this.colIN3Min.FieldName = "IN3Min";
+			this.colIN3Min.FieldName = "GuadagnoMinIO3";
 			this.colIN3Min.MinWidth = 50;
 			this.colIN3Min.Name = "colIN3Min";
 			this.colIN3Min.ToolTip = "IN 3 Min";
@@ -599,7 +599,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colIN3Max.Caption = "IN 3 Max";
 			this.colIN3Max.ColumnEdit = this.repSpinN1;
-			this.colIN3Max.FieldName = "IN3Max";
+			this.colIN3Max.FieldName = "GuadagnoMaxIO3";
 			this.colIN3Max.MinWidth = 50;
 			this.colIN3Max.Name = "colIN3Max";
 			this.colIN3Max.ToolTip = "IN 3 Max";
@@ -611,7 +611,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colIN4Min.Caption = "IN 4 Min";
 			this.colIN4Min.ColumnEdit = this.repSpinN1;
-			this.colIN4Min.FieldName = "IN4Min";
+			this.colIN4Min.FieldName = "GuadagnoMinIO4";
 			this.colIN4Min.MinWidth = 50;
 			this.colIN4Min.Name = "colIN4Min";
 			this.colIN4Min.ToolTip = "IN 4 Min";
@@ -623,7 +623,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colIN4Max.Caption = "IN 4 Max";
 			this.colIN4Max.ColumnEdit = this.repSpinN1;
-			this.colIN4Max.FieldName = "IN4Max";
+			this.colIN4Max.FieldName = "GuadagnoMaxIO4";
 			this.colIN4Max.MinWidth = 50;
 			this.colIN4Max.Name = "colIN4Max";
 			this.colIN4Max.ToolTip = "IN 4 Max";
@@ -656,7 +656,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colINTVMin.Caption = "ING TV Min";
 			this.colINTVMin.ColumnEdit = this.repSpinN1;
-			this.colINTVMin.FieldName = "INTVMin";
+			this.colINTVMin.FieldName = "GuadagnoMinIOTV";
 			this.colINTVMin.MinWidth = 50;
 			this.colINTVMin.Name = "colINTVMin";
 			this.colINTVMin.ToolTip = "Ingresso TV Min";
@@ -668,7 +668,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colINTVMax.Caption = "ING TV Max";
 			this.colINTVMax.ColumnEdit = this.repSpinN1;
-			this.colINTVMax.FieldName = "INTVMax";
+			this.colINTVMax.FieldName = "GuadagnoMaxIOTV";
 			this.colINTVMax.MinWidth = 50;
 			this.colINTVMax.Name = "colINTVMax";
 			this.colINTVMax.ToolTip = "Ingresso TV Max";
@@ -732,7 +732,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// 
 			this.colCorrenteAssorbita.Caption = "Corrente assorbita";
 			this.colCorrenteAssorbita.ColumnEdit = this.repSpinN0;
-			this.colCorrenteAssorbita.FieldName = "CorrenteAssorbitaImmagine";
+			this.colCorrenteAssorbita.FieldName = "Consumo";
 			this.colCorrenteAssorbita.MinWidth = 100;
 			this.colCorrenteAssorbita.Name = "colCorrenteAssorbita";
 			this.colCorrenteAssorbita.ToolTip = "Corrente Assorbita";

@@ -440,7 +440,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colCorrenteAssorbita.Caption = "Corr(mA)";
             this.colCorrenteAssorbita.ColumnEdit = this.repSpinN0;
-            this.colCorrenteAssorbita.FieldName = "CorrenteAssorbita";
+            this.colCorrenteAssorbita.FieldName = "Consumo";
             this.colCorrenteAssorbita.MinWidth = 30;
             this.colCorrenteAssorbita.Name = "colCorrenteAssorbita";
             this.colCorrenteAssorbita.ToolTip = "Corrente assorbita [mA]";
@@ -460,7 +460,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colCodiceTariffa
             // 
             this.colCodiceTariffa.Caption = "Cod.Tar";
-            this.colCodiceTariffa.FieldName = "CodTariffa";
+            this.colCodiceTariffa.FieldName = "CodiceTariffa";
             this.colCodiceTariffa.MinWidth = 60;
             this.colCodiceTariffa.Name = "colCodiceTariffa";
             this.colCodiceTariffa.ToolTip = "Cod.Tar";

@@ -430,7 +430,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.colBanda.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colBanda.Caption = "Banda";
             this.colBanda.ColumnEdit = this.cmbBande;
-            this.colBanda.FieldName = "Banda";
+            this.colBanda.FieldName = "BandaIx";
             this.colBanda.MinWidth = 90;
             this.colBanda.Name = "colBanda";
             this.colBanda.ToolTip = "Banda";
@@ -521,7 +521,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colRapportoAI_VHF.Caption = "Rapporto av/ind VHF";
             this.colRapportoAI_VHF.ColumnEdit = this.seN0;
-            this.colRapportoAI_VHF.FieldName = "RapportoAI_VHF";
+            this.colRapportoAI_VHF.FieldName = "RapportoAIVHF";
             this.colRapportoAI_VHF.MinWidth = 150;
             this.colRapportoAI_VHF.Name = "colRapportoAI_VHF";
             this.colRapportoAI_VHF.ToolTip = "Rapporto avanti/indietro VDE";
@@ -542,7 +542,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colRapportoAI_UHF.Caption = "Rapporto av/ind UHF";
             this.colRapportoAI_UHF.ColumnEdit = this.seN0;
-            this.colRapportoAI_UHF.FieldName = "RapportoAI_UHF";
+            this.colRapportoAI_UHF.FieldName = "RapportoAIUHF";
             this.colRapportoAI_UHF.MinWidth = 150;
             this.colRapportoAI_UHF.Name = "colRapportoAI_UHF";
             this.colRapportoAI_UHF.ToolTip = "Rapporto avanti/indietro VDE";

@@ -331,7 +331,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colCodiceTariffaColori
             // 
             this.colCodiceTariffaColori.Caption = "Tariffa";
-            this.colCodiceTariffaColori.FieldName = "CODICE_TARIFFA";
+            this.colCodiceTariffaColori.FieldName = "Codice";
             this.colCodiceTariffaColori.Name = "colCodiceTariffaColori";
             this.colCodiceTariffaColori.Visible = true;
             this.colCodiceTariffaColori.VisibleIndex = 0;
@@ -340,7 +340,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colColoreColori.Caption = "Colore";
             this.colColoreColori.ColumnEdit = this.imgCmbColori;
-            this.colColoreColori.FieldName = "IDCOLORE";
+            this.colColoreColori.FieldName = "Colore";
             this.colColoreColori.Name = "colColoreColori";
             this.colColoreColori.Visible = true;
             this.colColoreColori.VisibleIndex = 1;
@@ -651,7 +651,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colCodiceTariffa
             // 
             this.colCodiceTariffa.Caption = "Tariffa";
-            this.colCodiceTariffa.FieldName = "CODICE_TARIFFA";
+            this.colCodiceTariffa.FieldName = "CodiceTariffa";
             this.colCodiceTariffa.MinWidth = 28;
             this.colCodiceTariffa.Name = "colCodiceTariffa";
             this.colCodiceTariffa.ToolTip = "Tariffa";
@@ -663,7 +663,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colTipoColore.Caption = "Tipo colore";
             this.colTipoColore.ColumnEdit = this.imgCmbTipoColore;
-            this.colTipoColore.FieldName = "TIPO_COLORE";
+            this.colTipoColore.FieldName = "TipoColoreIdx";
             this.colTipoColore.MinWidth = 20;
             this.colTipoColore.Name = "colTipoColore";
             this.colTipoColore.ToolTip = "Tipo colore";
@@ -685,7 +685,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colColore.Caption = "Colore";
             this.colColore.ColumnEdit = this.imgCmbColori;
-            this.colColore.FieldName = "IDCOLORE";
+            this.colColore.FieldName = "ColoreIdx";
             this.colColore.MinWidth = 20;
             this.colColore.Name = "colColore";
             this.colColore.ToolTip = "Colore";
@@ -696,7 +696,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colColoreTxt
             // 
             this.colColoreTxt.Caption = "Colore";
-            this.colColoreTxt.FieldName = "COLORE";
+            this.colColoreTxt.FieldName = "ColoreTxt";
             this.colColoreTxt.MinWidth = 20;
             this.colColoreTxt.Name = "colColoreTxt";
             this.colColoreTxt.ToolTip = "Colore";
@@ -720,7 +720,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colLunghezzaFissa.Caption = "Lunghezza Fissa";
             this.colLunghezzaFissa.ColumnEdit = this.imgCmbSiNo;
-            this.colLunghezzaFissa.FieldName = "LUNGHEZZA_FISSA";
+            this.colLunghezzaFissa.FieldName = "LunghezzaFissa";
             this.colLunghezzaFissa.Name = "colLunghezzaFissa";
             this.colLunghezzaFissa.ToolTip = "Indica se la lunghezza del cavo è fissa";
             this.colLunghezzaFissa.Visible = true;
@@ -761,7 +761,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colConnettoriAVite
             // 
             this.colConnettoriAVite.Caption = "Conn. a Vite";
-            this.colConnettoriAVite.FieldName = "CONNETTORI_A_VITE";
+            this.colConnettoriAVite.FieldName = "AVite";
             this.colConnettoriAVite.MinWidth = 35;
             this.colConnettoriAVite.Name = "colConnettoriAVite";
             this.colConnettoriAVite.Visible = true;
@@ -771,7 +771,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colConnettoriAViteProfessionale
             // 
             this.colConnettoriAViteProfessionale.Caption = "Conn. Vite Prof.";
-            this.colConnettoriAViteProfessionale.FieldName = "CONNETTORE_A_VITE_PROF";
+            this.colConnettoriAViteProfessionale.FieldName = "AViteProfessionale";
             this.colConnettoriAViteProfessionale.MinWidth = 35;
             this.colConnettoriAViteProfessionale.Name = "colConnettoriAViteProfessionale";
             this.colConnettoriAViteProfessionale.Visible = true;
@@ -781,7 +781,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colConnettoriACrimpare
             // 
             this.colConnettoriACrimpare.Caption = "Conn. a Crimpare";
-            this.colConnettoriACrimpare.FieldName = "CONNETTORI_A_CRIMPARE";
+            this.colConnettoriACrimpare.FieldName = "ACrimpare";
             this.colConnettoriACrimpare.MinWidth = 35;
             this.colConnettoriACrimpare.Name = "colConnettoriACrimpare";
             this.colConnettoriACrimpare.Visible = true;
@@ -791,7 +791,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colConnettoriACrimpareProfessionale
             // 
             this.colConnettoriACrimpareProfessionale.Caption = "Conn. a Crim. Prof.";
-            this.colConnettoriACrimpareProfessionale.FieldName = "CONNETTORE_A_CRIMPARE_PROF";
+            this.colConnettoriACrimpareProfessionale.FieldName = "ACrimpareProfessionale";
             this.colConnettoriACrimpareProfessionale.MinWidth = 35;
             this.colConnettoriACrimpareProfessionale.Name = "colConnettoriACrimpareProfessionale";
             this.colConnettoriACrimpareProfessionale.Visible = true;
@@ -801,7 +801,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colConnettoriACompressione
             // 
             this.colConnettoriACompressione.Caption = "Conn. a Compressione";
-            this.colConnettoriACompressione.FieldName = "CONNETTORE_A_COMPRESSIONE";
+            this.colConnettoriACompressione.FieldName = "ACompressione";
             this.colConnettoriACompressione.MinWidth = 35;
             this.colConnettoriACompressione.Name = "colConnettoriACompressione";
             this.colConnettoriACompressione.Visible = true;

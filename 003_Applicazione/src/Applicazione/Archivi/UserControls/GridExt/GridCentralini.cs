@@ -333,7 +333,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.gcBanda.Caption = "Banda";
             this.gcBanda.ColumnEdit = this.repBanda;
-            this.gcBanda.FieldName = "banda";
+            this.gcBanda.FieldName = "BandaInt";
             this.gcBanda.Name = "gcBanda";
             this.gcBanda.Visible = true;
             this.gcBanda.VisibleIndex = 0;
@@ -356,7 +356,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.gcGuadagnoVHF.Caption = "Guadagno VHF";
             this.gcGuadagnoVHF.ColumnEdit = this.seN0;
-            this.gcGuadagnoVHF.FieldName = "guadagno_vhf";
+            this.gcGuadagnoVHF.FieldName = "MaxVHF";
             this.gcGuadagnoVHF.Name = "gcGuadagnoVHF";
             this.gcGuadagnoVHF.Visible = true;
             this.gcGuadagnoVHF.VisibleIndex = 1;
@@ -374,7 +374,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.gcGuadagnoUHF.Caption = "Guadagno UHF";
             this.gcGuadagnoUHF.ColumnEdit = this.seN0;
-            this.gcGuadagnoUHF.FieldName = "guadagno_vhf";
+            this.gcGuadagnoUHF.FieldName = "MaxUHF";
             this.gcGuadagnoUHF.Name = "gcGuadagnoUHF";
             this.gcGuadagnoUHF.Visible = true;
             this.gcGuadagnoUHF.VisibleIndex = 2;
@@ -473,7 +473,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colSelezionato.Caption = "Sel.";
             this.colSelezionato.ColumnEdit = this.ceSelezionato;
-            this.colSelezionato.FieldName = "selezionato";
+            this.colSelezionato.FieldName = "Selezionato";
             this.colSelezionato.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
             this.colSelezionato.MaxWidth = 40;
             this.colSelezionato.MinWidth = 40;
@@ -527,7 +527,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colSerie
             // 
             this.colSerie.Caption = "serie_campionati";
-            this.colSerie.FieldName = "serie_campionati";
+            this.colSerie.FieldName = "Serie";
             this.colSerie.MinWidth = 50;
             this.colSerie.Name = "colSerie";
             this.colSerie.ToolTip = "serie_campionati";
@@ -549,7 +549,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colDescrizioneEstesa
             // 
             this.colDescrizioneEstesa.Caption = "Descrizione Estesa";
-            this.colDescrizioneEstesa.FieldName = "descrizione_estesa";
+            this.colDescrizioneEstesa.FieldName = "DescrizioneEstesa";
             this.colDescrizioneEstesa.MinWidth = 50;
             this.colDescrizioneEstesa.Name = "colDescrizioneEstesa";
             this.colDescrizioneEstesa.ToolTip = "Descrizione Estesa";
@@ -565,7 +565,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.colTipo.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colTipo.Caption = "Tipo";
             this.colTipo.ColumnEdit = this.cmbTipi;
-            this.colTipo.FieldName = "tipo";
+            this.colTipo.FieldName = "TipoIx";
             this.colTipo.MinWidth = 50;
             this.colTipo.Name = "colTipo";
             this.colTipo.ToolTip = "Tipo di centralino TD o TC";
@@ -587,7 +587,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colProgrammabile.Caption = "Programmabile";
             this.colProgrammabile.ColumnEdit = this.repProgrammabile;
-            this.colProgrammabile.FieldName = "programmable";
+            this.colProgrammabile.FieldName = "IsProgrammabileIdx";
             this.colProgrammabile.Name = "colProgrammabile";
             this.colProgrammabile.Visible = true;
             this.colProgrammabile.VisibleIndex = 8;
@@ -605,7 +605,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colIngressi
             // 
             this.colIngressi.Caption = "Ingressi";
-            this.colIngressi.FieldName = "ingressi";
+            this.colIngressi.FieldName = "IngressiTxt";
             this.colIngressi.MinWidth = 50;
             this.colIngressi.Name = "colIngressi";
             this.colIngressi.ToolTip = "Ingressi";
@@ -617,7 +617,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colMaxUscitaVHF.Caption = "Max Uscita VHF";
             this.colMaxUscitaVHF.ColumnEdit = this.seN1;
-            this.colMaxUscitaVHF.FieldName = "max_uscita_vhf";
+            this.colMaxUscitaVHF.FieldName = "MaxUscitaVHF";
             this.colMaxUscitaVHF.MinWidth = 50;
             this.colMaxUscitaVHF.Name = "colMaxUscitaVHF";
             this.colMaxUscitaVHF.ToolTip = "Max Uscita VHF";
@@ -638,7 +638,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colMaxUscitaUHF.Caption = "Max Uscita UHF";
             this.colMaxUscitaUHF.ColumnEdit = this.seN1;
-            this.colMaxUscitaUHF.FieldName = "max_uscita_uhf";
+            this.colMaxUscitaUHF.FieldName = "MaxUscitaUHF";
             this.colMaxUscitaUHF.MinWidth = 50;
             this.colMaxUscitaUHF.Name = "colMaxUscitaUHF";
             this.colMaxUscitaUHF.ToolTip = "Max Uscita VHF";
@@ -650,7 +650,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colRumoreVHF.Caption = "Rumore VHF";
             this.colRumoreVHF.ColumnEdit = this.seN1;
-            this.colRumoreVHF.FieldName = "rumore_vhf";
+            this.colRumoreVHF.FieldName = "RumoreVHF";
             this.colRumoreVHF.MinWidth = 50;
             this.colRumoreVHF.Name = "colRumoreVHF";
             this.colRumoreVHF.ToolTip = "Rumore VHF";
@@ -662,7 +662,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colRumoreUHF.Caption = "Rumore UHF";
             this.colRumoreUHF.ColumnEdit = this.seN1;
-            this.colRumoreUHF.FieldName = "rumore_uhf";
+            this.colRumoreUHF.FieldName = "RumoreUHF";
             this.colRumoreUHF.MinWidth = 50;
             this.colRumoreUHF.Name = "colRumoreUHF";
             this.colRumoreUHF.ToolTip = "Rumore VHF";
@@ -674,7 +674,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colTensioneAlimentazione.Caption = "Tensione Alim.";
             this.colTensioneAlimentazione.ColumnEdit = this.seN0;
-            this.colTensioneAlimentazione.FieldName = "tensione";
+            this.colTensioneAlimentazione.FieldName = "TensioneAlimentazione";
             this.colTensioneAlimentazione.MinWidth = 50;
             this.colTensioneAlimentazione.Name = "colTensioneAlimentazione";
             this.colTensioneAlimentazione.ToolTip = "Tensione Alimentazione";
@@ -686,7 +686,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colCorrenteAssorbita.Caption = "Corrente Ass.";
             this.colCorrenteAssorbita.ColumnEdit = this.seN0;
-            this.colCorrenteAssorbita.FieldName = "corrente";
+            this.colCorrenteAssorbita.FieldName = "CorrenteAssorbita";
             this.colCorrenteAssorbita.MinWidth = 50;
             this.colCorrenteAssorbita.Name = "colCorrenteAssorbita";
             this.colCorrenteAssorbita.ToolTip = "Corrente Assorbita";
@@ -697,7 +697,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colCodiceTariffa
             // 
             this.colCodiceTariffa.Caption = "Codice Tariffario";
-            this.colCodiceTariffa.FieldName = "codice_tariffario_ce";
+            this.colCodiceTariffa.FieldName = "CodiceTariffa";
             this.colCodiceTariffa.MinWidth = 50;
             this.colCodiceTariffa.Name = "colCodiceTariffa";
             this.colCodiceTariffa.ToolTip = "Codice Tariffario";
@@ -730,7 +730,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colLunghezza.Caption = "Lunghezza (cm.)";
             this.colLunghezza.ColumnEdit = this.seN0;
-            this.colLunghezza.FieldName = "lunghezza_pacchetto";
+            this.colLunghezza.FieldName = "Lunghezza";
             this.colLunghezza.MinWidth = 50;
             this.colLunghezza.Name = "colLunghezza";
             this.colLunghezza.ToolTip = "Lunghezza";
@@ -742,7 +742,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colLarghezza.Caption = "Larghezza (cm.)";
             this.colLarghezza.ColumnEdit = this.seN0;
-            this.colLarghezza.FieldName = "larghezza_pacchetto";
+            this.colLarghezza.FieldName = "Larghezza";
             this.colLarghezza.MinWidth = 50;
             this.colLarghezza.Name = "colLarghezza";
             this.colLarghezza.ToolTip = "Larghezza (cm.)";
@@ -754,7 +754,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colAltezza.Caption = "Altezza (cm.)";
             this.colAltezza.ColumnEdit = this.seN0;
-            this.colAltezza.FieldName = "altezza_pacchetto";
+            this.colAltezza.FieldName = "Altezza";
             this.colAltezza.MinWidth = 50;
             this.colAltezza.Name = "colAltezza";
             this.colAltezza.ToolTip = "Altezza (cm.)";
@@ -765,7 +765,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colAlimentatore
             // 
             this.colAlimentatore.Caption = "cod_alimentatore_link";
-            this.colAlimentatore.FieldName = "cod_alimentatore_link";
+            this.colAlimentatore.FieldName = "Alimentatore";
             this.colAlimentatore.MinWidth = 50;
             this.colAlimentatore.Name = "colAlimentatore";
             this.colAlimentatore.Visible = true;

@@ -304,7 +304,7 @@ private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox riImgCmbTi
       // 
       this.colNumeroUscite.Caption = "N° Uscite";
       this.colNumeroUscite.ColumnEdit = this.repN0;
-      this.colNumeroUscite.FieldName = "Uscite";
+      this.colNumeroUscite.FieldName = "NumeroUscite";
       this.colNumeroUscite.MinWidth = 25;
       this.colNumeroUscite.Name = "colNumeroUscite";
       this.colNumeroUscite.ToolTip = "Numero Uscite";
@@ -323,7 +323,7 @@ private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox riImgCmbTi
       // 
       this.colTipoConnettori.Caption = "TIpo Connettori";
       this.colTipoConnettori.ColumnEdit = this.riImgCmbTipoConnettori;
-      this.colTipoConnettori.FieldName = "TipoConnettori";
+      this.colTipoConnettori.FieldName = "TipoConnettoreIx";
       this.colTipoConnettori.MinWidth = 25;
       this.colTipoConnettori.Name = "colTipoConnettori";
       this.colTipoConnettori.ToolTip = "Tipo connettori";
@@ -345,7 +345,7 @@ private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox riImgCmbTi
       // 
       this.colAttenuazioneDerivazioneSAT.Caption = "Att.Der.Usc Sat";
       this.colAttenuazioneDerivazioneSAT.ColumnEdit = this.repN1;
-      this.colAttenuazioneDerivazioneSAT.FieldName = "AttDerivazioneUscitaSAT";
+      this.colAttenuazioneDerivazioneSAT.FieldName = "AttenuazioneSAT";
       this.colAttenuazioneDerivazioneSAT.MinWidth = 25;
       this.colAttenuazioneDerivazioneSAT.Name = "colAttenuazioneDerivazioneSAT";
       this.colAttenuazioneDerivazioneSAT.ToolTip = "Attenuazione Derivazione Uscita Satellite";
@@ -366,7 +366,7 @@ private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox riImgCmbTi
       // 
       this.colAttenuazionePassaggioSAT.Caption = "Att.Pass. Diretto Sat";
       this.colAttenuazionePassaggioSAT.ColumnEdit = this.repN1;
-      this.colAttenuazionePassaggioSAT.FieldName = "AttPasSaggioDirettoSAT";
+      this.colAttenuazionePassaggioSAT.FieldName = "PassaggioSAT";
       this.colAttenuazionePassaggioSAT.MinWidth = 25;
       this.colAttenuazionePassaggioSAT.Name = "colAttenuazionePassaggioSAT";
       this.colAttenuazionePassaggioSAT.ToolTip = "Attenuazione Passaggio Diretto Satellite";
@@ -378,7 +378,7 @@ private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox riImgCmbTi
       // 
       this.colSeparazioneSAT.Caption = "Sep. Uscite Sat";
       this.colSeparazioneSAT.ColumnEdit = this.repN1;
-      this.colSeparazioneSAT.FieldName = "SepUscite_Sat";
+      this.colSeparazioneSAT.FieldName = "SeparazioneSAT";
       this.colSeparazioneSAT.MinWidth = 25;
       this.colSeparazioneSAT.Name = "colSeparazioneSAT";
       this.colSeparazioneSAT.ToolTip = "Separazione Uscite Satellite";
@@ -390,7 +390,7 @@ private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox riImgCmbTi
       // 
       this.colAttenuazioneDerivazioneTV.Caption = "Att.Der.Usc TV";
       this.colAttenuazioneDerivazioneTV.ColumnEdit = this.repN1;
-      this.colAttenuazioneDerivazioneTV.FieldName = "AttDerivazioneUscitaTV";
+      this.colAttenuazioneDerivazioneTV.FieldName = "AttenuazioneTV";
       this.colAttenuazioneDerivazioneTV.MinWidth = 25;
       this.colAttenuazioneDerivazioneTV.Name = "colAttenuazioneDerivazioneTV";
       this.colAttenuazioneDerivazioneTV.ToolTip = "Attenuazione Derivazione Uscita Tv";
@@ -402,7 +402,7 @@ private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox riImgCmbTi
       // 
       this.colAttenuazionePassaggioTV.Caption = "Att.Pass. Diretto TV";
       this.colAttenuazionePassaggioTV.ColumnEdit = this.repN1;
-      this.colAttenuazionePassaggioTV.FieldName = "AttPasSaggioDirettoTV";
+      this.colAttenuazionePassaggioTV.FieldName = "PassaggioTV";
       this.colAttenuazionePassaggioTV.MinWidth = 25;
       this.colAttenuazionePassaggioTV.Name = "colAttenuazionePassaggioTV";
       this.colAttenuazionePassaggioTV.ToolTip = "Attenuazione Passaggio Diretto Tv";
@@ -414,7 +414,7 @@ private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox riImgCmbTi
       // 
       this.colSeparazioneTV.Caption = "Sep. Uscite TV";
       this.colSeparazioneTV.ColumnEdit = this.repN1;
-      this.colSeparazioneTV.FieldName = "SepUscite_TV";
+      this.colSeparazioneTV.FieldName = "SeparazioneTV";
       this.colSeparazioneTV.MinWidth = 25;
       this.colSeparazioneTV.Name = "colSeparazioneTV";
       this.colSeparazioneTV.ToolTip = "Separazione Uscite Tv";

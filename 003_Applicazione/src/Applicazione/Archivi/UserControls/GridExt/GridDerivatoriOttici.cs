@@ -11,7 +11,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
     {
         public GridDerivatoriOttici()
         {
-            GridColumn colPassaggio = GridView.Columns.ColumnByFieldName("TipoSpecificoCSOE");
+            GridColumn colPassaggio = GridView.Columns.ColumnByFieldName("SpecificoCSOEIdx");
             colPassaggio.FieldName = "Passaggio";
             colPassaggio.Caption = "Passaggio";
             colPassaggio.ToolTip = "Attenuazione di passaggio in dB";

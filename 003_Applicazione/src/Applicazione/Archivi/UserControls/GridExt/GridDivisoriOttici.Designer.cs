@@ -274,7 +274,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colConnettore.Caption = "Connettori";
             this.colConnettore.ColumnEdit = this.repConnettore;
-            this.colConnettore.FieldName = "Connettori";
+            this.colConnettore.FieldName = "ConnettoreIdx";
             this.colConnettore.MaxWidth = 60;
             this.colConnettore.MinWidth = 60;
             this.colConnettore.Name = "colConnettore";
@@ -344,7 +344,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.colSpecificoCSOE.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colSpecificoCSOE.Caption = "Tipo CSOE";
             this.colSpecificoCSOE.ColumnEdit = this.repSpecificoCSOE;
-            this.colSpecificoCSOE.FieldName = "TipoSpecificoCSOE";
+            this.colSpecificoCSOE.FieldName = "SpecificoCSOEIdx";
             this.colSpecificoCSOE.MinWidth = 55;
             this.colSpecificoCSOE.Name = "colSpecificoCSOE";
             this.colSpecificoCSOE.Visible = true;
@@ -364,7 +364,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colCodiceTariffa
             // 
             this.colCodiceTariffa.Caption = "Codice tariffa";
-            this.colCodiceTariffa.FieldName = "CodiceBandaCosto";
+            this.colCodiceTariffa.FieldName = "CodiceTariffa";
             this.colCodiceTariffa.MinWidth = 91;
             this.colCodiceTariffa.Name = "colCodiceTariffa";
             this.colCodiceTariffa.ToolTip = "Codice tariffa";

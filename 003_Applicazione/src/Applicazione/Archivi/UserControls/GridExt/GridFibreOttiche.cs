@@ -569,7 +569,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colCodiceTariffaFibra
             // 
             colCodiceTariffaFibra.Caption = "Codice Tariffa";
-            colCodiceTariffaFibra.FieldName = "CodiceTariffaFibra";
+            colCodiceTariffaFibra.FieldName = "CodiceTariffa";
             colCodiceTariffaFibra.MinWidth = 80;
             colCodiceTariffaFibra.Name = "colCodiceTariffaFibra";
             colCodiceTariffaFibra.ToolTip = "Codice Tariffa";

@@ -381,7 +381,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colCodice
             // 
             this.colCodice.Caption = "taglio_4";
-            this.colCodice.FieldName = "taglio_4";
+            this.colCodice.FieldName = "Codice";
             this.colCodice.MinWidth = 65;
             this.colCodice.Name = "colCodice";
             this.colCodice.ToolTip = "taglio_4";
@@ -392,7 +392,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colMarca
             // 
             this.colMarca.Caption = "taglio_5";
-            this.colMarca.FieldName = "taglio_5";
+            this.colMarca.FieldName = "Marca";
             this.colMarca.MinWidth = 75;
             this.colMarca.Name = "colMarca";
             this.colMarca.ToolTip = "taglio_5";
@@ -403,7 +403,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colSerie
             // 
             this.colSerie.Caption = "taglio_6";
-            this.colSerie.FieldName = "taglio_6";
+            this.colSerie.FieldName = "Serie";
             this.colSerie.MinWidth = 65;
             this.colSerie.Name = "colSerie";
             this.colSerie.ToolTip = "taglio_6";
@@ -414,7 +414,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colDescrizione
             // 
             this.colDescrizione.Caption = "taglio_7";
-            this.colDescrizione.FieldName = "taglio_7";
+            this.colDescrizione.FieldName = "Descrizione";
             this.colDescrizione.MinWidth = 75;
             this.colDescrizione.Name = "colDescrizione";
             this.colDescrizione.ToolTip = "taglio_7";
@@ -425,7 +425,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colDescrizioneEstesa
             // 
             this.colDescrizioneEstesa.Caption = "taglio_8";
-            this.colDescrizioneEstesa.FieldName = "taglio_8";
+            this.colDescrizioneEstesa.FieldName = "DescrizioneEstesa";
             this.colDescrizioneEstesa.MinWidth = 75;
             this.colDescrizioneEstesa.Name = "colDescrizioneEstesa";
             this.colDescrizioneEstesa.ToolTip = "taglio_8";
@@ -437,7 +437,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colTipo.Caption = "taglio_9";
             this.colTipo.ColumnEdit = this.repTipoLNB;
-            this.colTipo.FieldName = "Tipologia";
+            this.colTipo.FieldName = "TipoLNBIx";
             this.colTipo.MinWidth = 154;
             this.colTipo.Name = "colTipo";
             this.colTipo.ToolTip = "taglio_9";
@@ -485,7 +485,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colNumeroUscite.Caption = "taglio_17";
             this.colNumeroUscite.ColumnEdit = this.repN0;
-            this.colNumeroUscite.FieldName = "NumeroUscite";
+            this.colNumeroUscite.FieldName = "NumeroUsciteOttiche";
             this.colNumeroUscite.MinWidth = 82;
             this.colNumeroUscite.Name = "colNumeroUscite";
             this.colNumeroUscite.ToolTip = "taglio_18";
@@ -506,7 +506,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colNumeroNodiOttici.Caption = "taglio_19";
             this.colNumeroNodiOttici.ColumnEdit = this.repN0;
-            this.colNumeroNodiOttici.FieldName = "NumeroNodiOttici";
+            this.colNumeroNodiOttici.FieldName = "NumeroNodiOtticiSupportati";
             this.colNumeroNodiOttici.MinWidth = 82;
             this.colNumeroNodiOttici.Name = "colNumeroNodiOttici";
             this.colNumeroNodiOttici.ToolTip = "taglio_20";
@@ -550,7 +550,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colCorrenteAssorbita.Caption = "taglio_24";
             this.colCorrenteAssorbita.ColumnEdit = this.repN0;
-            this.colCorrenteAssorbita.FieldName = "CorrenteAssorbita";
+            this.colCorrenteAssorbita.FieldName = "Consumo";
             this.colCorrenteAssorbita.MinWidth = 65;
             this.colCorrenteAssorbita.Name = "colCorrenteAssorbita";
             this.colCorrenteAssorbita.ToolTip = "taglio_25";
@@ -573,7 +573,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colPrezzo.Caption = "taglio_28";
             this.colPrezzo.ColumnEdit = this.repN2;
-            this.colPrezzo.FieldName = "taglio_28";
+            this.colPrezzo.FieldName = "Prezzo";
             this.colPrezzo.MinWidth = 75;
             this.colPrezzo.Name = "colPrezzo";
             this.colPrezzo.ToolTip = "taglio_29";

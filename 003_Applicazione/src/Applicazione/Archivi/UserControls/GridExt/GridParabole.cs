@@ -400,7 +400,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colDescrizioneEstesa
             // 
             this.colDescrizioneEstesa.Caption = "Descrizione Estesa";
-            this.colDescrizioneEstesa.FieldName = "DescBreve";
+            this.colDescrizioneEstesa.FieldName = "DescrizioneEstesa";
             this.colDescrizioneEstesa.MinWidth = 60;
             this.colDescrizioneEstesa.Name = "colDescrizioneEstesa";
             this.colDescrizioneEstesa.ToolTip = "Descrizione Estesa";
@@ -444,7 +444,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colCaricoVento.Caption = "Carico al Vento";
             this.colCaricoVento.ColumnEdit = this.seN2;
-            this.colCaricoVento.FieldName = "CaricoAlVento";
+            this.colCaricoVento.FieldName = "CaricoVento";
             this.colCaricoVento.MinWidth = 60;
             this.colCaricoVento.Name = "colCaricoVento";
             this.colCaricoVento.ToolTip = "Carico al Vento a Vela Spiegata su Tubo Galvanizzato Diam. 59,9 mm (kgf)";
@@ -476,7 +476,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colDiametroNominale.Caption = "Diam. Nominale Antenna";
             this.colDiametroNominale.ColumnEdit = this.seN0;
-            this.colDiametroNominale.FieldName = "DiametroAntenna";
+            this.colDiametroNominale.FieldName = "DiametroNominale";
             this.colDiametroNominale.MinWidth = 60;
             this.colDiametroNominale.Name = "colDiametroNominale";
             this.colDiametroNominale.ToolTip = "Diametro Nominale Antenna (mm)";
@@ -496,7 +496,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colDiametroPalo
             // 
             this.colDiametroPalo.Caption = "Diam. Palo";
-            this.colDiametroPalo.FieldName = "DiametroPalo";
+            this.colDiametroPalo.FieldName = "PhiPaloFissaggio";
             this.colDiametroPalo.MinWidth = 60;
             this.colDiametroPalo.Name = "colDiametroPalo";
             this.colDiametroPalo.ToolTip = "Diametro Palo";
@@ -517,7 +517,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colCodiceTariffa
             // 
             this.colCodiceTariffa.Caption = "Cod. Tariffa";
-            this.colCodiceTariffa.FieldName = "CodTariffa";
+            this.colCodiceTariffa.FieldName = "CodiceTariffa";
             this.colCodiceTariffa.MinWidth = 60;
             this.colCodiceTariffa.Name = "colCodiceTariffa";
             this.colCodiceTariffa.ToolTip = "Codice Tariffa";

@@ -418,7 +418,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colSelezionato.Caption = "Sel.";
             this.colSelezionato.ColumnEdit = this.ceSelezionato;
-            this.colSelezionato.FieldName = "Checked";
+            this.colSelezionato.FieldName = "Selezionato";
             this.colSelezionato.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
             this.colSelezionato.MaxWidth = 32;
             this.colSelezionato.MinWidth = 32;
@@ -534,7 +534,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.colTipo.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colTipo.Caption = "Tipo";
             this.colTipo.ColumnEdit = this.cmbTipo;
-            this.colTipo.FieldName = "Tipo";
+            this.colTipo.FieldName = "IsPassanteIx";
             this.colTipo.MinWidth = 40;
             this.colTipo.Name = "colTipo";
             this.colTipo.ToolTip = "Tipo";
@@ -581,7 +581,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colAttenuazioneDerivazioneSAT.Caption = "dB Der. SAT";
             this.colAttenuazioneDerivazioneSAT.ColumnEdit = this.seN1;
-            this.colAttenuazioneDerivazioneSAT.FieldName = "AttenuazioneDerivazioneSAT";
+            this.colAttenuazioneDerivazioneSAT.FieldName = "AttenuazioneSATOut";
             this.colAttenuazioneDerivazioneSAT.MinWidth = 50;
             this.colAttenuazioneDerivazioneSAT.Name = "colAttenuazioneDerivazioneSAT";
             this.colAttenuazioneDerivazioneSAT.ToolTip = "Attenuazione derivazione SAT dB";
@@ -602,7 +602,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colAttenuazionePassaggioSAT.Caption = "dB Pas..SAT";
             this.colAttenuazionePassaggioSAT.ColumnEdit = this.seN1;
-            this.colAttenuazionePassaggioSAT.FieldName = "AttenuazionePassaggioSAT";
+            this.colAttenuazionePassaggioSAT.FieldName = "AttenuazioneSATPass";
             this.colAttenuazionePassaggioSAT.MinWidth = 50;
             this.colAttenuazionePassaggioSAT.Name = "colAttenuazionePassaggioSAT";
             this.colAttenuazionePassaggioSAT.ToolTip = "Attenuazione passaggio SAT";
@@ -614,7 +614,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colAttenuazioneDerivazioneTV.Caption = "dB Der. TV";
             this.colAttenuazioneDerivazioneTV.ColumnEdit = this.seN1;
-            this.colAttenuazioneDerivazioneTV.FieldName = "AttenuazioneDerivazioneTV";
+            this.colAttenuazioneDerivazioneTV.FieldName = "AttenuazioneTVOut";
             this.colAttenuazioneDerivazioneTV.MinWidth = 50;
             this.colAttenuazioneDerivazioneTV.Name = "colAttenuazioneDerivazioneTV";
             this.colAttenuazioneDerivazioneTV.ToolTip = "Attenuazione derivazione TV";
@@ -626,7 +626,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colAttenuazionePassaggioTV.Caption = "dB Pas..TV";
             this.colAttenuazionePassaggioTV.ColumnEdit = this.seN1;
-            this.colAttenuazionePassaggioTV.FieldName = "AttenuazionePassaggioTV";
+            this.colAttenuazionePassaggioTV.FieldName = "AttenuazioneTVPass";
             this.colAttenuazionePassaggioTV.MinWidth = 50;
             this.colAttenuazionePassaggioTV.Name = "colAttenuazionePassaggioTV";
             this.colAttenuazionePassaggioTV.ToolTip = "Attenuazione passaggio TV";

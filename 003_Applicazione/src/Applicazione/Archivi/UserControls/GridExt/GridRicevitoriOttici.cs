@@ -535,7 +535,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colTipo.Caption = "Tipo";
             this.colTipo.ColumnEdit = this.cmbTipo;
-            this.colTipo.FieldName = "TipoRicevitore";
+            this.colTipo.FieldName = "TipoIx";
             this.colTipo.MinWidth = 100;
             this.colTipo.Name = "colTipo";
             this.colTipo.ToolTip = "Tipo";
@@ -586,7 +586,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colPotenzaMinimaIN.Caption = "P.in min (dBm)";
             this.colPotenzaMinimaIN.ColumnEdit = this.seN1;
-            this.colPotenzaMinimaIN.FieldName = "PotenzaMinimaIN";
+            this.colPotenzaMinimaIN.FieldName = "PotenzaMinimaIngressoOttico";
             this.colPotenzaMinimaIN.MinWidth = 100;
             this.colPotenzaMinimaIN.Name = "colPotenzaMinimaIN";
             this.colPotenzaMinimaIN.ToolTip = "Potenza minima in ingresso";
@@ -607,7 +607,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colPotenzaMassimaIN.Caption = "P.in max (dBm)";
             this.colPotenzaMassimaIN.ColumnEdit = this.seN1;
-            this.colPotenzaMassimaIN.FieldName = "PotenzaMassimaIN";
+            this.colPotenzaMassimaIN.FieldName = "PotenzaMassimaIngressoOttico";
             this.colPotenzaMassimaIN.MinWidth = 100;
             this.colPotenzaMassimaIN.Name = "colPotenzaMassimaIN";
             this.colPotenzaMassimaIN.ToolTip = "Potenza massima in ingresso";
@@ -631,7 +631,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colPotenzaUscitaTV.Caption = "P.out TV (dBuV)";
             this.colPotenzaUscitaTV.ColumnEdit = this.seN1;
-            this.colPotenzaUscitaTV.FieldName = "PotenzaUscitaTV";
+            this.colPotenzaUscitaTV.FieldName = "PotenzaUscitaDTT";
             this.colPotenzaUscitaTV.MinWidth = 100;
             this.colPotenzaUscitaTV.Name = "colPotenzaUscitaTV";
             this.colPotenzaUscitaTV.ToolTip = "Potenza di uscita del canale TV";

@@ -244,7 +244,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colSelezionato.Caption = "sel.";
             this.colSelezionato.ColumnEdit = this.ceSelezionato;
-            this.colSelezionato.FieldName = "IsSelected";
+            this.colSelezionato.FieldName = "Selezionato";
             this.colSelezionato.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
             this.colSelezionato.MaxWidth = 35;
             this.colSelezionato.MinWidth = 35;
@@ -363,7 +363,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.colTipo.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.colTipo.Caption = "Tipo";
             this.colTipo.ColumnEdit = this.cmbTipo;
-            this.colTipo.FieldName = "Tipo";
+            this.colTipo.FieldName = "TipoIx";
             this.colTipo.MinWidth = 40;
             this.colTipo.Name = "colTipo";
             this.colTipo.ToolTip = "Tipo";
@@ -476,7 +476,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colCorrenteAssorbita.Caption = "Corr.\r\nassorbita";
             this.colCorrenteAssorbita.ColumnEdit = this.seN0;
-            this.colCorrenteAssorbita.FieldName = "CorrenteAssorbita";
+            this.colCorrenteAssorbita.FieldName = "Consumo";
             this.colCorrenteAssorbita.MinWidth = 40;
             this.colCorrenteAssorbita.Name = "colCorrenteAssorbita";
             this.colCorrenteAssorbita.ToolTip = "Corrente Assorbita";
@@ -521,7 +521,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colGAC
             // 
             this.colGAC.Caption = "GAC";
-            this.colGAC.FieldName = "GAC";
+            this.colGAC.FieldName = "TipoGACIx";
             this.colGAC.MinWidth = 40;
             this.colGAC.Name = "colGAC";
             this.colGAC.ToolTip = "Guadagno Automatico di Controllo [0-2 dB]";
@@ -533,7 +533,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colLivelloIngressoMax.Caption = "Livello\r\nIng. Max";
             this.colLivelloIngressoMax.ColumnEdit = this.seN1;
-            this.colLivelloIngressoMax.FieldName = "LivelloIngressoMax";
+            this.colLivelloIngressoMax.FieldName = "LivelloMaxIngressoSAT";
             this.colLivelloIngressoMax.MinWidth = 40;
             this.colLivelloIngressoMax.Name = "colLivelloIngressoMax";
             this.colLivelloIngressoMax.ToolTip = "Livello Segnali in Ingresso Massimo (con GAC) [dB]";
@@ -554,7 +554,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colLivelloIngressoMin.Caption = "Livello\r\nIng. Min";
             this.colLivelloIngressoMin.ColumnEdit = this.seN1;
-            this.colLivelloIngressoMin.FieldName = "LivelloIngressoMin";
+            this.colLivelloIngressoMin.FieldName = "LivelloMinIngressoSAT";
             this.colLivelloIngressoMin.MinWidth = 40;
             this.colLivelloIngressoMin.Name = "colLivelloIngressoMin";
             this.colLivelloIngressoMin.ToolTip = "Livello Segnali in Ingresso Minimo (con GAC) [dB]";
@@ -566,7 +566,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colLivelloUscitaMax.Caption = "Livello\r\nUsc. Max";
             this.colLivelloUscitaMax.ColumnEdit = this.seN1;
-            this.colLivelloUscitaMax.FieldName = "LivelloUscitaMax";
+            this.colLivelloUscitaMax.FieldName = "LivelloMaxUscitaSAT";
             this.colLivelloUscitaMax.MinWidth = 40;
             this.colLivelloUscitaMax.Name = "colLivelloUscitaMax";
             this.colLivelloUscitaMax.ToolTip = "Livello Segnali in Uscita Massimo [dB]";
@@ -578,7 +578,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colAttenuazionePassaggio.Caption = "Atten.\r\nPass.";
             this.colAttenuazionePassaggio.ColumnEdit = this.seN1;
-            this.colAttenuazionePassaggio.FieldName = "AttenuazionePassaggio";
+            this.colAttenuazionePassaggio.FieldName = "AttenuazioneDiPassaggioSAT";
             this.colAttenuazionePassaggio.MinWidth = 40;
             this.colAttenuazionePassaggio.Name = "colAttenuazionePassaggio";
             this.colAttenuazionePassaggio.ToolTip = "Attenuazione di Passaggio [dB]";

@@ -441,7 +441,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			this.repConnettore.Name = "repConnettore";
 			this.colTipo.Caption = "Tipo";
 			this.colTipo.ColumnEdit = this.repCmbTipo;
-			this.colTipo.FieldName = "Tipo";
+			this.colTipo.FieldName = "TipoIx";
 			this.colTipo.MinWidth = 100;
 			this.colTipo.Name = "colTipo";
 			this.colTipo.ToolTip = "Tipo";
@@ -487,7 +487,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			this.colPotenzaMassimaIngresso.Width = 100;
 			this.colNumeroUscite.Caption = "Numero Uscite";
 			this.colNumeroUscite.ColumnEdit = this.repN0;
-			this.colNumeroUscite.FieldName = "NumeroUscite";
+			this.colNumeroUscite.FieldName = "NumeroUsciteOttiche";
 			this.colNumeroUscite.MinWidth = 100;
 			this.colNumeroUscite.Name = "colNumeroUscite";
 			this.colNumeroUscite.ToolTip = "Numero Uscite";
@@ -504,7 +504,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			this.repN0.Name = "repN0";
 			this.colNumeroNodiOttici.Caption = "Numero Nodi Ottici";
 			this.colNumeroNodiOttici.ColumnEdit = this.repN0;
-			this.colNumeroNodiOttici.FieldName = "NumeroNodiOttici";
+			this.colNumeroNodiOttici.FieldName = "NumeroNodiOtticiSupportati";
 			this.colNumeroNodiOttici.MinWidth = 100;
 			this.colNumeroNodiOttici.Name = "colNumeroNodiOttici";
 			this.colNumeroNodiOttici.ToolTip = "Numero Nodi Ottici";
@@ -513,7 +513,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			this.colNumeroNodiOttici.Width = 100;
 			this.colPotenzaOttica.Caption = "Potenza Ottica";
 			this.colPotenzaOttica.ColumnEdit = this.repN1;
-			this.colPotenzaOttica.FieldName = "PotenzaNominaleUscita";
+			this.colPotenzaOttica.FieldName = "PotenzaOttica";
 			this.colPotenzaOttica.MinWidth = 100;
 			this.colPotenzaOttica.Name = "colPotenzaOttica";
 			this.colPotenzaOttica.ToolTip = "Potenza Ottica [dBm]";
@@ -530,7 +530,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			this.colCodiceTariffa.Width = 100;
 			this.colCorrenteAssorbita.Caption = "Corrente Assorbita";
 			this.colCorrenteAssorbita.ColumnEdit = this.repN0;
-			this.colCorrenteAssorbita.FieldName = "CorrenteAssorbita";
+			this.colCorrenteAssorbita.FieldName = "Consumo";
 			this.colCorrenteAssorbita.MinWidth = 100;
 			this.colCorrenteAssorbita.Name = "colCorrenteAssorbita";
 			this.colCorrenteAssorbita.ToolTip = "Corrente Assorbita [mA]";
