@@ -114,7 +114,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 		#region SetGridStatus
 		/// <summary>
 		/// Sets the visibility of the detail columns for every mode except edit mode. colMarca
-		/// depends only on Global.Core.IsCyvelia and ignores Config, so a mode that calls this
+		/// depends only on Global.Core.IsCyvelia and ignores the settings, so a mode that calls this
 		/// method last loses its own colMarca setting.
 		/// </summary>
 		private void SetNoEditMode()

@@ -115,8 +115,6 @@ namespace Applicazione.Archivi.UserControls.GridExt
 
             // colonne pacchetto impostate al valore dipendente dal flag di visibilità
             colLunghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLunghezzaArticoli;
-            // The three package columns share one flag, so they are always shown or hidden
-            // together.
             colLarghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLarghezzaArticoli;
             colAltezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaAltezzaArticoli;
 
@@ -147,7 +145,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 
             // abilita la grid per la modifica
             gridView.OptionsBehavior.Editable = true;
-            // Row selection follows its own flag, independent of the Editable flag set just above.
+            // Row selection is set apart from the Editable option just above.
             AbilitaSelezioneRighe(gridView, true);
         }
 

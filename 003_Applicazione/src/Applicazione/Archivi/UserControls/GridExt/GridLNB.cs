@@ -222,8 +222,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 
         #region Component Designer generated code
         /// <summary>
-        /// Every size, flag and enum here comes from GL.GetConfigInt and every text from
-        /// EncodedStrings.Table.Get. The BeginInit/EndInit pairs and SuspendLayout/ResumeLayout keep the
+        /// Texts and names here come from EncodedStrings.Table.Get. The BeginInit/EndInit pairs and SuspendLayout/ResumeLayout keep the
         /// controls from acting on settings piecemeal until all of them are in place. Spin editors
         /// repN0, repN1 and repN2 are each shared by several numeric columns.
         /// </summary>

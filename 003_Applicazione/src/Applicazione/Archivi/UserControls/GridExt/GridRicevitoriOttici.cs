@@ -148,7 +148,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 
             // Gestione colonne 
             colArchivio.Visible = true;
-            // In this mode only, the brand column follows a config flag instead of
+            // In this mode only, the brand column is shown instead of following
             // Global.Core.IsCyvelia.
             colMarca.Visible = true;
 
