@@ -37,6 +37,11 @@ namespace ADF.UserControls
         protected DevExpress.XtraEditors.StyleController styleLabelWarning;
         private System.ComponentModel.IContainer components;
         protected DevExpress.XtraEditors.StyleController styleCheckEditStandard;
+        // The same four style controllers under the names CtrlCercaListaAntenne's designer gives them.
+        protected DevExpress.XtraEditors.StyleController StyleDisabledEnabled => styleEditStandard;
+        protected DevExpress.XtraEditors.StyleController StyleReadOnlyVisualizza => styleLabelStandard;
+        protected DevExpress.XtraEditors.StyleController StyleDisabledVisualizza => styleLabelWarning;
+        protected DevExpress.XtraEditors.StyleController StyleDisabledModifica => styleCheckEditStandard;
         /// <summary>
         /// Subclasses set this path; while it stays empty, help does nothing.
         /// </summary>
@@ -74,7 +79,7 @@ namespace ADF.UserControls
         /// Returns false and shows one message when no record is held, whether none was passed to
         /// SetData or none was picked since; otherwise it returns true silently.
         /// </summary>
-        public bool ValidateData()
+        public virtual bool ValidateData()
         {
             bool esito = true;
             string msgErr = string.Empty;
@@ -93,7 +98,7 @@ namespace ADF.UserControls
             return esito;
         }
 
-        public void Commit()
+        public virtual void Commit()
         {
 
         }

@@ -261,5 +261,30 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("TipoBandaFormat", resourceCulture);
             }
         }
+    
+        
+        internal static string Seleziona {
+            get {
+                return ResourceManager.GetString("Seleziona", resourceCulture);
+            }
+        }
+        
+        internal static string VisualizzaDettagli {
+            get {
+                return ResourceManager.GetString("VisualizzaDettagli", resourceCulture);
+            }
+        }
+        
+        internal static string Maggiore {
+            get {
+                return ResourceManager.GetString("Maggiore", resourceCulture);
+            }
+        }
+        
+        internal static string Uguale {
+            get {
+                return ResourceManager.GetString("Uguale", resourceCulture);
+            }
+        }
     }
 }

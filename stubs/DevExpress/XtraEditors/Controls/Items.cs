@@ -67,6 +67,8 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void AddRange(ImageComboBoxItem[] items) => base.AddRange(items);
         public void Add(object value) => Add(new ImageComboBoxItem(value));
+        // Returns the new item's index, as callers keep it.
+        public new int Add(ImageComboBoxItem item) { base.Add(item); return Count - 1; }
         public void BeginUpdate() { }
         public void EndUpdate() { }
         internal ImageComboBoxItem GetItem(object value)

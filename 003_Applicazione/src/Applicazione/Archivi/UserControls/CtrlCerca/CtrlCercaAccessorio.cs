@@ -26,6 +26,7 @@ using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Filtri;
+using Applicazione.Archivi.UserControls.GridExt;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
@@ -47,7 +48,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.gridAccessori.GridControl.DoubleClick += new EventHandler(this.gridCtrl_DoubleClick);
             // The double-click handler is attached here and only acts when the click lands on a
             // row.
-            this.gridAccessori.SetStatoGriglia(GridBase.StatiGriglia.SELEZIONA_HIDE);
+            this.gridAccessori.SetStatoGriglia(GridBase.StatiGriglia.SELECT_MODE);
 		}
 		public string GetTitle()
 		{
@@ -82,7 +83,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 this.cmbArchivi.SelectedIndex = (int)DataStoreManager.OrigineArchivi;
                 this.cmbArchivi.SelectedIndexChanged += new EventHandler(this.cmbArchivi_SelectedIndexChanged);
                 ComboFiller.FillComboMarca<DeAccessorio>(
-                    DataStoreManager.GetAccessori(Applicazione.Common.ImpiantoWizard.ArchiviWizard.Wizard, documento),
+                    DataStoreManager.GetAccessori(Applicazione.Common.ImpiantoWizard.ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, documento),
                     this.cmbMarca,
                     ResCtrlCercaCommon.Tutte);
                 // Every LoadData resets the manufacturer filter to Tutte, which drops any earlier

@@ -48,7 +48,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             }
 
             gridAmplificatoriSAT.GridView.DoubleClick += gridView_DoubleClick;
-            gridAmplificatoriSAT.SetStatoGriglia(GridExt.GridBase.StatiGriglia.SelezioneRiga);
+            gridAmplificatoriSAT.SetStatoGriglia(GridExt.GridBase.StatiGriglia.SELECT_MODE);
         }
 
         #region ITitle Members --------------------------------------------------
@@ -86,7 +86,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 cmbArchivi.SelectedIndexChanged += cmbArchivi_SelectedIndexChanged;
                 // The brand list always comes from the Standard archive, whatever archive is
                 // selected.
-                ComboFiller.FillComboMarca(DataStoreManager.GetAmplificatoriSAT(ArchiviWizard.Standard, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
+                ComboFiller.FillComboMarca(DataStoreManager.GetAmplificatoriSAT(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
                 // Resets the brand to "all" on every load.
                 filtro.Marca = ResCtrlCercaCommon.Tutte;
             }

@@ -23,6 +23,7 @@ using Applicazione.Archivi.Filtri;
 using ArchiviWizard = Applicazione.Common.ImpiantoWizard.ArchiviWizard;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
 using CtrlHeader = App.Config.TitledPanelControl;
+using PanelEx = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
@@ -93,7 +94,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			this.gridAmplificatoriTV.GridControl.DoubleClick += new EventHandler(gridCtrl_DoubleClick);
 
 			// Configura la griglia.
-			this.gridAmplificatoriTV.SetStatoGriglia(GridBase.StatiGriglia.SelectionCheckBoxFast);
+			this.gridAmplificatoriTV.SetStatoGriglia(GridBase.StatiGriglia.SELECT_MODE);
 		}
 		#endregion
 
@@ -150,8 +151,8 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 this.cmbArchivi.SelectedIndexChanged += new EventHandler(cmbArchivi_SelectedIndexChanged);
 
                 // Popola la combo delle marche.
-                ComboFiller.FillComboMarca<DeAmplificatoreTV>(DataStoreManager.GetAmplificatoriTV(ArchiviWizard.Tutti, this.documento), this.cmbMarca, Language.Archivi.UserControls.CtrlCerca.ResCtrlCercaCommon.Tutte);
-                // The brand list comes from all archives (ArchiviWizard.Tutti), so it does not
+                ComboFiller.FillComboMarca<DeAmplificatoreTV>(DataStoreManager.GetAmplificatoriTV(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, this.documento), this.cmbMarca, Language.Archivi.UserControls.CtrlCerca.ResCtrlCercaCommon.Tutte);
+                // The brand list comes from all archives (ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA), so it does not
                 // change when the archive changes, and each LoadData resets the filter to Tutte.
                 this.filtro.Marca = Language.Archivi.UserControls.CtrlCerca.ResCtrlCercaCommon.Tutte;
             }
@@ -345,7 +346,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlCercaAmplificatoreTV));
             this.imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlElenco = new ADL.Controls.PanelEx(this.components);
+            this.pnlElenco = new PanelEx(this.components);
             this.gridAmplificatoriTV = new Applicazione.Archivi.UserControls.GridExt.GridAmplificatoriTV();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
@@ -356,7 +357,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlParametriRicerca = new ADL.Controls.PanelEx(this.components);
+            this.pnlParametriRicerca = new PanelEx(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();

@@ -10,11 +10,9 @@
 #region Using
 
 using ADF.UserControls;
-using Applicazione.Archivi.BE;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
-using Applicazione.Archivi.UserControls.DataEditor;
 using Applicazione.Biz;
 using Applicazione.Common;
 using static Applicazione.Common.ImpiantoWizard;
@@ -83,7 +81,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			gridAntenne.GridControl.DoubleClick += gridCtrl_DoubleClick;
 			// gridCtrl_DoubleClick checks the hit position, so only a double-click on a data row
 			// selects it.
-			gridAntenne.SetStatoGriglia(GridExt.GridBase.StatiGriglia.ElencoSelezionabile);
+			gridAntenne.SetStatoGriglia(GridExt.GridBase.StatiGriglia.SELECT_MODE);
 		}
 
 		#endregion Costruttori
@@ -259,7 +257,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		private void btnVisualizzaDettagli_Click(object sender, EventArgs e)
 		{
 			DeAntenna Ant = gridAntenne.GridView.GetFocusedRow() as DeAntenna;
-			AntennaHelper.Visualizza(documento, Ant);
+			AntennaHelper.Visualizza(documento, Ant, true);
 		}
 
 		private void btnSeleziona_Click(object sender, EventArgs e)

@@ -11,7 +11,6 @@ using ADF;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
-using Applicazione.Archivi.UserControls.UtComuni;
 using Applicazione.Biz;
 using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global;
@@ -74,7 +73,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             gridCavi.GridControl.DoubleClick += gridCtrl_DoubleClick;
 
             //Imposto lo Stato per la griglia
-            gridCavi.SetStatoGriglia(GridExt.GridBase.StatiGriglia.GridInCerca);
+            gridCavi.SetStatoGriglia(GridExt.GridBase.StatiGriglia.SELECT_MODE);
         }
 
         /// <summary>
@@ -119,7 +118,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 cmbArchivi.SelectedIndex = (int)DataStoreManager.OrigineArchivi;
                 cmbArchivi.SelectedIndexChanged += cmbArchivi_SelectedIndexChanged;
                 //Popolo il Combo della Marca
-                ComboFiller.FillComboMarca(DataStoreManager.GetCavi(ArchiviWizard.Totale, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
+                ComboFiller.FillComboMarca(DataStoreManager.GetCavi(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
                 //Memorizzo il nuovo filtro senza scatenare gli eventi
                 filtro.Marca = ResCtrlCercaCommon.Tutte;
             }
@@ -174,7 +173,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 FiltroCavi f = filtro as FiltroCavi;
                 if (f.SoloColoreSingolo)
                 {
-                    list = list.FindAll(x => x.TipoColore == TipoColoreCavo.Singolo);
+                    list = list.FindAll(x => x.TipoColore == DeCavo.TipiColore.SINGOLO);
                 }
             }
 

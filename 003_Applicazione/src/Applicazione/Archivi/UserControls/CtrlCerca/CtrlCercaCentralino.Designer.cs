@@ -2,6 +2,7 @@ using Applicazione.Language;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using CtrlHeader = App.Config.TitledPanelControl;
+using ChildControl = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
@@ -35,7 +36,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         {
             this.components = new System.ComponentModel.Container();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlElenco = new Applicazione.Archivi.UserControls.ChildControl(this.components);
+            this.pnlElenco = new ChildControl(this.components);
             this.gridCentralini = new Applicazione.Archivi.UserControls.GridExt.GridCentralini();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
@@ -46,7 +47,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlParametriRicerca = new Applicazione.Archivi.UserControls.ChildControl(this.components);
+            this.pnlParametriRicerca = new ChildControl(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();
@@ -130,7 +131,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnSeleziona
             // 
             this.btnSeleziona.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSeleziona.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Check;
+            this.btnSeleziona.ImageOptions.Image = global::Applicazione.ResComuni.Check;
             this.btnSeleziona.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnSeleziona.Location = new System.Drawing.Point(488, 332);
             this.btnSeleziona.Name = "btnSeleziona";
@@ -143,7 +144,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnVisualizzaDettagli
             // 
             this.btnVisualizzaDettagli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Visualizza;
+            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.ResComuni.Visualizza;
             this.btnVisualizzaDettagli.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnVisualizzaDettagli.Location = new System.Drawing.Point(609, 332);
             this.btnVisualizzaDettagli.Name = "btnVisualizzaDettagli";

@@ -14,7 +14,6 @@ using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.UserControls.GridExt;
-using Applicazione.Archivi.UserControls.Op;
 using Applicazione.Biz;
 using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global;
@@ -43,7 +42,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 ComboFiller.FillComboArchivi(cmbArchivi);
             }
             gridCentralini.GridControl.DoubleClick += gridCtrl_DoubleClick;
-            gridCentralini.SetStatoGriglia(GridExt.GridBase.StatiGriglia.GensetSenzaModificaSelezioneFormula);
+            gridCentralini.SetStatoGriglia(GridExt.GridBase.StatiGriglia.SELECT_MODE);
         }
 
         #region ***   Proprietà   ***
@@ -75,11 +74,11 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 
                 // Combo Marca
                 ComboFiller.FillComboMarca(
-                    DataStoreManager.GetCentralini(ArchiviWizard.Attuali, documento),
+                    DataStoreManager.GetCentralini(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, documento),
                     cmbMarca,
                     ResCtrlCercaCommon.Tutte);
                 // Starting from the "all" entry makes the first load show every brand. The brand
-                // list itself is always built from ArchiviWizard.Attuali, whatever archive is
+                // list itself is always built from ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, whatever archive is
                 // chosen.
                 filtro.Marca = ResCtrlCercaCommon.Tutte;
             }

@@ -59,7 +59,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 ComboFiller.FillComboArchivi(this.cmbArchivi);
             }
             
-            this.HelpFile = HelpFiles.CtrlCerca;
+            this.helpFile = HelpFiles.CtrlCerca;
             ComboFiller.FillArchivioOrigine(this.riCmbArchivioOrigine, this.imageCollection1);
         }
 
@@ -84,7 +84,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
                 // The brand list comes from the ArchivioCivetta archive, not from the archive
                 // selected in the combo.
-                ComboFiller.FillComboMarca(DataStoreManager.GetCentralini(Applicazione.Common.ImpiantoWizard.ArchiviWizard.ArchivioCivetta, this.documento), this.cmbMarca, ResCtrlCercaCommon.Tutte);
+                ComboFiller.FillComboMarca(DataStoreManager.GetCentralini(Applicazione.Common.ImpiantoWizard.ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, this.documento), this.cmbMarca, ResCtrlCercaCommon.Tutte);
                 // Any earlier brand choice is discarded each time the panel loads.
                 this.filtro.Marca = ResCtrlCercaCommon.Tutte;
 

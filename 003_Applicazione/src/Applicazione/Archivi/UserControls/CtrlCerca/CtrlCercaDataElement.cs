@@ -21,6 +21,8 @@ using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Archivi.Filtri;
 using System.Collections.Generic;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using CtrlUserControlHeader = App.Config.TitledPanelControl;
+using UserControlPanel = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
@@ -123,7 +125,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // Attached to the inner GridControl; the handler hit-tests so that only double-clicks
             // on a row count as a selection.
             gridDataElements.GridControl.DoubleClick += gridCtrl_DoubleClick;
-            gridDataElements.SetStatoGriglia(GridExt.GridBase.StatiGriglia.Default);
+            gridDataElements.SetStatoGriglia(GridExt.GridBase.StatiGriglia.SELECT_MODE);
         }
 
         public string GetTitle()
@@ -663,7 +665,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnSeleziona
             // 
             this.btnSeleziona.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnSeleziona.ImageOptions.Image = global::Applicazione.Archivi.Properties.ResComuni.Check;
+            this.btnSeleziona.ImageOptions.Image = global::Applicazione.ResComuni.Check;
             this.btnSeleziona.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopRight;
             this.btnSeleziona.Location = new System.Drawing.Point(4, 261);
             this.btnSeleziona.Name = "btnSeleziona";
@@ -676,7 +678,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnVisualizzaDettagli
             // 
             this.btnVisualizzaDettagli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.Archivi.Properties.ResComuni.Visualizza;
+            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.ResComuni.Visualizza;
             this.btnVisualizzaDettagli.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopRight;
             this.btnVisualizzaDettagli.Location = new System.Drawing.Point(118, 261);
             this.btnVisualizzaDettagli.Name = "btnVisualizzaDettagli";

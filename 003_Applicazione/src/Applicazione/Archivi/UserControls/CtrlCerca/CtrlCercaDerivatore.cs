@@ -12,10 +12,8 @@ using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.Biz;
 using System;
 using System.Collections.Generic;
-using Applicazione.Archivi.UserControls.CtrlDataElement;
 
 using Applicazione.Biz;
-using ADF.BusinessFunctions;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using static Applicazione.Common.ImpiantoWizard;
 using DevExpress.XtraGrid.Views.Base;
@@ -50,7 +48,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // The double-click handler is attached here, not in the designer, and only acts when
             // the click lands on a row.
             this.gridDerivatori.GridControl.DoubleClick += gridCtrl_DoubleClick;//evento per la selezione della riga
-            gridDerivatori.SetStatoGriglia(GridBase.StatiGriglia.SelezionaClose);
+            gridDerivatori.SetStatoGriglia(GridBase.StatiGriglia.SELECT_MODE);
         }
         public string GetTitle()
         {
@@ -98,10 +96,10 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                     this.cmbArchivi.SelectedIndexChanged += new System.EventHandler(this.cmbArchivi_SelectedIndexChanged);
 
 
-                    // Brands are taken from the ArchiviWizard.Impianto archive, not from the
+                    // Brands are taken from the ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA archive, not from the
                     // archive picked in cmbArchivi. Tutte is the entry meaning all brands, and the
                     // filter is reset to it.
-                    ComboFiller.FillComboMarca<DeDerivatore>(DataStoreManager.GetDerivatori(ArchiviWizard.Impianto, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
+                    ComboFiller.FillComboMarca<DeDerivatore>(DataStoreManager.GetDerivatori(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
                     filtro.Marca = ResCtrlCercaCommon.Tutte;
                 }
 

@@ -17,7 +17,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 		private DevExpress.XtraEditors.PanelControl pnlMain;
-		private Applicazione.UserControls.Common.ctrlHeader ctrlHeader;
+		private App.Config.TitledPanelControl ctrlHeader;
 		private TitledPanel pnlElenco;
 		private DevExpress.XtraEditors.SimpleButton btnSeleziona;
 		private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
@@ -51,7 +51,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			this.cmbCompare = new DevExpress.XtraEditors.ImageComboBoxEdit();
 			this.seNumeroMinimoUscite = new DevExpress.XtraEditors.SpinEdit();
 			this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
-			this.ctrlHeader = new Applicazione.UserControls.Common.ctrlHeader();
+			this.ctrlHeader = new App.Config.TitledPanelControl();
 			this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
 			this.pnlBanda = new DevExpress.XtraEditors.PanelControl();
 			this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
@@ -139,7 +139,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			// btnSeleziona
 			// 
 			this.btnSeleziona.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.btnSeleziona.ImageOptions.Image = global::Applicazione.UserControls.Common.ResComuni.Check;
+			this.btnSeleziona.ImageOptions.Image = global::Applicazione.ResComuni.Check;
 			this.btnSeleziona.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
 			this.btnSeleziona.Location = new System.Drawing.Point(16, 349);
 			this.btnSeleziona.Name = "btnSeleziona";
@@ -152,7 +152,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			// btnVisualizzaDettagli
 			// 
 			this.btnVisualizzaDettagli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.UserControls.Common.ResComuni.Visualizza;
+			this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.ResComuni.Visualizza;
 			this.btnVisualizzaDettagli.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
 			this.btnVisualizzaDettagli.Location = new System.Drawing.Point(150, 349);
 			this.btnVisualizzaDettagli.Name = "btnVisualizzaDettagli";

@@ -45,7 +45,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 				ComboFiller.FillComboArchivi(cmbArchivi);
 			}
 			gridDerivatoriOttici.GridControl.DoubleClick += gridCtrl_DoubleClick;
-			gridDerivatoriOttici.SetStatoGriglia(GridBase.StatiGriglia.Visualizza);
+			gridDerivatoriOttici.SetStatoGriglia(GridBase.StatiGriglia.SELECT_MODE);
 		}
 
 		/// <summary>
@@ -110,7 +110,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 					// The brand list is built from the local archives and resets the filter to the
 					// ResCtrlCercaCommon.Tutte entry.
 					ComboFiller.FillComboMarca(DataStoreManager.GetDerivatoriOttici(
-							ArchiviWizard.ARCHIVI_LOCALI, documento), cmbMarca,
+							ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, documento), cmbMarca,
 						ResCtrlCercaCommon.Tutte);
 					filtro.Marca = ResCtrlCercaCommon.Tutte;
 				}

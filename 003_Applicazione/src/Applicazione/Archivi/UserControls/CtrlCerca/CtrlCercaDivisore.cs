@@ -67,7 +67,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
             // Selection happens only when the double click lands on a row.
             gridDivisori.GridControl.DoubleClick += gridCtrl_DoubleClick;
-            gridDivisori.SetStatoGriglia(GridBase.StatiGriglia.Selezione);
+            gridDivisori.SetStatoGriglia(GridBase.StatiGriglia.SELECT_MODE);
         }
 
 	    #endregion
@@ -126,7 +126,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                     // The brand list always comes from the Standard archive, whatever archive is
                     // selected, and each LoadData resets the brand to the "all" entry.
                     ComboFiller.FillComboMarca(
-                        DataStoreManager.GetDivisori(ArchiviWizard.Standard, this.documento),
+                        DataStoreManager.GetDivisori(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, this.documento),
                         this.cmbMarca,
                         ResCtrlCercaCommon.Tutte);
                     this.filtro.Marca = ResCtrlCercaCommon.Tutte;
@@ -178,21 +178,21 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 if (fd.IsSAT && !fd.IsTV)
                 {
                     divisoriFilteredEnumerable = divisoriFilteredEnumerable.Where(
-                        x => x.TipoDivisore == TipoTransponder.Sat || x.TipoDivisore == TipoTransponder.Tpn);
+                        x => x.TipoDivisore == DeDivisore.TipiDivisore.SAT || x.TipoDivisore == DeDivisore.TipiDivisore.TV_SAT);
                     this.pnlElenco.Title += ResStringheCtrlCerca.PerFrequenzeSAT;
                 }
 
                 if (fd.IsTV && !fd.IsSAT)
                 {
                     divisoriFilteredEnumerable = divisoriFilteredEnumerable.Where(
-                        x => x.TipoDivisore == TipoTransponder.Terr || x.TipoDivisore == TipoTransponder.Cavo);
+                        x => x.TipoDivisore == DeDivisore.TipiDivisore.TV || x.TipoDivisore == DeDivisore.TipiDivisore.TV_SAT);
                     this.pnlElenco.Title += ResStringheCtrlCerca.PerFrequenzeTV;
                 }
 
                 if (fd.IsSAT && fd.IsTV)
                 {
                     divisoriFilteredEnumerable = divisoriFilteredEnumerable.Where(
-                        x => x.TipoDivisore == TipoTransponder.Tutto);
+                        x => x.TipoDivisore == DeDivisore.TipiDivisore.TV_SAT);
                     this.pnlElenco.Title += ResStringheCtrlCerca.PerFrequenzeSATETV;
                 }
 

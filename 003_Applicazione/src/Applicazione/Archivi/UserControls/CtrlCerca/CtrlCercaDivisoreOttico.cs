@@ -40,7 +40,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             }
             // A double-click selects only when it lands on a row; see gridCtrl_DoubleClick.
             this.gridDivisoriOttici.GridControl.DoubleClick += new EventHandler(gridCtrl_DoubleClick);
-            this.gridDivisoriOttici.SetStatoGriglia(Archivi.UserControls.GridExt.GridBase.StatiGriglia.EditorRipartitori);
+            this.gridDivisoriOttici.SetStatoGriglia(Archivi.UserControls.GridExt.GridBase.StatiGriglia.SELECT_MODE);
         }
         #endregion
 
@@ -95,7 +95,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
                     // The brand list always comes from the Cyvelia archive, and the filter's
                     // brand is reset to the "all" entry on every LoadData.
-                    ComboFiller.FillComboMarca(DataStoreManager.GetDivisoriOttici(Applicazione.Common.ImpiantoWizard.ArchiviWizard.Cyvelia, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
+                    ComboFiller.FillComboMarca(DataStoreManager.GetDivisoriOttici(Applicazione.Common.ImpiantoWizard.ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
                     filtro.Marca = ResCtrlCercaCommon.Tutte;
                 }
 
@@ -198,7 +198,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         {
             // The cast yields null when no row is focused, and that null is passed to Visualizza.
             Common.DeDivisoreOttico divisoreOttico = gridDivisoriOttici.GridView.GetFocusedRow() as Common.DeDivisoreOttico;
-            DivisoreOtticoHelper.Visualizza(documento, divisoreOttico);
+            DivisoreOtticoHelper.Visualizza(documento, divisoreOttico, true);
         }
 
         private void btnSeleziona_Click(object sender, EventArgs e)

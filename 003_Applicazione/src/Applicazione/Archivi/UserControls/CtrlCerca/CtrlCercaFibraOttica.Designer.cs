@@ -1,5 +1,6 @@
 using Applicazione.Resources;
 using CtrlHeader = App.Config.TitledPanelControl;
+using PanelControlTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {

@@ -40,7 +40,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 ComboFiller.FillComboArchivi(cmbArchivi);
             }
             gridFibreOttiche.GridControl.DoubleClick += this.gridCtrl_DoubleClick;
-            gridFibreOttiche.SetStatoGriglia(GridBase.StatiGriglia.Sola_Lettura);
+            gridFibreOttiche.SetStatoGriglia(GridBase.StatiGriglia.SELECT_MODE);
         }
         #region METODI PUBBLICI
 
@@ -74,7 +74,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 cmbArchivi.SelectedIndexChanged += cmbArchivi_SelectedIndexChanged;
                 // The brand list is always built from the Original archive, whichever archive is
                 // selected.
-                ComboFiller.FillComboMarca(DataStoreManager.GetCaviOttici(ArchiviWizard.Original, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
+                ComboFiller.FillComboMarca(DataStoreManager.GetCaviOttici(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
                 filtro.Marca = ResCtrlCercaCommon.Tutte;
             }
             LoadFibreOttiche();
@@ -105,7 +105,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 }
             }
             // Each active filter narrows the previous result. If Is4STOA and Is4STOM are both set,
-            // the list ends empty, because A/A1 and M/M1 do not overlap.
+            // the list ends empty, because the 12-fibre and 24-fibre types do not overlap.
             if (filtro is FiltroFibreOttiche filtroFibreOttiche)
             {
                 if (filtroFibreOttiche.FiltraTipoBretella)
@@ -118,11 +118,11 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 }
                 if (filtroFibreOttiche.Is4STOA)
                 {
-                    lstCaviOttici = lstCaviOttici.Where(x => x.TipoBretella == TipoBretella.A || x.TipoBretella == TipoBretella.A1).ToList();
+                    lstCaviOttici = lstCaviOttici.Where(x => x.TipoBretella == Applicazione.Common.TipiBretellaFibra.MTP_12_FIBRE_MPO || x.TipoBretella == Applicazione.Common.TipiBretellaFibra.MTP_12_FIBRE_LC).ToList();
                 }
                 if(filtroFibreOttiche.Is4STOM)
                 {
-                    lstCaviOttici = lstCaviOttici.Where(x => x.TipoBretella == TipoBretella.M || x.TipoBretella == TipoBretella.M1).ToList();
+                    lstCaviOttici = lstCaviOttici.Where(x => x.TipoBretella == Applicazione.Common.TipiBretellaFibra.MTP_24_FIBRE).ToList();
                 }
             }
 

@@ -9,7 +9,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.PanelControl pnlMain;
         private CtrlHeader ctrlHeader;
-        private Applicazione.CtlCollapsibleGroupBox pnlElenco;
+        private App.Styles.TitledPanel pnlElenco;
         private DevExpress.XtraEditors.SimpleButton btnSeleziona;
         private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
         private Archivi.UserControls.GridExt.GridLNB gridLNB;
@@ -19,7 +19,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         private DevExpress.XtraEditors.LabelControl labelControl4;
         private DevExpress.XtraEditors.ImageComboBoxEdit cmbMarca;
         private DevExpress.XtraEditors.LabelControl labelControl3;
-        private Applicazione.CtlCollapsibleGroupBox pnlParametriRicerca;
+        private App.Styles.TitledPanel pnlParametriRicerca;
 
         #region Component Designer generated code
 
@@ -44,7 +44,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         {
             this.components = new System.ComponentModel.Container();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlElenco = new Applicazione.CtlCollapsibleGroupBox(this.components);
+            this.pnlElenco = new App.Styles.TitledPanel(this.components);
             this.gridLNB = new Applicazione.Archivi.UserControls.GridExt.GridLNB();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
@@ -55,7 +55,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlParametriRicerca = new Applicazione.CtlCollapsibleGroupBox(this.components);
+            this.pnlParametriRicerca = new App.Styles.TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();
@@ -140,7 +140,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnSeleziona
             // 
             this.btnSeleziona.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right));
-            this.btnSeleziona.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Check;
+            this.btnSeleziona.ImageOptions.Image = global::Applicazione.ResComuni.Check;
             this.btnSeleziona.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopLeft;
             this.btnSeleziona.Location = new System.Drawing.Point(561, 35);
             this.btnSeleziona.Name = "btnSeleziona";
@@ -153,7 +153,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnVisualizzaDettagli
             // 
             this.btnVisualizzaDettagli.Anchor = (System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right));
-            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Visualizza;
+            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.ResComuni.Visualizza;
             this.btnVisualizzaDettagli.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.TopLeft;
             this.btnVisualizzaDettagli.Location = new System.Drawing.Point(561, 0);
             this.btnVisualizzaDettagli.Name = "btnVisualizzaDettagli";

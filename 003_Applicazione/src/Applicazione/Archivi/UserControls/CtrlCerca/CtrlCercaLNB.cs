@@ -44,7 +44,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
             this.gridLNB.GridControl.DoubleClick += new EventHandler(gridCtrlLBN_DoubleClick);
 
-            this.gridLNB.SetStatoGriglia(GridBase.StatiGriglia.RicercaRisultati);
+            this.gridLNB.SetStatoGriglia(GridBase.StatiGriglia.SELECT_MODE);
         }
 
         #endregion
@@ -90,7 +90,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
                 // Brands are collected from all archives, so the list does not change when the
                 // archive changes.
-                ComboFiller.FillComboMarca(DataStoreManager.GetLNBs(ImpiantoWizard.ArchiviWizard.Tutti, this.documento), this.cmbMarca, ResCtrlCercaCommon.Tutte);
+                ComboFiller.FillComboMarca(DataStoreManager.GetLNBs(ImpiantoWizard.ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, this.documento), this.cmbMarca, ResCtrlCercaCommon.Tutte);
 
                 this.filtro.Marca = ResCtrlCercaCommon.Tutte;
             }

@@ -9,6 +9,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using CtrlHeader = App.Config.TitledPanelControl;
+using pnlStd = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
@@ -19,7 +21,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
 		private DevExpress.XtraEditors.PanelControl pnlMain;
-		private ctrlHeader ctrlHeader;
+		private CtrlHeader ctrlHeader;
 		private pnlStd pnlElenco;
 		private DevExpress.XtraEditors.SimpleButton btnSeleziona;
 		private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
@@ -47,7 +49,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 				ComboFiller.FillComboArchivi(cmbArchivi);
 
 			gridLNBOttici.GridControl.DoubleClick += gridCtrlLBN_DoubleClick;
-			gridLNBOttici.SetStatoGriglia(Archivi.UserControls.GridExt.GridBase.StatiGriglia.Selezionabile);
+			gridLNBOttici.SetStatoGriglia(Archivi.UserControls.GridExt.GridBase.StatiGriglia.SELECT_MODE);
 		}
 
 
@@ -87,7 +89,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 				cmbArchivi.SelectedIndexChanged += cmbArchivi_SelectedIndexChanged;
 
 				//Riempio combo marche
-				ComboFiller.FillComboMarca(DataStoreManager.GetLNBOttici(ArchiviWizard.Cyvelia, this.documento), cmbMarca, ResCtrlCercaCommon.Tutte);
+				ComboFiller.FillComboMarca(DataStoreManager.GetLNBOttici(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, this.documento), cmbMarca, ResCtrlCercaCommon.Tutte);
 				filtro.Marca = ResCtrlCercaCommon.Tutte;
 			}
 
@@ -210,18 +212,18 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		{
 			this.components = new System.ComponentModel.Container();
 			this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-			this.pnlElenco = new Applicazione.Archivi.UserControls.pnlStd(this.components);
+			this.pnlElenco = new pnlStd(this.components);
 			this.gridLNBOttici = new GridLNBOttici();
 			this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
 			this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
-			this.ctrlHeader = new ctrlHeader();
+			this.ctrlHeader = new CtrlHeader();
 			this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
 			this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
 			this.cmbArchivi = new DevExpress.XtraEditors.ImageComboBoxEdit();
 			this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
 			this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
 			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
-			this.pnlParametriRicerca = new Applicazione.Archivi.UserControls.pnlStd(this.components);
+			this.pnlParametriRicerca = new pnlStd(this.components);
 			((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();

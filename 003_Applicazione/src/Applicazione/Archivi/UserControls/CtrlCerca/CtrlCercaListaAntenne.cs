@@ -11,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Applicazione.Res;
 using Applicazione.Common;
 using Applicazione.Archivi.Common;
 using Applicazione.Biz;
@@ -45,7 +44,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		public CtrlCercaListaAntenne()
 		{
       InitializeComponent();
-			base.ViewPath = Resources.HelpFiles.CtrlCerca;
+			this.helpFile = Resources.HelpFiles.CtrlCerca;
 
 			// Archive and brand filtering exist only when Global.Core.IsCyvelia; otherwise the
 			// default archive origin is used.
@@ -59,7 +58,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			// A double-click on a row toggles its flag, just like btnSeleziona.
 			gridAntenne.GridControl.DoubleClick += gridCtrl_DoubleClick;
 			//griglia
-			gridAntenne.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.Ricerca);
+			gridAntenne.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.SELECT_MODE);
 		}
 		
 		public void SetData(Documento documento)
@@ -378,7 +377,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
       this.components = new System.ComponentModel.Container();
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlCercaListaAntenne));
       pnlMain = new DevExpress.XtraEditors.PanelControl();
-      pnlElenco = new Res.Styles.Panels.PanelWithBorderTitle(this.components);
+      pnlElenco = new App.Styles.TitledPanel(this.components);
       btnDeselezionaTutti = new DevExpress.XtraEditors.SimpleButton();
       gridAntenne = new Applicazione.Archivi.UserControls.GridExt.GridAntenne();
       btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
@@ -386,7 +385,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
       cmbBanda = new DevExpress.XtraEditors.ImageComboBoxEdit();
       labelControl2 = new DevExpress.XtraEditors.LabelControl();
       imageCollection1 = new DevExpress.Utils.ImageCollection(this.components);
-      ctrlHeader = new Applicazione.Archivi.UserControls.CtrlCerca.CtrlPopupHeader();
+      ctrlHeader = new App.Config.TitledPanelControl();
       pnlContenitore = new DevExpress.XtraEditors.PanelControl();
       pnlBanda = new DevExpress.XtraEditors.PanelControl();
       pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
@@ -394,7 +393,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
       labelControl4 = new DevExpress.XtraEditors.LabelControl();
       cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
       labelControl5 = new DevExpress.XtraEditors.LabelControl();
-      pnlParametriRicerca = new Res.Styles.Panels.PanelWithBorderTitle(this.components);
+      pnlParametriRicerca = new App.Styles.TitledPanel(this.components);
       ((System.ComponentModel.ISupportInitialize)(this.StyleDisabledEnabled)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.StyleDisabledVisualizza)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.StyleDisabledModifica)).BeginInit();
@@ -685,8 +684,8 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     }
 
     private DevExpress.XtraEditors.PanelControl pnlMain;
-    private Applicazione.Archivi.UserControls.CtrlCerca.CtrlPopupHeader ctrlHeader;
-    private Res.Styles.Panels.PanelWithBorderTitle pnlElenco;
+    private App.Config.TitledPanelControl ctrlHeader;
+    private App.Styles.TitledPanel pnlElenco;
     private DevExpress.XtraEditors.SimpleButton btnSeleziona;
     private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
     private DevExpress.Utils.ImageCollection imageCollection1;
@@ -701,7 +700,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     private DevExpress.XtraEditors.LabelControl labelControl4;
     private DevExpress.XtraEditors.ImageComboBoxEdit cmbMarca;
     private DevExpress.XtraEditors.LabelControl labelControl5;
-    private Res.Styles.Panels.PanelWithBorderTitle pnlParametriRicerca;
+    private App.Styles.TitledPanel pnlParametriRicerca;
     //-------------------------------------------------------------------
     #endregion
 

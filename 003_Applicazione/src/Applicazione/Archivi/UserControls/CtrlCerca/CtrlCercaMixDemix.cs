@@ -22,17 +22,13 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using ADF.UserControls;
 
-using Applicazione.Basic.Exceptions;
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.Dati;
 using Applicazione.Archivi.UserControls.GridExt;
 using Applicazione.Language.Archivi.Common;
-using Applicazione.Language.Archivi.UserControls.GridExt;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 
 using Applicazione.Biz;
 using Applicazione.Archivi.Biz;
-using Applicazione.Archivi.UserControls.EditorExt;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Resources;
 
@@ -48,8 +44,8 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 	{
 		private System.ComponentModel.IContainer components;
 		private DevExpress.XtraEditors.PanelControl pnlMain;
-		private Applicazione.Archivi.UserControls.ctrlHeader ctrlHeader;
-		private Applicazione.Archivi.UserControls.pnlStandard pnlElenco;
+		private App.Config.TitledPanelControl ctrlHeader;
+		private App.Styles.TitledPanel pnlElenco;
 		private DevExpress.XtraEditors.SimpleButton btnSeleziona;
 		private DevExpress.XtraEditors.SimpleButton btnVisualizzaDettagli;
 		private Applicazione.Archivi.UserControls.GridExt.GridMixDemix gridMixDemix;
@@ -59,7 +55,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		private DevExpress.XtraEditors.LabelControl labelControl4;
 		private DevExpress.XtraEditors.ImageComboBoxEdit cmbMarca;
 		private DevExpress.XtraEditors.LabelControl labelControl3;
-		private Applicazione.Archivi.UserControls.pnlStandard pnlParametriRicerca;
+		private App.Styles.TitledPanel pnlParametriRicerca;
 
 		public CtrlCercaMixDemix()
 		{
@@ -79,7 +75,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
 			gridMixDemix.GridControl.DoubleClick	+= new System.EventHandler(this.gridCtrl_DoubleClick);
 
-			gridMixDemix.SetStatoGriglia(GridExt.GridBase.StatiGriglia.Elementi);
+			gridMixDemix.SetStatoGriglia(GridExt.GridBase.StatiGriglia.SELECT_MODE);
 		}
 
 		public string GetTitle()
@@ -120,7 +116,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
 				// Riempio la combo selezionando una ditta
 				ComboFiller.FillComboMarca<DeMixDemix>(
-					DataStoreManager.GetMiscelatoriMixDemix(ArchiviWizard.AllMarche, base.documento), cmbMarca, ResCtrlCercaCommon.Tutte);
+					DataStoreManager.GetMiscelatoriMixDemix(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, base.documento), cmbMarca, ResCtrlCercaCommon.Tutte);
 
 				filtro.Marca				= ResCtrlCercaCommon.Tutte;
 			}
@@ -242,18 +238,18 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		{
 			this.components = new System.ComponentModel.Container();
 			this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-			this.pnlElenco = new Applicazione.Archivi.UserControls.pnlStandard(this.components);
+			this.pnlElenco = new App.Styles.TitledPanel(this.components);
 			this.gridMixDemix = new Applicazione.Archivi.UserControls.GridExt.GridMixDemix();
 			this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
 			this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
-			this.ctrlHeader = new Applicazione.Archivi.UserControls.ctrlHeader();
+			this.ctrlHeader = new App.Config.TitledPanelControl();
 			this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
 			this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
 			this.cmbArchivi = new DevExpress.XtraEditors.ImageComboBoxEdit();
 			this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
 			this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
 			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
-			this.pnlParametriRicerca = new Applicazione.Archivi.UserControls.pnlStandard(this.components);
+			this.pnlParametriRicerca = new App.Styles.TitledPanel(this.components);
 			((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();
@@ -339,7 +335,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			// btnSeleziona
 			// 
 			this.btnSeleziona.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.btnSeleziona.ImageOptions.Image = Applicazione.Resources.ResComuni.Check;
+			this.btnSeleziona.ImageOptions.Image = global::Applicazione.ResComuni.Check;
 			this.btnSeleziona.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
 			this.btnSeleziona.Location = new System.Drawing.Point(2, 226);
 			this.btnSeleziona.Name = "btnSeleziona";
@@ -352,7 +348,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			// btnVisualizzaDettagli
 			// 
 			this.btnVisualizzaDettagli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.btnVisualizzaDettagli.ImageOptions.Image = Applicazione.Resources.ResComuni.Visualizza;
+			this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.ResComuni.Visualizza;
 			this.btnVisualizzaDettagli.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
 			this.btnVisualizzaDettagli.Location = new System.Drawing.Point(163, 226);
 			this.btnVisualizzaDettagli.Name = "btnVisualizzaDettagli";

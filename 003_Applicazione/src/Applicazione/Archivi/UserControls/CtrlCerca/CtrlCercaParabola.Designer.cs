@@ -1,3 +1,5 @@
+using CtrlHeaderRicerca = App.Config.TitledPanelControl;
+using CtrlPanelControl = App.Styles.TitledPanel;
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
     partial class CtrlCercaParabola
@@ -30,18 +32,18 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
         {
             this.components = new System.ComponentModel.Container();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlElenco = new Applicazione.Archivi.UserControls.CtrlPanelControl(this.components);
+            this.pnlElenco = new CtrlPanelControl(this.components);
             this.gridParabole = new Applicazione.Archivi.UserControls.GridExt.GridParabole();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlHeader = new Applicazione.Archivi.UserControls.CtrlCerca.CtrlHeaderRicerca();
+            this.ctrlHeader = new CtrlHeaderRicerca();
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
             this.cmbArchivi = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlParametriRicerca = new Applicazione.Archivi.UserControls.CtrlPanelControl(this.components);
+            this.pnlParametriRicerca = new CtrlPanelControl(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();
@@ -127,7 +129,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnSeleziona
             // 
             this.btnSeleziona.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSeleziona.ImageOptions.Image = global::Applicazione.Archivi.UserControls.CtrlCerca.ResComuni.Check;
+            this.btnSeleziona.ImageOptions.Image = global::Applicazione.ResComuni.Check;
             this.btnSeleziona.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleRight;
             this.btnSeleziona.Location = new System.Drawing.Point(637, 332);
             this.btnSeleziona.Name = "btnSeleziona";
@@ -140,7 +142,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnVisualizzaDettagli
             // 
             this.btnVisualizzaDettagli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.Archivi.UserControls.CtrlCerca.ResComuni.Visualizza;
+            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.ResComuni.Visualizza;
             this.btnVisualizzaDettagli.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleRight;
             this.btnVisualizzaDettagli.Location = new System.Drawing.Point(5, 332);
             this.btnVisualizzaDettagli.Name = "btnVisualizzaDettagli";

@@ -55,7 +55,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // Double-clicks are handled on the inner GridControl, and gridCtrl_DoubleClick ignores
             // any that miss a row.
             this.gridParabole.GridControl.DoubleClick += gridCtrl_DoubleClick;
-            this.gridParabole.SetStatoGriglia(GridBase.StatiGriglia.Ricerca);
+            this.gridParabole.SetStatoGriglia(GridBase.StatiGriglia.SELECT_MODE);
         }
 
         #endregion
@@ -109,7 +109,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
                 // Brands are always taken from the Wizard archive, whichever archive is selected,
                 // with the Tutte entry added.
-                ComboFiller.FillComboMarca(DataStoreManager.GetParabole(ArchiviWizard.Wizard, this.documento), this.cmbMarca, ResCtrlCercaCommon.Tutte);
+                ComboFiller.FillComboMarca(DataStoreManager.GetParabole(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, this.documento), this.cmbMarca, ResCtrlCercaCommon.Tutte);
                 // Each LoadData clears any earlier brand filter back to all brands.
                 this.filtro.Marca = ResCtrlCercaCommon.Tutte;
             }

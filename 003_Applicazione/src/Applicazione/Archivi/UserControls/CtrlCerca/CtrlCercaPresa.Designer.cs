@@ -1,4 +1,4 @@
-using LanguageCommon = Applicazione.Language.Common.ResComuni;
+using LanguageCommon = Applicazione.ResComuni;
 using CtrlHeader = App.Config.TitledPanelControl;
 using PanelTitolo = App.Styles.TitledPanel;
 

@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using LanguagePresa = Applicazione.Language.Archivi.Common.DePresa.ResDePresa;
-using LanguageCommon = Applicazione.Language.Common.ResComuni;
 using LanguageCercaCommon = Applicazione.Language.Archivi.UserControls.CtrlCerca.ResCtrlCercaCommon;
 
 
@@ -34,7 +33,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
     #region Fields
     /// <summary>
     /// The single use the list is restricted to while tutteCompatibili is false. It is set from the
-    /// use combo, and FillTipoUso forces it to MISCELATO for the mixed filter.
+    /// use combo, and FillTipoUso forces it to SAT_TV for the mixed filter.
     /// </summary>
     private DePresa.UsiPresa usoPresa = DePresa.UsiPresa.SAT;
     /// <summary>
@@ -65,7 +64,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
       // gridCtrl_DoubleClick selects an outlet only when the click lands on a row.
       gridPrese.GridControl.DoubleClick += gridCtrl_DoubleClick;
-      gridPrese.SetStatoGriglia(GridBase.StatiGriglia.Selezione);
+      gridPrese.SetStatoGriglia(GridBase.StatiGriglia.SELECT_MODE);
     }
 
     #region Overridden Methods
@@ -125,7 +124,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 
         // Brands are gathered from the ArchivioImpianto archive whatever archive is selected, with
         // Tutte as the catch-all entry.
-        ComboFiller.FillComboMarca(DataStoreManager.GetPrese(Applicazione.Common.ImpiantoWizard.ArchiviWizard.ArchivioImpianto, documento), cmbMarca, Language.Archivi.UserControls.CtrlCerca.ResCtrlCercaCommon.Tutte);
+        ComboFiller.FillComboMarca(DataStoreManager.GetPrese(Applicazione.Common.ImpiantoWizard.ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, documento), cmbMarca, Language.Archivi.UserControls.CtrlCerca.ResCtrlCercaCommon.Tutte);
 
         // Resets the brand to the catch-all entry, which LoadPrese treats as no brand filter.
         filtro.Marca = Language.Archivi.UserControls.CtrlCerca.ResCtrlCercaCommon.Tutte;
@@ -170,20 +169,20 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
       IEnumerable<DePresa> iEnumerable = list;
 
       // The filters stack as deferred Where clauses. For example, TipoUso SAT with TipoPrese
-      // PASSANTI keeps only SAT or SATRADIO outlets that are pass-through. TUTTE matches no case
+      // PASSANTI keeps only SAT or SAT_E_TV outlets that are pass-through. TUTTE matches no case
       // and leaves the list unchanged.
       if ( FiltroPresa != null )
       {
         switch (FiltroPresa.TipoUso)
         {
           case FiltroPrese.TipiUsoFiltro.SAT:
-            iEnumerable = iEnumerable.Where(x => (x.Uso == DePresa.UsiPresa.SAT || x.Uso == DePresa.UsiPresa.SATRADIO));
+            iEnumerable = iEnumerable.Where(x => (x.Uso == DePresa.UsiPresa.SAT || x.Uso == DePresa.UsiPresa.SAT_E_TV));
             break;
           case FiltroPrese.TipiUsoFiltro.TV:
-            iEnumerable = iEnumerable.Where(x => (x.Uso == DePresa.UsiPresa.CATV || x.Uso == DePresa.UsiPresa.TELECOM));
+            iEnumerable = iEnumerable.Where(x => (x.Uso == DePresa.UsiPresa.TV || x.Uso == DePresa.UsiPresa.SAT_TV));
             break;
           case FiltroPrese.TipiUsoFiltro.MISCELATE:
-            iEnumerable = iEnumerable.Where( x => x.Uso == DePresa.UsiPresa.MISCELATO );
+            iEnumerable = iEnumerable.Where( x => x.Uso == DePresa.UsiPresa.SAT_TV );
             break;
         }
 
@@ -199,7 +198,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
       }
 
       // Applied after the FiltroPresa filters, so an outlet must pass both. For example, the SAT
-      // filter with usoPresa SATRADIO leaves only SATRADIO outlets.
+      // filter with usoPresa SAT_E_TV leaves only SAT_E_TV outlets.
       if (tutteCompatibili == false)
         iEnumerable = iEnumerable.Where(x => x.Uso == usoPresa);
 
@@ -246,27 +245,27 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
       {
         case FiltroPrese.TipiUsoFiltro.TUTTE:
 
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Prese, (int)DePresa.UsiPresa.WIZARD, 0));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Prese, (int)DePresa.UsiPresa.SAT_E_TV, 0));
           cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Sat, (int)DePresa.UsiPresa.SAT, 1));
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Tv, (int)DePresa.UsiPresa.CATV, 2));
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Telecom, (int)DePresa.UsiPresa.TELECOM, 3));
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.PresaMisc, (int)DePresa.UsiPresa.MISCELATO, 5));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Tv, (int)DePresa.UsiPresa.TV, 2));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Telecom, (int)DePresa.UsiPresa.SAT_TV, 3));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.PresaMisc, (int)DePresa.UsiPresa.SAT_TV, 5));
           
           break;
         case FiltroPrese.TipiUsoFiltro.SAT:
           cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Satelliti, (int)DePresa.UsiPresa.SAT, 1));
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Sat, (int)DePresa.UsiPresa.SATRADIO, 1));
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Telecom, (int)DePresa.UsiPresa.WIZARD, 2));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Sat, (int)DePresa.UsiPresa.SAT_E_TV, 1));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Telecom, (int)DePresa.UsiPresa.SAT_E_TV, 2));
           break;
         case FiltroPrese.TipiUsoFiltro.TV:
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Satelliti, (int)DePresa.UsiPresa.CATV, 2));
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Tv, (int)DePresa.UsiPresa.TELECOM, 3));
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Telecom, (int)DePresa.UsiPresa.WIZARD, 4));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Satelliti, (int)DePresa.UsiPresa.TV, 2));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Tv, (int)DePresa.UsiPresa.SAT_TV, 3));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Telecom, (int)DePresa.UsiPresa.SAT_E_TV, 4));
           break;
         case FiltroPrese.TipiUsoFiltro.MISCELATE:
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.PresaMisc, (int)DePresa.UsiPresa.MISCELATO, 5));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.PresaMisc, (int)DePresa.UsiPresa.SAT_TV, 5));
           // The mixed filter offers a single use, so usoPresa is forced to match it.
-          usoPresa = DePresa.UsiPresa.MISCELATO;
+          usoPresa = DePresa.UsiPresa.SAT_TV;
           break;
         default:
           break;

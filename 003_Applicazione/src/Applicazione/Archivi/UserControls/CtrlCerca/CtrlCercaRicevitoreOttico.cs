@@ -67,7 +67,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
             // The handler hit-tests the click, so double-clicks outside a row do nothing.
             this.gridRicevitoriOttici.GridControl.DoubleClick += new EventHandler(this.gridCtrl_DoubleClick);
-            this.gridRicevitoriOttici.SetStatoGriglia(GridBase.StatiGriglia.ElencoSelezionabileODettagli);
+            this.gridRicevitoriOttici.SetStatoGriglia(GridBase.StatiGriglia.SELECT_MODE);
         }
 
         public string GetTitle()
@@ -104,10 +104,10 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 this.cmbArchivi.SelectedIndex = (int)DataStoreManager.OrigineArchivi;
                 this.cmbArchivi.SelectedIndexChanged += this.cmbArchivi_SelectedIndexChanged;
 
-                // Brand choices are drawn from the ArchiviWizard.Wizard archive, with
+                // Brand choices are drawn from the ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA archive, with
                 // ResCtrlCercaCommon.Tutte as the catch-all entry.
                 ComboFiller.FillComboMarca<DeRicevitoreOttico>(
-                    DataStoreManager.GetRicevitoriOttici(ArchiviWizard.Wizard, this.documento),
+                    DataStoreManager.GetRicevitoriOttici(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, this.documento),
                     this.cmbMarca,
                     ResCtrlCercaCommon.Tutte);
 
@@ -402,7 +402,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnSeleziona
             // 
             this.btnSeleziona.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnSeleziona.ImageOptions.Image = global::Applicazione.Resources.Images.Comuni.Check;
+            this.btnSeleziona.ImageOptions.Image = global::Applicazione.ResComuni.Check;
             this.btnSeleziona.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnSeleziona.Location = new System.Drawing.Point(2, 313);
             this.btnSeleziona.Name = "btnSeleziona";
@@ -415,7 +415,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnVisualizzaDettagli
             // 
             this.btnVisualizzaDettagli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.Resources.Images.Comuni.Visualizza;
+            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.ResComuni.Visualizza;
             this.btnVisualizzaDettagli.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnVisualizzaDettagli.Location = new System.Drawing.Point(133, 313);
             this.btnVisualizzaDettagli.Name = "btnVisualizzaDettagli";

@@ -42,7 +42,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // The double-click handler is attached here rather than in InitializeComponent, which
             // wires only the two buttons and the count and compare editors.
             this.gridSwitches.GridControl.DoubleClick += new EventHandler(gridCtrlSwitch_DoubleClick);
-            this.gridSwitches.SetStatoGriglia(GridExt.GridBase.StatiGriglia.EsclusioneFiltri);
+            this.gridSwitches.SetStatoGriglia(GridExt.GridBase.StatiGriglia.SELECT_MODE);
             return;
         }
 
@@ -98,9 +98,9 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                     // enum value is used as an index.
                     this.cmbArchivi.SelectedIndex = (int)DataStoreManager.OrigineArchivi;
                     this.cmbArchivi.SelectedIndexChanged += new EventHandler(this.cmbArchivi_SelectedIndexChanged);
-                    // The brand list is built from the archive for ArchiviWizard.CulturaCorrente,
+                    // The brand list is built from the archive for ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA,
                     // and the brand filter is then reset to "all" on every LoadData.
-                    ComboFiller.FillComboMarca<DeSwitch>( DataStoreManager.GetSwitches( ArchiviWizard.CulturaCorrente, this.documento), this.cmbMarca, ResCtrlCercaCommon.Tutte);
+                    ComboFiller.FillComboMarca<DeSwitch>( DataStoreManager.GetSwitches( ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, this.documento), this.cmbMarca, ResCtrlCercaCommon.Tutte);
                     this.filtro.Marca = ResCtrlCercaCommon.Tutte;
                 }
                 this.LoadSwitch();
@@ -174,12 +174,12 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                     }
                 }
 
-                // INDEPENDENTE also accepts switches with configuration NONE, while every other
-                // value needs an exact match. The title gains a suffix only for RADIALE and
-                // CASCATA.
-                if( filtroSw.Configurazione == DeSwitch.TipiConfigurazione.INDIPENDENTE)
+                // WIDEBAND matches its own configuration only, like every other value; the
+                // title gains a suffix only for RADIALE and
+                // IN_CASCATA.
+                if( filtroSw.Configurazione == DeSwitch.TipiConfigurazione.WIDEBAND)
                 {
-                    tmpList = tmpList.Where(x => { return x.TipoConfigurazione == filtroSw.Configurazione || x.TipoConfigurazione == DeSwitch.TipiConfigurazione.NONE; });
+                    tmpList = tmpList.Where(x => { return x.TipoConfigurazione == filtroSw.Configurazione || x.TipoConfigurazione == DeSwitch.TipiConfigurazione.WIDEBAND; });
                 }
                 else
                 {
@@ -191,7 +191,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                     case DeSwitch.TipiConfigurazione.RADIALE:
                         this.pnlElenco.Title = this.pnlElenco.Title + ResStringheCtrlCerca.ConfigurazioneRadiale;
                         break;
-                    case DeSwitch.TipiConfigurazione.CASCATA:
+                    case DeSwitch.TipiConfigurazione.IN_CASCATA:
                         this.pnlElenco.Title = this.pnlElenco.Title + ResStringheCtrlCerca.ConfigurazioneCascata;
                         break;
                 }

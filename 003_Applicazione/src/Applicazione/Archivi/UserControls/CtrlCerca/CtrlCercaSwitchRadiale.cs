@@ -12,7 +12,6 @@ using ADF.UserControls;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
-using Applicazione.Archivi.Resources;
 using Applicazione.Biz;
 using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Global;
@@ -30,6 +29,7 @@ using System.Drawing;
 using System.Linq;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
 using CtrlHeader = App.Config.TitledPanelControl;
+using PanelControlStyle = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca {
     /// <summary>
@@ -128,7 +128,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca {
                     // The brand list is built from the DaImpianto switches, not from the archive
                     // chosen in cmbArchivi. Setting the brand to Tutte makes LoadSwitch show every
                     // brand.
-                    ComboFiller.FillComboMarca<DeSwitch>(DataStoreManager.GetSwitches(ArchiviWizard.DaImpianto, this.documento), this.cmbMarca, ResCtrlCercaCommon.Tutte);
+                    ComboFiller.FillComboMarca<DeSwitch>(DataStoreManager.GetSwitches(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, this.documento), this.cmbMarca, ResCtrlCercaCommon.Tutte);
                     this.filtro.Marca = ResCtrlCercaCommon.Tutte;
                 }
                 this.LoadSwitch();
@@ -161,7 +161,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca {
             // Only plain switch configurations pass. A switch with a TV input always passes; one
             // without passes only when the installation is not TV. Example: IsTV true,
             // IngressoTVPresente false, so false == true gives false and the switch is excluded.
-            var filtered = switches.Where(x => x.TipoConfigurazione == TipoConfigurazioneSw.Switch)
+            var filtered = switches.Where(x => x.TipoConfigurazione == DeSwitch.TipiConfigurazione.RADIALE)
                 .Where(x => { return x.IngressoTVPresente ? true : x.IngressoTVPresente == this.documento.Impianto.IsTV; });
 
             // An output count of zero turns off the output filter whatever the compare mode.
@@ -270,7 +270,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca {
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlElenco = new Applicazione.Archivi.Common.PanelControlStyle(this.components);
+            this.pnlElenco = new PanelControlStyle(this.components);
             this.gridCtrl = new DevExpress.XtraGrid.GridControl();
             this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.colSelezionato = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -302,7 +302,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca {
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
             this.labelControl5 = new DevExpress.XtraEditors.LabelControl();
-            this.pnlParametriRicerca = new Applicazione.Archivi.Common.PanelControlStyle(this.components);
+            this.pnlParametriRicerca = new PanelControlStyle(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleLabelWarning)).BeginInit();
@@ -471,8 +471,8 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca {
             // 
             this.repChkSelezionato.AutoHeight = false;
             this.repChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
-            this.repChkSelezionato.ImageOptions.ImageChecked = global::Applicazione.Archivi.Common.ResComuni.Check;
-            this.repChkSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.Archivi.Common.ResComuni.Uncheck;
+            this.repChkSelezionato.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
+            this.repChkSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
             this.repChkSelezionato.Name = "repChkSelezionato";
             // 
             // colArchivio
@@ -686,7 +686,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca {
             // btnSeleziona
             // 
             this.btnSeleziona.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.btnSeleziona.ImageOptions.Image = global::Applicazione.Archivi.Common.ResComuni.Check;
+            this.btnSeleziona.ImageOptions.Image = global::Applicazione.ResComuni.Check;
             this.btnSeleziona.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnSeleziona.Location = new System.Drawing.Point(119, 519);
             this.btnSeleziona.Name = "btnSeleziona";
@@ -699,7 +699,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca {
             // btnVisualizzaDettagli
             // 
             this.btnVisualizzaDettagli.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.Archivi.Common.ResComuni.Visualizza;
+            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.ResComuni.Visualizza;
             this.btnVisualizzaDettagli.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnVisualizzaDettagli.Location = new System.Drawing.Point(1002, 519);
             this.btnVisualizzaDettagli.Name = "btnVisualizzaDettagli";

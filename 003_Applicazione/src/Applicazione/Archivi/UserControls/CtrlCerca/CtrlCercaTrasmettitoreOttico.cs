@@ -22,6 +22,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using Header = App.Config.TitledPanelControl;
+using GroupPanel = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
@@ -65,7 +67,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // The handler checks the hit position, so only double-clicks that land on a row select
             // anything.
             gridTrasmettitoriOttici.GridControl.DoubleClick += new EventHandler(gridCtrlTrasmettitore_DoubleClick);
-            gridTrasmettitoriOttici.SetStatoGriglia(GridExt.GridBase.StatiGriglia.Consultazione);
+            gridTrasmettitoriOttici.SetStatoGriglia(GridExt.GridBase.StatiGriglia.SELECT_MODE);
         }
 
         /// <summary>
@@ -104,10 +106,10 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 cmbArchivi.SelectedIndex = (int)DataStoreManager.OrigineArchivi;
                 cmbArchivi.SelectedIndexChanged += new EventHandler(cmbArchivi_SelectedIndexChanged);
                 
-                // The brand list always comes from the ArchiviWizard.Progetto archive, whatever
+                // The brand list always comes from the ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA archive, whatever
                 // archive is chosen. Resetting the filter to Tutte means each LoadData starts with
                 // no brand filter.
-                ComboFiller.FillComboMarca<DeTrasmettitoreOttico>(DataStoreManager.GetTrasmettitoriOttici(ArchiviWizard.Progetto, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
+                ComboFiller.FillComboMarca<DeTrasmettitoreOttico>(DataStoreManager.GetTrasmettitoriOttici(ArchiviWizard.DOCUMENTO_UTENTE_PROGRAMMA, documento), cmbMarca, ResCtrlCercaCommon.Tutte);
                 filtro.Marca = ResCtrlCercaCommon.Tutte;
             }
 
@@ -246,7 +248,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             this.gridTrasmettitoriOttici = new Applicazione.Archivi.UserControls.GridExt.GridTrasmettitoriOttici();
             this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
             this.btnVisualizzaDettagli = new DevExpress.XtraEditors.SimpleButton();
-            this.ctrlHeader = new ADF.UserControls.Header();
+            this.ctrlHeader = new Header();
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.pnlArchivioMarca = new DevExpress.XtraEditors.PanelControl();
             this.cmbArchivi = new DevExpress.XtraEditors.ImageComboBoxEdit();
@@ -339,7 +341,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnSeleziona
             // 
             this.btnSeleziona.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
-            this.btnSeleziona.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Check;
+            this.btnSeleziona.ImageOptions.Image = global::Applicazione.ResComuni.Check;
             this.btnSeleziona.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnSeleziona.Location = new System.Drawing.Point(270, 213);
             this.btnSeleziona.Name = "btnSeleziona";
@@ -352,7 +354,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             // btnVisualizzaDettagli
             // 
             this.btnVisualizzaDettagli.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Visualizza;
+            this.btnVisualizzaDettagli.ImageOptions.Image = global::Applicazione.ResComuni.Visualizza;
             this.btnVisualizzaDettagli.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnVisualizzaDettagli.Location = new System.Drawing.Point(3, 213);
             this.btnVisualizzaDettagli.Name = "btnVisualizzaDettagli";

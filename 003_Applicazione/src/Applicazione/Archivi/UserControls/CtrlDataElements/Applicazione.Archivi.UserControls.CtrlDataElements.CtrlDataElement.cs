@@ -73,6 +73,29 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             this.readOnly = readOnly;
         }
         /// <summary>
+        /// Fills the editors and the picture from the element given to SetData. ModifiedData is
+        /// held back meanwhile, so loading does not report the item as changed.
+        /// </summary>
+        public void LoadData()
+        {
+            EventHandler<ModifiedDataEventArgs> modifiedData = this.ModifiedData;
+            this.ModifiedData = null;
+            this.txtCodice.Text = this.dataElement.Codice;
+            this.txtMarca.Text = this.dataElement.Marca;
+            this.txtSerie.Text = this.dataElement.Serie;
+            this.txtDescrizione.Text = this.dataElement.Descrizione;
+            this.txtDescrizioneEstesa.Text = this.dataElement.DescrizioneEstesa;
+            this.txtCodiceTariffa.Text = this.dataElement.CodiceTariffa;
+            this.sePrezzo.EditValue = this.dataElement.Prezzo;
+            this.seLunghezza.EditValue = this.dataElement.Lunghezza;
+            this.seLarghezza.EditValue = this.dataElement.Larghezza;
+            this.seAltezza.EditValue = this.dataElement.Altezza;
+            this.imageFile = string.Empty;
+            this.LoadImage(string.IsNullOrEmpty(this.dataElement.FileImmagine) ? string.Empty : Path.Combine(this.GetFolderPath(), this.dataElement.FileImmagine));
+            this.ModifiedData = modifiedData;
+            this.EnableEditors();
+        }
+        /// <summary>
         /// Writes the picture only when one was picked since loading, and the name then stored on
         /// the element may differ from the picked one. Any exception stops the save silently and
         /// leaves FileImmagine unchanged.
@@ -174,7 +197,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             {
                 result = false;
 
-                MessageForm.Show(errorMessage);
+                MessageBoxHelper.ShowWarning(errorMessage);
             }
 
             return result;
@@ -234,11 +257,11 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             string folderPath;
 
-            if (this.dataElement.TipoArchivio == Common.DataElement.TypeArchivio.DataProgramma)
+            if (this.dataElement.TipoArchivio == Common.DataElement.TipiArchivio.ArchivioProgramma)
             {
                 folderPath = Global.PathManager.FolderPathImmaginiProgramma; 
             }
-            else if (this.dataElement.TipoArchivio == Common.DataElement.TypeArchivio.DataUtente)
+            else if (this.dataElement.TipoArchivio == Common.DataElement.TipiArchivio.ArchivioUtente)
             {
                 folderPath = Global.PathManager.FolderPathImmaginiUtente; 
             }
@@ -437,7 +460,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 
             if (this.peImmagine.Image != null)
             {
-                result = MessageForm.ShowQuestion(Applicazione.Language.ResQuestions.SostituireImmagine);
+                result = MessageBoxHelper.ShowQuestion(Applicazione.Language.ResQuestions.SostituireImmagine);
             }
 
             if (result == DialogResult.Yes)
@@ -460,7 +483,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         /// </summary>
         private void btnDelImage_Click(object sender, System.EventArgs e)
         {
-            if (MessageForm.ShowQuestion(Applicazione.Language.ResQuestions.EliminareImmagine) == DialogResult.Yes)
+            if (MessageBoxHelper.ShowQuestion(Applicazione.Language.ResQuestions.EliminareImmagine) == DialogResult.Yes)
             {
                 this.imageFile = string.Empty;
                 this.LoadImage(string.Empty);
@@ -492,9 +515,9 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             this.components = new System.ComponentModel.Container();
             this.pnlGenerale = new TitledPanel(this.components);
             this.btnDelImage = new DevExpress.XtraEditors.SimpleButton();
-            this.styleLabelStandard = new StyleLabelStandard();
+            this.styleLabelStandard = new Arch.Elements.StyleLabel();
             this.btnCaricaImmagine = new DevExpress.XtraEditors.SimpleButton();
-            this.styleEditStandard1 = new StyleEditStandard();
+            this.styleEditStandard1 = new Arch.Elements.StyleEdit();
             this.peImmagine = new DevExpress.XtraEditors.PictureEdit();
             this.pnlTariffaPrezzo = new DevExpress.XtraEditors.PanelControl();
             this.txtCodiceTariffa = new DevExpress.XtraEditors.TextEdit();
@@ -1010,8 +1033,8 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private DevExpress.XtraEditors.SimpleButton btnCaricaImmagine;
         private DevExpress.XtraEditors.PictureEdit peImmagine;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
-        private StyleEditStandard styleEditStandard1;
-        private StyleLabelStandard styleLabelStandard;
+        private Arch.Elements.StyleEdit styleEditStandard1;
+        private Arch.Elements.StyleLabel styleLabelStandard;
         #endregion
     }
 }

@@ -369,7 +369,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			// 
 			// btnDelInput
 			// 
-			this.btnDelInput.ImageOptions.Image = global::ResComuni.Minus;
+			this.btnDelInput.ImageOptions.Image = global::Applicazione.ResComuni.Minus;
 			this.btnDelInput.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
 			this.btnDelInput.Location = new System.Drawing.Point(444, 8);
 			this.btnDelInput.Name = "btnDelInput";
@@ -381,7 +381,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			// 
 			// btnAddInput
 			// 
-			this.btnAddInput.ImageOptions.Image = global::ResComuni.Plus;
+			this.btnAddInput.ImageOptions.Image = global::Applicazione.ResComuni.Plus;
 			this.btnAddInput.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
 			this.btnAddInput.Location = new System.Drawing.Point(469, 8);
 			this.btnAddInput.Name = "btnAddInput";

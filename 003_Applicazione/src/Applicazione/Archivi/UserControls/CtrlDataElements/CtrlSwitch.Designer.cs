@@ -664,7 +664,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // 
             // btnDelGuadagno
             // 
-            this.btnDelGuadagno.ImageOptions.Image = global::Applicazione.Archivi.Properties.ResComuni.Minus;
+            this.btnDelGuadagno.ImageOptions.Image = global::Applicazione.ResComuni.Minus;
             this.btnDelGuadagno.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnDelGuadagno.Location = new System.Drawing.Point(36, 72);
             this.btnDelGuadagno.Name = "btnDelGuadagno";
@@ -676,7 +676,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // 
             // btnAddGuadagno
             // 
-            this.btnAddGuadagno.ImageOptions.Image = global::Applicazione.Archivi.Properties.ResComuni.Plus;
+            this.btnAddGuadagno.ImageOptions.Image = global::Applicazione.ResComuni.Plus;
             this.btnAddGuadagno.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnAddGuadagno.Location = new System.Drawing.Point(68, 72);
             this.btnAddGuadagno.Name = "btnAddGuadagno";
