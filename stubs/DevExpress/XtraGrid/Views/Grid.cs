@@ -407,7 +407,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object EditingValue => editor?.Editor.EditValue;
         public XtraEditors.BaseEdit ActiveEditor => editor?.Editor;
 
-        public void PostEditor() => editor?.Post();
+        public bool PostEditor() { editor?.Post(); return true; }
         public void CloseEditor() { var e = editor; editor = null; e?.Close(true); }
         public void HideEditor() { var e = editor; editor = null; e?.Close(false); }
         public bool UpdateCurrentRow() { PostEditor(); return true; }

@@ -19,7 +19,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 	/// <summary>
 	/// Summary description for CtrlAccessorio.
 	/// </summary>
-	public class CtrlAccessorio : CtrlBaseDataElement, IHelpFile {
+	public class CtrlAccessorio : CtrlBaseDataElement {
 
 		/// <summary>
 		/// Original record, set only by SetData; it stays null until then, so Commit needs SetData
@@ -120,10 +120,10 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 
 		#region Gestione Eventi di ctrlDataElement
 		// Segnala che c'è stata una variazione di dati
-		private void ctrlDataElementComune_ModifiedData(object sender, EventArgs e) {
-			// Raised with a fresh EventArgs, so listeners see this control's event and not the
+		private void ctrlDataElementComune_ModifiedData(object sender, ModifiedDataEventArgs e) {
+			// Raised with fresh arguments, so listeners see this control's event and not the
 			// editor's arguments.
-			OnModifiedData(new EventArgs());
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 		#endregion
 
@@ -181,7 +181,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			this.ctrlDataElement.PannelloTariffaPrezzoVisibile = false;
 			this.ctrlDataElement.Size = new System.Drawing.Size(400, 240);
 			this.ctrlDataElement.TabIndex = 1;
-			this.ctrlDataElement.ModifiedData += new System.EventHandler(this.ctrlDataElementComune_ModifiedData);
+			this.ctrlDataElement.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
 			// 
 			// ctrlHeader
 			// 

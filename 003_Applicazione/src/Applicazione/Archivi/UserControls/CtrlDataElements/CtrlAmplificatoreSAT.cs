@@ -17,12 +17,13 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
   using DevExpress.XtraEditors;
 	using Applicazione.Archivi.Common;
 	using CtrlHeader = App.Config.TitledPanelControl;
+	using CtrlPanel = App.Styles.TitledPanel;
 
   #endregion
   /// <summary>
   /// Summary description for CtrlAmplificatoreSAT.
   /// </summary>
-  public partial class CtrlAmplificatoreSAT : CtrlBaseDataElement, IUserInterface
+  public partial class CtrlAmplificatoreSAT : CtrlBaseDataElement
   {
     #region Private variables
 
@@ -125,7 +126,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     public CtrlAmplificatoreSAT() {
       this.InitializeComponent();
       this.helpFile = Applicazione.Resources.HelpFiles.CtrlAmplificatoreSAT;
-      Biz.RepositoryManager.FillCmbSiNo(this.cmbIngressoTVPresente.Properties);
+      Applicazione.Biz.RepositoryManager.FillCmbSiNo(this.cmbIngressoTVPresente.Properties);
     }
 
     #endregion
@@ -372,9 +373,9 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     /// three.
     /// </summary>
     private void RefreshGuadagni() {
-      pnlHVHV.Visible = amplificatoreSATClone.Tipologia == TipoAmplificatore.HVHV;
-      pnlWideband.Visible = amplificatoreSATClone.Tipologia == TipoAmplificatore.VU;
-      pnlWideband4Vie.Visible = amplificatoreSATClone.Tipologia == TipoAmplificatore.SingleBandVu4Vie;
+      pnlHVHV.Visible = amplificatoreSATClone.Tipologia == DeAmplificatoreSAT.TipologieAmplificatore.STANDARD;
+      pnlWideband.Visible = amplificatoreSATClone.Tipologia == DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND;
+      pnlWideband4Vie.Visible = amplificatoreSATClone.Tipologia == DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND_4VIE;
     }
 
     /// <summary>

@@ -18,7 +18,7 @@ using App.Styles;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
-    public class CtrlAmplificatoreTV : CtrlBaseDataElement, ItemEditable
+    public class CtrlAmplificatoreTV : CtrlBaseDataElement
     {
         /// <summary>
         /// Original item passed to SetData; it is written only in Commit.

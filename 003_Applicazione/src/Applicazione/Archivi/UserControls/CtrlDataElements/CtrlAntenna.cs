@@ -24,7 +24,7 @@ using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
-  public class CtrlAntenna : CtrlBaseDataElement, IComunicazioneUnificata
+  public class CtrlAntenna : CtrlBaseDataElement
   {
     // Dati dell'antenna su cui agisce il controllo
     private DeAntenna antenna;

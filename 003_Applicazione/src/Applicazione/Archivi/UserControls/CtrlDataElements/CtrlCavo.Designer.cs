@@ -1,14 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ADF.BusinessLogic.PowerEditor;
-using ADF.BusinessLogic.Dati;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors.Controls;
+using CtrlArchivioHeader = App.Config.TitledPanelControl;
+using CtrlPanelStandard = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
@@ -152,7 +152,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             this.ctrlDataElement.PannelloTariffaPrezzoVisibile = false;
             this.ctrlDataElement.Size = new global::System.Drawing.Size(176, 201);
             this.ctrlDataElement.TabIndex = 6;
-            this.ctrlDataElement.ModifiedData += new System.EventHandler<Applicazione.EventArgs.ArchivioUserControlEventArgs>(this.ctrlDataElementComune_ModifiedData);
+            this.ctrlDataElement.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
             // 
             // pnlGenerale
             //

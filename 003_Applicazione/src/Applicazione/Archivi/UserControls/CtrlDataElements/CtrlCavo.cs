@@ -11,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Applicazione.Controls;
 using Applicazione.Archivi.Common;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -22,10 +21,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Applicazione.Resources;
 using CtrlHeader = App.Config.TitledPanelControl;
+using CtrlPanel = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
-    public partial class CtrlCavo : CtrlBaseDataElement, IControlDataElement
+    public partial class CtrlCavo : CtrlBaseDataElement
     {
         /// <summary>
         /// Original item passed to SetData; it is written only in Commit, by copying cavoClone into
@@ -202,7 +202,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         /// </summary>
         private void RefreshByTipologia()
         {
-            if (cavoClone.TipoColore == DeCavo.TipiColore.Cavo)
+            if (cavoClone.TipoColore == DeCavo.TipiColore.MULTICOLORE)
             {
                 ctrlDataElement.PannelloTariffaPrezzoVisibile = false;
                 pnlCaviColori.Visible = true;

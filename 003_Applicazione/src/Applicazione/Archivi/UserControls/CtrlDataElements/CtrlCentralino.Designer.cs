@@ -1,4 +1,5 @@
 using CtrlHeader = App.Config.TitledPanelControl;
+using PannelloTitolato = App.Styles.TitledPanel;
 namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 	partial class CtrlCentralino {
 		/// <summary> 
@@ -42,7 +43,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			this.lblCorrenteAssorbita = new DevExpress.XtraEditors.LabelControl();
 			this.seMaxUscitaUHF = new DevExpress.XtraEditors.SpinEdit();
 			this.seRumoreUHF = new DevExpress.XtraEditors.SpinEdit();
-			this.ctrlDataElement = new Applicazione.Archivi.UserControls.CtrlDataElement();
+			this.ctrlDataElement = new CtrlDataElement();
 			this.btnDelInput = new DevExpress.XtraEditors.SimpleButton();
 			this.btnAddInput = new DevExpress.XtraEditors.SimpleButton();
 			this.gridCtrlIngressi = new DevExpress.XtraGrid.GridControl();
@@ -66,7 +67,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			this.lblAttenuazioneDerivazioneTV = new DevExpress.XtraEditors.LabelControl();
 			this.lblAttenuazionePassaggioTV = new DevExpress.XtraEditors.LabelControl();
 			this.seAttenuazionePassaggioTV = new DevExpress.XtraEditors.SpinEdit();
-			this.pnlDatiTecnici = new Applicazione.Archivi.UserControls.PannelloTitolato(this.components);
+			this.pnlDatiTecnici = new PannelloTitolato(this.components);
 			this.pnlProgrammabile = new System.Windows.Forms.Panel();
 			this.labelControl9 = new DevExpress.XtraEditors.LabelControl();
 			this.seLivelloAGC = new DevExpress.XtraEditors.SpinEdit();
@@ -77,7 +78,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			this.txtAlimentatore = new DevExpress.XtraEditors.TextEdit();
 			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
 			this.lblIngressi = new DevExpress.XtraEditors.LabelControl();
-			this.pnlIngressi = new Applicazione.Archivi.UserControls.PannelloTitolato(this.components);
+			this.pnlIngressi = new PannelloTitolato(this.components);
 			((System.ComponentModel.ISupportInitialize)(this.styleEditStandard)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleLabelStandard)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleCheckEditStandard)).BeginInit();
@@ -470,7 +471,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			this.gcBanda.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
 			this.gcBanda.Caption = "Standard:";
 			this.gcBanda.ColumnEdit = this.repbanda;
-			this.gcBanda.FieldName = "Standard";
+			this.gcBanda.FieldName = "Banda";
 			this.gcBanda.Name = "gcBanda";
 			this.gcBanda.Visible = true;
 			this.gcBanda.Width = 105;
@@ -481,13 +482,13 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			this.repbanda.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
 			this.repbanda.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Parabola", DeCentralino.standardRicezione.Parabola, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("DTT", DeCentralino.standardRicezione.DTT, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("All", DeCentralino.standardRicezione.All, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Cavo", DeCentralino.standardRicezione.Cavo, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("BC Compact", DeCentralino.standardRicezione.BCCompact, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("BC Evolved", DeCentralino.standardRicezione.BCEvolved, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Miscelatore", DeCentralino.standardRicezione.Miscelatore, -1)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.Common.BandeAntennaDescrizione.III_IV_V, Applicazione.Common.BandeAntenna.III_IV_V, -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.Common.BandeAntennaDescrizione.III_IV, Applicazione.Common.BandeAntenna.III_IV, -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.Common.BandeAntennaDescrizione.III, Applicazione.Common.BandeAntenna.III, -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.Common.BandeAntennaDescrizione.IV_V, Applicazione.Common.BandeAntenna.IV_V, -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.Common.BandeAntennaDescrizione.IV, Applicazione.Common.BandeAntenna.IV, -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.Common.BandeAntennaDescrizione.V, Applicazione.Common.BandeAntenna.V, -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem(Applicazione.Common.BandeAntennaDescrizione.PROGRAMMABILE, Applicazione.Common.BandeAntenna.PROGRAMMABILE, -1)});
 			this.repbanda.Name = "repbanda";
 			this.repbanda.SelectedIndexChanged += new System.EventHandler(this.repbanda_SelectedIndexChanged);
 			// 

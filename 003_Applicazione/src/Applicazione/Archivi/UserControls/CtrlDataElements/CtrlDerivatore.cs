@@ -17,10 +17,11 @@ using Applicazione.Resources;
 using Applicazione.Common;
 using Applicazione.Archivi.Common;
 using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitle = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
-    public class CtrlDerivatore : CtrlBaseDataElement, IFormTitle
+    public class CtrlDerivatore : CtrlBaseDataElement
     {
         DeDerivatore derivatore;
         /// <summary>

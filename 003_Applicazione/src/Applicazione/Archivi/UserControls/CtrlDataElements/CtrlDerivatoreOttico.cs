@@ -10,8 +10,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.Cache;
 using CtrlHeader = App.Config.TitledPanelControl;
+using CtrlPanelControl = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

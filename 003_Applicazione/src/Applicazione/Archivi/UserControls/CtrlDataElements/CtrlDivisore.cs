@@ -14,13 +14,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Applicazione.Archivi.UserControls;
 using Applicazione.Common;
-using Applicazione.Utility.DevEx;
-using Applicazione.Common.Utility;
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.Common.Tabelle;
-using Applicazione.Archivi.Common.Archivi;
 using DevExpress.XtraEditors.Repository;
-using Applicazione.Archivi.Form;
 using CtrlHeader = App.Config.TitledPanelControl;
 using App.Styles;
 
@@ -30,7 +25,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     /// Shares one object, divisoreClone, with ctrlDataElement, so the common fields and the
     /// splitter fields are edited in the same instance.
     /// </summary>
-    public class CtrlDivisore : Applicazione.Archivi.UserControls.CtrlDataElements.CtrlBaseDataElement, IControlTitle
+    public class CtrlDivisore : Applicazione.Archivi.UserControls.CtrlDataElements.CtrlBaseDataElement
     {
         /// <summary>
         /// Caller's element, kept from SetData; this control writes to it only through Copy in

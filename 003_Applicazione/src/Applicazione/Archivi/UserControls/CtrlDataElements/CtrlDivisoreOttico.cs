@@ -15,8 +15,9 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using CtrlHeader = App.Config.TitledPanelControl;
+    using CtrlPanelGroup = App.Styles.TitledPanel;
 
-    public class CtrlDivisoreOttico : CtrlBaseDataElement, IDataElementControl
+    public class CtrlDivisoreOttico : CtrlBaseDataElement
     {
         /// <summary>
         /// Original element received in SetData; it is written only by Commit.

@@ -19,7 +19,7 @@ using App.Styles;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
-	public class CtrlFibraOttica : CtrlBaseDataElement, IHelpFile
+	public class CtrlFibraOttica : CtrlBaseDataElement
 	{
 		#region Private Fields
 
@@ -32,7 +32,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 		private System.ComponentModel.IContainer components;
 		private CtrlHeader ctrlHeader;
 		private CtrlDataElement ctrlDataElement;
-		private PanelControlEx pnlGenerale;
+		private App.Styles.TitledPanel pnlGenerale;
 		private DevExpress.XtraEditors.LabelControl labelControl2;
 		private DevExpress.XtraEditors.SpinEdit seDiametro;
 		private DevExpress.XtraEditors.LabelControl lblConsumo;
@@ -163,7 +163,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             if (msg != string.Empty)
             {
                 retVal = false;
-                utility.MyMessageBox.ShowError(msg);
+                MessageBoxFactory.ShowError(msg);
             }
 
             return retVal;
@@ -215,9 +215,9 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             switch (fibraClone.TipoBretella)
             {
-                case Common.TipiBretellaFibra.MTP_12_FIBRE_MPO:
-                case Common.TipiBretellaFibra.MTP_12_FIBRE_LC:
-                case Common.TipiBretellaFibra.MTP_24_FIBRE:
+                case Applicazione.Common.TipiBretellaFibra.MTP_12_FIBRE_MPO:
+                case Applicazione.Common.TipiBretellaFibra.MTP_12_FIBRE_LC:
+                case Applicazione.Common.TipiBretellaFibra.MTP_24_FIBRE:
                     this.seNumeroCavi.Visible = true;
                     this.lblNumeroCavi.Visible = true;
                     break;

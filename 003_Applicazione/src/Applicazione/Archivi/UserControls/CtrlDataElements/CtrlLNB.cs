@@ -23,7 +23,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private System.ComponentModel.IContainer components;
         private CtrlHeader ctrlHeader;
         private CtrlDataElement ctrlDataElement;
-        private Applicazione.UserControls.GroupPanel pnlGenerale;
+        private App.Styles.TitledPanel pnlGenerale;
         private DevExpress.XtraEditors.SpinEdit seGuadagno;
         private DevExpress.XtraEditors.LabelControl lblGuadagno;
         private DevExpress.XtraEditors.ComboBoxEdit cmbNumeroUscite;
@@ -192,7 +192,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlGenerale = new Applicazione.UserControls.GroupPanel(this.components);
+            this.pnlGenerale = new App.Styles.TitledPanel(this.components);
             this.lblTipo = new DevExpress.XtraEditors.LabelControl();
             this.cmbTipo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.seCifraRumore = new DevExpress.XtraEditors.SpinEdit();

@@ -17,6 +17,7 @@ using Applicazione.Common;
 using Applicazione.Archivi.Common;
 using Applicazione.Resources;
 using CtrlHeader = App.Config.TitledPanelControl;
+using PanelGruppo = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

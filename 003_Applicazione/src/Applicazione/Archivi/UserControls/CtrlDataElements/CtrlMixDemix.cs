@@ -13,7 +13,7 @@ using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
-    public class CtrlMixDemix : CtrlBaseDataElement, IHostedUserControl
+    public class CtrlMixDemix : CtrlBaseDataElement
     {
         private DeMixDemix mixDeMix;
         private System.ComponentModel.IContainer components;

@@ -11,7 +11,6 @@ using System.ComponentModel;
 using DevExpress.XtraEditors;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UserControls.CtrlDataElements;
-using Applicazione.Archivi.VisualCollections;
 
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements

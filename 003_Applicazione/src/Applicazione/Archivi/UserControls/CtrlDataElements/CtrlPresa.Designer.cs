@@ -16,17 +16,17 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
         /// </summary>
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
-            this.pnlDatiTV = new Applicazione.Controls.PanelGroup(this.components);
+            this.pnlDatiTV = new App.Styles.TitledPanel(this.components);
             this.seAttenuazioneUscitaTV = new DevExpress.XtraEditors.SpinEdit();
             this.lblAttenuazioneUscitaTV = new DevExpress.XtraEditors.LabelControl();
             this.lblAttenuazionePassaggioTV = new DevExpress.XtraEditors.LabelControl();
             this.seAttenuazionePassaggioTV = new DevExpress.XtraEditors.SpinEdit();
-            this.pnlDatiSAT = new Applicazione.Controls.PanelGroup(this.components);
+            this.pnlDatiSAT = new App.Styles.TitledPanel(this.components);
             this.seAttenuazioneUscitaSAT = new DevExpress.XtraEditors.SpinEdit();
             this.lblAttenuazionePassaggioSAT = new DevExpress.XtraEditors.LabelControl();
             this.seAttenuazionePassaggioSAT = new DevExpress.XtraEditors.SpinEdit();
             this.lblAttenuazioneUscitaSAT = new DevExpress.XtraEditors.LabelControl();
-            this.pnlGenerale = new Applicazione.Controls.PanelGroup(this.components);
+            this.pnlGenerale = new App.Styles.TitledPanel(this.components);
             this.cmbConnettore = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lblConnettore = new DevExpress.XtraEditors.LabelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
@@ -413,9 +413,9 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
         private DevExpress.XtraEditors.LabelControl lblAttenuazioneUscitaTV;
         private DevExpress.XtraEditors.SpinEdit seAttenuazionePassaggioTV;
         private DevExpress.XtraEditors.LabelControl lblAttenuazionePassaggioTV;
-        private Applicazione.Controls.PanelGroup pnlGenerale;
-        private Applicazione.Controls.PanelGroup pnlDatiSAT;
-        private Applicazione.Controls.PanelGroup pnlDatiTV;
+        private App.Styles.TitledPanel pnlGenerale;
+        private App.Styles.TitledPanel pnlDatiSAT;
+        private App.Styles.TitledPanel pnlDatiTV;
 
         /// <summary>
         /// Clean up any resources being used.

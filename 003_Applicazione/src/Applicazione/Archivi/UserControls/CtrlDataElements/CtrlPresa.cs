@@ -65,9 +65,9 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
             // The cast means the combo items must stay in the same order as the DePresa.UsiPresa
             // values; cmbConnettore relies on the same rule with DePresa.Connettori.
             cmbUso.SelectedIndex = (int) presaClone.Uso;
-            // The boolean is turned into a combo index through the DePresa.TipiPrese values, so
+            // The boolean is turned into a combo index (Passante 1, Attestazione 0), so
             // the "Attestazione"/"Passante" item order must match that enum.
-            cmbTipo.SelectedIndex = presaClone.IsPassante? (int)DePresa.TipiPrese.Passante: (int)DePresa.TipiPrese.Attestazione;
+            cmbTipo.SelectedIndex = presaClone.IsPassante? 1 : 0;
             cmbConnettore.SelectedIndex = (int)presaClone.Connettore;
 
             LoadDataAttenuazioni();
@@ -198,9 +198,9 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
         }
 
         private void cmbTipo_SelectedIndexChanged(object sender, EventArgs e) {
-            // Any index other than Passante, including -1 with no selection, counts as an end
+            // Any index other than 1 (Passante), including -1 with no selection, counts as an end
             // outlet.
-            presaClone.IsPassante = cmbTipo.SelectedIndex == (int) DePresa.TipiPrese.Passante;
+            presaClone.IsPassante = cmbTipo.SelectedIndex == 1;
 
             // An end outlet has no pass-through, so both pass attenuations are cleared. The output
             // values are kept.

@@ -26,7 +26,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void cmbTipo_SelectedIndexChanged(object sender, EventArgs e)
         {
             //se il tipo selezionato è terminale pongo le attenuazioni a 0
-            swClone.IsTerminale = cmbTipo.SelectedIndex == (int)Applicazione.Archivi.Common.DeSwitch.TipiSwitch.TERMINALE;
+            swClone.IsTerminale = cmbTipo.SelectedIndex == 0;
             if (swClone.IsTerminale)
             {
                 swClone.AttenuazioneDiPassaggioSAT = 0;
@@ -89,7 +89,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // SelectedIndex is cast straight to TipiUscita, so the item order must match the enum
             // order.
             swClone.TipoUscita = (Applicazione.Archivi.Common.DeSwitch.TipiUscita)cmbTipoUscita.SelectedIndex;
-            if ((int)swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.SAT_TV_BANDE_INTERMEDIE)
+            if ((int)swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.STANDARD)
             {
                 swClone.NumeroFrequenzeSCR = 0;
                 seNumeroFrequenzeSCR.EditValueChanged -= seNumeroFrequenzeSCR_EditValueChanged;
@@ -97,10 +97,10 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
                 seNumeroFrequenzeSCR.EditValueChanged += seNumeroFrequenzeSCR_EditValueChanged;
             }
 
-            // The SCR count is only shown for SAT_I_F and SAT_II_F; for other types it is hidden,
-            // and only the intermediate-band type also resets it to zero.
-            pnlNumeroFrequenzeSCR.Visible = ((int)swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.SAT_I_F
-                                        || (int)swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.SAT_II_F);
+            // The SCR count is only shown for SCR and IBRIDA; for other types it is hidden,
+            // and only the STANDARD type also resets it to zero.
+            pnlNumeroFrequenzeSCR.Visible = ((int)swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.SCR
+                                        || (int)swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.IBRIDA);
 
             OnModifiedData(new ModifiedDataEventArgs((bool)true));
         }
@@ -190,7 +190,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // SelectedIndex is cast to TipiGAC, so the items must follow that enum's order. With
             // GAC the label and tooltip switch to the output-level wording and the minimum SAT
             // input level becomes visible.
-            if ((int)swClone.TipoGAC == (int)Applicazione.Archivi.Common.DeSwitch.TipiGAC.SI)
+            if ((int)swClone.TipoGAC == (int)Applicazione.Archivi.Common.DeSwitch.TipiGAC.PRESENTE)
             {
                 lblAttenuazioneDerivazioneSAT.Text = Applicazione.Language.ResStringhe.LabelLivelloUscitaGAC;
                 pceUsciteDerivate.ToolTip = Applicazione.Language.ResStringhe.TooltipLivelloUscitaGAC;

@@ -3,21 +3,11 @@
  * through IComparable, while equality and hashing stay by object identity.
  */
 using System;
-using Applicazione.Archivi.ViewModels.Dialogs;
-using Applicazione.Archivi.Resources.Cabine.AppoggioSwitch;
 using System.Windows.Forms;
-using Applicazione.Archivi.ViewModels.DataElements;
-using Applicazione.Archivi.UserControls.CtrlDataElements.BaseItemsGridrControl;
-using Applicazione.Archivi.Remoting.Interfaces.BindingPoints;
-using Applicazione.Archivi.Data.ConfigurazioneSpecificaProgetto.Collections;
-using Applicazione.Archivi.Remoting.Interfaces.Risorse;
-using Applicazione.Archivi.Remoting.Interfaces.Risorse.Collections;
-using Applicazione.Archivi.Utility;
-using Applicazione.Archivi.UserControls.CtrlDataElements.MaglieGestite;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {
-    public partial class CtrlSwitch : CtrlBaseDataElement, IBindingPointsOwner, IHaveMagliaNaturale
+    public partial class CtrlSwitch : CtrlBaseDataElement
     {
         public class ValoreGuadagnoDerivazione : IComparable
         {

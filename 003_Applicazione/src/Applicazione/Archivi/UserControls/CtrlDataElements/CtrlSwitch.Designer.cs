@@ -160,7 +160,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             this.ctrlDataElement.PannelloTariffaPrezzoVisibile = false;
             this.ctrlDataElement.Size = new System.Drawing.Size(535, 104);
             this.ctrlDataElement.TabIndex = 210;
-            this.ctrlDataElement.ModifiedData += new System.EventHandler<Applicazione.EventArguments.ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
+            this.ctrlDataElement.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
             // 
             // lblAttenuazionePassaggioTV
             // 

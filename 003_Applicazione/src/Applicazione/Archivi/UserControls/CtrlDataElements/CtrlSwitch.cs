@@ -19,10 +19,11 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
+    using GroupPanel = App.Styles.TitledPanel;
     using CtrlHeader = App.Config.TitledPanelControl;
     #endregion
 
-    public partial class CtrlSwitch : CtrlBaseDataElement, IDataElementHeader
+    public partial class CtrlSwitch : CtrlBaseDataElement
     {
         #region Private DataMember Section
 
@@ -32,7 +33,6 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         /// </summary>
         private Common.DeSwitch sw ;
 
-        private IContainer components;
         private CtrlHeader ctrlHeader;
         private CtrlDataElement ctrlDataElement;
         private LabelControl lblTipoUscita;
@@ -207,21 +207,21 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             txtAlimentatore.EditValueChanged += new EventHandler(txtAlimentatore_EditValueChanged);
 
             RefreshVisibilityTipo();
-            // The SCR frequency count only applies to SCR and Convertitore output types; for any
+            // The SCR frequency count only applies to SCR and IBRIDA output types; for any
             // other output type the panel is hidden.
-            pnlNumeroFrequenzeSCR.Visible = (this.swClone.TipoUscita == Common.DeSwitch.TipiUscita.SCR || this.swClone.TipoUscita == Common.DeSwitch.TipiUscita.Convertitore);
+            pnlNumeroFrequenzeSCR.Visible = (this.swClone.TipoUscita == Common.DeSwitch.TipiUscita.SCR || this.swClone.TipoUscita == Common.DeSwitch.TipiUscita.IBRIDA);
 
 
             // EnableEditors, which LoadData calls afterwards, sets this ReadOnly again using the
-            // Amplificatore check, so that value is the one in effect after loading.
-            cmbTipoUscita.Properties.ReadOnly = (this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.Switch);
+            // WIDEBAND check, so that value is the one in effect after loading.
+            cmbTipoUscita.Properties.ReadOnly = (this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.RADIALE);
         }
 
         private void RefreshVisibilityTipo()
         {
-            // The terminal/pass-through choice is hidden for the Switch configuration; the
+            // The terminal/pass-through choice is hidden for the RADIALE configuration; the
             // configuration handler sets cmbTipo back to index 0 before calling this.
-            pnlTipo.Visible = (this.swClone.TipoConfigurazione != Common.DeSwitch.TipiConfigurazione.Switch);
+            pnlTipo.Visible = (this.swClone.TipoConfigurazione != Common.DeSwitch.TipiConfigurazione.RADIALE);
         }
         private void LoadDataSAT()
         {
@@ -246,9 +246,9 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             seLivelloMaxUscitaSAT.EditValueChanged += new EventHandler(seLivelloMaxUscitaSAT_EditValueChanged);
             seAttenuazionePassaggioSAT.EditValueChanged += new EventHandler(seAttenuazionePassaggioSAT_EditValueChanged);
 
-            // The Gain automatic-gain-control mode switches the label and tooltip to output-level
+            // The PRESENTE automatic-gain-control mode switches the label and tooltip to output-level
             // wording and shows the minimum SAT input level; every other mode hides that level.
-            if (this.swClone.TipoGAC == Common.DeSwitch.TipiGac.Gain)
+            if (this.swClone.TipoGAC == Common.DeSwitch.TipiGAC.PRESENTE)
             {
                 lblAttenuazioneDerivazioneSAT.Text = Language.ResStringhe.LabelLivelloUscitaGAC;
                 pceUsciteDerivate.ToolTip = Language.ResStringhe.TooltipLivelloUscitaGAC;
@@ -344,19 +344,19 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             cmbConfigurazione.Properties.ReadOnly = readOnly;
             cmbTipo.Properties.ReadOnly = readOnly;
-            // Unlike its neighbours, this lock depends only on the Combinatore configuration and
+            // Unlike its neighbours, this lock depends only on the IN_CASCATA configuration and
             // not on readOnly.
-            cmbNumeroIngressiSAT.Properties.ReadOnly = (this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.Combinatore);
+            cmbNumeroIngressiSAT.Properties.ReadOnly = (this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.IN_CASCATA);
             cmbIngressoTV.Properties.ReadOnly = readOnly;
             seNumeroUsciteDerivate.Properties.ReadOnly = readOnly;
             // True whenever the control is read-only; otherwise the output type is locked only for
             // the Amplificatore configuration.
-            cmbTipoUscita.Properties.ReadOnly = readOnly?readOnly :(this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.Amplificatore);
+            cmbTipoUscita.Properties.ReadOnly = readOnly?readOnly :(this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.WIDEBAND);
             seNumeroFrequenzeSCR.Properties.ReadOnly = readOnly;
             seConsumo.Properties.ReadOnly = readOnly;
-            // Same pattern: always locked when read-only; otherwise locked for the Switch
+            // Same pattern: always locked when read-only; otherwise locked for the RADIALE
             // configuration, whose handler forces this combo to index 0.
-            cmbControlloAutomaticoGuadagno.Properties.ReadOnly = readOnly ? readOnly: (this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.Switch);
+            cmbControlloAutomaticoGuadagno.Properties.ReadOnly = readOnly ? readOnly: (this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.RADIALE);
 
             seLivelloMaxIngressoSAT.Properties.ReadOnly = readOnly;
             seLivelloMinIngressoSAT.Properties.ReadOnly = readOnly;
@@ -435,9 +435,9 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         /// Forwards any change from the shared data-element control as "modified = true", whatever
         /// value the incoming event carries.
         /// </summary>
-        private void ctrlDataElementComune_ModifiedData(object sender, CustomEventArgs<bool> e)
+        private void ctrlDataElementComune_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
-            base.OnModifiedData(new CustomEventArgs<bool>(true));
+            base.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbConfigurazione_SelectedIndexChanged(object sender, EventArgs e)
@@ -445,9 +445,9 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // This cast relies on the same order match between combo items and enum values that
             // LoadDatiTecnici uses.
             swClone.TipoConfigurazione = (Common.DeSwitch.TipiConfigurazione)cmbConfigurazione.SelectedIndex;
-            if (swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.Switch)
+            if (swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.RADIALE)
             {
-                // For Switch, these three combos go back to index 0. Their own
+                // For RADIALE, these three combos go back to index 0. Their own
                 // SelectedIndexChanged handlers are attached at this point, so each change that
                 // alters an index raises them too.
                 cmbTipo.SelectedIndex = 0;
@@ -457,13 +457,13 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
           
 
             // Uses the same configuration locks as EnableEditors: output type locked for
-            // Amplificatore, automatic gain control locked for Switch.
-            cmbTipoUscita.Properties.ReadOnly = this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.Amplificatore;
-            cmbControlloAutomaticoGuadagno.Properties.ReadOnly = this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.Switch ;
+            // WIDEBAND, automatic gain control locked for RADIALE.
+            cmbTipoUscita.Properties.ReadOnly = this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.WIDEBAND;
+            cmbControlloAutomaticoGuadagno.Properties.ReadOnly = this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.RADIALE ;
             RefreshVisibilityTipo();
             // Raised after the clone and the editors are updated, so listeners see the new
             // configuration.
-            base.OnModifiedData(new CustomEventArgs<bool>(true));
+            base.OnModifiedData(new ModifiedDataEventArgs(true));
         }
         #endregion
 

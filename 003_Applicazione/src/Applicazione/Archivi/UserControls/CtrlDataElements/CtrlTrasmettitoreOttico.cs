@@ -19,12 +19,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 
-using Applicazione.Trasmissione;
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.UI.Common;
 using Applicazione.Common;
 using Applicazione.Resources;
 using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitolato = App.Styles.TitledPanel;
 
 namespace Applicazione.Archivi.UserControls.CtrlDataElements
 {

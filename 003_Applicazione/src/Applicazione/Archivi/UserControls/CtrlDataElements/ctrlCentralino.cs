@@ -292,7 +292,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 		/// Determina l'attivazione/disattivazione delle col. relative alle freq minime VHF/UHF e max VHF/UHF
 		/// </summary>
 		private void repbanda_SelectedIndexChanged(object sender, System.EventArgs e) {
-			// Posts the combo value first so the row holds the new Standard before its VHF and UHF
+			// Posts the combo value first so the row holds the new Banda before its VHF and UHF
 			// flags are read.
 			bool b = gridView.PostEditor();
 			var ing = gridView.GetFocusedRow() as DeCentralino.IngressoCentralino;
