@@ -74,6 +74,21 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         }
 
 
+        /// <summary>
+        /// Places a caption and its editor on one row of a panel; used by the item pages whose
+        /// designer part lays out its editors in rows (CtrlAmplificatoreSAT, CtrlLNBOttico,
+        /// CtrlRicevitoreOttico).
+        /// </summary>
+        protected static void AggiungiRiga(Control panel, int riga, LabelControl label, string testo, Control editor)
+        {
+            label.Text = testo;
+            label.Location = new System.Drawing.Point(10, 33 + riga * 26);
+            editor.Location = new System.Drawing.Point(220, 30 + riga * 26);
+            editor.Size = new System.Drawing.Size(160, 20);
+            panel.Controls.Add(label);
+            panel.Controls.Add(editor);
+        }
+
         #endregion
 
         #region EVENTI

@@ -144,6 +144,39 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         }
 
         /// <summary>
+        /// Fills the editors and the attenuator grid from the clone; the editors' handlers are
+        /// detached meanwhile, so loading neither writes back nor reports a change.
+        /// </summary>
+        public override void LoadData()
+        {
+            ctrlDataElement.LoadData();
+
+            seNumeroUsciteOttiche.EditValueChanged -= seNumeroUsciteOttiche_EditValueChanged;
+            sePotenzaOttica.EditValueChanged -= sePotenzaOttica_EditValueChanged;
+            seConsumo.EditValueChanged -= seConsumo_EditValueChanged;
+            seNumeroNodiSupportati.EditValueChanged -= seNumeroNodiSupportati_EditValueChanged;
+            cmbTipo.SelectedIndexChanged -= cmbTipo_SelectedIndexChanged;
+            cmbConnettore.SelectedIndexChanged -= cmbConnettore_SelectedIndexChanged;
+
+            seNumeroUsciteOttiche.EditValue = lnbOtticoClone.NumeroUsciteOttiche;
+            sePotenzaOttica.EditValue = lnbOtticoClone.PotenzaOttica;
+            seConsumo.EditValue = lnbOtticoClone.Consumo;
+            seNumeroNodiSupportati.EditValue = lnbOtticoClone.NumeroNodiOtticiSupportati;
+            cmbTipo.SelectedIndex = (int)lnbOtticoClone.Tipo;
+            cmbConnettore.SelectedIndex = lnbOtticoClone.ConnettoreIdx;
+            gridCtrlAttenuatori.DataSource = lnbOtticoClone.AttenuatoriCompatibili;
+
+            seNumeroUsciteOttiche.EditValueChanged += seNumeroUsciteOttiche_EditValueChanged;
+            sePotenzaOttica.EditValueChanged += sePotenzaOttica_EditValueChanged;
+            seConsumo.EditValueChanged += seConsumo_EditValueChanged;
+            seNumeroNodiSupportati.EditValueChanged += seNumeroNodiSupportati_EditValueChanged;
+            cmbTipo.SelectedIndexChanged += cmbTipo_SelectedIndexChanged;
+            cmbConnettore.SelectedIndexChanged += cmbConnettore_SelectedIndexChanged;
+
+            EnableEditors();
+        }
+
+        /// <summary>
         /// Questo metodo consente di impostare i controlli sulle modifiche e
         /// sull'attivazione e disattivazione
         /// </summary>
@@ -174,16 +207,16 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             // Stores the raw index, which is -1 when nothing is selected.
             lnbOtticoClone.ConnettoreIdx = cmbConnettore.SelectedIndex;
-            OnModifiedData(new EventArgs<bool>(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
         /// Evento di modifica dei dati dall'ambiente di comando dei dati comuni
         /// </summary>
-        private void ctrlDataElementComune_ModifiedData(object sender, EventArgs<bool> e)
+        private void ctrlDataElementComune_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             // Always forwards true, whatever value the sub-control's event carries.
-            OnModifiedData(new EventArgs<bool>(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -194,7 +227,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // The spin value is a decimal, and the cast to int drops any fraction; for example 3.7
             // becomes 3.
             lnbOtticoClone.NumeroUsciteOttiche = (int)seNumeroUsciteOttiche.Value;
-            OnModifiedData(new EventArgs<bool>(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -204,7 +237,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             // Converts the decimal spin value to double; the clone stores a double.
             lnbOtticoClone.PotenzaOttica = (double)sePotenzaOttica.Value;
-            OnModifiedData(new EventArgs<bool>(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -213,7 +246,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void seConsumo_EditValueChanged(object sender, EventArgs e)
         {
             lnbOtticoClone.Consumo = (double)seConsumo.Value;
-            OnModifiedData(new EventArgs<bool>(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -222,7 +255,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void seNumeroNodiSupportati_EditValueChanged(object sender, EventArgs e)
         {
             lnbOtticoClone.NumeroNodiOtticiSupportati = (int)seNumeroNodiSupportati.Value;
-            OnModifiedData(new EventArgs<bool>(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -233,7 +266,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // The index is mapped to the enum by position, so the combo item order must match the
             // enum order. An index of -1 gives a value outside the enum's names.
             lnbOtticoClone.Tipo = (TipiLNBOttici)cmbTipo.SelectedIndex;
-            OnModifiedData(new EventArgs<bool>(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
