@@ -160,7 +160,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             this.ctrlDataElement.PannelloTariffaPrezzoVisibile = false;
             this.ctrlDataElement.Size = new System.Drawing.Size(535, 104);
             this.ctrlDataElement.TabIndex = 210;
-            this.ctrlDataElement.ModifiedData += new System.EventHandler<Applicazione.EventArguments.ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
+            this.ctrlDataElement.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(this.ctrlDataElementComune_ModifiedData);
             // 
             // lblAttenuazionePassaggioTV
             // 
@@ -664,7 +664,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // 
             // btnDelGuadagno
             // 
-            this.btnDelGuadagno.ImageOptions.Image = global::Applicazione.Archivi.Properties.ResComuni.Minus;
+            this.btnDelGuadagno.ImageOptions.Image = global::Applicazione.ResComuni.Minus;
             this.btnDelGuadagno.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnDelGuadagno.Location = new System.Drawing.Point(36, 72);
             this.btnDelGuadagno.Name = "btnDelGuadagno";
@@ -676,7 +676,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // 
             // btnAddGuadagno
             // 
-            this.btnAddGuadagno.ImageOptions.Image = global::Applicazione.Archivi.Properties.ResComuni.Plus;
+            this.btnAddGuadagno.ImageOptions.Image = global::Applicazione.ResComuni.Plus;
             this.btnAddGuadagno.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnAddGuadagno.Location = new System.Drawing.Point(68, 72);
             this.btnAddGuadagno.Name = "btnAddGuadagno";
