@@ -62,7 +62,11 @@ namespace Applicazione.Common
         {
             PIANO,
             SOTTOTETTO,
-            SCANTINATO
+            SCANTINATO,
+            // The wizard's managers: a multiswitch on each floor is the cascade, one in the
+            // basement feeds every floor radially.
+            Cascata = PIANO,
+            Radiale = SCANTINATO
         }
         /// <summary>
         /// Saved as an integer. WIDEBAND is what switches on IsWideband and the IsWideband2SAT,

@@ -54,6 +54,10 @@ namespace Applicazione
         public static string GetAttributeGuid(this XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeString(xmlNode, name);
 
         public static string GetId(this XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeString(xmlNode, name);
+
+        public static string GetAttribute(this XmlNode xmlNode, string name) => XmlNodeHelper.GetAttributeString(xmlNode, name);
+
+        public static void SetAttribute(this XmlNode xmlNode, string name, object value) => XmlNodeHelper.SetAttribute(xmlNode, name, value);
     }
 
     /// <summary>

@@ -6,6 +6,7 @@ namespace Applicazione.Archivi.Common
 {
     public class DeAccessorio : DataElement
     {
+        public const string AccessoriTag = DAL.Root.Element__Accessori;
         public DeAccessorio()
         {
             TipoElemento = Tipi.ACCESSORIO;

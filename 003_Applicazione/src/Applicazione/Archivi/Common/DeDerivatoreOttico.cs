@@ -16,6 +16,7 @@ namespace Applicazione.Archivi.Common
 	/// </summary>
 	public class DeDerivatoreOttico : DataElementFibra
 	{
+		public const string DerivatoriOtticiTag = DAL.Root.Element__DerivatoriOttici;
 		/// <summary>
 		/// Numero delle uscite del derivatore
 		/// </summary>

@@ -16,6 +16,7 @@ namespace Applicazione.Archivi.Common
 	/// </summary>
 	public class DeDivisoreOttico : DataElementFibra
 	{
+		public const string DivisoriOtticiTag = DAL.Root.Element__DivisoriOttici;
 		/// <summary>
 		/// Numero delle uscite del divisore
 		/// </summary>

@@ -17,6 +17,7 @@ namespace Applicazione.Archivi.Common
 	/// </summary>
 	public class DeFibraOttica : DataElementFibra
 	{
+		public const string FibreOtticheTag = DAL.Root.Element__FibreOttiche;
 		/// <summary>
 		/// Indica se la lunghezza del cavo è fissa o meno
 		/// </summary>

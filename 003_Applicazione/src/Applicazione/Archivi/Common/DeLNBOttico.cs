@@ -18,6 +18,7 @@ namespace Applicazione.Archivi.Common
 	/// </summary>
 	public class DeLNBOttico : DataElementFibra
 	{
+		public const string LNBsOtticiTag = DAL.Root.Element__LNBOttici;
 		/// <summary>
 		/// Lista degli attenuatori compatibili
 		/// </summary>

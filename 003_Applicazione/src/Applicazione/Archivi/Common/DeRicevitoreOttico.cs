@@ -12,6 +12,7 @@ namespace Applicazione.Archivi.Common
 {
 	public class DeRicevitoreOttico : DataElementFibra
 	{
+		public const string RicevitoriOtticiTag = DAL.Root.Element__RicevitoriOttici;
 		/// <summary>
 		/// Sets the element kind on every new instance; the property initialisers below add one
 		/// output, no power supply codes and the TV type.

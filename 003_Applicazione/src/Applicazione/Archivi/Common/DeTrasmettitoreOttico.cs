@@ -12,6 +12,7 @@ namespace Applicazione.Archivi.Common
 {
 	public class DeTrasmettitoreOttico : DataElementFibra
 	{
+		public const string TrasmettitoriOtticiTag = DAL.Root.Element__TrasmettitoriOttici;
 		/// <summary>
 		/// Catalogue defaults for a new transmitter; Load reassigns the fields it reads.
 		/// TensioneMassimaIngresso is set only here, because Equals, Copy, Load and Save leave it

@@ -436,9 +436,9 @@ namespace Applicazione.Biz.ManagersFromWizard
                                 // Cascade adds the central-to-stairwell distance. Radial adds the
                                 // tallest stairwell's floor count times floor spacing, for example
                                 // 8 floors × 3 m = 24 m on top of the source distance.
-                                if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Cascata)
+                                if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
                                     lunghezza += ImpiantoWizard.SAT_TV_FIBRA_DistanzaCentraleTestaScala;
-                                else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Radiale)
+                                else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Radiale)
                                 {
                                     int maxPiani = this.Impianto.Edificio.Scale.Select(x => x.Piani.Count).Max();
                                     lunghezza += maxPiani * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
@@ -468,7 +468,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                                 // cascade it also adds the tallest stairwell's floors times floor
                                 // spacing, so every stairwell gets the same length.
                                 var lunghezza = ImpiantoWizard.SAT_TV_FIBRA_DistanzaCentraleTestaScala;
-                                if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Cascata)
+                                if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
                                 {
                                     int maxPiani = this.Impianto.Edificio.Scale.Select(x => x.Piani.Count).Max();
                                     lunghezza += maxPiani * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
@@ -526,7 +526,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 
             // All stairwells share one layout; the choice is made once per plant, not per
             // stairwell.
-            if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Cascata)
+            if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
             {
                 foreach (var scala in Impianto.Edificio.Scale)
                     CostruisciScalaCascata(scala, nodeA, divisoreTestaSAT);
@@ -547,7 +547,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         {
             var listaNodiSwitch = this.GetPrimiMultiswitchScala(scala);
             var lunghezzaLinea = scala.DistanzaSottotetto;
-            if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Cascata)
+            if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
                 lunghezzaLinea += scala.Piani.Count * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
             if (nodeDivisoreTesta != null)
             {
@@ -598,7 +598,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                 if (nodeB != null)
                 {
                     var lineaMontante = ImpiantoWizard.SAT_TV_FIBRA_DistanzaCentraleTestaScala;
-                    if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Cascata)
+                    if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
                     {
                         int maxPiani = this.Impianto.Edificio.Scale.Select(x => x.Piani.Count).Max();
                         lineaMontante += maxPiani * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
@@ -609,7 +609,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             else
             {
                 var lunghezzaLinea = ImpiantoWizard.SAT_TV_FIBRA_DistanzaSorgenteCentrale;
-                if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Cascata)
+                if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
                 {
                     int maxPiani = this.Impianto.Edificio.Scale.Select(x => x.Piani.Count).Max();
                     lunghezzaLinea += maxPiani * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
@@ -707,7 +707,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                 {
                     // Cascade spaces the floor-to-floor link by floor spacing; otherwise it uses
                     // the minimum connection length.
-                    if (this.Impianto.PosizioneMultiswitch != Impianto.PosizioneEnum.Cascata)
+                    if (this.Impianto.PosizioneMultiswitch != Impianto.PosizioniMultiswitch.Cascata)
                         CreaCollegamentoCO(nodePrecedente, currentNodeSwitch, ImpiantoWizard.CavoMontante, DefaultConstants.DISTANZA_MINIMA_COLLEGAMENTI);
                     else
                         CreaCollegamentoCO(nodePrecedente, currentNodeSwitch, ImpiantoWizard.CavoMontante, ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani);
@@ -903,9 +903,9 @@ namespace Applicazione.Biz.ManagersFromWizard
                         // floor's Distanza; radial adds (floors − floor index) × spacing, for
                         // example index 1 of 5 floors at 3 m adds 12 m.
                         var lunghezza1 = ImpiantoWizard.SAT_DistanzaPrese;
-                        if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Cascata)
+                        if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
                             lunghezza1 += piano.Distanza;
-                        else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Radiale)
+                        else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Radiale)
                         {
                             lunghezza1 += (scala.Piani.Count() - scala.Piani.IndexOf(piano)) * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
                         }
@@ -945,9 +945,9 @@ namespace Applicazione.Biz.ManagersFromWizard
                         var uscita = nodeRicevitore.UscitaLibera;
                         uscita.SetDataPosizione(scala, piano, s.UnitaImmobiliare);
                         var lunghezza1 = ImpiantoWizard.SAT_DistanzaPrese;
-                        if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Cascata)
+                        if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
                             lunghezza1 += piano.Distanza;
-                        else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Radiale)
+                        else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Radiale)
                         {
                             lunghezza1 += (scala.Piani.Count() - scala.Piani.IndexOf(piano)) * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
                         }
@@ -1051,9 +1051,9 @@ namespace Applicazione.Biz.ManagersFromWizard
                         }
                         uscita.SetDataPosizione(scala, piano, nodeA.UnitaImmobiliare);
                         var lunghezza1 = ImpiantoWizard.SAT_DistanzaPrese;
-                        if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Cascata)
+                        if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
                             lunghezza1 += piano.Distanza;
-                        else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Radiale)
+                        else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Radiale)
                         {
                             lunghezza1 += (scala.Piani.Count() - scala.Piani.IndexOf(piano)) * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
                         }
@@ -1131,9 +1131,9 @@ namespace Applicazione.Biz.ManagersFromWizard
                         }
                         uscita.SetDataPosizione(scala, piano, nodeA.UnitaImmobiliare);
                         var lunghezza1 = ImpiantoWizard.SAT_DistanzaPrese;
-                        if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Cascata)
+                        if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
                             lunghezza1 += piano.Distanza;
-                        else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Radiale)
+                        else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Radiale)
                         {
                             lunghezza1 += (scala.Piani.Count() - scala.Piani.IndexOf(piano)) * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
                         }
@@ -1184,12 +1184,12 @@ namespace Applicazione.Biz.ManagersFromWizard
                         // output.
                         if (!calateMultiple)
                         {
-                            if (Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Radiale)
+                            if (Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Radiale)
                                 lunghezza1 += ImpiantoWizard.SAT_TV_FIBRA_DistanzaCentraleTestaScala;
                         }
-                        if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Cascata)
+                        if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
                             lunghezza1 += s.Piano.Distanza;
-                        else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioneEnum.Radiale)
+                        else if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Radiale)
                         {
                             lunghezza1 += (scala.Piani.Count() - scala.Piani.IndexOf(s.Piano)) * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
                         }
