@@ -34,7 +34,7 @@ namespace Applicazione.Biz
             }
 
             // The CSOE patch-cord type adds one box and one adapter whatever the connector is.
-            if (nodeA.Impianto.ComponentiFTTH.CavoMultifibraSottotettoScantinato.TipoBretella == CavoMultifibraSottotettoScantinatoBase.TipiBretelle.CSOE)
+            if (nodeA.Impianto.ComponentiFTTH.CavoMultifibraSottotettoScantinato.TipoBretella == TipiBretellaFibra.MTP_12_FIBRE_MPO)
             {
                 boxSottotetto.AggiungiAccessoriDaCodice(DefaultConstants.COD_BOX_CSOE, 1);
                 boxSottotetto.AggiungiAccessoriDaCodice(DefaultConstants.COD_ADATTATORE_SCAPC_SCAPC, 1);

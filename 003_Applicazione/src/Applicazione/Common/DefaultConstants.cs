@@ -24,6 +24,10 @@ namespace Applicazione.Common
         /// </summary>
         public static string VERSION;
         public static string TUTTI_FILTRO;
+        /// <summary>Series filter that keeps only items with no series.</summary>
+        public const string NESSUNO_FILTRO = "";
+        /// <summary>Element of the Zendaro file that holds these constants.</summary>
+        public const string XML_NODE = "DefaultConstants";
         // Codici Articolo
         public static string COD_CONNETTORE_F;
 

@@ -32,6 +32,16 @@ namespace Applicazione.Common
         Banda_I_II_III_IV = III_IV,
         Banda_I_II_III = III,
         Banda_I_II_IV_V = IV_V,
+        // Band names of the wizard's head-end input matching.
+        BIII_BIV_BV = III_IV_V,
+        BIII_BIV = III_IV,
+        BIV_BV = IV_V,
+        BIII = III,
+        BIV = IV,
+        BV = V,
+        ANT = PROGRAMMABILE,
+        BTV_CategoriaI = VHF,
+        BTV_CategoriaII = VHFUHF,
     }
 
     /// <summary>

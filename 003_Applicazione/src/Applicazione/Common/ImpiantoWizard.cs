@@ -610,6 +610,25 @@ namespace Applicazione.Common
         #endregion
 
         /// <summary>
+        /// Powered optical splitters: when set, the FTTH manager takes only CSOE-specific models.
+        /// </summary>
+        public bool AlimentatoriDivisori { get; set; }
+
+        /// <summary>
+        /// The satellite IF bands the wizard enables; a new LNB node marks its input levels
+        /// present from them.
+        /// </summary>
+        public BandaSAT PCB950 { get; } = new BandaSAT();
+        public BandaSAT PCB1350 { get; } = new BandaSAT();
+        public BandaSAT PCB1750 { get; } = new BandaSAT();
+        public BandaSAT PCB2150 { get; } = new BandaSAT();
+
+        public class BandaSAT
+        {
+            public bool Abilitata { get; set; } = true;
+        }
+
+        /// <summary>
         /// Is empty for a new wizard. The only assignment shown is in the TV branch of
         /// ApplyDefaultData, and Save does not write it.
         /// </summary>
@@ -967,7 +986,7 @@ namespace Applicazione.Common
             // Keeps only single-fibre patch cords of the chosen brand, with series filtered by the
             // same all/none rule as the optical splitters. The result is unsorted, and each caller
             // orders it.
-            List<DeFibraOttica> bretelleMonofibra = DataStoreManager.GetCaviOttici(ArchiviOrigineFibra, Impianto.Documento).FindAll(x => x.TipoBretella == DeFibraOttica.TipoCavo.BRETELLA_CAVO_MONOFIBRA && x.Marca == MarcaFibra);
+            List<DeFibraOttica> bretelleMonofibra = DataStoreManager.GetCaviOttici(ArchiviOrigineFibra, Impianto.Documento).FindAll(x => x.TipoBretella == TipiBretellaFibra.STANDARD && x.Marca == MarcaFibra);
             if (SerieFibra != DefaultConstants.TUTTI_FILTRO)
             {
                 bretelleMonofibra = bretelleMonofibra.FindAll(x => x.Serie == (SerieFibra == DefaultConstants.NESSUNO_FILTRO ? string.Empty : SerieFibra));
@@ -1067,7 +1086,7 @@ namespace Applicazione.Common
 
             // The candidates are multi-fibre patch cords shorter than lunghezza, with no brand or
             // series filter.
-            List<DeFibraOttica> caviOtticiSTOA = DataStoreManager.GetCaviOttici(ArchiviOrigineFibra, Impianto.Documento).FindAll(x => x.TipoBretella == DeFibraOttica.TipoCavo.BRETELLA_CAVO_MULTIFIBRA && x.LunghezzaCavo < lunghezza);
+            List<DeFibraOttica> caviOtticiSTOA = DataStoreManager.GetCaviOttici(ArchiviOrigineFibra, Impianto.Documento).FindAll(x => x.TipoBretella == TipiBretellaFibra.MTP_12_FIBRE_LC && x.LunghezzaCavo < lunghezza);
 
             DeFibraOttica bretellaSTOA = caviOtticiSTOA.Where(x => x.LunghezzaCavo >= lunghezza && (x.Conettore1Compatibile(connettore1) && x.Conettore2Compatibile(connettore2) || x.Conettore1Compatibile(connettore2) && x.Conettore2Compatibile(connettore1))).OrderBy(x => x.LunghezzaCavo).ToList().FirstOrDefault();
             if (bretellaSTOA == null)
@@ -1117,7 +1136,7 @@ namespace Applicazione.Common
             ConnettoriFibra connettore2 = NodeFactory.GetConnettoreNodo(nodo);
             // The candidates here are CAVO_MULTIFIBRA items shorter than lunghezza, instead of
             // multi-fibre patch cords, again without brand or series filters.
-            List<DeFibraOttica> caviOtticiSTOM = DataStoreManager.GetCaviOttici(ArchiviOrigineFibra, Impianto.Documento).FindAll(x => x.TipoBretella == DeFibraOttica.TipoCavo.CAVO_MULTIFIBRA && x.LunghezzaCavo < lunghezza);
+            List<DeFibraOttica> caviOtticiSTOM = DataStoreManager.GetCaviOttici(ArchiviOrigineFibra, Impianto.Documento).FindAll(x => x.TipoBretella == TipiBretellaFibra.MTP_24_FIBRE && x.LunghezzaCavo < lunghezza);
 
             DeFibraOttica bretellaSTOM = caviOtticiSTOM.Where(x => x.LunghezzaCavo >= lunghezza && (x.Conettore1Compatibile(connettore1) && x.Conettore2Compatibile(connettore2) || x.Conettore1Compatibile(connettore2) && x.Conettore2Compatibile(connettore1))).OrderBy(x => x.LunghezzaCavo).ToList().FirstOrDefault();
             if (bretellaSTOM == null)

@@ -77,6 +77,7 @@ namespace Applicazione.Common
         /// </summary>
         public String DefaultCodTappo = DefaultConstants.COD_TAPPO;
         public String DefaultCodTappoWB = DefaultConstants.COD_TAPPO_WB;
+        public String DefaultCodTappoFibra = DefaultConstants.COD_CONNETTORE_INTESTAZIONE_FIBRA_PER_MULTIFIBRA;
         public String DefaultCodIniettore = DefaultConstants.COD_INIETTORE;
         public String DefaultCodAlimentatore = DefaultConstants.COD_ALIMENTATORE;
 

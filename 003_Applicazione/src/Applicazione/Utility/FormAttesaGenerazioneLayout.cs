@@ -49,5 +49,14 @@ namespace Applicazione.Utility
             progressBar.Value = (int)Math.Max(0, Math.Min(100, e.Percent));
             Refresh();
         }
+
+        /// <summary>
+        /// The same message and percent, as the wizard's managers and the print page report them.
+        /// </summary>
+        public void SetPerc(string message, long percent) => OnProgress(this, new ProgressBarEventArgs(message, percent, percent >= 100));
+
+        public void AggiornaProgresso(string message, long percent) => SetPerc(message, percent);
+
+        public void SetData(string message, long percent) => SetPerc(message, percent);
     }
 }

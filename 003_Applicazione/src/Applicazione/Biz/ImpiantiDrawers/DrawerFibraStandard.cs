@@ -62,7 +62,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
         /// </summary>
         protected virtual void DisegnaTesta()
         {
-            if (impianto.IsTV && impianto.ImpiantoWizard.FibraSATTVTipoLNB == ImpiantoWizard.FibraSATTVTipiLNB.ODU32)
+            if (impianto.IsTV && impianto.ImpiantoWizard.FibraSATTVTipoLNB == ImpiantoWizard.FibraSATTVTipiLNB.SEPARATO)
             {
                 DisegnaTestaODU32();
             }

@@ -43,7 +43,7 @@ namespace Applicazione.Biz.ImpiantoManagers
             // The filter follows the plant: wideband plants ask for a wideband default, all others
             // for narrowband, and no TV input is required.
             FiltroAmplificatoriSAT filtro = new FiltroAmplificatoriSAT() { IngressoTVNecessario = false, TipologiaAmplificatore = documento.Impianto.IsWideband ?
-                                                                            DeAmplificatoreSAT.TipologieAmplificatore.Wideband : DeAmplificatoreSAT.TipologieAmplificatore.Narrowband };
+                                                                            DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND : DeAmplificatoreSAT.TipologieAmplificatore.STANDARD };
             DeAmplificatoreSAT daAmpli = AmplificatoreSATHelper.GetDefault(documento, filtro);
 
             if (daAmpli != null)
@@ -86,7 +86,7 @@ namespace Applicazione.Biz.ImpiantoManagers
             Node nodeAmpli = null;
 
             FiltroAmplificatoriSAT filtro = new FiltroAmplificatoriSAT() { IngressoTVNecessario = false,
-                                                                            TipologiaAmplificatore = documento.Impianto.IsWideband ? DeAmplificatoreSAT.TipologieAmplificatore.Wideband : DeAmplificatoreSAT.TipologieAmplificatore.Narrowband};
+                                                                            TipologiaAmplificatore = documento.Impianto.IsWideband ? DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND : DeAmplificatoreSAT.TipologieAmplificatore.STANDARD};
             DeAmplificatoreSAT daAmpli = AmplificatoreSATHelper.GetDefault(documento, filtro);
 
             if (daAmpli != null)
@@ -141,7 +141,7 @@ namespace Applicazione.Biz.ImpiantoManagers
             FiltroAmplificatoriSAT filtro = new FiltroAmplificatoriSAT()
             {
                 IngressoTVNecessario = false,
-                TipologiaAmplificatore = documento.Impianto.IsWideband ? DeAmplificatoreSAT.TipologieAmplificatore.Wideband : DeAmplificatoreSAT.TipologieAmplificatore.Narrowband
+                TipologiaAmplificatore = documento.Impianto.IsWideband ? DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND : DeAmplificatoreSAT.TipologieAmplificatore.STANDARD
             };
             DeAmplificatoreSAT daAmpli = AmplificatoreSATHelper.GetDefault(documento, filtro);
 
@@ -493,7 +493,7 @@ namespace Applicazione.Biz.ImpiantoManagers
             if (dePresa != null)
             {
                 // The SAT socket subtype is always set to SAT here, whatever the socket type.
-                NodePresa presa = new NodePresa(documento.Impianto) { TipoPresa = tipoPresa, TipoPresaSAT = NodePresa.TipiPresaSAT.SAT };
+                NodePresa presa = new NodePresa(documento.Impianto) { TipoPresa = tipoPresa, TipoPresaSAT = NodePresa.TipiPresaSAT.STANDARD };
                 documento.Impianto.SetDenominazione(presa);
 
                 presa.Posizione.Copy(nodePartenza.Posizione);
@@ -555,11 +555,11 @@ namespace Applicazione.Biz.ImpiantoManagers
             FiltroSwitch filtroSwitch = new FiltroSwitch { SoloConTV = documento.Impianto.IsTV };
             switch (documento.Impianto.TipoDistribuzione)
             {
-                case Impianto.TipiDistribuzione.SAT_nonSchermato:
-                    filtroSwitch.Configurazione = DeSwitch.TipiConfigurazione.UnicoCavo;
+                case Impianto.TipiDistribuzione.CASCATA:
+                    filtroSwitch.Configurazione = DeSwitch.TipiConfigurazione.IN_CASCATA;
                     break;
-                case Impianto.TipiDistribuzione.SAT_StandardI:
-                    filtroSwitch.Configurazione = DeSwitch.TipiConfigurazione.SCR;
+                case Impianto.TipiDistribuzione.WIDEBAND:
+                    filtroSwitch.Configurazione = DeSwitch.TipiConfigurazione.WIDEBAND;
                     break;
             }
 

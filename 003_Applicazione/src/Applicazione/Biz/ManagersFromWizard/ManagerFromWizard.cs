@@ -95,8 +95,8 @@ namespace Applicazione.Biz.ManagersFromWizard
                     var ingressoCentralino = ingressiCentralino.Find(x => x.IngressoCentralino.Banda == ingressiAntennaWizard[i].Banda);
                     if (ingressoCentralino == null)
                     {
-                        ingressoCentralino = ingressiCentralino.Find(x => x.IngressoCentralino.Banda == IngressoCentralino.Bande.BTV_CategoriaII &&
-                                                                          ingressiAntennaWizard[i].Banda == IngressoCentralino.Bande.BTV_CategoriaI);
+                        ingressoCentralino = ingressiCentralino.Find(x => x.IngressoCentralino.Banda == Common.BandeAntenna.BTV_CategoriaII &&
+                                                                          ingressiAntennaWizard[i].Banda == Common.BandeAntenna.BTV_CategoriaI);
                     }
                     
                     // These combined-band fallbacks run only when the registry company name equals
@@ -106,20 +106,20 @@ namespace Applicazione.Biz.ManagersFromWizard
                     {
                         if (ingressoCentralino == null)
                         {
-                            ingressoCentralino = ingressiCentralino.Find(x => x.IngressoCentralino.Banda == IngressoCentralino.Bande.BIII_BIV_BV &&
-                                                                              (ingressiAntennaWizard[i].Banda == IngressoCentralino.Bande.BIII || ingressiAntennaWizard[i].Banda == IngressoCentralino.Bande.BIV || ingressiAntennaWizard[i].Banda == IngressoCentralino.Bande.BV));
+                            ingressoCentralino = ingressiCentralino.Find(x => x.IngressoCentralino.Banda == Common.BandeAntenna.BIII_BIV_BV &&
+                                                                              (ingressiAntennaWizard[i].Banda == Common.BandeAntenna.BIII || ingressiAntennaWizard[i].Banda == Common.BandeAntenna.BIV || ingressiAntennaWizard[i].Banda == Common.BandeAntenna.BV));
                         }
 
                         if (ingressoCentralino == null)
                         {
-                            ingressoCentralino = ingressiCentralino.Find(x => x.IngressoCentralino.Banda == IngressoCentralino.Bande.BIII_BIV &&
-                                                                              (ingressiAntennaWizard[i].Banda == IngressoCentralino.Bande.BIII || ingressiAntennaWizard[i].Banda == IngressoCentralino.Bande.BIV));
+                            ingressoCentralino = ingressiCentralino.Find(x => x.IngressoCentralino.Banda == Common.BandeAntenna.BIII_BIV &&
+                                                                              (ingressiAntennaWizard[i].Banda == Common.BandeAntenna.BIII || ingressiAntennaWizard[i].Banda == Common.BandeAntenna.BIV));
                         }
 
                         if (ingressoCentralino == null)
                         {
-                            ingressoCentralino = ingressiCentralino.Find(x => x.IngressoCentralino.Banda == IngressoCentralino.Bande.BIV_BV &&
-                                                                              (ingressiAntennaWizard[i].Banda == IngressoCentralino.Bande.BIV || ingressiAntennaWizard[i].Banda == IngressoCentralino.Bande.BV));
+                            ingressoCentralino = ingressiCentralino.Find(x => x.IngressoCentralino.Banda == Common.BandeAntenna.BIV_BV &&
+                                                                              (ingressiAntennaWizard[i].Banda == Common.BandeAntenna.BIV || ingressiAntennaWizard[i].Banda == Common.BandeAntenna.BV));
                         }
                     }
 
@@ -129,7 +129,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                     {
                         if (deCentralino.IsProgrammabile)
                         {
-                            ingressoCentralino = ingressiCentralino.Find(x => x.IngressoCentralino.Banda == IngressoCentralino.Bande.ANT);
+                            ingressoCentralino = ingressiCentralino.Find(x => x.IngressoCentralino.Banda == Common.BandeAntenna.ANT);
                         }
                     }
 
@@ -221,7 +221,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                 {
                     if (nodeLNBBase.ParabolaDataElement != null)
                     {
-                        if (nodeLNBBase.ParabolaDataElement.TipoArchivio != TipoArchivio.None)
+                        if (nodeLNBBase.ParabolaDataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
                         {
                             nodeLNBBase.AssegnaParabola(Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, nodeLNBBase.ParabolaDataElement) as Archivi.Common.DeParabola);
                         }
@@ -233,7 +233,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                 {
                     if (item.DataElement != null)
                     {
-                        if (item.DataElement.TipoArchivio != TipoArchivio.None)
+                        if (item.DataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
                         {
                             item.AssegnaDataElementDocumento(Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, item.DataElement));
                         }
@@ -245,7 +245,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                 {
                     if (edge.DataElement != null)
                     {
-                        if (edge.DataElement.TipoArchivio != TipoArchivio.None)
+                        if (edge.DataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
                         {
                             edge.DataElement = Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, edge.DataElement);
                         }
@@ -260,7 +260,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                 {
                     if (item.DataElement != null)
                     {
-                        if (item.DataElement.TipoArchivio != TipoArchivio.None)
+                        if (item.DataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
                         {
                             item.AssegnaDataElementDocumento(Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, item.DataElement));
                         }
@@ -271,7 +271,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                 {
                     if (edge.DataElement != null)
                     {
-                        if (edge.DataElement.TipoArchivio != TipoArchivio.None)
+                        if (edge.DataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
                         {
                             edge.DataElement = Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, edge.DataElement);
                         }
@@ -288,7 +288,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                 {
                     if (nodeLNBOttico.ParabolaDataElement != null)
                     {
-                        if (nodeLNBOttico.ParabolaDataElement.TipoArchivio != TipoArchivio.None)
+                        if (nodeLNBOttico.ParabolaDataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
                         {
                             nodeLNBOttico.AssegnaParabola(Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, nodeLNBOttico.ParabolaDataElement) as Archivi.Common.DeParabola);
                         }
@@ -301,7 +301,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                     {
                         if (item.DataElement != null)
                         {
-                            if (item.DataElement.TipoArchivio != TipoArchivio.None)
+                            if (item.DataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
                             {
                                 item.AssegnaDataElementDocumento(Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, item.DataElement));
                             }
@@ -312,7 +312,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                     {
                         if (edge.DataElement != null)
                         {
-                            if (edge.DataElement.TipoArchivio != TipoArchivio.None)
+                            if (edge.DataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
                             {
                                 edge.DataElement = Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, edge.DataElement);
                             }
@@ -349,7 +349,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             var presa = new Common.Nodes.NodePresa(Impianto)
             {
                 Denominazione = string.Format(Language.ResSigle.NodePresa, numeroPreseAggiunte++),
-                TipoPresa = Common.Nodes.NodePresa.TipiPresa.DTT
+                TipoPresa = Common.Nodes.NodePresa.TipiPresa.TV
             };
             presa.SetDataPosizione(scala, piano, ui);
             presa.AssegnaDataElement(ImpiantoWizard.PresaTV);
@@ -521,7 +521,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             };
             if (!Impianto.IsWideband && Impianto.Edificio.NumeroMontantiPerScala * Impianto.Edificio.NumeroScale == 1)
             {
-                var deDivisore = DataStoreManager.GetDivisori(DataStoreManager.OrigineArchivi, documento).FirstOrDefault(x => x.Tipo == DivisoreTesta.Derivatore);
+                var deDivisore = DataStoreManager.GetDivisori(DataStoreManager.OrigineArchivi, documento).FirstOrDefault(x => x.Tipo == Archivi.Common.TipologieDivisore.PAR4);
                 divisoreCoax.AssegnaDataElement(deDivisore);
 
             }
@@ -670,7 +670,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                                 // A receiver's fibre length is its floor distance when receivers
                                 // sit at the floor outlets, and its unit distance otherwise. Nodes
                                 // that are not receivers get length 0.
-                                if ((int)ImpiantoWizard.PosizioneRicevitoreOttico == (int)PosizioneRicevitoreOttico.PresePiano)
+                                if ((int)ImpiantoWizard.PosizioneRicevitoreOttico == (int)Common.PosizioniRicevitoreOttico.PianoCentrale)
                                 {
                                     distanza = nodo.Piano.Distanza;
                                 }

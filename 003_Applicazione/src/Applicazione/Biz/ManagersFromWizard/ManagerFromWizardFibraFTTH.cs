@@ -45,8 +45,8 @@ namespace Applicazione.Biz.ManagersFromWizard
 		{
 			base.ResetConteggi();
 			this.Impianto.ComponentiFTTH.Clear();
-			this.Impianto.TipoDistribuzione = Common.Impianto.TipiDistribuzione.VI_FTTH;
-			this.ImpiantoWizard.TipoSegnaleSAT = this.ImpiantoWizard.RicevitoreOttico.IsLegacy ? ImpiantoWizard.TipiSegnaleSAT.LNB : ImpiantoWizard.TipiSegnaleSAT.TIS;
+			this.Impianto.TipoDistribuzione = Common.Impianto.TipiDistribuzione.CASCATA;
+			this.ImpiantoWizard.TipoSegnaleSAT = this.ImpiantoWizard.RicevitoreOttico.IsLegacy ? ImpiantoWizard.TipiSegnaleSAT.STANDARD : ImpiantoWizard.TipiSegnaleSAT.SCR;
 		}
 
 		/// <summary>
@@ -82,9 +82,9 @@ namespace Applicazione.Biz.ManagersFromWizard
 			// two-satellite systems and cleared otherwise.
 			if (this.Impianto.IsSAT)
 			{
-				this.Impianto.NodeLNB = CreaLNB(DefaultConstants.DEFAULT_LNB_AUTOMATICA_DESCRIZIONE);
+				this.Impianto.NodeLNB = CreaLNB(1);
 				if (this.ImpiantoWizard.NumeroSatelliti == 2)
-					this.Impianto.NodeLNB2 = CreaLNB(DefaultConstants.DEFAULT_LNB_AUTOMATICA_DESCRIZIONE);
+					this.Impianto.NodeLNB2 = CreaLNB(2);
 				else
 					this.Impianto.NodeLNB2 = null;
 			}
@@ -204,7 +204,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 				// Unica cords add a STOA accessory and have their adapter list rebuilt from empty;
 				// Multifibra edges keep whatever adapters they already had; every other type ends
 				// with none.
-				if (e.TipoBretella == TipiCaratteristicaBretella.Unica)
+				if (e.TipoBretella == TipiBretellaFibra.STANDARD)
 				{ //scrematura in base alla tipologia di collegamento per evitare attestazioni e regoline inutili
 					boxAppartamento.AggiungiAccessoriDaCodice(DefaultConstants.COD_STOA);
 					eo.Adattatori = string.Empty;
@@ -225,7 +225,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 						}
 					}
 				}
-				else if (e.TipoBretella != TipiCaratteristicaBretella.Multifibra) //adattatore non necessario
+				else if (e.TipoBretella != TipiBretellaFibra.MTP_12_FIBRE_MPO) //adattatore non necessario
 					eo.Adattatori = string.Empty;
 			}
 
@@ -609,7 +609,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 			EdgeFO edge = new EdgeFO(this.Impianto) { NodeA = nodeA, NodeB = nodeB, DataElement = caratteristica, IsVirtual = isVirtuale };
 			// Unica cords come with a set length, so the edge takes the cord's LunghezzaCavo
 			// instead of the requested distance.
-			if (caratteristica.TipoBretella == TipiCaratteristicaBretella.Unica)
+			if (caratteristica.TipoBretella == TipiBretellaFibra.STANDARD)
 				edge.Lunghezza = caratteristica.LunghezzaCavo;
 			else
 				edge.Lunghezza = lunghezza;
@@ -638,7 +638,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 			{ NodeA = nodeA, NodeB = nodeB, DataElement = this.Impianto.ComponentiFTTH.CavoMultifibraSottotettoScantinato, IsVirtual = isVirtuale };
 			// As for the apartment links, an Unica cable imposes its own LunghezzaCavo over the
 			// requested distance.
-			if (this.Impianto.ComponentiFTTH.CavoMultifibraSottotettoScantinato.TipoBretella == TipiCaratteristicaBretella.Unica)
+			if (this.Impianto.ComponentiFTTH.CavoMultifibraSottotettoScantinato.TipoBretella == TipiBretellaFibra.STANDARD)
 				edge.Lunghezza = this.Impianto.ComponentiFTTH.CavoMultifibraSottotettoScantinato.LunghezzaCavo;
 			else
 				edge.Lunghezza = lunghezza;
@@ -662,7 +662,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 			if (this.Impianto.IsSoloTV)
 				managerTV.CaricaListeDerivatoriDivisori();
 			// The distribution type is set here too, independently of ResetConteggi.
-			this.Impianto.TipoDistribuzione = Common.Impianto.TipiDistribuzione.VI_FTTH;
+			this.Impianto.TipoDistribuzione = Common.Impianto.TipiDistribuzione.CASCATA;
 
 			foreach (Scala scala in this.Impianto.Edificio.Scale)
 			{

@@ -165,7 +165,7 @@ namespace Applicazione.Biz.ManagersFromWizard {
         }
 
         private List<Node> GetRicevitoriCompletiValle() {
-            if (ImpiantoWizard.PosizioneRicevitoreOttico == PosizioneRicevitoreOttico.AlPiano) {
+            if (ImpiantoWizard.PosizioneRicevitoreOttico == Common.PosizioniRicevitoreOttico.PianoCentrale) {
                 return GetRicevitoriCalcolatiAlPiano();
             } else {
                 return GetRicevitoriCalcolatiInAppartamento();

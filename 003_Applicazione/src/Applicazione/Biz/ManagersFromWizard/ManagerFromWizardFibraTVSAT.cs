@@ -21,7 +21,6 @@ using Applicazione.Common.Structural;
 using Applicazione.Archivi.Common;
 using Applicazione.Biz.ImpiantoManagers;
 using NodeFactory = Applicazione.Biz.ImpiantoManagers.NodeFactory;
-using Applicazione.Common.Extensions;
 
 namespace Applicazione.Biz.ManagersFromWizard
 {
@@ -41,10 +40,10 @@ namespace Applicazione.Biz.ManagersFromWizard
             // Replaces the empty list from the field initializer with the wizard's optical
             // splitters.
             listaDivisoriOttici = ImpiantoWizard.GetDivisoriOttici();
-            Impianto.TipoDistribuzione = Common.Impianto.TipiDistribuzione.HOME_TO_HOME;
+            Impianto.TipoDistribuzione = Common.Impianto.TipiDistribuzione.CASCATA;
             // Legacy receivers get MULTISWITCH signal distribution, all others CASCATA_A; it is
             // set here so every later build step sees the same value.
-            ImpiantoWizard.TipoSegnaleSAT = ImpiantoWizard.RicevitoreOttico.IsLegacy ? Common.ImpiantoWizard.TipiSegnaleSAT.MULTISWITCH : Common.ImpiantoWizard.TipiSegnaleSAT.CASCATA_A;
+            ImpiantoWizard.TipoSegnaleSAT = ImpiantoWizard.RicevitoreOttico.IsLegacy ? Common.ImpiantoWizard.TipiSegnaleSAT.STANDARD : Common.ImpiantoWizard.TipiSegnaleSAT.SCR;
         }
 
         /// <summary>
@@ -65,7 +64,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             ResetConteggi();
             // Se parto da apparato ottico collegato Centralino
 
-            if (Impianto.IsTV && ImpiantoWizard.FibraSATTVTipoLNB == Common.ImpiantoWizard.TipiLNBOttico.LNB_OTTICO)
+            if (Impianto.IsTV && ImpiantoWizard.FibraSATTVTipoLNB == Common.ImpiantoWizard.FibraSATTVTipiLNB.SEPARATO)
             {
                 // The optical LNB branch runs only for a TV plant with LNB_OTTICO chosen; a
                 // SAT-only plant always takes the transmitter branch below.
@@ -405,7 +404,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                             double distanza = DefaultConstants.DISTANZA_MINIMA_COLLEGAMENTI;
                             // Receiver links use the floor distance or the unit distance,
                             // depending on where receivers are placed.
-                            if (ImpiantoWizard.PosizioneRicevitoreOttico == Common.ImpiantoWizard.TipiPosizioneRicevitoreOttico.AL_PIANO)
+                            if (ImpiantoWizard.PosizioneRicevitoreOttico == Common.PosizioniRicevitoreOttico.PianoCentrale)
                             {
                                 distanza = nodo.Piano.Distanza;
                             }
@@ -454,7 +453,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         private List<Node> GetRicevitoriCompletiValle()
         {
             // AL_PIANO gives one receiver per floor; otherwise there is one per unit.
-            if (ImpiantoWizard.PosizioneRicevitoreOttico == Common.ImpiantoWizard.TipiPosizioneRicevitoreOttico.AL_PIANO)
+            if (ImpiantoWizard.PosizioneRicevitoreOttico == Common.PosizioniRicevitoreOttico.PianoCentrale)
             {
                 return GetRicevitoriCalcolatiAlPiano();
             }

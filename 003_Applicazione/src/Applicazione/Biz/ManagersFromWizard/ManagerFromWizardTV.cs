@@ -19,6 +19,7 @@ using Applicazione.Language.UserControls;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using FormProgresso = Applicazione.Utility.FormAttesaGenerazioneLayout;
 
 namespace Applicazione.Biz.ManagersFromWizard
 {
@@ -42,7 +43,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         public ManagerFromWizardTV(Documento documento)
             : base(documento)
         {
-            Impianto.TipoDistribuzione = Applicazione.Common.Impianto.TipiDistribuzione.TV;
+            Impianto.TipoDistribuzione = Applicazione.Common.Impianto.TipiDistribuzione.CASCATA;
         }
 
         /// <summary>
@@ -323,7 +324,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 
             if (ui.NumeroPreseTV == 1)
                 nodi.Add(CreaPresaDTT(scala, piano, ui));
-            else if (Impianto.ParametriImpianto.ImpiantoWizardDefaultData.TipoDistribuzione == TipiDistribuzioneTV.Derivatori)
+            else if (Impianto.ParametriImpianto.ImpiantoWizardDefaultData.TipoDistribuzione == Common.Impianto.TipiDistribuzione.CASCATA)
                 nodi = DistribuzioneADerivatori(scala, piano, ui, nDivisori, nodi);
             else
                 nodi = DistribuzioneADivisori(scala, piano, ui, nDivisori, nodi);

@@ -21,6 +21,7 @@ using Applicazione.Interface;
 using Applicazione.Language;
 using Applicazione.Language.UserControls;
 using Applicazione.Language.UserControls.Wizard;
+using FormProgressBarVertical = Applicazione.Utility.FormAttesaGenerazioneLayout;
 
 namespace Applicazione.Biz.ManagersFromWizard
 {
@@ -68,7 +69,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             // the cable leaving NodeValle.
             this.NodeValle = this.CostruisciImpiantoValle();
             this.Impianto.NodeLNB = CreaLNB(1);
-            var nodeTesta = this.Impianto.NodeLNB;
+            Node nodeTesta = this.Impianto.NodeLNB;
             // Wideband plants get a second LNB only with exactly two satellites. They never use
             // the wizard's amplifier here, because their amplifiers are added later by
             // InserisciAmplificatoriSATWideband.
@@ -130,7 +131,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             // switches, so they are reached too.
             this.EquilibraImpianto(this.Impianto.NodeLNB);
             if (!soloSAT)
-                this.Impianto.NodeCentralino?.Regola(documento);
+                this.Impianto.NodeCentralino?.Regola(documento, false);
             // Reads the low-level flags set by the Calcola above, so it must follow it and not
             // precede it.
             InserisciAmplificatoriSATWideband();
@@ -152,7 +153,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             {
                 // Filtering keeps catalogue order; no sorting by gain is applied, so catalogue
                 // order decides which amplifier is used.
-                var listaAmplificatoriSAT = DataStoreManager.GetAmplificatoriSAT(DataStoreManager.OrigineArchivi, this.documento).FindAll(x => x.Tipologia == DeAmplificatoreSAT.TipologiaAmplificatoreSAT.Wideband);
+                var listaAmplificatoriSAT = DataStoreManager.GetAmplificatoriSAT(DataStoreManager.OrigineArchivi, this.documento).FindAll(x => x.Tipologia == DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND);
                 if(listaAmplificatoriSAT.Count> 0)
                 {
                     var amplificatore = listaAmplificatoriSAT[0];
@@ -401,7 +402,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         /// </summary>
         private void CollegaImpiantoDTT()
         {
-            if (this.Impianto.TipoImpianto == Impianto.TipiImpianto.TVSAT)
+            if (this.Impianto.TipoImpianto == Impianto.TipiImpianto.SAT_TV)
             {
                 if (ImpiantoWizard.NodeCentralino != null)
                 {
@@ -473,7 +474,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                                     int maxPiani = this.Impianto.Edificio.Scale.Select(x => x.Piani.Count).Max();
                                     lunghezza += maxPiani * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
                                 }
-                                var lineaMontanteCentralinoToTesta = CreaCollegamentoCO(uscitaDivisoreTestaDTT, multiswitch.NodeIngressoTV, ImpiantoWizard.CavoSorgenteCentrale, lunghezza);
+                                var lineaMontanteScala = CreaCollegamentoCO(uscitaDivisoreTestaDTT, multiswitch.NodeIngressoTV, ImpiantoWizard.CavoSorgenteCentrale, lunghezza);
                                 multiswitch.NodeIngressoTV.NodeCollegato = uscitaDivisoreTestaDTT;
                             }
                             else
@@ -657,7 +658,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                     int numeroFrequenze = 0;
                     foreach (var presa in ListaPrese)
                     {
-                        if (presa.TipoPresa != NodePresa.TipiPresa.DTT)
+                        if (presa.TipoPresa != NodePresa.TipiPresa.TV)
                             numeroFrequenze += presa.NumeroFrequenzeSCR;
                     }
                     return numeroFrequenze;
@@ -1228,7 +1229,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             {
                 // Only the first head splitter in graph order is used, whichever satellite or TV
                 // path it belongs to.
-                var divisoreTestaDTT = nodeTesta.GetNodes().Find(item => item.Type == TipiNodo.NodeDivisoreTesta) as NodeDivisoreTestaBase;
+                var divisoreTestaDTT = nodeTesta.GetNodes().Find(item => item.Type == Node.Types.DivisoreTesta) as NodeDivisoreTestaBase;
                 if (divisoreTestaDTT != null)
                 {
 			        foreach (var uscitaDTT in divisoreTestaDTT.UsciteUsate)
@@ -1309,9 +1310,9 @@ namespace Applicazione.Biz.ManagersFromWizard
                 // Wideband plants are rated only on wideband models, and traditional plants only
                 // on traditional ones.
                 if(Impianto.IsWideband)
-                    amplificatoriOrdinati = amplificatoriOrdinati.FindAll(x => x.Tipologia == DeAmplificatoreSAT.TipologiaAmplificatoreSAT.Wideband);
+                    amplificatoriOrdinati = amplificatoriOrdinati.FindAll(x => x.Tipologia == DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND);
                 else
-                    amplificatoriOrdinati = amplificatoriOrdinati.FindAll(x => x.Tipologia == DeAmplificatoreSAT.TipologiaAmplificatoreSAT.Tradizionale);
+                    amplificatoriOrdinati = amplificatoriOrdinati.FindAll(x => x.Tipologia == DeAmplificatoreSAT.TipologieAmplificatore.STANDARD);
                 using (FormProgressBarVertical frmPb = new FormProgressBarVertical())
 				{
 					if (showProgress)
@@ -1476,7 +1477,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 				case EnumTipiPresa.SAT:
 					return CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.SCR);
 				case EnumTipiPresa.MIX:
-					return CreaPresaDemiscelata(scala, piano, ui);
+					return CreaPresaDemiscelata(scala, piano, ui, NodePresa.TipiPresaSAT.SCR);
 				default:
 					return null;
 			}
@@ -1593,7 +1594,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 			for (int i = 0; i < ui.NumeroPreseSAT; i++)
 				nodiPerUI.Add(CreaPresaSAT(scala, piano, ui, NodePresa.TipiPresaSAT.STANDARD, 1));
 			for (int i = 0; i < ui.NumeroPreseDemiscelate; i += 2)
-				nodiPerUI.Add(this.CreaPresaDemiscelata(scala, piano, ui));
+				nodiPerUI.Add(this.CreaPresaDemiscelata(scala, piano, ui, NodePresa.TipiPresaSAT.STANDARD));
 			if (ui.NumeroPreseTV > 0)
 			{
 				{
@@ -1652,7 +1653,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 				}
 				for (int i = 0; i < ui.NumeroPreseDemiscelate; i += 2)
 				{
-					nodiPerUI.Add(this.CreaPresaDemiscelata(scala, piano, ui));
+					nodiPerUI.Add(this.CreaPresaDemiscelata(scala, piano, ui, NodePresa.TipiPresaSAT.STANDARD));
 				}
 				if (ui.NumeroPreseTV > 0)
 				{

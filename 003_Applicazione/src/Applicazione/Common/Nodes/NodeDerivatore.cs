@@ -253,7 +253,7 @@ namespace Applicazione.Common.Nodes
                     accessorioTappi.Codice = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo;
                     accessorioTappi.Quantita += 1;
                 }
-                else if (deRiferimento.TipoConnettore == DeConnettori.Tipo.IECF)
+                else if (deRiferimento.TipoConnettore == TipiConnettori.FEMMINA)
                 {
                     // Casts the edge's DataElement to DeCavo, so cabled outputs are expected to
                     // carry a cable entry.
@@ -279,7 +279,7 @@ namespace Applicazione.Common.Nodes
             // Appends further entries at quantity 0: a cap when the main output has no edge, and,
             // for an IECF tap, F connector entries for the cables on EdgeOut and EdgeIn.
             AggiungiTappi(lista, RigaPreventivo.Categorie.DISTRIBUZIONE);
-            if (deRiferimento.TipoConnettore == DeConnettori.Tipo.IECF)
+            if (deRiferimento.TipoConnettore == TipiConnettori.FEMMINA)
             {
                 if (EdgeOut != null)
                 {

@@ -168,7 +168,7 @@ namespace Applicazione.Common.Nodes
             DeDivisoreOttico deRiferimento = DataElement as DeDivisoreOttico;
             if (deRiferimento != null)
             {
-                if (deRiferimento.Connettore == DeConnettori.Tipo.SC)
+                if (deRiferimento.Connettore == ConnettoriFibra.SC_APC_FEMMINA)
                 {
                     connettore = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappoFibra;
                 }

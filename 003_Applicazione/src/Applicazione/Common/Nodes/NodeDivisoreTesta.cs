@@ -167,7 +167,7 @@ namespace Applicazione.Common.Nodes
 
             // Connectors are counted only when TipoConnettore is ConConnettore. Caps on free
             // outputs are counted regardless.
-            bool isAbilitataVisualizzazioneConnettore = (divisore.TipoConnettore == DeDivisore.TipiConnettore.ConConnettore);
+            bool isAbilitataVisualizzazioneConnettore = (divisore.TipoConnettore == TipiConnettori.FEMMINA);
             //se isAbilitataVisualizzazioneConnettore viene visualizzato il connettore la descrizione viene inglobata nel codice
             foreach (NodeUscita u in Uscite)
             {
