@@ -58,13 +58,13 @@ namespace Applicazione.Biz
 			// Only the first switch node is read. With no switch, or a switch without a switch
 			// element, the SAT signal type is left unchanged, and any output type other than
 			// traditional maps to SCR.
-			NodeSwitch node = documento.Impianto.GetNodes().Find(x => x.Type == Common.Constants.TYPES.NODESWITCH) as NodeSwitch;
+			NodeSwitch node = documento.Impianto.GetNodes().Find(x => x.Type == Node.Types.SWITCH) as NodeSwitch;
 			if (node != null)
 			{
 				DeSwitch deSwitch = node.DataElement as DeSwitch;
 				if (deSwitch != null)
 				{
-					if (deSwitch.TipoUscita == TipoUscitaSwitch.Tradizionali)
+					if (deSwitch.TipoUscita == DeSwitch.TipiUscita.STANDARD)
 					{
 						impiantoWizard.TipoSegnaleSAT = ImpiantoWizard.TipiSegnaleSAT.STANDARD;
 					}

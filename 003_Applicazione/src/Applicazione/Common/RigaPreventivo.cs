@@ -33,7 +33,21 @@ namespace Applicazione.Common
             BOX_SOTTOTETTO,
             BOX_SCANTINATO,
             BOX_APPARTAMENTO,
-            TOTALE = 10
+            TOTALE = 10,
+            // Names the components' estimate rows use for these categories.
+            Generico = CENTRALE_TESTA_SAT,
+            ComponentiDaCasa = CENTRALE_TESTA_SAT,
+            ComponentiDaCasaSecondoSatellite = CENTRALE_TESTA_SAT,
+            ComponentiDaLavorare = DISTRIBUZIONE,
+            ComponentiDaLavorareSecondoSatellite = DISTRIBUZIONE,
+            AccessoriDaLavorare = ACCESSORI_FISSAGGIO,
+            AccessoriDaLavorareSecondoSatellite = ACCESSORI_FISSAGGIO,
+            APPARATIOUT = DISTRIBUZIONE,
+            CONNETTORI = DISTRIBUZIONE,
+            ACCESSORIIN = ACCESSORI_FISSAGGIO,
+            Accessori = ACCESSORI_FISSAGGIO,
+            Cavo_coassiale = DISTRIBUZIONE,
+            Fibra_ottica = IMPIANTO_FTTH,
         }
         public string Codice { get; set; } = string.Empty;
         public string Descrizione { get; set; } = string.Empty;

@@ -67,6 +67,19 @@ namespace Applicazione.Global
         public static int GetVisibleGridAmplificatoriMarca() { return 1; }
         public static int GetVisibleGridAmplificatoriSeleziona() { return 1; }
         public static int GetVisibleGridAmplificatoriSerie() { return 1; }
+
+        /// <summary>Gain of a head-end input with no antenna (dB).</summary>
+        public const double GuadagnoUnitarioAntenna = 0;
+        /// <summary>Whether an amplifier past its maximum output is held at that maximum.</summary>
+        public static bool IsCalcoloSaturazione32Infinity { get; set; }
+    }
+
+    /// <summary>
+    /// Factors of the plant's attenuation parameters.
+    /// </summary>
+    public static class AttenuazioneDefaults
+    {
+        public const double AttenuazionePerConnessioneCO = 1;
     }
 
     public static class Settings

@@ -65,6 +65,15 @@ namespace Applicazione.Language {
         }
         
         /// <summary>
+        ///   Cerca una stringa localizzata simile a Generico.
+        /// </summary>
+        internal static string Generico {
+            get {
+                return ResourceManager.GetString("Generico", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Cerca una stringa localizzata simile a Amplificatori Satellitari.
         /// </summary>
         internal static string AmplificatoreSAT {

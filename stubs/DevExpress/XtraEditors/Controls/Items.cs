@@ -66,7 +66,8 @@ namespace DevExpress.XtraEditors.Controls
     public class ImageComboBoxItemCollection : NotifyingCollection<ImageComboBoxItem>
     {
         public void AddRange(ImageComboBoxItem[] items) => base.AddRange(items);
-        public void Add(object value) => Add(new ImageComboBoxItem(value));
+        public int Add(object value) => Add(new ImageComboBoxItem(value));
+        public new int Add(ImageComboBoxItem item) { base.Add(item); return Count - 1; }
         public void BeginUpdate() { }
         public void EndUpdate() { }
         internal ImageComboBoxItem GetItem(object value)

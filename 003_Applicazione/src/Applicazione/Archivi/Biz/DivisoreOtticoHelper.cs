@@ -55,7 +55,7 @@ namespace Applicazione.Archivi.Biz
 
         using (FrmContainer form = new FrmContainer(ctrlCerca, true, true, false))
         {
-          form.Text = CalteLin.PriMus2.LocalData.GetDescription(CalteLin.PriMus2.DataElements.stringId.DivisoreOttico_Seleziona);
+          form.Text = Language.ResCercaElementi.DivisoriOttici;
           if (form.ShowDialog() == DialogResult.OK)
           {
             // The chosen splitter goes through GetDataElementDocumento and an as cast, so a result

@@ -61,7 +61,7 @@ namespace Applicazione.Archivi.Biz
 
 				using (FrmContainer form = new FrmContainer(ctrlCerca, true, true, false))
 				{
-					form.Text = CalteLin.PriMus2.LocalData.GetDescription(CalteLin.PriMus2.DataElements.stringId.FibraOttica_Seleziona);
+					form.Text = Language.ResCercaElementi.FibreOttiche;
 					if (form.ShowDialog() == DialogResult.OK)
 					{
 						// The as cast turns a result of another type into null.

@@ -61,7 +61,7 @@ namespace Applicazione.Archivi.Biz
         ctrlCerca.LoadData();
         using (FrmContainer form = new FrmContainer(ctrlCerca, true, true, false))
         {
-          form.Text = CalteLin.PriMus2.LocalData.GetDescription(CalteLin.PriMus2.DataElements.stringId.LNBRicevitore_Seleziona);
+          form.Text = Language.ResCercaElementi.LNB;
           if (form.ShowDialog() == DialogResult.OK)
           {
             // GetDataElementDocumento's result is cast with as, so a result of another type yields

@@ -63,7 +63,7 @@ namespace Applicazione.Archivi.Biz
 
         using (FrmContainer form = new FrmContainer(ctrlCerca, true, true, false))
         {
-          form.Text = CalteLin.PriMus2.LocalData.GetDescription(CalteLin.PriMus2.DataElements.stringId.LNBOttico_Seleziona);
+          form.Text = Language.ResCercaElementi.LNB_Ottici;
           if (form.ShowDialog() == DialogResult.OK)
           {
             // With aggiungiAlDocumento, the result is what GetDataElementDocumento returns, cast

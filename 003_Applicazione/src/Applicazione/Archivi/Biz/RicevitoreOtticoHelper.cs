@@ -52,7 +52,7 @@ namespace Applicazione.Archivi.Biz
         ctrlCerca.LoadData();
         using (FrmContainer form = new FrmContainer(ctrlCerca, true, true, false))
         {
-          form.Text = CalteLin.PriMus2.LocalData.GetDescription(CalteLin.PriMus2.DataElements.stringId.RicevitoreOttico_Seleziona);
+          form.Text = Language.ResCercaElementi.RicevitoriOttici;
           if (form.ShowDialog() == DialogResult.OK)
           {
             // Through the as cast, a result of another type from GetDataElementDocumento becomes

@@ -18,7 +18,7 @@ namespace Applicazione.Archivi.Biz
 			trasmettitoreOtticoToAdd.TipoArchivio = DataElementHelper.GetTipoArchivio(documento);
 			CtrlTrasmettitoreOttico ctrlTrasmettitoreOttico;
 			ctrlTrasmettitoreOttico = new CtrlTrasmettitoreOttico();
-			ctrlTrasmettitoreOttico.SetData(documento, trasmettitoreOtticoToAdd, documento.Impianto.IsReadOnly);
+			ctrlTrasmettitoreOttico.SetData(documento, trasmettitoreOtticoToAdd, false);
 			ctrlTrasmettitoreOttico.LoadData();
 			using (FrmContainer container = new FrmContainer(ctrlTrasmettitoreOttico, false, false, true))
 			{

@@ -48,7 +48,7 @@ namespace Applicazione.Biz.ImpiantoManagers
                 // remains; the last one is kept and the user is informed.
                 if (!documento.Impianto.GetNodes().Exists(x => ((x != nsw) && (x is NodeSwitch) && ((x as NodeSwitch).Posizione.IdScala == idScala))))
                 {
-                    ResMain.Info(ResImpiantoManager.ImpossibileEliminareMultiswitch);
+                    MessageManager.ShowInfo(ResImpiantoManager.ImpossibileEliminareMultiswitch);
                     return;
                 }
             }
@@ -63,8 +63,8 @@ namespace Applicazione.Biz.ImpiantoManagers
                 {
                     (nodeCI as NodeIngressoCentralino).NodeAntenna = null;
                     nodeCI.EdgeIn = null;
-                    (nodeCI as NodeIngressoCentralino).GuadagnoVHF = Configurazione.GuadagnoUnitarioAntenna;
-                    (nodeCI as NodeIngressoCentralino).GuadagnoUHF = Configurazione.GuadagnoUnitarioAntenna;
+                    (nodeCI as NodeIngressoCentralino).GuadagnoVHF = Global.Configurazione.GuadagnoUnitarioAntenna;
+                    (nodeCI as NodeIngressoCentralino).GuadagnoUHF = Global.Configurazione.GuadagnoUnitarioAntenna;
                     nodeCI.CalcolaSegnale(new Signal());
                     documento.Impianto.Calcola();
                 }
@@ -146,7 +146,7 @@ namespace Applicazione.Biz.ImpiantoManagers
                 }
                 // If the removed node fed an optical transmitter input, that input is relinked to
                 // the node's upstream neighbour.
-                Node nodeDestinazione = selectedNode.EdgeOut?.NodeB as NodeIngressoTrasmettitoreOttico;
+                var nodeDestinazione = selectedNode.EdgeOut?.NodeB as NodeIngressoTrasmettitoreOttico;
                 if (nodeDestinazione != null)
                 {
                     nodeDestinazione.NodeCollegato = selectedNode.GetNodeConnessoIn();
@@ -166,7 +166,7 @@ namespace Applicazione.Biz.ImpiantoManagers
             {
                 if (nodePartenza.EdgeIn != null)
                 {
-                    ResMain.Info(ResImpiantoManager.AntennaSuIngressoOccupato);
+                    MessageManager.ShowInfo(ResImpiantoManager.AntennaSuIngressoOccupato);
                 }
                 else
                 {
@@ -207,7 +207,7 @@ namespace Applicazione.Biz.ImpiantoManagers
             }
             else
             {
-                ResMain.Info(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAntenna));
+                MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAntenna));
             }
 
             return nodeAntenna;

@@ -72,7 +72,7 @@ namespace Applicazione.Biz.ImpiantoManagers
                 NodeDivisoreOttico partenzaDivisore = nodePartenza as NodeDivisoreOttico;
                 if (!partenzaDivisore.EsisteUscitaLibera)
                 {
-                    ResMain.Info(string.Format(ResImpiantoManager.ElementoSuElementoSenzaUsciteLibere, ResImpiantoManager.OggettoDivisoreOttico));
+                    MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuElementoSenzaUsciteLibere, ResImpiantoManager.OggettoDivisoreOttico));
                     return nodeAdded;
                 }
                 nodeAdded = NodeFactory.CreaNodeDivisoreOttico(documento, partenzaDivisore.UscitaLibera);
@@ -81,14 +81,14 @@ namespace Applicazione.Biz.ImpiantoManagers
             {
                 if (nodePartenza.EdgeOut != null)
                 {
-                    ResMain.Info(string.Format(ResImpiantoManager.ElementoSuUscitaOccupata, ResImpiantoManager.OggettoDivisoreOttico));
+                    MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuUscitaOccupata, ResImpiantoManager.OggettoDivisoreOttico));
                     return nodeAdded;
                 }
                 nodeAdded = NodeFactory.CreaNodeDivisoreOttico(documento, nodePartenza);
             }
             else
             {
-                ResMain.Info(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoDivisoreOttico));
+                MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoDivisoreOttico));
             }
             return nodeAdded;
         }
@@ -105,7 +105,7 @@ namespace Applicazione.Biz.ImpiantoManagers
                 NodeDivisoreOttico partenzaDivisore = nodePartenza as NodeDivisoreOttico;
                 if (!partenzaDivisore.EsisteUscitaLibera)
                 {
-                    ResMain.Info(string.Format(ResImpiantoManager.ElementoSuElementoSenzaUsciteLibere, ResImpiantoManager.OggettoRicevitoreOttico));
+                    MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuElementoSenzaUsciteLibere, ResImpiantoManager.OggettoRicevitoreOttico));
                     return nodeAdded;
                 }
                 nodeAdded = NodeFactory.CreaNodeRicevitoreOttico(documento, partenzaDivisore.UscitaLibera);
@@ -114,14 +114,14 @@ namespace Applicazione.Biz.ImpiantoManagers
             {
                 if (nodePartenza.EdgeOut != null)
                 {
-                    ResMain.Info(string.Format(ResImpiantoManager.ElementoSuUscitaOccupata, ResImpiantoManager.OggettoRicevitoreOttico));
+                    MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuUscitaOccupata, ResImpiantoManager.OggettoRicevitoreOttico));
                     return nodeAdded;
                 }
                 nodeAdded = NodeFactory.CreaNodeRicevitoreOttico(documento, nodePartenza);
             }
             else
             {
-                ResMain.Info(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoRicevitoreOttico));
+                MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoRicevitoreOttico));
             }
             return nodeAdded;
         }
@@ -135,7 +135,7 @@ namespace Applicazione.Biz.ImpiantoManagers
             Node nodeAdded = null;
             if (nodePartenza is NodeRicevitoreOttico)
             {
-                ResMain.Info(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAmplificatoreTV));
+                MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAmplificatoreTV));
             }
             else if (nodePartenza is NodeUscita nodePartenzaUscita)
             {
@@ -143,7 +143,7 @@ namespace Applicazione.Biz.ImpiantoManagers
                 // the factory builds the variant meant for an output.
                 if (nodePartenza.GetNodeConnessoOut() is NodeAmplificatoreTV)
                 {
-                    ResMain.Info(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAmplificatoreTV));
+                    MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAmplificatoreTV));
                 }
                 else
                 {
@@ -152,15 +152,15 @@ namespace Applicazione.Biz.ImpiantoManagers
             }
             else if (nodePartenza is NodeCentralino)
             {
-                ResMain.Info(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAmplificatoreTV));
+                MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAmplificatoreTV));
             }
             else if (nodePartenza is NodeDerivatore && documento.Impianto.IsSoloTV && documento.Impianto.IsFibra)
             {
-                ResMain.Info(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAmplificatoreTV));
+                MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAmplificatoreTV));
             }
             else if (nodePartenza is NodeAmplificatoreTV)
             {
-                ResMain.Info(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAmplificatoreTV));
+                MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoAmplificatoreTV));
             }
             else
             {
@@ -187,7 +187,7 @@ namespace Applicazione.Biz.ImpiantoManagers
             }
             else if (nodePartenza is NodeCentralino)
             {
-                ResMain.Info(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoDerivatore));
+                MessageManager.ShowInfo(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoDerivatore));
             }
             else
             {

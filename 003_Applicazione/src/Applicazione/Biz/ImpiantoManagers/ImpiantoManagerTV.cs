@@ -205,7 +205,7 @@ namespace Applicazione.Biz.ImpiantoManagers
                         // The dialog is filled from the derivatore's floor, so the list of choices
                         // depends on Piano.
                         fedit.SetData(nodePartenza.Piano);
-                        if (fedit.ShowDialog() == CB.OK)
+                        if (fedit.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                         {
                             nodeDivisore = NodeFactory.CreaNodeDivisore(documento, nodeChk);
                             // The new divisore takes its Scala and Piano from the derivatore and

@@ -399,11 +399,11 @@ namespace Applicazione.Biz.ImpiantoManagers
 						}
 					// A chained outlet must have exactly the same type as the outlet it follows;
 					// for example, a TV outlet after a SAT outlet is refused.
-					if (nodePresaePartenza.TipoPresa == TipiElemento.PRESA_TV && tipoElemento != TipiElemento.PRESA_TV)
+					if (nodePresaePartenza.TipoPresa == NodePresa.TipiPresa.TV && tipoElemento != TipiElemento.PRESA_TV)
 						MessageBoxDoppiID.Show(string.Format(ResImpiantoManager.PresaSuTipoPresaDiverso, ResImpiantoManager.OggettoPresa));
-					else if (nodePresaePartenza.TipoPresa == TipiElemento.PRESA_SAT && tipoElemento != TipiElemento.PRESA_SAT)
+					else if (nodePresaePartenza.TipoPresa == NodePresa.TipiPresa.SAT && tipoElemento != TipiElemento.PRESA_SAT)
 						MessageBoxDoppiID.Show(string.Format(ResImpiantoManager.PresaSuTipoPresaDiverso, ResImpiantoManager.OggettoPresa));
-					else if (nodePresaePartenza.TipoPresa == TipiElemento.PRESA_SAT_TV && tipoElemento != TipiElemento.PRESA_SAT_TV)
+					else if (nodePresaePartenza.TipoPresa == NodePresa.TipiPresa.SAT_TV && tipoElemento != TipiElemento.PRESA_SAT_TV)
 						MessageBoxDoppiID.Show(string.Format(ResImpiantoManager.PresaSuTipoPresaDiverso, ResImpiantoManager.OggettoPresa));
                     else
                         nodeAggiunto = NodeFactory.CreaNodePresa(documento, nodePresaePartenza, tipoElemento);

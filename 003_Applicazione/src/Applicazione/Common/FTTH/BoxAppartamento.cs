@@ -60,7 +60,7 @@ namespace Applicazione.Common.FTTH
                     DeRicevitoreOttico dataRicevitore = this.RicevitoreSAT1.DataElement as DeRicevitoreOttico;
                     if (dataRicevitore != null)
                     {
-						var catGen = AddToList (list, dataRicevitore.Codice, Tipo.Struttura.CATEGORIE_GENERICHE);
+						var catGen = AddToList (list, dataRicevitore.Codice);
                     }
                 }
 
@@ -69,7 +69,7 @@ namespace Applicazione.Common.FTTH
                     DeRicevitoreOttico dataRicevitore = this.RicevitoreSAT2.DataElement as DeRicevitoreOttico;
                     if (dataRicevitore != null)
                     {
-						 AddToList (list, dataRicevitore.Codice, Tipo.Struttura.BEI);
+						 AddToList (list, dataRicevitore.Codice);
                     }
                 }
 

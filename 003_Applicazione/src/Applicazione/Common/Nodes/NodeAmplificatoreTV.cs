@@ -130,13 +130,13 @@ namespace Applicazione.Common.Nodes
                 {
                     // The output cap is UscitaMax less the plant's reduction. For example,
                     // UscitaMax 110 and a reduction of 4 give a cap of 106.
-                    ret.AggiungiConSaturazioneDTT(Guadagno, deAmplificatoreTV.UscitaMax-Impianto.ParametriImpianto.RiduzioneLivelloUscitaMassima, Impianto.Configurazione.IsCalcoloSaturazione32Infinity);
+                    ret.AggiungiConSaturazioneDTT(Guadagno, deAmplificatoreTV.UscitaMax-Impianto.ParametriImpianto.RiduzioneLivelloUscitaMassima, Global.Configurazione.IsCalcoloSaturazione32Infinity);
                     
                     if(ret.IsSAT)
                     {
                         // When the result carries a SAT part, a connection attenuation is added to
                         // it: the default per-connection value times the plant's multiplier.
-                        ret.AggiungiSAT(AttenuazioneDefaults.AttenuazionePerConnessioneCO * Impianto.ParametriImpianto.AttenuazionePerConnessioneCO);	
+                        ret.AggiungiSAT(Global.AttenuazioneDefaults.AttenuazionePerConnessioneCO * Impianto.ParametriImpianto.AttenuazionePerConnessioneCO);	
                     }
                 }
                 
@@ -216,9 +216,9 @@ namespace Applicazione.Common.Nodes
                 // Each band is compared with the element's IngressoMax under the configuration's
                 // saturation-mode flag. With no amplifier element, the flags keep their previous
                 // values.
-                InSaturazioneIII=SegnaleIN.VerificaSaturazioneIII(DeAmplificatoreTV.IngressoMax, Impianto.Configurazione.IsCalcoloSaturazione32Infinity);
-                InSaturazioneIV=SegnaleIN.VerificaSaturazioneIV(DeAmplificatoreTV.IngressoMax, Impianto.Configurazione.IsCalcoloSaturazione32Infinity);
-                InSaturazioneV=SegnaleIN.VerificaSaturazioneV(DeAmplificatoreTV.IngressoMax, Impianto.Configurazione.IsCalcoloSaturazione32Infinity);
+                InSaturazioneIII=SegnaleIN.VerificaSaturazioneIII(DeAmplificatoreTV.IngressoMax, Global.Configurazione.IsCalcoloSaturazione32Infinity);
+                InSaturazioneIV=SegnaleIN.VerificaSaturazioneIV(DeAmplificatoreTV.IngressoMax, Global.Configurazione.IsCalcoloSaturazione32Infinity);
+                InSaturazioneV=SegnaleIN.VerificaSaturazioneV(DeAmplificatoreTV.IngressoMax, Global.Configurazione.IsCalcoloSaturazione32Infinity);
             }
             
             // An amplifier with no outgoing edge ends the propagation here.
