@@ -270,5 +270,10 @@ namespace Applicazione.Common {
       Presa,
       RicevitoreOttico,
     }
+
+    /// <summary>
+    /// Name of the ID property, the key the wizard's tree finds rows by.
+    /// </summary>
+    public const string IDFieldName = "ID";
   }
 }

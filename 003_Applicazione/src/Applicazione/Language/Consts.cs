@@ -26,5 +26,15 @@ namespace Applicazione
 		{
 			return BitConverter.ToInt32(Consts.data, offset);
 		}
+
+		internal static int GetInt(int offset)
+		{
+			return Consts.Int(offset);
+		}
+
+		internal static float GetFloat(int offset)
+		{
+			return BitConverter.ToSingle(Consts.data, offset);
+		}
 	}
 }

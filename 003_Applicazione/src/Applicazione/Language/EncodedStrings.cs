@@ -49,6 +49,11 @@ namespace Applicazione.Language
 				}
 				return string.Intern(Encoding.Unicode.GetString(Table.data, offset, length));
 			}
+
+			internal static string GetString(int offset)
+			{
+				return Table.Get(offset);
+			}
 		}
 	}
 }

@@ -38,7 +38,7 @@ namespace Applicazione.UserControls.Wizard
             ctrlCavoMontanteDistribuzione.ModifiedData += ctrlCavoMontanteDistribuzione_ModifiedData;
             ctrlCavoDistribuzioneUI.ModifiedData += ctrlCavoDistribuzioneUI_ModifiedData;
             //Carica l'help
-            helpFile = HelpFiles.CtrlCavi;
+            HelpFile = HelpFiles.CtrlCavi;
         }
 
         //Metodi
@@ -251,7 +251,7 @@ namespace Applicazione.UserControls.Wizard
 
         public string GetHelpFile()
         {
-            return helpFile;
+            return HelpFile;
         }
 
         /// <summary>

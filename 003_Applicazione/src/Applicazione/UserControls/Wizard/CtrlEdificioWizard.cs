@@ -21,6 +21,8 @@ using Applicazione.Language;
 using Applicazione.Language.UserControls.Wizard;
 using Applicazione.Resources;
 using DevExpress.XtraEditors;
+using static Applicazione.Common.Structural.Edificio;
+using CustomMessageBox = Applicazione.MessageBoxFactory;
 
 namespace Applicazione.UserControls.Wizard
 {
@@ -48,7 +50,7 @@ namespace Applicazione.UserControls.Wizard
         public CtrlEdificioWizard()
         {
             InitializeComponent();
-            HelpFileHTML = HelpFiles.CtrlEdificioWizard;
+            HelpFile = HelpFiles.CtrlEdificioWizard;
         }
         #endregion
 
@@ -110,7 +112,7 @@ namespace Applicazione.UserControls.Wizard
 
             //se l'impianto passivo presenta una Quad o un Nstello , disabilito il combobox per il tipo edificio.
             //viene messo come hotel a prescindere
-            if (impianto.PosizioneMultiswitch != TipoPosizioneMultiswitche.Attivo)
+            if (impianto.PosizioneMultiswitch != Impianto.PosizioniMultiswitch.PIANO)
             {
               cmbTipoEdificio.SelectedIndex = (int)TipiEdificio.Hotel;
               cmbTipoEdificio.Enabled = false;
@@ -558,7 +560,7 @@ namespace Applicazione.UserControls.Wizard
             {
                 ctrl.SetData(impianto);
                 ctrl.SetData(edificio);
-                using (CtrlJustOkCancelLayout frmUC = new CtrlJustOkCancelLayout(ctrl, true, true, true))
+                using (FrmContainer frmUC = new FrmContainer(ctrl, true, true, true))
                 {
                     frmUC.Text = ResStringheWizard.ConfigurazioneAutomatica;
                     ctrl.Dock = DockStyle.Fill;
@@ -756,7 +758,7 @@ namespace Applicazione.UserControls.Wizard
             CreaAlbero(true);
             // The hosting wizard is signalled through UpdateUI only after the tree shows the new
             // type.
-            UpdateUI(new UpdateUIEventArgs(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -766,7 +768,7 @@ namespace Applicazione.UserControls.Wizard
         /// </summary>
         private void btnRiordina_Click(object sender, EventArgs e)
         {
-            if (CustomMessageBox.ShowMessageOkCancel(ResStringheWizard.NumeraScaleConfermaRiordinaScale) == DialogResult.OK)
+            if (MessageManager.ShowQuestionBox(ResStringheWizard.NumeraScaleConfermaRiordinaScale) == DialogResult.Yes)
             {
                 edificio.RinominaEdificio(impianto);
                 treeList.RefreshDataSource();

@@ -59,7 +59,7 @@ namespace Applicazione.UserControls.Wizard.Common {
       this.ctrlPreseSAT.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlPreseSAT_ModifiedData);
       this.ctrlPreseTV.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlPreseTV_ModifiedData);
       // Returned unchanged by GetHelpFile.
-      this.FileHelp = Applicazione.Resources.HelpFiles.CtrlPrese;
+      this.HelpFile = Applicazione.Resources.HelpFiles.CtrlPrese;
     }
 
     #endregion Costruttori
@@ -283,7 +283,7 @@ namespace Applicazione.UserControls.Wizard.Common {
     /// <returns></returns>
     public string GetHelpFile() {
       // Help file name assigned in the constructor.
-      return FileHelp;
+      return HelpFile;
     }
 
     #endregion Metodi di ISerializzabile

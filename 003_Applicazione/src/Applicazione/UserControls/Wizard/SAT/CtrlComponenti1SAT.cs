@@ -56,7 +56,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             InitializeComponent();
             ctrlParabola.ModifiedData += ctrlParabola_ModifiedData;
             ctrlLNB.ModifiedData += ctrlLNB_ModifiedData;
-            helpFileName = Resources.HelpFiles.CtrlComponenti1SAT;
+            HelpFile = Resources.HelpFiles.CtrlComponenti1SAT;
         }
 
 
@@ -218,7 +218,7 @@ namespace Applicazione.UserControls.Wizard.SAT
         /// </summary>
         public string GetHelpFile()
         {
-            return helpFileName;
+            return HelpFile;
         }
 
         #endregion

@@ -31,7 +31,7 @@ namespace Applicazione.UserControls.Wizard.SAT
       public CtrlEdificioCascata()
       {
          InitializeComponent();
-         this.helpFile = Applicazione.Resources.HelpFiles.CtrlEdificioCascata;
+         this.HelpFile = Applicazione.Resources.HelpFiles.CtrlEdificioCascata;
       }
 
       #endregion Ctor
@@ -166,7 +166,7 @@ namespace Applicazione.UserControls.Wizard.SAT
       /// </summary>
       public string GetHelpFile()
       {
-         return this.helpFile;
+         return this.HelpFile;
       }
       #endregion
 

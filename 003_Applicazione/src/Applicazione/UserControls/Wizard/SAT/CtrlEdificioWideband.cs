@@ -49,7 +49,7 @@ namespace Applicazione.UserControls.Wizard.SAT
         {
             InitializeComponent();
 
-            helpFile = Resources.HelpFiles.CtrlEdificioWideband;
+            HelpFile = Resources.HelpFiles.CtrlEdificioWideband;
         }
         private Impianto Impianto => documento.Impianto;
         /// <summary>
@@ -201,7 +201,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 
         public string GetHelpFile()
         {
-            return helpFile;
+            return HelpFile;
         }
 
         protected override void Dispose(Boolean disposing)

@@ -41,7 +41,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 		public CtrlLunghezzeCaviCascata()
 		{
 			InitializeComponent();
-			cHelpFile = HelpFiles.CtrlLunghezzeCaviCascata;
+			HelpFile = HelpFiles.CtrlLunghezzeCaviCascata;
 		}
 
 		/// <summary>
@@ -177,7 +177,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 
 		public string GetHelpFile()
 		{
-			return cHelpFile;
+			return HelpFile;
 		}
 
 		#endregion

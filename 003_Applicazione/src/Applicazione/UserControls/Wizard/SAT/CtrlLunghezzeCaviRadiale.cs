@@ -6,6 +6,8 @@
  * an Impianto before LoadData, because every later method dereferences that field.
  */
 using System;
+using ResourceValues = Applicazione.Consts;
+using ResourceStrings = Applicazione.Language.EncodedStrings.Table;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {
@@ -19,7 +21,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 
         public CtrlLunghezzeCaviRadiale() {
 			this.InitializeComponent();
-			this.helppage = global::Applicazione.Resources.HelpFiles.CtrlLunghezzeCaviRadiale;
+			this.HelpFile = global::Applicazione.Resources.HelpFiles.CtrlLunghezzeCaviRadiale;
 		}
 
 		/// <summary>
@@ -150,7 +152,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 		/// </summary>
 		public string GetHelpFile()
 		{
-			return this.helppage;
+			return this.HelpFile;
 		}
 
 		protected override void Dispose(bool disposing)

@@ -42,7 +42,7 @@ namespace Applicazione.UserControls.Wizard.SAT
          : base()
       {
          this.InitializeComponent();
-         this.chmFile = Applicazione.Resources.HelpFiles.CtrlTipoImpianto;
+         this.HelpFile = Applicazione.Resources.HelpFiles.CtrlTipoImpianto;
       }
 
       #region [ICtrlBase]
@@ -228,11 +228,11 @@ namespace Applicazione.UserControls.Wizard.SAT
       }
 
       /// <summary>
-      /// chmFile is set in the constructor to the help file of this step.
+      /// HelpFile is set in the constructor to the help file of this step.
       /// </summary>
       public String GetHelpFile()
       {
-         return this.chmFile;
+         return this.HelpFile;
       }
       #endregion
 

@@ -57,7 +57,7 @@ namespace Applicazione.UserControls.Wizard.TV {
 
 		public CtrlComponentiSAT() {
 			InitializeComponent();
-			helpFile = Resources.HelpFiles.CtrlComponenti1SATWB;
+			HelpFile = Resources.HelpFiles.CtrlComponenti1SATWB;
 
 			// Each picker writes its own property on the model, so every picker gets its own
 			// handler.
@@ -208,7 +208,7 @@ namespace Applicazione.UserControls.Wizard.TV {
 		#region Membri di ICtrlWizard
 
 		public string GetHelpFile() {
-			return helpFile;
+			return HelpFile;
 		}
 
 		#endregion

@@ -29,7 +29,7 @@ namespace Applicazione.UserControls.Wizard.TV
         public CtrlHospitality()
         {
             InitializeComponent();
-            helpFileName = Resources.HelpFiles.CtrlComponenti1SATWB;
+            HelpFile = Resources.HelpFiles.CtrlComponenti1SATWB;
         }
 
         private Impianto Impianto
@@ -80,7 +80,7 @@ namespace Applicazione.UserControls.Wizard.TV
 
         public string GetHelpFile()
         {
-            return helpFileName;
+            return HelpFile;
         }
 
         private void CaricaGrigliaComponenti()

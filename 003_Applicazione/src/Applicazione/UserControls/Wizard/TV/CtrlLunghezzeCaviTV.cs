@@ -15,6 +15,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using Applicazione.Common;
 using Applicazione.Language;
+using StringTable = Applicazione.Language.EncodedStrings.Table;
 namespace Applicazione.UserControls.Wizard.TV
 {
     public class CtrlLunghezzeCaviTV : CtrlBase
@@ -45,7 +46,7 @@ namespace Applicazione.UserControls.Wizard.TV
         {
             InitializeComponent();
 
-            _helpFile = Applicazione.Resources.HelpFiles.CtrlLunghezzeCaviTV;
+            HelpFile = Applicazione.Resources.HelpFiles.CtrlLunghezzeCaviTV;
         }
 
         public override void SetData(object obj)
@@ -201,7 +202,7 @@ namespace Applicazione.UserControls.Wizard.TV
 
         public string GetHelpFile()
         {
-            return _helpFile;
+            return HelpFile;
         }
 
         #region Dispose

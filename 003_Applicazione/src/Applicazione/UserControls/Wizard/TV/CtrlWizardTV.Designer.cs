@@ -25,7 +25,7 @@ namespace Applicazione.UserControls.Wizard.TV {
         /// il contenuto del metodo con l'editor di codice.
         /// </summary>
         private void InitializeComponent() {
-            this.ctrlEdificioTV = new Applicazione.UserControls.Wizard.TV.CtrlEdificioTV();
+            this.ctrlEdificioTV = new Applicazione.UserControls.Wizard.CtrlEdificioWizard();
             this.ctrlLunghezzeCaviTV = new Applicazione.UserControls.Wizard.TV.CtrlLunghezzeCaviTV();
             this.ctrlCavi = new Applicazione.UserControls.Wizard.CtrlCavi();
             this.ctrlDerivatori = new Applicazione.UserControls.Wizard.Common.CtrlDerivatori();
@@ -209,7 +209,7 @@ namespace Applicazione.UserControls.Wizard.TV {
 
         #endregion
 
-        private CtrlEdificioTV ctrlEdificioTV;
+        private CtrlEdificioWizard ctrlEdificioTV;
         private CtrlLunghezzeCaviTV ctrlLunghezzeCaviTV;
         private CtrlCavi ctrlCavi;
         private Common.CtrlPrese ctrlDivisoriPreseTV;
