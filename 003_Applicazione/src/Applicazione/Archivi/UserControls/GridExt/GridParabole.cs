@@ -2,8 +2,8 @@
  * Shows satellite dish products in a DevExpress grid whose columns, editing and row selection
  * change with the grid's mode. The constructor builds the designer layout, records each column's
  * visible index, gives the archive column its editor and registers the grid as the current one
- * before applying the mode. The four SetStato overrides each choose column visibility, then take
- * editability and row selection from GriglieSettings.EschiCoperture. The extended-description,
+ * before applying the mode. The four SetStato overrides each choose column visibility, editability
+ * and row selection, fixed per mode as in GridDivisoriOttici. The extended-description,
  * tariff-code and image columns follow Global.Core.Config.Settings.ConfigurazioneBdD through SetNoEditMode.
  */
 using System.Collections.Generic;
@@ -14,10 +14,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Applicazione.Global;
 using DevExpress.XtraEditors.Repository;
-using Applicazione.Core.Prodotto;
-using Applicazione.Global.VectorDraw.Control;
-using Applicazione.Utility.Progress;
-using Applicazione.Global.VectorDrawControlPA;
 using DevExpress.XtraEditors.Controls;
 using VectorDraw.Geometry;
 using VectorDraw.Professional.vdCollections;
@@ -85,28 +81,25 @@ namespace Applicazione.Archivi.UserControls.GridExt
 
         protected override void SetStatoEditMode()
         {
-            // ContainsKey guards each lookup, so a key missing from ColumnVisibility hides the
-            // column instead of throwing; for example, with no "Archivio" entry, colArchivio is
-            // hidden.
-            colSelezionato.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Selezionato") && GriglieSettings.EschiCoperture.ColumnVisibility["Selezionato"];
-            colArchivio.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Archivio") && GriglieSettings.EschiCoperture.ColumnVisibility["Archivio"];
-            colMarca.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Marca") && GriglieSettings.EschiCoperture.ColumnVisibility["Marca"];
+            colSelezionato.Visible = true;
+            colArchivio.Visible = true;
+            colMarca.Visible = true;
 
-            gridView.OptionsBehavior.Editable = GriglieSettings.EschiCoperture.AbilitaModifica;
-            AbilitaSelezioneRighe(gridView, GriglieSettings.EschiCoperture.AbilitaSelezione);
+            gridView.OptionsBehavior.Editable = true;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         protected override void SetStatoNormalMode()
         {
-            colSelezionato.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Selezionato") && GriglieSettings.EschiCoperture.ColumnVisibility["Selezionato"];
-            colArchivio.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Archivio") && GriglieSettings.EschiCoperture.ColumnVisibility["Archivio"];
+            colSelezionato.Visible = false;
+            colArchivio.Visible = true;
 
             // Runs after the Selezionato and Archivio settings, but it does not touch those two
             // columns, so their values stand.
             SetNoEditMode();
 
-            gridView.OptionsBehavior.Editable = GriglieSettings.EschiCoperture.AbilitaModifica;
-            AbilitaSelezioneRighe(gridView, GriglieSettings.EschiCoperture.AbilitaSelezione);
+            gridView.OptionsBehavior.Editable = false;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -117,15 +110,15 @@ namespace Applicazione.Archivi.UserControls.GridExt
         {
             SetNoEditMode();
 
-            gridView.OptionsBehavior.Editable = GriglieSettings.EschiCoperture.AbilitaModifica;
-            AbilitaSelezioneRighe(gridView, GriglieSettings.EschiCoperture.AbilitaSelezione);
+            gridView.OptionsBehavior.Editable = false;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         protected override void SetStatoWizard()
         {
-            colSelezionato.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Selezionato") && GriglieSettings.EschiCoperture.ColumnVisibility["Selezionato"];
-            colMarca.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Marca") && GriglieSettings.EschiCoperture.ColumnVisibility["Marca"];
-            colSerie.Visible = GriglieSettings.EschiCoperture.ColumnVisibility.ContainsKey("Serie") && GriglieSettings.EschiCoperture.ColumnVisibility["Serie"];
+            colSelezionato.Visible = true;
+            colMarca.Visible = false;
+            colSerie.Visible = false;
 
             // Because this runs after the lines above, its IsCyvelia rule decides the final
             // visibility of the brand column in wizard mode.
@@ -135,8 +128,8 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // layout has been applied.
             gridView.OptionsView.ShowGroupPanel = false;
 
-            gridView.OptionsBehavior.Editable = GriglieSettings.EschiCoperture.AbilitaModifica;
-            AbilitaSelezioneRighe(gridView, GriglieSettings.EschiCoperture.AbilitaSelezione);
+            gridView.OptionsBehavior.Editable = true;
+            AbilitaSelezioneRighe(gridView, false);
         }
 
         public DevExpress.XtraGrid.Views.Grid.GridView GridView
@@ -407,7 +400,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colDescrizioneEstesa
             // 
             this.colDescrizioneEstesa.Caption = "Descrizione Estesa";
-            this.colDescrizioneEstesa.FieldName = "DescBreve";
+            this.colDescrizioneEstesa.FieldName = "DescrizioneEstesa";
             this.colDescrizioneEstesa.MinWidth = 60;
             this.colDescrizioneEstesa.Name = "colDescrizioneEstesa";
             this.colDescrizioneEstesa.ToolTip = "Descrizione Estesa";
@@ -451,7 +444,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colCaricoVento.Caption = "Carico al Vento";
             this.colCaricoVento.ColumnEdit = this.seN2;
-            this.colCaricoVento.FieldName = "CaricoAlVento";
+            this.colCaricoVento.FieldName = "CaricoVento";
             this.colCaricoVento.MinWidth = 60;
             this.colCaricoVento.Name = "colCaricoVento";
             this.colCaricoVento.ToolTip = "Carico al Vento a Vela Spiegata su Tubo Galvanizzato Diam. 59,9 mm (kgf)";
@@ -483,7 +476,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colDiametroNominale.Caption = "Diam. Nominale Antenna";
             this.colDiametroNominale.ColumnEdit = this.seN0;
-            this.colDiametroNominale.FieldName = "DiametroAntenna";
+            this.colDiametroNominale.FieldName = "DiametroNominale";
             this.colDiametroNominale.MinWidth = 60;
             this.colDiametroNominale.Name = "colDiametroNominale";
             this.colDiametroNominale.ToolTip = "Diametro Nominale Antenna (mm)";
@@ -503,7 +496,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colDiametroPalo
             // 
             this.colDiametroPalo.Caption = "Diam. Palo";
-            this.colDiametroPalo.FieldName = "DiametroPalo";
+            this.colDiametroPalo.FieldName = "PhiPaloFissaggio";
             this.colDiametroPalo.MinWidth = 60;
             this.colDiametroPalo.Name = "colDiametroPalo";
             this.colDiametroPalo.ToolTip = "Diametro Palo";
@@ -524,7 +517,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colCodiceTariffa
             // 
             this.colCodiceTariffa.Caption = "Cod. Tariffa";
-            this.colCodiceTariffa.FieldName = "CodTariffa";
+            this.colCodiceTariffa.FieldName = "CodiceTariffa";
             this.colCodiceTariffa.MinWidth = 60;
             this.colCodiceTariffa.Name = "colCodiceTariffa";
             this.colCodiceTariffa.ToolTip = "Codice Tariffa";
