@@ -521,6 +521,8 @@ namespace DevExpress.XtraTreeList
         public void ExportToText(string filePath) => File.WriteAllLines(filePath, Lines(), Encoding.UTF8);
         public void ExportToXls(string filePath) => ExportToText(filePath);
         public void ExportToXlsx(string filePath) => ExportToText(filePath);
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) => ExportToXls(filePath);
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) => ExportToXlsx(filePath);
         public void ExportToPdf(string filePath) => ExportToText(filePath);
         public void ExportToRtf(string filePath) => File.WriteAllText(filePath, "{\\rtf1\\ansi " + string.Join("\\par ", Lines().Select(l => l.Replace("\\", "\\\\").Replace("{", "\\{").Replace("}", "\\}").Replace("\t", "\\tab "))) + "}");
 

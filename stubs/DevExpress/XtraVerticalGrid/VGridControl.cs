@@ -324,6 +324,8 @@ namespace DevExpress.XtraVerticalGrid
         IEnumerable<string> Lines() => AllRows().Select(r => new string(' ', r.Level * 2) + r.Properties.Caption + "\t" + DisplayText(r));
         public void ExportToXls(string filePath) => File.WriteAllLines(filePath, Lines(), Encoding.UTF8);
         public void ExportToXlsx(string filePath) => ExportToXls(filePath);
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) => ExportToXls(filePath);
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) => ExportToXlsx(filePath);
         public void ExportToPdf(string filePath) => ExportToXls(filePath);
         public void ExportToRtf(string filePath) => File.WriteAllText(filePath, "{\\rtf1\\ansi " + string.Join("\\par ", Lines().Select(l => l.Replace("\\", "\\\\").Replace("{", "\\{").Replace("}", "\\}").Replace("\t", "\\tab "))) + "}");
     }

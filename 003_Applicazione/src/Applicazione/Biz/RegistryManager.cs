@@ -65,6 +65,17 @@ namespace Applicazione.Biz
             }
         }
 
+        /// <summary>
+        /// Choices stored under the options key; Scollega lets a receiver take an incompatible
+        /// model by dropping its connections.
+        /// </summary>
+        public enum Opzioni { NonScollegare, Scollega }
+
+        public static int LoadOpzione(string nome, Opzioni valoreDefault)
+        {
+            return Convert.ToInt32(ReadValue(_applicationKeyOptions, nome, (int)valoreDefault));
+        }
+
         public static void SaveParametriImpianto(ParametriImpianto parametri)
         {
             XmlNode node = new XmlDocument().CreateNode(XmlNodeType.Element, @"ParametriImpianto", string.Empty);

@@ -72,7 +72,7 @@ namespace Applicazione.Common
             get
             {
                 // Formats the print date with the application's shared Format.Date pattern.
-                return DataDiStampa.ToString(Format.Date);
+                return DataDiStampa.ToString(Formats.Format.Date);
             }
         }
 
@@ -98,7 +98,7 @@ namespace Applicazione.Common
             {
                 string text = string.Empty;
                 if (generata)
-                    text = dataCompilazione.ToString(Format.DateOreText);
+                    text = dataCompilazione.ToString(Formats.Format.DateOreText);
                 return text;
             }
         }

@@ -221,17 +221,17 @@ namespace Applicazione.ImportazioneDatiArchivi
         public static void ResetStatoAggiornamento<S>(List<S> source) where S : DataElement
         => source.ForEach(delegate (S de)
         {
-            de.StatoAggiornamentoArchivio = DataElement.StatiAggiornamentoArchivio.NessunStato;
+            de.StatoAggiornamentoArchivio = DataElement.StatiAggiornamentoArchivio.NON_IN_FILE;
         });
         #endregion
 
         /// <summary>
-        /// Sets TipoArchivio to ProgrammaEnplus on every element of the list, in place.
+        /// Sets TipoArchivio to ArchivioProgramma on every element of the list, in place.
         /// </summary>
         public static void TipoArchivioProgramma<S>(List<S> source) where S : DataElement
           => source.ForEach(delegate (S item)
           {
-              item.TipoArchivio = DataElement.TipiArchivio.ProgrammaEnplus;
+              item.TipoArchivio = DataElement.TipiArchivio.ArchivioProgramma;
           });
     }
 

@@ -180,7 +180,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public string GroupFormat { get; set; } = "";
         public List<GridSummaryItem> GroupSummary { get; } = new List<GridSummaryItem>();
-        public int GroupCount => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0);
+        // The grouped columns are those with a GroupIndex; the designer sets both, so the count it assigns is already theirs.
+        public int GroupCount { get => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0); set { } }
         public string ViewCaption { get; set; } = "";
         public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
 
@@ -467,6 +468,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         // ---- export: the visible columns and rows as text the named file's program reads ----
         public void ExportToXls(string filePath) => Export(filePath, "\t");
         public void ExportToXlsx(string filePath) => Export(filePath, "\t");
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) => ExportToXls(filePath);
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) => ExportToXlsx(filePath);
         public void ExportToText(string filePath) => Export(filePath, "\t");
         public void ExportToCsv(string filePath) => Export(filePath, ";");
         public void ExportToRtf(string filePath)

@@ -86,7 +86,19 @@ namespace Applicazione.Archivi.Common
 			TRASMETTITORE_OTTICO,
 
 			ACCESSORIO,
+
+			// Estimate rows that are no catalogue element.
+			NONE,
+			SopralluoganTEC,
+			CollaudoTEC,
 		}
+
+		/// <summary>
+		/// Attribute under which a node saves the Id of its catalogue element, by element type: the
+		/// one Node.Save writes.
+		/// </summary>
+		public static readonly System.Collections.Generic.Dictionary<Tipi, string> TipiLiteral =
+			System.Linq.Enumerable.ToDictionary((Tipi[])System.Enum.GetValues(typeof(Tipi)), t => t, t => Applicazione.Resources.Tags.Id);
 
 		/// <summary>
 		/// Also persisted as an int by Save and Load, so member order is part of the stored format.

@@ -36,6 +36,9 @@ namespace Applicazione.Archivi.Common
 		public List<AttenuatoreFibra> AttenuatoriCompatibili { get; set; } = new List<AttenuatoreFibra>();
 		public int NumeroUsciteOttiche { get; set; }
 		public double PotenzaOttica { get; set; }
+		/// <summary>Attenuation and gain the transmitter applies to the levels it carries (dB).</summary>
+		public double Attenuazione { get; set; }
+		public double Gain { get; set; }
 		public int NumeroNodiOtticiSupportati { get; set; }
 		public double Consumo { get; set; }
 		public TipiTrasmettitore Tipo { get; set; }
@@ -171,6 +174,8 @@ namespace Applicazione.Archivi.Common
 			base.Copy(item);
 			NumeroUsciteOttiche = item.NumeroUsciteOttiche;
 			PotenzaOttica = item.PotenzaOttica;
+			Attenuazione = item.Attenuazione;
+			Gain = item.Gain;
 			NumeroNodiOtticiSupportati = item.NumeroNodiOtticiSupportati;
 			Consumo = item.Consumo;
 			Tipo = item.Tipo;
@@ -202,6 +207,8 @@ namespace Applicazione.Archivi.Common
 				Common.Common.GetAttributeValueInt(xmlNode, XML.NumeroUsciteOttiche);
 			PotenzaOttica =
 				Common.Common.GetAttributeValue(xmlNode, XML.PotenzaOttica);
+			Attenuazione = UtilityXML.TrovaDoubleInNodo(xmlNode, AttenuazioneXML);
+			Gain = UtilityXML.TrovaDoubleInNodo(xmlNode, nameof(Gain));
 			NumeroNodiOtticiSupportati =
 				Common.Common.GetAttributeValueInt(xmlNode, XML.NumeroNodiOtticiSupportati);
 			Consumo =
@@ -236,6 +243,8 @@ namespace Applicazione.Archivi.Common
 			base.Save(xmlNode);
 			Common.Common.SetAttributeValue(xmlNode, XML.NumeroUsciteOttiche, NumeroUsciteOttiche);
 			Common.Common.SetAttributeValue(xmlNode, XML.PotenzaOttica, PotenzaOttica);
+			UtilityXML.ScriviDoubleInNodo(xmlNode, AttenuazioneXML, Attenuazione);
+			UtilityXML.ScriviDoubleInNodo(xmlNode, nameof(Gain), Gain);
 			Common.Common.SetAttributeValue(xmlNode, XML.NumeroNodiOtticiSupportati, NumeroNodiOtticiSupportati);
 			Common.Common.SetAttributeValue(xmlNode, XML.Consumo, Consumo);
 			Common.Common.SetAttributeValue(xmlNode, XML.Tipo, (int)Tipo);

@@ -250,11 +250,11 @@ namespace Applicazione.Common.Edges
                 {
                     var rigaPreventivo = new RigaPreventivo()
                     {
-                        Id = cavoColore.CodiceTariffa,
+                        Id = cavoColore.Codice,
                         TipoElemento = Applicazione.Archivi.Common.DataElement.Tipi.CAVO,
                         Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE,
-                        CodiceTariffa = cavoColore.CodiceTariffa,
-                        Codice = cavoColore.CodiceTariffa,
+                        CodiceTariffa = cavoColore.Codice,
+                        Codice = cavoColore.Codice,
                         Descrizione = DataElement.Descrizione,
                         DescrizioneEstesa = DataElement.DescrizioneEstesa,
                         Prezzo = cavoColore.Prezzo,

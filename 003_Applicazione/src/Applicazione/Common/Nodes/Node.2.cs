@@ -43,6 +43,9 @@ namespace Applicazione.Common.Nodes {
       Divisore_testa_ottico = DIVISORE_TESTA_OTTICO, Presa = PRESA, Uscita = USCITA, Accessorio = ACCESSORIO
     }
 
+    /// <summary>State of a node's check before IVerifica reports one.</summary>
+    public enum EnumStato { DA_VERIFICARE }
+
     /// <summary>
     /// Posizione and SegnaleIN are always created here, so code that reaches them after
     /// construction finds them non-null unless a setter replaces them.
@@ -75,7 +78,7 @@ namespace Applicazione.Common.Nodes {
 
     public PosizioneEdificio Posizione { get; set; }
 
-    public string TitoloAlbero => string.Format(LowStrings.Per, Denominazione);
+    public string TitoloAlbero => string.Format(Language.UserControls.ResCtrlAlberoImpianto.Per, Denominazione);
 
     /// <summary>
     /// With no signal, a node counts as not SAT but as TV.

@@ -95,16 +95,16 @@ namespace Applicazione.Common.Nodes
 		public override void Save(XmlNode xmlNode, List<Node> nodiSerializzati)
 		{
 			base.Save(xmlNode, nodiSerializzati);
-			XmlHelper.AddChildValue(xmlNode, "AccessoriAggiuntivi", AccessoriAggiuntivi);
+			xmlNode.AddTextNode("AccessoriAggiuntivi", AccessoriAggiuntivi);
 		}
 
 		public override void Load(XmlNode xmlNode, Documento documento, List<Node> nodiDeserializzati)
 		{
 			base.Load(xmlNode, documento, nodiDeserializzati);
-			AccessoriAggiuntivi = XmlHelper.ReadChildValueString(xmlNode, "AccessoriAggiuntivi");
+			AccessoriAggiuntivi = xmlNode.GetTextNode("AccessoriAggiuntivi");
 			// The product is looked up among the archive's accessories by the saved Id; when none
 			// matches, DataElement becomes null.
-			base.DataElement = documento.Archivio.Accessori.Find((DeAccessorio x) => x.Id == XmlHelper.ReadChildValueString(xmlNode, "Id"));
+			base.DataElement = documento.Archivio.Accessori.Find((DeAccessorio x) => x.Id == xmlNode.GetTextNode("Id"));
 		}
 
 		public override List<RigaPreventivo> GetRighePreventivo()

@@ -209,7 +209,7 @@ namespace Applicazione.Common.Nodes
 						// A TV signal passes through with the connection loss when the model is
 						// the IB_V_16x30 type or has no TV input. Band III is only touched when
 						// present, while bands IV and V are always reduced.
-						if (DeAmplificatoreSAT.Tipologia == EnumTipologiaAmplificatore.IB_V_16x30 || !DeAmplificatoreSAT.IngressoTVPresente)
+						if (DeAmplificatoreSAT.Tipologia == DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND || !DeAmplificatoreSAT.IngressoTVPresente)
 						{
 							if (signal.LivelloIIIBanda.Presente)
 							{
@@ -681,7 +681,7 @@ namespace Applicazione.Common.Nodes
 				// For the IB_V_16x30 type, only the pairs selected by LineeAmplificate are tuned,
 				// and the other pair keeps its current gains. Other types always tune all four
 				// lines.
-				if (deAmplificatoreSAT.Tipologia == EnumTipologiaAmplificatore.IB_V_16x30)
+				if (deAmplificatoreSAT.Tipologia == DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND)
 				{
 					if (LineeAmplificate == EnumLineeAmplificate.BANDAINTERA || LineeAmplificate == EnumLineeAmplificate.BANDASAT1)
 					{

@@ -126,7 +126,7 @@ namespace Applicazione.Common.Nodes
             // The default accessory code is used unless the optical item has an SC_APC connector,
             // in which case the alternate code applies.
             string codice = "20AHSE9";
-            if (base.DataElement is DeDivisoreOttico deDivisoreOttico && deDivisoreOttico.Connettore == Connettore.SC_APC)
+            if (base.DataElement is DeDivisoreOttico deDivisoreOttico && deDivisoreOttico.Connettore == ConnettoriFibra.SC_APC_FEMMINA)
             {
                 codice = "20AHSE8";
             }

@@ -397,7 +397,7 @@ namespace Applicazione.Common.Nodes
                 {
                     // Only the Scollega option disconnects and proceeds. Any other stored value
                     // refuses the new model.
-                    if(LanneVik.Utility.GetCurrentSetting(Language.ResRegistry.RicevitoreStessoModelloOpzione)==(byte)ResRegistry.Opzioni.Scollega)
+                    if(Biz.RegistryManager.LoadOpzione(Language.ResRegistry.RicevitoreStessoModelloOpzione, Biz.RegistryManager.Opzioni.NonScollegare)==(int)Biz.RegistryManager.Opzioni.Scollega)
                     {
                         EdgeOut = null;
                         foreach (NodeUscita user in Uscite)

@@ -291,10 +291,10 @@ namespace Applicazione.Common.Nodes
 
 			// Saturation is checked against the model's maximum SAT input level, on every call and
 			// for all four lines.
-			InSaturazione950			= SegnaleIN.VerificaSaturazione950(DeSwitch.LivelloMaxIngressoSAT, SegnaleIN.Livello950.IsAlimentatoreAttivo0V);
-			InSaturazione1350			= SegnaleIN.VerificaSaturazione1350(DeSwitch.LivelloMaxIngressoSAT, SegnaleIN.Livello1350.IsAlimentatoreAttivo0V);
-			InSaturazione1750			= SegnaleIN.VerificaSaturazione1750(DeSwitch.LivelloMaxIngressoSAT, SegnaleIN.Livello1750.IsAlimentatoreAttivo0V);
-			InSaturazione2150			= SegnaleIN.VerificaSaturazione2150(DeSwitch.LivelloMaxIngressoSAT, SegnaleIN.Livello2150.IsAlimentatoreAttivo0V);
+			InSaturazione950			= SegnaleIN.VerificaSaturazione950(DeSwitch.LivelloMaxIngressoSAT, false);
+			InSaturazione1350			= SegnaleIN.VerificaSaturazione1350(DeSwitch.LivelloMaxIngressoSAT, false);
+			InSaturazione1750			= SegnaleIN.VerificaSaturazione1750(DeSwitch.LivelloMaxIngressoSAT, false);
+			InSaturazione2150			= SegnaleIN.VerificaSaturazione2150(DeSwitch.LivelloMaxIngressoSAT, false);
 
 			// Low-input checks run only when TipoGAC is 0, and only for lines whose signal is
 			// present. Any other flag keeps the value from an earlier calculation or load.

@@ -173,12 +173,12 @@ namespace Applicazione.Common.Nodes
                 string separatore = string.Empty;
                 if (SegnaleInLow)
                 {
-                    result = Conferma.ConfermaSegnaleBasso;
-                    separatore = ConfermaStandard.SeparatoreSegnalazioni;
+                    result = Language.ResSegnalazioni.LivelloBasso;
+                    separatore = "/";
                 }
                 if (InSaturazione)
                 {
-                    result = $"{result}{separatore}{Conferma.ConfermaSegnaleAlto}";
+                    result = $"{result}{separatore}{Language.ResSegnalazioni.LivelloAlto}";
                 }
                 return result;
             }

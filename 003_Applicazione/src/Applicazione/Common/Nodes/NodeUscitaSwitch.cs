@@ -110,7 +110,7 @@ namespace Applicazione.Common.Nodes
             get
             {
                 List<NodePresa> nodi = NodiPresaCollegati;
-                return nodi.FindAll(x => x.IsPresaSAT && x.TipoPresaSAT == TipiPreseSAT.SCR);
+                return nodi.FindAll(x => x.IsPresaSAT && x.TipoPresaSAT == NodePresa.TipiPresaSAT.SCR);
             }
         }
 
@@ -119,7 +119,7 @@ namespace Applicazione.Common.Nodes
             get
             {
                 List<NodePresa> nodi = NodiPresaCollegati;
-                return nodi.FindAll(x => x.IsPresaSAT && x.TipoPresaSAT == TipiPreseSAT.SATStandard);
+                return nodi.FindAll(x => x.IsPresaSAT && x.TipoPresaSAT == NodePresa.TipiPresaSAT.STANDARD);
             }
         }
 
@@ -134,7 +134,7 @@ namespace Applicazione.Common.Nodes
             get
             {
                 Archivi.Common.DeSwitch.TipiUscita tipo = TipoUscita;
-                if (tipo == Archivi.Common.DeSwitch.TipiUscita.MultiOutput || tipo == Archivi.Common.DeSwitch.TipiUscita.Gruppo)
+                if (tipo == Archivi.Common.DeSwitch.TipiUscita.SCR || tipo == Archivi.Common.DeSwitch.TipiUscita.IBRIDA)
                 {
                     int totFrequenze = 0;
                     foreach (NodePresa item in NodiPresaSCRCollegati)
@@ -157,7 +157,7 @@ namespace Applicazione.Common.Nodes
             get
             {
                 Archivi.Common.DeSwitch.TipiUscita tipo = SegnaleOUT.TipoUscitaSwitch;
-                if ( tipo == Archivi.Common.DeSwitch.TipiUscita.MultiUscitaSAT ||tipo == Archivi.Common.DeSwitch.TipiUscita.UscitaSAT)
+                if ( tipo == Archivi.Common.DeSwitch.TipiUscita.STANDARD ||tipo == Archivi.Common.DeSwitch.TipiUscita.IBRIDA)
                 {
                    
                     return NodiPresaSATStandardCollegati.Count > 1;
@@ -242,7 +242,7 @@ namespace Applicazione.Common.Nodes
 
         public void SetDataFromSwitch(Archivi.Common.DeSwitch deSwitch, bool setGuadagno)
         {
-            ControlloAutomaticoGuadagno = deSwitch.TipoGAC == Archivi.Common.DeSwitch.TipiGAC.GACSingole;
+            ControlloAutomaticoGuadagno = deSwitch.TipoGAC == Archivi.Common.DeSwitch.TipiGAC.PRESENTE;
             LivelloMaxUscita = deSwitch.LivelloMaxUscitaSAT;
             LivelloMinimoIngresso = deSwitch.LivelloMinIngressoSAT;
             LivelloMassimoIngresso = deSwitch.LivelloMaxIngressoSAT;

@@ -45,7 +45,7 @@ namespace Applicazione.Common.Property
             set
             {
                 this.edge.DataElement = value;
-                this.OnModifiedProperty(new Events.PropertyModifiedEventArgs(this.edge, Resources.PropertyNames.NodeDataElement));
+                this.OnModifiedProperty(new Events.PropertyModifiedEventArgs(this.edge, PropertyNames.NodeDataElement));
             }
 		}
 

@@ -8,7 +8,7 @@ namespace Applicazione.Common.Property
         internal const string DataElementUnknown = "DataElementUnknown";
         internal const string NodeDataElement = "NodeDataElement";
         internal const string NonSpecificata = "NonSpecificata";
-        internal const string ReferecingOne = "ReferecingOne";
-        internal const string Zero = "Zero";
+        internal const int ReferecingOne = 1;
+        internal const int Zero = 0;
     }
 }

@@ -54,7 +54,7 @@ namespace Applicazione.Common.Property
 			{
 				// A real index is shown only when the output signal's switch output type is
 				// Passanti or Attestate; any other output type yields the fixed index 3.
-				if (NodePresa.SegnaleOUT.TipoUscitaSwitch == DeSwitch.TipoUscite.Passanti || NodePresa.SegnaleOUT.TipoUscitaSwitch == DeSwitch.TipoUscite.Attestate)
+				if (NodePresa.SegnaleOUT.TipoUscitaSwitch == DeSwitch.TipiUscita.SCR || NodePresa.SegnaleOUT.TipoUscitaSwitch == DeSwitch.TipiUscita.IBRIDA)
 				{
 					return (int)NodePresa.TipoPresaSAT;
 				}

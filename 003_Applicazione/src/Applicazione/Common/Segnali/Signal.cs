@@ -28,7 +28,7 @@ namespace Applicazione.Common.Segnali
             Livello1750 = new Level();
             Livello2150 = new Level();
             LivelloOptical = new Level();
-            TipoUscitaSwitch = Archivi.Common.DeSwitch.TipiUscita.QuattroUscite;
+            TipoUscitaSwitch = Archivi.Common.DeSwitch.TipiUscita.STANDARD;
         }
 
         public Level LivelloIIIBanda { get; set; }
@@ -224,6 +224,21 @@ namespace Applicazione.Common.Segnali
         public void AggiungiFibra(double val)
         {
             LivelloOptical.Valore += val;
+        }
+
+        /// <summary>
+        /// A device's attenuation and gain on the TV and SAT levels it carries.
+        /// </summary>
+        public void AggiungiAttenuazione(double val)
+        {
+            SottraiDTT(val);
+            SottraiSAT(val);
+        }
+
+        public void AggiungiAmplificazione(double val)
+        {
+            AggiungiDTT(val);
+            AggiungiSAT(val);
         }
 
         /// <summary>

@@ -11,6 +11,8 @@ namespace Applicazione.Common.Structural
 {
     public class UnitaImmobiliare : EdificioBaseObject, IWizardDistanzaFibraUI, INumeroPrese
     {
+        private const int DEFAULT_NUMERO_PRESE_UTENZA = 0;
+
         public UnitaImmobiliare()
         {
         }

@@ -56,6 +56,15 @@ namespace Applicazione.Language.UserControls {
         }
         
         /// <summary>
+        ///   Cerca una stringa localizzata simile a {0}.
+        /// </summary>
+        internal static string Per {
+            get {
+                return ResourceManager.GetString("Per", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Cerca una stringa localizzata simile a COLUMN_NOME_17750.
         /// </summary>
         internal static string COLUMN_NOME_17750 {
