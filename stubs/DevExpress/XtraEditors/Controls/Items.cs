@@ -67,6 +67,7 @@ namespace DevExpress.XtraEditors.Controls
     {
         public void AddRange(ImageComboBoxItem[] items) => base.AddRange(items);
         public int Add(object value) => Add(new ImageComboBoxItem(value));
+        // Returns the new item's index, as callers keep it.
         public new int Add(ImageComboBoxItem item) { base.Add(item); return Count - 1; }
         public void BeginUpdate() { }
         public void EndUpdate() { }

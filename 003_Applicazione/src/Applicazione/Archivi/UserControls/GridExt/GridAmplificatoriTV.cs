@@ -10,8 +10,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Drawing;
-using ADF.BaseClassLib;
-using ADF.BaseClassLib.Utili;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
@@ -442,7 +440,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colCorrenteAssorbita.Caption = "Corr(mA)";
             this.colCorrenteAssorbita.ColumnEdit = this.repSpinN0;
-            this.colCorrenteAssorbita.FieldName = "CorrenteAssorbita";
+            this.colCorrenteAssorbita.FieldName = "Consumo";
             this.colCorrenteAssorbita.MinWidth = 30;
             this.colCorrenteAssorbita.Name = "colCorrenteAssorbita";
             this.colCorrenteAssorbita.ToolTip = "Corrente assorbita [mA]";
@@ -462,7 +460,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colCodiceTariffa
             // 
             this.colCodiceTariffa.Caption = "Cod.Tar";
-            this.colCodiceTariffa.FieldName = "CodTariffa";
+            this.colCodiceTariffa.FieldName = "CodiceTariffa";
             this.colCodiceTariffa.MinWidth = 60;
             this.colCodiceTariffa.Name = "colCodiceTariffa";
             this.colCodiceTariffa.ToolTip = "Cod.Tar";

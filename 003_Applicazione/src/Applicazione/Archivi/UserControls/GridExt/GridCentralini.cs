@@ -3,8 +3,8 @@
  * columns and a detail view of per-band gains, linked through the relation named Ingressi. The
  * constructor records column positions, attaches the inherited origin-archive combo, registers
  * this grid as the current one and applies the display state. Each state override then sets column
- * visibility, editing, row selection and the detail view from integer parameters in Global.Params,
- * where zero means off and any other value means on.
+ * visibility, editing and row selection, fixed per mode as in GridDivisoriOttici; the optional
+ * columns follow Global.Core.Config.Settings.ConfigurazioneBdD and the detail view is enabled.
  */
 using System;
 
@@ -102,56 +102,51 @@ namespace Applicazione.Archivi.UserControls.GridExt
         }
 
         /// <summary>
-        /// Each flag is read as IntValue != 0, so 0 hides a column and 1 or 5 shows it. Marca
-        /// follows Global.Core.IsCyvelia here, not a parameter. The detail view opens only when
-        /// the detail flag is nonzero. Only the normal, select and wizard states call this method,
+        /// Marca follows Global.Core.IsCyvelia here, not a setting. Only the normal, select and wizard states call this method,
         /// so in edit mode these columns keep whatever visibility they last had.
         /// </summary>
         private void SetNoEditMode()
         {
             // colonna descrizione estesa impostata al valore dipendente dal flag di abilitazione descrizione estesa
-            colDescrizioneEstesa.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_DESCRIZIONE_ESTESA].IntValue != 0;
+            colDescrizioneEstesa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaDescrizioneEstesaArticoliConsentita;
 
             // colonna codice tariffa impostata al valore dipendente dal flag di visibilità
-            colCodiceTariffa.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_TARIFFARIO].IntValue != 0;
+            colCodiceTariffa.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValoriziamoCodiceTariffaArticoli;
 
             // colonne pacchetto impostate al valore dipendente dal flag di visibilità
-            colLunghezza.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_PACCHETTO].IntValue != 0;
-            // The three package columns share one flag, so they are always shown or hidden
-            // together.
-            colLarghezza.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_PACCHETTO].IntValue != 0;
-            colAltezza.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_PACCHETTO].IntValue != 0;
+            colLunghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLunghezzaArticoli;
+            colLarghezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaLarghezzaArticoli;
+            colAltezza.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaAltezzaArticoli;
 
             // colonna immagine converter
-            colImmagine.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_IMMAGINE_COLVERTER].IntValue != 0;
+            colImmagine.Visible = Global.Core.Config.Settings.ConfigurazioneBdD.ValorizzaImmagineArticoli;
 
             // visibilità marca
             colMarca.Visible = Global.Core.IsCyvelia;
 
-            // abilita il detail solo se il parametro è impostato
-            gridView.OptionsDetail.EnableMasterViewMode = Global.Params[PARAM_GRID_EXT_DETAIL_ENABLED].IntValue != 0;
+            // abilita il detail
+            gridView.OptionsDetail.EnableMasterViewMode = true;
         }
 
         /// <summary>
-        /// Edit state takes the selection column from the INVERTI_OPERA flag rather than the plain
-        /// selection flag, sets marca from its own flag and does not call SetNoEditMode.
+        /// Edit state shows the selection, origin and brand columns and does not call SetNoEditMode.
         /// </summary>
         protected override void SetStatoEditMode()
         {
             // visibilità colonne edit: dipendenti dai valori dei relativi flag
-            colSelezionato.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_SELEZIONE_INVERTI_OPERA].IntValue != 0;
-            colArchivio.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_ARCHIVIO_ORIGINE].IntValue != 0;
+            colSelezionato.Visible = true;
+            colArchivio.Visible = true;
 
             // visibilità marca: dipendenti dai valori dei relativi flag
-            colMarca.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_MARCA].IntValue != 0;
+            colMarca.Visible = true;
 
-            // abilita il detail solo se il parametro è impostato
-            gridView.OptionsDetail.EnableMasterViewMode = Global.Params[PARAM_GRID_EXT_DETAIL_ENABLED].IntValue != 0;
+            // abilita il detail
+            gridView.OptionsDetail.EnableMasterViewMode = true;
 
             // abilita la grid per la modifica
-            gridView.OptionsBehavior.Editable = Global.Params[PARAM_GRID_EXT_ENABLED_EDIT].IntValue != 0;
-            // Row selection follows its own flag, independent of the Editable flag set just above.
-            AbilitaSelezioneRighe(gridView, Global.Params[PARAM_GRID_EXT_SEL_ROW_ENABLED].IntValue != 0);
+            gridView.OptionsBehavior.Editable = true;
+            // Row selection is set apart from the Editable option just above.
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -160,15 +155,15 @@ namespace Applicazione.Archivi.UserControls.GridExt
         /// </summary>
         protected override void SetStatoNormalMode()
         {
-            colSelezionato.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_SELEZIONE].IntValue != 0;
-            colArchivio.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_ARCHIVIO_ORIGINE].IntValue != 0;
+            colSelezionato.Visible = false;
+            colArchivio.Visible = true;
 
             // in questo stato le colonne non editabili riflettono i flag di visibilità generali
             SetNoEditMode();
 
             // modifica secondo il flag
-            gridView.OptionsBehavior.Editable = Global.Params[PARAM_GRID_EXT_ENABLED_EDIT].IntValue != 0;
-            AbilitaSelezioneRighe(gridView, Global.Params[PARAM_GRID_EXT_SEL_ROW_ENABLED].IntValue != 0);
+            gridView.OptionsBehavior.Editable = false;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -180,8 +175,8 @@ namespace Applicazione.Archivi.UserControls.GridExt
             SetNoEditMode();
 
             // modifica secondo il flag
-            gridView.OptionsBehavior.Editable = Global.Params[PARAM_GRID_EXT_ENABLED_EDIT].IntValue != 0;
-            AbilitaSelezioneRighe(gridView, Global.Params[PARAM_GRID_EXT_SEL_ROW_ENABLED].IntValue != 0);
+            gridView.OptionsBehavior.Editable = false;
+            AbilitaSelezioneRighe(gridView, true);
         }
 
         /// <summary>
@@ -191,20 +186,20 @@ namespace Applicazione.Archivi.UserControls.GridExt
         {
             // The colMarca value set here is overwritten by SetNoEditMode below, which assigns it
             // from IsCyvelia. colSerie keeps its value because SetNoEditMode does not touch it.
-            colSelezionato.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_SELEZIONE].IntValue != 0;
-            colMarca.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_MARCA_WIZARD].IntValue != 0;
-            colSerie.Visible = Global.Params[PARAM_GRID_EXT_VISIBLE_COLONNA_SERIE_WIZARD].IntValue != 0;
+            colSelezionato.Visible = true;
+            colMarca.Visible = false;
+            colSerie.Visible = false;
 
             // in questo stato le colonne non editabili riflettono i flag di visibilità generali
             SetNoEditMode();
 
             // The group panel is set only in the wizard state; other states leave it as it was
             // last set.
-            gridView.OptionsView.ShowGroupPanel = Global.Params[PARAM_GRID_EXT_GROUP_PANEL_ENABLED].IntValue != 0;
+            gridView.OptionsView.ShowGroupPanel = false;
 
             // modifica secondo il flag
-            gridView.OptionsBehavior.Editable = Global.Params[PARAM_GRID_EXT_ENABLED_EDIT].IntValue != 0;
-            AbilitaSelezioneRighe(gridView, Global.Params[PARAM_GRID_EXT_SEL_ROW_ENABLED].IntValue != 0);
+            gridView.OptionsBehavior.Editable = true;
+            AbilitaSelezioneRighe(gridView, false);
         }
 
         // accessor
@@ -336,7 +331,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.gcBanda.Caption = "Banda";
             this.gcBanda.ColumnEdit = this.repBanda;
-            this.gcBanda.FieldName = "banda";
+            this.gcBanda.FieldName = "BandaInt";
             this.gcBanda.Name = "gcBanda";
             this.gcBanda.Visible = true;
             this.gcBanda.VisibleIndex = 0;
@@ -359,7 +354,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.gcGuadagnoVHF.Caption = "Guadagno VHF";
             this.gcGuadagnoVHF.ColumnEdit = this.seN0;
-            this.gcGuadagnoVHF.FieldName = "guadagno_vhf";
+            this.gcGuadagnoVHF.FieldName = "MaxVHF";
             this.gcGuadagnoVHF.Name = "gcGuadagnoVHF";
             this.gcGuadagnoVHF.Visible = true;
             this.gcGuadagnoVHF.VisibleIndex = 1;
@@ -377,7 +372,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.gcGuadagnoUHF.Caption = "Guadagno UHF";
             this.gcGuadagnoUHF.ColumnEdit = this.seN0;
-            this.gcGuadagnoUHF.FieldName = "guadagno_vhf";
+            this.gcGuadagnoUHF.FieldName = "MaxUHF";
             this.gcGuadagnoUHF.Name = "gcGuadagnoUHF";
             this.gcGuadagnoUHF.Visible = true;
             this.gcGuadagnoUHF.VisibleIndex = 2;
@@ -476,7 +471,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colSelezionato.Caption = "Sel.";
             this.colSelezionato.ColumnEdit = this.ceSelezionato;
-            this.colSelezionato.FieldName = "selezionato";
+            this.colSelezionato.FieldName = "Selezionato";
             this.colSelezionato.Fixed = DevExpress.XtraGrid.Columns.FixedStyle.Left;
             this.colSelezionato.MaxWidth = 40;
             this.colSelezionato.MinWidth = 40;
@@ -530,7 +525,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colSerie
             // 
             this.colSerie.Caption = "serie_campionati";
-            this.colSerie.FieldName = "serie_campionati";
+            this.colSerie.FieldName = "Serie";
             this.colSerie.MinWidth = 50;
             this.colSerie.Name = "colSerie";
             this.colSerie.ToolTip = "serie_campionati";
@@ -552,7 +547,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colDescrizioneEstesa
             // 
             this.colDescrizioneEstesa.Caption = "Descrizione Estesa";
-            this.colDescrizioneEstesa.FieldName = "descrizione_estesa";
+            this.colDescrizioneEstesa.FieldName = "DescrizioneEstesa";
             this.colDescrizioneEstesa.MinWidth = 50;
             this.colDescrizioneEstesa.Name = "colDescrizioneEstesa";
             this.colDescrizioneEstesa.ToolTip = "Descrizione Estesa";
@@ -568,7 +563,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.colTipo.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colTipo.Caption = "Tipo";
             this.colTipo.ColumnEdit = this.cmbTipi;
-            this.colTipo.FieldName = "tipo";
+            this.colTipo.FieldName = "TipoIx";
             this.colTipo.MinWidth = 50;
             this.colTipo.Name = "colTipo";
             this.colTipo.ToolTip = "Tipo di centralino TD o TC";
@@ -590,7 +585,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colProgrammabile.Caption = "Programmabile";
             this.colProgrammabile.ColumnEdit = this.repProgrammabile;
-            this.colProgrammabile.FieldName = "programmable";
+            this.colProgrammabile.FieldName = "IsProgrammabileIdx";
             this.colProgrammabile.Name = "colProgrammabile";
             this.colProgrammabile.Visible = true;
             this.colProgrammabile.VisibleIndex = 8;
@@ -608,7 +603,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colIngressi
             // 
             this.colIngressi.Caption = "Ingressi";
-            this.colIngressi.FieldName = "ingressi";
+            this.colIngressi.FieldName = "IngressiTxt";
             this.colIngressi.MinWidth = 50;
             this.colIngressi.Name = "colIngressi";
             this.colIngressi.ToolTip = "Ingressi";
@@ -620,7 +615,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colMaxUscitaVHF.Caption = "Max Uscita VHF";
             this.colMaxUscitaVHF.ColumnEdit = this.seN1;
-            this.colMaxUscitaVHF.FieldName = "max_uscita_vhf";
+            this.colMaxUscitaVHF.FieldName = "MaxUscitaVHF";
             this.colMaxUscitaVHF.MinWidth = 50;
             this.colMaxUscitaVHF.Name = "colMaxUscitaVHF";
             this.colMaxUscitaVHF.ToolTip = "Max Uscita VHF";
@@ -641,7 +636,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colMaxUscitaUHF.Caption = "Max Uscita UHF";
             this.colMaxUscitaUHF.ColumnEdit = this.seN1;
-            this.colMaxUscitaUHF.FieldName = "max_uscita_uhf";
+            this.colMaxUscitaUHF.FieldName = "MaxUscitaUHF";
             this.colMaxUscitaUHF.MinWidth = 50;
             this.colMaxUscitaUHF.Name = "colMaxUscitaUHF";
             this.colMaxUscitaUHF.ToolTip = "Max Uscita VHF";
@@ -653,7 +648,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colRumoreVHF.Caption = "Rumore VHF";
             this.colRumoreVHF.ColumnEdit = this.seN1;
-            this.colRumoreVHF.FieldName = "rumore_vhf";
+            this.colRumoreVHF.FieldName = "RumoreVHF";
             this.colRumoreVHF.MinWidth = 50;
             this.colRumoreVHF.Name = "colRumoreVHF";
             this.colRumoreVHF.ToolTip = "Rumore VHF";
@@ -665,7 +660,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colRumoreUHF.Caption = "Rumore UHF";
             this.colRumoreUHF.ColumnEdit = this.seN1;
-            this.colRumoreUHF.FieldName = "rumore_uhf";
+            this.colRumoreUHF.FieldName = "RumoreUHF";
             this.colRumoreUHF.MinWidth = 50;
             this.colRumoreUHF.Name = "colRumoreUHF";
             this.colRumoreUHF.ToolTip = "Rumore VHF";
@@ -677,7 +672,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colTensioneAlimentazione.Caption = "Tensione Alim.";
             this.colTensioneAlimentazione.ColumnEdit = this.seN0;
-            this.colTensioneAlimentazione.FieldName = "tensione";
+            this.colTensioneAlimentazione.FieldName = "TensioneAlimentazione";
             this.colTensioneAlimentazione.MinWidth = 50;
             this.colTensioneAlimentazione.Name = "colTensioneAlimentazione";
             this.colTensioneAlimentazione.ToolTip = "Tensione Alimentazione";
@@ -689,7 +684,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colCorrenteAssorbita.Caption = "Corrente Ass.";
             this.colCorrenteAssorbita.ColumnEdit = this.seN0;
-            this.colCorrenteAssorbita.FieldName = "corrente";
+            this.colCorrenteAssorbita.FieldName = "CorrenteAssorbita";
             this.colCorrenteAssorbita.MinWidth = 50;
             this.colCorrenteAssorbita.Name = "colCorrenteAssorbita";
             this.colCorrenteAssorbita.ToolTip = "Corrente Assorbita";
@@ -700,7 +695,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colCodiceTariffa
             // 
             this.colCodiceTariffa.Caption = "Codice Tariffario";
-            this.colCodiceTariffa.FieldName = "codice_tariffario_ce";
+            this.colCodiceTariffa.FieldName = "CodiceTariffa";
             this.colCodiceTariffa.MinWidth = 50;
             this.colCodiceTariffa.Name = "colCodiceTariffa";
             this.colCodiceTariffa.ToolTip = "Codice Tariffario";
@@ -733,7 +728,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colLunghezza.Caption = "Lunghezza (cm.)";
             this.colLunghezza.ColumnEdit = this.seN0;
-            this.colLunghezza.FieldName = "lunghezza_pacchetto";
+            this.colLunghezza.FieldName = "Lunghezza";
             this.colLunghezza.MinWidth = 50;
             this.colLunghezza.Name = "colLunghezza";
             this.colLunghezza.ToolTip = "Lunghezza";
@@ -745,7 +740,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colLarghezza.Caption = "Larghezza (cm.)";
             this.colLarghezza.ColumnEdit = this.seN0;
-            this.colLarghezza.FieldName = "larghezza_pacchetto";
+            this.colLarghezza.FieldName = "Larghezza";
             this.colLarghezza.MinWidth = 50;
             this.colLarghezza.Name = "colLarghezza";
             this.colLarghezza.ToolTip = "Larghezza (cm.)";
@@ -757,7 +752,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // 
             this.colAltezza.Caption = "Altezza (cm.)";
             this.colAltezza.ColumnEdit = this.seN0;
-            this.colAltezza.FieldName = "altezza_pacchetto";
+            this.colAltezza.FieldName = "Altezza";
             this.colAltezza.MinWidth = 50;
             this.colAltezza.Name = "colAltezza";
             this.colAltezza.ToolTip = "Altezza (cm.)";
@@ -768,7 +763,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // colAlimentatore
             // 
             this.colAlimentatore.Caption = "cod_alimentatore_link";
-            this.colAlimentatore.FieldName = "cod_alimentatore_link";
+            this.colAlimentatore.FieldName = "Alimentatore";
             this.colAlimentatore.MinWidth = 50;
             this.colAlimentatore.Name = "colAlimentatore";
             this.colAlimentatore.Visible = true;
