@@ -9,7 +9,8 @@ namespace Applicazione.RTF
     public enum TipiDisegno
     {
       UNKNOWN,
-      SCHEMA
+      SCHEMA,
+      Schema = SCHEMA
     }
 
     private TipiDisegno tipoDisegno;

@@ -3,11 +3,8 @@
  * municipality code held in either the technician's address or the installation site's address.
  * They read Documento on every call, so they follow whichever document is current.
  */
-using Applicazione.Button;
-using Applicazione.Common.Entities;
 using Applicazione.Common.Nodes;
 using Applicazione.Common.Structural;
-using Applicazione.Common.Utils;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using System.Drawing.Imaging;
@@ -21,26 +18,26 @@ namespace Applicazione.RTF
         /// Tests against the technician's address. The CAP and Provincia predicates below use the
         /// same comparison.
         /// </summary>
-        private bool oo(Common.Utils.Citta item)
+        private bool oo(Common.Comune item)
         {
             return item.Id == Documento.Tecnico.Recapito.CodiceComune;
         }
-        private bool op(Common.Utils.CAP item)
+        private bool op(Common.Comune item)
         {
             return item.Id == Documento.Tecnico.Recapito.CodiceComune;
         }
-        private bool oq(Common.Utils.Provincia item)
+        private bool oq(Common.Comune item)
         {
             return item.Id == Documento.Tecnico.Recapito.CodiceComune;
         }
         /// <summary>
         /// Tests against the installation site's address instead.
         /// </summary>
-        private bool os(Common.Utils.Citta item)
+        private bool os(Common.Comune item)
         {
             return item.Id == Documento.DatiImpianto.Recapito.CodiceComune;
         }
-        private bool ot(Common.Utils.CAP item)
+        private bool ot(Common.Comune item)
         {
             return item.Id == Documento.DatiImpianto.Recapito.CodiceComune;
         }

@@ -6,25 +6,7 @@
  */
 using System.Drawing;
 using System.Windows.Forms;
-using Alma.Common;
-using Alma.ControlStyles.LibreriaMultilanguage;
 using Applicazione.Archivi.Common;
-using Applicazione.Archivi.Common.Cavi;
-using Applicazione.Archivi.Common.Catv.FibreOttiche;
-using Applicazione.Archivi.Common.Catv.Ricevitoristi.OTTICO;
-using Applicazione.Archivi.Comuni;
-using Applicazione.Archivi.Derivatori;
-using Applicazione.Archivi.Divisori;
-using Applicazione.CostantesNS;
-using Applicazione.ControlStyles;
-using Applicazione.Enums;
-using Applicazione.Impianti.Componenti;
-using Applicazione.Impianti.Componenti.Catv.Ricevitoristi.OTTICO;
-using Applicazione.Impianti.Componenti.Catv.Ricevitoristi.SAT;
-using Applicazione.Impianti.Componenti.Catv.Ricevitoristi.TV;
-using Applicazione.Impianti.Componenti.Comuni.Centralini;
-using Applicazione.Impianti.Impianto;
-using Applicazione.Impianti.MedieFrequenze;
 
 namespace Applicazione.RTF
 {
@@ -34,7 +16,7 @@ namespace Applicazione.RTF
         /// Each instance keeps its own current component of each kind; the accessory field is held
         /// only as the general DataElement type.
         /// </summary>
-        private Comuni comuneCorrente;
+        private Common.Comune comuneCorrente;
         private DeLNB lnbCorrente;
         private DeLNBOttico lnbOtticoCorrente;
         private DeAmplificatoreSAT amplificatoreSATCorrente;
@@ -58,9 +40,9 @@ namespace Applicazione.RTF
         /// <summary>
         /// These are static, so every instance shares the same three values.
         /// </summary>
-        private static Alignment LEFT;
-        private static Alignment CENTER;
-        private static Alignment RIGHT;
+        private static Allineamento LEFT;
+        private static Allineamento CENTER;
+        private static Allineamento RIGHT;
 
         /// <summary>
         /// Color.FromArgb with three arguments gives a fully opaque colour. The settings are static

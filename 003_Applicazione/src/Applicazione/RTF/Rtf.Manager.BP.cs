@@ -13,18 +13,8 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using Applicazione.Common;
-using Applicazione.Elettrodotto;
-using Applicazione.Elettrodotto.Elementi;
-using Applicazione.Elettrodotto.Verifiche;
-using Applicazione.Isolamento;
-using Applicazione.Mappe.Carte;
-using Applicazione.Mappe.Mappe;
-using Applicazione.Mappe.Servitu;
-using Applicazione.Utils;
 using Applicazione.Language;
 using DevExpress.XtraRichEdit;
-using Applicazione.Elettrodotto.Acqua;
-using Applicazione.Utils.Timer;
 
 namespace Applicazione.RTF
 {
@@ -331,12 +321,12 @@ namespace Applicazione.RTF
         /// Predicate shape (FileObjectCommune to bool) matching the item whose Id equals the print
         /// comune code; CoPrimo applies the same test.
         /// </summary>
-        private bool CoPrinc(FileObjectCommune item)
+        private bool CoPrinc(Comune item)
         {
             return item.Id == Stampa.CodiceComuneDiStampa;
         }
 
-        private bool CoPrimo(FileObjectCommune item)
+        private bool CoPrimo(Comune item)
         {
             return item.Id == Stampa.CodiceComuneDiStampa;
         }
@@ -345,17 +335,17 @@ namespace Applicazione.RTF
         /// Matches the item whose Id is the comune code of the client's Recapito; CoCpr1Se and
         /// CoCpr1St apply the same test.
         /// </summary>
-        private bool CoCpr1Sg(FileObjectCommune item)
+        private bool CoCpr1Sg(Comune item)
         {
             return item.Id == Documento.Committente.Recapito.CodiceComune;
         }
 
-        private bool CoCpr1Se(FileObjectCommune item)
+        private bool CoCpr1Se(Comune item)
         {
             return item.Id == Documento.Committente.Recapito.CodiceComune;
         }
 
-        private bool CoCpr1St(FileObjectCommune item)
+        private bool CoCpr1St(Comune item)
         {
             return item.Id == Documento.Committente.Recapito.CodiceComune;
         }
@@ -363,12 +353,12 @@ namespace Applicazione.RTF
         /// <summary>
         /// Compares against RecapitoGiuridica instead of Recapito; CoCpr2Se applies the same test.
         /// </summary>
-        private bool CoCpr2(FileObjectCommune item)
+        private bool CoCpr2(Comune item)
         {
             return item.Id == Documento.Committente.RecapitoGiuridica.CodiceComune;
         }
 
-        private bool CoCpr2Se(FileObjectCommune item)
+        private bool CoCpr2Se(Comune item)
         {
             return item.Id == Documento.Committente.RecapitoGiuridica.CodiceComune;
         }

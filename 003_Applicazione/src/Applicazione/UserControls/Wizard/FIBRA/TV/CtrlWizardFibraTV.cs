@@ -6,6 +6,7 @@
  * recalculates. Any change on the building page rebuilds the sequence from its first step.
  */
 using System;
+using Action = System.Action;
 using App.Config;
 using System.Collections.Generic;
 using System.Windows.Forms;
