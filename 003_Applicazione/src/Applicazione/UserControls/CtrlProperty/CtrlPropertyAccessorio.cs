@@ -140,7 +140,7 @@ namespace Applicazione.UserControls.CtrlProperty
 			erCodice.Properties.RowEdit = repMan.GetRepositoryComponente(repComponente_ButtonClick);
 
 			erDatiEstesi.Properties.FieldName = "Selezione";
-			erDatiEstesi.Properties.RowEdit = repMan.GetRepositoryFunzionalita(repDatiEstesi_ButtonClick);
+			erDatiEstesi.Properties.RowEdit = repMan.GetRepositoryFunzionalita(repDatiEstesi_ButtonClick, "Dati estesi");
 		}
 
 		/// <summary>
@@ -167,7 +167,7 @@ namespace Applicazione.UserControls.CtrlProperty
 			if (property.DeAccessorio != null)
 				AccessorioHelper.Visualizza(documento, property.DeAccessorio, true);
 			else
-				Msg.Alert("Campo non valorizzato.");
+				MessageManager.ShowWarning("Campo non valorizzato.");
 		}
 
 		#endregion

@@ -81,6 +81,30 @@ namespace Applicazione.UserControls.CtrlProperty
             }
         }
 
+        /// <summary>
+        /// Stair and floor captions follow the building, as on the TV amplifier panel.
+        /// </summary>
+        private void SetVisibleRow()
+        {
+            ImpostaCaptionHotel(property.NodeAmplificatore.Impianto.Edificio.IsHotel, erScala, erPiano, null);
+        }
+
+        /// <summary>
+        /// Each gain row gets a spin editor limited to the selected article's range for that input.
+        /// </summary>
+        private void RefreshRepository()
+        {
+            DeAmplificatoreSAT de = property.DeAmplificatoreSAT;
+            if (de == null)
+                return;
+            RepositoryManager rm = new RepositoryManager();
+            erGuadagnoIO1.Properties.RowEdit = erGuadagnoIO1SAT1.Properties.RowEdit = erGuadagnoIO1SAT2.Properties.RowEdit = rm.GetRepositorySpin("n1", false, de.GuadagnoMinIO1, de.GuadagnoMaxIO1);
+            erGuadagnoIO2.Properties.RowEdit = erGuadagnoIO2SAT1.Properties.RowEdit = erGuadagnoIO2SAT2.Properties.RowEdit = rm.GetRepositorySpin("n1", false, de.GuadagnoMinIO2, de.GuadagnoMaxIO2);
+            erGuadagnoIO3.Properties.RowEdit = rm.GetRepositorySpin("n1", false, de.GuadagnoMinIO3, de.GuadagnoMaxIO3);
+            erGuadagnoIO4.Properties.RowEdit = rm.GetRepositorySpin("n1", false, de.GuadagnoMinIO4, de.GuadagnoMaxIO4);
+            erGuadagnoIOTV.Properties.RowEdit = rm.GetRepositorySpin("n1", false, de.GuadagnoMinIOTV, de.GuadagnoMaxIOTV);
+        }
+
          public override void SetData(object obj)
         {
             base.SetData(obj);
@@ -163,20 +187,20 @@ namespace Applicazione.UserControls.CtrlProperty
             RepositoryManager repositoryManager = new RepositoryManager();
 
             //Componente
-            this.erCodice.Properties.FieldName = Translation.Descrizione;
+            this.erCodice.Properties.FieldName = "Descrizione";
             // This overrides the designer's FieldName for the row, and the editor's button leads
             // to SelezionaDaArchivio through repComponente_ButtonClick.
             this.erCodice.Properties.RowEdit = repositoryManager.GetRepositoryComponente(new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(repComponente_ButtonClick));
 
             //Dati estesi
-            this.erDatiEstesi.Properties.FieldName = Translation.Descrizione;
+            this.erDatiEstesi.Properties.FieldName = "Descrizione";
             // The extended-data and optimise rows both use funzionalita editors from the
             // RepositoryManager; their buttons call repDatiEstesi_ButtonClick and
             // repOttimizza_ButtonClick respectively.
             this.erDatiEstesi.Properties.RowEdit = repositoryManager.GetRepositoryFunzionalita(new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(
                 repDatiEstesi_ButtonClick), "v");
 
-            this.erOttimizzaValle.Properties.FieldName = Translation.Descrizione;
+            this.erOttimizzaValle.Properties.FieldName = "Descrizione";
             this.erOttimizzaValle.Properties.RowEdit = repositoryManager.GetRepositoryFunzionalita(new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(
                 repOttimizza_ButtonClick), "z");
 
@@ -262,7 +286,7 @@ namespace Applicazione.UserControls.CtrlProperty
             }
             else
             {
-                Avvisi.Avviso(ResInfoMessages.ErroreDatiPerIProdotti);
+                MessageManager.ShowWarning(ResInfoMessages.ErroreDatiPerIProdotti);
             }
         }
 
@@ -275,7 +299,7 @@ namespace Applicazione.UserControls.CtrlProperty
             // so the gain and output rows show the new values, and finally the owner is notified
             // with a null argument.
             property.NodeAmplificatore.ImpostaGuadagnoOttimale();
-            Avvisi.Avviso(ResInfoMessages.IRegolazioneAutomatica);
+            MessageManager.ShowWarning(ResInfoMessages.IRegolazioneAutomatica);
             this.RefreshData();
             OnModifiedProperty(new PropertyModifiedEventArgs(null));
         }

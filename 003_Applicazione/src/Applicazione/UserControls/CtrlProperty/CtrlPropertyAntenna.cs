@@ -140,7 +140,7 @@ namespace Applicazione.UserControls.CtrlProperty
             erDatiEstesi.Properties.FieldName = "Codice";
             erDatiEstesi.Properties.RowEdit = rm.GetRepositoryFunzionalita(repDatiEstesi_ButtonClick, "Dati estesi");
 
-            repSegnale = rm.GetRepositorySpin("0.0", true, 0m, 150m, 0.1m, null);
+            repSegnale = rm.GetRepositorySpin("0.0", true, 0, 150, 0.1, null);
             erSegnale200.Properties.RowEdit = repSegnale;
             erSegnale470.Properties.RowEdit = repSegnale;
             erSegnale862.Properties.RowEdit = repSegnale;
@@ -177,7 +177,7 @@ namespace Applicazione.UserControls.CtrlProperty
             else
             { 
                 // Reached when no catalogue antenna has been picked yet.
-                userSession.NotificaMessaggioAllUtenti("Selezionare un'antenna prima di chiamare il dialogo dei dati estesi.");
+                MessageManager.ShowWarning("Selezionare un'antenna prima di chiamare il dialogo dei dati estesi.");
             }
         }
 

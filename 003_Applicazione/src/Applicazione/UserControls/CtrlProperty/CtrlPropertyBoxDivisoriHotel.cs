@@ -67,13 +67,13 @@ namespace Applicazione.UserControls.CtrlProperty
             // two SAT rows in both sections.
             if (property.Impianto.IsWideband)
             {
-                erSegnale950.Properties.Caption = GlobalRes.strPROTVHF;
-                erSegnale1350.Properties.Caption = GlobalRes.strUHFIII;
+                erSegnale950.Properties.Caption = CAPTION_290;
+                erSegnale1350.Properties.Caption = CAPTION_2350;
                 erSegnale1750.Visible = false;
                 erSegnale2150.Visible = false;
 
-                erSegnaleOUT950.Properties.Caption = GlobalRes.strPROTVHF;
-                erSegnaleOUT1350.Properties.Caption = GlobalRes.strUHFIII;
+                erSegnaleOUT950.Properties.Caption = CAPTION_290;
+                erSegnaleOUT1350.Properties.Caption = CAPTION_2350;
                 erSegnaleOUT1750.Visible = false;
                 erSegnaleOUT2150.Visible = false;
             }
@@ -230,7 +230,7 @@ namespace Applicazione.UserControls.CtrlProperty
             if (property.DeDivisoreTV != null)
                 DivisoreHelper.Visualizza(documento, property.DeDivisoreTV, true);
             else
-                vdMessageBox.Show(GlobalRes.strChooseComponent);
+                vdMessageBox.Show(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
         }
 
         void repCodiceDivosoreSAT_ButtonClick(object sender, ButtonPressedEventArgs e)
@@ -244,7 +244,7 @@ namespace Applicazione.UserControls.CtrlProperty
             if (property.DeDivisoreSAT != null)
                 DivisoreHelper.Visualizza(documento, property.DeDivisoreSAT, true);
             else
-                vdMessageBox.Show(GlobalRes.strChooseComponent);
+                vdMessageBox.Show(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
 
         }
 

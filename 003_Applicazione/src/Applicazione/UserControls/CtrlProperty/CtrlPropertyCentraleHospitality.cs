@@ -23,7 +23,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
-using ADF.Common;
 
 namespace Applicazione.UserControls.CtrlProperty
 {
@@ -174,8 +173,8 @@ namespace Applicazione.UserControls.CtrlProperty
         private void InitializePropertyGrid()
         {
             // The code rows get a component editor with a button handler, and the extended-data
-            // rows get a function editor with the detail icon; each FieldName is replaced with
-            // SolConstants.All before its editor is set. The length row gets a spin editor with
+            // rows get a function editor with the "Dati estesi" text; each FieldName is replaced with
+            // "Codice" before its editor is set. The length row gets a spin editor with
             // the "n0" whole-number format.
             RepositoryManager rm = new RepositoryManager();
 
@@ -183,39 +182,39 @@ namespace Applicazione.UserControls.CtrlProperty
             erLunghezze.Properties.RowEdit = rm.GetRepositorySpin("n0", true, 1, 0, 999, new EventHandler(repLunghezza_EditValueChanged));
 
             // Codice Parabola1
-            erCodiceParabola1.Properties.FieldName = SolConstants.All;
+            erCodiceParabola1.Properties.FieldName = "Codice";
             erCodiceParabola1.Properties.RowEdit = rm.GetRepositoryComponente(new ButtonPressedEventHandler(repCodiceParabola1_ButtonClick));
 
             // Dati estesi Parabola1
-            erDatiEstesiParabola1.Properties.FieldName = SolConstants.All;
-            erDatiEstesiParabola1.Properties.RowEdit = rm.GetRepositoryFunzionalita(new ButtonPressedEventHandler(repDatiEstesiParabola1_ButtonClick), ResVarie.Dettaglio16);
+            erDatiEstesiParabola1.Properties.FieldName = "Codice";
+            erDatiEstesiParabola1.Properties.RowEdit = rm.GetRepositoryFunzionalita(new ButtonPressedEventHandler(repDatiEstesiParabola1_ButtonClick), "Dati estesi");
 
 
             // Codice Parabola2
-            erCodiceParabola2.Properties.FieldName = SolConstants.All;
+            erCodiceParabola2.Properties.FieldName = "Codice";
             erCodiceParabola2.Properties.RowEdit = rm.GetRepositoryComponente(new ButtonPressedEventHandler(repCodiceParabola2_ButtonClick));
 
             // Dati estesi Parabola2
-            erDatiEstesiParabola2.Properties.FieldName = SolConstants.All;
-            erDatiEstesiParabola2.Properties.RowEdit = rm.GetRepositoryFunzionalita(new ButtonPressedEventHandler(repDatiEstesiParabola2_ButtonClick), ResVarie.Dettaglio16);
+            erDatiEstesiParabola2.Properties.FieldName = "Codice";
+            erDatiEstesiParabola2.Properties.RowEdit = rm.GetRepositoryFunzionalita(new ButtonPressedEventHandler(repDatiEstesiParabola2_ButtonClick), "Dati estesi");
 
 
             // Codice LNB
-            erCodiceLNB.Properties.FieldName = SolConstants.All;
+            erCodiceLNB.Properties.FieldName = "Codice";
             erCodiceLNB.Properties.RowEdit = rm.GetRepositoryComponente(new ButtonPressedEventHandler(repCodiceLNB_ButtonClick));
 
             // Dati estesi LNB
-            erDatiEstesiLNB.Properties.FieldName = SolConstants.All;
-            erDatiEstesiLNB.Properties.RowEdit = rm.GetRepositoryFunzionalita(new ButtonPressedEventHandler(repDatiEstesiLNB_ButtonClick), ResVarie.Dettaglio16);
+            erDatiEstesiLNB.Properties.FieldName = "Codice";
+            erDatiEstesiLNB.Properties.RowEdit = rm.GetRepositoryFunzionalita(new ButtonPressedEventHandler(repDatiEstesiLNB_ButtonClick), "Dati estesi");
 
 
             // Codice Cavo
-            erCodiceCavo.Properties.FieldName = SolConstants.All;
+            erCodiceCavo.Properties.FieldName = "Codice";
             erCodiceCavo.Properties.RowEdit = rm.GetRepositoryComponente(new ButtonPressedEventHandler(repCodiceCavo_ButtonClick));
 
             // Dati estesi Cavo
-            erDatiEstesiCavo.Properties.FieldName = SolConstants.All;
-            erDatiEstesiCavo.Properties.RowEdit = rm.GetRepositoryFunzionalita(new ButtonPressedEventHandler(repDatiEstesiCavo_ButtonClick), ResVarie.Dettaglio16);
+            erDatiEstesiCavo.Properties.FieldName = "Codice";
+            erDatiEstesiCavo.Properties.RowEdit = rm.GetRepositoryFunzionalita(new ButtonPressedEventHandler(repDatiEstesiCavo_ButtonClick), "Dati estesi");
         }
 
         public void RefreshData()
@@ -266,7 +265,7 @@ namespace Applicazione.UserControls.CtrlProperty
             }
             else
             {
-                MessageManager.ShowWarning(SolConstants.MCI_MaterialeNonPresenteInArchivio);
+                MessageManager.ShowWarning(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
             }
         }
 
@@ -289,7 +288,7 @@ namespace Applicazione.UserControls.CtrlProperty
             }
             else
             {
-                MessageManager.ShowWarning(SolConstants.MCI_MaterialeNonPresenteInArchivio);
+                MessageManager.ShowWarning(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
             }
         }
 
@@ -313,7 +312,7 @@ namespace Applicazione.UserControls.CtrlProperty
             }
             else
             {
-                MessageManager.ShowWarning(SolConstants.MCI_MaterialeNonPresenteInArchivio);
+                MessageManager.ShowWarning(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
             }
         }
 
@@ -337,7 +336,7 @@ namespace Applicazione.UserControls.CtrlProperty
             }
             else
             {
-                MessageManager.ShowWarning(SolConstants.MCI_MaterialeNonPresenteInArchivio);
+                MessageManager.ShowWarning(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
             }
         }
 

@@ -91,10 +91,9 @@ namespace Applicazione.UserControls.CtrlProperty
 
                 RepositoryManager rm = new RepositoryManager();
                 // The spin range comes from the plant's wizard default RF attenuator minimum and
-                // maximum, and the second argument is true only when WindowsManager.Trovato is
-                // non-null. ImpostaAttenuatore later installs its own editor on this row whenever
+                // maximum, and the spin buttons are removed. ImpostaAttenuatore later installs its own editor on this row whenever
                 // an attenuator is present.
-                erAttenuatoreValue.Properties.RowEdit = rm.GetRepositorySpin(EditMasks.NumeroInteroPositivo, WindowsManager.Trovato != null,
+                erAttenuatoreValue.Properties.RowEdit = rm.GetRepositorySpin("n0", true,
                    documento.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMin,
                    documento.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMax);
 
@@ -149,7 +148,7 @@ namespace Applicazione.UserControls.CtrlProperty
                                 // The wrapper index is one-based here: the input at list position
                                 // 0 binds to "NodeIngressiCentralino[1].NodeAttenuatore.Pad".
                                 erIn.Properties.FieldName = string.Format("NodeIngressiCentralino[{0}].NodeAttenuatore.Pad", i + 1);
-                                RepositoryItemSpinEdit repIn = rm.GetRepositorySpin(EditMasks.NumeroInteroPositivo, WindowsManager.Trovato != null,
+                                RepositoryItemSpinEdit repIn = rm.GetRepositorySpin("n0", true,
                                     ingresso.MinVHF, ingresso.MaxVHF);
                                 // Bounds are also set directly on the returned spin editor, so
                                 // typed values are held to this input's VHF minimum and maximum.
@@ -170,7 +169,7 @@ namespace Applicazione.UserControls.CtrlProperty
                                 erIn.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
                                 erIn.Properties.Caption = ingresso.Denominazione + "UHF";
                                 erIn.Properties.FieldName = string.Format("NodeIngressiCentralino[{0}].NodeAttenuatore.Pad", i + 1);
-                                RepositoryItemSpinEdit repIn = rm.GetRepositorySpin(EditMasks.NumeroInteroPositivo, WindowsManager.Trovato != null,
+                                RepositoryItemSpinEdit repIn = rm.GetRepositorySpin("n0", true,
                                     ingresso.MinUHF, ingresso.MaxUHF);
                                 repIn.MinValue = (decimal)ingresso.MinUHF;
                                 repIn.MaxValue = (decimal)ingresso.MaxUHF;
@@ -273,7 +272,7 @@ namespace Applicazione.UserControls.CtrlProperty
             }
             else
             {
-                property.NodeCentralino.CalcolaLivelliAttenuazioneSegnaleValleNodeCentralino(ArrayLivelli, ArrayLivelli2);
+                property.NodeCentralino.CalcolaLivelliAttenuazioneSegnaleValleNodeCentralino(ArrayLivelli, ArrayLivelli2, false);
 
                 filtro.PerditeMigliorePresa = ArrayLivelli;
                 filtro.PerditePeggiorePresa = ArrayLivelli2;
@@ -354,7 +353,7 @@ namespace Applicazione.UserControls.CtrlProperty
             erDatiEstesi.Properties.FieldName = "NodeCentralino.DataElement.Codice";
             // Editing the attenuator combo calls cmbAttenuatore_SelectedIndexChanged, which
             // rebinds the grid.
-            erDatiEstesi.Properties.RowEdit = repositoryManager.GetRepositoryFunzionalita(repDatiEstesi_ButtonClick, FunzionalitaHelper.NOME_FUNZIONALITA_CENTRALINI);
+            erDatiEstesi.Properties.RowEdit = repositoryManager.GetRepositoryFunzionalita(repDatiEstesi_ButtonClick, "Dati estesi");
 
             // Imposta Controllo Attenuatore
             erAttenuatore.Properties.RowEdit = repositoryManager.GetRepositoryComboBoxPersonalizzato(ResCtrlPropertyUscita.ComboAttenuatore, cmbAttenuatore_SelectedIndexChanged, "", false);
@@ -382,7 +381,7 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             if (property.NodeCentralino.AttenuatorePresente)
             {
-                erAttenuatoreValue.Properties.RowEdit = repositoryManager.GetRepositorySpin(EditMasks.NumeroInteroPositivo, WindowsManager.Trovato != null,
+                erAttenuatoreValue.Properties.RowEdit = repositoryManager.GetRepositorySpin("n0", true,
                     documento.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMin,
                     documento.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMax);
                 erAttenuatoreValue.Visible = true;
@@ -412,7 +411,7 @@ namespace Applicazione.UserControls.CtrlProperty
             }
             else
             {
-                WindowsManager.MostraMessaggio(FunzionalitaHelper.NOME_FUNZIONALITA_CENTRALINI + " " + ResMessaggi.NessunElementoSelezionato);
+                MessageManager.ShowWarning(ResMessaggi.NessunElementoSelezionato);
             }
         }
 

@@ -139,7 +139,7 @@ namespace Applicazione.UserControls.CtrlProperty
             if (this.property.DeLNBOttico != null)
                 LNBOtticoHelper.Visualizza(documento, this.property.DeLNBOttico, true);
             else
-                Messenger.MessaggioAttenzione(CommonStrings.SelezionareComponente);
+                MessageManager.ShowWarning(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
         }
 
         private void repComponenteParabola_ButtonClick(object sender, ButtonPressedEventArgs e)
@@ -168,7 +168,7 @@ namespace Applicazione.UserControls.CtrlProperty
                 RefreshData();
             }
             else
-                Messenger.MessaggioAttenzione(CommonStrings.SelezionareComponente);
+                MessageManager.ShowWarning(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
         }
 
         #endregion
