@@ -389,6 +389,11 @@ namespace Applicazione.Biz
 
         #endregion
 
+        // Range and step of an amplifier level's gain or loss: hidden numbers, read from the
+        // "Applicazione%" table where Installation's twin output panel reads them.
+        public static double livelloAmplificatoreGuadagnoPerditaMin => Consts.Double(77584);
+        public static double livelloAmplificatoreGuadagnoPerditaMax => Consts.Double(77592);
+        public static double livelloAmplificatoreGuadagnoPerditaStep => Consts.Double(77600);
     }
 
 }

@@ -219,7 +219,7 @@ namespace Applicazione.UserControls.CtrlProperty
             {
                 DerivatoreHelper.Visualizza(documento, property.DeDerivatore, true);
             }
-            else Messaggio(ResCtrlPropertyDerivatore.ASelezionaDaArchivio);
+            else MessageManager.ShowWarning(ResCtrlPropertyDerivatore.ASelezionaDaArchivio);
         }
         private void repPiani_EditValueChanged(object sender, EventArgs e)
         {

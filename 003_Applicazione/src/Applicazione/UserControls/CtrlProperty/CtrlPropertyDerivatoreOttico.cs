@@ -291,7 +291,7 @@ namespace Applicazione.UserControls.CtrlProperty
                 Archivi.Biz.DerivatoreOtticoHelper.Visualizza(documento, property.DeDerivatoreOttico, true);
             else
                 // messaggio all'utente
-                documento.ControlBoxManager.MessageBox(Language.UserControls.CtrlProperty.ResCtrlPropertyDerivatore.ASelezionaDaArchivio);
+                MessageManager.ShowWarning(Language.UserControls.CtrlProperty.ResCtrlPropertyDerivatore.ASelezionaDaArchivio);
         }
 
         /// <summary>

@@ -13,8 +13,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using Applicazione.Common.Nodes;
 using DevExpress.XtraEditors.Controls;
-using Alma.Common.Logger;
-using Alma.Common;
 using DevExpress.XtraVerticalGrid.Rows;
 using Applicazione.Common.Property;
 using Applicazione.Events;
@@ -185,7 +183,7 @@ namespace Applicazione.UserControls.CtrlProperty
       if (property.DeDivisore != null)
         Archivi.Biz.DivisoreHelper.Visualizza(documento, property.DeDivisore, true);
       else
-        UtilityUI.Warning(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
+        MessageManager.ShowWarning(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
     }
     #endregion
   }

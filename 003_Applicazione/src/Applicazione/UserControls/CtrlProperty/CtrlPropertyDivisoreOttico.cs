@@ -103,8 +103,7 @@ namespace Applicazione.UserControls.CtrlProperty
                 NumeroUscite = property.NodeDivisoreOttico.NumeroUsciteUsate
             };
 
-            // The last argument is true only for CED documents.
-            DeDivisoreOttico deSelect = DivisoreOtticoHelper.Seleziona(documento, property.DeDivisoreOttico, f, documento.DocumentType == TipoDocumento.CED);
+            DeDivisoreOttico deSelect = DivisoreOtticoHelper.Seleziona(documento, property.DeDivisoreOttico, f, true);
 
             // Reference comparison: when the same instance comes back, the node is left untouched.
             if (deSelect != property.DeDivisoreOttico)
@@ -199,11 +198,11 @@ namespace Applicazione.UserControls.CtrlProperty
             // pick one from the archive first.
             if (property.DeDivisoreOttico != null)
             {
-                DivisoreOtticoHelper.Visualizza(documento, property.DeDivisoreOttico, documento.DocumentType == TipoDocumento.CED);
+                DivisoreOtticoHelper.Visualizza(documento, property.DeDivisoreOttico, true);
             }
             else
             {
-                ResMessage.Information(ResCtrlPropertyDerivatore.ASelezionaDaArchivio);
+                MessageManager.ShowInfo(ResCtrlPropertyDerivatore.ASelezionaDaArchivio);
             }
         }
 

@@ -75,17 +75,15 @@ namespace Applicazione.UserControls.CtrlProperty
         }
 
         /// <summary>
-        /// Each row is enabled when readOnly equals the negation of the static flag, that is, when
-        /// the two differ. For example, with CodiceReadOnly true and readOnly false, erCodice is
-        /// enabled.
+        /// Each row is enabled when the document is not read-only.
         /// </summary>
         public override void ApplyReadOnly(bool readOnly)
         {
             // Denominazione
-            this.erDenominazione.Enabled = readOnly == !global::Applicazione.Common.Property.PropertyDivisoreTesta.DenominazioneReadOnly;
+            this.erDenominazione.Enabled = (readOnly == false);
 
             // Codice
-            this.erCodice.Enabled = readOnly == !global::Applicazione.Common.Property.PropertyDivisoreTesta.CodiceReadOnly;
+            this.erCodice.Enabled = (readOnly == false);
         }
 
         /// <summary>
@@ -140,7 +138,7 @@ namespace Applicazione.UserControls.CtrlProperty
             this.erDatiEstesi.Properties.FieldName = "Value";
             // The extended-data row gets a button editor wired to repDatiEstesi_ButtonClick,
             // replacing its designer field name in the same way.
-            this.erDatiEstesi.Properties.RowEdit = repositoryManager.GetRepositoryFunzionalita(this.repDatiEstesi_ButtonClick, bottoneCentrale: true);
+            this.erDatiEstesi.Properties.RowEdit = repositoryManager.GetRepositoryFunzionalita(this.repDatiEstesi_ButtonClick, "Dati estesi");
         }
 
         #region refresh
@@ -169,12 +167,12 @@ namespace Applicazione.UserControls.CtrlProperty
             if (property.NodeDivisoreTesta.Impianto.IsWideband)
             {
                 // 950 Mhz
-                erSegnale950.Properties.Caption = erSegnale950.Properties.Caption.Replace("(790)", Common.Utilities.WidebandCaption.I);
+                erSegnale950.Properties.Caption = erSegnale950.Properties.Caption.Replace("(790)", CAPTION_290);
                 // The placeholder text is replaced only once, so a second call finds nothing to
                 // replace and leaves the captions as they are.
-                erSegnale1350.Properties.Caption = erSegnale1350.Properties.Caption.Replace("(1790)", Common.Utilities.WidebandCaption.II);
-                erSegnaleOUT950.Properties.Caption = erSegnaleOUT950.Properties.Caption.Replace("(790)", Common.Utilities.WidebandCaption.I);
-                erSegnaleOUT1350.Properties.Caption = erSegnaleOUT1350.Properties.Caption.Replace("(1790)", Common.Utilities.WidebandCaption.II);
+                erSegnale1350.Properties.Caption = erSegnale1350.Properties.Caption.Replace("(1790)", CAPTION_2350);
+                erSegnaleOUT950.Properties.Caption = erSegnaleOUT950.Properties.Caption.Replace("(790)", CAPTION_290);
+                erSegnaleOUT1350.Properties.Caption = erSegnaleOUT1350.Properties.Caption.Replace("(1790)", CAPTION_2350);
 
                 // Hides the two upper SAT rows in wideband mode. The &= lines below keep them
                 // hidden, because nothing in this control sets them visible again.
@@ -236,7 +234,7 @@ namespace Applicazione.UserControls.CtrlProperty
             if (this.property.DeDivisore != null)
                 Archivi.Biz.DivisoreHelper.Visualizza(documento, this.property.DeDivisore, true);
             else
-                this.ShowWarning("Divisore non disponibile.");
+                MessageManager.ShowWarning("Divisore non disponibile.");
         }
 
         #endregion

@@ -8,7 +8,6 @@
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
-using Applicazione.Archivi.Filtri.Editors;
 using Applicazione.Biz;
 using Applicazione.Common.Nodes;
 using Applicazione.Common.Property;
@@ -71,7 +70,7 @@ namespace Applicazione.UserControls.CtrlProperty
         NumeroUscite = property.NodeDivisoreTestaOttico.NumeroUsciteUsate
       };
 
-      var result = DivisoreOtticoHelper.Seleziona(documento, property.DeDivisoreOttico, filtro, InOptions.Visualizza);
+      var result = DivisoreOtticoHelper.Seleziona(documento, property.DeDivisoreOttico, filtro, true);
 
       // Reference comparison: only a different returned object is written back and redrawn.
       if (result != property.DeDivisoreOttico)
@@ -90,7 +89,7 @@ namespace Applicazione.UserControls.CtrlProperty
       // Replaces the designer's IdDeDivisoreOttico binding for this row.
       erDatiEstesi.Properties.FieldName = "Codice";
       erDatiEstesi.Properties.RowEdit = repositoryManager
-        .GetRepositoryFunzionalita(repDatiEstesi_ButtonClick, RepositoryManager.ImageLookupType.Edit);
+        .GetRepositoryFunzionalita(repDatiEstesi_ButtonClick, "Dati estesi");
     }
 
     public void RefreshData()
@@ -112,11 +111,11 @@ namespace Applicazione.UserControls.CtrlProperty
     {
       if (property.DeDivisoreOttico != null)
       {
-        DivisoreOtticoHelper.Visualizza(documento, property.DeDivisoreOttico, InOptions.Visualizza);
+        DivisoreOtticoHelper.Visualizza(documento, property.DeDivisoreOttico, true);
       }
       else
       {
-        Archivi.Messaggi.Avviso("Non ci sono dati estesi disponibili");
+        MessageManager.ShowWarning("Non ci sono dati estesi disponibili");
       }
     }
   }

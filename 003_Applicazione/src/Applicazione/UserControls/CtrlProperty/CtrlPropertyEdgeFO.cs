@@ -206,7 +206,7 @@ namespace Applicazione.UserControls.CtrlProperty
             DeFibraOttica defo = trasmettitore.Impianto.ComponentiFTTH.CavoMultifibraSottotettoScantinato;
             trasmettitore.EdgeOut.DataElement = defo;
 
-            if (defo.TipoBretella == BretellaFTTH.Cavo)
+            if (defo.TipoBretella == TipiBretellaFibra.STANDARD)
                 {
                 edge.Lunghezza = defo.LunghezzaCavo;
                 }
@@ -263,7 +263,7 @@ namespace Applicazione.UserControls.CtrlProperty
                 }
             else
                 {
-                LogMessage.ShowWarningMessage("Μη δυνατή η εμφάνισης των εκτεταμένων δεδομένων.\nΠαρακαλούμε επιλέγξτε ένα στοιχείο από το μενού Προιόντα.");
+                MessageManager.ShowWarning("Μη δυνατή η εμφάνισης των εκτεταμένων δεδομένων.\nΠαρακαλούμε επιλέγξτε ένα στοιχείο από το μενού Προιόντα.");
                 }
             }
         private void repLunghezza_EditValueChanged(object sender, EventArgs e)

@@ -40,9 +40,9 @@ namespace Applicazione.UserControls.CtrlProperty
 		void InitializePropertyGrid()
 		{
 			Applicazione.Biz.RepositoryManager repositoryManager = new Applicazione.Biz.RepositoryManager();
-			repGuadagnoVHF = repositoryManager.GetRepositorySpin("SpinEdit", true, property.NodeIngressoCentralino.MinVHF, property.NodeIngressoCentralino.MaxVHF, "daFineCatena", (int[])null);
+			repGuadagnoVHF = repositoryManager.GetRepositorySpin("SpinEdit", true, property.NodeIngressoCentralino.MinVHF, property.NodeIngressoCentralino.MaxVHF);
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)erGuadagnoVHF).Properties.RowEdit = repGuadagnoVHF;
-			repGuadagnoUHF = repositoryManager.GetRepositorySpin("SpinEdit", true, property.NodeIngressoCentralino.MinUHF, property.NodeIngressoCentralino.MaxUHF, "daFineCatena", (int[])null);
+			repGuadagnoUHF = repositoryManager.GetRepositorySpin("SpinEdit", true, property.NodeIngressoCentralino.MinUHF, property.NodeIngressoCentralino.MaxUHF);
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)erGuadagnoUHF).Properties.RowEdit = repGuadagnoUHF;
 		}
 		void SetVisibleRow()
@@ -177,7 +177,7 @@ namespace Applicazione.UserControls.CtrlProperty
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erBanda)).Name = "erBanda";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erBanda)).Properties.Caption = "Banda";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erBanda)).Properties.FieldName = "Banda";
-			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erBanda)).Properties.ReadOnly = new System.Nullable<bool>(true);
+			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erBanda)).Properties.ReadOnly = true;
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erGuadagnoVHF)).Name = "erGuadagnoVHF";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erGuadagnoVHF)).Properties.Caption = "Guadagno VHF";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erGuadagnoVHF)).Properties.FieldName = "GuadagnoVHF";
@@ -194,15 +194,15 @@ namespace Applicazione.UserControls.CtrlProperty
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale200)).Name = "erSegnale200";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale200)).Properties.Caption = "Segnale";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale200)).Properties.FieldName = "Segnale200";
-			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale200)).Properties.ReadOnly = new System.Nullable<bool>(true);
+			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale200)).Properties.ReadOnly = true;
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale470)).Name = "erSegnale470";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale470)).Properties.Caption = "Segnale";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale470)).Properties.FieldName = "Segnale470";
-			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale470)).Properties.ReadOnly = new System.Nullable<bool>(true);
+			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale470)).Properties.ReadOnly = true;
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale862)).Name = "erSegnale862";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale862)).Properties.Caption = "Segnale";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale862)).Properties.FieldName = "Segnale862";
-			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale862)).Properties.ReadOnly = new System.Nullable<bool>(true);
+			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnale862)).Properties.ReadOnly = true;
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(crSegnaleAmplificato)).ChildRows.AddRange(new DevExpress.XtraVerticalGrid.Rows.BaseRow[] {
 			erSegnaleAmplificato200,
 			erSegnaleAmplificato470,
@@ -213,15 +213,15 @@ namespace Applicazione.UserControls.CtrlProperty
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato200)).Name = "erSegnaleAmplificato200";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato200)).Properties.Caption = "Segnale";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato200)).Properties.FieldName = "SegnaleAmplificato200";
-			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato200)).Properties.ReadOnly = new System.Nullable<bool>(true);
+			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato200)).Properties.ReadOnly = true;
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato470)).Name = "erSegnaleAmplificato470";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato470)).Properties.Caption = "Segnale";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato470)).Properties.FieldName = "SegnaleAmplificato470";
-			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato470)).Properties.ReadOnly = new System.Nullable<bool>(true);
+			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato470)).Properties.ReadOnly = true;
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato862)).Name = "erSegnaleAmplificato862";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato862)).Properties.Caption = "Segnale";
 			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato862)).Properties.FieldName = "SegnaleAmplificato862";
-			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato862)).Properties.ReadOnly = new System.Nullable<bool>(true);
+			((DevExpress.XtraVerticalGrid.Rows.BaseRow)(erSegnaleAmplificato862)).Properties.ReadOnly = true;
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
 			this.Controls.Add((propGrid));
 			this.Controls.Add((lblFiller));

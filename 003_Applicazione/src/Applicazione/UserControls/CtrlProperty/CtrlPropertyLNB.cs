@@ -81,8 +81,8 @@ namespace Applicazione.UserControls.CtrlProperty
             {
                 this.crIniettore.Visible = false;
                 
-                this.erSegnale950.Properties.Caption = Localization.LocalStrings.GetLocalString(Localization.L_CODE.FR__Driver_out__2__109_);
-                this.erSegnale1350.Properties.Caption = Localization.LocalStrings.GetLocalString(Localization.L_CODE.FR__Driver_out__3__120_);
+                this.erSegnale950.Properties.Caption = CAPTION_290;
+                this.erSegnale1350.Properties.Caption = CAPTION_2350;
                 this.erSegnale1750.Visible = false;
                 this.erSegnale2150.Visible = false;
             }
@@ -171,7 +171,7 @@ namespace Applicazione.UserControls.CtrlProperty
             this.erDatiEstesiParabola.Properties.RowEdit = gestoreRep.GetRepositoryFunzionalita(repDatiEstesiParabola_ButtonClick, "Apri/Visualizza scheda tecnica");
 
             // Shows values with one decimal, limited to 0 to 100, and steps by 1.
-            this.repSegnale = gestoreRep.GetRepositorySpin("F1", false, 0, 100, 1, formatUnita: null);
+            this.repSegnale = gestoreRep.GetRepositorySpin("F1", false, 0, 100, 1);
 
             this.erSegnale950.Properties.RowEdit = this.repSegnale;
             this.erSegnale1350.Properties.RowEdit = this.repSegnale;
@@ -208,7 +208,7 @@ namespace Applicazione.UserControls.CtrlProperty
             }
             else
             {
-                WizardHelper.MessageBoxInformazione(Localization.LocalStrings.GetLocalString(Localization.L_CODE.LNB_non_selezionato));
+                MessageManager.ShowInfo(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
             }
         }
 
@@ -241,7 +241,7 @@ namespace Applicazione.UserControls.CtrlProperty
             }
             else
             {
-                WizardHelper.MessageBoxInformazione(Localization.LocalStrings.GetLocalString(Localization.L_CODE.LNB_non_selezionato));
+                MessageManager.ShowInfo(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
             }
         }
 

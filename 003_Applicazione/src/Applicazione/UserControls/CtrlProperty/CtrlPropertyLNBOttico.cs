@@ -17,7 +17,6 @@ using Applicazione.Biz;
 using Applicazione.Common.Nodes;
 using Applicazione.Common.Property;
 using Applicazione.Events;
-using Applicazione.Interfaces;
 
 namespace Applicazione.UserControls.CtrlProperty
 {
@@ -108,10 +107,10 @@ namespace Applicazione.UserControls.CtrlProperty
             ((RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items[1].Description = this.property.Codice;
             ((RepositoryItemImageComboBox)this.erCodiceParabola.Properties.RowEdit).Items[1].Description = this.property.CodiceParabola;
             // Tipo
-            this.lblTitle.Text = this.property.DeLNBOttico.Tipo != TipoLNBOttico.LNBMonoFibra ? "LNB Ottico" : "LNBs Monofibra";
-            // The title reads "LNB Ottico" for every type except LNBMonoFibra. The category
-            // caption changes only for LNBOttico.
-            this.crDatiArticolo.Properties.Caption = this.property.DeLNBOttico.Tipo == TipoLNBOttico.LNBOttico ? "LNB ottico" : "Dati articolo";
+            this.lblTitle.Text = this.property.DeLNBOttico.Tipo != Applicazione.Common.TipiLNBOttici.ODU_32 ? "LNB Ottico" : "LNBs Monofibra";
+            // The title reads "LNB Ottico" for every type except the ODU_32 single-fibre unit. The
+            // category caption changes only for the passive LNB.
+            this.crDatiArticolo.Properties.Caption = this.property.DeLNBOttico.Tipo == Applicazione.Common.TipiLNBOttici.Passivo ? "LNB ottico" : "Dati articolo";
 
             // Attenuatori
             RepositoryManager manager = new RepositoryManager();

@@ -152,7 +152,7 @@ namespace Applicazione.UserControls.CtrlProperty
             }
             else
             {
-                FrmMessageBox.ShowError("Dati estesi non disponibili");
+                MessageManager.ShowErrorBox("Dati estesi non disponibili");
             }
         }
 

@@ -77,11 +77,8 @@ namespace Applicazione.UserControls.CtrlProperty
                 repTipoPresa.Items.Clear();
                 repTipoPresa.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Accoppiata", 0, 6));
                 repTipoPresa.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Alimentatore", 7, 13));
-                // Hidden when the switch output is nessuna; otherwise shown only for a
-                // presapassante whose switch output is passante. For example, a presapassante with
-                // a nessuna output stays hidden, and any other outlet type with a passante output
-                // stays hidden too.
-                erTipoPresaSat.Visible = ((property.NodePresa.SegnaleOUT.TipoUscitaSwitch == eUscitaSwitch.nessuna) ? false : (nodePresa.TipoPresa == eTipoPresa.presapassante && property.NodePresa.SegnaleOUT.TipoUscitaSwitch == eUscitaSwitch.passante));
+                // Shown only for an outlet that carries satellite signal.
+                erTipoPresaSat.Visible = nodePresa.MostraSAT;
                 lblTitle.Text = property.NodePresa.TipoPresaTxt;
             }
         }
@@ -141,6 +138,17 @@ namespace Applicazione.UserControls.CtrlProperty
         }
         #endregion
 
+        /// <summary>
+        /// TV rows follow MostraTV and SAT rows MostraSAT, inputs and outputs alike.
+        /// </summary>
+        private void SetVisibleRow()
+        {
+            erSegnale200.Visible = erSegnale470.Visible = erSegnale862.Visible = nodePresa.MostraTV;
+            erSegnaleOUT200.Visible = erSegnaleOUT470.Visible = erSegnaleOUT862.Visible = nodePresa.MostraTV;
+            erSegnale950.Visible = erSegnale1350.Visible = erSegnale1750.Visible = erSegnale2150.Visible = nodePresa.MostraSAT;
+            erSegnaleOUT950.Visible = erSegnaleOUT1350.Visible = erSegnaleOUT1750.Visible = erSegnaleOUT2150.Visible = nodePresa.MostraSAT;
+        }
+
         private void InitializePropertyGrid()
         {
             RepositoryManager repManager = new RepositoryManager();
@@ -149,7 +157,7 @@ namespace Applicazione.UserControls.CtrlProperty
             // Replaces the designer's DatiEstesi binding, so this row shows the article code next
             // to its extended-data button.
             erDatiEstesi.Properties.FieldName = "Codice";
-            erDatiEstesi.Properties.RowEdit = repManager.GetRepositoryFunzionalita(repDatiEstesi_ButtonClick, Icone.iperlink.ToBitmap24());
+            erDatiEstesi.Properties.RowEdit = repManager.GetRepositoryFunzionalita(repDatiEstesi_ButtonClick, "Dati estesi");
 
             repTipoPresa = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
             repTipoPresa.AutoHeight = false;

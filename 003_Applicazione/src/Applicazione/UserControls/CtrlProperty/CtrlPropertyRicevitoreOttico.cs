@@ -21,12 +21,9 @@ using Applicazione.Common;
 using Applicazione.Common.Nodes;
 using Applicazione.Common.Property;
 using Applicazione.Language.UserControls.CtrlProperty;
-using Applicazione.Language.FrmAutoCablaggio;
-using Applicazione.Language.UserControls.CtrlPBase;
 using DevExpress.XtraEditors;
 using DevExpress.XtraVerticalGrid.Events;
 using Applicazione.Events;
-using Applicazione.Language.FrmImpianto;
 namespace Applicazione.UserControls.CtrlProperty
 {
     public partial class CtrlPropertyRicevitoreOttico : CtrlPropertyBase
@@ -138,11 +135,11 @@ namespace Applicazione.UserControls.CtrlProperty
             // Chiamata alla maschera di filtro
             FiltroRicevitoriOtticiOld filtro = new FiltroRicevitoriOtticiOld();
             Impianto impianto = property.NodeRicevitoreOttico.Impianto;
-            // In a mixed plant the LNB type chooses the satellite band: OpticalDrop restricts to
+            // In a mixed plant the LNB type chooses the satellite band: Legacy restricts to
             // non-wideband receivers, any other type to wideband ones.
             if (impianto.IsMisto)
             {
-                if (impianto.ImpiantoWizard.FibraSATTVTipoLNB == E.FibraSATTVTipoLNB.OpticalDrop)
+                if (impianto.ImpiantoWizard.FibraSATTVTipoLNB == ImpiantoWizard.FibraSATTVTipiLNB.Legacy)
                 {
                     filtro.FiltroAttivo = true;
                     filtro.SATNoWideband = true;
@@ -201,11 +198,20 @@ namespace Applicazione.UserControls.CtrlProperty
             // Assegnazione del repository "componente"
             RepositoryManager repositoryManager = new RepositoryManager();
 
-            erCodice.Properties.FieldName = AztecaConst.CODICE;
+            erCodice.Properties.FieldName = "Codice";
             erCodice.Properties.RowEdit = repositoryManager.GetRepositoryComponente(new ButtonPressedEventHandler(repComponente_ButtonClick));
 
-            erDatiEstesi.Properties.FieldName = AztecaConst.CODICE;
+            erDatiEstesi.Properties.FieldName = "Codice";
             erDatiEstesi.Properties.RowEdit = repositoryManager.GetRepositoryFunzionalita(new ButtonPressedEventHandler(repDatiEstesi_ButtonClick), ResCtrlPropertyDerivatore.Visualizza);
+        }
+
+        /// <summary>
+        /// The SAT output rows show only for a receiver with satellite outputs.
+        /// </summary>
+        private void SetVisibleRow()
+        {
+            bool sat = property.DeRicevitoreOttico != null && property.DeRicevitoreOttico.Tipo != TipiRicevitore.TV;
+            erSegnaleOUT950.Visible = erSegnaleOUT1350.Visible = erSegnaleOUT1750.Visible = erSegnaleOUT2150.Visible = sat;
         }
 
         /// <summary>

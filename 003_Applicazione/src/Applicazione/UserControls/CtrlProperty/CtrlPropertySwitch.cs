@@ -9,7 +9,6 @@
  */
 namespace Applicazione.UserControls.CtrlProperty
 {
-    using Alma.ControlStyles;
     using Applicazione.Archivi.Biz;
     using Applicazione.Archivi.Common;
     using Applicazione.Archivi.Filtri;
@@ -141,7 +140,7 @@ namespace Applicazione.UserControls.CtrlProperty
                                     erScala, erPiano, null);
                 // Needs repositoryPiani, which the constructor has already created.
                 CreateRepositoryPiani();
-                SetVisibleRow();
+                SetVisibilityFields();
             }
         }
 
@@ -271,10 +270,10 @@ namespace Applicazione.UserControls.CtrlProperty
             erCodice.Properties.RowEdit = manager.GetRepositoryComponente(repComponente_ButtonClick);
 
             erDatiEstesi.Properties.FieldName = "Value";
-            erDatiEstesi.Properties.RowEdit = manager.GetRepositoryFunzionalita(repDatiEstesi_ButtonClick, ResVarie.ViewExtendedData);
+            erDatiEstesi.Properties.RowEdit = manager.GetRepositoryFunzionalita(repDatiEstesi_ButtonClick, "Dati estesi");
 
             erOttimizzaValle.Properties.FieldName = "Value";
-            erOttimizzaValle.Properties.RowEdit = manager.GetRepositoryFunzionalita(repOttimizza_ButtonClick, ResVarie.Ottimizza);
+            erOttimizzaValle.Properties.RowEdit = manager.GetRepositoryFunzionalita(repOttimizza_ButtonClick, "Ottimizza");
 
             // SingleClick opens the list on the first click and CycleOnDblClick off stops a double
             // click from stepping through floors.

@@ -56,6 +56,15 @@ namespace Applicazione.UserControls.CtrlProperty
 				property.ModifiedProperty += new System.EventHandler<PropertyModifiedEventArgs>(property_ModifiedProperty);
 			}
 		}
+		/// <summary>
+		/// The TV and SAT input rows follow the services the plant carries.
+		/// </summary>
+		private void SetVisibleRow()
+		{
+			Applicazione.Common.Impianto impianto = property.NodeTrasmettitoreOttico.Impianto;
+			erSegnaleINTV200.Visible = erSegnaleINTV470.Visible = erSegnaleINTV862.Visible = impianto.IsTV;
+			erSegnaleINSAT950.Visible = erSegnaleINSAT1350.Visible = erSegnaleINSAT1750.Visible = erSegnaleINSAT2150.Visible = impianto.IsSAT;
+		}
 		public override void LoadData()
 		{
 			// Clearing the selection first makes the grid rebind even when the same property
@@ -64,7 +73,7 @@ namespace Applicazione.UserControls.CtrlProperty
 			propGrid.SelectedObject = property;
 
 			// Assegno la descrizione nel repository
-			((RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items["Seleziona"].Description = property.Codice;
+			((RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items[0].Description = property.Codice;
 
             RepositoryManager manager = new RepositoryManager();
             // The attenuator editor is rebuilt on every load from the current component's
@@ -131,7 +140,7 @@ namespace Applicazione.UserControls.CtrlProperty
 			SetVisibleRow();
 
 			// Assegno la descrizione nel repository
-			((RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items["Seleziona"].Description = property.Codice;
+			((RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items[0].Description = property.Codice;
 			
 			propGrid.Refresh();
 		}

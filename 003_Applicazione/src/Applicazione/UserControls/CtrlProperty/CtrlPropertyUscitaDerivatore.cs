@@ -5,7 +5,6 @@
  * with an extra entry whose value is ID_NUOVO. Choosing it opens FrmNuovaUI, assigns the created
  * unit, rebuilds the list and reloads the grid, and the combo change itself is cancelled.
  */
-using Alma.TEControl;
 using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Common.Nodes;
@@ -154,6 +153,17 @@ namespace Applicazione.UserControls.CtrlProperty
 			this.repositoryUI.EditValueChanging += repositoryUI_EditValueChanging;
 
 			this.erUnitaImmobiliare.Properties.RowEdit = this.repositoryUI;
+		}
+
+		/// <summary>
+		/// Each TV output row shows only while its band is present, as the receiver output does
+		/// for its SAT rows.
+		/// </summary>
+		private void RefreshRows()
+		{
+			this.erSegnaleOUT200.Visible = this.property.NodeUscita.SegnaleOUT.LivelloIIIBanda.Presente;
+			this.erSegnaleOUT470.Visible = this.property.NodeUscita.SegnaleOUT.LivelloIVBanda.Presente;
+			this.erSegnaleOUT862.Visible = this.property.NodeUscita.SegnaleOUT.LivelloVBanda.Presente;
 		}
 
 		private void CreateRepositoryUnitaImmobiliare()

@@ -26,7 +26,7 @@ namespace Applicazione.UserControls.CtrlProperty
 {
     public partial class CtrlPropertyUscitaSwitch : CtrlPropertyBase
     {
-        private static string ID_NUOVO;
+        private static string ID_NUOVO = "AGGIUNGI";
         /// <summary>
         /// Created only by SetData for a NodeUscitaSwitch and null until then; LoadData,
         /// RefreshRepositories and every handler dereference it.
@@ -38,7 +38,7 @@ namespace Applicazione.UserControls.CtrlProperty
         /// </summary>
         private RepositoryItemImageComboBox repLivelli;
         /// <summary>
-        /// Housing unit combo, whose item values are unit ids plus a final DataValue.CROCE entry
+        /// Housing unit combo, whose item values are unit ids plus a final ID_NUOVO entry
         /// that stands for creating a new unit.
         /// </summary>
         private RepositoryItemImageComboBox repositoryUI;
@@ -61,7 +61,7 @@ namespace Applicazione.UserControls.CtrlProperty
                 // Spin bounded by the plant's default attenuator minimum and maximum, stepping by
                 // 1; ImpostaAttenuatore rebuilds it with the same bounds when an attenuator is
                 // present.
-                erAttenuatoreValue.Properties.RowEdit = repositoryManager.GetRepositorySpin(DataValue.RepositorySpin,
+                erAttenuatoreValue.Properties.RowEdit = repositoryManager.GetRepositorySpin("n0",
                       true,
                       documento.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMin,
                       documento.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMax,
@@ -160,7 +160,7 @@ namespace Applicazione.UserControls.CtrlProperty
                     int i = repositoryUI.Items.Add(new ImageComboBoxItem(item.Nome, item.Id, 1));
                 }
 
-                int idx = repositoryUI.Items.Add(new ImageComboBoxItem(ResCtrlPropertyUscitaDerivatore.AggiungiUI, DataValue.CROCE, 0));
+                int idx = repositoryUI.Items.Add(new ImageComboBoxItem(ResCtrlPropertyUscitaDerivatore.AggiungiUI, ID_NUOVO, 0));
             }
         }
 
@@ -185,7 +185,7 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             if (property.NodeUscita.AttenuatorePresente)
             {
-                erAttenuatoreValue.Properties.RowEdit = repositoryManager.GetRepositorySpin(DataValue.RepositorySpin,
+                erAttenuatoreValue.Properties.RowEdit = repositoryManager.GetRepositorySpin("n0",
                     true,
                     documento.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMin,
                     documento.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMax,
@@ -213,13 +213,13 @@ namespace Applicazione.UserControls.CtrlProperty
 
             if (impianto.IsWideband)
             {
-                erSegnaleOUT950.Properties.Caption = DataValue.I_Banda;
-                erSegnaleOUT1350.Properties.Caption = DataValue.II_Banda;
+                erSegnaleOUT950.Properties.Caption = CAPTION_290;
+                erSegnaleOUT1350.Properties.Caption = CAPTION_2350;
 
                 if (impianto.ImpiantoWizard.NumeroSatelliti == 2)
                 {
-                    erSegnaleOUT1750.Properties.Caption = DataValue.III_Banda;
-                    erSegnaleOUT2150.Properties.Caption = DataValue.IV_Banda;
+                    erSegnaleOUT1750.Properties.Caption = CAPTION_290_SAT2;
+                    erSegnaleOUT2150.Properties.Caption = CAPTION_2350_SAT2;
                 }
                 else
                 {
@@ -246,7 +246,7 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             // The dialog opens only when the node has a floor. After OK the new unit is assigned
             // and the list and grid are rebuilt.
-            if (e.NewValue.ToString() == DataValue.CROCE)
+            if (e.NewValue.ToString() == ID_NUOVO)
             {
                 Piano piano = property.NodeUscita.Piano;
 
