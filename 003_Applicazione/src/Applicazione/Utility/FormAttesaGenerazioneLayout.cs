@@ -49,5 +49,13 @@ namespace Applicazione.Utility
             progressBar.Value = (int)Math.Max(0, Math.Min(100, e.Percent));
             Refresh();
         }
+
+        /// <summary>
+        /// The same step under the name CtrlCercaCentralinoCompatibile calls (as WaitFormPercent).
+        /// </summary>
+        public void SetWaitMessage(string message, int percent)
+        {
+            OnProgress(this, new ProgressBarEventArgs(message, percent, false));
+        }
     }
 }

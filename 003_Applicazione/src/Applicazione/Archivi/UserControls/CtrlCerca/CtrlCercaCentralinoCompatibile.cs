@@ -24,6 +24,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using WaitFormPercent = Applicazione.Utility.FormAttesaGenerazioneLayout;
 
 namespace Applicazione.Archivi.UserControls.CtrlCerca
 {
@@ -118,7 +119,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 
             if (errorMessage.Length > 0)
             {
-                DXMessageBoxHelper.ShowError(errorMessage);
+                MessageBoxFactory.ShowError(errorMessage);
             }
 
             return result;
@@ -160,7 +161,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             {
                 deCentralino = NodeCentralinoSelezionato.DataElement as DeCentralino;
             }
-            ctrlCentralino.SetData(documento, deCentralino);
+            ctrlCentralino.SetData(documento, deCentralino, true);
         }
 
         private void CaricaCentralini()
