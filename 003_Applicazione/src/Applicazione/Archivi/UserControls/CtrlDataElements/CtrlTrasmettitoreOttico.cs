@@ -170,6 +170,49 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         /// <summary>
         /// Aggiorna il connettore del record in modifica
         /// </summary>
+        /// <summary>
+        /// Fills the editors and the attenuator grid from the clone. Each editor's handler is
+        /// detached while its value is set and attached afterwards, so loading neither writes back
+        /// nor reports a change, and from then on every editor writes into the clone.
+        /// </summary>
+        public override void LoadData()
+        {
+            ctrlDataElement.LoadData();
+
+            cmbTipo.SelectedIndexChanged -= cmbTipo_SelectedIndexChanged;
+            seNumeroUsciteOttiche.EditValueChanged -= seNumeroUsciteOttiche_EditValueChanged;
+            sePotenzaOttica.EditValueChanged -= sePotenzaOttica_EditValueChanged;
+            seConsumo.EditValueChanged -= seConsumo_EditValueChanged;
+            seNumeroNodiSupportati.EditValueChanged -= seNumeroNodiSupportati_EditValueChanged;
+            sePotenzaMinimaIngresso.EditValueChanged -= sePotenzaMinimaIngresso_EditValueChanged;
+            sePotenzaMassimaIngresso.EditValueChanged -= sePotenzaMassimaIngresso_EditValueChanged;
+            cmbConnettore.SelectedIndexChanged -= cmbConnettore_SelectedIndexChanged;
+            txtAlimentatore.EditValueChanged -= txtAlimentatore_EditValueChanged;
+
+            cmbTipo.SelectedIndex = (int)trasmettitoreOtticoClone.Tipo;
+            seNumeroUsciteOttiche.EditValue = trasmettitoreOtticoClone.NumeroUsciteOttiche;
+            sePotenzaOttica.EditValue = trasmettitoreOtticoClone.PotenzaOttica;
+            seConsumo.EditValue = trasmettitoreOtticoClone.Consumo;
+            seNumeroNodiSupportati.EditValue = trasmettitoreOtticoClone.NumeroNodiOtticiSupportati;
+            sePotenzaMinimaIngresso.EditValue = trasmettitoreOtticoClone.PotenzaMinimaIngresso;
+            sePotenzaMassimaIngresso.EditValue = trasmettitoreOtticoClone.PotenzaMassimaIngresso;
+            cmbConnettore.SelectedIndex = trasmettitoreOtticoClone.ConnettoreIdx;
+            txtAlimentatore.Text = trasmettitoreOtticoClone.Alimentatore;
+            gridCtrlAttenuatori.DataSource = trasmettitoreOtticoClone.AttenuatoriCompatibili;
+
+            cmbTipo.SelectedIndexChanged += cmbTipo_SelectedIndexChanged;
+            seNumeroUsciteOttiche.EditValueChanged += seNumeroUsciteOttiche_EditValueChanged;
+            sePotenzaOttica.EditValueChanged += sePotenzaOttica_EditValueChanged;
+            seConsumo.EditValueChanged += seConsumo_EditValueChanged;
+            seNumeroNodiSupportati.EditValueChanged += seNumeroNodiSupportati_EditValueChanged;
+            sePotenzaMinimaIngresso.EditValueChanged += sePotenzaMinimaIngresso_EditValueChanged;
+            sePotenzaMassimaIngresso.EditValueChanged += sePotenzaMassimaIngresso_EditValueChanged;
+            cmbConnettore.SelectedIndexChanged += cmbConnettore_SelectedIndexChanged;
+            txtAlimentatore.EditValueChanged += txtAlimentatore_EditValueChanged;
+
+            EnableEditors();
+        }
+
         private void cmbConnettore_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Stores the raw combo index; with no selection that is -1.

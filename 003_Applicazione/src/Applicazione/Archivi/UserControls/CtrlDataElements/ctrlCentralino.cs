@@ -82,6 +82,51 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			this.readOnly = readOnly;
 		}
 
+		/// <summary>
+		/// Fills the editors and the inputs grid from the clone. Each editor's handler is detached
+		/// while its value is set and attached afterwards, so loading neither writes back nor
+		/// reports a change.
+		/// </summary>
+		public override void LoadData() {
+			ctrlDataElement.LoadData();
+			cmbTipo.SelectedIndexChanged -= cmbTipo_SelectedIndexChanged;
+			seRumoreVHF.EditValueChanged -= seRumoreVHF_EditValueChanged;
+			seRumoreUHF.EditValueChanged -= seRumoreUHF_EditValueChanged;
+			seMaxUscitaVHF.EditValueChanged -= seMaxUscitaVHF_EditValueChanged;
+			seMaxUscitaUHF.EditValueChanged -= seMaxUscitaUHF_EditValueChanged;
+			seCorrenteAssorbita.EditValueChanged -= seCorrenteAssorbita_EditValueChanged;
+			seTensioneAlimentazione.EditValueChanged -= seTensioneAlimentazione_EditValueChanged;
+			txtAlimentatore.EditValueChanged -= txtAlimentatore_EditValueChanged;
+			cmbProgrammabile.SelectedIndexChanged -= cmbProgrammabile_SelectedIndexChanged;
+			seLivelloMinimoIngresso.EditValueChanged -= SeLivelloMinimoIngresso_EditValueChanged;
+			seLivelloAGC.EditValueChanged -= SeLivelloAGC_EditValueChanged;
+			cmbTipo.SelectedIndex = (int)centralinoClone.Tipo;
+			seRumoreVHF.EditValue = centralinoClone.RumoreVHF;
+			seRumoreUHF.EditValue = centralinoClone.RumoreUHF;
+			seMaxUscitaVHF.EditValue = centralinoClone.MaxUscitaVHF;
+			seMaxUscitaUHF.EditValue = centralinoClone.MaxUscitaUHF;
+			seCorrenteAssorbita.EditValue = centralinoClone.CorrenteAssorbita;
+			seTensioneAlimentazione.EditValue = centralinoClone.TensioneAlimentazione;
+			txtAlimentatore.Text = centralinoClone.Alimentatore;
+			cmbProgrammabile.SelectedIndex = centralinoClone.IsProgrammabile ? 0 : 1;
+			seLivelloMinimoIngresso.EditValue = centralinoClone.LivelloMinimoIngresso;
+			seLivelloAGC.EditValue = centralinoClone.LivelloAGC;
+			gridCtrlIngressi.DataSource = centralinoClone.Ingressi;
+			cmbTipo.SelectedIndexChanged += cmbTipo_SelectedIndexChanged;
+			seRumoreVHF.EditValueChanged += seRumoreVHF_EditValueChanged;
+			seRumoreUHF.EditValueChanged += seRumoreUHF_EditValueChanged;
+			seMaxUscitaVHF.EditValueChanged += seMaxUscitaVHF_EditValueChanged;
+			seMaxUscitaUHF.EditValueChanged += seMaxUscitaUHF_EditValueChanged;
+			seCorrenteAssorbita.EditValueChanged += seCorrenteAssorbita_EditValueChanged;
+			seTensioneAlimentazione.EditValueChanged += seTensioneAlimentazione_EditValueChanged;
+			txtAlimentatore.EditValueChanged += txtAlimentatore_EditValueChanged;
+			cmbProgrammabile.SelectedIndexChanged += cmbProgrammabile_SelectedIndexChanged;
+			seLivelloMinimoIngresso.EditValueChanged += SeLivelloMinimoIngresso_EditValueChanged;
+			seLivelloAGC.EditValueChanged += SeLivelloAGC_EditValueChanged;
+			RefreshProgrammabile();
+			EnableEditors();
+		}
+
 		private void RefreshProgrammabile() {
 			// The minimum input level and AGC editors sit in this panel, so they show only while
 			// the clone is marked programmable.
