@@ -51,11 +51,15 @@ namespace Applicazione.Utility
         }
 
         /// <summary>
-        /// The same step under the name CtrlCercaCentralinoCompatibile calls (as WaitFormPercent).
+        /// The same message and percent, as the wizard's managers, the print page and
+        /// CtrlCercaCentralinoCompatibile (as WaitFormPercent) report them.
         /// </summary>
-        public void SetWaitMessage(string message, int percent)
-        {
-            OnProgress(this, new ProgressBarEventArgs(message, percent, false));
-        }
+        public void SetPerc(string message, long percent) => OnProgress(this, new ProgressBarEventArgs(message, percent, percent >= 100));
+
+        public void AggiornaProgresso(string message, long percent) => SetPerc(message, percent);
+
+        public void SetData(string message, long percent) => SetPerc(message, percent);
+
+        public void SetWaitMessage(string message, int percent) => SetPerc(message, percent);
     }
 }

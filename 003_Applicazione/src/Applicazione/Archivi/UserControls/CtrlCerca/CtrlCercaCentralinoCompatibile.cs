@@ -162,6 +162,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 deCentralino = NodeCentralinoSelezionato.DataElement as DeCentralino;
             }
             ctrlCentralino.SetData(documento, deCentralino, true);
+            ctrlCentralino.LoadData();
         }
 
         private void CaricaCentralini()
