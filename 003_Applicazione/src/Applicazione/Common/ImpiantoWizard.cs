@@ -70,7 +70,24 @@ namespace Applicazione.Common
         {
             DOCUMENTO_UTENTE_PROGRAMMA,
             DOCUMENTO_PROGRAMMA,
-            DOCUMENTO_UTENTE
+            DOCUMENTO_UTENTE,
+            // The default-data form reads each catalogue from all three archives.
+            Catalogo_Accessori_Vari = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Antenne = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Antenne_Wideband = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Cavi = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Fibre_Ottiche = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Lnb = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_LnbOtticoODU = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_LnbOtticoStandard = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_LnbWideBand = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Prese = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Ricevitori_Ottici = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Ricevitori_Ottici_DCSS = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Ricevitori_Ottici_QUAD = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Ricevitori_Ottici_Wideband = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Trasmettitori_Ottici = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_Trasmettitori_Ottici_Wideband = DOCUMENTO_UTENTE_PROGRAMMA,
         }
 
         #region Costruttori
