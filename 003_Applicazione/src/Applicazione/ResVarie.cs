@@ -548,5 +548,15 @@ namespace Applicazione {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap localizzata.
+        /// </summary>
+        public static System.Drawing.Bitmap Dettaglio16 {
+            get {
+                object obj = ResourceManager.GetObject("Dettaglio16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }

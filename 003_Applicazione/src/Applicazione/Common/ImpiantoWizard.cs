@@ -88,6 +88,9 @@ namespace Applicazione.Common
             Catalogo_Ricevitori_Ottici_Wideband = DOCUMENTO_UTENTE_PROGRAMMA,
             Catalogo_Trasmettitori_Ottici = DOCUMENTO_UTENTE_PROGRAMMA,
             Catalogo_Trasmettitori_Ottici_Wideband = DOCUMENTO_UTENTE_PROGRAMMA,
+            Catalogo_LnbOtticoODU32 = DOCUMENTO_UTENTE_PROGRAMMA,
+            Adattatore = DOCUMENTO_UTENTE_PROGRAMMA,
+            FibraOttica = DOCUMENTO_UTENTE_PROGRAMMA,
         }
 
         #region Costruttori
