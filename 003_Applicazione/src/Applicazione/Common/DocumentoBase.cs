@@ -19,6 +19,9 @@ namespace Applicazione.Common
 
         public string FilePath { get; set; } = string.Empty;
 
+        /// <summary>Name of the document's file without folder and extension.</summary>
+        public string FileName => System.IO.Path.GetFileNameWithoutExtension(FilePath);
+
         /// <summary>
         /// Cartella in cui il documento è stato scompattato; i percorsi dei file interni partono
         /// da qui.
