@@ -8,26 +8,29 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
+using Applicazione.Archivi.Biz;
+using Applicazione.Archivi.Common;
+using Applicazione.Common;
 
-namespace Installation
+namespace Applicazione.UserControls.CtrlProperty
 {
     /// <summary>
-    /// Grid of accessory lines with a code and a description; the description cell's button removes
-    /// that accessory from the quote.
+    /// Grid of accessory lines with a code and a description; the description cell's button shows
+    /// the details of that accessory.
     /// </summary>
-    public class AccessoriesPanel2 : UserControl
+    public class CtrlGridAccessori : UserControl
     {
-        private QuoteDocument CurrentDocument;
+        private Documento CurrentDocument;
 
-        public AccessoriesPanel2()
+        public CtrlGridAccessori()
         {
             InitializeComponent();
         }
 
         /// <summary>
-        /// Must be called before any remove button is used, since removal acts on this document.
+        /// Must be called before any details button is used, since the details open in this document.
         /// </summary>
-        public void SetOwnerContext(QuoteDocument document)
+        public void SetDocumento(Documento document)
         {
             CurrentDocument = document;
         }
@@ -43,16 +46,16 @@ namespace Installation
         private void OnRemoveAccessoryButtonClick(object sender, ButtonPressedEventArgs e)
         {
             // The button is inside the row, so clicking it focuses that row first; the focused row
-            // is the one to remove.
-            AccessoryLine line = gridvAccessori.GetRow(gridvAccessori.FocusedRowHandle) as AccessoryLine;
-            // Skips rows that are not AccessoryLine and lines with no DataElement, so nothing is
-            // removed.
+            // is the one to show.
+            DataElementQuantita line = gridvAccessori.GetRow(gridvAccessori.FocusedRowHandle) as DataElementQuantita;
+            // Skips rows that are not DataElementQuantita and lines with no DataElement, so nothing is
+            // shown.
             if (line != null)
             {
-                CatalogItem2 item = line.DataElement;
+                DataElement item = line.DataElement;
                 if (item != null)
                 {
-                    ArchiveHelper.RemoveFromCategory(CurrentDocument, item);
+                    DataElementHelper.VisualizzaDataElement(CurrentDocument, item);
                 }
             }
         }
