@@ -1,3 +1,4 @@
+using PanelControlEx = App.Styles.TitledPanel;
 namespace Applicazione.UserControls.Wizard
 {
     partial class CtrlAntennaWizard

@@ -31,6 +31,7 @@ namespace Applicazione.UserControls.Wizard.SAT
         private DevExpress.XtraEditors.StyleController styleController = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController switchLineStyleController = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController titleStyleController = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController oldSfondoLines = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare 
         /// il contenuto del metodo con l'editor di codice.
@@ -40,7 +41,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlCentralinoSATDTT));
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlSwitch = new Controlli.SwitchPanel(this.components);
+            this.pnlSwitch = new App.Styles.TitledPanel(this.components);
             this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
             this.gridCtrl = new DevExpress.XtraGrid.GridControl();
@@ -71,9 +72,9 @@ namespace Applicazione.UserControls.Wizard.SAT
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.pnlMessage = new DevExpress.XtraEditors.PanelControl();
             this.lblMessage = new DevExpress.XtraEditors.LabelControl();
-            this.ctrlCentralino = new Applicazione.UserControls.Wizard.SAT.CtrlBaseComponenteWizardEx();
-            this.pnlOggetto = new Controlli.SwitchPanel(this.components);
-            this.pnlAmplificatoreTesta = new Controlli.SwitchPanel(this.components);
+            this.ctrlCentralino = new Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard();
+            this.pnlOggetto = new App.Styles.TitledPanel(this.components);
+            this.pnlAmplificatoreTesta = new App.Styles.TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleController)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.titleStyleController)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.oldSfondoLines)).BeginInit();
@@ -269,8 +270,8 @@ namespace Applicazione.UserControls.Wizard.SAT
             // 
             this.riChkSelezionato.AutoHeight = true;
             this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Radio;
-            this.riChkSelezionato.ImageOptions.ImageChecked = global::Applicazione.Global.CoreUserControls.ResComuni.Check;
-            this.riChkSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.Global.CoreUserControls.ResComuni.Uncheck;
+            this.riChkSelezionato.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
+            this.riChkSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
             this.riChkSelezionato.Name = "riChkSelezionato";
             // 
             // colArchivio
@@ -316,8 +317,8 @@ namespace Applicazione.UserControls.Wizard.SAT
             // 
             this.repositoryItemCheckEdit1.AutoHeight = true;
             this.repositoryItemCheckEdit1.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
-            this.repositoryItemCheckEdit1.ImageOptions.ImageChecked = global::Applicazione.Global.CoreUserControls.ResComuni.VerificaOK;
-            this.repositoryItemCheckEdit1.ImageOptions.ImageUnchecked = global::Applicazione.Global.CoreUserControls.ResComuni.Errore;
+            this.repositoryItemCheckEdit1.ImageOptions.ImageChecked = global::Applicazione.ResComuni.VerificaOK;
+            this.repositoryItemCheckEdit1.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Errore;
             this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
             // 
             // colCodice
@@ -472,7 +473,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             // btnSeleziona
             // 
             this.btnSeleziona.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSeleziona.ImageOptions.Image = global::Applicazione.Global.CoreUserControls.ResComuni.Check;
+            this.btnSeleziona.ImageOptions.Image = global::Applicazione.ResComuni.Check;
             this.btnSeleziona.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnSeleziona.Location = new System.Drawing.Point(180, 281);
             this.btnSeleziona.Name = "btnSeleziona";
@@ -584,7 +585,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             this.ctrlCentralino.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.ctrlCentralino.Controls.Add(this.pnlOggetto);
             this.ctrlCentralino.Controls.Add(this.pnlAmplificatoreTesta);
-            this.ctrlCentralino.Image = global::Applicazione.Global.CoreUserControls.ResImageDataElement.Centralino;
+            this.ctrlCentralino.Image = global::Applicazione.Resources.ResImageDataElement.Centralino;
             this.ctrlCentralino.Location = new System.Drawing.Point(6, 9);
             this.ctrlCentralino.Margin = new System.Windows.Forms.Padding(0);
             this.ctrlCentralino.Name = "ctrlCentralino";
@@ -662,9 +663,9 @@ namespace Applicazione.UserControls.Wizard.SAT
         #endregion
 
         private DevExpress.XtraEditors.PanelControl pnlMain;
-        private CtrlBaseComponenteWizardEx ctrlCentralino;
-        private Controlli.SwitchPanel pnlOggetto;
-        private Controlli.SwitchPanel pnlAmplificatoreTesta;
+        private CtrlBaseComponenteWizard ctrlCentralino;
+        private App.Styles.TitledPanel pnlOggetto;
+        private App.Styles.TitledPanel pnlAmplificatoreTesta;
         private DevExpress.XtraGrid.GridControl gridCtrl;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView;
         private DevExpress.XtraGrid.Columns.GridColumn colSelezionato;
@@ -680,7 +681,7 @@ namespace Applicazione.UserControls.Wizard.SAT
         private DevExpress.XtraGrid.Columns.GridColumn colTensioneAlimentazione;
         private DevExpress.XtraGrid.Columns.GridColumn colIngressi;
         private DevExpress.XtraEditors.SimpleButton btnSeleziona;
-        private Controlli.SwitchPanel pnlSwitch;
+        private App.Styles.TitledPanel pnlSwitch;
         private DevExpress.XtraGrid.Columns.GridColumn colIsOK;
         private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit repositoryItemCheckEdit1;
         private DevExpress.XtraGrid.Columns.GridColumn colArchivio;

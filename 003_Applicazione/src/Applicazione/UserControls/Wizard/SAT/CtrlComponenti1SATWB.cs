@@ -10,6 +10,7 @@
 using System;
 using Applicazione.Archivi.Common;
 using System.ComponentModel;
+using PanelControlEx = App.Styles.TitledPanel;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {
@@ -371,7 +372,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             this.components = new System.ComponentModel.Container();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
             this.panel1 = new System.Windows.Forms.Panel();
-            this.panelControlEx1 = new Applicazione.PanelControlEx(this.components);
+            this.panelControlEx1 = new PanelControlEx(this.components);
             this.pnlLivelliSAT2 = new System.Windows.Forms.Panel();
             this.lblTitleLivelliSAT2 = new DevExpress.XtraEditors.LabelControl();
             this.seLivello2350SAT2 = new DevExpress.XtraEditors.SpinEdit();
@@ -384,10 +385,10 @@ namespace Applicazione.UserControls.Wizard.SAT
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.seLivello290SAT1 = new DevExpress.XtraEditors.SpinEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
-            this.ctrlLNB = new Applicazione.UserControls.Wizard.SAT.CtrlBaseComponenteWizard();
-            this.ctrlParabola2 = new Applicazione.UserControls.Wizard.SAT.CtrlBaseComponenteWizard();
-            this.pnlOggetto = new Applicazione.PanelControlEx(this.components);
-            this.ctrlParabola1 = new Applicazione.UserControls.Wizard.SAT.CtrlBaseComponenteWizard();
+            this.ctrlLNB = new Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard();
+            this.ctrlParabola2 = new Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard();
+            this.pnlOggetto = new PanelControlEx(this.components);
+            this.ctrlParabola1 = new Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard();
             ((System.ComponentModel.ISupportInitialize)(this.styleController1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.labelStyleController1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.spinEditStyleController1)).BeginInit();

@@ -22,6 +22,7 @@ using Applicazione.Biz;
 using static Applicazione.Common.Wizard.WizardDocumento.TaskCreazione;
 using Applicazione.Language;
 using static Applicazione.Common.Impianto.ImpiantoWizard;
+using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {

@@ -29,6 +29,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using PanelControlSwitch = App.Styles.TitledPanel;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {

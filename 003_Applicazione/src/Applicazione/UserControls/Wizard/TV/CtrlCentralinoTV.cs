@@ -18,6 +18,8 @@ using Applicazione.Common.Nodes;
 using Applicazione.Global;
 using Applicazione.Language;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
+using PanelTitolo = App.Styles.TitledPanel;
+using CtrlBaseComponenteWizardEx = Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard;
 
 namespace Applicazione.UserControls.Wizard.TV
 {

@@ -16,6 +16,7 @@ using Applicazione.Archivi.Common;
 using Applicazione.Common;
 using Applicazione.Language;
 using DevExpress.XtraEditors;
+using TitlePanelControl = App.Styles.TitledPanel;
 
 namespace Applicazione.UserControls.Wizard.TV {
 	public class CtrlComponentiSAT : CtrlBase {
