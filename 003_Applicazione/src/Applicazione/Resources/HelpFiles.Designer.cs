@@ -621,5 +621,14 @@ namespace Applicazione.Resources {
                 return ResourceManager.GetString("FrmTextEditor", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a CtrlEdificioAutomaticoWizard.
+        /// </summary>
+        internal static string CtrlEdificioAutomaticoWizard {
+            get {
+                return ResourceManager.GetString("CtrlEdificioAutomaticoWizard", resourceCulture);
+            }
+        }
     }
 }

@@ -8,13 +8,13 @@
  */
 using System;
 using D = DevExpress.XtraEditors;
-using A = Applicazione;
 using P = Applicazione.Properties;
 using R = Applicazione.Resources.HelpFiles;
 using C = Applicazione.Language.ResCtrlEdificioAutomaticoWizard;
 
 namespace Applicazione.UserControls.Wizard
 {
+    using A = Applicazione;
 	/// <summary>
 	/// Summary description for ctrlEdificioAutomaticoWizard.
 	/// </summary>
@@ -31,7 +31,7 @@ namespace Applicazione.UserControls.Wizard
         /// </summary>
         private A.Common.Impianto impianto = null;
         private System.ComponentModel.IContainer components = null;
-        private A.TitledPanelControl pnlEdifico;
+        private App.Styles.TitledPanel pnlEdifico;
         private DevExpress.XtraEditors.LabelControl lblSAT;
         private DevExpress.XtraEditors.SpinEdit seNumeroPreseSATPerUI;
         private DevExpress.XtraEditors.LabelControl lblMiste;
@@ -45,7 +45,7 @@ namespace Applicazione.UserControls.Wizard
         private DevExpress.XtraEditors.PanelControl pnlMain;
         private DevExpress.XtraEditors.LabelControl lblTV;
         private DevExpress.XtraEditors.SpinEdit seNumeroPreseTVPerUI;
-        private A.TitledPanelControl pnlPresePerUI;
+        private App.Styles.TitledPanel pnlPresePerUI;
         private DevExpress.XtraEditors.LabelControl lblMontanti;
         private DevExpress.XtraEditors.SpinEdit seMontanti;
 
@@ -53,7 +53,7 @@ namespace Applicazione.UserControls.Wizard
 		{
 			InitializeComponent();
 
-            HelpFileString = R.CtrlEdificioAutomaticoWizard;
+            HelpFile = R.CtrlEdificioAutomaticoWizard;
 		}
 
         /// <summary>
@@ -154,14 +154,14 @@ namespace Applicazione.UserControls.Wizard
                 if ((edificio.NumeroPreseTVPerUI + edificio.NumeroPreseSATPerUI + edificio.NumeroPreseMistePerUI) > 1)
                 {
                     ok = false;
-                    P.Tl.ShowWarning(P.Txt.PreseMassimeStanza);
+                    MessageManager.ShowWarning(C.PreseMassimeStanza);
                 }
                 // For hotels NumeroScale holds floors and NumeroPiani holds room groups; for
                 // example, 12 × 9 = 108 exceeds 99 and the product is shown in the warning.
                 if (edificio.NumeroScale * edificio.NumeroPiani > 99)
                 {
                     ok = false;
-                    P.Tl.ShowWarning(String.Format(P.Txt.PreseMassimePiano, (edificio.NumeroScale * edificio.NumeroPiani)));
+                    MessageManager.ShowWarning(String.Format(C.PreseMassimePiano, (edificio.NumeroScale * edificio.NumeroPiani)));
                 }
             }
 
@@ -176,6 +176,16 @@ namespace Applicazione.UserControls.Wizard
         {
             edificio.CostruisciEdificioDaDatiWizard(impianto);
             edificio.RinominaEdificio(impianto);
+        }
+
+        /// <summary>
+        /// Shows only the outlet editors of the plant's services: TV, SAT, and mixed when both.
+        /// </summary>
+        private void SetVisibility()
+        {
+            lblTV.Visible = seNumeroPreseTVPerUI.Visible = impianto.IsTV;
+            lblSAT.Visible = seNumeroPreseSATPerUI.Visible = impianto.IsSAT;
+            lblMiste.Visible = seNumeroPreseMistePerUI.Visible = impianto.IsMisto;
         }
 
         /// <summary>
@@ -279,7 +289,7 @@ namespace Applicazione.UserControls.Wizard
 		private void InitializeComponent() 
         {
             components = new System.ComponentModel.Container();
-            pnlEdifico = new A.TitledPanelControl(components);
+            pnlEdifico = new App.Styles.TitledPanel(components);
             lblMontanti = new DevExpress.XtraEditors.LabelControl();
             seMontanti = new DevExpress.XtraEditors.SpinEdit();
             lblNumeroScale = new DevExpress.XtraEditors.LabelControl();
@@ -295,7 +305,7 @@ namespace Applicazione.UserControls.Wizard
             lblMiste = new DevExpress.XtraEditors.LabelControl();
             seNumeroPreseMistePerUI = new DevExpress.XtraEditors.SpinEdit();
             pnlMain = new D.PanelControl();
-            pnlPresePerUI = new A.TitledPanelControl(components);
+            pnlPresePerUI = new App.Styles.TitledPanel(components);
             ((System.ComponentModel.ISupportInitialize)(this.scEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.scLabel)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.scEditBold)).BeginInit();

@@ -31,6 +31,10 @@ namespace Applicazione.UserControls.Wizard.SAT
       private Applicazione.Common.Impianto.TipiDistribuzione tipoDistribuzione;
 
       private IContainer components = null;
+      private StyleController styleEdit = new StyleController();
+      private StyleController styleTitolo = new StyleController();
+      private StyleController styleLabel = new StyleController();
+      private StyleController styleLabelInfo = new StyleController();
       private PanelControl pnlMain;
       private PanelControl pnlCenter;
       private LabelControl lblCascata;
@@ -94,8 +98,8 @@ namespace Applicazione.UserControls.Wizard.SAT
          {
             this.ResetImpostazioniWizard();
 
-            // Raises OnCtrlChiusuraRequest with argument true after the reset.
-            this.OnCtrlChiusuraRequest(new CtrlBaseEventArgs(true));
+            // Raises ModifiedData with argument true after the reset.
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
          }
 
          // Always returns true, so this step never blocks confirmation.

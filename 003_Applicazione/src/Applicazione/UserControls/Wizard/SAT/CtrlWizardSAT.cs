@@ -174,11 +174,11 @@ namespace Applicazione.UserControls.Wizard.SAT
                 // the cascade cable-length control.
                 switch (documento.Impianto.TipoDistribuzione)
                 { 
-                    case Applicazione.Common.Impianto.TipiDistribuzione.Cascata:
+                    case Applicazione.Common.Impianto.TipiDistribuzione.CASCATA:
                         stepSequence[t++] = NewStepEdificioCascata();
                         stepSequence[t++] = NewStepLunghezzeCaviCascata();
                         break;
-                    case Applicazione.Common.Impianto.TipiDistribuzione.WideBand:
+                    case Applicazione.Common.Impianto.TipiDistribuzione.WIDEBAND:
                         stepSequence[t++] = NewStepEdificioWideband();
                         stepSequence[t++] = NewStepLunghezzeCaviCascata();
                         break;
@@ -186,7 +186,7 @@ namespace Applicazione.UserControls.Wizard.SAT
                 stepSequence[t++] = NewStepCavi();
                 // The components step follows the distribution type, while the amplifier step
                 // below follows the IsWideband flag.
-                if ((documento.Impianto.TipoDistribuzione == Applicazione.Common.Impianto.TipiDistribuzione.WideBand))
+                if ((documento.Impianto.TipoDistribuzione == Applicazione.Common.Impianto.TipiDistribuzione.WIDEBAND))
                     stepSequence[t++] = NewStepComponenti1SATWB1LNB();
                 else
                     stepSequence[t++] = NewStepComponenti1SAT();

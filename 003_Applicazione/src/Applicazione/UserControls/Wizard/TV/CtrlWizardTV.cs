@@ -36,7 +36,7 @@ namespace Applicazione.UserControls.Wizard.TV {
             InitializeComponent();
 
             // Immagine del wizard
-            LogoBox.Image = ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Lighthouse.Dpi100.Data.Controls.CtrlWizardTV.EN._038_TV1);
+            LogoBox.Image = Core.ResourceContainer.GetImmagine(Core.ResourceContainer.ResExternal, "TV_Wizard.gif");
             
 
             //-------------------------------
@@ -81,7 +81,7 @@ namespace Applicazione.UserControls.Wizard.TV {
         public void SetData(object obj) {
             if (obj is Documento) {
                 documento = (Documento)obj;
-                documento.Impianto.TipoDistribuzione = Impianto.TipiDistribuzione.TV;
+                documento.Impianto.TipoDistribuzione = Impianto.TipiDistribuzione.CASCATA;
 
 
 
