@@ -1,4 +1,5 @@
 using PanelControlEx = App.Styles.TitledPanel;
+using Applicazione.Resources;
 namespace Applicazione.UserControls.Wizard
 {
     partial class CtrlAntennaWizard

@@ -101,9 +101,9 @@ namespace Applicazione.UserControls.Wizard
             // Banda_III_IV_V_UHF enables all three editors, Banda_III_VHF only III, Banda_IV_V_UHF
             // IV and V, Banda_V_UHF only V; any other band disables all three, though values are
             // still loaded into disabled editors.
-            var enableLivelloIII = ingresso.Banda == bandaWizard.Banda_III_VHF || ingresso.Banda == bandaWizard.Banda_III_IV_V_UHF;
-            var enableLivelloIV = ingresso.Banda == bandaWizard.Banda_III_IV_V_UHF || ingresso.Banda == bandaWizard.Banda_IV_V_UHF;
-            var enableLivelloV = ingresso.Banda == bandaWizard.Banda_III_IV_V_UHF || ingresso.Banda == bandaWizard.Banda_V_UHF;
+            var enableLivelloIII = ingresso.Banda == BandeAntenna.III || ingresso.Banda == BandeAntenna.III_IV_V;
+            var enableLivelloIV = ingresso.Banda == BandeAntenna.III_IV_V || ingresso.Banda == BandeAntenna.IV_V;
+            var enableLivelloV = ingresso.Banda == BandeAntenna.III_IV_V || ingresso.Banda == BandeAntenna.V;
 
             this.seLivelloIII.Enabled = enableLivelloIII;
             this.seLivelloIV.Enabled = enableLivelloIV;
@@ -163,7 +163,7 @@ namespace Applicazione.UserControls.Wizard
             string folderPath;
             // Antennas from the program archive use the program-wide image folder; any other
             // archive type uses the document's own image folder.
-            if (this.ingresso.Antenna.TipoArchivio == TipoArchivio.Programma)
+            if (this.ingresso.Antenna.TipoArchivio == Archivi.Common.DataElement.TipiArchivio.ArchivioProgramma)
             {
                 folderPath = PathManager.FolderPathImmaginiProgramma;
             }
@@ -272,9 +272,9 @@ namespace Applicazione.UserControls.Wizard
         {
             // The picker is filtered to antennas for the input's band and receives the current
             // antenna; whatever it returns replaces ingresso.Antenna before the page reloads.
-            this.ingresso.Antenna = AntennaHelper.Seleziona(documento, this.ingresso.Antenna, new FiltroAntenne() { UsaFiltroBanda = true, Banda = this.ingresso.Banda });
+            this.ingresso.Antenna = AntennaHelper.Seleziona(documento, this.ingresso.Antenna, new FiltroAntenne() { UsaFiltroBanda = true, Banda = this.ingresso.Banda }, true);
             this.LoadData();
-            this.RefreshGroupPanel(true);
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -297,11 +297,11 @@ namespace Applicazione.UserControls.Wizard
             {
                 // Removal needs confirmation, with No as the default button; only the reference on
                 // the input is cleared, and RefreshGroupPanel gets false instead of true.
-                if (MessageBoxEx.Show(LanguageManager.get_Message(Messaggio.AntennaEliminare), LanguageManager.get_Message(Messaggio.ConfermaEliminazione), MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                if (MessageBox.Show(Language.UserControls.Wizard.ResCtrlAntenneTV.QEliminaAntenna, string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     this.ingresso.Antenna = null;
                     this.LoadData();
-                    this.RefreshGroupPanel(false);
+                    this.OnModifiedData(new ModifiedDataEventArgs(false));
                 }
             }
         }
@@ -314,7 +314,7 @@ namespace Applicazione.UserControls.Wizard
             // The spin editor's decimal Value is converted to double for the input; the IV and V
             // handlers follow the same pattern for their own level.
             this.ingresso.LivelloIII = (double)this.seLivelloIII.Value;
-            this.RefreshGroupPanel(true);
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace Applicazione.UserControls.Wizard
         private void seLivelloIV_EditValueChanged(object sender, EventArgs e)
         {
             this.ingresso.LivelloIV = (double)this.seLivelloIV.Value;
-            this.RefreshGroupPanel(true);
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace Applicazione.UserControls.Wizard
         private void seLivelloV_EditValueChanged(object sender, EventArgs e)
         {
             this.ingresso.LivelloV = (double)this.seLivelloV.Value;
-            this.RefreshGroupPanel(true);
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>

@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.Base;
 
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Biz;
-using Applicazione.Language.DataPresentation;
 using Applicazione.Language.UserControls.Wizard;
 using Applicazione.Language;
 using Applicazione.Common;
@@ -160,7 +159,7 @@ namespace Applicazione.UserControls.Wizard
             // presenza ingresso SIF
             if (presenteIngressoSIF)
             {
-                msgTotale = msgTotale + separator + CommonMsg.WizardAntenneConSIF;
+                msgTotale = msgTotale + separator + ResCtrlAntenneTV.WizardAntenneConSIF;
                 separator = System.Environment.NewLine;
             }
 
@@ -168,7 +167,7 @@ namespace Applicazione.UserControls.Wizard
             // still returns true.
             if (((!antennaIVPresente || !antennaVPresente) || presenteIngressoSIF))
             {
-                Dialogs.LocalizedMessageBox.ShowError(msgTotale);
+                MessageManager.ShowErrorBox(msgTotale);
             }
 
             // Band coverage alone decides whether the wizard may move on.
@@ -192,11 +191,11 @@ namespace Applicazione.UserControls.Wizard
                 // file. A Banda of 0 counts as logarithmic.
                 if (ingressoCorrente.Antenna == null || (ingressoCorrente.Antenna != null && string.IsNullOrEmpty(ingressoCorrente.Antenna.FileImmagine)))
                 {
-                    if (ingressoCorrente.Banda == BandeAntenne.VHF)
+                    if (ingressoCorrente.Banda == BandeAntenna.VHF)
                     {
                         ctrlAntennaWizard.Image = ResImageDataElement.AntennaVHF;
                     }
-                    else if (ingressoCorrente.Banda == BandeAntenne.Logaritmica || (int)ingressoCorrente.Banda == 0)
+                    else if (ingressoCorrente.Banda == BandeAntenna.VHFUHF || (int)ingressoCorrente.Banda == 0)
                     {
                         ctrlAntennaWizard.Image = ResImageDataElement.AntennaLogaritmica;
                     }
@@ -235,7 +234,7 @@ namespace Applicazione.UserControls.Wizard
 
             if (focusedRow != null)
             {
-                if (DialogResult.Yes == LocalizedMessageBox.ShowQuestion(ResCtrlAntenneTV.QEliminaAntenna))
+                if (DialogResult.Yes == MessageManager.ShowQuestionBox(ResCtrlAntenneTV.QEliminaAntenna))
                 {
                     // The entry is removed from the bound list only after the user confirms.
                     bool rimossa = documento.Impianto.ImpiantoWizard.IngressiAntenna.Remove(focusedRow);

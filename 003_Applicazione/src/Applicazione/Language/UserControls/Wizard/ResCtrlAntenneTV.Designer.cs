@@ -72,5 +72,14 @@ namespace Applicazione.Language.UserControls.Wizard {
                 return ResourceManager.GetString("QEliminaAntenna", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a WizardAntenneConSIF.
+        /// </summary>
+        internal static string WizardAntenneConSIF {
+            get {
+                return ResourceManager.GetString("WizardAntenneConSIF", resourceCulture);
+            }
+        }
     }
 }

@@ -17,6 +17,7 @@ using Applicazione.Archivi.Filtri;
 using Applicazione.Common;
 using Applicazione.Language;
 using DevExpress.XtraEditors;
+using Applicazione.Resources;
 
 
 

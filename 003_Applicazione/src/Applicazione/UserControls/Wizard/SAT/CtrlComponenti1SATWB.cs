@@ -11,6 +11,7 @@ using System;
 using Applicazione.Archivi.Common;
 using System.ComponentModel;
 using PanelControlEx = App.Styles.TitledPanel;
+using Applicazione.Resources;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {

@@ -20,6 +20,7 @@ using Applicazione.Language;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using PanelTitolo = App.Styles.TitledPanel;
 using CtrlBaseComponenteWizardEx = Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard;
+using Applicazione.Resources;
 
 namespace Applicazione.UserControls.Wizard.TV
 {

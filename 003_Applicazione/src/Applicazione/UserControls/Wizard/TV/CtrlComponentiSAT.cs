@@ -17,6 +17,7 @@ using Applicazione.Common;
 using Applicazione.Language;
 using DevExpress.XtraEditors;
 using TitlePanelControl = App.Styles.TitledPanel;
+using Applicazione.Resources;
 
 namespace Applicazione.UserControls.Wizard.TV {
 	public class CtrlComponentiSAT : CtrlBase {
