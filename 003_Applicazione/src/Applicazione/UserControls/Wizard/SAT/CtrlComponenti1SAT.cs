@@ -79,7 +79,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             // The spin handlers are detached so that filling the spins from the model does not
             // write the same values straight back into it.
             SetEvent(false);
-            ctrlParabola.SetData(documento, documento.Impianto.ImpiantoWizard.Parabola, DataElement.Tipi.Antenna, null);
+            ctrlParabola.SetData(documento, documento.Impianto.ImpiantoWizard.Parabola, DataElement.Tipi.PARABOLA, null);
             ctrlLNB.SetData(documento, documento.Impianto.ImpiantoWizard.LNB, DataElement.Tipi.LNB, new FiltroLNB() { TipoLNB = TipiLNB.SAT });
             // Defaults are applied only once, and only if a dish is already chosen. With no dish,
             // FirstTimeWizard stays true, so the defaults are tried again on the next load.
@@ -150,7 +150,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             // user sees all the problems in one message.
             if (strErr.Length > 0)
             {
-                Messaggi.ShowWarning(strErr);
+                MessageManager.ShowWarning(strErr);
             }
             return bRes;
         }

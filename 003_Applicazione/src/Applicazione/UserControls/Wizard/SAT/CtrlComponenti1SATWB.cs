@@ -60,9 +60,9 @@ namespace Applicazione.UserControls.Wizard.SAT
             HelpFile = Applicazione.Resources.HelpFiles.CtrlComponenti1SATWB;
             // These subscriptions last for the control's lifetime, unlike the spin-edit handlers
             // that SetEvent detaches and reattaches.
-            ctrlParabola1.ModifiedData += new System.EventHandler<Archivi.Common.ModifiedDataElementEventArgs>(ctrlParabola_ModifiedData);
-            ctrlParabola2.ModifiedData += new System.EventHandler<Archivi.Common.ModifiedDataElementEventArgs>(ctrlParabola2_ModifiedData);
-            ctrlLNB.ModifiedData += new System.EventHandler<Archivi.Common.ModifiedDataElementEventArgs>(ctrlLNB_ModifiedData);
+            ctrlParabola1.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(ctrlParabola_ModifiedData);
+            ctrlParabola2.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(ctrlParabola2_ModifiedData);
+            ctrlLNB.ModifiedData += new System.EventHandler<ModifiedDataEventArgs>(ctrlLNB_ModifiedData);
         }
         #endregion
 
@@ -90,7 +90,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             #region impostazione di pannelli e controlli
             // The second level panel shows only for a satellite system with exactly two
             // satellites.
-            if (documento.Impianto.ImpiantoWizard.IsSatellitare)
+            if (documento.Impianto.IsSAT)
                 pnlLivelliSAT2.Visible = impianto.ImpiantoWizard.NumeroSatelliti == 2;
             else
                 pnlLivelliSAT2.Visible = false;
@@ -123,15 +123,15 @@ namespace Applicazione.UserControls.Wizard.SAT
 
             #region SetData dei cotrolli
             // aggiorno le parabole
-            ctrlParabola1.SetData(documento, documento.Impianto.ImpiantoWizard.Parabola1WB, DataElement.Tipi.Modifica);
+            ctrlParabola1.SetData(documento, documento.Impianto.ImpiantoWizard.Parabola1WB, DataElement.Tipi.PARABOLA);
             // Binds the second dish under the same condition that makes ctrlParabola2 visible.
             if (impianto.ImpiantoWizard.NumeroSatelliti == 2)
             {
                 if (impianto.ImpiantoWizard.NumeroParabole == 2)
-                    ctrlParabola2.SetData(documento, documento.Impianto.ImpiantoWizard.Parabola2WB, DataElement.Tipi.Modifica);
+                    ctrlParabola2.SetData(documento, documento.Impianto.ImpiantoWizard.Parabola2WB, DataElement.Tipi.PARABOLA);
             }
             // aggiorno lnb
-            ctrlLNB.SetData(documento, documento.Impianto.ImpiantoWizard.LNBWB, DataElement.Tipi.Modifica, filtroLNB);
+            ctrlLNB.SetData(documento, documento.Impianto.ImpiantoWizard.LNBWB, DataElement.Tipi.LNB, filtroLNB);
             #endregion
 
             #region aggiornamento delle label livelli SAT in base alle parabole
@@ -171,7 +171,7 @@ namespace Applicazione.UserControls.Wizard.SAT
         #endregion
 
         #region Catture eventi interni
-        void ctrlLNB_ModifiedData(object sender, Archivi.Common.ModifiedDataElementEventArgs e)
+        void ctrlLNB_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             if (documento != null)
             {
@@ -184,7 +184,7 @@ namespace Applicazione.UserControls.Wizard.SAT
         /// <summary>
         /// aggiorna la parabola1 e i livelli segnale del SAT1 calcolati dinamicamente.
         /// </summary>
-        void ctrlParabola_ModifiedData(object sender, Archivi.Common.ModifiedDataElementEventArgs e)
+        void ctrlParabola_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             // The handlers are attached after LoadData, so setting EditValue below fires
             // EditValueChanged and stores the new levels; picking a dish therefore replaces
@@ -202,7 +202,7 @@ namespace Applicazione.UserControls.Wizard.SAT
         /// <summary>
         /// aggiorna la parabola2 e i livelli segnale del SAT2 calcolati dinamicamente.
         /// </summary>
-        void ctrlParabola2_ModifiedData(object sender, Archivi.Common.ModifiedDataElementEventArgs e)
+        void ctrlParabola2_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             // Same flow as the first dish: the new dish's default levels go into the spin edits
             // and, through their handlers, into the SAT2 levels.
@@ -312,7 +312,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             // mssg is non-empty exactly when some check set returnValue to false.
             if (mssg.Length > 0)
             {
-                Messaggi.ShowConfirmMessage(mssg);
+                MessageManager.ShowWarning(mssg);
             }
 
             return returnValue;

@@ -99,12 +99,12 @@ namespace Applicazione.UserControls.Wizard.TV {
 			ctrlParabola2.Visible = (impianto.ImpiantoWizard.NumeroSatelliti == 2 && impianto.ImpiantoWizard.NumeroParabole == 2);
 
 			if (impianto.ImpiantoWizard.NumeroParabole == 1) {
-				ctrlParabola1.Title = CommonStrings.StrParabola;
+				ctrlParabola1.Title = ResStringheWizard.StepComponenti1SATPAUS;
 			} else {
-				ctrlParabola1.Title = CommonLists.ListParabolaImg[0].Descrizione;
+				ctrlParabola1.Title = ResStringheWizard.StepComponenti1SATPA;
 			}
-			ctrlParabola1.SetData(documento, documento.Impianto.ImpiantoWizard.Parabola1Hospitality, DataElement.Tipi.Parabola, null);
-			ctrlParabola2.SetData(documento, documento.Impianto.ImpiantoWizard.Parabola2Hospitality, DataElement.Tipi.Parabola, null);
+			ctrlParabola1.SetData(documento, documento.Impianto.ImpiantoWizard.Parabola1Hospitality, DataElement.Tipi.PARABOLA, null);
+			ctrlParabola2.SetData(documento, documento.Impianto.ImpiantoWizard.Parabola2Hospitality, DataElement.Tipi.PARABOLA, null);
 			ctrlLNB.SetData(documento, documento.Impianto.ImpiantoWizard.LNBHospitality, DataElement.Tipi.LNB, null);
 
 			cmbNumeroSatelliti.EditValue = documento.Impianto.ImpiantoWizard.NumeroSatelliti;
@@ -145,7 +145,7 @@ namespace Applicazione.UserControls.Wizard.TV {
 			}
 
 			if (messaggi.Length > 0) {
-				Applicazione.Common.MessagesBox.ShowMessage(messaggi);
+				MessageManager.ShowWarning(messaggi);
 			}
 
 			return valido;
@@ -178,18 +178,18 @@ namespace Applicazione.UserControls.Wizard.TV {
 			RefreshNumeroParabole();
 		}
 
-		private void ctrlLNB_ModifiedData(object sender, DataElementEventArgs e) {
+		private void ctrlLNB_ModifiedData(object sender, ModifiedDataEventArgs e) {
 			if (documento != null) {
 				documento.Impianto.ImpiantoWizard.LNBHospitality = ctrlLNB.DataElement as DeLNB;
 			}
 		}
 
-		private void ctrlParabola_ModifiedData(object sender, DataElementEventArgs e) {
+		private void ctrlParabola_ModifiedData(object sender, ModifiedDataEventArgs e) {
 			if (documento != null) {
 				documento.Impianto.ImpiantoWizard.Parabola1Hospitality = ctrlParabola1.DataElement as DeParabola;
 			}
 		}
-		private void ctrlParabola2_ModifiedData(object sender, DataElementEventArgs e) {
+		private void ctrlParabola2_ModifiedData(object sender, ModifiedDataEventArgs e) {
 			if (documento != null) {
 				documento.Impianto.ImpiantoWizard.Parabola2Hospitality = ctrlParabola2.DataElement as DeParabola;
 			}
@@ -202,7 +202,7 @@ namespace Applicazione.UserControls.Wizard.TV {
 			return ResStringheWizard.StepComponenti1SATIntestazione;
 		}
 		public string GetDidascalia() {
-			return CommonStrings.StrDidascalia;
+			return ResStringheWizard.StepComponenti1SATDidascalia;
 		}
 
 		#endregion
@@ -371,7 +371,7 @@ namespace Applicazione.UserControls.Wizard.TV {
 			this.labelControl1.Size = new System.Drawing.Size(120, 13);
 			this.labelControl1.StyleController = this.styleControllerLabel;
 			this.labelControl1.TabIndex = 0;
-			this.labelControl1.Text = CommonStrings.StrParabola;
+			this.labelControl1.Text = ResStringheWizard.StepComponenti1SATPAUS;
 			// 
 			// pnlNumeroSatelliti
 			// 
