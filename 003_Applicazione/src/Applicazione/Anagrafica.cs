@@ -85,6 +85,8 @@ namespace Applicazione
         public string CodiceFiscale { get; set; } = string.Empty;
         public Recapito Recapito { get; set; } = new Recapito();
         public Contatti Contatti { get; set; } = new Contatti();
+        public DateTime? DataDiNascita { get; set; }
+        public string LuogoDiNascita { get; set; } = string.Empty;
 
         /// <summary>
         /// Livello di protezione dei dati, come per il documento.
@@ -99,6 +101,8 @@ namespace Applicazione
             Nome = soggetto.Nome;
             Cognome = soggetto.Cognome;
             CodiceFiscale = soggetto.CodiceFiscale;
+            DataDiNascita = soggetto.DataDiNascita;
+            LuogoDiNascita = soggetto.LuogoDiNascita;
             Recapito.Copy(soggetto.Recapito);
             Contatti.Copy(soggetto.Contatti);
         }
@@ -109,6 +113,8 @@ namespace Applicazione
             XmlUtils.SetValue(xmlNode, "Nome", Nome);
             XmlUtils.SetValue(xmlNode, "Cognome", Cognome);
             XmlUtils.SetValue(xmlNode, "CodiceFiscale", CodiceFiscale);
+            XmlUtils.SetValue(xmlNode, "DataDiNascita", DataDiNascita);
+            XmlUtils.SetValue(xmlNode, "LuogoDiNascita", LuogoDiNascita);
             Recapito.Save(xmlNode.AppendChild(XmlUtils.CreateNode(xmlNode, "DatiRecapito")));
             Contatti.Save(xmlNode.AppendChild(XmlUtils.CreateNode(xmlNode, "DatiContatti")));
         }
@@ -120,6 +126,8 @@ namespace Applicazione
             Nome = XmlUtils.GetValue(xmlNode, "Nome");
             Cognome = XmlUtils.GetValue(xmlNode, "Cognome");
             CodiceFiscale = XmlUtils.GetValue(xmlNode, "CodiceFiscale");
+            DataDiNascita = DateTime.TryParse(XmlUtils.GetValue(xmlNode, "DataDiNascita"), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.RoundtripKind, out DateTime data) ? data : (DateTime?)null;
+            LuogoDiNascita = XmlUtils.GetValue(xmlNode, "LuogoDiNascita");
             if (xmlNode["DatiRecapito"] != null)
                 Recapito.Load(xmlNode["DatiRecapito"]);
             if (xmlNode["DatiContatti"] != null)

@@ -148,6 +148,7 @@ namespace DevExpress.XtraGrid.Columns
         public new void AddRange(IEnumerable<GridColumnSortInfo> items)
         {
             foreach (var i in items) { Add(i); i.Column.SortOrder = i.SortOrder; }
+            (view as Views.Grid.GridView)?.GroupSortedColumns();
             view.ColumnChanged(null);
         }
     }

@@ -57,6 +57,11 @@ namespace Applicazione.Common
         public TipoArchivio TipoDocumento { get; set; }
 
         /// <summary>
+        /// Anno del listino corrente dell'archivio (0 se l'archivio non ne indica uno).
+        /// </summary>
+        public int AnnoCorrente { get; set; }
+
+        /// <summary>
         /// One list per catalogue category; each is stored in its own section element in XML, whose
         /// tag constant comes from a class tied to that category.
         /// </summary>

@@ -20,6 +20,11 @@ namespace Applicazione.Common
         public string FilePath { get; set; } = string.Empty;
 
         /// <summary>
+        /// Nome del file senza cartella né estensione, proposto come nome dei file esportati.
+        /// </summary>
+        public string FileName => System.IO.Path.GetFileNameWithoutExtension(FilePath);
+
+        /// <summary>
         /// Cartella in cui il documento è stato scompattato; i percorsi dei file interni partono
         /// da qui.
         /// </summary>

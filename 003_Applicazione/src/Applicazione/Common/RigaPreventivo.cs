@@ -36,6 +36,10 @@ namespace Applicazione.Common
             TOTALE = 10
         }
         public string Codice { get; set; } = string.Empty;
+        /// <summary>
+        /// Anno del listino da cui viene il prezzo della riga; 0 per il listino corrente.
+        /// </summary>
+        public int AnnoListino { get; set; }
         public string Descrizione { get; set; } = string.Empty;
         public string DescrizioneEstesa { get; set; } = string.Empty;
         public string UnitaMisura { get; set; } = string.Empty;

@@ -9,7 +9,7 @@ namespace Applicazione
 	/// resource "Applicazione%", in the form of Installation's EmbeddedData2 and decoded by the same
 	/// ResourceDecryptor as EncodedStrings.
 	/// </summary>
-	internal static class Consts
+	internal static partial class Consts
 	{
 		private static readonly byte[] data;
 

@@ -9,9 +9,9 @@ namespace Applicazione.Language
 	/// from: length-prefixed UTF-16 strings in the embedded resource "Applicazione$", in the form of
 	/// 005's StringTable and decoded by the same ResourceDecryptor.
 	/// </summary>
-	internal static class EncodedStrings
+	internal static partial class EncodedStrings
 	{
-		internal sealed class Table
+		internal sealed partial class Table
 		{
 			private static readonly byte[] data;
 

@@ -538,5 +538,14 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("TestoCopiaOggettoFibraNome", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a DescrizioneCyvelia.
+        /// </summary>
+        internal static string DescrizioneCyvelia {
+            get {
+                return ResourceManager.GetString("DescrizioneCyvelia", resourceCulture);
+            }
+        }
     }
 }

@@ -30,5 +30,48 @@ namespace Applicazione.Properties {
                 return ((string)(this["IndirizzoGestioneChiavi"]));
             }
         }
+        /// <summary>
+        /// Whether the results tree (CtrlRiepilogo) offers its expand button.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool EspandiCutRaceEnabled {
+            get {
+                return ((bool)(this["EspandiCutRaceEnabled"]));
+            }
+        }
+
+        /// <summary>
+        /// Whether the results tree (CtrlRiepilogo) offers its collapse button.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool CollassaCutRaceEnabled {
+            get {
+                return ((bool)(this["CollassaCutRaceEnabled"]));
+            }
+        }
+
+        /// <summary>
+        /// Whether the results tree (CtrlRiepilogo) offers its export button.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool EsportaCutRaceEnabled {
+            get {
+                return ((bool)(this["EsportaCutRaceEnabled"]));
+            }
+        }
+
+        /// <summary>
+        /// Whether the results tree (CtrlRiepilogo) offers its print button.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
+        public bool StampaCutRaceEnabled {
+            get {
+                return ((bool)(this["StampaCutRaceEnabled"]));
+            }
+        }
     }
 }

@@ -74,7 +74,7 @@ namespace Applicazione.UserControls
 
             InitializeImageList();
 
-            HelpFileKey = HelpFiles.CtrlAlberoImpianto;
+            HelpFile = HelpFiles.CtrlAlberoImpianto;
         }
 
         private void InitializeImageList()

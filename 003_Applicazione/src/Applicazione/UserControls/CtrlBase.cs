@@ -24,6 +24,13 @@ namespace Applicazione
         /// </summary>
         public bool ReadOnlyControls => IsReadOnly;
 
+        /// <summary>
+        /// Stato di sola lettura e avviso di modifica sotto i nomi di UserControlBase (CtrlSostegnoPerAntenne).
+        /// </summary>
+        public bool ReadOnly => IsReadOnly;
+
+        protected void NotifyChanged(UserControlBase.ChangedArgs e) => OnModifiedData(new ModifiedDataEventArgs(e.Modificato));
+
         public event EventHandler<ModifiedDataEventArgs> ModifiedData;
 
         protected void OnModifiedData(ModifiedDataEventArgs e)

@@ -11,6 +11,7 @@
 using Applicazione.Biz;
 using System;
 using System.Windows.Forms;
+using Utilities = Applicazione.Consts;
 
 namespace Applicazione.UserControls
 {
@@ -21,19 +22,19 @@ namespace Applicazione.UserControls
             // Using Text rather than a selected item means a freely typed role and one picked from
             // the list are stored the same way.
             this.committenteClone.Ruolo = this.cmbRuolo.Text;
-            this.EntityChanged(new EntityChangedEventArgs(Utilities.GetBoolStatusProperty(9808u, false)));
+            this.OnModifiedData(new ModifiedDataEventArgs(Utilities.GetBoolStatusProperty(9808u, false)));
         }
 
         private void txtRagioneSociale_EditValueChanged(object sender, EventArgs e)
         {
             this.committenteClone.RagioneSociale = this.txtRagioneSociale.Text;
-            this.EntityChanged(new EntityChangedEventArgs(Utilities.GetBoolStatusProperty(9812u, false)));
+            this.OnModifiedData(new ModifiedDataEventArgs(Utilities.GetBoolStatusProperty(9812u, false)));
         }
 
         private void txtIndirizzoGiuridica_EditValueChanged(object sender, EventArgs e)
         {
             this.committenteClone.RecapitoGiuridica.Indirizzo = this.txtIndirizzoGiuridica.Text;
-            this.EntityChanged(new EntityChangedEventArgs(Utilities.GetBoolStatusProperty(9816u, false)));
+            this.OnModifiedData(new ModifiedDataEventArgs(Utilities.GetBoolStatusProperty(9816u, false)));
         }
 
         private void dtDataDiNascita_DateTimeChanged(object sender, EventArgs e)
@@ -48,13 +49,13 @@ namespace Applicazione.UserControls
             {
                 this.committenteClone.DataDiNascita = new DateTime?(this.dtDataDiNascita.DateTime);
             }
-            this.EntityChanged(new EntityChangedEventArgs(Utilities.GetBoolStatusProperty(9856u, false)));
+            this.OnModifiedData(new ModifiedDataEventArgs(Utilities.GetBoolStatusProperty(9856u, false)));
         }
 
         private void cmbLuogoDiNascita_EditValueChanged(object sender, EventArgs e)
         {
             this.committenteClone.LuogoDiNascita = this.cmbLuogoDiNascita.Text;
-            this.EntityChanged(new EntityChangedEventArgs(Utilities.GetBoolStatusProperty(9860u, false)));
+            this.OnModifiedData(new ModifiedDataEventArgs(Utilities.GetBoolStatusProperty(9860u, false)));
         }
     }
 }

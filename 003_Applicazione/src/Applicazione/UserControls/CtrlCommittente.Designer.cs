@@ -81,14 +81,14 @@ namespace Applicazione.UserControls
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.lblComune = new DevExpress.XtraEditors.LabelControl();
-            this.pnlCenter = new ElsaLin.SOLVALIATools.Framework.Manager.SOLVALIAControls.SOLVALIATitlePanel(this.components);
+            this.pnlCenter = new App.Styles.TitledPanel(this.components);
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.dtDataDiNascita = new DevExpress.XtraEditors.DateEdit();
             this.cmbLuogoDiNascita = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lbLuogoDiNascita = new DevExpress.XtraEditors.LabelControl();
             this.lblDataDiNascita = new DevExpress.XtraEditors.LabelControl();
             this.txtComune = new DevExpress.XtraEditors.TextEdit();
-            this.ctrlHeader = new ElsaLin.Manager.elnevia.UserControls.CtrlHeader();
+            this.ctrlHeader = new App.Config.TitledPanelControl();
             this.scrollableControl = new DevExpress.XtraEditors.XtraScrollableControl();
             ((System.ComponentModel.ISupportInitialize)(this.styleController)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtraStyleController1)).BeginInit();
@@ -1019,7 +1019,7 @@ namespace Applicazione.UserControls
         private DevExpress.XtraEditors.LabelControl labelControl3;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl lblComune;
-        private ElsaLin.SOLVALIATools.Framework.Manager.SOLVALIAControls.SOLVALIATitlePanel pnlCenter;
+        private App.Styles.TitledPanel pnlCenter;
         private DevExpress.XtraEditors.TextEdit txtComune;
         private DevExpress.XtraEditors.ComboBoxEdit cmbPersona;
         private DevExpress.XtraEditors.TextEdit txtCap;
@@ -1030,7 +1030,7 @@ namespace Applicazione.UserControls
         private DevExpress.XtraEditors.TextEdit txtFax;
         private DevExpress.XtraEditors.TextEdit txtEmail;
         private DevExpress.XtraEditors.TextEdit txtCodiceFiscale;
-        private ElsaLin.Manager.elnevia.UserControls.CtrlHeader ctrlHeader;
+        private App.Config.TitledPanelControl ctrlHeader;
         private DevExpress.XtraEditors.XtraScrollableControl scrollableControl;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.DateEdit dtDataDiNascita;

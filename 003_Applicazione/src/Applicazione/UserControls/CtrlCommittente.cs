@@ -43,7 +43,7 @@ namespace Applicazione.UserControls
             // smaller than the panel, the scrollable container shows scrollbars instead of
             // clipping the fields.
             this.scrollableControl.AutoScrollMinSize = new Size(this.pnlCenter.Width, this.pnlCenter.Height);
-            this.HelpText = Applicazione.Resources.HelpFiles.CtrlCommittente;
+            this.HelpFile = Applicazione.Resources.HelpFiles.CtrlCommittente;
             // The birth-place combo is filled once, in every country version, with the names from
             // GetListaComuni. Its first item is the empty entry.
             cmbLuogoDiNascita.Properties.Items.AddRange(GetListaComuni());
@@ -156,7 +156,7 @@ namespace Applicazione.UserControls
 
             // Italian version: towns are chosen by code from lookup editors, and province boxes
             // show the province of the town found for that code.
-            if (Global.Core.CountryVersion == Core.CountriesVersions.Italian)
+            if (Global.Core.CountryVersion == Global.Core.CountriesVersions.Italian)
             {
                 // Each lookup gets its list from a call that is passed the clone's current town
                 // code. The list is assigned before EditValue, so the lookup has data when it
@@ -166,7 +166,7 @@ namespace Applicazione.UserControls
                 leComune.EditValue = committenteClone.Recapito.CodiceComune;
                 // If no town is found for the stored code, the province box is blanked rather than
                 // left with text from a previous client.
-                Comune comuneTemp = DataStoreManager.GetComune(committenteClone.Recapito.CodiceComune);
+                Common.Comune comuneTemp = DataStoreManager.GetComune(committenteClone.Recapito.CodiceComune);
                 if (comuneTemp != null)
                 {
                     txtProvincia.EditValue = comuneTemp.Provincia;
@@ -179,7 +179,7 @@ namespace Applicazione.UserControls
 
                 // Same sequence for the company address, using RecapitoGiuridica.
                 leComuneGiuridica.EditValue = committenteClone.RecapitoGiuridica.CodiceComune;
-                Comune comuneTemp2 = DataStoreManager.GetComune(committenteClone.RecapitoGiuridica.CodiceComune);
+                Common.Comune comuneTemp2 = DataStoreManager.GetComune(committenteClone.RecapitoGiuridica.CodiceComune);
                 if (comuneTemp2 != null)
                 {
                     txtProvinciaGiuridica.EditValue = comuneTemp2.Provincia;
@@ -217,8 +217,8 @@ namespace Applicazione.UserControls
             // The company panel is enabled only for TipiPersona.Giuridica, and the person's VAT
             // box only for TipiPersona.Fisica. cmbPersona_SelectedIndexChanged repeats these two
             // rules when the type changes.
-            pnlDatiAzienda.Enabled = committenteClone.TipoPersona == Committente.TipiPersona.Giuridica;
-            txtPartitaIva.Enabled = committenteClone.TipoPersona == Committente.TipiPersona.Fisica;
+            pnlDatiAzienda.Enabled = committenteClone.TipoPersona == Committente.TipiPersona.GIURIDICA;
+            txtPartitaIva.Enabled = committenteClone.TipoPersona == Committente.TipiPersona.FISICA;
 
             cmbPersona.SelectedIndexChanged += new EventHandler(cmbPersona_SelectedIndexChanged);
             txtNome.EditValueChanged += new EventHandler(txtNome_EditValueChanged);
@@ -313,8 +313,8 @@ namespace Applicazione.UserControls
             // Switching the type only enables or disables editors. Values already typed for the
             // other type stay in the clone and are saved by Commit.
             committenteClone.TipoPersona = (Committente.TipiPersona)cmbPersona.SelectedIndex;
-            pnlDatiAzienda.Enabled = committenteClone.TipoPersona == Committente.TipiPersona.Giuridica;
-            txtPartitaIva.Enabled = committenteClone.TipoPersona == Committente.TipiPersona.Fisica;
+            pnlDatiAzienda.Enabled = committenteClone.TipoPersona == Committente.TipiPersona.GIURIDICA;
+            txtPartitaIva.Enabled = committenteClone.TipoPersona == Committente.TipiPersona.FISICA;
             base.OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
@@ -343,7 +343,7 @@ namespace Applicazione.UserControls
         private void leComune_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.Recapito.CodiceComune = (string)leComune.EditValue;
-            Comune comuneTemp = DataStoreManager.GetComune(committenteClone.Recapito.CodiceComune);
+            Common.Comune comuneTemp = DataStoreManager.GetComune(committenteClone.Recapito.CodiceComune);
             if (comuneTemp != null)
             {
                 // Assigning the province box here also runs txtProvincia_EditValueChanged, which
@@ -435,7 +435,7 @@ namespace Applicazione.UserControls
         private void leComuneGiuridica_EditValueChanged(object sender, EventArgs e)
         {
             committenteClone.RecapitoGiuridica.CodiceComune = (string)leComuneGiuridica.EditValue;
-            Comune comuneTemp = DataStoreManager.GetComune(committenteClone.RecapitoGiuridica.CodiceComune);
+            Common.Comune comuneTemp = DataStoreManager.GetComune(committenteClone.RecapitoGiuridica.CodiceComune);
             if (comuneTemp != null)
             {
                 // This assignment also runs txtProvinciaGiuridica_EditValueChanged, which stores

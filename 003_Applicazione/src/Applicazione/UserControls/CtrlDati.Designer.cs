@@ -249,7 +249,7 @@ namespace Applicazione.UserControls
             // 
             // btnNuovoImpianto
             // 
-            this.btnNuovoImpianto.ImageOptions.Image = Applicazione.Global.ResComuni.AggiungiImpianto;
+            this.btnNuovoImpianto.ImageOptions.Image = Applicazione.ResComuni.AggiungiImpianto;
             // 
             // CtrlDati
             // 

@@ -47,7 +47,7 @@ namespace Applicazione.UserControls
     private DevExpress.XtraEditors.LabelControl labelControl1;
     private DevExpress.XtraEditors.TextEdit txtNumeroPreventivo;
     private DevExpress.XtraEditors.LabelControl labelControl7;
-    private DateEditEx deDataPreventivo;
+    private DevExpress.XtraEditors.DateEdit deDataPreventivo;
     private DevExpress.XtraEditors.LabelControl lblDataPreventivo;
     private DevExpress.XtraEditors.PanelControl pnlCenter;
 
@@ -92,7 +92,7 @@ namespace Applicazione.UserControls
       lblComune = new DevExpress.XtraEditors.LabelControl();
       txtComune = new DevExpress.XtraEditors.TextEdit();
       pnlDatiProgetto = new PanelControlEx();
-      deDataPreventivo = new DateEditEx();
+      deDataPreventivo = new DevExpress.XtraEditors.DateEdit();
       lblDataPreventivo = new DevExpress.XtraEditors.LabelControl();
       labelControl6 = new DevExpress.XtraEditors.LabelControl();
       txtNomeDistributore = new DevExpress.XtraEditors.TextEdit();
@@ -201,7 +201,7 @@ namespace Applicazione.UserControls
       // 
       // btnProgettazioneAssistita
       // 
-      btnProgettazioneAssistita.ImageOptions.Image = ResMainMenu.Wizard;
+      btnProgettazioneAssistita.ImageOptions.Image = Properties.ResMainMenu.Wizard;
       btnProgettazioneAssistita.Location = new Point(530, 10);
       btnProgettazioneAssistita.Name = "btnProgettazioneAssistita";
       btnProgettazioneAssistita.Size = new Size(160, 30);

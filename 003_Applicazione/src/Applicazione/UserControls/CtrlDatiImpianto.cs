@@ -177,7 +177,7 @@ namespace Applicazione.UserControls
 
       // In the Italian version the comune comes from a lookup keyed by code and the province is
       // derived from it. In every other version both are free text taken from the clone.
-      if (AppConfig.CountryVersion == ECountryVersionCodes.Ita) // versione Italia
+      if (Global.Core.CountryVersion == Global.Core.CountriesVersions.Italian) // versione Italia
       {
         // comuni
         leComune.Properties.DataSource = DataStoreManager.GetListaComuni(datiImpiantoClone.Recapito.CodiceComune);

@@ -10,7 +10,7 @@ namespace Applicazione.UserControls
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
         private DevExpress.XtraEditors.SimpleButton btnAnnullaRegistrazione;
-        private Alma.ControlStyles.PanelLicenza pnlLicenza;
+        private App.Styles.TitledPanel pnlLicenza;
         private DevExpress.XtraEditors.LabelControl lblPartitaIVAValore;
         private DevExpress.XtraEditors.LabelControl lblPartitaIVA;
         private DevExpress.XtraEditors.LabelControl lblDenominazioneValore;
@@ -55,7 +55,7 @@ namespace Applicazione.UserControls
             this.folderBrowserDialog = new System.Windows.Forms.FolderBrowserDialog();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.btnAnnullaRegistrazione = new DevExpress.XtraEditors.SimpleButton();
-            this.pnlLicenza = new Alma.ControlStyles.PanelLicenza();
+            this.pnlLicenza = new App.Styles.TitledPanel();
             this.lblCodiceAttivazioneValore = new DevExpress.XtraEditors.LabelControl();
             this.lblCodiceAttivazione = new DevExpress.XtraEditors.LabelControl();
             this.lblUtente = new DevExpress.XtraEditors.LabelControl();

@@ -17,7 +17,7 @@ namespace Applicazione.UserControls
         public CtrlLicenza()
         {
             InitializeComponent();
-            helpFile = Resources.HelpFiles.CtrlLicenza;
+            HelpFile = Resources.HelpFiles.CtrlLicenza;
         }
 
         public event EventHandler<EventArgs> LicenseDataModified;
@@ -39,7 +39,7 @@ namespace Applicazione.UserControls
             lblCodiceAttivazioneValore.Text = activationInfo.Chiave;
             // Deactivation is offered only for time-limited licences bound to a computer, while
             // the activate button below needs only the time-limited flag.
-            btnAnnullaRegistrazione.Visible = activationInfo.IsVersioneAScadenza && activationInfo.ActivationType == ActivationType.ComputerSpecific;
+            btnAnnullaRegistrazione.Visible = activationInfo.IsVersioneAScadenza && !string.IsNullOrEmpty(activationInfo.HardwareCode);
             btnAttivaLicenzaUtente.Visible = activationInfo.IsVersioneAScadenza;
             // Both trial labels show only when the licence is a trial and the global trial-message
             // flag is set. Every other case hides them, so a refresh clears trial text left from
@@ -68,7 +68,7 @@ namespace Applicazione.UserControls
         }
         private void btnAnnullaRegistrazione_Click(object sender, EventArgs e)
         {
-            if (RadMessage.Show(ResQuestions.DisattivaLicenza) == DialogResult.Yes)
+            if (MessageManager.ShowQuestionBox(ResQuestions.DisattivaLicenza) == DialogResult.Yes)
             {
                 Cursor.Current = Cursors.WaitCursor;
                 // On success the process exits at once with code 0, so the cursor is reset only

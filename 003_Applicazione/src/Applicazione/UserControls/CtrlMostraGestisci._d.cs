@@ -10,6 +10,10 @@ namespace Applicazione.UserControls {
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
+    using Costanti = Applicazione.Consts;
+    using Stringhe = Applicazione.Language.EncodedStrings.Table;
+    using StyleEditStandard = Applicazione.Archivi.UserControls.Arch.Elements.StyleEdit;
+    using StyleLabelStandard = Applicazione.Archivi.UserControls.Arch.Elements.StyleLabel;
     
     
     public partial class CtrlMostraGestisci : System.Windows.Forms.UserControl {

@@ -24,7 +24,7 @@ using Applicazione.Archivi.Common;
 using Applicazione.Language;
 using Applicazione.Language.UserControls;
 using Applicazione.Helpers;
-using Applicazione.Language.Generic;
+using ADF;
 using static Applicazione.Global.Core;
 
 namespace Applicazione.UserControls
@@ -50,7 +50,7 @@ namespace Applicazione.UserControls
             using (CtrlApplicaIva ctrl = new CtrlApplicaIva())
             {
                 ctrl.SetData(ApplicazioneUtils.GetValoreIva());
-                using (AdfPopupForm f = new AdfPopupForm(ctrl, true, true, true))
+                using (FrmContainer f = new FrmContainer(ctrl, true, true, true))
                 {
                     if (f.ShowDialog() == DialogResult.OK)
                     {
@@ -77,11 +77,11 @@ namespace Applicazione.UserControls
             {
                 // The suggested file name is the localized quote word, a space, then the current
                 // document's FileName.
-                ExportHelper.Export(gridViewPreventivoRaggruppato, ApplicationData.DefaultFolder, ResStringhe.Preventivo + " " + DocumentoCorrente.FileName);
+                ExportHelper.Export(gridViewPreventivoRaggruppato, ApplicationData.DefaultFolder, ResStringhe.Preventivo + " " + documento.FileName);
             }
             else
             {
-                ExportHelper.Export(gridViewPreventivo, ApplicationData.DefaultFolder, ResStringhe.Preventivo + " " + DocumentoCorrente.FileName);
+                ExportHelper.Export(gridViewPreventivo, ApplicationData.DefaultFolder, ResStringhe.Preventivo + " " + documento.FileName);
             }
         }
 
@@ -101,7 +101,7 @@ namespace Applicazione.UserControls
         private void btnAggiornaPrezzo_Click(object sender, EventArgs e)
         {
             // The catalogue used for every lookup below is the Archivio of the current document.
-            Documento doc = DocumentoCorrente as Documento;
+            Documento doc = documento;
             // Everything inside this block runs only when LogOnUser returns OK for the offer
             // permission; otherwise no price is touched.
             if (HostAuthenticationHelper.LogOnUser(Applicazione.Global.Core.UserPermissions.ICONE_OFFERTA) == ApplicazioneUtils.OK)
@@ -119,80 +119,80 @@ namespace Applicazione.UserControls
                             // for a non-zero line year, its AnnoListino equals that year; for a
                             // line year of 0 the item's archive AnnoCorrente is compared with 0
                             // instead.
-                            dataElement = doc.Archivio.Accessori.Find(item => item.Codice == rigaPrevetivo.AccessorioCodice
-                                && (rigaPrevetivo.AccessorioAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AccessorioAnnoListino);
+                            dataElement = doc.Archivio.Accessori.Find(item => item.Codice == rigaPrevetivo.Codice
+                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.AMPLIFICATORE_TV:
-                            dataElement = doc.Archivio.AmplificatoriTV.Find(item => item.Codice == rigaPrevetivo.AmplificatoreTVCodice
-                                 && (rigaPrevetivo.AmplificatoreTVAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AmplificatoreTVAnnoListino);
+                            dataElement = doc.Archivio.AmplificatoriTV.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.AMPLIFICATORE_SAT:
-                            dataElement = doc.Archivio.AmplificatoriSAT.Find(item => item.Codice == rigaPrevetivo.AmplificatoreSATCodice
-                                && (rigaPrevetivo.AmplificatoreSATAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AmplificatoreSATAnnoListino);
+                            dataElement = doc.Archivio.AmplificatoriSAT.Find(item => item.Codice == rigaPrevetivo.Codice
+                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.ANTENNA:
-                            dataElement = doc.Archivio.Antenne.Find(item => item.Codice == rigaPrevetivo.AntennaCodice
-                                && (rigaPrevetivo.AntennaAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AntennaAnnoListino);
+                            dataElement = doc.Archivio.Antenne.Find(item => item.Codice == rigaPrevetivo.Codice
+                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.CAVO:
-                            dataElement = doc.Archivio.Cavi.Find(item => item.Codice == rigaPrevetivo.CavoCodice
-                                && (rigaPrevetivo.CavoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.CavoAnnoListino);
+                            dataElement = doc.Archivio.Cavi.Find(item => item.Codice == rigaPrevetivo.Codice
+                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.CENTRALINO:
-                            dataElement = doc.Archivio.Centralini.Find(item => item.Codice == rigaPrevetivo.CentralinoCodice
-                                && (rigaPrevetivo.CentralinoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.CentralinoAnnoListino);
+                            dataElement = doc.Archivio.Centralini.Find(item => item.Codice == rigaPrevetivo.Codice
+                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.DERIVATORE:
-                            dataElement = doc.Archivio.Derivatori.Find(item => item.Codice == rigaPrevetivo.DerivatoreCodice
-                                 && (rigaPrevetivo.DerivatoreAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.DerivatoreAnnoListino);
+                            dataElement = doc.Archivio.Derivatori.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.DERIVATORE_OTTICO:
-                            dataElement = doc.Archivio.DerivatoriOttici.Find(item => item.Codice == rigaPrevetivo.DerivatoreOtticoCodice
-                                 && (rigaPrevetivo.DerivatoreOtticoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.DerivatoreOtticoAnnoListino);
+                            dataElement = doc.Archivio.DerivatoriOttici.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.DIVISORE:
-                            dataElement = doc.Archivio.Divisori.Find(item => item.Codice == rigaPrevetivo.DivisoreCodice
-                                 && (rigaPrevetivo.DivisoreAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.DivisoreAnnoListino);
+                            dataElement = doc.Archivio.Divisori.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.DIVISORE_OTTICO:
-                            dataElement = doc.Archivio.DivisoriOttici.Find(item => item.Codice == rigaPrevetivo.DivisoreOtticoCodice
-                                 && (rigaPrevetivo.DivisoreOtticoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.DivisoreOtticoAnnoListino);
+                            dataElement = doc.Archivio.DivisoriOttici.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.FIBRA_OTTICA:
-                            dataElement = doc.Archivio.FibreOttiche.Find(item => item.Codice == rigaPrevetivo.FibraOtticaCodice
-                                 && (rigaPrevetivo.FibraOtticaAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.FibraOtticaAnnoListino);
+                            dataElement = doc.Archivio.FibreOttiche.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.LNB:
-                            dataElement = doc.Archivio.LNBs.Find(item => item.Codice == rigaPrevetivo.LNBCodice
-                                 && (rigaPrevetivo.LNBAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.LNBAnnoListino);
+                            dataElement = doc.Archivio.LNBs.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.LNB_OTTICO:
-                            dataElement = doc.Archivio.LNBOttici.Find(item => item.Codice == rigaPrevetivo.LNBOtticoCodice
-                                 && (rigaPrevetivo.LNBOtticoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.LNBOtticoAnnoListino);
+                            dataElement = doc.Archivio.LNBOttici.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.MIX_DEMIX:
-                            dataElement = doc.Archivio.MixDemixes.Find(item => item.Codice == rigaPrevetivo.MixDemixCodice
-                                 && (rigaPrevetivo.MixDemixAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.MixDemixAnnoListino);
+                            dataElement = doc.Archivio.MixDemixes.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.PARABOLA:
-                            dataElement = doc.Archivio.Parabole.Find(item => item.Codice == rigaPrevetivo.ParabolaCodice
-                                 && (rigaPrevetivo.ParabolaAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.ParabolaAnnoListino);
+                            dataElement = doc.Archivio.Parabole.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.PRESA:
-                            dataElement = doc.Archivio.Prese.Find(item => item.Codice == rigaPrevetivo.PresaCodice
-                                 && (rigaPrevetivo.PresaAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.PresaAnnoListino);
+                            dataElement = doc.Archivio.Prese.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.RICEVITORE_OTTICO:
-                            dataElement = doc.Archivio.RicevitoriOttici.Find(item => item.Codice == rigaPrevetivo.RicevitoreOtticoCodice
-                                 && (rigaPrevetivo.RicevitoreOtticoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.RicevitoreOtticoAnnoListino);
+                            dataElement = doc.Archivio.RicevitoriOttici.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.SWITCH:
-                            dataElement = doc.Archivio.Switches.Find(item => item.Codice == rigaPrevetivo.SwitchCodice
-                                 && (rigaPrevetivo.SwitchAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.SwitchAnnoListino);
+                            dataElement = doc.Archivio.Switches.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             break;
                         case DataElement.Tipi.TRASMETTITORE_OTTICO:
-                            dataElement = doc.Archivio.TrasmettitoriOttici.Find(item => item.Codice == rigaPrevetivo.TrasmettitoreOtticoCodice
-                                 && (rigaPrevetivo.TrasmettitoreOtticoAnnoListino == 0 ? item.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.TrasmettitoreOtticoAnnoListino);
+                            dataElement = doc.Archivio.TrasmettitoriOttici.Find(item => item.Codice == rigaPrevetivo.Codice
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
                             // Line types not named in the switch fall through with dataElement
                             // still null.
                             break;
@@ -247,7 +247,7 @@ namespace Applicazione.UserControls
             preventivo.Save(node);
             // Replaces any existing clipboard content with the serialized quote as plain text.
             Clipboard.SetText(node.InnerXml);
-            AppMessageBox.Show(ResCtrlPreventivo.RigheCopiate);
+            MessageManager.ShowInfo(ResCtrlPreventivo.RigheCopiate);
         }
 
         private void btnIncollaPreventivo_Click(object sender, EventArgs e)
@@ -272,11 +272,11 @@ namespace Applicazione.UserControls
                     // replacing it, so pasting twice adds the lines twice.
                     preventivoManger.AppendPreventivo(preventivo, p);
                     AggiornaPreventivo();
-                    AppMessageBox.Show(ResCtrlPreventivo.RigheIncollate);
+                    MessageManager.ShowInfo(ResCtrlPreventivo.RigheIncollate);
                 }
                 catch
                 {
-                    AppMessageBox.ShowError(ResCtrlPreventivo.RighePreventivoFormatoErrato);
+                    FormManager.ShowMessageError(ResCtrlPreventivo.RighePreventivoFormatoErrato);
                 }
             }
         }

@@ -1,6 +1,6 @@
 /*
- * Nests two private helper types in the estimate control: a plain row of values and a two-member
- * item kind.
+ * Nests a private helper type in the estimate control: a plain row of values (the item kind,
+ * survey or test, is CtrlPreventivo.TipoElemento in the .2 part).
  */
 using A;
 
@@ -32,15 +32,6 @@ namespace Applicazione.UserControls
             public double AliquotaIva { get; set; }
 
             public double Importo { get; set; }
-        }
-
-        /// <summary>
-        /// The int backing fixes COLLAUDO at 0 and SOPRALLUOGO at 1 for integer casts.
-        /// </summary>
-        private enum TipoElemento : int
-        {
-            COLLAUDO = 0,
-            SOPRALLUOGO = 1,
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Applicazione.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.pnlCenter = new Alma.ControlStyles.PanelControlEx(this.components);
+            this.pnlCenter = new App.Styles.TitledPanel(this.components);
             this.btnSpostaGiu = new DevExpress.XtraEditors.SimpleButton();
             this.btnSpostaSu = new DevExpress.XtraEditors.SimpleButton();
             this.btnIncollaPreventivo = new DevExpress.XtraEditors.SimpleButton();
@@ -48,7 +48,7 @@ namespace Applicazione.UserControls
             this.btnRimuoviRigaPreventivo = new DevExpress.XtraEditors.SimpleButton();
             this.btnAggiungiRigaPreventivo = new DevExpress.XtraEditors.SimpleButton();
             this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
-            this.panelControlEx1 = new Alma.ControlStyles.PanelControlEx(this.components);
+            this.panelControlEx1 = new App.Styles.TitledPanel(this.components);
             this.btnScegliSopralluogo = new DevExpress.XtraEditors.SimpleButton();
             this.btnScegliCollaudo = new DevExpress.XtraEditors.SimpleButton();
             this.lblCollaudo = new DevExpress.XtraEditors.LabelControl();
@@ -88,7 +88,7 @@ namespace Applicazione.UserControls
             this.gcIVARagg = new DevExpress.XtraGrid.Columns.GridColumn();
             this.gcImportoRagg = new DevExpress.XtraGrid.Columns.GridColumn();
             this.scrollableControl = new DevExpress.XtraEditors.XtraScrollableControl();
-            this.ctrlHeader = new Applicazione.ctrlHeader();
+            this.ctrlHeader = new App.Config.TitledPanelControl();
             ((System.ComponentModel.ISupportInitialize)(this.ceStandardLeft)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ceStandardControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ceTitoloLeft)).BeginInit();
@@ -165,7 +165,7 @@ namespace Applicazione.UserControls
             // btnSpostaGiu
             // 
             this.btnSpostaGiu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSpostaGiu.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Giu;
+            this.btnSpostaGiu.ImageOptions.Image = global::Applicazione.ResComuni.Giu;
             this.btnSpostaGiu.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnSpostaGiu.Location = new System.Drawing.Point(526, 3);
             this.btnSpostaGiu.Name = "btnSpostaGiu";
@@ -177,7 +177,7 @@ namespace Applicazione.UserControls
             // btnSpostaSu
             // 
             this.btnSpostaSu.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSpostaSu.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Su;
+            this.btnSpostaSu.ImageOptions.Image = global::Applicazione.ResComuni.Su;
             this.btnSpostaSu.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnSpostaSu.Location = new System.Drawing.Point(495, 3);
             this.btnSpostaSu.Name = "btnSpostaSu";
@@ -189,7 +189,7 @@ namespace Applicazione.UserControls
             // btnIncollaPreventivo
             // 
             this.btnIncollaPreventivo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnIncollaPreventivo.ImageOptions.Image = global::Applicazione.Properties.ResCAD.IncollaProprieta;
+            this.btnIncollaPreventivo.ImageOptions.Image = global::Applicazione.ResCAD.IncollaProprieta;
             this.btnIncollaPreventivo.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnIncollaPreventivo.Location = new System.Drawing.Point(452, 3);
             this.btnIncollaPreventivo.Name = "btnIncollaPreventivo";
@@ -201,7 +201,7 @@ namespace Applicazione.UserControls
             // btnCopiaPreventivo
             // 
             this.btnCopiaPreventivo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnCopiaPreventivo.ImageOptions.Image = global::Applicazione.Properties.ResCAD.CopiaProprieta;
+            this.btnCopiaPreventivo.ImageOptions.Image = global::Applicazione.ResCAD.CopiaProprieta;
             this.btnCopiaPreventivo.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnCopiaPreventivo.Location = new System.Drawing.Point(409, 3);
             this.btnCopiaPreventivo.Name = "btnCopiaPreventivo";
@@ -213,7 +213,7 @@ namespace Applicazione.UserControls
             // btAggiornaPrezzo
             // 
             this.btAggiornaPrezzo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btAggiornaPrezzo.ImageOptions.Image = global::Applicazione.Properties.ResVarie.AggiornaPrezziPreventivo;
+            this.btAggiornaPrezzo.ImageOptions.Image = global::Applicazione.ResVarie.AggiornaPrezziPreventivo;
             this.btAggiornaPrezzo.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btAggiornaPrezzo.Location = new System.Drawing.Point(366, 3);
             this.btAggiornaPrezzo.Name = "btAggiornaPrezzo";
@@ -226,7 +226,7 @@ namespace Applicazione.UserControls
             // btnAggiungiDaRicerca
             // 
             this.btnAggiungiDaRicerca.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnAggiungiDaRicerca.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Archivio;
+            this.btnAggiungiDaRicerca.ImageOptions.Image = global::Applicazione.ResComuni.Archivio;
             this.btnAggiungiDaRicerca.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnAggiungiDaRicerca.Location = new System.Drawing.Point(323, 3);
             this.btnAggiungiDaRicerca.Name = "btnAggiungiDaRicerca";
@@ -250,7 +250,7 @@ namespace Applicazione.UserControls
             // btnStampa
             // 
             this.btnStampa.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnStampa.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Stampa;
+            this.btnStampa.ImageOptions.Image = global::Applicazione.ResComuni.Stampa;
             this.btnStampa.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnStampa.Location = new System.Drawing.Point(237, 3);
             this.btnStampa.Name = "btnStampa";
@@ -262,7 +262,7 @@ namespace Applicazione.UserControls
             // btnApplicaIVA
             // 
             this.btnApplicaIVA.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnApplicaIVA.ImageOptions.Image = global::Applicazione.Properties.ResComuni.PercentualeIva;
+            this.btnApplicaIVA.ImageOptions.Image = global::Applicazione.ResComuni.PercentualeIva;
             this.btnApplicaIVA.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnApplicaIVA.Location = new System.Drawing.Point(194, 3);
             this.btnApplicaIVA.Name = "btnApplicaIVA";
@@ -274,7 +274,7 @@ namespace Applicazione.UserControls
             // btnDuplica
             // 
             this.btnDuplica.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnDuplica.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Duplica;
+            this.btnDuplica.ImageOptions.Image = global::Applicazione.ResComuni.Duplica;
             this.btnDuplica.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnDuplica.Location = new System.Drawing.Point(151, 3);
             this.btnDuplica.Name = "btnDuplica";
@@ -286,7 +286,7 @@ namespace Applicazione.UserControls
             // btnGeneraPreventivo
             // 
             this.btnGeneraPreventivo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnGeneraPreventivo.ImageOptions.Image = global::Applicazione.Properties.ResComuni.GeneraPreventivo;
+            this.btnGeneraPreventivo.ImageOptions.Image = global::Applicazione.ResComuni.GeneraPreventivo;
             this.btnGeneraPreventivo.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnGeneraPreventivo.Location = new System.Drawing.Point(108, 3);
             this.btnGeneraPreventivo.Name = "btnGeneraPreventivo";
@@ -298,7 +298,7 @@ namespace Applicazione.UserControls
             // btnRimuoviRigaPreventivo
             // 
             this.btnRimuoviRigaPreventivo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnRimuoviRigaPreventivo.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Minus;
+            this.btnRimuoviRigaPreventivo.ImageOptions.Image = global::Applicazione.ResComuni.Minus;
             this.btnRimuoviRigaPreventivo.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnRimuoviRigaPreventivo.Location = new System.Drawing.Point(65, 3);
             this.btnRimuoviRigaPreventivo.Name = "btnRimuoviRigaPreventivo";
@@ -310,7 +310,7 @@ namespace Applicazione.UserControls
             // btnAggiungiRigaPreventivo
             // 
             this.btnAggiungiRigaPreventivo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnAggiungiRigaPreventivo.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Plus;
+            this.btnAggiungiRigaPreventivo.ImageOptions.Image = global::Applicazione.ResComuni.Plus;
             this.btnAggiungiRigaPreventivo.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnAggiungiRigaPreventivo.Location = new System.Drawing.Point(22, 3);
             this.btnAggiungiRigaPreventivo.Name = "btnAggiungiRigaPreventivo";
@@ -360,7 +360,7 @@ namespace Applicazione.UserControls
             // btnScegliSopralluogo
             // 
             this.btnScegliSopralluogo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnScegliSopralluogo.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Archivio;
+            this.btnScegliSopralluogo.ImageOptions.Image = global::Applicazione.ResComuni.Archivio;
             this.btnScegliSopralluogo.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnScegliSopralluogo.Location = new System.Drawing.Point(117, 14);
             this.btnScegliSopralluogo.Name = "btnScegliSopralluogo";
@@ -372,7 +372,7 @@ namespace Applicazione.UserControls
             // btnScegliCollaudo
             // 
             this.btnScegliCollaudo.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnScegliCollaudo.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Archivio;
+            this.btnScegliCollaudo.ImageOptions.Image = global::Applicazione.ResComuni.Archivio;
             this.btnScegliCollaudo.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnScegliCollaudo.Location = new System.Drawing.Point(335, 14);
             this.btnScegliCollaudo.Name = "btnScegliCollaudo";
@@ -1016,8 +1016,8 @@ namespace Applicazione.UserControls
 
         #endregion
 
-        private Alma.ControlStyles.PanelControlEx pnlCenter;
-        private Applicazione.ctrlHeader ctrlHeader;
+        private App.Styles.TitledPanel pnlCenter;
+        private App.Config.TitledPanelControl ctrlHeader;
         private DevExpress.XtraEditors.XtraScrollableControl scrollableControl;
         private DevExpress.XtraGrid.GridControl gridPreventivo;
         private DevExpress.XtraGrid.Views.Grid.GridView gridViewPreventivo;
@@ -1070,6 +1070,6 @@ namespace Applicazione.UserControls
         private DevExpress.XtraGrid.Columns.GridColumn gcImponibileRagg;
         private DevExpress.XtraGrid.Columns.GridColumn gcIVARagg;
         private DevExpress.XtraGrid.Columns.GridColumn gcImportoRagg;
-        private Alma.ControlStyles.PanelControlEx panelControlEx1;
+        private App.Styles.TitledPanel panelControlEx1;
     }
 }

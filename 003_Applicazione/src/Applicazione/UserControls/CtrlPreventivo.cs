@@ -24,6 +24,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Applicazione.Biz;
 using Applicazione.Global;
+using ADF;
 
 namespace Applicazione.UserControls
 {
@@ -50,7 +51,7 @@ namespace Applicazione.UserControls
         public CtrlPreventivo()
         {
             InitializeComponent();
-            ctrlHelpFile = HelpFiles.CtrlPreventivo;
+            HelpFile = HelpFiles.CtrlPreventivo;
             // The minimum scroll size is the full panel size, so the container shows scrollbars
             // when the control is drawn smaller than the panel.
             scrollableControl.AutoScrollMinSize = new System.Drawing.Size(pnlCenter.Width, pnlCenter.Height);
@@ -203,7 +204,7 @@ namespace Applicazione.UserControls
         /// </summary>
         private void ScegliElemento(TipoElemento tipoElemento)
         {
-            Documento documento = DataElementCorrente as Documento;
+            Documento documento = this.documento;
 
             // The series filter is "SPRL" for Sopralluogo and "COL" for anything else.
             string serie = tipoElemento == TipoElemento.Sopralluogo ? "SPRL" : "COL";
@@ -212,13 +213,13 @@ namespace Applicazione.UserControls
             {
                 ctrlCerca.SetData(documento, null, new FiltroDataElement()
                 {
-                    TipoElementoDaCercare = DataElement.Tipi.RigaPreventivo,
+                    TipoElementoDaCercare = DataElement.Tipi.ACCESSORIO,
                     Serie = serie,
                     SelezioneLibera = false
                 });
                 ctrlCerca.LoadData();
 
-                using (FrmCtrl frm = new FrmCtrl(ctrlCerca, true, false, true))
+                using (FrmContainer frm = new FrmContainer(ctrlCerca, true, false, true))
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
@@ -384,7 +385,7 @@ namespace Applicazione.UserControls
             bool ciSonoRighePreventivoGenerate = preventivo.RighePreventivo.Any(r => r.GeneratoUtente);
             if (preventivo.RighePreventivo.Count > 0 && ciSonoRighePreventivoGenerate)
             {
-                result = ADF.GUI.Message.ChiediSiNo(ResCtrlPreventivo.Rigenera);
+                result = MessageManager.ShowQuestionBox(ResCtrlPreventivo.Rigenera);
             }
 
             if (result == DialogResult.Yes)
@@ -393,10 +394,10 @@ namespace Applicazione.UserControls
                 // list from the document's plant and this estimate. The returned list then
                 // replaces RighePreventivo.
                 preventivo.RighePreventivo.RemoveAll(rp => !rp.GeneratoUtente);
-                Documento documento = DataElementCorrente as Documento;
+                Documento documento = this.documento;
                 preventivo.RighePreventivo = preventivoManger.CreaPreventivo(documento.Impianto, preventivo);
                 AggiornaPreventivo();
-                ADF.GUI.Message.InfoOk(ResCtrlPreventivo.PreventivoGenerato);
+                MessageManager.ShowInfo(ResCtrlPreventivo.PreventivoGenerato);
             }
         }
 
@@ -418,7 +419,7 @@ namespace Applicazione.UserControls
 
                 ctrl.SetData(nuovaRiga);
                 ctrl.LoadData();
-                using (FrmCtrl frm = new FrmCtrl(ctrl, true, true, false))
+                using (FrmContainer frm = new FrmContainer(ctrl, true, true, false))
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
@@ -437,13 +438,13 @@ namespace Applicazione.UserControls
             using (CtrlCercaDataElement ctrl = new CtrlCercaDataElement())
             {
                 // Unlike ScegliElemento, no series filter is set and free selection is allowed.
-                ctrl.SetData(DataElementCorrente as Documento, null, new FiltroDataElement()
+                ctrl.SetData(documento, null, new FiltroDataElement()
                 {
-                    TipoElementoDaCercare = DataElement.Tipi.RigaPreventivo,
+                    TipoElementoDaCercare = DataElement.Tipi.ACCESSORIO,
                     SelezioneLibera = true
                 });
                 ctrl.LoadData();
-                using (FrmCtrl frm = new FrmCtrl(ctrl, true, true, false))
+                using (FrmContainer frm = new FrmContainer(ctrl, true, true, false))
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
@@ -457,7 +458,7 @@ namespace Applicazione.UserControls
 
         private void btnRimuoviRigaPreventivo_Click(object sender, EventArgs e)
         {
-            if (ADF.GUI.Message.ChiediSiNo(ResCtrlPreventivo.Rimuovi) == DialogResult.Yes)
+            if (MessageManager.ShowQuestionBox(ResCtrlPreventivo.Rimuovi) == DialogResult.Yes)
             {
                 // If no row is focused, riga is null, Remove finds nothing and the list stays as
                 // it was, but the view is still refreshed.

@@ -18,6 +18,7 @@ using static Applicazione.Global.Core;
 using Applicazione.Helpers;
 using Applicazione.Language;
 using CtrlHeader = App.Config.TitledPanelControl;
+using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.UserControls
 {
@@ -62,7 +63,7 @@ namespace Applicazione.UserControls
         public CtrlRiepilogo() : base()
         {
             InitializeComponent();
-            helpFileName = Resources.HelpFiles.CtrlRiepilogo;
+            HelpFile = Resources.HelpFiles.CtrlRiepilogo;
 
             // Images are cleared first so the resource images replace any designer content; the
             // order of the Add calls fixes each image's index, building at 0 through outlet at 4.
@@ -113,16 +114,16 @@ namespace Applicazione.UserControls
             base.ApplyReadOnly();
 
             // Each button follows its own property flag rather than a single read-only switch.
-            btnEspandi.Enabled = Properties.EspandiCutRaceEnabled;
-            btnCollassa.Enabled = Properties.CollassaCutRaceEnabled;
-            btnEsporta.Enabled = Properties.EsportaCutRaceEnabled;
-            btnStampa.Enabled = Properties.StampaCutRaceEnabled;
+            btnEspandi.Enabled = Properties.Settings.Default.EspandiCutRaceEnabled;
+            btnCollassa.Enabled = Properties.Settings.Default.CollassaCutRaceEnabled;
+            btnEsporta.Enabled = Properties.Settings.Default.EsportaCutRaceEnabled;
+            btnStampa.Enabled = Properties.Settings.Default.StampaCutRaceEnabled;
 
         }
 
         private void SetColumnVisibility()
         {
-            Documento doc = Documento as Documento;
+            Documento doc = documento;
             // If the document isn't a Documento, the columns keep their current visibility, which
             // starts as all visible.
             if (doc != null)
@@ -261,7 +262,7 @@ namespace Applicazione.UserControls
         {
             // The file name is the localized summary title followed by the document's file name,
             // saved under the default folder.
-            ExportHelper.Export(treeList, ApplicationData.DefaultFolder, ResStringhe.RiepilogoRisultati + " " + Documento.FileName);
+            ExportHelper.Export(treeList, ApplicationData.DefaultFolder, ResStringhe.RiepilogoRisultati + " " + documento.FileName);
         }
         private void btnStampa_Click(object sender, EventArgs e)
         {
@@ -394,7 +395,7 @@ namespace Applicazione.UserControls
             // btnEsporta
             // 
             this.btnEsporta.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnEsporta.ImageOptions.Image = ResMainMenu.Salva;
+            this.btnEsporta.ImageOptions.Image = Properties.ResMainMenu.Salva;
             this.btnEsporta.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnEsporta.Location = new System.Drawing.Point(722, 30);
             this.btnEsporta.Name = "btnEsporta";

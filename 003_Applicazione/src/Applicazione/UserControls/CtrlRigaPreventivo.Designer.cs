@@ -35,7 +35,7 @@ namespace Applicazione.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.panelControlEx1 = new SolrozoControls.PanelControlEx(this.components);
+            this.panelControlEx1 = new App.Styles.TitledPanel(this.components);
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.lblImporto = new DevExpress.XtraEditors.LabelControl();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
@@ -453,7 +453,7 @@ namespace Applicazione.UserControls
         }
 
         #endregion
-        private SolrozoControls.PanelControlEx panelControlEx1;
+        private App.Styles.TitledPanel panelControlEx1;
         private DevExpress.XtraEditors.LabelControl lblCodice;
         private DevExpress.XtraEditors.LabelControl lbUM;
         private DevExpress.XtraEditors.LabelControl lblDescrizione;

@@ -17,6 +17,7 @@ namespace Applicazione.UserControls {
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using CtrlHeader = App.Config.TitledPanelControl;
+    using PanelEx = App.Styles.TitledPanel;
     using DevExpress.XtraEditors.Repository;
     using Applicazione.Diagnostica;
     using Applicazione.Common;
@@ -376,7 +377,7 @@ namespace Applicazione.UserControls {
         /// </summary>
         private void btnCaricaDaProgetto_Click(object sender, EventArgs e)
         {
-            Documento doc = DocumentoAperto as Documento;
+            Documento doc = documento;
 
             // The list is cleared first, so the import replaces the existing rows instead of
             // adding to them. If the document holds nothing, the list is left empty.
@@ -438,7 +439,7 @@ namespace Applicazione.UserControls {
             string msg = "Sostegno caricato da progetto.";
             if (sostegnoDiAntennaClone.MomentiAntenna.Count == 0) msg = "Nessun elemento trovato all'interno del progetto.";
             else if (sostegnoDiAntennaClone.MomentiAntenna.Count > 1) msg = string.Format("{0} bandiere caricate da progetto.", sostegnoDiAntennaClone.MomentiAntenna.Count);
-            Helper.ApriMessage(msg);
+            MessageManager.ShowInfo(msg);
 
             this.NotifyChanged(new UserControlBase.ChangedArgs(true));
         }
@@ -748,7 +749,7 @@ namespace Applicazione.UserControls {
             // 
             // btnCaricaDaProgetto
             // 
-            this.btnCaricaDaProgetto.ImageOptions.Image = global::Applicazione.Resources.ResComuni.ImportaDaImpianto;
+            this.btnCaricaDaProgetto.ImageOptions.Image = global::Applicazione.ResComuni.ImportaDaImpianto;
             this.btnCaricaDaProgetto.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnCaricaDaProgetto.Location = new System.Drawing.Point(566, 74);
             this.btnCaricaDaProgetto.Name = "btnCaricaDaProgetto";
@@ -789,7 +790,7 @@ namespace Applicazione.UserControls {
             // 
             // btnMbaDel
             // 
-            this.btnMbaDel.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Minus;
+            this.btnMbaDel.ImageOptions.Image = global::Applicazione.ResComuni.Minus;
             this.btnMbaDel.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnMbaDel.Location = new System.Drawing.Point(7, 74);
             this.btnMbaDel.Name = "btnMbaDel";
@@ -944,7 +945,7 @@ namespace Applicazione.UserControls {
             // 
             // btnMbaAdd
             // 
-            this.btnMbaAdd.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Plus;
+            this.btnMbaAdd.ImageOptions.Image = global::Applicazione.ResComuni.Plus;
             this.btnMbaAdd.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnMbaAdd.Location = new System.Drawing.Point(41, 74);
             this.btnMbaAdd.Name = "btnMbaAdd";
@@ -956,7 +957,7 @@ namespace Applicazione.UserControls {
             // 
             // btnMbaDuplica
             // 
-            this.btnMbaDuplica.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Duplica;
+            this.btnMbaDuplica.ImageOptions.Image = global::Applicazione.ResComuni.Duplica;
             this.btnMbaDuplica.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnMbaDuplica.Location = new System.Drawing.Point(73, 74);
             this.btnMbaDuplica.Name = "btnMbaDuplica";
@@ -968,7 +969,7 @@ namespace Applicazione.UserControls {
             // 
             // lblImmagine
             // 
-            this.lblImmagine.Appearance.Image = global::Applicazione.Resources.ResComuni.MomentoFlettenteAntenne;
+            this.lblImmagine.Appearance.Image = global::Applicazione.ResComuni.MomentoFlettenteAntenne;
             this.lblImmagine.Appearance.Options.UseImage = true;
             this.lblImmagine.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblImmagine.Location = new System.Drawing.Point(417, 67);
@@ -1137,7 +1138,7 @@ namespace Applicazione.UserControls {
             // 
             // btnMpDel
             // 
-            this.btnMpDel.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Minus;
+            this.btnMpDel.ImageOptions.Image = global::Applicazione.ResComuni.Minus;
             this.btnMpDel.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnMpDel.Location = new System.Drawing.Point(7, 73);
             this.btnMpDel.Name = "btnMpDel";
@@ -1149,7 +1150,7 @@ namespace Applicazione.UserControls {
             // 
             // btnMpAdd
             // 
-            this.btnMpAdd.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Plus;
+            this.btnMpAdd.ImageOptions.Image = global::Applicazione.ResComuni.Plus;
             this.btnMpAdd.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnMpAdd.Location = new System.Drawing.Point(42, 73);
             this.btnMpAdd.Name = "btnMpAdd";
@@ -1161,7 +1162,7 @@ namespace Applicazione.UserControls {
             // 
             // btnMpDuplica
             // 
-            this.btnMpDuplica.ImageOptions.Image = global::Applicazione.Resources.ResComuni.Duplica;
+            this.btnMpDuplica.ImageOptions.Image = global::Applicazione.ResComuni.Duplica;
             this.btnMpDuplica.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btnMpDuplica.Location = new System.Drawing.Point(74, 74);
             this.btnMpDuplica.Name = "btnMpDuplica";
@@ -1343,7 +1344,7 @@ namespace Applicazione.UserControls {
             // 
             // labelControl3
             // 
-            this.labelControl3.Appearance.Image = global::Applicazione.Resources.ResComuni.MomentoFlettentePalo;
+            this.labelControl3.Appearance.Image = global::Applicazione.ResComuni.MomentoFlettentePalo;
             this.labelControl3.Appearance.Options.UseImage = true;
             this.labelControl3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.labelControl3.Location = new System.Drawing.Point(417, 65);

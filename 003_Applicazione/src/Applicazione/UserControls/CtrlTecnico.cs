@@ -91,7 +91,7 @@ namespace Applicazione.UserControls
 			// panel this gives a minimum of 660x700.
 			scrollableControl.AutoScrollMinSize = new Size(pnlCenter.Width, pnlCenter.Height + 130);
 
-			this.HelpFilename = Resources.HelpFiles.CtrlTecnico;
+			this.HelpFile = Resources.HelpFiles.CtrlTecnico;
 			// Filled once per instance from the data store's town list, whose first entry is empty
 			// so the birth place can be cleared.
 			this.cmbLuogoDiNascita.Properties.Items.AddRange(GetListaComuni());
@@ -174,13 +174,13 @@ namespace Applicazione.UserControls
 
 			// In the Italian version the province is derived from the chosen town and cannot be
 			// typed. Other versions store town and province as plain text.
-			if (DataStoreManager.CountryVersion == CountryVersion.Italian)
+			if (Global.Core.CountryVersion == Global.Core.CountriesVersions.Italian)
 			{
 				leComune.Properties.DataSource = DataStoreManager.GetListaComuni(tecnicoClone.Recapito.CodiceComune);
 				// Set while leComune's handler is detached, so the province is filled in
 				// explicitly below instead of by leComune_EditValueChanged.
 				leComune.EditValue = tecnicoClone.Recapito.CodiceComune;
-				Comune cm = DataStoreManager.GetComune(this.tecnicoClone.Recapito.CodiceComune);
+				Common.Comune cm = DataStoreManager.GetComune(this.tecnicoClone.Recapito.CodiceComune);
 				if (cm != null)
 				{
 					txtProvincia.EditValue = cm.Provincia;
@@ -284,7 +284,7 @@ namespace Applicazione.UserControls
 		/// </summary>
 		private void DelImage()
 		{
-			if (DevXtraMessageForm.ShowQuestion(ResQuestions.EliminareLogo) == (int)DialogResult.Yes)
+			if ((int)MessageManager.ShowQuestionBox(ResQuestions.EliminareLogo) == (int)DialogResult.Yes)
 			{
 				tecnicoClone.Immagine = null;
 				this.LoadImage();
@@ -300,7 +300,7 @@ namespace Applicazione.UserControls
 		{
 			if (tecnicoClone.Immagine != null)
 			{
-				if (DevXtraMessageForm.ShowQuestion(ResQuestions.SostituireLogo) == (int)DialogResult.No)
+				if ((int)MessageManager.ShowQuestionBox(ResQuestions.SostituireLogo) == (int)DialogResult.No)
 				{
 					return;
 				}
@@ -454,7 +454,7 @@ namespace Applicazione.UserControls
 		private void leComune_EditValueChanged(object sender, EventArgs e)
 		{
 			this.tecnicoClone.Recapito.CodiceComune = (string)this.leComune.EditValue;
-			Comune cm = DataStoreManager.GetComune(this.tecnicoClone.Recapito.CodiceComune);
+			Common.Comune cm = DataStoreManager.GetComune(this.tecnicoClone.Recapito.CodiceComune);
 			if (cm != null)
 			{
 				// Setting this also runs txtProvincia_EditValueChanged, which writes the same
@@ -522,7 +522,7 @@ namespace Applicazione.UserControls
 		/// </summary>
 		private void btnSalvaTecnico_Click(object sender, EventArgs e)
 		{
-			if (DevXtraMessageForm.ShowQuestion(ResQuestions.MessaggioSalvataggioTecnicoDefault)
+			if ((int)MessageManager.ShowQuestionBox(ResQuestions.MessaggioSalvataggioTecnicoDefault)
 				== (int)DialogResult.Yes)
 			{
 				this.Commit();
@@ -1109,7 +1109,7 @@ namespace Applicazione.UserControls
 			// 
 			// btnSalvaTecnico
 			// 
-			this.btnSalvaTecnico.ImageOptions.Image = ResMainMenu.Salva;
+			this.btnSalvaTecnico.ImageOptions.Image = Properties.ResMainMenu.Salva;
 			this.btnSalvaTecnico.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
 			this.btnSalvaTecnico.Location = new System.Drawing.Point(150, 530);
 			this.btnSalvaTecnico.Name = "btnSalvaTecnico";

@@ -180,7 +180,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public string GroupFormat { get; set; } = "";
         public List<GridSummaryItem> GroupSummary { get; } = new List<GridSummaryItem>();
-        public int GroupCount => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0);
+        int groupCount;
+        // Setting it groups by the first sorted columns, as many as asked (the designer sets it before SortInfo).
+        public int GroupCount { get => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0); set { groupCount = value; GroupSortedColumns(); } }
+        internal void GroupSortedColumns() { for (int i = 0; i < SortInfo.Count; i++) SortInfo[i].Column.GroupIndex = i < groupCount ? i : -1; }
         public string ViewCaption { get; set; } = "";
         public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
 
@@ -407,7 +410,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object EditingValue => editor?.Editor.EditValue;
         public XtraEditors.BaseEdit ActiveEditor => editor?.Editor;
 
-        public void PostEditor() => editor?.Post();
+        public bool PostEditor() { editor?.Post(); return true; }
         public void CloseEditor() { var e = editor; editor = null; e?.Close(true); }
         public void HideEditor() { var e = editor; editor = null; e?.Close(false); }
         public bool UpdateCurrentRow() { PostEditor(); return true; }

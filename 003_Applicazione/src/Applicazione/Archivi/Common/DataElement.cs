@@ -122,6 +122,11 @@ namespace Applicazione.Archivi.Common
 		public string Codice { get; set; }
 
 		/// <summary>
+		/// Anno del listino del prezzo; 0 per il listino corrente dell'archivio.
+		/// </summary>
+		public int AnnoListino { get; set; }
+
+		/// <summary>
 		/// Marca dell'elemento.
 		/// </summary>
 		public string Marca { get; set; }
