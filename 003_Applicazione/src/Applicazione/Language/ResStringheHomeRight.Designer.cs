@@ -56,5 +56,14 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("IndispensabiliInfo", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a {0} / {1}.
+        /// </summary>
+        internal static string IndispensabiliCaption {
+            get {
+                return ResourceManager.GetString("IndispensabiliCaption", resourceCulture);
+            }
+        }
     }
 }

@@ -12,8 +12,8 @@ namespace Applicazione.UserControls {
     using DevExpress.XtraEditors.Controls;
     using Costanti = Applicazione.Consts;
     using Stringhe = Applicazione.Language.EncodedStrings.Table;
-    using StyleEditStandard = Applicazione.Archivi.UserControls.Arch.Elements.StyleEdit;
-    using StyleLabelStandard = Applicazione.Archivi.UserControls.Arch.Elements.StyleLabel;
+    using StyleEditStandard = App.Styles.StandardEditAppearances;
+    using StyleLabelStandard = App.Styles.StandardLabelAppearances;
     
     
     public partial class CtrlMostraGestisci : System.Windows.Forms.UserControl {

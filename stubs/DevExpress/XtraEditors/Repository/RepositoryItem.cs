@@ -166,10 +166,18 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => new PopupContainerEdit().Adopt(this);
     }
 
+    // The appearances of the date editor's drop-down calendar.
+    public class CalendarAppearance
+    {
+        public AppearanceObject DayCellHighlighted { get; } = new AppearanceObject();
+        public AppearanceObject HeaderHighlighted { get; } = new AppearanceObject();
+    }
+
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
         public RepositoryItemDateEdit() { Mask.MaskType = MaskType.DateTime; }
         public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
+        public CalendarAppearance AppearanceCalendar { get; } = new CalendarAppearance();
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
         public System.DateTime MinValue { get; set; } = System.DateTime.MinValue;
         public System.DateTime MaxValue { get; set; } = System.DateTime.MaxValue;

@@ -19,8 +19,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
-using ADFInterrop;
-using Alma.ControlStyles;
+using Applicazione.Language;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.Data;
@@ -72,7 +71,7 @@ namespace Applicazione.UserControls.CtrlsHome
             this.lblNessunLibretto = new DevExpress.XtraEditors.LabelControl();
             this.pnlToolbar = new DevExpress.XtraEditors.PanelControl();
             this.lblElenco = new DevExpress.XtraEditors.LabelControl();
-            this.stylePanelTitle = new Alma.ControlStyles.StylePanelTitle();
+            this.stylePanelTitle = new App.Styles.PanelTitleStyle();
             this.pnlLeft = new DevExpress.XtraEditors.PanelControl();
             this.chkBtnEsempi = new DevExpress.XtraEditors.CheckButton();
             this.pnlSeparatore = new DevExpress.XtraEditors.PanelControl();

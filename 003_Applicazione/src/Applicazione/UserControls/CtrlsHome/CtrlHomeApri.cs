@@ -77,7 +77,7 @@ namespace Applicazione.UserControls.CtrlsHome
         /// tab is already selected, the view is reloaded directly; otherwise the change event
         /// reloads it.
         /// </summary>
-        public override void LoadData()
+        public void LoadData()
         {
             if (!chkBtnRecenti.Checked)
                 chkBtnRecenti.Checked = true;
@@ -230,11 +230,11 @@ namespace Applicazione.UserControls.CtrlsHome
                     // Repaints the control after the dialog closes and before the path is
                     // resolved.
                     this.Refresh();
-                    string filePath = DocumentoUtil.GetRightFilePath(openFileDialog1.FileName);
-                    // An empty result from GetRightFilePath is treated as a file that was not
+                    string filePath = System.IO.File.Exists(openFileDialog1.FileName) ? openFileDialog1.FileName : string.Empty;
+                    // An empty result of the existence check is treated as a file that was not
                     // found, and the warning names the file that was chosen.
                     if (filePath.Equals(string.Empty))
-                        MessageUtil.ShowWarn(string.Format(ResInfoMessages.IFileNonTrovatoFormat, openFileDialog1.FileName));
+                        MessageManager.ShowWarning(string.Format(ResInfoMessages.IFileNonTrovatoFormat, openFileDialog1.FileName));
                     else
                         OnSelectedObject(new SelectedObjectEventArgs(filePath));
                 }
@@ -243,7 +243,7 @@ namespace Applicazione.UserControls.CtrlsHome
             {
                 // Any exception from the dialog or from resolving the path becomes a warning that
                 // shows its message, so it is never passed on to the caller.
-                MessageUtil.ShowWarn(string.Format(ResErrorMessages.ECaricamentoFile_pErr, ex.Message));
+                MessageManager.ShowWarning(string.Format(ResErrorMessages.ECaricamentoFile_pErr, ex.Message));
             }
         }
         /// <summary>
@@ -536,7 +536,12 @@ namespace Applicazione.UserControls.CtrlsHome
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox2;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
         private DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit repositoryItemRichTextEdit2;
-        private StylePanel stylePanelTitle;
+        private App.Styles.PanelTitleStyle stylePanelTitle;
+        // Stili che il designer configura e assegna ma non crea.
+        private DevExpress.XtraEditors.StyleController appearanceDisabled = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController appearanceFocus = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController appearanceFocusAlert = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleComplete = new DevExpress.XtraEditors.StyleController();
 
         /// <summary>
         /// The container is released only on an explicit dispose, not when called from a finalizer.
@@ -552,5 +557,16 @@ namespace Applicazione.UserControls.CtrlsHome
             base.Dispose(disposing);
         }
         #endregion
+
+        /// <summary>
+        /// Le tre viste del pannello: cartelle recenti con la ricerca su disco, documenti recenti,
+        /// esempi.
+        /// </summary>
+        private enum ImpiantiTab
+        {
+            Sfoglia,
+            Recenti,
+            Esempi,
+        }
     }
 }

@@ -94,10 +94,10 @@ namespace Applicazione.UserControls.CtrlsHome
 							Size = new Size(98, 100),
 							TabIndex = 4
 						};
-						string denominazione = XmlHelper.GetAttributeValue(node, "Denominazione");
-						string nomeFile = XmlHelper.GetAttributeValue(node, "NomeFile");
-						string tooltip = XmlHelper.GetAttributeValue(node, "Tooltip");
-						string localPath = XmlHelper.GetAttributeValue(node, "Icona");
+						string denominazione = XmlNodeHelper.GetAttributeString(node, "Denominazione");
+						string nomeFile = XmlNodeHelper.GetAttributeString(node, "NomeFile");
+						string tooltip = XmlNodeHelper.GetAttributeString(node, "Tooltip");
+						string localPath = XmlNodeHelper.GetAttributeString(node, "Icona");
 						string iconPath = Path.Combine(PathManager.FolderPathIndispensabili, localPath);
 						// For the third of five nodes, index is 3 and childCount is 5.
 						string caption = string.Format(ResStringheHomeRight.IndispensabiliCaption, index, childCount);

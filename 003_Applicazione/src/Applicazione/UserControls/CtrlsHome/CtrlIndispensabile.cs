@@ -94,7 +94,7 @@ namespace Applicazione.UserControls.CtrlsHome
 
         private void CtrlIndispensabile_Click(object sender, EventArgs e)
         {
-            License.TryOpenBrowser(link);
+            A.License.TryOpenBrowser(link);
         }
         private void CtrlIndispensabile_Paint(object sender, PaintEventArgs e)
         {
@@ -232,7 +232,7 @@ namespace Applicazione.UserControls.CtrlsHome
             this.toolTip1.ToolTipTitle = "Indispensabile";
 
             this.picPlay.BackColor = Color.Transparent;
-            this.picPlay.Image = ResHomeRight.Play;
+            this.picPlay.Image = Language.ResHomeRight.Play;
             this.picPlay.Location = new Point(28, 28);
             this.picPlay.Name = "picPlay";
             this.picPlay.Size = new Size(32, 32);
