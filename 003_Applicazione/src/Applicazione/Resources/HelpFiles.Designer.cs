@@ -630,5 +630,14 @@ namespace Applicazione.Resources {
                 return ResourceManager.GetString("CtrlEdificioAutomaticoWizard", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Benvenuto.
+        /// </summary>
+        internal static string Benvenuto {
+            get {
+                return ResourceManager.GetString("Benvenuto", resourceCulture);
+            }
+        }
     }
 }
