@@ -180,8 +180,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public string GroupFormat { get; set; } = "";
         public List<GridSummaryItem> GroupSummary { get; } = new List<GridSummaryItem>();
-        // The grouped columns are those with a GroupIndex; the designer sets both, so the count it assigns is already theirs.
-        public int GroupCount { get => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0); set { } }
+        int groupCount;
+        // Setting it groups by the first sorted columns, as many as asked (the designer sets it before SortInfo).
+        public int GroupCount { get => Columns.Cast<GridColumn>().Count(c => c.GroupIndex >= 0); set { groupCount = value; GroupSortedColumns(); } }
+        internal void GroupSortedColumns() { for (int i = 0; i < SortInfo.Count; i++) SortInfo[i].Column.GroupIndex = i < groupCount ? i : -1; }
         public string ViewCaption { get; set; } = "";
         public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
 
