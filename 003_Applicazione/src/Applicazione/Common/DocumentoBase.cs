@@ -19,9 +19,6 @@ namespace Applicazione.Common
 
         public string FilePath { get; set; } = string.Empty;
 
-        /// <summary>Name of the document's file without folder and extension.</summary>
-        public string FileName => System.IO.Path.GetFileNameWithoutExtension(FilePath);
-
         /// <summary>
         /// Nome del file senza cartella né estensione, proposto come nome dei file esportati.
         /// </summary>
