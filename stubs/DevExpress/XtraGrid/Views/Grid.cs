@@ -470,6 +470,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         // ---- export: the visible columns and rows as text the named file's program reads ----
         public void ExportToXls(string filePath) => Export(filePath, "\t");
         public void ExportToXlsx(string filePath) => Export(filePath, "\t");
+        public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) => ExportToXls(filePath);
+        public void ExportToXlsx(string filePath, DevExpress.XtraPrinting.XlsxExportOptions options) => ExportToXlsx(filePath);
         public void ExportToText(string filePath) => Export(filePath, "\t");
         public void ExportToCsv(string filePath) => Export(filePath, ";");
         public void ExportToRtf(string filePath)
