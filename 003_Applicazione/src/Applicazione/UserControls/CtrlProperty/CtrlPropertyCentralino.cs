@@ -28,7 +28,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraVerticalGrid.Rows;
-using PropertyNames = Applicazione.Resources.PropertyNames;
 
 namespace Applicazione.UserControls.CtrlProperty
 {

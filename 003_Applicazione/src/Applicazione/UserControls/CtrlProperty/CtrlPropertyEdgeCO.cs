@@ -9,6 +9,7 @@
 using System;
 using DevExpress.XtraVerticalGrid.Rows;
 using Applicazione.Common;
+using Applicazione.Language;
 using Applicazione.Common.Edges;
 using Applicazione.Biz;
 using DevExpress.XtraVerticalGrid.Events;
@@ -85,12 +86,11 @@ namespace Applicazione.UserControls.CtrlProperty
             ((RepositoryItemImageComboBox)erCodice.Properties.RowEdit).Items[1].Description = property.Codice;
 
             RepositoryManager rep = new RepositoryManager();
-            int lim = Opzioni.GetInstance().LimiteImpostabileLunghezzaCavi;
-            // Caps the configured limit, so an option of 12000 becomes 9999 and 500 stays 500.
+            int lim = 9999;
+            // Lengths go up to 9999, as in Installation's twin cable editor.
             if (lim>9999) lim = 9999;
-            // Replaces the editor built in InitializePropertyGrid, this time passing the control's
-            // current Enabled state instead of false.
-            erLunghezza.Properties.RowEdit = rep.GetRepositorySpin(Stringhe.fType_Length, this.Enabled, true, lim, 1f, 250f, new EventHandler(repLunghezza_EditValueChanged));
+            // Replaces the editor built in InitializePropertyGrid.
+            erLunghezza.Properties.RowEdit = rep.GetRepositorySpin(Stringhe.fType_Length, true, 0, lim, 1, new EventHandler(repLunghezza_EditValueChanged));
             propGrid.Refresh();
         }
 
@@ -126,12 +126,11 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             RepositoryManager rep = new RepositoryManager();
 
-            int lim = Opzioni.GetInstance().LimiteImpostabileLunghezzaCavi;
+            int lim = 9999;
             if (lim > 9999) lim = 9999;
 
-            // Built with false as the Enabled argument and the same capped limit. LoadData later
-            // swaps in a new editor.
-            erLunghezza.Properties.RowEdit = rep.GetRepositorySpin(Stringhe.fType_Length, false, true, lim, 1, 250, new EventHandler(repLunghezza_EditValueChanged));
+            // Built with the same limit. LoadData later swaps in a new editor.
+            erLunghezza.Properties.RowEdit = rep.GetRepositorySpin(Stringhe.fType_Length, true, 0, lim, 1, new EventHandler(repLunghezza_EditValueChanged));
             //-----
             erCodice.Properties.FieldName = Stringhe.fName;
             // Its button calls SelezionaDaArchivio through repComponente_ButtonClick.
@@ -194,7 +193,7 @@ namespace Applicazione.UserControls.CtrlProperty
             if ( impianto.IsWideband )
             {
                 // Treated as standard when the edge starts at an LNB, or at an output whose parent
-                // is a NodeDivisoreTesta. If neither holds, a satellite amplifier of type W also
+                // is a NodeDivisoreTesta. If neither holds, a wideband satellite amplifier also
                 // counts as standard.
                 bool standardSatellitare = property.EdgeCO.NodeA is NodeLNB
                     || ( property.EdgeCO.NodeA is NodeUscita && ((NodeUscita)property.EdgeCO.NodeA).NodeParent is NodeDivisoreTesta );
@@ -205,7 +204,7 @@ namespace Applicazione.UserControls.CtrlProperty
                     if (NS != null)
                     {
                         DeAmplificatoreSAT DNS = NS.DataElement as DeAmplificatoreSAT;
-                        if (DNS != null && DNS.Tipologia == isTipologiaAmpSAT.W)
+                        if (DNS != null && DNS.Tipologia == DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND)
                             standardSatellitare = true;
                     }
                 }
@@ -280,7 +279,7 @@ namespace Applicazione.UserControls.CtrlProperty
             if ( property.DeCavo != null )
                 CavoHelper.Visualizza(this.documento, property.DeCavo, true);
             else
-                this.InfoBox("Conoscere i dati estesi del cavo non è possibile (cavo non pertinente).");
+                MessageManager.ShowInfo("Conoscere i dati estesi del cavo non è possibile (cavo non pertinente).");
         }
 
         private void repLunghezza_EditValueChanged( object sender, EventArgs e )
