@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
@@ -27,6 +29,31 @@ namespace Tests
             public VariableTreePanel Variables
             {
                 get { return printOptions.Variables; }
+            }
+
+            public void ClickInsertNote()
+            {
+                OnColorInsertedTextClick(this, null);
+            }
+
+            public void ClickPageSetup()
+            {
+                OnPageSetupClick(this, null);
+            }
+        }
+
+        /// <summary>Runs a job that opens modal windows; each one is handed to answer, which closes it.</summary>
+        internal static void Answering(Action<Form> answer, Action job)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                    if (modal != null) answer(modal);
+                };
+                timer.Start();
+                job();
             }
         }
 
@@ -106,6 +133,37 @@ namespace Tests
                 Assert.True(editor.LoadFile(Path.Combine(NewFolder(), "missing.ter")));
                 Assert.Contains("Testo corrente", editor.TestoCorrente);
             }
+        }
+
+        [Fact]
+        public void NoteIsInsertedInGreenAtTheCaret()
+        {
+            using (Host editor = new Host())
+            {
+                editor.SetText("Relazione ");
+                editor.TextEditor.TerSetCaretPos(10);
+                editor.ClickInsertNote();
+                editor.TextEditor.Select(10, 5);
+                Assert.Equal("<NOTA", editor.TextEditor.SelectedText);
+                Assert.Equal(Color.Green.ToArgb(), editor.TextEditor.SelectionColor.ToArgb());
+            }
+        }
+
+        [Fact]
+        public void PageSetupDialogSetsTheDocumentMargins()
+        {
+            int left = SettingsBinder.PageSettings.LeftMargin;
+            using (Host editor = new Host())
+            {
+                Answering(dialog =>
+                {
+                    dialog.Controls.OfType<PageSetupPanel>().Single().Controls.OfType<NumericUpDown>().First().Value = 150;
+                    dialog.DialogResult = DialogResult.OK;
+                }, editor.ClickPageSetup);
+                editor.TextEditor.TerGetMarginEx(0, out int margin, out _, out _, out _, out _, out _);
+                Assert.Equal(150, margin);
+            }
+            SettingsBinder.PageSettings.LeftMargin = left;
         }
     }
 }

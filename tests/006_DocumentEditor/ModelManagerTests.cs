@@ -1,4 +1,5 @@
 using System.IO;
+using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DocumentEditor;
@@ -39,6 +40,23 @@ namespace Tests
             Assert.True(Directory.Exists(Path.Combine(folder, "NuovaCartella")));
             Assert.Equal(3, root.Nodes.Count);
             Assert.Equal("NuovoModello 1", ModelTreeManager.GetNodeName(root.Nodes[1]));
+        }
+
+        [Fact]
+        public void ModelIsRenamedAndDeletedWithItsFile()
+        {
+            string folder = DocumentEditorTests.NewFolder();
+            TreeList tree = new TreeList();
+            tree.Columns.AddRange(new TreeListColumn[] { new TreeListColumn(), new TreeListColumn() });
+            ModelTreeManager manager = new ModelTreeManager(tree, ModelTreeManager.ManagementKind.Models);
+            var root = manager.AddTreeNode(null, "Modelli", folder, true, true);
+            manager.NewModel(root);
+            manager.RenameModel(root.Nodes[0], "Relazione");
+            string renamed = Path.Combine(folder, "Relazione.rtf");
+            Assert.True(File.Exists(renamed));
+            DocumentEditorTests.Answering(message => message.DialogResult = DialogResult.Yes, () => manager.DeleteModel(root.Nodes[0]));
+            Assert.False(File.Exists(renamed));
+            Assert.Equal(0, root.Nodes.Count);
         }
     }
 }

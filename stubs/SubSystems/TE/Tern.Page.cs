@@ -33,6 +33,8 @@ namespace SubSystems.TE
                 case ID_BULLET: SelectionBullet = !SelectionBullet; return true;
                 case ID_DELETE: SelectedText = string.Empty; return true;
                 case ID_PRINT: return TerPrint(true);
+                case ID_SUPERSCRIPT: SelectionCharOffset = SelectionCharOffset > 0 ? 0 : 4; return true;
+                case ID_SUBSCRIPT: SelectionCharOffset = SelectionCharOffset < 0 ? 0 : -4; return true;
                 default: return false;
             }
         }
@@ -64,6 +66,8 @@ namespace SubSystems.TE
                 case ID_CENTER: return SelectionAlignment == HorizontalAlignment.Center;
                 case ID_RIGHT: return SelectionAlignment == HorizontalAlignment.Right;
                 case ID_BULLET: return SelectionBullet;
+                case ID_SUPERSCRIPT: return SelectionCharOffset > 0;
+                case ID_SUBSCRIPT: return SelectionCharOffset < 0;
                 default: return false;
             }
         }
@@ -168,17 +172,68 @@ namespace SubSystems.TE
             return true;
         }
 
-        /// <summary>The stand-in has no header or footer area: the request is kept and the caret stays in the text.</summary>
+        /// <summary>Moves editing into the header (or the footer): the body is set aside and the control shows the header's text.</summary>
         public bool TerPosHdrFtr(int section, bool header, int type, bool repaint)
         {
-            inHeaderFooter = true;
-            return false;
+            LeaveHeaderFooter();
+            bodyRtf = Rtf;
+            area = header ? 1 : 2;
+            Load(header ? headerText : footerText);
+            return true;
         }
 
+        /// <summary>Back from the header or footer to the body, with the caret at the position.</summary>
         public bool TerPosBodyText(int section, int position, bool repaint)
         {
-            inHeaderFooter = false;
+            LeaveHeaderFooter();
             return TerSetCaretPos(Math.Max(0, Math.Min(position, TextLength)));
+        }
+
+        private void LeaveHeaderFooter()
+        {
+            if (area == 0) return;
+            if (area == 1) headerText = Text; else footerText = Text;
+            area = 0;
+            Load(bodyRtf);
+        }
+
+        /// <summary>The body as RTF, with the header and footer as RTF header and footer groups.</summary>
+        private string DocumentRtf()
+        {
+            string rtf = area == 0 ? Rtf : bodyRtf;
+            string groups = Group("header", headerText) + Group("footer", footerText);
+            int end = rtf.LastIndexOf('}');
+            return groups.Length == 0 || end < 0 ? rtf : rtf.Substring(0, end) + groups + rtf.Substring(end);
+        }
+
+        private static string Group(string name, string text)
+        {
+            if (string.IsNullOrEmpty(text)) return string.Empty;
+            return @"{\" + name + @"\pard " + text.Replace(@"\", @"\\").Replace("{", @"\{").Replace("}", @"\}").Replace("\n", @"\par ") + @"\par}";
+        }
+
+        /// <summary>Takes the header and footer groups out of a document being read, keeping their text.</summary>
+        private string TakeHeaderFooter(string rtf)
+        {
+            area = 0;
+            headerText = Take(ref rtf, "header");
+            footerText = Take(ref rtf, "footer");
+            return rtf;
+        }
+
+        private static string Take(ref string rtf, string name)
+        {
+            int start = rtf.IndexOf(@"{\" + name, StringComparison.Ordinal), depth = 0, end = start;
+            if (start < 0) return string.Empty;
+            do depth += rtf[end] == '{' && rtf[end - 1] != '\\' ? 1 : rtf[end] == '}' && rtf[end - 1] != '\\' ? -1 : 0;
+            while (depth > 0 && ++end < rtf.Length);
+            string group = rtf.Substring(start + name.Length + 2, Math.Min(end, rtf.Length - 1) - start - name.Length - 2);
+            rtf = rtf.Remove(start, Math.Min(end + 1, rtf.Length) - start);
+            using (RichTextBox reader = new RichTextBox())
+            {
+                reader.Rtf = @"{\rtf1\ansi " + group + "}";
+                return reader.Text.TrimEnd('\n');
+            }
         }
 
         /// <summary>Inserts a table of contents: the lines in a larger or bold font, listed at the caret.</summary>
@@ -353,6 +408,8 @@ namespace SubSystems.TE
             using (Brush brush = new SolidBrush(ForeColor))
             {
                 e.Graphics.DrawString(part, PrintFont, brush, e.MarginBounds, StringFormat.GenericDefault);
+                e.Graphics.DrawString(headerText, PrintFont, brush, e.MarginBounds.Left, headerMargin);
+                e.Graphics.DrawString(footerText, PrintFont, brush, e.MarginBounds.Left, e.PageBounds.Bottom - footerMargin - PrintFont.GetHeight(e.Graphics));
             }
             printStart += Math.Max(1, taken);
             e.HasMorePages = printStart < text.Length;

@@ -1,10 +1,10 @@
 // Stands in for SubSystems TE (SubSystems.TE): the rich-text editor control, a small replacement over
 // RichTextBox. Documents load and save as RTF (the .ter files this control writes are RTF) or plain
 // text; the Ter* calls act on the RichTextBox's content; printing goes through a PrintDocument.
-// Command and flag numbers are this stand-in's own (see TerCommand); the licence-key setters accept
-// the call and gate nothing. What a RichTextBox cannot hold (paragraph spacing, borders and shading,
-// headers and footers, editing an existing table) is recorded where a getter reads it back and
-// otherwise answers false.
+// Command and flag numbers are this stand-in's own (see TerCommand), but for those the editor sends
+// as written; the licence-key setters accept the call and gate nothing. The header and footer hold
+// plain text. What a RichTextBox cannot hold (paragraph spacing, borders and shading, editing an
+// existing table) is recorded where a getter reads it back and otherwise answers false.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -36,9 +36,12 @@ namespace SubSystems.TE
         }
 
         // The stand-in's command numbers, for TerCommand, TerMenuEnable2, TerMenuSelect2 and Command.
-        internal const int ID_UNDO = 1, ID_REDO = 2, ID_CUT = 3, ID_COPY = 4, ID_PASTE = 5, ID_SELECT_ALL = 6,
-            ID_BOLD = 7, ID_ITALIC = 8, ID_UNDERLINE = 9, ID_LEFT = 10, ID_CENTER = 11, ID_RIGHT = 12, ID_BULLET = 13,
-            ID_DELETE = 14, ID_PRINT = 15;
+        internal const int ID_UNDO = 51, ID_REDO = 52, ID_CUT = 53, ID_COPY = 54, ID_PASTE = 55, ID_SELECT_ALL = 56,
+            ID_BOLD = 57, ID_ITALIC = 58, ID_UNDERLINE = 59, ID_LEFT = 60, ID_CENTER = 61, ID_RIGHT = 62, ID_BULLET = 63,
+            ID_DELETE = 64, ID_PRINT = 65;
+
+        // The numbers 006's superscript and subscript items send (DocumentEditor2.6.cs).
+        internal const int ID_SUPERSCRIPT = 3, ID_SUBSCRIPT = 4;
 
         private readonly Dictionary<string, Style> styles = new Dictionary<string, Style>(StringComparer.OrdinalIgnoreCase);
         private readonly Dictionary<int, bool> speedKeys = new Dictionary<int, bool>();
@@ -49,7 +52,8 @@ namespace SubSystems.TE
         private bool landscape;
         private Margins margins = new Margins(100, 100, 100, 100);
         private int headerMargin, footerMargin;
-        private bool inHeaderFooter;
+        private int area;
+        private string bodyRtf, headerText = string.Empty, footerText = string.Empty;
         private readonly Dictionary<string, object> paragraphValues = new Dictionary<string, object>();
         private readonly List<Image> pictures = new List<Image>();
         private Image watermark;
@@ -179,7 +183,7 @@ namespace SubSystems.TE
         public bool ReadTerFile(string fileName)
         {
             if (string.IsNullOrEmpty(fileName) || !File.Exists(fileName)) return false;
-            return Load(File.ReadAllText(fileName, Encoding.Default));
+            return Load(TakeHeaderFooter(File.ReadAllText(fileName, Encoding.Default)));
         }
 
         /// <summary>Writes the document as RTF (or plain text when RTFOutput is off and the name ends in .txt).</summary>
@@ -188,7 +192,7 @@ namespace SubSystems.TE
             try
             {
                 bool plain = !RTFOutput && string.Equals(Path.GetExtension(fileName), ".txt", StringComparison.OrdinalIgnoreCase);
-                File.WriteAllBytes(fileName, Encoding.Default.GetBytes(plain ? Text : Rtf));
+                File.WriteAllBytes(fileName, Encoding.Default.GetBytes(plain ? Text : DocumentRtf()));
                 base.Modified = false;
                 return true;
             }
