@@ -165,5 +165,19 @@ namespace Tests
             }
             SettingsBinder.PageSettings.LeftMargin = left;
         }
+
+        [Fact]
+        public void ExportPdfWritesTheTextToAPdfFile()
+        {
+            string path = Path.Combine(NewFolder(), "Relazione.pdf");
+            using (Host editor = new Host())
+            {
+                editor.SetText("Relazione tecnica");
+                Answering(message => message.Close(), () => editor.ExportPdf(path));
+            }
+            string pdf = File.ReadAllText(path);
+            Assert.StartsWith("%PDF", pdf);
+            Assert.Contains("Relazione tecnica", pdf);
+        }
     }
 }
