@@ -50,6 +50,10 @@ namespace Applicazione.Common
             Fibra_ottica = IMPIANTO_FTTH,
         }
         public string Codice { get; set; } = string.Empty;
+        /// <summary>
+        /// Anno del listino da cui viene il prezzo della riga; 0 per il listino corrente.
+        /// </summary>
+        public int AnnoListino { get; set; }
         public string Descrizione { get; set; } = string.Empty;
         public string DescrizioneEstesa { get; set; } = string.Empty;
         public string UnitaMisura { get; set; } = string.Empty;

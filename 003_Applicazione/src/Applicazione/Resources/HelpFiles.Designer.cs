@@ -621,5 +621,23 @@ namespace Applicazione.Resources {
                 return ResourceManager.GetString("FrmTextEditor", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a CtrlEdificioAutomaticoWizard.
+        /// </summary>
+        internal static string CtrlEdificioAutomaticoWizard {
+            get {
+                return ResourceManager.GetString("CtrlEdificioAutomaticoWizard", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a Benvenuto.
+        /// </summary>
+        internal static string Benvenuto {
+            get {
+                return ResourceManager.GetString("Benvenuto", resourceCulture);
+            }
+        }
     }
 }

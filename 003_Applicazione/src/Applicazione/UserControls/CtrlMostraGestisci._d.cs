@@ -10,6 +10,10 @@ namespace Applicazione.UserControls {
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
+    using Costanti = Applicazione.Consts;
+    using Stringhe = Applicazione.Language.EncodedStrings.Table;
+    using StyleEditStandard = App.Styles.StandardEditAppearances;
+    using StyleLabelStandard = App.Styles.StandardLabelAppearances;
     
     
     public partial class CtrlMostraGestisci : System.Windows.Forms.UserControl {

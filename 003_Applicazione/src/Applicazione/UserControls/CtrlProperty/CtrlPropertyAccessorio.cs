@@ -116,7 +116,7 @@ namespace Applicazione.UserControls.CtrlProperty
 
 		internal override void SelezionaDaArchivio()
 		{
-			DeAccessorio del = AccessorioHelper.Seleziona(documento, property.DeAccessorio, null);
+			DeAccessorio del = AccessorioHelper.Seleziona(documento, property.DeAccessorio, null, true);
 
 			// Compared by reference, so getting back the current instance writes nothing and skips
 			// the rebind.
@@ -140,7 +140,7 @@ namespace Applicazione.UserControls.CtrlProperty
 			erCodice.Properties.RowEdit = repMan.GetRepositoryComponente(repComponente_ButtonClick);
 
 			erDatiEstesi.Properties.FieldName = "Selezione";
-			erDatiEstesi.Properties.RowEdit = repMan.GetRepositoryFunzionalita(repDatiEstesi_ButtonClick);
+			erDatiEstesi.Properties.RowEdit = repMan.GetRepositoryFunzionalita(repDatiEstesi_ButtonClick, "Dati estesi");
 		}
 
 		/// <summary>
@@ -165,9 +165,9 @@ namespace Applicazione.UserControls.CtrlProperty
 			// Without a chosen article there is nothing to open, so the user gets an alert
 			// instead.
 			if (property.DeAccessorio != null)
-				AccessorioHelper.Visualizza(documento, property.DeAccessorio);
+				AccessorioHelper.Visualizza(documento, property.DeAccessorio, true);
 			else
-				Msg.Alert("Campo non valorizzato.");
+				MessageManager.ShowWarning("Campo non valorizzato.");
 		}
 
 		#endregion
