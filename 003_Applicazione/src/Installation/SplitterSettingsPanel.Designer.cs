@@ -3,10 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using Applicazione.Archivi.UserControls.GridExt;
 
-namespace Installation
+namespace Applicazione.UserControls.Wizard.FIBRA
 {
-    partial class SplitterSettingsPanel
+    partial class CtrlSplitter
     {
         private global::System.ComponentModel.IContainer components;
 
@@ -30,6 +31,10 @@ namespace Installation
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.FieldStyleController = new DevExpress.XtraEditors.StyleController(this.components);
+            this.FontStyleController = new DevExpress.XtraEditors.StyleController(this.components);
+            this.ItemStyleController = new DevExpress.XtraEditors.StyleController(this.components);
+            this.LabelStyleController2 = new DevExpress.XtraEditors.StyleController(this.components);
             this.PageContainer = new DevExpress.XtraEditors.PanelControl();
             this.panelControl5 = new TitledPanel(this.components);
             this.typeCombo = new DevExpress.XtraEditors.ImageComboBoxEdit();
@@ -39,7 +44,7 @@ namespace Installation
             this.infoPanel = new DevExpress.XtraEditors.PanelControl();
             this.messageLabel = new DevExpress.XtraEditors.LabelControl();
             this.infoLabel = new DevExpress.XtraEditors.LabelControl();
-            this.gridPanel = new GridPanel();
+            this.gridPanel = new GridDivisoriOttici();
             this.cboxSerie = new DevExpress.XtraEditors.ImageComboBoxEdit();
             ((System.ComponentModel.ISupportInitialize)this.FieldStyleController).BeginInit();
             ((System.ComponentModel.ISupportInitialize)this.FontStyleController).BeginInit();
@@ -267,7 +272,7 @@ namespace Installation
         #endregion
         private PanelControl PageContainer;
         private TitledPanel panelControl5;
-        private GridPanel gridPanel;
+        private GridDivisoriOttici gridPanel;
         private LabelControl infoLabel;
         private PanelControl infoPanel;
         private LabelControl messageLabel;
@@ -276,6 +281,10 @@ namespace Installation
         private LabelControl typeLabel;
         private ImageComboBoxEdit markCombo;
         private LabelControl markLabel;
+        private StyleController FieldStyleController;
+        private StyleController FontStyleController;
+        private StyleController ItemStyleController;
+        private StyleController LabelStyleController2;
 
     }
 }

@@ -2,53 +2,60 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms; 
 using DevExpress.XtraGrid.Columns;
+using Applicazione.Archivi.Common;
+using Applicazione.Archivi.UserControls.GridExt;
+using Applicazione.Biz;
+using Applicazione.Global;
+using Applicazione.Language;
+using Applicazione.Language.Archivi.UserControls.CtrlCerca;
+using static Applicazione.Common.ImpiantoWizard;
 
-namespace Installation
+namespace Applicazione.UserControls.Wizard.FIBRA
 {
-    public partial class SplitterSettingsPanel : WizardPageBase, IWizardStep
+    public partial class CtrlSplitter : CtrlBase
     {
-        private QuoteDocument CurrentDocument;
+        private Documento CurrentDocument;
 
-        public SplitterSettingsPanel()
+        public CtrlSplitter()
             : base()
         {
             InitializeComponent();
-            markLabel.Visible = VersionInfo.IsCyvelia;
-            typeLabel.Visible = VersionInfo.IsCyvelia;
-            typeCombo.Visible = VersionInfo.IsCyvelia;
-            markCombo.Visible = VersionInfo.IsCyvelia;
-            // Only this edition lets the user choose archive and brand; otherwise RefreshView
+            markLabel.Visible = Core.IsCyvelia;
+            typeLabel.Visible = Core.IsCyvelia;
+            typeCombo.Visible = Core.IsCyvelia;
+            markCombo.Visible = Core.IsCyvelia;
+            // Only this edition lets the user choose archive and brand; otherwise LoadData
             // fixes them to the defaults.
-            if (VersionInfo.IsCyvelia)
+            if (Core.IsCyvelia)
             {
-                ComboBinder.BindComboItems(typeCombo);
+                ComboFiller.FillComboArchivi(typeCombo);
             }
-            stepTitle = UiStrings.FibraCtrlSplitter;
-            gridPanel.SetMode(GridSettingsForm.LayoutMode.OpticalSplitters);
+            HelpFile = Resources.HelpFiles.FibraCtrlSplitter;
+            gridPanel.SetStatoGriglia(GridBase.StatiGriglia.WIZARD);
         }
 
         /// <summary>
         /// Arguments of any other type are ignored and the previous document stays in use;
-        /// RefreshView needs a document set here first.
+        /// LoadData needs a document set here first.
         /// </summary>
-        public override void SetContext(object varParam)
+        public override void SetData(object varParam)
         {
-            if (varParam is QuoteDocument)
+            if (varParam is Documento)
             {
-                CurrentDocument = varParam as QuoteDocument;
+                CurrentDocument = varParam as Documento;
             }
         }
 
-        public override void RefreshView()
+        public override void LoadData()
         {
-            List<OpticalDivider> lstElementiOttici =
-                ArchiveRegistry.CollectOpticalDividers(
+            List<DeDivisoreOttico> lstElementiOttici =
+                DataStoreManager.GetDivisoriOttici(
                 CurrentDocument.Impianto.ImpiantoWizard.ArchiviOrigineDivisoriOttici,
                 CurrentDocument);
-            if (VersionInfo.IsCyvelia)
+            if (Core.IsCyvelia)
             {
                 // The handler is detached while the combo is synced to the stored archive, because
-                // it calls RefreshView and would otherwise recurse.
+                // it calls LoadData and would otherwise recurse.
                 typeCombo.SelectedIndexChanged -=
                     cbDerFibraOttica_SelectedIndexChanged;
                 typeCombo.SelectedIndex = 
@@ -64,17 +71,17 @@ namespace Installation
                    )
                 {
                     CurrentDocument.Impianto.ImpiantoWizard.MarcaDivisoriOttici = 
-                        Constants2.DaSelezionare;
+                        ResCtrlCercaCommon.DaSelezionare;
                     CurrentDocument.Impianto.ImpiantoWizard.SerieDivisoriOttici = 
-                        Constants2.DaSelezionare;
+                        ResCtrlCercaCommon.DaSelezionare;
                 }
                 // Same pattern as the archive combo: repopulating and assigning the brand must not
                 // fire the handler, which clears the series and refreshes again.
                 markCombo.EditValueChanged -= cbDisOttici_EditValueChanged;
-                ComboBinder.PopolaCyvelia<OpticalDivider>(
+                ComboFiller.FillComboMarca<DeDivisoreOttico>(
                     lstElementiOttici,
                     markCombo,
-                    Constants2.DaSelezionare);
+                    ResCtrlCercaCommon.DaSelezionare);
                 markCombo.EditValue =
                     CurrentDocument.Impianto.ImpiantoWizard.MarcaDivisoriOttici;
                 markCombo.EditValueChanged += cbDisOttici_EditValueChanged;
@@ -82,15 +89,15 @@ namespace Installation
             else
             {
                 CurrentDocument.Impianto.ImpiantoWizard.ArchiviOrigineDivisoriOttici =
-                    ArchiveRegistry.OrigineArchivi;
+                    DataStoreManager.OrigineArchivi;
                 CurrentDocument.Impianto.ImpiantoWizard.MarcaDivisoriOttici =
-                    VersionInfo.DefaultSettings.MarcaDefault;
+                    Core.ApplicationInfo.MarcaDefault;
             }
             // Detached while the series list is rebuilt and its value set from the wizard, so
             // those programmatic changes do not trigger a grid refresh; it is reattached before
             // the final refresh below.
             cboxSerie.EditValueChanged -= cboxSerie_EditValueChanged;
-            ComboBinder.PopolaCboxCyvelia(
+            ComboFiller.FillComboSerie(
                 lstElementiOttici,
                 cboxSerie,
                 CurrentDocument.Impianto.ImpiantoWizard.MarcaDivisoriOttici,
@@ -101,13 +108,13 @@ namespace Installation
                 (CurrentDocument.Impianto.ImpiantoWizard.SerieDivisoriOttici == string.Empty)
                 ||
                 (CurrentDocument.Impianto.ImpiantoWizard.SerieDivisoriOttici ==
-                Constants2.DaSelezionare)
+                ResCtrlCercaCommon.DaSelezionare)
                )
             {
                 CurrentDocument.Impianto.ImpiantoWizard.SerieDivisoriOttici = 
-                    ComboBinder.OttieniValoreDaElementoCombo(cboxSerie);
+                    ComboFiller.ExtractComboValue(cboxSerie);
             }
-            ComboBinder.ImpostaValoreCombo(
+            ComboFiller.SelectComboValue(
                 cboxSerie,
                 CurrentDocument.Impianto.ImpiantoWizard.SerieDivisoriOttici);
             cboxSerie.EditValueChanged += cboxSerie_EditValueChanged;
@@ -118,20 +125,20 @@ namespace Installation
         /// Fails with a warning when the grid has no models, or when none has at least the outputs
         /// the building requires; passing needs one qualifying model, not all.
         /// </summary>
-        public override bool ValidateSplitters()
+        public override bool ValidateData()
         {
             bool blnValido = true;
-            List<OpticalDivider> lstDivisori =
-                gridPanel.GridControl.DataSource as List<OpticalDivider>;
+            List<DeDivisoreOttico> lstDivisori =
+                gridPanel.GridControl.DataSource as List<DeDivisoreOttico>;
             if (lstDivisori == null || lstDivisori.Count == 0)
             {
-                Notifier.ShowWarning(
+                MessageManager.ShowWarning(
                     "Nessun divisore ottico di testa disponibile per la selezione corrente.");
                 blnValido = false;
             }
             else if (lstDivisori.Find(HaUsciteSufficienti) == null)
             {
-                Notifier.ShowWarning(
+                MessageManager.ShowWarning(
                     "Nessun divisore ottico di testa dispone del numero di uscite richiesto.");
                 blnValido = false;
             }
@@ -143,12 +150,12 @@ namespace Installation
             // The notice appears only while no brand has been picked.
             infoPanel.Visible =
                 CurrentDocument.Impianto.ImpiantoWizard.MarcaDivisoriOttici ==
-                Constants2.DaSelezionare;
+                ResCtrlCercaCommon.DaSelezionare;
             // Clearing first forces the grid to rebind even when the new list is the same instance
             // as the old one.
             gridPanel.GridControl.DataSource = null;
             gridPanel.GridControl.DataSource =
-                CurrentDocument.Impianto.ImpiantoWizard.OttieniDivisoriTestaOtticiUsciteNonPrevviste();
+                CurrentDocument.Impianto.ImpiantoWizard.GetDivisoriOttici();
             // The grid is disabled when the wizard returns no list at all.
             gridPanel.GridControl.Enabled = gridPanel.GridControl.DataSource != null;
         }
@@ -156,47 +163,47 @@ namespace Installation
         private void cbDerFibraOttica_SelectedIndexChanged(object sender, EventArgs e)
         {
             CurrentDocument.Impianto.ImpiantoWizard.ArchiviOrigineDivisoriOttici =
-                (ArchiveEnums.ArchiveOrigin)typeCombo.SelectedIndex;
-            RefreshView();
+                (ArchiviWizard)typeCombo.SelectedIndex;
+            LoadData();
         }
 
         private void cbDisOttici_EditValueChanged(object sender, EventArgs e)
         {
             CurrentDocument.Impianto.ImpiantoWizard.MarcaDivisoriOttici = 
                 markCombo.Text;
-            // A new brand invalidates the previous series; the empty value lets RefreshView pick
+            // A new brand invalidates the previous series; the empty value lets LoadData pick
             // the first available one.
             CurrentDocument.Impianto.ImpiantoWizard.SerieDivisoriOttici = string.Empty;
-            RefreshView();
+            LoadData();
         }
 
         private void cboxSerie_EditValueChanged(object sender, EventArgs e)
         {
             CurrentDocument.Impianto.ImpiantoWizard.SerieDivisoriOttici =
-                ComboBinder.OttieniValoreDaElementoCombo(cboxSerie);
+                ComboFiller.ExtractComboValue(cboxSerie);
             RinfrescaArchiveConModelli();
         }
 
-        public string GetHeaderText()
+        public string GetIntestazione()
         {
-            return CaptionStrings.DivisoriTestaOtticiIntestazione;
+            return ResStringheWizard.DivisoriTestaOtticiIntestazione;
         }
 
-        public string GetCaption()
+        public string GetDidascalia()
         {
-            return CaptionStrings.DivisoriTestaOtticiDidascalia;
+            return ResStringheWizard.DivisoriTestaOtticiDidascalia;
         }
 
-        public string GetControlName()
+        public string GetHelpFile()
         {
-            return stepTitle;
+            return HelpFile;
         }
 
         /// <summary>
         /// True when the divider's outputs meet or exceed the requirement, e.g. 8 outputs against 8
         /// required passes, 4 against 8 fails.
         /// </summary>
-        private bool HaUsciteSufficienti(OpticalDivider divisore)
+        private bool HaUsciteSufficienti(DeDivisoreOttico divisore)
         {
             return divisore.NumeroUscite >=
                 CurrentDocument.Impianto.Edificio.NumeroUsciteRichiesteDivisoreTesta;

@@ -432,5 +432,23 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("ValidationCtrlEdificioCascata2", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a DivisoriTestaOtticiIntestazione.
+        /// </summary>
+        internal static string DivisoriTestaOtticiIntestazione {
+            get {
+                return ResourceManager.GetString("DivisoriTestaOtticiIntestazione", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a DivisoriTestaOtticiDidascalia.
+        /// </summary>
+        internal static string DivisoriTestaOtticiDidascalia {
+            get {
+                return ResourceManager.GetString("DivisoriTestaOtticiDidascalia", resourceCulture);
+            }
+        }
     }
 }

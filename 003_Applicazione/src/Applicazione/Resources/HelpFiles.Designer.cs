@@ -621,5 +621,14 @@ namespace Applicazione.Resources {
                 return ResourceManager.GetString("FrmTextEditor", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a FibraCtrlSplitter.
+        /// </summary>
+        internal static string FibraCtrlSplitter {
+            get {
+                return ResourceManager.GetString("FibraCtrlSplitter", resourceCulture);
+            }
+        }
     }
 }

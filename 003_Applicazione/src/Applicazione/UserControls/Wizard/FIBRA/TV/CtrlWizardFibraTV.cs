@@ -260,7 +260,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
             this.ctrlLunghezzeCavi = new Applicazione.UserControls.Wizard.FIBRA.TV.CtrlLunghezzeCavi();
             this.ctrlCavi = new Applicazione.UserControls.Wizard.CtrlCavi();
             this.ctrlFibraTxRx = new Applicazione.UserControls.Wizard.FIBRA.CtrlFibraTxRx();
-            this.ctrlSplitter = new Applicazione.UserControls.Wizard.FIBRA.TV.CtrlSplitter();
+            this.ctrlSplitter = new CtrlSplitter();
             this.ctrlDivisori = new Applicazione.UserControls.Wizard.Common.CtrlDivisori();
             this.ctrlPrese = new Applicazione.UserControls.Wizard.Common.CtrlPrese();
             this.ctrlAntenneTV = new Applicazione.UserControls.Wizard.CtrlAntenneTV();

@@ -207,7 +207,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             this.ctrlAntenneTV = new Applicazione.UserControls.Wizard.CtrlAntenneTV();
             this.ctrlParabole = new Applicazione.UserControls.Wizard.FIBRA.CtrlParabole();
             this.ctrlFibraTxRx = new Applicazione.UserControls.Wizard.FIBRA.CtrlFibraTxRx();
-            this.ctrlSplitter = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlSplitter();
+            this.ctrlSplitter = new CtrlSplitter();
             this.ctrlDivisori = new Applicazione.UserControls.Wizard.Common.CtrlDivisori();
             this.ctrlPrese = new Applicazione.UserControls.Wizard.Common.CtrlPrese();
             this.ctrlElencoMultiswitch = new Applicazione.UserControls.Wizard.SAT.CtrlElencoMultiswitch();
