@@ -3,39 +3,42 @@ using System.Drawing;
 using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
 
-namespace Installation
+namespace Applicazione.UserControls
 {
-    public class ArchiveView : BaseListControl
+    public partial class CtrlArchivio
     {
-        private QuoteDocument CurrentDocument;
+        private Documento CurrentDocument;
         private System.ComponentModel.IContainer components;
-        private TitledPanel2 header;
+        private StyleController FieldStyleController;
+        private StyleController LabelStyleController2;
+        private StyleController FontStyleController;
+        private StyleController ItemStyleController;
+        private App.Config.TitledPanelControl header;
         private PictureEdit logoPictureEdit;
         private PanelControl PageContainer;
         protected SimpleButton OpenButton;
 
-        public ArchiveView()
+        public CtrlArchivio()
         {
             InitializeComponent();
-            stepTitle = UiStrings.CtrlArchivio;
+            HelpFile = Resources.HelpFiles.CtrlArchivio;
         }
 
-        public override void SetContext(object context)
+        public override void SetData(object context)
         {
             // Any other context leaves CurrentDocument as it was.
-            if (context is CatalogDocument)
+            if (context is Applicazione.Common.Archivio)
             {
-                // Reads the inherited DocumentType rather than the context; the result is null
-                // when it isn't a QuoteDocument.
-                CurrentDocument = DocumentType as QuoteDocument;
+                // Takes the document CtrlBase.SetData stored, not the context.
+                CurrentDocument = documento;
             }
         }
 
         private void OpenButton_Click(object sender, System.EventArgs e)
         {
-            // Needs SetContext to have set CurrentDocument first; otherwise it is null and this
+            // Needs SetData to have set CurrentDocument first; otherwise it is null and this
             // call throws.
-            CurrentDocument.Archivio.ResolveAllImages(CurrentDocument);
+            CurrentDocument.Archivio.AssociaImmagini(CurrentDocument);
         }
 
         protected override void Dispose(bool disposing)
@@ -53,7 +56,12 @@ namespace Installation
 
         private void InitializeComponent()
         {
-            header = new TitledPanel2();
+            components = new System.ComponentModel.Container();
+            FieldStyleController = new StyleController(components);
+            LabelStyleController2 = new StyleController(components);
+            FontStyleController = new StyleController(components);
+            ItemStyleController = new StyleController(components);
+            header = new App.Config.TitledPanelControl();
             logoPictureEdit = new PictureEdit();
             PageContainer = new PanelControl();
             OpenButton = new SimpleButton();
@@ -100,7 +108,7 @@ namespace Installation
             header.Titolo = "ARCHIVIO";
 
             logoPictureEdit.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            logoPictureEdit.EditValue = BackgroundImageResources.SfondoArchivi;
+            logoPictureEdit.EditValue = global::Installation.BackgroundImageResources.SfondoArchivi;
             logoPictureEdit.Location = new Point(819, 4);
             logoPictureEdit.Name = "CtrlVisualizzaDocumento_UFHeader_pictureEdit";
             logoPictureEdit.Properties.BorderStyle = BorderStyles.NoBorder;
@@ -117,7 +125,7 @@ namespace Installation
             PageContainer.TabIndex = 1;
 
             OpenButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            OpenButton.ImageOptions.Image = (Image)ImageResources4.Wizard;
+            OpenButton.ImageOptions.Image = (Image)Properties.ResMainMenu.Wizard;
             OpenButton.Location = new Point(5, 4);
             OpenButton.Name = "CtrlVisualizzaDocumento_UFHeader_btnAvanti";
             OpenButton.Size = new Size(114, 25);

@@ -1,14 +1,18 @@
-namespace Installation {
-    public class PlantView : BaseListControl {
+namespace Applicazione.UserControls {
+    public partial class CtrlDatiGenerali {
         private System.ComponentModel.IContainer components;
+        private DevExpress.XtraEditors.StyleController FieldStyleController;
+        private DevExpress.XtraEditors.StyleController LabelStyleController2;
+        private DevExpress.XtraEditors.StyleController FontStyleController;
+        private DevExpress.XtraEditors.StyleController ItemStyleController;
         private DevExpress.XtraEditors.PictureEdit headerPicture;
-        private TitledPanel2 processPanel;
+        private App.Config.TitledPanelControl processPanel;
         private DevExpress.XtraEditors.PanelControl PageContainer;
-        public PlantView() {
+        public CtrlDatiGenerali() {
             InitializeComponent();
-            // The step caption is set after InitializeComponent, so it replaces anything the
-            // designer code left in stepTitle.
-            stepTitle = UiStrings.CtrlDatiGenerali;
+            // The help topic is set after InitializeComponent, so it replaces anything the
+            // designer code left in HelpFile.
+            HelpFile = Resources.HelpFiles.CtrlDatiGenerali;
         }
         
         /// <summary>
@@ -24,8 +28,13 @@ namespace Installation {
         }
         
         private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.FieldStyleController = new DevExpress.XtraEditors.StyleController(this.components);
+            this.LabelStyleController2 = new DevExpress.XtraEditors.StyleController(this.components);
+            this.FontStyleController = new DevExpress.XtraEditors.StyleController(this.components);
+            this.ItemStyleController = new DevExpress.XtraEditors.StyleController(this.components);
             this.headerPicture = new DevExpress.XtraEditors.PictureEdit();
-            this.processPanel = new TitledPanel2();
+            this.processPanel = new App.Config.TitledPanelControl();
             this.PageContainer = new DevExpress.XtraEditors.PanelControl();
             ((System.ComponentModel.ISupportInitialize)(this.FieldStyleController)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.LabelStyleController2)).BeginInit();

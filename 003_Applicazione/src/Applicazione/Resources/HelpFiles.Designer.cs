@@ -630,5 +630,23 @@ namespace Applicazione.Resources {
                 return ResourceManager.GetString("FibraCtrlSplitter", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a CtrlDatiGenerali.
+        /// </summary>
+        internal static string CtrlDatiGenerali {
+            get {
+                return ResourceManager.GetString("CtrlDatiGenerali", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a CtrlArchivio.
+        /// </summary>
+        internal static string CtrlArchivio {
+            get {
+                return ResourceManager.GetString("CtrlArchivio", resourceCulture);
+            }
+        }
     }
 }

@@ -1,10 +1,10 @@
 /*
- * Panel CtrlDati shows for an Archivio (an archive node). It is the bare CtrlBase panel: SetData keeps the
- * document and reloads, with no editors of its own yet.
+ * Panel CtrlDati shows for an Archivio (an archive node). SetData keeps the document and reloads. Its designer part (title, logo and the archive button that
+ * associates the catalogue images) is Installation/FrmVisDocument.Design.cs.
  */
 namespace Applicazione.UserControls
 {
-    public class CtrlArchivio : CtrlBase
+    public partial class CtrlArchivio : CtrlBase
     {
     }
 }

@@ -1,10 +1,10 @@
 /*
- * Panel CtrlDati shows for a Documento (the document's general data node). It is the bare CtrlBase panel: SetData keeps the
- * document and reloads, with no editors of its own yet.
+ * Panel CtrlDati shows for a Documento (the document's general data node). SetData keeps the document and reloads. Its designer part (header picture and the "Processi impianto" panel) is
+ * Installation/PlantView.cs.
  */
 namespace Applicazione.UserControls
 {
-    public class CtrlDatiGenerali : CtrlBase
+    public partial class CtrlDatiGenerali : CtrlBase
     {
     }
 }
