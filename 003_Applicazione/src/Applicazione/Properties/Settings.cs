@@ -30,5 +30,19 @@ namespace Applicazione.Properties {
                 return ((string)(this["IndirizzoGestioneChiavi"]));
             }
         }
+        
+        /// <summary>
+        /// When set, the wizard's cable pickers offer only single-colour cables.
+        /// </summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool ColoreCaviSingolo {
+            get {
+                return ((bool)(this["ColoreCaviSingolo"]));
+            }
+            set {
+                this["ColoreCaviSingolo"] = value;
+            }
+        }
     }
 }

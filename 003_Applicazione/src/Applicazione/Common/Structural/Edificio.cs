@@ -80,6 +80,7 @@ namespace Applicazione.Common.Structural
             Condominio,
             Hotel,
             Cascata,
+            Monofamiliare,
         }
 
         internal TipiEdificio TipoEdificio { get; set; }

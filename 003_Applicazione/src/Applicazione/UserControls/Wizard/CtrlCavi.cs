@@ -55,26 +55,26 @@ namespace Applicazione.UserControls.Wizard
             FiltroCavi filtro = new FiltroCavi();
             // One filter is shared by the pickers; its single-colour flag comes from the
             // application settings each time LoadData runs.
-            filtro.SoloColoreSingolo = Applicazione.Forms.Settings.Settings.Current.ColoreCaviSingolo;
+            filtro.SoloColoreSingolo = Applicazione.Properties.Settings.Default.ColoreCaviSingolo;
             switch(documento.Impianto.TipoImpianto)
             {
                 // For Singolo_Luminosita the first two pickers get a null filter, so only the
                 // distribution picker applies the single-colour setting.
-                case Impianto.Tipi.Singolo_Luminosita:
+                case Impianto.TipiImpianto.TV:
                     {
-                        ctrlCavoAntennaCentrale.SetData(documento, documento.Impianto.ImpiantoWizard.CavoSorgenteCentrale, DataElement.Tipi.REMOTECAVO, null);
-                        ctrlCavoMontanteDistribuzione.SetData(documento, documento.Impianto.ImpiantoWizard.CavoMontante, DataElement.Tipi.FEEDLINER, null);
-                        ctrlCavoDistribuzioneUI.SetData(documento, documento.Impianto.ImpiantoWizard.CavoDistribuzione, DataElement.Tipi.COAX_UI, filtro);    
+                        ctrlCavoAntennaCentrale.SetData(documento, documento.Impianto.ImpiantoWizard.CavoSorgenteCentrale, DataElement.Tipi.CAVO, null);
+                        ctrlCavoMontanteDistribuzione.SetData(documento, documento.Impianto.ImpiantoWizard.CavoMontante, DataElement.Tipi.CAVO, null);
+                        ctrlCavoDistribuzioneUI.SetData(documento, documento.Impianto.ImpiantoWizard.CavoDistribuzione, DataElement.Tipi.CAVO, filtro);    
                         break;
                     }
                 // Centralizzato_C300 and any other plant type take this branch, where all three
                 // pickers use the filter.
-                case Impianto.Tipi.Centralizzato_C300:
+                case Impianto.TipiImpianto.SAT:
                 default:
                     {
-                        ctrlCavoAntennaCentrale.SetData(documento, documento.Impianto.ImpiantoWizard.CavoSorgenteCentrale, DataElement.Tipi.CAVOAPARABOLICA, filtro);
-                        ctrlCavoMontanteDistribuzione.SetData(documento, documento.Impianto.ImpiantoWizard.CavoMontante, DataElement.Tipi.CAVOTUBOFLESSIBILE, filtro);
-                        ctrlCavoDistribuzioneUI.SetData(documento, documento.Impianto.ImpiantoWizard.CavoDistribuzione, DataElement.Tipi.CAVOTUBORIGIDO, filtro);
+                        ctrlCavoAntennaCentrale.SetData(documento, documento.Impianto.ImpiantoWizard.CavoSorgenteCentrale, DataElement.Tipi.CAVO, filtro);
+                        ctrlCavoMontanteDistribuzione.SetData(documento, documento.Impianto.ImpiantoWizard.CavoMontante, DataElement.Tipi.CAVO, filtro);
+                        ctrlCavoDistribuzioneUI.SetData(documento, documento.Impianto.ImpiantoWizard.CavoDistribuzione, DataElement.Tipi.CAVO, filtro);
                         break;
                     }
 
@@ -115,7 +115,7 @@ namespace Applicazione.UserControls.Wizard
             }
             //Mostra il messaggio
             if (messaggio.Length > 0)
-                MessageBoxFormatter.ShowErrorMessage(messaggio);
+                MessageManager.ShowErrorBox(messaggio);
             return validato;
         }
 

@@ -41,6 +41,10 @@ namespace Applicazione.UserControls.Wizard.Common {
     private CtrlBaseComponenteWizard ctrlPreseDemiscelate;
     private CtrlBaseComponenteWizard ctrlPreseSAT;
     private CtrlBaseComponenteWizard ctrlPreseTV;
+    /// <summary>
+    /// Vertical gap between the outlet choosers that ImpostaControllo stacks.
+    /// </summary>
+    private const int Margine = 3;
 
     #endregion Attributi
 
@@ -86,17 +90,17 @@ namespace Applicazione.UserControls.Wizard.Common {
       // Carica presa impianto combinato
       ctrlPreseDemiscelate.SetData(this.documento,
                                          this.documento.Impianto.ImpiantoWizard.PresaSATTV,
-                                         DataElement.Tipi.presaSATTV,
+                                         DataElement.Tipi.PRESA,
                                          new FiltroPrese() { TipoUso = FiltroPrese.TipiUsoFiltro.soloDemiscelate });
       // Carica presa impianto satellite
       ctrlPreseSAT.SetData(this.documento,
                                          this.documento.Impianto.ImpiantoWizard.PresaSAT,
-                                         DataElement.Tipi.presaSAT,
+                                         DataElement.Tipi.PRESA,
                                          new FiltroPrese() { TipoUso = FiltroPrese.TipiUsoFiltro.soloSAT });
       // Carica presa impianto DTT
       ctrlPreseTV.SetData(this.documento,
                                          this.documento.Impianto.ImpiantoWizard.PresaTV,
-                                         DataElement.Tipi.presaTV,
+                                         DataElement.Tipi.PRESA,
                                          new FiltroPrese() { TipoUso = FiltroPrese.TipiUsoFiltro.soloDTT });
     }
 
@@ -129,7 +133,7 @@ namespace Applicazione.UserControls.Wizard.Common {
         // Only a null outlet counts as missing; any selected DePresa passes here.
         if (this.documento.Impianto.ImpiantoWizard.PresaSATTV == null) {
           isOkResult = false;
-          lineErrors += carriage + Language.ResErrorMessages.PresaErrMsg + DataElement.GetNomeTipoDataElement(DataElement.Tipi.presaSATTV);
+          lineErrors += carriage + Language.ResErrorMessages.PresaErrMsg + ctrlPreseDemiscelate.Title;
           carriage = System.Environment.NewLine;
         }
       }
@@ -138,7 +142,7 @@ namespace Applicazione.UserControls.Wizard.Common {
       if (esisteImpiantoSAT) {
         if (this.documento.Impianto.ImpiantoWizard.PresaSAT == null) {
           isOkResult = false;
-          lineErrors += carriage + Language.ResErrorMessages.PresaErrMsg + DataElement.GetNomeTipoDataElement(DataElement.Tipi.presaSAT);
+          lineErrors += carriage + Language.ResErrorMessages.PresaErrMsg + ctrlPreseSAT.Title;
           carriage = System.Environment.NewLine;
         }
       }
@@ -147,7 +151,7 @@ namespace Applicazione.UserControls.Wizard.Common {
       if (esisteImpiantoDTT) {
         if (this.documento.Impianto.ImpiantoWizard.PresaTV == null) {
           isOkResult = false;
-          lineErrors += carriage + Language.ResErrorMessages.PresaErrMsg + DataElement.GetNomeTipoDataElement(DataElement.Tipi.presaTV);
+          lineErrors += carriage + Language.ResErrorMessages.PresaErrMsg + ctrlPreseTV.Title;
           carriage = System.Environment.NewLine;
         }
       }
@@ -156,7 +160,7 @@ namespace Applicazione.UserControls.Wizard.Common {
       if (lineErrors.Length > 0) {
         // Shown only when something is missing; the returned flag, not the message, tells the
         // wizard whether the step is valid.
-        Dialogs.DlgMessage.doMessageBoxModalLess(lineErrors);
+        MessageManager.ShowWarning(lineErrors);
       }
 
       // Ritorna il risultato della operazione

@@ -19,9 +19,9 @@ using DevExpress.XtraEditors.Controls;
 using Applicazione.Common.Structural;
 using Applicazione.Archivi.Common;
 using Applicazione.Biz;
-using static Applicazione.Common.Wizard.WizardDocumento.TaskCreazione;
 using Applicazione.Language;
-using static Applicazione.Common.Impianto.ImpiantoWizard;
+using static Applicazione.Common.ImpiantoWizard;
+using Applicazione.Language.UserControls.CtrlProperty;
 using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.UserControls.Wizard.SAT
@@ -108,14 +108,14 @@ namespace Applicazione.UserControls.Wizard.SAT
             Boolean ret = true;
 
             //verifico che nel caso di edificio monofamiliare ci sia cyrinia una presa nell'edificio
-            if (Impianto.Edificio.TipoEdificio == TipoEdificio.Monofamiliare)
+            if (Impianto.Edificio.TipoEdificio == Edificio.TipiEdificio.Monofamiliare)
             {
                 // A single-family building passes only if at least one unit has a TV, demixed or
                 // SAT outlet. Otherwise the method stops here without running the checks below.
                 ret = (Impianto.Edificio.GetUnitaImmobiliari().Any(x => ((x.NumeroPreseTV + x.NumeroPreseDemiscelate + x.NumeroPreseSAT) > 0)) ? true : false);
                 if (!ret)
                 {
-                    Funzioni.Informa(ResMessaggi.EdificioSenzaPrese);
+                    MessageManager.ShowInfo(ResMessaggi.EdificioSenzaPrese);
                     return ret;
                 }
             }
@@ -164,13 +164,13 @@ namespace Applicazione.UserControls.Wizard.SAT
                     capoRiga = Environment.NewLine;
                 }
 
-                Funzioni.Informa(messaggio);
+                MessageManager.ShowInfo(messaggio);
 
             }
             else
             {
                 // The close notification is raised only when every check passed.
-                OnBeforeClose(new CancelEventArgs(ret));
+                OnModifiedData(new ModifiedDataEventArgs(ret));
             }
 
             return ret;
