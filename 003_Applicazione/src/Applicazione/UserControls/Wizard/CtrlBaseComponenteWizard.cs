@@ -77,7 +77,7 @@ namespace Applicazione.UserControls.Wizard
 		private string GetFolderPath()
 		{
 			string ftate;
-			if (dataElement.TipoArchivio == DataElement.Archivi.Programma)
+			if (dataElement.TipoArchivio == DataElement.TipiArchivio.ArchivioProgramma)
 				ftate = Global.PathManager.FolderPathImmaginiProgramma;
 			else
 				ftate = documento.FolderPathImmagini;
@@ -172,7 +172,7 @@ namespace Applicazione.UserControls.Wizard
 			// click.
 			dataElement = DataElementHelper.SelezionaDataElement(documento, dataElement, tipoElemento, filtro);
 			LoadData();
-			OnControlDataChanged(new EventArgs<bool>(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void btnVisualizza_Click(object sender, EventArgs e)

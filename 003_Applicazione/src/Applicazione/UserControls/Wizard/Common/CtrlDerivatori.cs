@@ -16,7 +16,6 @@ using Applicazione.Global;
 using Applicazione.Common;
 using Applicazione.Archivi.Common;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
-using Applicazione.Language.Archivi.UserControls.CtrlDatiPositura.Wizard;
 using Applicazione.Language;
 using Applicazione.Archivi.UserControls.GridExt;
 
@@ -67,7 +66,7 @@ namespace Applicazione.UserControls.Wizard.Common
 
                                   
             HelpFile = Resources.HelpFiles.CtrlDerivatori;            
-            gridExtElencoDerivatori.SetStatoGriglia(GridBase.StatiGriglia.GridWizard);
+            gridExtElencoDerivatori.SetStatoGriglia(GridBase.StatiGriglia.WIZARD);
         }
 
         public override void SetData(object obj)
@@ -153,7 +152,7 @@ namespace Applicazione.UserControls.Wizard.Common
             List<DeDerivatore> derivatoriLst = this.gridExtElencoDerivatori.GridControl.DataSource as List<DeDerivatore>;
             if (derivatoriLst == null || derivatoriLst.Count == 0)
             {                
-                MessageBoxes.Information(ResMain.MsgPositura);
+                MessageManager.ShowInfo(ResMain.MsgPositura);
                 result = false;
             }            
             return result;

@@ -90,7 +90,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             if (documento.Impianto.ImpiantoWizard.NodeCentralino == null)
             {
                 ok = false;
-                UIUtility.ShowError(ResErrorMessages.CentralinoErrMsg);
+                MessageManager.ShowErrorBox(ResErrorMessages.CentralinoErrMsg);
             }
             return ok;
         }

@@ -11,6 +11,7 @@ namespace Applicazione.UserControls.Wizard.SAT
    using System.Linq;
    using System.Windows.Forms;
    using Applicazione.Common;
+   using Applicazione.Common.Structural;
    using Applicazione.Language;
    using DevExpress.XtraEditors;
    using DevExpress.XtraEditors.Controls;
@@ -68,7 +69,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 
          // Index 0 means SAT and every other signal type means index 1, the same mapping
          // cmbTipoSegnale_SelectedIndexChanged uses in reverse.
-         this.cmbTipoSegnale.SelectedIndex = this.Impianto.ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.SAT ? 0 : 1;
+         this.cmbTipoSegnale.SelectedIndex = this.Impianto.ImpiantoWizard.TipoSegnaleSAT == ImpiantoWizard.TipiSegnaleSAT.STANDARD ? 0 : 1;
 
          // Detaching the handler keeps the programmatic index change from writing back to Impianto
          // and reloading ctrlEdificioWizard; it is reattached right after.
@@ -99,7 +100,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             isOk = this.Impianto.Edificio.GetUnitaImmobiliari().Any(x => x.NumeroPreseTV + x.NumeroPreseDemiscelate + x.NumeroPreseSAT > 0) == true;
             if (!isOk)
             {
-               MessageBoxService.ShowMessage(Strings.Sat.UnitaImmobiliariDeveEssereCollegataASatellite);
+               MessageManager.ShowWarning(Language.UserControls.CtrlProperty.ResMessaggi.EdificioSenzaPrese);
                return isOk;
             }
          }
@@ -130,11 +131,11 @@ namespace Applicazione.UserControls.Wizard.SAT
                text += space + ResStringheWizard.ValidationCtrlEdificioCascata2;
                space = Environment.NewLine;
             }
-            MessageBoxService.ShowMessage(text);
+            MessageManager.ShowWarning(text);
          }
          else
          {
-            this.RaiseUpdateEvent(new UpdateEventArgs(isMapUpdatable: true));
+            this.OnModifiedData(new ModifiedDataEventArgs(true));
          }
 
          return isOk;
@@ -142,7 +143,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 
       private void cmbTipoSegnale_SelectedIndexChanged(object sender, EventArgs e)
       {
-         this.Impianto.ImpiantoWizard.TipoSegnaleSAT = this.cmbTipoSegnale.SelectedIndex == 0 ? ImpiantoWizard.TipiSegnaleSAT.SAT : Common.ImpiantoWizard.TipiSegnaleSAT.DVBS2;
+         this.Impianto.ImpiantoWizard.TipoSegnaleSAT = this.cmbTipoSegnale.SelectedIndex == 0 ? ImpiantoWizard.TipiSegnaleSAT.STANDARD : ImpiantoWizard.TipiSegnaleSAT.SCR;
       }
 
       /// <summary>

@@ -61,7 +61,7 @@ namespace Applicazione.UserControls.Wizard.SAT
                 ComboFiller.FillComboArchivi(cmbArchivi);
             }
 
-            gridSwitches.SetStatoGriglia(GridBase.StatiGriglia.Disabled);
+            gridSwitches.SetStatoGriglia(GridBase.StatiGriglia.WIZARD);
 
             //Sotittura del file di Help
             HelpFile = HelpFiles.CtrlElencoMultiswitch;
@@ -134,7 +134,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             List<DeSwitch> lst = gridSwitches.GridControl.DataSource as List<DeSwitch>;
             if (lst == null || lst.Count == 0)
             {
-                Dialogs.DialogHelper.ShowErrorMessage(ResStringheWizard.MsgMultiswitchObbligatori);
+                MessageManager.ShowErrorBox(ResStringheWizard.MsgMultiswitchObbligatori);
                 
                 ret = false;
             }

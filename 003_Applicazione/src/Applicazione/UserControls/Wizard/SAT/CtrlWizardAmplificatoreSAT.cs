@@ -111,7 +111,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 				cmbArchivi.SelectedIndexChanged -= cmbArchivi_SelectedIndexChanged;
 				ComboFiller.
 					FillComboArchivi(cmbArchivi);
-				cmbArchivi.SelectedIndex = (int)TipoArchivioEnum.Estratto;
+				cmbArchivi.SelectedIndex = (int)DataStoreManager.OrigineArchivi;
 				cmbArchivi.SelectedIndexChanged += cmbArchivi_SelectedIndexChanged;
 			}
 			// Prepares the image combo used by the ArchivioOrigine column, drawing its icons from
@@ -182,13 +182,13 @@ namespace Applicazione.UserControls.Wizard.SAT
 
 						if (nodeAmplificatori.Any(x => x.IsOK))
 						{
-							Msg.KO(ResCtrlWizardAmplificatoreSAT.SelezionareAmplificatore);
+							MessageManager.ShowWarning(ResCtrlWizardAmplificatoreSAT.SelezionareAmplificatore);
 							isValidated = false;
 						}
 					}
 					else
 					{
-						Msg.KO(ResCtrlWizardAmplificatoreSAT.SelezionareAmplificatore);
+						MessageManager.ShowWarning(ResCtrlWizardAmplificatoreSAT.SelezionareAmplificatore);
 						isValidated = false;
 					}
 				}
@@ -228,7 +228,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 			documento.Impianto.ImpiantoWizard.NodeAmplificatoreSAT = null;
 			ManagerFromWizardTVSAT managerFromWizarSAT = new ManagerFromWizardTVSAT(documento);
 
-			if (managerFromWizarSAT.GeneraListaAmplificatoriSAT(ArchiviWizard.Amplificatori,
+			if (managerFromWizarSAT.GeneraListaAmplificatoriSAT(DataStoreManager.OrigineArchivi,
 				                                                amplificatori,
 				                                                true) == true)
 			{

@@ -91,7 +91,7 @@ namespace Applicazione.UserControls.Wizard.TV
             if (documento.Impianto.ImpiantoWizard.NodeCentralino == null)
             {
                 esito = false;
-                PanMessage.ShowError(ResErrorMessages.CentralinoErrMsg);
+                MessageManager.ShowErrorBox(ResErrorMessages.CentralinoErrMsg);
             }
             return esito;
         }
@@ -198,7 +198,7 @@ namespace Applicazione.UserControls.Wizard.TV
             {
                 // The combo index is cast straight to ArchiviWizard, so the combo items must be in
                 // the same order as that enum's values.
-                origine = (Common.ImpiantoWizard.ArchiviWizard)cmbArchivi.SelectedIndex;
+                origine = (Applicazione.Common.ImpiantoWizard.ArchiviWizard)cmbArchivi.SelectedIndex;
             }
 
             // The shared centralini list is handed in to be filled; CaricaInGriglia and the button

@@ -95,7 +95,7 @@ namespace Applicazione.UserControls.Wizard.TV
                 // Codes with no matching accessory are skipped, so they disappear from the stored
                 // string at the next Commit.
                 var accessorio = DataStoreManager
-                    .GetAccessori(ImpiantoWizard.ArchiviWizard.HOSPITALITY, documento)
+                    .GetAccessori(DataStoreManager.OrigineArchivi, documento)
                     .Find(aac => aac.Codice == item);
                 if (accessorio != null)
                     accDelTipoOggetto.Add(accessorio);
@@ -151,7 +151,7 @@ namespace Applicazione.UserControls.Wizard.TV
             var row = gridViewComponenti.GetFocusedRow() as OggettoConQuantita;
             if (row == null) return;
 
-            var risp = R5MessageBox.Show(Language.ResStringheWizard.StepComponenti1SATRemoveConf);
+            var risp = MessageManager.ShowQuestionBox(Language.ResStringheWizard.StepComponenti1SATRemoveConf);
 
             if (risp != DialogResult.Yes) return;
 
@@ -185,7 +185,7 @@ namespace Applicazione.UserControls.Wizard.TV
             var accessorio = (gridViewComponenti.GetFocusedRow() as OggettoConQuantita)?.DataElement as DeAccessorio;
             if (accessorio == null) return;
 
-            AccessorioHelper.Visualizza(documento, accessorio);
+            AccessorioHelper.Visualizza(documento, accessorio, ReadOnlyControls);
         }
 
         /// <summary>
