@@ -432,5 +432,23 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("ValidationCtrlEdificioCascata2", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a DivisoriIntestazione.
+        /// </summary>
+        internal static string DivisoriIntestazione {
+            get {
+                return ResourceManager.GetString("DivisoriIntestazione", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a DivisoriDidascalia.
+        /// </summary>
+        internal static string DivisoriDidascalia {
+            get {
+                return ResourceManager.GetString("DivisoriDidascalia", resourceCulture);
+            }
+        }
     }
 }

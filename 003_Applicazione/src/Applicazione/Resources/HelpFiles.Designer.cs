@@ -639,5 +639,14 @@ namespace Applicazione.Resources {
                 return ResourceManager.GetString("Benvenuto", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a CtrlDivisori.
+        /// </summary>
+        internal static string CtrlDivisori {
+            get {
+                return ResourceManager.GetString("CtrlDivisori", resourceCulture);
+            }
+        }
     }
 }

@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Applicazione
 {
-    public class CtrlBase : BaseControl
+    public class CtrlBase : BaseControl, App.Config.IWorkflowController, ADF.UserControls.IEvPage
     {
         protected Documento documento;
         protected string HelpFile;
@@ -93,5 +93,21 @@ namespace Applicazione
             if (!string.IsNullOrEmpty(HelpFile))
                 Archivi.Utils.Support.ShowHelp(HelpFile);
         }
+
+        /// <summary>
+        /// Nothing to release when the dialog hosting the panel (FrmContainer) closes.
+        /// </summary>
+        public virtual void CloseDown()
+        {
+        }
+
+        // As a page of 001's WizardControl: Next and Finish leave the page only when its data
+        // validate.
+        void App.Config.IWorkflowController.Start() { }
+        void App.Config.IWorkflowController.Pause() { }
+        void App.Config.IWorkflowController.Resume() { }
+        bool App.Config.IWorkflowController.IsRunning() => ValidateData();
+        void App.Config.IWorkflowController.Advance() { }
+        void App.Config.IWorkflowController.Cancel() { }
     }
 }
