@@ -666,5 +666,14 @@ namespace Applicazione.Resources {
                 return ResourceManager.GetString("CtrlArchivio", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a CtrlDivisori.
+        /// </summary>
+        internal static string CtrlDivisori {
+            get {
+                return ResourceManager.GetString("CtrlDivisori", resourceCulture);
+            }
+        }
     }
 }
