@@ -10,8 +10,6 @@ using VectorDraw.Professional.vdFigures;
 using VectorDraw.Professional.vdObjects;
 using DevExpress.XtraBars;
 
-using au = Applicazione.Libreria.Auto;
-using System.Data.SQLite;
 using VectorDraw.Professional.vdCollections;
 using VectorDraw.Geometry;
 using Applicazione.Properties;
@@ -400,7 +398,7 @@ namespace Applicazione.Forms
             // 
             // btnDelAdattatoreFCAPCFemmina
             // 
-            this.btnDelAdattatoreFCAPCFemmina.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Minus;
+            this.btnDelAdattatoreFCAPCFemmina.ImageOptions.Image = global::Applicazione.ResComuni.Minus;
             this.btnDelAdattatoreFCAPCFemmina.ImageOptions.Location = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btnDelAdattatoreFCAPCFemmina.Location = new System.Drawing.Point(253, 145);
             this.btnDelAdattatoreFCAPCFemmina.Name = "btnDelAdattatoreFCAPCFemmina";
@@ -412,7 +410,7 @@ namespace Applicazione.Forms
             // 
             // btnAddAdattatoreFCAPCFemmina
             // 
-            this.btnAddAdattatoreFCAPCFemmina.ImageOptions.Image = global::Applicazione.Properties.ResComuni.Plus;
+            this.btnAddAdattatoreFCAPCFemmina.ImageOptions.Image = global::Applicazione.ResComuni.Plus;
         }
     }
 }

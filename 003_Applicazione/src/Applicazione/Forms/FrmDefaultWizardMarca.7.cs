@@ -3,10 +3,6 @@
  * buttons, then registers a two-item popup menu with the bar manager and its four docking areas.
  */
 using Solrozo;
-using Solrozo.ClientServices;
-using Solrozo.ClientServices.ControlStyles;
-using Solrozo.Library;
-using Solrozo.Library.Xml;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -17,6 +13,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using DesignValues = Applicazione.Consts;
 
 namespace Applicazione.Forms
 {
