@@ -9,7 +9,7 @@ namespace Applicazione
 	/// resource "Applicazione%", in the form of Installation's EmbeddedData2 and decoded by the same
 	/// ResourceDecryptor as EncodedStrings.
 	/// </summary>
-	internal static class Consts
+	internal static partial class Consts
 	{
 		private static readonly byte[] data;
 
@@ -25,6 +25,16 @@ namespace Applicazione
 		internal static int Int(int offset)
 		{
 			return BitConverter.ToInt32(Consts.data, offset);
+		}
+
+		internal static int GetInt(int offset)
+		{
+			return Consts.Int(offset);
+		}
+
+		internal static float GetFloat(int offset)
+		{
+			return BitConverter.ToSingle(Consts.data, offset);
 		}
 	}
 }
