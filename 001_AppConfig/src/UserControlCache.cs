@@ -39,6 +39,13 @@ namespace App.Config {
         }
 
         /// <summary>
+        /// The same as GetOrCreateControl, under the name CtrlDati calls it by.
+        /// </summary>
+        public XtraUserControl CreateInstanceByClassName(string typeName) {
+            return GetOrCreateControl(typeName);
+        }
+
+        /// <summary>
         /// Never creates; null until GetOrCreateControl has succeeded for this key.
         /// </summary>
         public XtraUserControl GetCachedControl(string typeName) {

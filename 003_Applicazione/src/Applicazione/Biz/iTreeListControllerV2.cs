@@ -58,6 +58,14 @@ namespace Applicazione.Biz
         {
             return SearchInTreeByTag(treeList.Nodes, tag);
         }
+
+        /// <summary>
+        /// Lo stesso cercato in tutto l'albero gestito.
+        /// </summary>
+        public TreeListNode SearchInTreeByTag(object tag)
+        {
+            return GetTreeListNode(tag);
+        }
     }
 
     /// <summary>

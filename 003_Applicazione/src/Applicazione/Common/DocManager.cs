@@ -33,6 +33,16 @@ namespace Applicazione.Common
         public bool NewDoc => _newDoc;
         public bool ReadOnly => _readOnly;
 
+        public bool DocumentoModificato() => _documento.IsModified;
+
+        /// <summary>
+        /// Il promemoria di salvataggio chiede di salvare il documento stesso e non ne scrive copie
+        /// automatiche, quindi alla chiusura non resta alcuna copia da eliminare.
+        /// </summary>
+        public void DeleteAutoSave()
+        {
+        }
+
         /// <summary>
         /// Il file su disco come era all'ultimo caricamento o salvataggio; null se non esiste.
         /// </summary>

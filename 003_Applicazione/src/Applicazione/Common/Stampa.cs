@@ -19,7 +19,8 @@ namespace Applicazione.Common
             GENERALE,
             RELAZIONE_TECNICA,
             PREVENTIVO,
-            DICHIARAZIONE3708
+            DICHIARAZIONE3708,
+            PianificazioneAntenna
         }
        
 

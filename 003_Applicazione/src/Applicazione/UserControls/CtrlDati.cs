@@ -24,10 +24,11 @@ using DevExpress.XtraTreeList;
 using Applicazione.Archivi.UserControls.CtrlElenco;
 using DevExpress.XtraPrinting;
 using DocManager = Applicazione.Biz.DocManager;
+using UCFactory = App.Config.UserControlCache;
 
 namespace Applicazione.UserControls
 {
-    public partial class CtrlDati : DevExpress.XtraEditors.XtraUserControl, Applicazione.RTF.IExportDrawing, Applicazione.Interface.IControlContainer
+    public partial class CtrlDati : DevExpress.XtraEditors.XtraUserControl, Applicazione.RTF.IExportDrawing
     {
         #region DATA
         /// <summary>
@@ -593,7 +594,7 @@ namespace Applicazione.UserControls
             }
             else
             {
-                Stampa st = this.Documento.DatiStampeDocumenti.Stampe.Find(x => x.TipoStampa == TipiStampa.PianificazioneAntenna);
+                Stampa st = this.Documento.DatiStampeDocumenti.Stampe.Find(x => x.TipoStampa == Stampa.TipiStampe.PianificazioneAntenna);
 
                 if (st != null)
                 {
@@ -1526,7 +1527,7 @@ namespace Applicazione.UserControls
             return null;
         }
 
-        private void CtrlDati_SelectedObject(object sender, SelectedNodeEventArgs e)
+        private void CtrlDati_SelectedObject(object sender, Diagnostica.TagObjectSelectedEventArgs e)
         {
             // Raised by the diagnostics panel. The node holding the selected object is searched
             // for in the active tree and focused, which switches the panel; objects not found in

@@ -40,6 +40,8 @@ using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using Applicazione.Biz.ImpiantoManagers;
 using Applicazione.Language;
+using CADObject = Applicazione.Common.EntityBase;
+using DiagnosticaObjectSelectedEventArgs = Applicazione.Diagnostica.TagObjectSelectedEventArgs;
 using Applicazione.Global;
 
 
@@ -99,7 +101,7 @@ namespace Applicazione.UserControls
         {
             InitializeComponent();
 
-            HelpFileName = Resources.HelpFiles.CtrlImpianto;
+            HelpFile = Resources.HelpFiles.CtrlImpianto;
 
             // 0 != 0 evaluates to false, so the layout tabs are hidden.
             vdraw.SetShowLayoutTab(0 != 0);   // No Layout
@@ -155,7 +157,7 @@ namespace Applicazione.UserControls
 
                 // document comes from the base class; the as-cast gives null when it isn't a
                 // Documento, and that null is what the manager receives.
-                Documento doc = document as Documento;
+                Documento doc = documento as Documento;
 
                 // Satellite and satellite-plus-TV share one manager, and so do the two fibre
                 // TV/SAT types; there is no default branch.
@@ -187,9 +189,9 @@ namespace Applicazione.UserControls
                 // Only currentObject is reset here; currentFigure keeps its old entity until the
                 // next selection replaces it.
                 currentObject = null;
-                ctrlPropertyOggetto.SetData(document as Documento);
+                ctrlPropertyOggetto.SetData(documento as Documento);
                 ctrlPropertyOggetto.SetData(impianto);
-                ctrlAlberoImpianto.SetData(document);
+                ctrlAlberoImpianto.SetData(documento);
                 ctrlAlberoImpianto.SelectedNode = null;
                 ctrlDiagnostica.SetData(impianto);
             }
@@ -231,7 +233,7 @@ namespace Applicazione.UserControls
         /// Cancels any command still active on the canvas, such as pan, before the control is
         /// closed.
         /// </summary>
-        public override void CloseDown()
+        public void CloseDown()
         {
             this.ActiveDocument.CommandAction.Cancel();
         }
@@ -248,11 +250,11 @@ namespace Applicazione.UserControls
         /// </summary>
         protected override void ApplyReadOnly()
         {
-            btnElimina.Enabled = !Locked;
+            btnElimina.Enabled = !IsReadOnly;
 
-            btnDuplicaComponente.Enabled = !Locked;
+            btnDuplicaComponente.Enabled = !IsReadOnly;
 
-            ctrlPropertyOggetto.ApplyReadOnly(Locked);
+            ctrlPropertyOggetto.ApplyReadOnly(IsReadOnly);
         }
 
         #endregion
@@ -367,7 +369,7 @@ namespace Applicazione.UserControls
         {
             if (currentObject is Node)
             {
-                if (WinUtility.ShowQuestion("") == DialogResult.Yes)
+                if (MessageManager.ShowQuestionBox("") == DialogResult.Yes)
                 {
                     Node currentNode = currentObject as Node;
 
@@ -553,9 +555,9 @@ namespace Applicazione.UserControls
         {
             SetIsForGround();
 
-            if (Core.ApplicationInfo.LicenseVersion == Impianto.LicenseVersion.DEMO)
+            if (Core.ApplicationInfo.LicenseVersion == A.License.LicenseVersions.DEMO)
             {
-                WinUtility.ShowWarningNotification(Language.ResExportHelper.MessaggioNotExecuteEDU);
+                MessageManager.ShowWarning(Language.ResExportHelper.MessaggioNotExecuteEDU);
                 return;
             }
 
@@ -570,7 +572,7 @@ namespace Applicazione.UserControls
             // marked deleted right after, so the canvas returns to its previous content.
             if (Core.IsCyvelia)
             {
-                vdu.SalvaSuFileCyvelia(vdraw.BaseControl, Language.ResStringhe.SchemaUnifilare + "\\" + document.FileName);
+                vdu.SalvaSuFileCyvelia(vdraw.BaseControl, Language.ResStringhe.SchemaUnifilare + "\\" + documento.FileName);
             }
             else
             {
@@ -584,7 +586,7 @@ namespace Applicazione.UserControls
                                                             false);
                 // The target path is the localized SchemaUnifilare folder name joined to the
                 // document's file name.
-                vdu.SalvaSuFile(vdraw.BaseControl, Language.ResStringhe.SchemaUnifilare + "\\" + document.FileName);
+                vdu.SalvaSuFile(vdraw.BaseControl, Language.ResStringhe.SchemaUnifilare + "\\" + documento.FileName);
 
                 // cancello testo
                 Msg.Deleted = true;
@@ -606,13 +608,13 @@ namespace Applicazione.UserControls
         /// </summary>
         private void ImpostaButtons()
         {
-            btnElimina.Enabled = (!(currentObject is IEliminabile)) ? false : ((!Locked) && currentObject is IEliminabile);
+            btnElimina.Enabled = (!(currentObject is IEliminabile)) ? false : ((!IsReadOnly) && currentObject is IEliminabile);
 
             if (currentObject is IDuplicabile)
             {
                 IDuplicabile duplicabile = currentObject as IDuplicabile;
 
-                btnDuplicaComponente.Enabled = (!duplicabile.IsDuplicabile) ? false : (!Locked && duplicabile.IsDuplicabile);
+                btnDuplicaComponente.Enabled = (!duplicabile.IsDuplicabile) ? false : (!IsReadOnly && duplicabile.IsDuplicabile);
             }
             else
                 btnDuplicaComponente.Enabled = false;
@@ -697,7 +699,7 @@ namespace Applicazione.UserControls
             }
 
             ctrlPropertyOggetto.SetData(currentObject);
-            ctrlPropertyOggetto.ApplyReadOnly(Locked);
+            ctrlPropertyOggetto.ApplyReadOnly(IsReadOnly);
         }
 
         /// <summary>
@@ -893,7 +895,7 @@ namespace Applicazione.UserControls
             {
                 CADObject selectedObject = Seleziona();
 
-                if (!document.Locked)
+                if (!documento.Locked)
                 {
                     ctrlPropertyOggetto.SelezionaDaArchivio();
                 }
@@ -1023,11 +1025,11 @@ namespace Applicazione.UserControls
 
             CADObject selectOG = currentObject;
 
-            if(e.PropertyName == PropertyNames.NodeDataElement)
+            if(e.PropertyName == Common.Property.PropertyNames.NodeDataElement)
             {
                 if(e.Object is NodeCentralino)
                 {
-                    selectOG = impianto.GetNodes().Find(x => x.Type == CADObject.Tipi.CENTRALINO);
+                    selectOG = impianto.GetNodes().Find(x => x.Type == Node.Types.CENTRALINO);
                 }
             }
 
@@ -1142,7 +1144,7 @@ namespace Applicazione.UserControls
         {
             using (CtrlStampaImpianto ctrl = new CtrlStampaImpianto())
             {
-                ctrl.SetData(document as Documento);
+                ctrl.SetData(documento as Documento);
 
                 using (WinForm.vdPreview frmvdp = new WinForm.vdPreview(ctrl, true, false, false))
                 {
