@@ -73,7 +73,7 @@ namespace Applicazione.Common
             get
             {
                 // Formats the print date with the application's shared Format.Date pattern.
-                return DataDiStampa.ToString(Format.Date);
+                return DataDiStampa.ToString(Formats.Format.Date);
             }
         }
 
@@ -99,7 +99,7 @@ namespace Applicazione.Common
             {
                 string text = string.Empty;
                 if (generata)
-                    text = dataCompilazione.ToString(Format.DateOreText);
+                    text = dataCompilazione.ToString(Formats.Format.DateOreText);
                 return text;
             }
         }
