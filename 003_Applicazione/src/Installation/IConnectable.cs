@@ -1,11 +1,13 @@
-namespace Installation
+using Applicazione.Common;
+
+namespace Applicazione.Interface
 {
-	public interface IConnectable
+	public interface IConnettoriFibra
 	{
 		/// <summary>
 		/// Connettore and ConnettoreIdx are set separately; nothing here keeps them consistent.
 		/// </summary>
-		ConnectorItem Connettore
+		ConnettoriFibra Connettore
 		{
 		    get;
 		    set;

@@ -1,9 +1,9 @@
-namespace Installation
+namespace Applicazione.Common.Nodes
 {
 	/// <summary>
 	/// Lets code reach the Node that contains this object without knowing its concrete type.
 	/// </summary>
-	internal interface IContainerNode
+	public interface INodeIngresso
 	{
 		Node NodeContenitore { get; }
 	}

@@ -1,13 +1,14 @@
-namespace Installation
+namespace Applicazione.Interface
 {
 	using System.Collections.Generic;
+	using Applicazione.Common.Nodes;
 	
-	public interface IOutputList
+	public interface IUscite
 	{
 		/// <summary>
 		/// Returns the List itself, so callers can add or remove outputs in place.
 		/// </summary>
-		System.Collections.Generic.List<OutputPort> Uscite
+		System.Collections.Generic.List<NodeUscita> Uscite
 		{
 		    get;
 		}
