@@ -203,6 +203,16 @@ namespace App.Config
 			UpdateButtons();
 		}
 
+		/// <summary>
+		/// Puts the wizard first in its form's tab order and gives it the focus, so the keyboard starts
+		/// on the shown page (FrmWizard calls it when the form loads).
+		/// </summary>
+		public void SetTabIndex()
+		{
+			TabIndex = 0;
+			Select();
+		}
+
 		public virtual void OnPageEntering()
 		{
 		}

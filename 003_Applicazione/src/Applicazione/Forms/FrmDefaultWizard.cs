@@ -13,6 +13,7 @@ using System.Windows.Forms;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using DataStoreManager = Applicazione.Biz.DataStoreManager;
+using ADF.Messages;
 using Applicazione.Biz;
 using Applicazione.Common;
 using static Applicazione.Global.Core;
@@ -108,7 +109,7 @@ namespace Applicazione.Forms
             // shown, because the handlers dereference documento and defaultClone.
             InitializeComponent();
 
-            HelpTopic = HelpFiles.FrmDefaultWizard;
+            HelpFile = HelpFiles.FrmDefaultWizard;
         }
 
         /// <summary>

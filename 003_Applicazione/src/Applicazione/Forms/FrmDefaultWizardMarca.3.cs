@@ -22,9 +22,7 @@ using static Applicazione.Utilita;
 
 
 
-using AlmaControlStyles;
 using static Applicazione.Global.Core;
-using Applicazione.Global.Core.Service;
 using DevExpress.XtraTreeList;
 
 namespace Applicazione.Forms
@@ -210,10 +208,8 @@ namespace Applicazione.Forms
             // options receive the same set of values.
             ApplicationOptions.ParametriImpianto.ImpiantoWizardDefaultData.Copy(
                 this.defaultClone);
-            // The confirmation text comes from the message key I_Wizard_Default_Saved, looked up
-            // through AppContext.User.GetMessage.
-            MessageBoxHelper.ShowMessageInformation(
-                AppContext.User.GetMessage("I_Wizard_Default_Saved"));
+            // The same confirmation as FrmDefaultWizard shows, by message code.
+            ADF.Messages.MessageManager.ShowMessageByCode(ADF.Messages.Modulo.Programma, ADF.Messages.MessageType.Information, (int)ADF.Messages.MessageCode.Error12224);
         }
 
         /// <summary>

@@ -227,7 +227,7 @@ namespace Applicazione.Forms
         {
             // Acts only while the selected tab page's TabIndex equals the ADATTATORI value; on any
             // other tab the click does nothing.
-            if (this.xtraTabControl.SelectedTabPage.TabIndex == (int)TabElencoAccessori.ADATTATORI)
+            if (this.tabControl.SelectedTabPage.TabIndex == (int)TabElencoAccessori.ADATTATORI)
             {
                 var de = this.gridViewAdattatoreSCAPCMaschio.GetFocusedRow() as Archivi.Common.DataElement;
                 // With no focused row (for example an empty grid) there is nothing to remove.
@@ -259,7 +259,7 @@ namespace Applicazione.Forms
         /// </summary>
         private void BtnDelAdattatoreSCAPCFemmina_Click(object sender, EventArgs e)
         {
-            if (this.xtraTabControl.SelectedTabPage.TabIndex == (int)TabElencoAccessori.ADATTATORI)
+            if (this.tabControl.SelectedTabPage.TabIndex == (int)TabElencoAccessori.ADATTATORI)
             {
                 var de = this.gridViewAdattatoreSCAPCFemmina.GetFocusedRow() as Archivi.Common.DataElement;
                 if (de == null)
@@ -281,7 +281,7 @@ namespace Applicazione.Forms
         /// </summary>
         private void BtnDelAdattatoreFCAPCFemmina_Click(object sender, EventArgs e)
         {
-            if (this.xtraTabControl.SelectedTabPage.TabIndex == (int)TabElencoAccessori.ADATTATORI)
+            if (this.tabControl.SelectedTabPage.TabIndex == (int)TabElencoAccessori.ADATTATORI)
             {
                 var de = this.gridViewAdattatoreFCAPCFemmina.GetFocusedRow() as Archivi.Common.DataElement;
                 if (de == null)

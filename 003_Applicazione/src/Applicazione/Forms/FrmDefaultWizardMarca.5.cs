@@ -17,6 +17,7 @@ using System;
 using static Applicazione.Archivi.Biz.AccessorioHelper;
 using static Applicazione.Archivi.Biz.RicevitoreOtticoHelper;
 using static Applicazione.Biz.DataStoreManager;
+using static Applicazione.Common.Impianto;
 
 #endregion
 
@@ -61,7 +62,7 @@ namespace Applicazione.Forms
             // currently displays.
             DeRicevitoreOttico de = ArchivioManagerProgramma.Archivio.RicevitoriOttici.Find(item => item.Codice == defaultClone.DefaultCodRicevitoreOtticoWB);
 
-            Visualizza(documento, de);
+            Visualizza(documento, de, false);
         }
 
         private void ctrlRicevitoreOtticoWideband_ScegliClick(object sender, EventArgs e)
@@ -78,19 +79,19 @@ namespace Applicazione.Forms
             // an accessory.
             DeAccessorio accessorio = gridViewAccessoriFissaggioTV.GetFocusedRow() as DeAccessorio;
             if (accessorio != null)
-                Visualizza(documento, accessorio);
+                Visualizza(documento, accessorio, false);
         }
 
         private void btnDettagliAccessoriFissaggioSAT_Click(object sender, EventArgs e)
         {
             DeAccessorio accessorio = gridViewAccessoriFissaggioSAT.GetFocusedRow() as DeAccessorio;
             if (accessorio != null)
-                Visualizza(documento, accessorio);
+                Visualizza(documento, accessorio, false);
         }
 
         private void btnAddAccessoriFissaggioTV_Click(object sender, EventArgs e)
         {
-            DeAccessorio accessorio = Seleziona(documento);
+            DeAccessorio accessorio = Seleziona(documento, (DeAccessorio)null, null, false);
             if (accessorio != null)
             {
                 // Codes are appended with a leading separator: an empty list becomes "\nA", and
@@ -105,7 +106,7 @@ namespace Applicazione.Forms
             
             // Confirmation comes before the focused row is read, so choosing No leaves the list
             // untouched.
-            if (BoxMan.YesNo(Resources.S_AreYouSureYouWantToRemove) == System.Windows.Forms.DialogResult.Yes)
+            if (MessageBoxHelper.ShowQuestion(Language.ResStringhe.MessageConfermaEliminaElemento) == System.Windows.Forms.DialogResult.Yes)
             {
                 DataElement accessorio = gridViewAccessoriFissaggioTV.GetFocusedRow() as DataElement;
                 if (accessorio == null)
@@ -121,7 +122,7 @@ namespace Applicazione.Forms
 
         private void btnAddAccessoriFissaggioSAT_Click(object sender, EventArgs e)
         {
-            DeAccessorio accessorio = Seleziona(documento);
+            DeAccessorio accessorio = Seleziona(documento, (DeAccessorio)null, null, false);
             if (accessorio != null)
             {
                 // Same newline-joined format as the TV list, with a separator written before each
@@ -133,7 +134,7 @@ namespace Applicazione.Forms
 
         private void btnRemoveAccessoriFissaggioSAT_Click(object sender, EventArgs e)
         {
-            if (BoxMan.YesNo(Resources.S_AreYouSureYouWantToRemove) == System.Windows.Forms.DialogResult.Yes)
+            if (MessageBoxHelper.ShowQuestion(Language.ResStringhe.MessageConfermaEliminaElemento) == System.Windows.Forms.DialogResult.Yes)
             {
                 DataElement accessorio = gridViewAccessoriFissaggioSAT.GetFocusedRow() as DataElement;
                 if (accessorio == null)

@@ -24,6 +24,22 @@ namespace Applicazione.Forms
         private DevExpress.XtraEditors.StyleController styleController2 = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleControllerEditor = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleControllerLabel = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController layoutControl = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController layoutControl1 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController layoutControl10 = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider();
+        /// <summary>
+        /// The tab pages in the order tabControl holds them, which gives each page its TabIndex:
+        /// the adapter grids lie on the third page (fibra ottica).
+        /// </summary>
+        private enum TabElencoAccessori
+        {
+            CAVI,
+            COMUNE,
+            ADATTATORI,
+            PRESE,
+            ACCESSORI_FISSAGGIO
+        }
         /// <summary>
         /// Every size, position and flag is read through DesignValues.Int, with booleans taken as
         /// any nonzero result; both grids show one read-only "nr" column.

@@ -77,6 +77,7 @@ namespace Applicazione.Forms
         private DevExpress.XtraEditors.StyleController initialController = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController readOnlyController = new DevExpress.XtraEditors.StyleController();
         private DevExpress.XtraEditors.StyleController styleController1 = new DevExpress.XtraEditors.StyleController();
+        private System.Windows.Forms.ImageList imageList1 = new System.Windows.Forms.ImageList { Images = { new System.Drawing.Bitmap(32, 32) } };
         /// <summary>
         /// Required method for Designer support.
         /// </summary>

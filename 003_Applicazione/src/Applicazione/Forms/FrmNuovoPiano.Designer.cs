@@ -1,3 +1,4 @@
+using Header = App.Config.TitledPanelControl;
 namespace Applicazione.Forms
 {
     partial class FrmNuovoPiano

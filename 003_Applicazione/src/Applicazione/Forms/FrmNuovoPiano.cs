@@ -5,7 +5,6 @@
  * the staircase and exposed through Piano, and the dialog closes with OK. A taken name shows an
  * error and leaves the dialog open.
  */
-using Alma.TE.Forms;
 using Applicazione.Common.Structural;
 using DevExpress.XtraEditors;
 using System;
@@ -89,7 +88,7 @@ namespace Applicazione.Forms
             }
             else
             {
-                CMessaggi.eMessaggioErrore(Language.Forms.ResFrmNuovoPiano.ENomePiano);
+                MessageManager.ShowErrorBox(Language.Forms.ResFrmNuovoPiano.ENomePiano);
             }
         }
         

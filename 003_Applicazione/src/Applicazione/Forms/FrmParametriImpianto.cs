@@ -12,7 +12,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using Applicazione.Controls;
 using CtrlHeader = App.Config.TitledPanelControl;
 
 namespace Applicazione.Forms
@@ -63,7 +62,7 @@ namespace Applicazione.Forms
     public FrmParametriImpianto()
     {
       InitializeComponent();
-      this.helpPath = Applicazione.Resources.HelpFiles.FrmDefaultWizard;
+      this.HelpFile = Applicazione.Resources.HelpFiles.FrmDefaultWizard;
     }
     /// <summary>
     /// The clone is taken before LoadData because LoadData reads only the clone. Calling this again
@@ -150,7 +149,7 @@ namespace Applicazione.Forms
       // Copies the values into both the current plant and the global options object. The dialog
       // stays open, so the user can keep editing or confirm afterwards.
       Applicazione.Global.Core.ApplicationOptions.ParametriImpianto.Copy(parametriImpiantoClone);
-      MessageHelper.ShowInfo("Parametri impostati come default di sistema.");
+      MessageManager.ShowInfo("Parametri impostati come default di sistema.");
     }
     private void btnRestore_Click(object sender, EventArgs e)
     {

@@ -1,4 +1,4 @@
-
+using ctrlHeader = App.Config.TitledPanelControl;
 namespace Applicazione.Forms
 {
 	partial class FrmSelezionaUI
@@ -35,7 +35,7 @@ namespace Applicazione.Forms
 		/// </summary>
 		private void InitializeComponent() 
 		{
-			this.ctrlHeader1 = new ControlStyles.ctrlHeader();
+			this.ctrlHeader1 = new ctrlHeader();
 			this.lblAttenuazionePerConnessione = new DevExpress.XtraEditors.LabelControl();
 			this.pnlBottom = new DevExpress.XtraEditors.PanelControl();
 			this.btnConferma = new DevExpress.XtraEditors.SimpleButton();

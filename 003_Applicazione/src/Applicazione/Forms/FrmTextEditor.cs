@@ -9,7 +9,8 @@ using System.Windows.Forms;
 using static Applicazione.Global.Core;
 using Applicazione.Resources;
 using A;
-using A.Embedded.ITEXTSHARP;
+using RtfManager = DocumentEditor.HtmlColor;
+using HelpManager = Applicazione.Archivi.Utils.Support;
 
 namespace Applicazione.Forms
 {
@@ -39,7 +40,7 @@ namespace Applicazione.Forms
         public void LoadFile(string fileName)
         {
             // The path goes straight to the editor, and the form keeps no file name of its own.
-            ctrlTextEditor.LoadTeFile(fileName);
+            ctrlTextEditor.LoadFile(fileName);
         }
 
         private void FrmTextEditor_FormClosing(object sender, FormClosingEventArgs e)
@@ -50,7 +51,7 @@ namespace Applicazione.Forms
                 // e.Cancel is left unset.
                 if(MessageBox.Show(AppCore.APP_7006,ResManager.DomandaSalvataggioModificheEditorTesti,MessageBoxButtons.YesNo,MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    ctrlTextEditor.ButtonSalva();
+                    ctrlTextEditor.Save();
                 }
             }
             // This is set on every close, saved or not, so a ShowDialog caller gets OK either way.

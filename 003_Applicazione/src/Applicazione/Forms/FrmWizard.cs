@@ -20,6 +20,7 @@ using Applicazione.UserControls.Wizard.FIBRA.SAT;
 using Applicazione.UserControls.Wizard.FIBRA.FTTH;
 using ResStringhe = Applicazione.Language.ResStringhe;
 using static Applicazione.Global.Core;
+using IWizardComplessoTecnico = App.Config.WizardControl;
 
 #endregion
 

@@ -46,6 +46,7 @@ namespace DevExpress.XtraEditors.Controls
     public class ComboBoxItemCollection : NotifyingCollection<object>
     {
         public void AddRange(object[] items) => base.AddRange(items);
+        public new int Add(object item) { base.Add(item); return Count - 1; }
         public void BeginUpdate() { }
         public void EndUpdate() { }
     }
