@@ -33,6 +33,16 @@ namespace Applicazione.Common
         public bool NewDoc => _newDoc;
         public bool ReadOnly => _readOnly;
 
+        public bool DocumentoModificato() => _documento.IsModified;
+
+        /// <summary>
+        /// Il promemoria di salvataggio chiede di salvare il documento stesso e non ne scrive copie
+        /// automatiche, quindi alla chiusura non resta alcuna copia da eliminare.
+        /// </summary>
+        public void DeleteAutoSave()
+        {
+        }
+
         /// <summary>
         /// Il file su disco come era all'ultimo caricamento o salvataggio; null se non esiste.
         /// </summary>
@@ -81,6 +91,22 @@ namespace Applicazione.Common
                     File.Copy(nome + (i - 1), nome + i, true);
             }
             File.Copy(filePath, nome + 1, true);
+        }
+
+        /// <summary>
+        /// Legge la versione del formato dal file di versione dentro il documento compresso, come
+        /// fa Load; falso se il documento non si scompatta o non ha il file di versione.
+        /// </summary>
+        public static bool DocVersion(string filePath, out decimal version)
+        {
+            SoftwareInfo versionInfo = new SoftwareInfo();
+            string tempPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            bool ret = FileSequestCompress.UnGZipFile(tempPath, filePath)
+                && versionInfo.Load(Path.Combine(tempPath, Resources.FileDoc.FileVersione));
+            version = versionInfo.FileVersion;
+            if (Directory.Exists(tempPath))
+                Directory.Delete(tempPath, true);
+            return ret;
         }
     }
 }

@@ -19,7 +19,9 @@ namespace Applicazione.Common
 
         public string FilePath { get; set; } = string.Empty;
 
-        /// <summary>Name of the document's file without folder and extension.</summary>
+        /// <summary>
+        /// Nome del file senza cartella né estensione, proposto come nome dei file esportati.
+        /// </summary>
         public string FileName => System.IO.Path.GetFileNameWithoutExtension(FilePath);
 
         /// <summary>

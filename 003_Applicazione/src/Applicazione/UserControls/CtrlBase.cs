@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace Applicazione
 {
-    public class CtrlBase : BaseControl
+    public class CtrlBase : BaseControl, App.Config.IWorkflowController, ADF.UserControls.IEvPage
     {
         protected Documento documento;
         protected string HelpFile;
@@ -23,6 +23,13 @@ namespace Applicazione
         /// Stato di sola lettura passato alle finestre che il pannello apre.
         /// </summary>
         public bool ReadOnlyControls => IsReadOnly;
+
+        /// <summary>
+        /// Stato di sola lettura e avviso di modifica sotto i nomi di UserControlBase (CtrlSostegnoPerAntenne).
+        /// </summary>
+        public bool ReadOnly => IsReadOnly;
+
+        protected void NotifyChanged(UserControlBase.ChangedArgs e) => OnModifiedData(new ModifiedDataEventArgs(e.Modificato));
 
         public event EventHandler<ModifiedDataEventArgs> ModifiedData;
 
@@ -86,5 +93,21 @@ namespace Applicazione
             if (!string.IsNullOrEmpty(HelpFile))
                 Archivi.Utils.Support.ShowHelp(HelpFile);
         }
+
+        /// <summary>
+        /// Nothing to release when the dialog hosting the panel (FrmContainer) closes.
+        /// </summary>
+        public virtual void CloseDown()
+        {
+        }
+
+        // As a page of 001's WizardControl: Next and Finish leave the page only when its data
+        // validate.
+        void App.Config.IWorkflowController.Start() { }
+        void App.Config.IWorkflowController.Pause() { }
+        void App.Config.IWorkflowController.Resume() { }
+        bool App.Config.IWorkflowController.IsRunning() => ValidateData();
+        void App.Config.IWorkflowController.Advance() { }
+        void App.Config.IWorkflowController.Cancel() { }
     }
 }

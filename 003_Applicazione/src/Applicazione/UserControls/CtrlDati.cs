@@ -24,10 +24,11 @@ using DevExpress.XtraTreeList;
 using Applicazione.Archivi.UserControls.CtrlElenco;
 using DevExpress.XtraPrinting;
 using DocManager = Applicazione.Biz.DocManager;
+using UCFactory = App.Config.UserControlCache;
 
 namespace Applicazione.UserControls
 {
-    public partial class CtrlDati : DevExpress.XtraEditors.XtraUserControl, Applicazione.RTF.IExportDrawing, Applicazione.Interface.IControlContainer
+    public partial class CtrlDati : DevExpress.XtraEditors.XtraUserControl, Applicazione.RTF.IExportDrawing
     {
         #region DATA
         /// <summary>
@@ -515,39 +516,39 @@ namespace Applicazione.UserControls
             // inserting or reordering lines shifts what every later index shows. Index 0, the
             // first image added, is also the drag image set in treeList_CalcNodeDragImageIndex.
             this.imageListTreeview.Images.Clear();
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.DatiGenerali);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.Committente);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.Tecnico);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.Impianto);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.Schema);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.Risultati);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.SostegnoAntenna);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.Documento);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.Preventivo24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.ArchivioProgramma24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.ArchivioUtente24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.ArchivioDocumento24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.Amplificatore24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.Antenna24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.Cavo24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.Centralino24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.Derivatore24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.Divisore24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.LNB24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.MixDemix24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.Parabola24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.Presa24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.Switch24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.AmplificatoreTV24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.DerivatoreOttico24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.DivisoreOttico24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.LNBOttico24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.RicevitoreOttico24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.TrasmettitoreOttico24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.FibraOttica24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.Accessori24);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResVarie.Documenti);
-            this.imageListTreeview.Images.Add(Applicazione.Global.ResComuni.PriMusDCF24);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.DatiGenerali);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.Committente);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.Tecnico);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.Impianto);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.Schema);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.Risultati);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.SostegnoAntenna);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.Documento);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.Preventivo24);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.ArchivioProgramma24);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.ArchivioUtente24);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.ArchivioDocumento24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.Amplificatore24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.Antenna24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.Cavo24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.Centralino24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.Derivatore24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.Divisore24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.LNB24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.MixDemix24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.Parabola24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.Presa24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.Switch24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.AmplificatoreTV24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.DerivatoreOttico24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.DivisoreOttico24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.LNBOttico24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.RicevitoreOttico24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.TrasmettitoreOttico24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.FibraOttica24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.Accessori24);
+            this.imageListTreeview.Images.Add(Applicazione.ResVarie.Documenti);
+            this.imageListTreeview.Images.Add(Applicazione.ResComuni.PriMusDCF24);
         }
 
         private void InitTreeViewDocumento()
@@ -593,7 +594,7 @@ namespace Applicazione.UserControls
             }
             else
             {
-                Stampa st = this.Documento.DatiStampeDocumenti.Stampe.Find(x => x.TipoStampa == TipiStampa.PianificazioneAntenna);
+                Stampa st = this.Documento.DatiStampeDocumenti.Stampe.Find(x => x.TipoStampa == Stampa.TipiStampe.PianificazioneAntenna);
 
                 if (st != null)
                 {
@@ -1526,7 +1527,7 @@ namespace Applicazione.UserControls
             return null;
         }
 
-        private void CtrlDati_SelectedObject(object sender, SelectedNodeEventArgs e)
+        private void CtrlDati_SelectedObject(object sender, Diagnostica.TagObjectSelectedEventArgs e)
         {
             // Raised by the diagnostics panel. The node holding the selected object is searched
             // for in the active tree and focused, which switches the panel; objects not found in

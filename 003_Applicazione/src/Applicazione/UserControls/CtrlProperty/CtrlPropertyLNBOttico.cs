@@ -17,7 +17,6 @@ using Applicazione.Biz;
 using Applicazione.Common.Nodes;
 using Applicazione.Common.Property;
 using Applicazione.Events;
-using Applicazione.Interfaces;
 
 namespace Applicazione.UserControls.CtrlProperty
 {
@@ -67,7 +66,7 @@ namespace Applicazione.UserControls.CtrlProperty
             FiltroLNBOttico filtro = new FiltroLNBOttico();
             filtro.Tipo = this.property.DeLNBOttico.Tipo;
             filtro.UsaFiltro = true;
-            DeLNBOttico dei = LNBOtticoHelper.Seleziona(this.documento, this.property.DeLNBOttico, filtro);
+            DeLNBOttico dei = LNBOtticoHelper.Seleziona(this.documento, this.property.DeLNBOttico, filtro, true);
             // This is a reference comparison: when Seleziona returns the same instance, the
             // wrapper and grid are left untouched.
             if (dei != this.property.DeLNBOttico)
@@ -108,10 +107,10 @@ namespace Applicazione.UserControls.CtrlProperty
             ((RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items[1].Description = this.property.Codice;
             ((RepositoryItemImageComboBox)this.erCodiceParabola.Properties.RowEdit).Items[1].Description = this.property.CodiceParabola;
             // Tipo
-            this.lblTitle.Text = this.property.DeLNBOttico.Tipo != TipoLNBOttico.LNBMonoFibra ? "LNB Ottico" : "LNBs Monofibra";
-            // The title reads "LNB Ottico" for every type except LNBMonoFibra. The category
-            // caption changes only for LNBOttico.
-            this.crDatiArticolo.Properties.Caption = this.property.DeLNBOttico.Tipo == TipoLNBOttico.LNBOttico ? "LNB ottico" : "Dati articolo";
+            this.lblTitle.Text = this.property.DeLNBOttico.Tipo != Applicazione.Common.TipiLNBOttici.ODU_32 ? "LNB Ottico" : "LNBs Monofibra";
+            // The title reads "LNB Ottico" for every type except the ODU_32 single-fibre unit. The
+            // category caption changes only for the passive LNB.
+            this.crDatiArticolo.Properties.Caption = this.property.DeLNBOttico.Tipo == Applicazione.Common.TipiLNBOttici.Passivo ? "LNB ottico" : "Dati articolo";
 
             // Attenuatori
             RepositoryManager manager = new RepositoryManager();
@@ -139,14 +138,14 @@ namespace Applicazione.UserControls.CtrlProperty
             if (this.property.DeLNBOttico != null)
                 LNBOtticoHelper.Visualizza(documento, this.property.DeLNBOttico, true);
             else
-                Messenger.MessaggioAttenzione(CommonStrings.SelezionareComponente);
+                MessageManager.ShowWarning(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
         }
 
         private void repComponenteParabola_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             // A null filter lets any dish be chosen. A new dish overwrites all four signal levels
             // (950, 1350, 1750, 2150) with its defaults.
-            DeParabola dei = ParabolaHelper.Seleziona(this.documento, this.property.DeParabola, null);
+            DeParabola dei = ParabolaHelper.Seleziona(this.documento, this.property.DeParabola, null, true);
             if (dei != this.property.DeParabola)
             {
                 this.property.DeParabola = dei;
@@ -168,7 +167,7 @@ namespace Applicazione.UserControls.CtrlProperty
                 RefreshData();
             }
             else
-                Messenger.MessaggioAttenzione(CommonStrings.SelezionareComponente);
+                MessageManager.ShowWarning(Language.UserControls.CtrlProperty.ResCtrlPropertyDivisore.ASelezionareArchivio);
         }
 
         #endregion

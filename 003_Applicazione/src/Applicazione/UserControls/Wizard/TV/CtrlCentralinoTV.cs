@@ -18,6 +18,9 @@ using Applicazione.Common.Nodes;
 using Applicazione.Global;
 using Applicazione.Language;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
+using PanelTitolo = App.Styles.TitledPanel;
+using CtrlBaseComponenteWizardEx = Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard;
+using Applicazione.Resources;
 
 namespace Applicazione.UserControls.Wizard.TV
 {
@@ -88,7 +91,7 @@ namespace Applicazione.UserControls.Wizard.TV
             if (documento.Impianto.ImpiantoWizard.NodeCentralino == null)
             {
                 esito = false;
-                PanMessage.ShowError(ResErrorMessages.CentralinoErrMsg);
+                MessageManager.ShowErrorBox(ResErrorMessages.CentralinoErrMsg);
             }
             return esito;
         }
@@ -195,7 +198,7 @@ namespace Applicazione.UserControls.Wizard.TV
             {
                 // The combo index is cast straight to ArchiviWizard, so the combo items must be in
                 // the same order as that enum's values.
-                origine = (Common.ImpiantoWizard.ArchiviWizard)cmbArchivi.SelectedIndex;
+                origine = (Applicazione.Common.ImpiantoWizard.ArchiviWizard)cmbArchivi.SelectedIndex;
             }
 
             // The shared centralini list is handed in to be filled; CaricaInGriglia and the button
