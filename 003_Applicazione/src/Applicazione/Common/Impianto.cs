@@ -75,7 +75,9 @@ namespace Applicazione.Common
         public enum TipiDistribuzione
         {
             CASCATA,
-            WIDEBAND
+            WIDEBAND,
+            Stella,
+            SAT
         }
         #endregion
 

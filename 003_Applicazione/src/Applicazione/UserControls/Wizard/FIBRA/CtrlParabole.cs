@@ -58,7 +58,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
         public CtrlParabole()
         {
             InitializeComponent();
-            helpFile = Resources.HelpFiles.FibraCtrlParabole;
+            HelpFile = Resources.HelpFiles.FibraCtrlParabole;
             // The picker handlers are wired once, for the life of the control, unlike the spin
             // handlers that LoadData detaches and reattaches.
             ctrlParabola.ModifiedData += ctrlParabola_ModifiedData;
@@ -364,7 +364,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
         public string GetHelpFile()
         {
             // Set in the constructor.
-            return helpFile;
+            return HelpFile;
         }
         #endregion
         #endregion

@@ -31,7 +31,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
         public CtrlEdificio()
         {
             this.InitializeComponent();
-            this.HelpTopic = Resources.HelpFiles.FibraFTTHCtrlEdificio;
+            this.HelpFile = Resources.HelpFiles.FibraFTTHCtrlEdificio;
         }
         #endregion
 
@@ -260,7 +260,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 
         public string GetHelpFile()
         {
-            return HelpTopic;
+            return HelpFile;
         }
         #endregion
 

@@ -30,7 +30,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 		public CtrlLunghezzeCavi()
 		{
 			InitializeComponent();
-			helpProvider = Applicazione.Resources.HelpFiles.FibraFTTHCtrlLunghezzeCavi;
+			HelpFile = Applicazione.Resources.HelpFiles.FibraFTTHCtrlLunghezzeCavi;
 		}
 
 		/// <summary>
@@ -118,7 +118,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 
 		public string GetHelpFile()
 		{
-			return helpProvider;
+			return HelpFile;
 		}
 	}
 }

@@ -42,7 +42,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
         public CtrlWizardFibraFTTH()
         {
             InitializeComponent();
-            LogoBox.Image = ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Applicazione.Global.Res.IMG_WIZ_FIBRA_FTTH);
+            LogoBox.Image = Core.ResourceContainer.GetImmagine(Core.ResourceContainer.ResExternal, "TV_Wizard.gif");
             // A change on the building page can change which steps apply, so it triggers a rebuild
             // of the sequence.
             ctrlEdificio.ModifiedData += ctrlImpiantoWizard_ModifiedData;
@@ -63,7 +63,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 
             // The XmlDocument serves only to create the node, which is never appended to it.
             XmlDocument xmlDocument = new XmlDocument();
-            xmlNodeImpianto = xmlDocument.CreateNode(XmlNodeType.Element, Const.StrDati, "");
+            xmlNodeImpianto = xmlDocument.CreateNode(XmlNodeType.Element, "Impianto", "");
         }
 
         public void SetData(object obj)

@@ -30,7 +30,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         {
             InitializeComponent();
             // helpFile is an inherited field, and GetHelpFile returns it unchanged.
-            helpFile = Resources.HelpFiles.FibraSATCtrlLunghezzeCavi;
+            HelpFile = Resources.HelpFiles.FibraSATCtrlLunghezzeCavi;
         }
 
         #endregion Public Constructors
@@ -148,7 +148,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
 
         public string GetHelpFile()
         {
-            return helpFile;
+            return HelpFile;
         }
 
         #endregion Public Methods

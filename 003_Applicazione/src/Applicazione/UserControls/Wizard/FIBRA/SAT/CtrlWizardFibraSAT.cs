@@ -56,7 +56,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         {
             InitializeComponent();
 
-            this.LogoBox.Image = (Image)ResourceContainer.GetImmagine(ResourceContainer.ResExternal, Resources.RES_FIBRA_SAT);
+            this.LogoBox.Image = (Image)Global.Core.ResourceContainer.GetImmagine(Global.Core.ResourceContainer.ResExternal, "TV_Wizard.gif");
 
             // Edits on the building step rebuild the step sequence through CreateSequence.
             this.ctrlEdificio.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlImpiantoWizard_ModifiedData);
@@ -77,7 +77,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
             XmlDocument doc = new XmlDocument();
             // The node is never appended to its XmlDocument. It only serves as an in-memory holder
             // for the saved system.
-            this.xmlNodeImpianto = doc.CreateNode(XmlNodeType.Element, Resources.IMPIANTO, "");
+            this.xmlNodeImpianto = doc.CreateNode(XmlNodeType.Element, "Impianto", "");
         }
 
         #endregion

@@ -60,16 +60,16 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
         }
         public override bool ValidateData()
         {
-            // For example, six sockets show err0025 and return false, while zero passes but marks
+            // For example, six sockets show the TV outlet error and return false, while zero passes but marks
             // nothing changed.
             bool valid = Impianto.Edificio.NumeroPreseTV <= 5;
             if (!valid)
             {
-                Global.ShowError(ErrorMessages.err0025);
+                MessageManager.ShowErrorBox(ResErrorMessages.EPresaTV);
             }
             else
             {
-                SetDataChanged(Impianto.Edificio.NumeroPreseTV != 0);
+                OnModifiedData(new ModifiedDataEventArgs(Impianto.Edificio.NumeroPreseTV != 0));
             }
             return valid;
         }
@@ -94,7 +94,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
         {
             // Same index-to-enum mapping that LoadData reads back.
             Impianto.ImpiantoWizard.PosizioneRicevitoreOttico = (PosizioniRicevitoreOttico)cmbPosizioneRicevitore.SelectedIndex;
-            SetDataChanged(Impianto.Edificio.NumeroPreseTV != 0);
+            OnModifiedData(new ModifiedDataEventArgs(Impianto.Edificio.NumeroPreseTV != 0));
         }
         #endregion
 

@@ -43,7 +43,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
         public CtrlLunghezzeCavi()
         {
             InitializeComponent();
-            _helpFile = Resources.HelpFiles.FibraTVCtrlLunghezzaCavi;
+            HelpFile = Resources.HelpFiles.FibraTVCtrlLunghezzaCavi;
         }
 
         #endregion
@@ -174,7 +174,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
         /// <summary>
         /// Set once in the constructor from the help resources.
         /// </summary>
-        public String GetHelpFile() => _helpFile;
+        public String GetHelpFile() => HelpFile;
 
         #endregion
 

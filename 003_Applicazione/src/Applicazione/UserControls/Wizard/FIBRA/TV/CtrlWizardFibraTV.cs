@@ -14,7 +14,6 @@ using Applicazione.Biz.ManagersFromWizard;
 using Applicazione.Common;
 using Applicazione.Global;
 using static Applicazione.Global.Core;
-using Applicazione.Global.L10n;
 using Applicazione.UserControls.Wizard.Common;
 using DevExpress.XtraBars;
 
@@ -49,7 +48,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
 
             // Replaces the designer image with the one picked from the wizard image table by the
             // FibraTV network type.
-            this.LogoBox.Image = (System.Drawing.Image)ResourceContainer.GetImmagine(ResourceContainer.ResExternal, AbstractWizard.IMG_FILES[(int)Documento.TipoReteWizard.FibraTV]);
+            this.LogoBox.Image = (System.Drawing.Image)Core.ResourceContainer.GetImmagine(Core.ResourceContainer.ResExternal, "TV_Wizard.gif");
 
             // Building data drives the rest of the wizard, so its changes rebuild the step
             // sequence.

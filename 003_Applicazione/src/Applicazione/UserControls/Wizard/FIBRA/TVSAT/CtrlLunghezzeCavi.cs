@@ -26,7 +26,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
         public CtrlLunghezzeCavi()
         {
             InitializeComponent();
-            helpFile = Resources.HelpFiles.FibraTVSATCtrlLunghezzeCavi;
+            HelpFile = Resources.HelpFiles.FibraTVSATCtrlLunghezzeCavi;
         }
         public override void SetData(object obj)
         {
@@ -60,7 +60,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
         {
             if (impianto.Edificio.IsHotel)
             {
-                if (impianto.ImpiantoWizard.PosizioneRicevitoreOttico == enum_PosRicevitorePianoOAppartamento.PianoCentraleTerra)
+                if (impianto.ImpiantoWizard.PosizioneRicevitoreOttico == PosizioniRicevitoreOttico.PianoCentrale)
                 {
                     lblImageCascata.Appearance.Image = ResWizard.Lunghezze_Fibra_SAT_DTT_RicevitorePianoHotel;
                 }
@@ -76,7 +76,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             }
             else
             {
-                if (impianto.ImpiantoWizard.PosizioneRicevitoreOttico == enum_PosRicevitorePianoOAppartamento.PianoCentraleTerra)
+                if (impianto.ImpiantoWizard.PosizioneRicevitoreOttico == PosizioniRicevitoreOttico.PianoCentrale)
                 {
                     lblImageCascata.Appearance.Image = ResWizard.Lunghezze_Fibra_SAT_DTT_RicevitorePiano;
                 }
@@ -140,7 +140,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
         /// </summary>
         public string GetHelpFile()
         {
-            return helpFile;
+            return HelpFile;
         }
         /// <summary>
         /// Releases the designer container only on explicit disposal, then lets the base control
