@@ -19,6 +19,9 @@ using DevExpress.XtraGrid.Views.Base;
 using Applicazione.Archivi.Common;
 using Applicazione.Global;
 using static Applicazione.Common.ImpiantoWizard;
+using Applicazione.Resources;
+using PanelOverviewContainer = App.Styles.TitledPanel;
+using CtrlBaseComponenteWizardEx = Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard;
 
 namespace Applicazione.UserControls.Wizard.FIBRA {
 	public class CtrlCentralini
@@ -101,7 +104,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA {
 			bool result = true;
 			if (documento.Impianto.ImpiantoWizard.CentralinoFibra == null) {
 				result = false;
-				ShowErrorMessage(Language.ResErrorMessages.CentralinoErrMsg);
+				MessageManager.ShowErrorBox(Language.ResErrorMessages.CentralinoErrMsg);
 			}
 			return result;
 		}
@@ -240,7 +243,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA {
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CtrlCentralini));
 			this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-			this.pnlSwitch = new Applicazione.Language.PanelOverviewContainer(this.components);
+			this.pnlSwitch = new PanelOverviewContainer(this.components);
 			this.pnlContenitore = new DevExpress.XtraEditors.PanelControl();
 			this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
 			this.btnSeleziona = new DevExpress.XtraEditors.SimpleButton();
@@ -270,9 +273,9 @@ namespace Applicazione.UserControls.Wizard.FIBRA {
 			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
 			this.pnlMessage = new DevExpress.XtraEditors.PanelControl();
 			this.lblMessage = new DevExpress.XtraEditors.LabelControl();
-			this.ctrlCentralino = new Applicazione.UserControls.CtrlBaseComponenteWizardEx();
-			this.pnlOggetto = new Applicazione.Language.PanelOverviewContainer(this.components);
-			this.pnlAmplificatoreTesta = new Applicazione.Language.PanelOverviewContainer(this.components);
+			this.ctrlCentralino = new CtrlBaseComponenteWizardEx();
+			this.pnlOggetto = new PanelOverviewContainer(this.components);
+			this.pnlAmplificatoreTesta = new PanelOverviewContainer(this.components);
 			((System.ComponentModel.ISupportInitialize)(this.styleController1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleController2)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleController3)).BeginInit();

@@ -16,6 +16,8 @@ using Applicazione.Common;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.Filtri;
 using Applicazione.Language;
+using Applicazione.Resources;
+using PanelTitolo = App.Styles.TitledPanel;
 
 namespace Applicazione.UserControls.Wizard.FIBRA
 {
@@ -75,7 +77,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
             ctrlTrasmettitoreOttico.SetData(
                 documento,
                 ImpiantoWizard.TrasmettitoreOttico,
-                Applicazione.Archivi.Common.DataElement.Tipi.TrasmettitoreOttico,
+                Applicazione.Archivi.Common.DataElement.Tipi.TRASMETTITORE_OTTICO,
                 FiltroTrasmettitoriOttici
             );
 
@@ -109,7 +111,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
                 ctrlRicevitoreOtticoTV.SetData(
                     documento,
                     ImpiantoWizard.RicevitoreOtticoTV,
-                    Applicazione.Archivi.Common.DataElement.Tipi.RicevitoreOttico,
+                    Applicazione.Archivi.Common.DataElement.Tipi.RICEVITORE_OTTICO,
                     FiltroRicevitoriOtticiTV
                 );
             }
@@ -121,7 +123,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
                 ctrlRicevitoreOttico.SetData(
                     documento,
                     ImpiantoWizard.RicevitoreOttico,
-                    Applicazione.Archivi.Common.DataElement.Tipi.RicevitoreOttico,
+                    Applicazione.Archivi.Common.DataElement.Tipi.RICEVITORE_OTTICO,
                     FiltroRicevitoriOtticiSATTV
                 );
             }
@@ -130,13 +132,13 @@ namespace Applicazione.UserControls.Wizard.FIBRA
         //---------------------------------------------------------------
         public FiltroTrasmettitoriOttici FiltroTrasmettitoriOttici
         {
-            // Builds a new filter on each read: TV transmitters for TV-only systems, Coherent ones
+            // Builds a new filter on each read: TV transmitters for TV-only systems, SAT/TV ones
             // otherwise.
             get
             {
                 FiltroTrasmettitoriOttici filtro = new FiltroTrasmettitoriOttici()
                 {
-                    Tipo = (documento.Impianto.IsSoloTV ? Applicazione.Archivi.Common.DeTrasmettitoreOttico.TipiTrasmettitore.TV : Applicazione.Archivi.Common.DeTrasmettitoreOttico.TipiTrasmettitore.Coherent),
+                    Tipo = (documento.Impianto.IsSoloTV ? Applicazione.Archivi.Common.DeTrasmettitoreOttico.TipiTrasmettitore.TV : Applicazione.Archivi.Common.DeTrasmettitoreOttico.TipiTrasmettitore.SAT_TV),
                     FiltraPerTipo = true,
                 };
                 return filtro;
