@@ -77,7 +77,9 @@ namespace Applicazione.Common
             CASCATA,
             WIDEBAND,
             Stella,
-            SAT
+            SAT,
+            package2,
+            package3
         }
         #endregion
 

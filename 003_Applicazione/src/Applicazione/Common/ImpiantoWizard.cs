@@ -49,7 +49,8 @@ namespace Applicazione.Common
         public enum TipiSegnaleSAT
         {
             SCR,
-            STANDARD
+            STANDARD,
+            Unificato = STANDARD,
         }
         /// <summary>
         /// Selects which catalogue a component family is read from; each Get method passes it to

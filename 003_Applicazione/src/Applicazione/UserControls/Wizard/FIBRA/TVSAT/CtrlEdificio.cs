@@ -1,7 +1,7 @@
 /*
  * Binds a wizard page to a document's Impianto: three combo boxes and a nested CtrlEdificioWizard
  * show its settings, and each combo change writes back to Impianto.ImpiantoWizard, reloads the
- * nested control and raises page validation. SetData must come before LoadData, because every
+ * nested control and raises ModifiedData. SetData must come before LoadData, because every
  * access goes through documento. ValidateData checks outlet counts per dwelling or per floor
  * against limits derived from receiver outputs and divisors, building totals against a configured
  * maximum, and a central total against six, and joins all failures into one warning. Choosing the
@@ -18,6 +18,7 @@ using DevExpress.XtraEditors;
 using Applicazione.Language;
 using Applicazione.Common;
 using Applicazione.Common.Structural;
+using static Applicazione.Common.ImpiantoWizard;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 	public class CtrlEdificio : CtrlBase {
@@ -26,7 +27,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 		private DevExpress.XtraEditors.PanelControl pnlMain;
 		private DevExpress.XtraEditors.PanelControl pnlCenter;
 		private CtrlEdificioWizard ctrlEdificioWizard;
-		private ControlStyles.PanelStyled pnlImpianto;
+		private App.Styles.TitledPanel pnlImpianto;
 		private ComboBoxEdit cmbPosizioneRicevitore;
 		private LabelControl lblPosizioneRicevitore;
 		private ComboBoxEdit cmbSegnaleSATPrese;
@@ -180,8 +181,8 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 
 			// Building-wide totals are compared with the configured maximum; ok4 counts only when
 			// Impianto.IsTV.
-			ok3 = Impianto.Edificio.NumeroPreseDemiscelate + Impianto.Edificio.NumeroPreseSAT <= Impianto.Documento.Parametri.ParametriUI.NumeroMassimoPreseDerivateIndividuali;
-			ok4 = Impianto.Edificio.NumeroPreseTV + Impianto.Edificio.NumeroPreseDemiscelate <= Impianto.Documento.Parametri.ParametriUI.NumeroMassimoPreseDerivateIndividuali;
+			ok3 = Impianto.Edificio.NumeroPreseDemiscelate + Impianto.Edificio.NumeroPreseSAT <= Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata;
+			ok4 = Impianto.Edificio.NumeroPreseTV + Impianto.Edificio.NumeroPreseDemiscelate <= Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata;
 
 			ok5 = false;
 			int preseInCentrale = 0;
@@ -235,12 +236,12 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 					separator = Environment.NewLine;
 				}
 						
-				// On failure only the warning is shown; the page-validation event is raised only
+				// On failure only the warning is shown; ModifiedData is raised only
 				// on success.
-				EM.ShowWarning(retMsg);
+				MessageManager.ShowWarning(retMsg);
 			}
 			else {
-				OnPageValidation(new EventArgsPageValidation(true));
+				OnModifiedData(new ModifiedDataEventArgs(true));
 			}
 
 			return ret;
@@ -261,13 +262,13 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 		void cmbPosizioneRicevitore_SelectedIndexChanged(object sender, EventArgs e) {
 			Impianto.ImpiantoWizard.PosizioneRicevitoreOttico = (PosizioniRicevitoreOttico) cmbPosizioneRicevitore.SelectedIndex;
 			ctrlEdificioWizard.LoadData();
-			OnPageValidation(new EventArgsPageValidation(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		void cmbSegnaleSATPrese_SelectedIndexChanged(object sender, EventArgs e) {
 			Impianto.ImpiantoWizard.TipoSegnaleSAT = (ImpiantoWizard.TipiSegnaleSAT) cmbSegnaleSATPrese.SelectedIndex;
 			ctrlEdificioWizard.LoadData();
-			OnPageValidation(new EventArgsPageValidation(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		private void cmbFibraSATTVTipoLNB_SelectedIndexChanged(object sender, EventArgs e) {
@@ -282,7 +283,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 			}
 			ctrlEdificioWizard.LoadData();
 			RefreshByTipoLNB();
-			OnPageValidation(new EventArgsPageValidation(true));
+			OnModifiedData(new ModifiedDataEventArgs(true));
 		}
 
 		void RefreshByTipoLNB() {
@@ -323,7 +324,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
 			this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-			this.pnlImpianto = new ControlStyles.PanelStyled(this.components);
+			this.pnlImpianto = new App.Styles.TitledPanel(this.components);
 			this.cmbFibraSATTVTipoLNB = new DevExpress.XtraEditors.ComboBoxEdit();
 			this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
 			this.cmbSegnaleSATPrese = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -331,7 +332,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 			this.cmbPosizioneRicevitore = new DevExpress.XtraEditors.ComboBoxEdit();
 			this.lblPosizioneRicevitore = new DevExpress.XtraEditors.LabelControl();
 			this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
-			this.ctrlEdificioWizard = new Applicazione.UserControls.Wizard.FIBRA.TVSAT.CtrlEdificioWizard();
+			this.ctrlEdificioWizard = new Applicazione.UserControls.Wizard.CtrlEdificioWizard();
 			this.pnlSoloImpiantusAntenne = new System.Windows.Forms.Panel();
 			((System.ComponentModel.ISupportInitialize)(this.editStyleController)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.labelStyleController1)).BeginInit();
