@@ -14,6 +14,7 @@ using Applicazione.Common;
 using Applicazione.Language;
 using DevExpress.XtraEditors;
 using Applicazione.Archivi.Common;
+using Applicazione.Resources;
 
 namespace Applicazione.UserControls.Wizard.FIBRA
 {
@@ -38,7 +39,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
         private System.Windows.Forms.Panel panel1;
         private Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard ctrlParabola;
         private Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard ctrlLNB;
-        private Applicazione.UserControls.Wizard.PanelControlEx panelControlEx1;
+        private PanelControlEx panelControlEx1;
         private DevExpress.XtraEditors.LabelControl lblImage;
         private System.Windows.Forms.Panel pnlSegnaliWB;
         private DevExpress.XtraEditors.SpinEdit seLivello290;
@@ -83,16 +84,16 @@ namespace Applicazione.UserControls.Wizard.FIBRA
 
             RefreshPanelSegnaliVisibility();
 
-            ctrlParabola.SetData(documento, impianto.ImpiantoWizard.Parabola, DataElement.Tipi.Parabola, null);
+            ctrlParabola.SetData(documento, impianto.ImpiantoWizard.Parabola, DataElement.Tipi.PARABOLA, null);
             // Order matters: WideBand and non-TV plants both edit LNBWBFibra but with different
             // selector filters, while only a TV plant whose FibraSATTVTipoLNB is 0 edits the
             // optical LNB slot.
-            if (impianto.TipoImpianto == TipoImpianto.WideBand)
+            if (impianto.IsWideband)
                 ctrlLNB.SetData(documento, impianto.ImpiantoWizard.LNBWBFibra, DataElement.Tipi.LNB, new FiltroLNB { TipoLNB = TipiLNB.SelettoreWideBand });
             else if (!impianto.IsTV)
                 ctrlLNB.SetData(documento, impianto.ImpiantoWizard.LNBWBFibra, DataElement.Tipi.LNB, new FiltroLNB { TipoLNB = TipiLNB.SelettoreSatellite });
             else if (impianto.ImpiantoWizard.FibraSATTVTipoLNB == 0)
-                ctrlLNB.SetData(documento, impianto.ImpiantoWizard.LNBOttico, DataElement.Tipi.LNBOttico, new FiltroLNBOttico { UsaFiltro = true, Tipo = impianto.ImpiantoWizard.TipoLNBOttico });
+                ctrlLNB.SetData(documento, impianto.ImpiantoWizard.LNBOttico, DataElement.Tipi.LNB_OTTICO, new FiltroLNBOttico { UsaFiltro = true, Tipo = impianto.ImpiantoWizard.TipoLNBOttico });
             else
                 ctrlLNB.SetData(documento, impianto.ImpiantoWizard.LNBWBFibra, DataElement.Tipi.LNB, new FiltroLNB { TipoLNB = TipiLNB.SelettoreSatellite });
 
@@ -160,7 +161,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
 
             // Same branch order as LoadData, so the slot checked is the one the LNB picker was
             // editing.
-            if (impianto.TipoImpianto == TipoImpianto.WideBand)
+            if (impianto.IsWideband)
             {
                 if (impianto.ImpiantoWizard.LNBWBFibra == null)
                 {
@@ -207,7 +208,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
             }
             
             if(message.Length >0)
-                UtilityMsgBox.Error(message);
+                MessageManager.ShowErrorBox(message);
 
             return dataOk;
         }
@@ -219,7 +220,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
         /// </summary>
         private void RefreshPanelSegnaliVisibility()
         {
-            if (impianto.TipoImpianto == TipoImpianto.WideBand)
+            if (impianto.IsWideband)
             {
                 pnlSegnaliStandard.Visible = true;
                 pnlSegnaliWB.Visible = false;
@@ -282,7 +283,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
         /// The slot is chosen by FibraSATTVTipoLNB alone; the as-cast yields null when the picker
         /// holds another type, which clears the slot and makes ValidateData report the LNB.
         /// </summary>
-        private void ctrlLNB_ModifiedData(object sender, EventArgsDataElement e)
+        private void ctrlLNB_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             if (documento != null)
             {
@@ -297,7 +298,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
         /// Picking a dish replaces any levels already typed with the size defaults, because the
         /// spin handlers are attached at this point.
         /// </summary>
-        private void ctrlParabola_ModifiedData(object sender, EventArgsDataElement e)
+        private void ctrlParabola_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             if (documento != null)
             {
@@ -387,6 +388,9 @@ namespace Applicazione.UserControls.Wizard.FIBRA
 
         #region codice generato da Progettazione componenti
         private DevExpress.XtraEditors.StyleController style = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleNoNull = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleGroup = new DevExpress.XtraEditors.StyleController();
+        private DevExpress.XtraEditors.StyleController styleLabelControl = new DevExpress.XtraEditors.StyleController();
         /// <summary> 
         /// Metodo necessario per il supporto della finestra di progettazione. Non modificare
         /// il contenuto del metodo con l'editor di codice.
