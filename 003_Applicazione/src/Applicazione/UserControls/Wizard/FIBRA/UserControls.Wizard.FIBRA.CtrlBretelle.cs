@@ -10,13 +10,10 @@
 using System;
 using System.Collections.Generic;
 
-using Alma.ControlStyles;
-
 using Applicazione.Archivi.Common;
 using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Global;
-using Applicazione.Global.utility.UI;
 using Applicazione.Language;
 using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using Applicazione.Resources;
@@ -59,7 +56,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
 
             HelpFile = Resources.HelpFiles.FibraCtrlBretelle;
 
-            gridFibreOttiche.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.SolaLettura_SenzaColonnaPrimaCheckFocus);
+            gridFibreOttiche.SetStatoGriglia(Applicazione.Archivi.UserControls.GridExt.GridBase.StatiGriglia.NORMAL_MODE);
         }
 
         #endregion constructor
@@ -149,7 +146,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
 
             if (listMonofibra == null || listMonofibra.Count == 0)
             {
-                hndlMessage.ShowInformation(ResStringheWizard.BretellaObbligatoria);
+                MessageManager.ShowInfo(ResStringheWizard.BretellaObbligatoria);
                 retVal = false;
             }
 

@@ -1,6 +1,6 @@
-namespace Installation
+namespace Applicazione.UserControls.Wizard.FIBRA
 {
-	partial class FiberBretelleEditor
+	partial class CtrlBretelle
 	{
 		/// <summary> 
 		/// Variabile di progettazione necessaria.
@@ -8,20 +8,24 @@ namespace Installation
 		private System.ComponentModel.IContainer components = null;
 
 		private DevExpress.XtraEditors.PanelControl PageContainer;
-		private TitledPanel panelControlSelectFibreCircuit;
-		private DevExpress.XtraEditors.LabelControl infoLabel;
-		private DevExpress.XtraEditors.PanelControl infoPanel;
+		private DevExpress.XtraEditors.StyleController FieldStyleController = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController FontStyleController = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController ItemStyleController = new DevExpress.XtraEditors.StyleController();
+		private DevExpress.XtraEditors.StyleController LabelStyleController2 = new DevExpress.XtraEditors.StyleController();
+		private App.Styles.TitledPanel panelControlSelectFibreCircuit;
+		private DevExpress.XtraEditors.LabelControl labelControl4;
+		private DevExpress.XtraEditors.PanelControl pnlMessage;
 		private DevExpress.XtraEditors.LabelControl messageLabel;
-		private DevExpress.XtraEditors.ImageComboBoxEdit comboBoxArchivio;
-		private DevExpress.XtraEditors.ImageComboBoxEdit typeCombo;
+		private DevExpress.XtraEditors.ImageComboBoxEdit cmbArchivi;
+		private DevExpress.XtraEditors.ImageComboBoxEdit cmbSerie;
 		private DevExpress.XtraEditors.LabelControl typeLabel;
-		private DevExpress.XtraEditors.ImageComboBoxEdit markCombo;
-		private DevExpress.XtraEditors.LabelControl markLabel;
+		private DevExpress.XtraEditors.ImageComboBoxEdit cmbMarca;
+		private DevExpress.XtraEditors.LabelControl labelControl3;
 		/// <summary>
-		/// The grid and infoPanel share the same location and size, so the notice covers the grid
-		/// while infoPanel is visible.
+		/// The grid and pnlMessage share the same location and size, so the notice covers the grid
+		/// while pnlMessage is visible.
 		/// </summary>
-		private GridPanelControl fibreCircuitSelection1;
+		private Applicazione.Archivi.UserControls.GridExt.GridFibreOttiche gridFibreOttiche;
 
 		/// <summary> 
 		/// Pulire le risorse in uso.
@@ -50,16 +54,16 @@ namespace Installation
 		{
 			this.components = new System.ComponentModel.Container();
 			this.PageContainer = new DevExpress.XtraEditors.PanelControl();
-			this.panelControlSelectFibreCircuit = new TitledPanel(this.components);
-			this.fibreCircuitSelection1 = new GridPanelControl();
-			this.typeCombo = new DevExpress.XtraEditors.ImageComboBoxEdit();
+			this.panelControlSelectFibreCircuit = new App.Styles.TitledPanel(this.components);
+			this.gridFibreOttiche = new Applicazione.Archivi.UserControls.GridExt.GridFibreOttiche();
+			this.cmbSerie = new DevExpress.XtraEditors.ImageComboBoxEdit();
 			this.typeLabel = new DevExpress.XtraEditors.LabelControl();
-			this.markCombo = new DevExpress.XtraEditors.ImageComboBoxEdit();
-			this.markLabel = new DevExpress.XtraEditors.LabelControl();
-			this.infoPanel = new DevExpress.XtraEditors.PanelControl();
+			this.cmbMarca = new DevExpress.XtraEditors.ImageComboBoxEdit();
+			this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
+			this.pnlMessage = new DevExpress.XtraEditors.PanelControl();
 			this.messageLabel = new DevExpress.XtraEditors.LabelControl();
-			this.infoLabel = new DevExpress.XtraEditors.LabelControl();
-			this.comboBoxArchivio = new DevExpress.XtraEditors.ImageComboBoxEdit();
+			this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
+			this.cmbArchivi = new DevExpress.XtraEditors.ImageComboBoxEdit();
 			((System.ComponentModel.ISupportInitialize)(this.FieldStyleController)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.FontStyleController)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.ItemStyleController)).BeginInit();
@@ -68,11 +72,11 @@ namespace Installation
 			this.PageContainer.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.panelControlSelectFibreCircuit)).BeginInit();
 			this.panelControlSelectFibreCircuit.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.typeCombo.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.markCombo.Properties)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.infoPanel)).BeginInit();
-			this.infoPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)(this.comboBoxArchivio.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.cmbSerie.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.cmbMarca.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.pnlMessage)).BeginInit();
+			this.pnlMessage.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)(this.cmbArchivi.Properties)).BeginInit();
 			this.SuspendLayout();
 			// 
 			// FieldStyleController
@@ -113,14 +117,14 @@ namespace Installation
 			// panelControlSelectFibreCircuit
 			// 
 			this.panelControlSelectFibreCircuit.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
-			this.panelControlSelectFibreCircuit.Controls.Add(this.fibreCircuitSelection1);
-			this.panelControlSelectFibreCircuit.Controls.Add(this.typeCombo);
+			this.panelControlSelectFibreCircuit.Controls.Add(this.gridFibreOttiche);
+			this.panelControlSelectFibreCircuit.Controls.Add(this.cmbSerie);
 			this.panelControlSelectFibreCircuit.Controls.Add(this.typeLabel);
-			this.panelControlSelectFibreCircuit.Controls.Add(this.markCombo);
-			this.panelControlSelectFibreCircuit.Controls.Add(this.markLabel);
-			this.panelControlSelectFibreCircuit.Controls.Add(this.infoPanel);
-			this.panelControlSelectFibreCircuit.Controls.Add(this.infoLabel);
-			this.panelControlSelectFibreCircuit.Controls.Add(this.comboBoxArchivio);
+			this.panelControlSelectFibreCircuit.Controls.Add(this.cmbMarca);
+			this.panelControlSelectFibreCircuit.Controls.Add(this.labelControl3);
+			this.panelControlSelectFibreCircuit.Controls.Add(this.pnlMessage);
+			this.panelControlSelectFibreCircuit.Controls.Add(this.labelControl4);
+			this.panelControlSelectFibreCircuit.Controls.Add(this.cmbArchivi);
 			this.panelControlSelectFibreCircuit.Location = new System.Drawing.Point(0, 25);
 			this.panelControlSelectFibreCircuit.Name = "panelControlSelectFibreCircuit";
 			this.panelControlSelectFibreCircuit.PanelLineStyleController = null;
@@ -130,28 +134,28 @@ namespace Installation
 			this.panelControlSelectFibreCircuit.TitleStyleController = null;
 			this.panelControlSelectFibreCircuit.UseDefaultStyle = false;
 			// 
-			// fibreCircuitSelection1
+			// gridFibreOttiche
 			// 
-			this.fibreCircuitSelection1.Appearance.BackColor = System.Drawing.Color.White;
-			this.fibreCircuitSelection1.Appearance.Options.UseBackColor = true;
-			this.fibreCircuitSelection1.AutoScroll = false;
-			this.fibreCircuitSelection1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-			this.fibreCircuitSelection1.Location = new System.Drawing.Point(1, 71);
-			this.fibreCircuitSelection1.Name = "fibreCircuitSelection1";
-			this.fibreCircuitSelection1.Size = new System.Drawing.Size(361, 130);
-			this.fibreCircuitSelection1.TabIndex = 4;
+			this.gridFibreOttiche.Appearance.BackColor = System.Drawing.Color.White;
+			this.gridFibreOttiche.Appearance.Options.UseBackColor = true;
+			this.gridFibreOttiche.AutoScroll = false;
+			this.gridFibreOttiche.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+			this.gridFibreOttiche.Location = new System.Drawing.Point(1, 71);
+			this.gridFibreOttiche.Name = "gridFibreOttiche";
+			this.gridFibreOttiche.Size = new System.Drawing.Size(361, 130);
+			this.gridFibreOttiche.TabIndex = 4;
 			// 
-			// typeCombo
+			// cmbSerie
 			// 
-			this.typeCombo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+			this.cmbSerie.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-			this.typeCombo.Location = new System.Drawing.Point(131, 45);
-			this.typeCombo.Name = "typeCombo";
-			this.typeCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			this.cmbSerie.Location = new System.Drawing.Point(131, 45);
+			this.cmbSerie.Name = "cmbSerie";
+			this.cmbSerie.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-			this.typeCombo.Size = new System.Drawing.Size(230, 20);
-			this.typeCombo.StyleController = this.FieldStyleController;
-			this.typeCombo.TabIndex = 1;
+			this.cmbSerie.Size = new System.Drawing.Size(230, 20);
+			this.cmbSerie.StyleController = this.FieldStyleController;
+			this.cmbSerie.TabIndex = 1;
 			// 
 			// typeLabel
 			// 
@@ -166,50 +170,50 @@ namespace Installation
 			this.typeLabel.TabIndex = 5;
 			this.typeLabel.Text = "Archivi disponibili per: ";
 			// 
-			// markCombo
+			// cmbMarca
 			// 
-			this.markCombo.Location = new System.Drawing.Point(131, 0);
-			this.markCombo.Name = "markCombo";
-			this.markCombo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			this.cmbMarca.Location = new System.Drawing.Point(131, 0);
+			this.cmbMarca.Name = "cmbMarca";
+			this.cmbMarca.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-			this.markCombo.Properties.DropDownRows = 12;
-			this.markCombo.Size = new System.Drawing.Size(230, 20);
-			this.markCombo.StyleController = this.FieldStyleController;
-			this.markCombo.TabIndex = 6;
+			this.cmbMarca.Properties.DropDownRows = 12;
+			this.cmbMarca.Size = new System.Drawing.Size(230, 20);
+			this.cmbMarca.StyleController = this.FieldStyleController;
+			this.cmbMarca.TabIndex = 6;
 			// 
-			// markLabel
+			// labelControl3
 			// 
-			this.markLabel.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			this.markLabel.Appearance.Options.UseTextOptions = true;
-			this.markLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.markLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
-			this.markLabel.Location = new System.Drawing.Point(19, 26);
-			this.markLabel.Name = "markLabel";
-			this.markLabel.Size = new System.Drawing.Size(106, 13);
-			this.markLabel.StyleController = this.LabelStyleController2;
-			this.markLabel.TabIndex = 3;
-			this.markLabel.Text = "Archivi disponibili:";
+			this.labelControl3.Anchor = System.Windows.Forms.AnchorStyles.Top;
+			this.labelControl3.Appearance.Options.UseTextOptions = true;
+			this.labelControl3.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+			this.labelControl3.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+			this.labelControl3.Location = new System.Drawing.Point(19, 26);
+			this.labelControl3.Name = "labelControl3";
+			this.labelControl3.Size = new System.Drawing.Size(106, 13);
+			this.labelControl3.StyleController = this.LabelStyleController2;
+			this.labelControl3.TabIndex = 3;
+			this.labelControl3.Text = "Archivi disponibili:";
 			// 
-			// infoPanel
+			// pnlMessage
 			// 
-			this.infoPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+			this.pnlMessage.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-			this.infoPanel.Appearance.BackColor = System.Drawing.Color.White;
-			this.infoPanel.Appearance.BorderColor = System.Drawing.Color.SteelBlue;
-			this.infoPanel.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
-			this.infoPanel.Appearance.Options.UseBackColor = true;
-			this.infoPanel.Appearance.Options.UseBorderColor = true;
-			this.infoPanel.Appearance.Options.UseFont = true;
-			this.infoPanel.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-			this.infoPanel.Controls.Add(this.messageLabel);
-			this.infoPanel.Location = new System.Drawing.Point(1, 71);
-			this.infoPanel.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.UltraFlat;
-			this.infoPanel.LookAndFeel.UseDefaultLookAndFeel = false;
-			this.infoPanel.Name = "infoPanel";
-			this.infoPanel.Size = new System.Drawing.Size(361, 130);
-			this.infoPanel.TabIndex = 7;
-			this.infoPanel.Visible = false;
+			this.pnlMessage.Appearance.BackColor = System.Drawing.Color.White;
+			this.pnlMessage.Appearance.BorderColor = System.Drawing.Color.SteelBlue;
+			this.pnlMessage.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
+			this.pnlMessage.Appearance.Options.UseBackColor = true;
+			this.pnlMessage.Appearance.Options.UseBorderColor = true;
+			this.pnlMessage.Appearance.Options.UseFont = true;
+			this.pnlMessage.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
+			this.pnlMessage.Controls.Add(this.messageLabel);
+			this.pnlMessage.Location = new System.Drawing.Point(1, 71);
+			this.pnlMessage.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.UltraFlat;
+			this.pnlMessage.LookAndFeel.UseDefaultLookAndFeel = false;
+			this.pnlMessage.Name = "pnlMessage";
+			this.pnlMessage.Size = new System.Drawing.Size(361, 130);
+			this.pnlMessage.TabIndex = 7;
+			this.pnlMessage.Visible = false;
 			// 
 			// messageLabel
 			// 
@@ -225,35 +229,35 @@ namespace Installation
 			this.messageLabel.TabIndex = 0;
 			this.messageLabel.Text = "Selezionare la marca ODF.";
 			// 
-			// infoLabel
+			// labelControl4
 			// 
-			this.infoLabel.Anchor = System.Windows.Forms.AnchorStyles.Top;
-			this.infoLabel.Appearance.Options.UseTextOptions = true;
-			this.infoLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-			this.infoLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
-			this.infoLabel.Location = new System.Drawing.Point(19, 4);
-			this.infoLabel.Name = "infoLabel";
-			this.infoLabel.Size = new System.Drawing.Size(106, 13);
-			this.infoLabel.StyleController = this.LabelStyleController2;
-			this.infoLabel.TabIndex = 2;
-			this.infoLabel.Text = "Marca ODF selezionata:";
+			this.labelControl4.Anchor = System.Windows.Forms.AnchorStyles.Top;
+			this.labelControl4.Appearance.Options.UseTextOptions = true;
+			this.labelControl4.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+			this.labelControl4.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
+			this.labelControl4.Location = new System.Drawing.Point(19, 4);
+			this.labelControl4.Name = "labelControl4";
+			this.labelControl4.Size = new System.Drawing.Size(106, 13);
+			this.labelControl4.StyleController = this.LabelStyleController2;
+			this.labelControl4.TabIndex = 2;
+			this.labelControl4.Text = "Marca ODF selezionata:";
 			// 
-			// comboBoxArchivio
+			// cmbArchivi
 			// 
-			this.comboBoxArchivio.Location = new System.Drawing.Point(131, 22);
-			this.comboBoxArchivio.Name = "comboBoxArchivio";
-			this.comboBoxArchivio.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+			this.cmbArchivi.Location = new System.Drawing.Point(131, 22);
+			this.cmbArchivi.Name = "cmbArchivi";
+			this.cmbArchivi.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-			this.comboBoxArchivio.Properties.DropDownRows = 12;
-			this.comboBoxArchivio.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
+			this.cmbArchivi.Properties.DropDownRows = 12;
+			this.cmbArchivi.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", null, 4),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("", null, 4)});
-			this.comboBoxArchivio.Size = new System.Drawing.Size(100, 20);
-			this.comboBoxArchivio.StyleController = this.FieldStyleController;
-			this.comboBoxArchivio.TabIndex = 0;
-			this.comboBoxArchivio.EditValueChanged += new System.EventHandler(this.comboBoxArchivio__EditValueChanged);
+			this.cmbArchivi.Size = new System.Drawing.Size(100, 20);
+			this.cmbArchivi.StyleController = this.FieldStyleController;
+			this.cmbArchivi.TabIndex = 0;
+			this.cmbArchivi.SelectedIndexChanged += new System.EventHandler(this.cmbArchivi_SelectedIndexChanged);
 			// 
-			// FiberBretelleEditor
+			// CtrlBretelle
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -262,7 +266,7 @@ namespace Installation
 			this.Appearance.Options.UseBackColor = true;
 			this.Appearance.Options.UseFont = true;
 			this.Controls.Add(this.PageContainer);
-			this.Name = "FiberBretelleEditor";
+			this.Name = "CtrlBretelle";
 			this.Size = new System.Drawing.Size(363, 231);
 			((System.ComponentModel.ISupportInitialize)(this.FieldStyleController)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.FontStyleController)).EndInit();
@@ -272,11 +276,11 @@ namespace Installation
 			this.PageContainer.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.panelControlSelectFibreCircuit)).EndInit();
 			this.panelControlSelectFibreCircuit.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.typeCombo.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.markCombo.Properties)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.infoPanel)).EndInit();
-			this.infoPanel.ResumeLayout(false);
-			((System.ComponentModel.ISupportInitialize)(this.comboBoxArchivio.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.cmbSerie.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.cmbMarca.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.pnlMessage)).EndInit();
+			this.pnlMessage.ResumeLayout(false);
+			((System.ComponentModel.ISupportInitialize)(this.cmbArchivi.Properties)).EndInit();
 			this.ResumeLayout(false);
 		}
 		#endregion
