@@ -36,7 +36,7 @@ namespace Applicazione.RTF
         string ExportDrawing(ExportDrawingInfo info, string filePath);
     }
 
-    public abstract class GenericRTFManager
+    public abstract class GenericRTFManager : DocumentEditor.HtmlColor
     {
         /// <summary>Template the report is composed from.</summary>
         public string FilePath { get; set; }

@@ -31,6 +31,15 @@ namespace Applicazione
 
         protected void NotifyChanged(UserControlBase.ChangedArgs e) => OnModifiedData(new ModifiedDataEventArgs(e.Modificato));
 
+        /// <summary>
+        /// Una misura in pixel a 96 dpi portata alla risoluzione dello schermo.
+        /// </summary>
+        protected int ScaleByDPI(int pixel)
+        {
+            using (System.Drawing.Graphics g = CreateGraphics())
+                return (int)System.Math.Round(pixel * g.DpiY / 96f);
+        }
+
         public event EventHandler<ModifiedDataEventArgs> ModifiedData;
 
         protected void OnModifiedData(ModifiedDataEventArgs e)

@@ -22,6 +22,8 @@ using DevExpress.XtraEditors;
 using Applicazione.Global;
 using static Applicazione.Global.Core;
 using CtrlHeader = App.Config.TitledPanelControl;
+using FrmProgress = Applicazione.Utility.FormAttesaGenerazioneLayout;
+using FrmAvviso = Applicazione.Utility.FormAttesaGenerazioneLayout;
 
 namespace Applicazione.UserControls
 {
@@ -59,7 +61,7 @@ namespace Applicazione.UserControls
 		private DevExpress.XtraEditors.PanelControl pnlDatiStampa;
 		private DevExpress.XtraEditors.PanelControl pnlCenter;
 		private CtrlTextEditor ctrlTextEditor;
-		private Applicazione.CustomControls.GroupControl pnlDatiGenerali;
+		private App.Styles.TitledPanel pnlDatiGenerali;
 		private DevExpress.XtraEditors.PanelControl panelControl3;
 		private DevExpress.XtraEditors.LabelControl labelControl2;
 		private DevExpress.XtraEditors.SimpleButton simpleButton1;
@@ -84,8 +86,16 @@ namespace Applicazione.UserControls
 		//Recupera il documento corrente
 		private Documento Documento
 		{
-			// Gives null when Data holds something other than a Documento.
-			get { return Data as Documento; }
+			get { return documento; }
+		}
+
+		/// <summary>
+		/// The panel counts as modified when the date or town on screen differ from the print's,
+		/// or when the composed text was edited.
+		/// </summary>
+		private bool Modified
+		{
+			get { return stampa != null && (ctrlTextEditor.Modified || !Equals(dtDataDiStampa.EditValue, stampa.DataDiStampa) || !Equals(leLuogoDiStampa.EditValue, stampa.CodiceComuneDiStampa)); }
 		}
 
 		#endregion
@@ -118,7 +128,7 @@ namespace Applicazione.UserControls
                             Path.Combine(Documento.FolderPathStampe, stampa.FileName);
                     if (File.Exists(stampaFilePath))
                     {
-                        if (!ctrlTextEditor.LoadDocumentFromFile(stampaFilePath))
+                        if (!ctrlTextEditor.LoadFile(stampaFilePath))
                             MessageManager.ShowErrorBox(string.Format(ResCtrlStampa.ErroreCaricamentoFile,
                                   stampaFilePath));
                     }
@@ -141,7 +151,7 @@ namespace Applicazione.UserControls
 			{
 				if (ctrlTextEditor.Modified)
 				{
-					bool isOK = ctrlTextEditor.SaveDocument(Path.Combine(Documento.FolderPathStampe, stampa.FileName));
+					bool isOK = ctrlTextEditor.SaveFile(Path.Combine(Documento.FolderPathStampe, stampa.FileName));
 					Documento.IsModified = Modified;
 				}
 			}
@@ -153,7 +163,7 @@ namespace Applicazione.UserControls
 				stampa.CodiceComuneDiStampa = (string)leLuogoDiStampa.EditValue;
 				if (Modified)
 					Documento.IsModified = Modified;
-				ModifiedByUser = new ModifiedByUserEventArgs(Modified);
+				OnModifiedData(new ModifiedDataEventArgs(Modified));
 			}
             //Stampa operazione terminata...
             ctrlTextEditor.TextEditor.SetTerBuffer(string.Empty, null);
@@ -169,7 +179,7 @@ namespace Applicazione.UserControls
 			{
 				dtDataDiStampa.EditValue = stampa.DataDiStampa;
 				leLuogoDiStampa.EditValue = stampa.CodiceComuneDiStampa;
-				ModifiedByUser = new ModifiedByUserEventArgs(Modified);
+				OnModifiedData(new ModifiedDataEventArgs(Modified));
 			}
 		}
         protected override void ApplyReadOnly()
@@ -204,10 +214,10 @@ namespace Applicazione.UserControls
 			ctrlTextEditor.ShowBtnInserisciVariabile = false;
 			ctrlTextEditor.ShowBtnEsportaVariabili = false;
 			ctrlTextEditor.ShowBtnSalva = false;
-            ctrlTextEditor.EnableEsportaPDFButton = (Core.ApplicationInfo.LicenseVersion == LicenseVersion.Completa || Core.ApplicationInfo.LicenseVersion == LicenseVersion.Edicola);
-            ctrlTextEditor.EnableEsportaRTFButton = Core.ApplicationInfo.LicenseVersion == LicenseVersion.Completa;
+            ctrlTextEditor.EnableEsportaPDFButton = (Core.ApplicationInfo.LicenseVersion == A.License.LicenseVersions.Completa || Core.ApplicationInfo.LicenseVersion == A.License.LicenseVersions.Edicola);
+            ctrlTextEditor.EnableEsportaRTFButton = Core.ApplicationInfo.LicenseVersion == A.License.LicenseVersions.Completa;
             //Metto attiva solo per licenza Completa
-            ctrlTextEditor.EnableModificaRelazioneButton = Core.ApplicationInfo.LicenseVersion == LicenseVersion.Completa;
+            ctrlTextEditor.EnableModificaRelazioneButton = Core.ApplicationInfo.LicenseVersion == A.License.LicenseVersions.Completa;
             // Attach event
             ctrlTextEditor.EliminaDocumento += ctrlTextEditor_EliminaDocumento;
 			ctrlTextEditor.PDFProgress += new ProgressEventHandler(ctrlTextEditor_PDFProgress);
@@ -273,7 +283,7 @@ namespace Applicazione.UserControls
 					// Aggiorna le informazioni sulla stampa
 					stampa.DataDiStampa = (DateTime)dtDataDiStampa.EditValue;
 					stampa.CodiceComuneDiStampa = (string)leLuogoDiStampa.EditValue;
-					ModifiedByUser = new ModifiedByUserEventArgs(Modified);
+					OnModifiedData(new ModifiedDataEventArgs(Modified));
 					rtfManager.Stampa = stampa;
 					// Compone la stampa
 					ctrlTextEditor.RTFManager = rtfManager;
@@ -285,13 +295,13 @@ namespace Applicazione.UserControls
 					ctrlTextEditor.ComponiStampa();
 					RTFManager.ProgressComposizione -= new ProgressEventHandler(RTFManager_ProgressComposizione);
 					// Esporta file
-					bool isOk = ctrlTextEditor.SaveDocument( Path.Combine(Documento.FolderPathStampe, stampa.FileName));
+					bool isOk = ctrlTextEditor.SaveFile( Path.Combine(Documento.FolderPathStampe, stampa.FileName));
 					stampa.Generata = true;
 					stampa.DataCompilazione = DateTime.Now;
 				}
                 // The watermark is added after the save above. Modified is cleared at the end, so
                 // Commit writes the file again only if the user edits afterwards.
-                if (Core.ApplicationInfo.LicenseVersion == LicenseVersion.Edicola )
+                if (Core.ApplicationInfo.LicenseVersion == A.License.LicenseVersions.Edicola )
 				{
 					string file = Path.Combine(TempPathManager.FolderPathTemp, Path.GetTempFileName());
 					ResComuni.SfondoEducational.Save(file, ImageFormat.Png);
@@ -342,20 +352,20 @@ namespace Applicazione.UserControls
 		/// </summary>
 		private bool SetTemplateFile()
 		{
-			if (stampa.TipoStampa == TipoRelazione.Tecnica)
+			if (stampa.TipoStampa == Stampa.TipiStampe.RELAZIONE_TECNICA)
 			{
 				rtfManager.FilePath = ZendaroPathManager.FilePathRelazioneTecnica;
 				return true;
 			}
-			else if (stampa.TipoStampa == TipoRelazione.Preventivo)
+			else if (stampa.TipoStampa == Stampa.TipiStampe.PREVENTIVO)
 			{
 				rtfManager.FilePath = ZendaroPathManager.FilePathPreventivo;
 				return true;
 			}
-			else if (stampa.TipoStampa == TipoRelazione.Dichiarazione3708)
+			else if (stampa.TipoStampa == Stampa.TipiStampe.DICHIARAZIONE3708)
 			{
 				// Every ModalitaUtilizzo value gets the same template.
-				switch (Documento.Committente.ModalitaUtilizzo)
+				switch (Documento.Committente.TipoPersona)
 				{
 					default:
 						rtfManager.FilePath = ZendaroPathManager.FilePathDichiarazione3708;
@@ -409,7 +419,7 @@ namespace Applicazione.UserControls
             // modal dialog. Only an OK result reloads the saved file into the embedded editor.
             using (FrmAvviso frmAvviso = new FrmAvviso())
             {
-                frmAvviso.SetData(ResCtrlStampa.CaricamentoEditor);
+                frmAvviso.Message = ResCtrlStampa.CaricamentoEditor;
                 frmAvviso.Show();
                 frmAvviso.Refresh();
 
@@ -420,7 +430,7 @@ namespace Applicazione.UserControls
                     editor.LoadFile(fileDaModificare);
                     frmAvviso.Hide();
                     if (DialogResult.OK == editor.ShowDialog())
-                        ctrlTextEditor.LoadDocumentFromFile(fileDaModificare);
+                        ctrlTextEditor.LoadFile(fileDaModificare);
                 }
             }
         }
@@ -461,11 +471,11 @@ namespace Applicazione.UserControls
 		{
 			// Each change to the date or town tells the host whether the control now counts as
 			// modified.
-			ModifiedByUser = new ModifiedByUserEventArgs(Modified);
+			OnModifiedData(new ModifiedDataEventArgs(Modified));
 		}
 		private void leLuogoDiStampa_EditValueChanged(object sender, EventArgs e)
 		{
-			ModifiedByUser = new ModifiedByUserEventArgs(Modified);
+			OnModifiedData(new ModifiedDataEventArgs(Modified));
 		}
         #endregion
         #region Component Designer generated code
@@ -502,7 +512,7 @@ namespace Applicazione.UserControls
 			this.pnlMain = new DevExpress.XtraEditors.PanelControl();
 			this.pnlDatiStampa = new DevExpress.XtraEditors.PanelControl();
 			this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
-			this.pnlDatiGenerali = new Applicazione.CustomControls.GroupControl(this.components);
+			this.pnlDatiGenerali = new App.Styles.TitledPanel(this.components);
 			this.panelControl3 = new DevExpress.XtraEditors.PanelControl();
 			this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
 			this.simpleButton1 = new DevExpress.XtraEditors.SimpleButton();
@@ -514,7 +524,6 @@ namespace Applicazione.UserControls
 			((System.ComponentModel.ISupportInitialize)(this.styleController1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleControllerDefaultLook)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.standardStyleController)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.dxValidationProvider1)).BeginInit();
 			this.scrollableControl.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.pnlMain)).BeginInit();
 			this.pnlMain.SuspendLayout();
@@ -779,7 +788,6 @@ namespace Applicazione.UserControls
 			((System.ComponentModel.ISupportInitialize)(this.styleController1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.styleControllerDefaultLook)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.standardStyleController)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.dxValidationProvider1)).EndInit();
 			this.scrollableControl.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.pnlMain)).EndInit();
 			this.pnlMain.ResumeLayout(false);
