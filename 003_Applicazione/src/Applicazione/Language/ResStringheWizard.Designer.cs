@@ -432,5 +432,41 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("ValidationCtrlEdificioCascata2", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a DivisoriTestaOtticiIntestazione.
+        /// </summary>
+        internal static string DivisoriTestaOtticiIntestazione {
+            get {
+                return ResourceManager.GetString("DivisoriTestaOtticiIntestazione", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a DivisoriTestaOtticiDidascalia.
+        /// </summary>
+        internal static string DivisoriTestaOtticiDidascalia {
+            get {
+                return ResourceManager.GetString("DivisoriTestaOtticiDidascalia", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a DivisoriIntestazione.
+        /// </summary>
+        internal static string DivisoriIntestazione {
+            get {
+                return ResourceManager.GetString("DivisoriIntestazione", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a DivisoriDidascalia.
+        /// </summary>
+        internal static string DivisoriDidascalia {
+            get {
+                return ResourceManager.GetString("DivisoriDidascalia", resourceCulture);
+            }
+        }
     }
 }

@@ -639,5 +639,41 @@ namespace Applicazione.Resources {
                 return ResourceManager.GetString("Benvenuto", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a FibraCtrlSplitter.
+        /// </summary>
+        internal static string FibraCtrlSplitter {
+            get {
+                return ResourceManager.GetString("FibraCtrlSplitter", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a CtrlDatiGenerali.
+        /// </summary>
+        internal static string CtrlDatiGenerali {
+            get {
+                return ResourceManager.GetString("CtrlDatiGenerali", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a CtrlArchivio.
+        /// </summary>
+        internal static string CtrlArchivio {
+            get {
+                return ResourceManager.GetString("CtrlArchivio", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una stringa localizzata simile a CtrlDivisori.
+        /// </summary>
+        internal static string CtrlDivisori {
+            get {
+                return ResourceManager.GetString("CtrlDivisori", resourceCulture);
+            }
+        }
     }
 }
