@@ -240,7 +240,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.MouseLeave += (s, e) => { if (Grid != null) MouseLeave?.Invoke(this, e); };
             g.KeyDown += (s, e) => { if (Grid != null) KeyDown?.Invoke(this, e); };
             g.Scroll += (s, e) => CloseEditor();
-            g.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is GridColumn c) c.Width = e.Column.Width; };
+            g.ColumnWidthChanged += (s, e) => { if (Grid != null && !syncing && e.Column.Tag is GridColumn c) c.Width = e.Column.Width; };
             if (g.MainView == this) DataSourceChanged();
         }
 
@@ -279,6 +279,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     else if (align == HorzAlignment.Far) d.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     g.Columns.Add(d);
                     d.Frozen = (c.Fixed & FixedStyle.Left) != 0;
+                    if (d.Frozen) d.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;   // a frozen column can't fill
                 }
                 g.RowHeadersVisible = OptionsView.ShowIndicator;
                 g.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
