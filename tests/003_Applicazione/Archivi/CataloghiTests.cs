@@ -1,10 +1,14 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
 using Applicazione.Archivi.UserControls.CtrlElenco;
+using Applicazione.Common;
+using Applicazione;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using Xunit;
@@ -31,16 +35,175 @@ namespace Tests
             parent.Controls.OfType<GridControl>().Select(g => g.MainView as ColumnView).FirstOrDefault()
             ?? parent.Controls.Cast<Control>().Select(Vista).FirstOrDefault(v => v != null);
 
+        private static T Trova<T>(Control parent, string nome) where T : Control => (T)parent.Controls.Find(nome, true)[0];
+
+        // What the user does in the next modal window (dialog or message box), once it is up.
+        private static void AllaFinestra(Action<Form> azione)
+        {
+            var timer = new Timer { Interval = 20 };
+            timer.Tick += (s, e) =>
+            {
+                Form finestra = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (finestra == null)
+                    return;
+                timer.Dispose();
+                azione(finestra);
+            };
+            timer.Start();
+        }
+
+        private static void Clic(Control parent, string pulsante) => ((IButtonControl)parent.Controls.Find(pulsante, true)[0]).PerformClick();
+
+        private static void Ok(Form finestra) => finestra.AcceptButton.PerformClick();
+
+        private static object Helper(string classe, string metodo, params object[] argomenti) =>
+            typeof(DataElementHelper).Assembly.GetType("Applicazione.Archivi.Biz." + classe)
+                .GetMethod(metodo, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, argomenti);
+
+        private static Documento ArchivioUtente() => new Documento { TipoDocumento = TipoArchivio.Utente };
+
         [Fact]
-        public void TheCablesListShowsTheShippedCables()
+        public void EachCategoryListShowsTheShippedItems()
+        {
+            ArchivioManager manager = ArchivioSpedito(out _);
+            Archivio a = manager.Archivio;
+            var elenchi = new (CtrlBase, System.Collections.IList)[]
+            {
+                (new CtrlElencoAccessori(), a.Accessori), (new CtrlElencoAmplificatoriSAT(), a.AmplificatoriSAT),
+                (new CtrlElencoAmplificatoriTV(), a.AmplificatoriTV), (new CtrlElencoAntenne(), a.Antenne),
+                (new CtrlElencoCavi(), a.Cavi), (new CtrlElencoCentralini(), a.Centralini),
+                (new CtrlElencoDerivatori(), a.Derivatori), (new CtrlElencoDerivatoriOttici(), a.DerivatoriOttici),
+                (new CtrlElencoDivisori(), a.Divisori), (new CtrlElencoDivisoriOttici(), a.DivisoriOttici),
+                (new CtrlElencoFibreOttiche(), a.FibreOttiche), (new CtrlElencoLNBOttici(), a.LNBOttici),
+                (new CtrlElencoLNBs(), a.LNBs), (new CtrlElencoMixDemixes(), a.MixDemixes),
+                (new CtrlElencoParabole(), a.Parabole), (new CtrlElencoPrese(), a.Prese),
+                (new CtrlElencoRicevitoriOttici(), a.RicevitoriOttici), (new CtrlElencoSwitches(), a.Switches),
+                (new CtrlElencoTrasmettitoriOttici(), a.TrasmettitoriOttici),
+            };
+            foreach (var (elenco, lista) in elenchi)
+                using (elenco)
+                {
+                    elenco.SetData(manager.DocManager.Documento, lista);
+                    ColumnView vista = Vista(elenco);
+                    Assert.True(lista.Count > 0, elenco.Name);
+                    Assert.Equal(lista.Count, vista.RowCount);
+                    Assert.Same(lista[0], vista.GetRow(vista.GetRowHandle(0)));
+                }
+        }
+
+        [Fact]
+        public void ACableAddedThroughItsFormEntersTheListFocused()
+        {
+            Documento documento = ArchivioUtente();
+            using (var elenco = new CtrlElencoCavi())
+            {
+                elenco.SetData(documento, documento.Archivio.Cavi);
+                AllaFinestra(f =>
+                {
+                    Trova<TextEdit>(f, "txtCodice").Text = "CX-9";
+                    Trova<TextEdit>(f, "txtMarca").Text = "Antenne Italia";
+                    Trova<TextEdit>(f, "txtDescrizione").Text = "Cavo coassiale 9 mm";
+                    Ok(f);
+                });
+                Clic(elenco, "btnAdd");
+
+                DeCavo nuovo = Assert.Single(documento.Archivio.Cavi);
+                Assert.Equal("CX-9", nuovo.Codice);
+                Assert.Equal(DataElement.TipiArchivio.ArchivioUtente, nuovo.TipoArchivio);
+                Assert.Same(nuovo, Vista(elenco).GetFocusedRow());
+            }
+        }
+
+        [Fact]
+        public void AnItemEditedInItsFormKeepsTheChangeOnOkOnly()
+        {
+            var cavo = new DeCavo { Codice = "CX-5", Marca = "Antenne Italia", Descrizione = "Cavo 5 mm" };
+            AllaFinestra(f => { Trova<TextEdit>(f, "txtDescrizione").Text = "Cavo 5 mm classe A"; Ok(f); });
+            Helper("CavoHelper", "Visualizza", ArchivioUtente(), cavo, false);
+            Assert.Equal("Cavo 5 mm classe A", cavo.Descrizione);
+
+            AllaFinestra(f => { Trova<TextEdit>(f, "txtDescrizione").Text = "altro"; f.CancelButton.PerformClick(); });
+            Helper("CavoHelper", "Visualizza", ArchivioUtente(), cavo, false);
+            Assert.Equal("Cavo 5 mm classe A", cavo.Descrizione);
+        }
+
+        [Fact]
+        public void TheListOpensTheFocusedItemsDetailsReadOnly()
         {
             ArchivioManager manager = ArchivioSpedito(out _);
             using (var elenco = new CtrlElencoCavi())
             {
                 elenco.SetData(manager.DocManager.Documento, manager.Archivio.Cavi);
-                ColumnView vista = Vista(elenco);
-                Assert.Equal(2, vista.RowCount);
-                Assert.Equal("CX-5", ((DeCavo)vista.GetRow(vista.GetRowHandle(0))).Codice);
+                Vista(elenco).FocusedRowHandle = 1;
+                string codice = null;
+                bool solaLettura = false;
+                AllaFinestra(f =>
+                {
+                    codice = Trova<TextEdit>(f, "txtCodice").Text;
+                    solaLettura = Trova<TextEdit>(f, "txtCodice").Properties.ReadOnly;
+                    f.CancelButton.PerformClick();
+                });
+                Clic(elenco, "btnVisualizzaDettagli");
+                Assert.Equal("CX-7", codice);
+                Assert.True(solaLettura);
+            }
+        }
+
+        [Fact]
+        public void DuplicatingAnItemAddsACopyWithItsOwnId()
+        {
+            Documento documento = ArchivioUtente();
+            var cavo = new DeCavo { Id = "c1", Codice = "CX-5", Marca = "Antenne Italia" };
+            documento.Archivio.Cavi.Add(cavo);
+            using (var elenco = new CtrlElencoCavi())
+            {
+                elenco.SetData(documento, documento.Archivio.Cavi);
+                Clic(elenco, "btnDuplica");
+
+                Assert.Equal(2, documento.Archivio.Cavi.Count);
+                DeCavo copia = documento.Archivio.Cavi[1];
+                Assert.NotEqual("c1", copia.Id);
+                Assert.Equal("Antenne Italia", copia.Marca);
+                Assert.Equal(2, Vista(elenco).RowCount);
+            }
+        }
+
+        [Fact]
+        public void DeletingAnItemAsksFirstAndRemovesItOnYes()
+        {
+            Documento documento = ArchivioUtente();
+            documento.Archivio.Cavi.Add(new DeCavo { Id = "c1", Codice = "CX-5" });
+            using (var elenco = new CtrlElencoCavi())
+            {
+                elenco.SetData(documento, documento.Archivio.Cavi);
+                AllaFinestra(f => f.DialogResult = DialogResult.No);
+                Clic(elenco, "btnDel");
+                Assert.Single(documento.Archivio.Cavi);
+
+                AllaFinestra(f => f.DialogResult = DialogResult.Yes);
+                Clic(elenco, "btnDel");
+                Assert.Empty(documento.Archivio.Cavi);
+                Assert.Equal(0, Vista(elenco).RowCount);
+            }
+        }
+
+        [Fact]
+        public void CopyingAnItemToTheUserArchiveAddsAUserCopyAndTellsTheHost()
+        {
+            ArchivioManager manager = ArchivioSpedito(out _);
+            using (var elenco = new CtrlElencoCavi())
+            {
+                elenco.SetData(manager.DocManager.Documento, manager.Archivio.Cavi);
+                object copiaSegnalata = null;
+                elenco.CopiaInArchivioUtenteEvent += (s, e) => copiaSegnalata = e.Obj;
+                AllaFinestra(f => f.DialogResult = DialogResult.OK);
+                Clic(elenco, "btnCopiaInArchivioUtente");
+
+                DeCavo copia = Applicazione.Biz.DataStoreManager.ArchivioUtente.Cavi.Last();
+                Assert.Same(copia, copiaSegnalata);
+                Assert.Equal("CX-5", copia.Codice);
+                Assert.Equal(DataElement.TipiArchivio.ArchivioUtente, copia.TipoArchivio);
+                Assert.NotEqual(manager.Archivio.Cavi[0].Id, copia.Id);
             }
         }
     }
