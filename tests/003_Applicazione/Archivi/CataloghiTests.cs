@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using Applicazione.Archivi.Biz;
 using Applicazione.Archivi.Common;
+using Applicazione.Archivi.Filtri;
+using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlElenco;
 using Applicazione.Common;
 using Applicazione;
@@ -18,7 +20,7 @@ namespace Tests
     public class CataloghiTests
     {
         // The shipped programme archive, copied to a folder of its own so that saving leaves the source alone.
-        private static ArchivioManager ArchivioSpedito(out string cartella)
+        private static ArchivioManager ArchivioSpedito(out string cartella, ArchivioManager manager = null)
         {
             string radice = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(typeof(CataloghiTests).Assembly.CodeBase).LocalPath), "../../../.."));
             string origine = Path.Combine(radice, "003_Applicazione/src/Applicazione/Data/ArchivioProgramma");
@@ -26,7 +28,7 @@ namespace Tests
             Directory.CreateDirectory(cartella);
             foreach (string file in Directory.GetFiles(origine))
                 File.Copy(file, Path.Combine(cartella, Path.GetFileName(file)));
-            var manager = new ArchivioManager();
+            manager = manager ?? new ArchivioManager();
             manager.Load(Path.Combine(cartella, "ArchivioProgramma.gz"), cartella);
             return manager;
         }
@@ -205,6 +207,30 @@ namespace Tests
                 Assert.Equal(DataElement.TipiArchivio.ArchivioUtente, copia.TipoArchivio);
                 Assert.NotEqual(manager.Archivio.Cavi[0].Id, copia.Id);
             }
+        }
+
+        [Fact]
+        public void TheCableSearchFiltersTheListAndBringsThePickIntoTheDocument()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            var documento = new Documento();
+            documento.Archivio.Cavi.Add(new DeCavo { Codice = "CX-M", Marca = "B", TipoColore = DeCavo.TipiColore.MULTICOLORE });
+            int righe = -1;
+            AllaFinestra(f =>
+            {
+                ColumnView vista = Vista(f);
+                righe = vista.RowCount;
+                vista.FocusedRowHandle = 1;
+                var pannello = (CtrlCercaCavo)f.Controls[0];   // its designer leaves the buttons unnamed
+                ((IButtonControl)typeof(CtrlCercaCavo).GetField("btnSeleziona", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pannello)).PerformClick();
+                Ok(f);
+            });
+            var scelto = (DeCavo)Helper("CavoHelper", "Seleziona", documento, null, new FiltroCavi { SoloColoreSingolo = true }, true);
+
+            Assert.Equal(2, righe);   // the programme's two cables; the document's multicolour one is filtered out
+            Assert.Equal("CX-7", scelto.Codice);
+            Assert.Same(scelto, documento.Archivio.Cavi.Last());
+            Assert.Equal(DataElement.TipiArchivio.ArchivioDocumento, scelto.TipoArchivio);
         }
     }
 }
