@@ -232,5 +232,18 @@ namespace Tests
             Assert.Same(scelto, documento.Archivio.Cavi.Last());
             Assert.Equal(DataElement.TipiArchivio.ArchivioDocumento, scelto.TipoArchivio);
         }
+
+        [Fact]
+        public void EachCategorySearchListsTheShippedItems()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            foreach (DataElement.Tipi tipo in Enum.GetValues(typeof(DataElement.Tipi)).Cast<DataElement.Tipi>().TakeWhile(t => t != DataElement.Tipi.NONE))
+            {
+                int righe = -1;
+                AllaFinestra(f => { righe = Vista(f).RowCount; f.CancelButton.PerformClick(); });
+                Helper("DataElementHelper", "SelezionaDataElement", new Documento(), null, tipo, tipo == DataElement.Tipi.PRESA ? new FiltroPrese() : null);
+                Assert.True(righe == 2, tipo + ": " + righe);
+            }
+        }
     }
 }
