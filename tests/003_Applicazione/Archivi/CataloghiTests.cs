@@ -245,5 +245,44 @@ namespace Tests
                 Assert.True(righe == 2, tipo + ": " + righe);
             }
         }
+
+        [Fact]
+        public void TheArchiveManagerSavesTheEditsAndLoadsThemBack()
+        {
+            ArchivioManager manager = ArchivioSpedito(out string cartella);
+            manager.Archivio.Cavi[0].Prezzo = 0.55;
+            manager.Archivio.Prese.Add(new DePresa { Id = "p3", Codice = "PR-X", Marca = "Aerial", Descrizione = "Presa TV", Uso = DePresa.UsiPresa.TV });
+            manager.Save();
+
+            var riletto = new ArchivioManager();
+            riletto.Load(manager.FilePath, cartella);
+            Assert.Equal(0.55, riletto.Archivio.Cavi[0].Prezzo);
+            Assert.Equal(3, riletto.Archivio.Prese.Count);
+            DePresa presa = riletto.Archivio.Prese[0];   // sorted by brand
+            Assert.Equal("PR-X", presa.Codice);
+            Assert.Equal(DePresa.UsiPresa.TV, presa.Uso);
+            Assert.Equal(2, riletto.Archivio.Antenne.Count);
+        }
+
+        [Fact]
+        public void TheListExportsItsRowsToTheChosenFolder()
+        {
+            ArchivioManager manager = ArchivioSpedito(out string cartella);
+            using (var elenco = new CtrlElencoCavi())
+            {
+                elenco.SetData(manager.DocManager.Documento, manager.Archivio.Cavi);
+                AllaFinestra(f =>
+                {
+                    // The folder dialog's window holds the dialog it shows: the folder the user picks.
+                    var dialogo = f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(x => x.GetValue(f)).OfType<FolderBrowserDialog>().Single();
+                    dialogo.SelectedPath = cartella;
+                    f.DialogResult = DialogResult.OK;
+                });
+                Clic(elenco, "btnEsportaExcel");
+            }
+            string[] righe = File.ReadAllLines(Path.Combine(cartella, "Cavi.xls"));
+            Assert.Equal(3, righe.Length);   // the header and the two cables
+            Assert.Contains("CX-7", righe[2]);
+        }
     }
 }
