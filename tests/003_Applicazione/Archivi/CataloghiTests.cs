@@ -284,5 +284,21 @@ namespace Tests
             Assert.Equal(3, righe.Length);   // the header and the two cables
             Assert.Contains("CX-7", righe[2]);
         }
+
+        [Fact]
+        public void EachCategoryShowsAnItemsDetails()
+        {
+            ArchivioManager manager = ArchivioSpedito(out _);
+            foreach (System.Collections.IList lista in typeof(Archivio).GetProperties()
+                .Where(p => p.PropertyType.IsGenericType && typeof(DataElement).IsAssignableFrom(p.PropertyType.GetGenericArguments()[0]))
+                .Select(p => p.GetValue(manager.Archivio)).Distinct())
+            {
+                var elemento = (DataElement)lista[0];
+                string codice = null;
+                AllaFinestra(f => { codice = Trova<TextEdit>(f, "txtCodice").Text; f.Close(); });
+                Helper("DataElementHelper", "VisualizzaDataElement", manager.DocManager.Documento, elemento);
+                Assert.True(codice == elemento.Codice, elemento.TipoElemento + ": " + codice);
+            }
+        }
     }
 }
