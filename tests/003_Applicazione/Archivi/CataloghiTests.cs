@@ -242,7 +242,7 @@ namespace Tests
                 int righe = -1;
                 AllaFinestra(f => { righe = Vista(f).RowCount; f.CancelButton.PerformClick(); });
                 Helper("DataElementHelper", "SelezionaDataElement", new Documento(), null, tipo, tipo == DataElement.Tipi.PRESA ? new FiltroPrese() : null);
-                Assert.True(righe == 2, tipo + ": " + righe);
+                Assert.True(righe == (tipo == DataElement.Tipi.PRESA ? 1 : 2), tipo + ": " + righe);   // the outlet search starts on the SAT use
             }
         }
 
@@ -299,6 +299,28 @@ namespace Tests
                 Helper("DataElementHelper", "VisualizzaDataElement", manager.DocManager.Documento, elemento);
                 Assert.True(codice == elemento.Codice, elemento.TipoElemento + ": " + codice);
             }
+        }
+
+        [Fact]
+        public void TheOutletSearchListsTheUsePickedInItsCombo()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            string prima = null, dopo = null;
+            AllaFinestra(f =>
+            {
+                ColumnView vista = Vista(f);
+                string Codici() => string.Join(",", Enumerable.Range(0, vista.RowCount).Select(i => ((DataElement)vista.GetRow(vista.GetRowHandle(i))).Codice));
+                prima = Codici();   // the search starts on the SAT outlets
+                Trova<ImageComboBoxEdit>(f, "cmbTipoUso").EditValue = (int)DePresa.UsiPresa.TV;
+                dopo = Codici();
+                Clic(f, "btnSeleziona");
+                Ok(f);
+            });
+            var scelta = (DePresa)Helper("PresaHelper", "Seleziona", new Documento(), null, new FiltroPrese(), false);
+
+            Assert.Equal("PR-SAT", prima);
+            Assert.Equal("PR-TV", dopo);
+            Assert.Same(Applicazione.Biz.DataStoreManager.ArchivioProgramma.Prese.Single(x => x.Codice == "PR-TV"), scelta);
         }
     }
 }
