@@ -1,5 +1,4 @@
-using Alma.ControlStyles;
-using Alma.TEControl;
+using LabelPanel = App.Styles.TitledPanel;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.SAT
 {
@@ -35,11 +34,11 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         {
             components = new System.ComponentModel.Container();
             this.pnlMain = new DevExpress.XtraEditors.PanelControl();
-            this.pnlImpianto = new Alma.ControlStyles.LabelPanel(this.components);
+            this.pnlImpianto = new LabelPanel(this.components);
             this.cmbPosizioneRicevitore = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lblPosizioneRicevitore = new DevExpress.XtraEditors.LabelControl();
             this.pnlCenter = new DevExpress.XtraEditors.PanelControl();
-            this.ctrlEdificioWizard = new Applicazione.UserControls.Wizard.FIBRA.SAT.CtrlEdificioWizard();
+            this.ctrlEdificioWizard = new Applicazione.UserControls.Wizard.CtrlEdificioWizard();
             ((System.ComponentModel.ISupportInitialize)(this.alma3StyleController1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.alma3StyleController2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.alma3StyleController4)).BeginInit();

@@ -13,7 +13,6 @@ using System.Linq;
 using Applicazione.Common;
 using Applicazione.Common.Structural;
 using Applicazione.Language;
-using Alma.ControlStyles;
 
 namespace Applicazione.UserControls.Wizard.FIBRA.SAT
 {
@@ -38,7 +37,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         public CtrlEdificio()
         {
             InitializeComponent();
-            WizardHelpFile = Resources.HelpFiles.FibraSATCtrlEdificio;
+            HelpFile = Resources.HelpFiles.FibraSATCtrlEdificio;
         }
         #endregion
 
@@ -231,12 +230,12 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
                     ritornoACapo = Environment.NewLine;
                 }
                 // On failure only the error is shown. The wizard is notified through
-                // OnControlChanged only when every check passes.
-                MessageController.ShowError(strValidazione);
+                // OnModifiedData only when every check passes.
+                MessageManager.ShowErrorBox(strValidazione);
 
             }
             else
-                OnControlChanged(new EventArgsWizard(true));
+                OnModifiedData(new ModifiedDataEventArgs(true));
 
             return data_ok;
         }
@@ -253,7 +252,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
 
         public string GetHelpFile()
         {
-            return WizardHelpFile;
+            return HelpFile;
         }
         #endregion
 
@@ -264,7 +263,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
             // then lay out the building according to the new position.
             Impianto.ImpiantoWizard.PosizioneRicevitoreOttico = (PosizioniRicevitoreOttico)cmbPosizioneRicevitore.SelectedIndex;
             ctrlEdificioWizard.LoadData();
-            OnControlChanged(new EventArgsWizard(true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
         #endregion
     }
