@@ -20,7 +20,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         /// Stays null until SetData receives a Common.Impianto, so calling LoadData first
         /// dereferences null.
         /// </summary>
-        private Common.Impianto impianto;
+        private Applicazione.Common.Impianto impianto;
 
         #endregion Private Fields
 
@@ -29,7 +29,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         public CtrlLunghezzeCavi()
         {
             InitializeComponent();
-            // helpFile is an inherited field, and GetHelpFile returns it unchanged.
+            // HelpFile is an inherited field, and GetHelpFile returns it unchanged.
             HelpFile = Resources.HelpFiles.FibraSATCtrlLunghezzeCavi;
         }
 
@@ -40,9 +40,9 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         public override void SetData(object obj)
         {
             // Any other argument, including null, is ignored and the current plant is kept.
-            if (obj is Common.Impianto)
+            if (obj is Applicazione.Common.Impianto)
             {
-                this.impianto = obj as Common.Impianto;
+                this.impianto = obj as Applicazione.Common.Impianto;
             }
         }
 
@@ -68,8 +68,8 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         {
             if (this.impianto.Edificio.IsHotel)
             {
-                // Every position other than NelPianoParti uses the in-room hotel diagram.
-                if (this.impianto.ImpiantoWizard.PosizioneRicevitoreOttico == Enumeratori.PosizioneRicevitoreOtticoSAT.NelPianoParti)
+                // Every position other than Scala uses the in-room hotel diagram.
+                if (this.impianto.ImpiantoWizard.PosizioneRicevitoreOttico == Applicazione.Common.PosizioniRicevitoreOttico.Scala)
                 {
                     this.lblImageCascata.Appearance.Image = ResWizard.Lunghezze_Fibra_SAT_DTT_RicevitorePianoHotel;
                 }
@@ -86,7 +86,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
             }
             else
             {
-                if (this.impianto.ImpiantoWizard.PosizioneRicevitoreOttico == Enumeratori.PosizioneRicevitoreOtticoSAT.NelPianoParti)
+                if (this.impianto.ImpiantoWizard.PosizioneRicevitoreOttico == Applicazione.Common.PosizioniRicevitoreOttico.Scala)
                 {
                     this.lblImageCascata.Appearance.Image = ResWizard.Lunghezze_Fibra_SAT_DTT_RicevitorePiano;
                 }
