@@ -84,6 +84,7 @@ namespace Applicazione.Common
         internal const string NUMERO_PRESE_DERIVATA_TAG = "NUMERO_PRESE_DERIVATA";
         internal const string NUMERO_SWITCH_DIVISORE_TAG = "NUMERO_SWITCH_DIVISORE";
         internal const string TIPO_DISTRIBUZIONE_TAG = "TIPO_DISTRIBUZIONE";
+        internal const string FIBRA_SAT_MAX_NUM_UI_TAG = "FIBRA_SAT_MAX_NUM_UI";
         internal const string TUTTI_FILTRO_TAG = "TUTTI_FILTRO";
         internal const string VALORE_MASSIMO_ATTENUAZIONE_TAG = "VALORE_MASSIMO_ATTENUAZIONE";
         internal const string VALORE_MINIMO_ATTENUAZIONE_TAG = "VALORE_MINIMO_ATTENUAZIONE";

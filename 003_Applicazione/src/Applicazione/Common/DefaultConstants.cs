@@ -169,6 +169,8 @@ namespace Applicazione.Common
         /// values.
         /// </summary>
         public static int TIPO_DISTRIBUZIONE;      
+        /// <summary>Most floors (receiver on the stair) or units a fibre SAT plant takes.</summary>
+        public static int FIBRA_SAT_MAX_NUM_UI;
         
         /// <summary>
         /// Load reads this string without the current-value argument, unlike the fibre and divider
@@ -297,6 +299,7 @@ namespace Applicazione.Common
             NUMERO_DERIVAZIONI_ALIMENTATE = Converter.GetIntValue(xmlNode, AppCells.NUMERO_DERIVAZIONI_ALIMENTATE_TAG, NUMERO_DERIVAZIONI_ALIMENTATE);
             // TIPO_DISTRIBUZIONE also passes its previous value, so the first Load passes 0.
             TIPO_DISTRIBUZIONE = Converter.GetIntValue(xmlNode, AppCells.TIPO_DISTRIBUZIONE_TAG, TIPO_DISTRIBUZIONE);
+            FIBRA_SAT_MAX_NUM_UI = Converter.GetIntValue(xmlNode, AppCells.FIBRA_SAT_MAX_NUM_UI_TAG, FIBRA_SAT_MAX_NUM_UI);
             // This is the only read in the closing block without the current-value argument. It
             // works like the early two-argument string reads.
             COMPONENTI_HOSPITALITY = Converter.GetStringValue(xmlNode, AppCells.COMPONENTI_HOSPITALITY_TAG);

@@ -31,7 +31,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
         public CtrlEdificio()
         {
             this.InitializeComponent();
-            this.HelpFile = Resources.HelpFiles.FibraFTTHCtrlEdificio;
+            this.HelpFile = Applicazione.Resources.HelpFiles.FibraFTTHCtrlEdificio;
         }
         #endregion
 
@@ -46,6 +46,15 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
             // values; the stored count is written before RefreshNumeroParabole runs.
             this.Impianto.ImpiantoWizard.NumeroSatelliti = Int32.Parse(this.cmbNumeroSatelliti.EditValue.ToString());
             this.RefreshNumeroParabole();
+        }
+
+        /// <summary>
+        /// The dish count counts only with two satellites (Impianto reads NumeroParabole only then),
+        /// so the dish combo is editable only for two satellites.
+        /// </summary>
+        private void RefreshNumeroParabole()
+        {
+            this.cmbNumeroParabole.Enabled = this.Impianto.ImpiantoWizard.NumeroSatelliti == 2;
         }
 
         private void cmbNumeroParabole_SelectedIndexChanged(object sender, EventArgs e)
@@ -161,16 +170,16 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
             }
 
             // Building totals: demixed sockets count toward both the SAT limit and the TV limit.
-            isValiPreseTotaliSAT = ((this.Impianto.Edificio.NumeroPreseDemiscelate + this.Impianto.Edificio.NumeroPreseSAT) <= Impianto.NumeroMassimoPrese);
-            isValiPreseTV = ((this.Impianto.Edificio.NumeroPreseTV + this.Impianto.Edificio.NumeroPreseDemiscelate) <= Impianto.NumeroMassimoPrese);
+            isValiPreseTotaliSAT = ((this.Impianto.Edificio.NumeroPreseDemiscelate + this.Impianto.Edificio.NumeroPreseSAT) <= Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata);
+            isValiPreseTV = ((this.Impianto.Edificio.NumeroPreseTV + this.Impianto.Edificio.NumeroPreseDemiscelate) <= Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata);
 
             isValiPreseDerivate = true;
 
             // The count starts from the default, then adds one per floor when the receiver sits at
-            // VanoMontanteAl, and one per unit otherwise; e.g. default 2 with 2 stairs of 5 floors
+            // the stair (Scala), and one per unit otherwise; e.g. default 2 with 2 stairs of 5 floors
             // gives 12.
             numeroPreseDerivate = Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata;
-            if (Impianto.ImpiantoWizard.PosizioneRicevitoreOttico == AcquisizioneWizard.WizardPosizioneRicevitoreOttico.VanoMontanteAl)
+            if (Impianto.ImpiantoWizard.PosizioneRicevitoreOttico == PosizioniRicevitoreOttico.Scala)
             {
                 foreach (var scala in Impianto.Edificio.Scale)
                 {
@@ -191,7 +200,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
             }
 
             // The check is strict, so a count equal to the maximum also fails.
-            isValiPreseDerivate = numeroPreseDerivate < Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultMaxNumeroPreseDerivate;
+            isValiPreseDerivate = numeroPreseDerivate < Impianto.ParametriImpianto.ImpiantoWizardDefaultData.NumeroDerivazioniAlimentate;
 
             result &= isValiPreseDerivate;
 
@@ -234,12 +243,12 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
                     newLine = Environment.NewLine;
                 }
 
-                Messaggi.Errore(s);
+                MessageManager.ShowErrorBox(s);
             }
             else
             {
                 // Completion is raised only when every applicable check passed.
-                this.OnCompletaStep(new CompletaStepEventArgs(true));
+                this.OnModifiedData(new ModifiedDataEventArgs(true));
             }
 
             return result;
@@ -283,7 +292,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
         private PanelControl pnlMain;
         private PanelControl pnlCenter;
         private CtrlEdificioWizard ctrlEdificioWizard;
-        private Struct.StructPanelControl pnlImpianto;
+        private App.Styles.TitledPanel pnlImpianto;
         private ComboBoxEdit cmbNumeroParabole;
         private LabelControl labelControl1;
         private ComboBoxEdit cmbNumeroSatelliti;
@@ -307,7 +316,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
             this.cmbNumeroSatelliti = new ComboBoxEdit();
             this.labelControl1 = new LabelControl();
             this.cmbNumeroParabole = new ComboBoxEdit();
-            this.pnlImpianto = new Struct.StructPanelControl(this.components);
+            this.pnlImpianto = new App.Styles.TitledPanel(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.styleControl)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleControlLayout)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleControlText)).BeginInit();

@@ -196,7 +196,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
                     }
                 }
             }
-            piani_OK = piani <= Constants.FIBRA_SAT_MAX_NUM_UI ? true : false;
+            piani_OK = piani <= DefaultConstants.FIBRA_SAT_MAX_NUM_UI ? true : false;
             data_ok = data_ok && piani_OK;
             data_ok = data_ok && numPrSAT_OK;
             if (Impianto.IsTV)
