@@ -284,13 +284,13 @@ namespace Applicazione.UserControls
         private void btnSpostaSu_Click(object sender, EventArgs e)
         {
             // Moves the focused line one place up; the down button calls the same method with
-            // false.
-            Sposta(true);
+            // true.
+            Sposta(false);
         }
 
         private void btnSpostaGiu_Click(object sender, EventArgs e)
         {
-            Sposta(false);
+            Sposta(true);
         }
 
         private void gridViewPreventivo_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)

@@ -1,0 +1,67 @@
+using System;
+using System.Reflection;
+using Applicazione;
+using Applicazione.Common;
+using Applicazione.UserControls;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Tests
+{
+    // The plant document's panels, driven as CtrlDati drives them: SetData with the document (none
+    // here) and the node's object, then the panel's own handlers.
+    public class PannelliDocumentoTests
+    {
+        private static T Campo<T>(object pannello, string nome)
+        {
+            return (T)pannello.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pannello);
+        }
+
+        private static void Premi(object pannello, string gestore)
+        {
+            pannello.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pannello, new object[] { pannello, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void EstimateRowMovesPastItsOwnCodeOnlyAndOtherRowsStay()
+        {
+            var preventivo = new Preventivo();
+            var righe = (System.Collections.Generic.List<RigaPreventivo>)typeof(Preventivo).GetProperty("RighePreventivo", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(preventivo);
+            var a = new RigaPreventivo { Codice = "X1", Descrizione = "A" };
+            var b = new RigaPreventivo { Codice = "Y2", Descrizione = "B" };
+            var c = new RigaPreventivo { Codice = "X1", Descrizione = "C" };
+            righe.AddRange(new[] { a, b, c });
+            using (var pannello = new CtrlPreventivo())
+            {
+                pannello.SetData(null, preventivo);
+                var vista = Campo<GridView>(pannello, "gridViewPreventivo");
+                vista.FocusedRowHandle = vista.GetRowHandle(0);
+
+                Premi(pannello, "btnSpostaGiu_Click");
+
+                Assert.Equal(new[] { c, b, a }, righe);
+            }
+        }
+
+        [Fact]
+        public void MastPanelEditsReachTheMastOnlyOnCommit()
+        {
+            var sostegno = new SostegnoPerAntenne { Sigma = 0.75 };
+            using (var pannello = new CtrlSostegnoPerAntenne())
+            {
+                pannello.SetData(null, sostegno);
+                Campo<SpinEdit>(pannello, "seSigma").EditValue = 0.8m;
+                Assert.Equal(0.75, sostegno.Sigma);
+
+                pannello.Rollback();
+                pannello.Commit();
+                Assert.Equal(0.75, sostegno.Sigma);
+
+                Campo<SpinEdit>(pannello, "seSigma").EditValue = 0.9m;
+                pannello.Commit();
+                Assert.Equal(0.9, sostegno.Sigma);
+            }
+        }
+    }
+}
