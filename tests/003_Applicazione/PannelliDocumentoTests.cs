@@ -2,9 +2,12 @@ using System;
 using System.Reflection;
 using Applicazione;
 using Applicazione.Common;
+using Applicazione.Global;
 using Applicazione.UserControls;
+using Applicazione.UserControls.CtrlsHome;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using System.Windows.Forms;
 using Xunit;
 
 namespace Tests
@@ -61,6 +64,28 @@ namespace Tests
                 Campo<SpinEdit>(pannello, "seSigma").EditValue = 0.9m;
                 pannello.Commit();
                 Assert.Equal(0.9, sostegno.Sigma);
+            }
+        }
+    
+
+        [Fact]
+        public void HomePanelHandsTheClickedRecentDocumentToItsHost()
+        {
+            string percorso = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Impianto recente.doc");
+            ApplicationData.RecentFilesManager.Add(percorso);
+            using (var host = new Form())
+            using (var pannello = new CtrlHomeApri())
+            {
+                object scelto = null;
+                pannello.SelectedObject += (s, e) => scelto = e.Obj;
+                host.Controls.Add(pannello);
+                host.Show();
+                pannello.LoadData();
+
+                var clic = new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), 0, null);
+                pannello.GetType().GetMethod("gridViewImpianti_RowClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pannello, new object[] { pannello, clic });
+
+                Assert.Equal(percorso, Assert.IsType<DocumentoRecente>(scelto).FilePath);
             }
         }
     }
