@@ -88,5 +88,36 @@ namespace Tests
                 Assert.Equal(percorso, Assert.IsType<DocumentoRecente>(scelto).FilePath);
             }
         }
+    
+
+        [Fact]
+        public void LicencePanelShowsTheTrialTextsAndNoDeactivationForATrialCopy()
+        {
+            var licenza = Core.ActivationInfo;
+            var versione = licenza.Version;
+            var scadenza = licenza.DataScadenza;
+            licenza.Version = Applicazione.Activation.ActivationInfo.Versions.TRIAL;
+            licenza.DataScadenza = System.DateTime.Today.AddDays(10);
+            try
+            {
+                using (var host = new Form())
+                using (var pannello = new CtrlLicenza())
+                {
+                    host.Controls.Add(pannello);
+                    host.Show();
+                    pannello.LoadData();
+
+                    Assert.True(Campo<LabelControl>(pannello, "lblLicenzaTrial").Visible);
+                    Assert.True(Campo<LabelControl>(pannello, "lblInfoTrial").Visible);
+                    Assert.False(Campo<SimpleButton>(pannello, "btnAnnullaRegistrazione").Visible);
+                    Assert.False(Campo<SimpleButton>(pannello, "btnAttivaLicenzaUtente").Visible);
+                }
+            }
+            finally
+            {
+                licenza.Version = versione;
+                licenza.DataScadenza = scadenza;
+            }
+        }
     }
 }
