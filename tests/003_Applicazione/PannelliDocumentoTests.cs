@@ -119,5 +119,24 @@ namespace Tests
                 licenza.DataScadenza = scadenza;
             }
         }
+    
+
+        [Fact]
+        public void ClientEditsWithBirthDateReachTheDocumentsClientOnCommit()
+        {
+            var documento = new Documento();
+            using (var pannello = new CtrlCommittente())
+            {
+                pannello.SetData(documento, documento.Committente);
+                Campo<TextEdit>(pannello, "txtCognome").EditValue = "Verdi";
+                Campo<DateEdit>(pannello, "dtDataDiNascita").EditValue = new System.DateTime(1970, 1, 2);
+                Assert.NotEqual("Verdi", documento.Committente.Cognome);
+
+                pannello.Commit();
+
+                Assert.Equal("Verdi", documento.Committente.Cognome);
+                Assert.Equal(new System.DateTime(1970, 1, 2), documento.Committente.DataDiNascita);
+            }
+        }
     }
 }
