@@ -17,7 +17,8 @@ namespace Applicazione.Common
             xmlNode.AppendChild((xmlNode as XmlDocument ?? xmlNode.OwnerDocument).CreateElement(name)).InnerText = text;
         }
 
-        public static XmlNode GetXmlNode(XmlNode xmlNode, string name) => xmlNode[name];
+        // A new element named name in xmlNode's document, not yet attached: the caller appends it.
+        public static XmlNode GetXmlNode(XmlNode xmlNode, string name) => (xmlNode as XmlDocument ?? xmlNode.OwnerDocument).CreateElement(name);
 
         public static string GetValue(XmlNode xmlNode, string name) => xmlNode[name]?.InnerText ?? string.Empty;
 
