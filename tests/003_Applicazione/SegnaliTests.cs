@@ -1,0 +1,63 @@
+using Applicazione.Archivi.Common;
+using Applicazione.Common.Nodes;
+using Applicazione.Common.Segnali;
+using Xunit;
+
+namespace Tests
+{
+    // The plant-wide calculation (Impianto.Calcola) can't run here: every Impianto needs a Documento, whose
+    // print list takes its titles from ResStringhe, named by the blank hidden table. These are the rules it
+    // rests on, node by node.
+    public class SegnaliTests
+    {
+        private static Signal Segnale(double dtt, double sat)
+        {
+            var s = new Signal();
+            s.LivelloIIIBanda.Valore = s.LivelloIVBanda.Valore = s.LivelloVBanda.Valore = dtt;
+            s.Livello950.Valore = s.Livello1350.Valore = s.Livello1750.Valore = s.Livello2150.Valore = sat;
+            return s;
+        }
+
+        [Fact]
+        public void CableTapAndOutletLossesFollowTheCatalogueFigures()
+        {
+            var cavo = new DeCavo();
+            cavo.Attenuazione.ValoreA470 = 13.3;
+            Assert.Equal(5.32, cavo.GetAttenuazioneIVBanda(40));      // 13.3 dB/100 m over 40 m
+
+            var derivatore = new NodeDerivatore(null);
+            derivatore.AssegnaDataElement(new DeDerivatore { NumeroUscite = 2, AttenuazioneTV = 12, PassaggioTV = 2, AttenuazioneSAT = 14, PassaggioSAT = 3 });
+            derivatore.CalcolaSegnale(Segnale(80, 70));
+            Assert.Equal(2, derivatore.Uscite.Count);
+            Assert.Equal(78, derivatore.SegnaleOUT.LivelloIVBanda.Valore);   // through: 80 - 2
+            Assert.Equal(67, derivatore.SegnaleOUT.Livello950.Valore);       // 70 - 3
+            Assert.Equal(68, derivatore.Uscite[1].SegnaleIN.LivelloIVBanda.Valore);  // tap-off: 80 - 12
+            Assert.Equal(56, derivatore.Uscite[1].SegnaleIN.Livello2150.Valore);     // 70 - 14
+
+            var presa = new NodePresa(null);
+            presa.AssegnaDataElement(new DePresa { AttenuazioneTVOut = 21.75 });
+            presa.CalcolaSegnale(derivatore.Uscite[1].SegnaleIN);
+            Assert.Equal(46.2, presa.SegnaleUscita.LivelloIVBanda.Valore);   // 68 - 21.75 = 46.25, rounded to even
+        }
+
+        [Fact]
+        public void SaturationClampsOnlyPresentBandsAboveTheLimit()
+        {
+            Signal s = Segnale(120, 0);
+            s.LivelloIVBanda.Presente = true;
+            Assert.True(s.VerificaSaturazione(s.LivelloIVBanda, 118, true));
+            Assert.Equal(118, s.LivelloIVBanda.Valore);
+            Assert.True(s.LivelloIVBanda.Bad);
+            Assert.False(s.VerificaSaturazione(s.LivelloVBanda, 118, true));   // absent band: untouched
+            Assert.Equal(120, s.LivelloVBanda.Valore);
+            Assert.False(s.VerificaLow(s.LivelloIVBanda, 118));                // equal to the minimum is not low
+
+            s.AggiungiConSaturazioneDTT(10, 0, true);                           // a limit of 0 means no limit
+            Assert.Equal(130, s.LivelloVBanda.Valore);
+            Assert.False(s.LivelloVBanda.Bad);
+            s.AggiungiConSaturazioneDTT(10, 135, false);                        // over the limit: flagged, not clamped
+            Assert.Equal(140, s.LivelloVBanda.Valore);
+            Assert.True(s.LivelloVBanda.Bad);
+        }
+    }
+}
