@@ -75,7 +75,11 @@ namespace Applicazione.Common
         public enum TipiDistribuzione
         {
             CASCATA,
-            WIDEBAND
+            WIDEBAND,
+            Stella,
+            SAT,
+            package2,
+            package3
         }
         #endregion
 
