@@ -34,6 +34,19 @@ namespace Tests
             Assert.Equal(68, derivatore.Uscite[1].SegnaleIN.LivelloIVBanda.Valore);  // tap-off: 80 - 12
             Assert.Equal(56, derivatore.Uscite[1].SegnaleIN.Livello2150.Valore);     // 70 - 14
 
+            var divisore = new NodeDivisore(null);
+            divisore.AssegnaDataElement(new DeDivisore { NumeroUscite = 2, AttenuazioneTV = 4, AttenuazioneSAT = 5 });
+            divisore.CalcolaSegnale(Segnale(80, 70));
+            Assert.Equal(76, divisore.Uscite[1].SegnaleIN.LivelloIIIBanda.Valore);   // every output: 80 - 4
+            Assert.Equal(65, divisore.Uscite[1].SegnaleIN.Livello1350.Valore);
+
+            var ottico = new NodeDivisoreOttico(null);
+            ottico.AssegnaDataElement(new DeDivisoreOttico { NumeroUscite = 4, Attenuazione = 7.2 });
+            var luce = new Signal();
+            luce.LivelloOptical.Valore = -2;
+            ottico.CalcolaSegnale(luce);
+            Assert.Equal(-9.2, ottico.Uscite[3].SegnaleIN.LivelloOptical.Valore, 6);  // -2 dBm - 7.2 dB
+
             var presa = new NodePresa(null);
             presa.AssegnaDataElement(new DePresa { AttenuazioneTVOut = 21.75 });
             presa.CalcolaSegnale(derivatore.Uscite[1].SegnaleIN);
