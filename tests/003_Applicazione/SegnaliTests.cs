@@ -5,9 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The plant-wide calculation (Impianto.Calcola) can't run here: every Impianto needs a Documento, whose
-    // print list takes its titles from ResStringhe, named by the blank hidden table. These are the rules it
-    // rests on, node by node.
+    // The rules the plant calculation rests on, node by node.
     public class SegnaliTests
     {
         private static Signal Segnale(double dtt, double sat)

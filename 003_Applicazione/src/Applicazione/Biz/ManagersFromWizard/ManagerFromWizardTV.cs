@@ -194,7 +194,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         /// Walks the riser taps under the head node and assigns each the best-matching catalogue
         /// tap with the same output count. With a head splitter, each used splitter output is
         /// handled as its own branch; otherwise the whole network below the head is handled at
-        /// once.
+        /// once. The last riser tap, with nothing below it, keeps the tap it was built with.
         /// </summary>
         private void EquilibraImpianto(Node nodeTesta)
         {
@@ -202,7 +202,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             {
                 foreach (NodeUscita uscita in (nodeTesta.EdgeOut.NodeB as NodeDivisoreTesta).UsciteUsate)
                 {
-                    List<NodeDerivatore> derivatoriMontante = uscita.GetNodes().OfType<NodeDerivatore>().Where(x => x.IsMontante).ToList();
+                    List<NodeDerivatore> derivatoriMontante = uscita.GetNodes().OfType<NodeDerivatore>().Where(x => x.IsMontante && x.EdgeOut != null).ToList();
                     if (derivatoriMontante.Count > 0)
                     {
                         // Taps are handled from the end of the list back to the start, so each
@@ -226,7 +226,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             }
             else
             {
-                List<NodeDerivatore> derivatoriMontante = nodeTesta.EdgeOut.NodeB.GetNodes().OfType<NodeDerivatore>().Where(x => x.IsMontante).ToList();
+                List<NodeDerivatore> derivatoriMontante = nodeTesta.EdgeOut.NodeB.GetNodes().OfType<NodeDerivatore>().Where(x => x.IsMontante && x.EdgeOut != null).ToList();
                 if (derivatoriMontante.Count > 0)
                 {
                     for (int i = derivatoriMontante.Count - 1; i >= 0; i--)
@@ -274,7 +274,9 @@ namespace Applicazione.Biz.ManagersFromWizard
         private double CalcolaLivelloPeggioreUsciteDerivatore(NodeDerivatore nodeDerivatore)
         {
             double livello = double.MaxValue;
+            // Losses are measured from 0: a new Level holds NaN, which no comparison would pick.
             Signal segnale = new Signal();
+            segnale.LivelloIIIBanda.Valore = 0;
 
             foreach (NodeUscita uscita in nodeDerivatore.UsciteUsate)
             {
@@ -295,6 +297,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         private double CalcolaLivelloPeggiorePreseValle(NodeDerivatore nodeDerivatore)
         {
             Signal segnale = new Signal();
+            segnale.LivelloIIIBanda.Valore = 0;
             nodeDerivatore.EdgeOut.CalcolaSegnale(segnale);
             return CalcolaLivelloPeggiorePrese(nodeDerivatore.PreseValle);
         }

@@ -243,6 +243,8 @@ namespace Applicazione.Common.Nodes
                 DeCentralino de = this.DataElement as DeCentralino;
                 if (de != null)
                 {
+                    // The strongest input is taken from 0: a new Level holds NaN, which Math.Max would keep.
+                    ret.LivelloIIIBanda.Valore = ret.LivelloIVBanda.Valore = ret.LivelloVBanda.Valore = 0;
                     // Ciclo ingressi 
                     for (int i = 0; i < this.Ingressi.Count; i++)
                     {
