@@ -11,32 +11,38 @@ namespace Tests
 {
     public class ImpiantoWizardTests
     {
-        // One flat with one TV outlet, built and calculated as the wizard's finish does.
-        private static Documento ImpiantoTV()
+        // One flat with one TV outlet; one UHF antenna (60 dBuV in band IV, 56 in band V), a headend with a 40 dB
+        // input, a 1-output tap, a coax cable losing 1 dB every 10 m in band IV (2 in band V), 10 m links.
+        private static Documento Documento(Impianto.TipiImpianto tipo, out DeCentralino centralino, out IngressoAntennaWizard antenna)
         {
             var documento = new Documento();
             Impianto impianto = documento.Impianto;
-            impianto.TipoImpianto = Impianto.TipiImpianto.TV;
+            impianto.TipoImpianto = tipo;
             ImpiantoWizard wizard = impianto.ImpiantoWizard;
             var cavo = new DeCavo { Id = "CX", Codice = "CX", CodiceTariffa = "CX", Marca = "M", Serie = "S" };
-            cavo.Attenuazione.ValoreA470 = 10;               // 1 dB every 10 m in band IV
+            cavo.Attenuazione.ValoreA470 = 10;
             cavo.Attenuazione.ValoreA862 = 20;
             wizard.CavoSorgenteCentrale = wizard.CavoMontante = wizard.CavoDistribuzione = cavo;
-            wizard.SAT_TV_FIBRA_DistanzaSorgenteCentrale = 10;
-            wizard.TV_FIBRA_DistanzaDerivatoreDivisore = 10;
+            wizard.SAT_TV_FIBRA_DistanzaSorgenteCentrale = wizard.TV_FIBRA_DistanzaDerivatoreDivisore = wizard.SAT_DistanzaPrese = 10;
             wizard.PresaTV = new DePresa { Id = "PR", Codice = "PR", CodiceTariffa = "PR", AttenuazioneTVOut = 1 };
-            wizard.MarcaDerivatoriDiPianoTV = wizard.MarcaDivisori = "M";
-            wizard.SerieDerivatoriDiPianoTV = wizard.SerieDivisori = "S";
+            wizard.MarcaDerivatoriDiPianoTV = wizard.MarcaDivisori = wizard.MarcaFibra = "M";
+            wizard.SerieDerivatoriDiPianoTV = wizard.SerieDivisori = wizard.SerieFibra = "S";
             documento.Archivio.Derivatori.Add(new DeDerivatore { Id = "D1", Codice = "D1", CodiceTariffa = "D1", Marca = "M", Serie = "S", NumeroUscite = 1, AttenuazioneTV = 12, PassaggioTV = 2 });
-            documento.Archivio.Divisori.Add(new DeDivisore { Id = "P2", Codice = "P2", CodiceTariffa = "P2", Marca = "M", Serie = "S", NumeroUscite = 2, AttenuazioneTV = 4 });
-            var centralino = new DeCentralino { Id = "CE", Codice = "CE", CodiceTariffa = "CE", MaxUscitaUHF = 120 };
+            centralino = new DeCentralino { Id = "CE", Codice = "CE", CodiceTariffa = "CE", MaxUscitaUHF = 120 };
             centralino.Ingressi.Add(new DeCentralino.IngressoCentralino { Banda = BandeAntenna.IV_V, MaxUHF = 40 });
-            var antenna = new IngressoAntennaWizard { Antenna = new DeAntenna { Id = "AN", Codice = "AN", CodiceTariffa = "AN", Bande = BandeAntenna.IV_V }, LivelloIV = 60, LivelloV = 60 };
+            antenna = new IngressoAntennaWizard { Antenna = new DeAntenna { Id = "AN", Codice = "AN", CodiceTariffa = "AN", Bande = BandeAntenna.IV_V }, LivelloIV = 60, LivelloV = 56 };
             impianto.Edificio.SetEdificioWizardValues(1, 1, 1, 0, 0, 1, 1);
             impianto.Edificio.CostruisciEdificioDaDatiWizard(impianto);
+            return documento;
+        }
 
+        // Built and calculated as the wizard's finish does, with a 2-way head splitter losing 4 dB.
+        private static Documento ImpiantoTV()
+        {
+            Documento documento = Documento(Impianto.TipiImpianto.TV, out DeCentralino centralino, out IngressoAntennaWizard antenna);
+            documento.Archivio.Divisori.Add(new DeDivisore { Id = "P2", Codice = "P2", CodiceTariffa = "P2", Marca = "M", Serie = "S", NumeroUscite = 2, AttenuazioneTV = 4 });
             var manager = new ManagerFromWizardTV(documento);
-            wizard.NodeCentralino = manager.CostruisciCentralinoConAntenne(centralino, new List<IngressoAntennaWizard> { antenna });
+            documento.Impianto.ImpiantoWizard.NodeCentralino = manager.CostruisciCentralinoConAntenne(centralino, new List<IngressoAntennaWizard> { antenna });
             manager.CostruisciImpianto();
             return documento;
         }
@@ -48,12 +54,37 @@ namespace Tests
 
             // Each cable costs 3 dB of connection at both ends. Band IV: 60 - 3 - 1 - 3 = 53 at the headend input,
             // + 40 = 93 out; 10 m to the head splitter 86, - 4 = 82; 4 m to the riser tap 75.6, tapped - 12 = 63.6;
-            // 10 m to the outlet 56.6, - 1 = 55.6. Band V loses twice as much on each cable: 52.2.
+            // 10 m to the outlet 56.6, - 1 = 55.6. Band V: 56 - 8 = 48, + 40 = 88, 80, 76, 69.2, 57.2, 49.2, 48.2.
             NodePresa presa = Assert.Single(impianto.GetNodes().OfType<NodePresa>());
             Assert.Equal(93, impianto.NodeCentralino.SegnaleIN.LivelloIVBanda.Valore, 6);
             Assert.Equal("D1", impianto.GetNodes().OfType<NodeDerivatore>().Single().DataElement.Codice);
             Assert.Equal(55.6, presa.SegnaleUscita.LivelloIVBanda.Valore, 6);
-            Assert.Equal(52.2, presa.SegnaleUscita.LivelloVBanda.Valore, 6);
+            Assert.Equal(48.2, presa.SegnaleUscita.LivelloVBanda.Valore, 6);
+        }
+
+        [Fact]
+        public void FibreTvPlantLevelsTheHeadendToTheTransmitterAndCarriesTheLevelsToTheOutlet()
+        {
+            Documento documento = Documento(Impianto.TipiImpianto.FIBRA_TV, out DeCentralino centralino, out IngressoAntennaWizard antenna);
+            ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
+            wizard.CentralinoFibra = centralino;
+            wizard.IngressiAntenna.Add(antenna);
+            wizard.TrasmettitoreOttico = new DeTrasmettitoreOttico { Id = "TX", Codice = "TX", Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroNodiOtticiSupportati = 4, PotenzaMinimaIngresso = 70, PotenzaMassimaIngresso = 90, Attenuazione = 5, Gain = 20 };
+            wizard.RicevitoreOtticoTV = new DeRicevitoreOttico { Id = "RX", Codice = "RX", Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroUscite = 2 };
+            documento.Archivio.FibreOttiche.Add(new DeFibraOttica { Id = "BR", Codice = "BR", Marca = "M", Serie = "S", LunghezzaCavo = 2, Connettore = ConnettoriFibra.SC_APC_FEMMINA, Connettore2 = ConnettoriFibra.SC_APC_FEMMINA });
+
+            new ManagerFromWizardFibraTV(documento).CostruisciImpianto();
+
+            // Headend input 53 (IV) and 48 (V); the UHF gain brings the weaker band to the transmitter's mean input
+            // (70 + 90) / 2 = 80: + 32, so 85 and 80 out. 10 m to the transmitter: 78 and 72; - 5 + 20 through the
+            // optical link: 93 and 87 out of the receiver; 10 m to the tap 86 and 79, tapped 74 and 67; 10 m to
+            // the outlet 67 and 59, - 1.
+            Impianto impianto = documento.Impianto;
+            Assert.Equal(80, impianto.NodeCentralino.SegnaleIN.LivelloVBanda.Valore, 6);
+            Assert.Equal(93, impianto.GetNodes().OfType<NodeRicevitoreOttico>().Single().SegnaleIN.LivelloIVBanda.Valore, 6);
+            NodePresa presa = Assert.Single(impianto.GetNodes().OfType<NodePresa>());
+            Assert.Equal(66, presa.SegnaleUscita.LivelloIVBanda.Valore, 6);
+            Assert.Equal(58, presa.SegnaleUscita.LivelloVBanda.Valore, 6);
         }
 
         [Fact]
