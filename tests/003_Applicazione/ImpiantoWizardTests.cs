@@ -1,5 +1,7 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Applicazione;
 using Applicazione.Archivi.Common;
 using Applicazione.Biz.ManagersFromWizard;
@@ -85,6 +87,21 @@ namespace Tests
             NodePresa presa = Assert.Single(impianto.GetNodes().OfType<NodePresa>());
             Assert.Equal(66, presa.SegnaleUscita.LivelloIVBanda.Valore, 6);
             Assert.Equal(58, presa.SegnaleUscita.LivelloVBanda.Valore, 6);
+        }
+
+        [Fact]
+        public void DiagnosticsWarnAboutAnOutletAboveTheMaximumLevel()
+        {
+            Impianto impianto = ImpiantoTV().Impianto;
+            impianto.ParametriImpianto.LivelloMaxSegnalePreseTV = 55;   // the outlet gets 55.6 in band IV
+            impianto.Calcola();
+
+            System.Type tipo = typeof(Documento).Assembly.GetType("Applicazione.Diagnostica.DiagnosticaManager");
+            object manager = System.Activator.CreateInstance(tipo, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { impianto }, null);
+            object risultato = tipo.GetMethod("AvviaDiagnostica", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(manager, null);
+            object segnalazione = Assert.Single((IList)risultato.GetType().GetProperty("Segnalazioni").GetValue(risultato));
+            Assert.Equal("F003", segnalazione.GetType().GetProperty("CodiceErrore").GetValue(segnalazione));
+            Assert.Equal("WARNING", risultato.GetType().GetProperty("Esito").GetValue(risultato).ToString());
         }
 
         [Fact]
