@@ -58,5 +58,19 @@ namespace Tests
             Assert.Equal(10 * scala, box.Width, 3);
             Assert.Equal(2, doc.ActiveLayOut.Entities.Count);
         }
+
+        [Fact]
+        public void RedrawStartsFromABlankSheetAndKeepsOneSelection()
+        {
+            var doc = new vdDocument();
+            NuovoDisegno(doc).DrawLine(new gPoint(0, 0), new gPoint(5, 5));
+            var drawer = new DrawerBase(null);
+
+            drawer.Draw(doc);
+            drawer.Draw(doc);
+
+            Assert.Equal(0, doc.ActiveLayOut.Entities.Count);
+            Assert.Equal(1, doc.Selections.Count);
+        }
     }
 }
