@@ -57,11 +57,12 @@ namespace Applicazione.Draw
             {
                 List<gPoint> usciteDerivate = new List<gPoint>();
                 // One segment of height per entry in Uscite, starting half a segment below Top,
-                // with a point only on every second entry. For example, 6 outputs over height 6
-                // give y values of Top-0.5, Top-2.5 and Top-4.5, all on the Right edge.
+                // with a point for every entry, as DisegnaDerivatore reads one per output. For
+                // example, 3 outputs over height 3 give y values of Top-0.5, Top-1.5 and Top-2.5,
+                // all on the Right edge.
                 double altezzaSegmento = Height / NodeDerivatore.Uscite.Count;
                 double listaPartenzaY = Top - altezzaSegmento / 2;
-                for (int i = 0; i < NodeDerivatore.Uscite.Count; i += 2)
+                for (int i = 0; i < NodeDerivatore.Uscite.Count; i++)
                 {
                     usciteDerivate.Add(new gPoint(Right, listaPartenzaY - (i * altezzaSegmento)));
                 }

@@ -773,5 +773,24 @@ namespace Applicazione.Common.Nodes
                     return 4;
             }
         }
+
+        /// <summary>
+        /// The outlet's block, chosen like GetDescrizioneLegenda from the archive element's Uso and
+        /// IsPassante, in its _Err1 form when the levels are not right (Verifica 4).
+        /// </summary>
+        public override string GetBlockName()
+        {
+            var me = (Archivi.Common.DePresa)this.DataElement;
+            bool err = this.Verifica != 1;
+            switch (me.Uso)
+            {
+                case Archivi.Common.DePresa.UsiPresa.TV:
+                    return me.IsPassante ? (err ? Resources.BlockNames.PresaTV_Passante_Err1 : Resources.BlockNames.PresaTV_Passante) : (err ? Resources.BlockNames.PresaTV_Err1 : Resources.BlockNames.PresaTV);
+                case Archivi.Common.DePresa.UsiPresa.SAT_E_TV:
+                    return me.IsPassante ? (err ? Resources.BlockNames.PresaSAT_TV_Passante_Err1 : Resources.BlockNames.PresaSAT_TV_Passante) : (err ? Resources.BlockNames.PresaSAT_TV_Err1 : Resources.BlockNames.PresaSAT_TV);
+                default:
+                    return me.IsPassante ? (err ? Resources.BlockNames.PresaSAT_Passante_Err1 : Resources.BlockNames.PresaSAT_Passante) : (err ? Resources.BlockNames.PresaSAT_Err1 : Resources.BlockNames.PresaSAT);
+            }
+        }
     }
 }
