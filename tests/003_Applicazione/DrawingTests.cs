@@ -69,8 +69,8 @@ namespace Tests
             drawer.Draw(doc);
             drawer.Draw(doc);
 
-            Assert.Equal(0, doc.ActiveLayOut.Entities.Count);
-            Assert.Equal(1, doc.Selections.Count);
+            Assert.Empty(doc.ActiveLayOut.Entities);
+            Assert.Single(doc.Selections);
         }
     }
 }

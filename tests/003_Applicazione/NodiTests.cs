@@ -1,0 +1,24 @@
+using System.Linq;
+using Applicazione.Archivi.Common;
+using Applicazione.Common.Edges;
+using Applicazione.Common.Nodes;
+using Xunit;
+
+namespace Tests
+{
+    public class NodiTests
+    {
+        [Fact]
+        public void TapOutputsAreNumberedAndASmallerTapDropsOnlyFreeOutputs()
+        {
+            var derivatore = new NodeDerivatore(null);
+            derivatore.AssegnaDataElement(new DeDerivatore { NumeroUscite = 4 });
+            Assert.Equal(new[] { "Uscita1", "Uscita2", "Uscita3", "Uscita4" }, derivatore.Uscite.Select(u => u.Denominazione));
+
+            derivatore.Uscite[1].EdgeOut = new EdgeCO(null);
+            derivatore.AssegnaDataElement(new DeDerivatore { NumeroUscite = 2 });
+
+            Assert.Equal(new[] { "Uscita2", "Uscita4" }, derivatore.Uscite.Select(u => u.Denominazione));
+        }
+    }
+}
