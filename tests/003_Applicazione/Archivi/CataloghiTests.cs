@@ -39,17 +39,25 @@ namespace Tests
 
         private static T Trova<T>(Control parent, string nome) where T : Control => (T)parent.Controls.Find(nome, true)[0];
 
-        // What the user does in the next modal window (dialog or message box), once it is up.
+        // What the user does in the next modal window (dialog or message box), once it is up. A window the
+        // action leaves open (a refusal and its message) is closed, so that the test goes on and fails.
         private static void AllaFinestra(Action<Form> azione)
         {
+            Form gestita = null;
             var timer = new Timer { Interval = 20 };
             timer.Tick += (s, e) =>
             {
                 Form finestra = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                 if (finestra == null)
                     return;
-                timer.Dispose();
-                azione(finestra);
+                if (gestita != null)
+                {
+                    finestra.Close();
+                    return;
+                }
+                gestita = finestra;
+                gestita.FormClosed += (a, b) => timer.Dispose();
+                finestra.BeginInvoke((MethodInvoker)(() => azione(finestra)));   // after this tick, so that the timer goes on
             };
             timer.Start();
         }
@@ -321,6 +329,24 @@ namespace Tests
             Assert.Equal("PR-SAT", prima);
             Assert.Equal("PR-TV", dopo);
             Assert.Same(Applicazione.Biz.DataStoreManager.ArchivioProgramma.Prese.Single(x => x.Codice == "PR-TV"), scelta);
+        }
+
+        [Fact]
+        public void TheAntennaListSearchBringsThePickedAntennasIntoTheDocument()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            var documento = new Documento();
+            AllaFinestra(f =>
+            {
+                Vista(f).FocusedRowHandle = 1;
+                Clic(f, "btnSeleziona");
+                Ok(f);
+            });
+            var scelte = (System.Collections.Generic.List<DeAntenna>)Helper("AntennaHelper", "SelezionaLista", documento);
+
+            DeAntenna antenna = Assert.Single(scelte);
+            Assert.Equal("AN-VHF", antenna.Codice);
+            Assert.Same(antenna, Assert.Single(documento.Archivio.Antenne));
         }
     }
 }

@@ -279,6 +279,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			if (deAntenna != null)
 			{
 				deAntenna.Selezionato = (deAntenna.Selezionato == false);
+				dataElementSelezionato = deAntenna;   // the record the base's ValidateData asks for
 				gridAntenne.GridControl.RefreshDataSource();
 			}
 		}
