@@ -348,5 +348,22 @@ namespace Tests
             Assert.Equal("AN-VHF", antenna.Codice);
             Assert.Same(antenna, Assert.Single(documento.Archivio.Antenne));
         }
+
+        [Fact]
+        public void TheRadialSwitchSearchBringsThePickIntoTheDocument()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            var documento = new Documento();
+            AllaFinestra(f =>
+            {
+                Vista(f).FocusedRowHandle = 1;
+                Clic(f, "btnSeleziona");
+                Ok(f);
+            });
+            var scelto = (DeSwitch)Helper("SwitchHelper", "SelezionaRadiale", documento, null, null);
+
+            Assert.Equal("MS-9916", scelto.Codice);
+            Assert.Same(scelto, Assert.Single(documento.Archivio.Switches));
+        }
     }
 }
