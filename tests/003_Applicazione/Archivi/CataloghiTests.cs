@@ -9,6 +9,8 @@ using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlElenco;
 using Applicazione.Common;
+using Applicazione.Common.Edges;
+using Applicazione.Common.Nodes;
 using Applicazione;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -179,21 +181,31 @@ namespace Tests
         }
 
         [Fact]
-        public void DeletingAnItemAsksFirstAndRemovesItOnYes()
+        public void DeletingAnItemIsRefusedWhileThePlantUsesItAndAskedOtherwise()
         {
             Documento documento = ArchivioUtente();
-            documento.Archivio.Cavi.Add(new DeCavo { Id = "c1", Codice = "CX-5" });
+            var usato = new DeCavo { Id = "c1", Codice = "CX-5" };
+            documento.Archivio.Cavi.Add(usato);
+            documento.Archivio.Cavi.Add(new DeCavo { Id = "c2", Codice = "CX-7" });
+            var lnb = new NodeLNB(documento.Impianto);
+            lnb.EdgeOut = new EdgeCO(documento.Impianto) { DataElement = usato, NodeA = lnb, NodeB = new NodePresa(documento.Impianto) };
+            documento.Impianto.NodeLNB = lnb;
             using (var elenco = new CtrlElencoCavi())
             {
                 elenco.SetData(documento, documento.Archivio.Cavi);
+                AllaFinestra(f => f.DialogResult = DialogResult.Yes);   // the warning; were it the question, this would delete
+                Clic(elenco, "btnDel");
+                Assert.Equal(2, documento.Archivio.Cavi.Count);
+
+                Vista(elenco).FocusedRowHandle = 1;
                 AllaFinestra(f => f.DialogResult = DialogResult.No);
                 Clic(elenco, "btnDel");
-                Assert.Single(documento.Archivio.Cavi);
+                Assert.Equal(2, documento.Archivio.Cavi.Count);
 
                 AllaFinestra(f => f.DialogResult = DialogResult.Yes);
                 Clic(elenco, "btnDel");
-                Assert.Empty(documento.Archivio.Cavi);
-                Assert.Equal(0, Vista(elenco).RowCount);
+                Assert.Same(usato, Assert.Single(documento.Archivio.Cavi));
+                Assert.Equal(1, Vista(elenco).RowCount);
             }
         }
 
