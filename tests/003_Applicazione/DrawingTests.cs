@@ -1,5 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Windows.Forms;
+using Applicazione;
+using Applicazione.Biz;
+using Applicazione.Common;
+using Applicazione.Common.Nodes;
+using Applicazione.UserControls;
 using Applicazione.Archivi.Common;
 using Applicazione.Biz.ImpiantiDrawers;
 using Applicazione.Common.Edges;
@@ -13,8 +19,6 @@ using Xunit;
 
 namespace Tests
 {
-    // A whole plant can't be drawn here: Impianto's constructor reaches DataStoreManager, whose archive
-    // documents read ResStringhe, and ResStringhe takes its resource name from the blank EncodedStrings table.
     public class DrawingTests
     {
         private static DrawUtility NuovoDisegno(vdDocument doc)
@@ -59,18 +63,124 @@ namespace Tests
             Assert.Equal(2, doc.ActiveLayOut.Entities.Count);
         }
 
-        [Fact]
-        public void RedrawStartsFromABlankSheetAndKeepsOneSelection()
+        private static void Collega(Node a, Node b, double lunghezza)
         {
-            var doc = new vdDocument();
-            NuovoDisegno(doc).DrawLine(new gPoint(0, 0), new gPoint(5, 5));
-            var drawer = new DrawerBase(null);
+            a.EdgeOut = new EdgeCO(a.Impianto) { DataElement = new DeCavo { Codice = "C100" }, NodeA = a, NodeB = b, Lunghezza = lunghezza };
+        }
 
+        // A riser of one device per floor (two floors, two flats each) and one outlet per flat.
+        private static List<NodePresa> Montante(Impianto impianto, Node testa, System.Func<Node> dispositivo, DePresa.UsiPresa uso)
+        {
+            impianto.Edificio.SetEdificioWizardValues(1, 2, 2, 0, 0, 2, 1);
+            impianto.Edificio.CostruisciEdificioDaDatiWizard(impianto);
+            var prese = new List<NodePresa>();
+            Node precedente = testa;
+            foreach (var piano in impianto.Edificio.GetPiani())
+            {
+                Node nodo = dispositivo();
+                Collega(precedente, nodo, 3);
+                foreach (var ui in piano.UnitaImmobiliari)
+                {
+                    var presa = new NodePresa(impianto) { Denominazione = "P" + (prese.Count + 1) };
+                    presa.AssegnaDataElement(new DePresa { Codice = "PR1", Uso = uso });
+                    Collega(nodo is NodeSwitch multiswitch ? multiswitch.UscitaLibera : ((NodeDerivatore)nodo).UscitaLibera, presa, 5);
+                    prese.Add(presa);
+                }
+                precedente = nodo;
+            }
+            return prese;
+        }
+
+        // The print screen loads the template drawing, draws the plant, the sheet frame and the title block.
+        private static vdDocument DisegnaPerStampa(Documento documento)
+        {
+            using (var form = new Form())
+            {
+                var ctrl = new CtrlStampaImpianto();
+                form.Controls.Add(ctrl);
+                ctrl.SetData(documento);
+                ctrl.LoadData();
+                form.Show();
+                Application.DoEvents();
+                return ctrl.DocumentoVDraw;
+            }
+        }
+
+        private static List<string> Blocchi(vdDocument doc)
+        {
+            return doc.ActiveLayOut.Entities.OfType<vdInsert>().Select(i => i.Block.Name).ToList();
+        }
+
+        [Fact]
+        public void TvPlantIsDrawnForPrintOneSymbolPerDeviceAndRedrawnAfterAnEdit()
+        {
+            var documento = new Documento();
+            Impianto impianto = documento.Impianto;
+            impianto.TipoImpianto = Impianto.TipiImpianto.TV;
+            impianto.NodeCentralino = new NodeCentralino(impianto) { Denominazione = "CT1" };
+            impianto.NodeCentralino.AssegnaDataElement(new DeCentralino { Codice = "CEN1" });
+            List<NodePresa> prese = Montante(impianto, impianto.NodeCentralino, () =>
+            {
+                var derivatore = new NodeDerivatore(impianto) { IsMontante = true };
+                derivatore.AssegnaDataElement(new DeDerivatore { Codice = "DER2", NumeroUscite = 2 });
+                return derivatore;
+            }, DePresa.UsiPresa.TV);
+            impianto.Calcola();
+
+            vdDocument doc = DisegnaPerStampa(documento);
+
+            List<string> blocchi = Blocchi(doc);
+            Assert.Equal(1, blocchi.Count(b => b == "Centralino"));
+            Assert.Equal(2, blocchi.Count(b => b == "Derivatore"));
+            Assert.Equal(4, blocchi.Count(b => b == "PresaTV"));
+            Assert.Contains("A3", blocchi);
+            Assert.Contains("Cartiglio", blocchi);
+            Assert.All(prese, p => Assert.Contains(doc.ActiveLayOut.Entities.OfType<vdInsert>(), i => i.XProperties.Any(x => Equals(x.PropValue, p.Id))));
+            Assert.Equal(4, doc.ActiveLayOut.Entities.OfType<vdText>().Count(t => t.TextString == "C100 " + 5.ToString("#,##0.00") + "m"));
+
+            prese[0].EdgeIn.Lunghezza = 7.5;
+            var drawer = new ImpiantoDrawer(impianto);
             drawer.Draw(doc);
             drawer.Draw(doc);
+            Assert.Equal(3, doc.ActiveLayOut.Entities.OfType<vdText>().Count(t => t.TextString == "C100 " + 5.ToString("#,##0.00") + "m"));
+            Assert.Single(doc.ActiveLayOut.Entities.OfType<vdText>(), t => t.TextString == "C100 " + 7.5.ToString("#,##0.00") + "m");
+        }
 
-            Assert.Empty(doc.ActiveLayOut.Entities);
-            Assert.Single(doc.Selections);
+        [Fact]
+        public void SatTvCascadeDrawsAMultiswitchPerFloorAndFlagsOutletsWithLowLevels()
+        {
+            var documento = new Documento();
+            Impianto impianto = documento.Impianto;
+            impianto.TipoImpianto = Impianto.TipiImpianto.SAT_TV;
+            impianto.PosizioneMultiswitch = Impianto.PosizioniMultiswitch.PIANO;
+            impianto.NodeLNB = new NodeLNB(impianto) { Denominazione = "LNB1" };
+            impianto.NodeLNB.AssegnaDataElement(new DeLNB { Codice = "LNB4" });
+            impianto.NodeLNB.AssegnaParabola(new DeParabola { Codice = "PAR80" });
+            impianto.NodeCentralino = new NodeCentralino(impianto) { Denominazione = "CT1" };
+            impianto.NodeCentralino.AssegnaDataElement(new DeCentralino { Codice = "CEN1" });
+            List<NodePresa> prese = Montante(impianto, impianto.NodeLNB, () =>
+            {
+                var multiswitch = new NodeSwitch(impianto) { Denominazione = "MS" };
+                multiswitch.AssegnaDataElement(new DeSwitch { Codice = "MS58", NumeroUsciteDerivate = 2 });
+                return multiswitch;
+            }, DePresa.UsiPresa.SAT_E_TV);
+            var primo = (NodeSwitch)impianto.NodeLNB.GetNodeConnessoOut();
+            Collega(impianto.NodeCentralino, primo.NodeIngressoTV, 4);
+            primo.NodeIngressoTV.NodeCollegato = impianto.NodeCentralino;
+            impianto.Calcola();
+
+            vdDocument doc = DisegnaPerStampa(documento);
+
+            List<string> blocchi = Blocchi(doc);
+            Assert.Equal(2, blocchi.Count(b => b == "Multiswitch"));
+            Assert.Contains("Parabola", blocchi);
+            Assert.Equal(4, blocchi.Count(b => b.StartsWith("PresaSAT_TV")));
+            foreach (NodePresa presa in prese)
+            {
+                var testi = doc.ActiveLayOut.Entities.OfType<vdText>().Where(t => t.XProperties.Any(x => Equals(x.PropValue, presa.Id))).Select(t => t.TextString);
+                Assert.Contains(presa.LevelsOK ? presa.Denominazione : presa.Segnalazioni + "\n" + presa.Denominazione, testi);
+            }
+            Assert.Contains(prese, p => !p.LevelsOK);
         }
     }
 }

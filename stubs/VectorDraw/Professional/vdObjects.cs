@@ -1,6 +1,8 @@
 // Stands in for VectorDraw (VectorDraw.Professional.vdObjects): the document and its base objects.
 // A document holds what the code sets on it and keeps the figures it adds. It reads and writes no
-// CAD file: Open and LoadFromMemory read nothing and answer false; SaveAs writes only a raster
+// CAD file: Open reads nothing and answers false; LoadFromMemory reads only the stand-in's plain
+// block list (the template the program ships: named blocks, each a frame with its attribute
+// definitions, no CAD data) and answers false for anything else; SaveAs writes only a raster
 // picture of the drawing (.png, .bmp, .jpg, .jpeg, .gif) and answers false for every CAD format.
 using System;
 using System.Collections.Generic;
@@ -154,8 +156,42 @@ namespace VectorDraw.Professional.vdObjects
         /// <summary>The stand-in reads no CAD file: nothing is loaded.</summary>
         public bool Open(string fileName) { return false; }
 
-        /// <summary>The stand-in reads no CAD data: nothing is loaded.</summary>
-        public bool LoadFromMemory(Stream stream, bool dummy) { return false; }
+        /// <summary>
+        /// Reads the plain block list &lt;Schema Width Height TextHeight Attributes="tag;tag"&gt;&lt;Block Name/&gt;…:
+        /// each block becomes a Width × Height frame holding one attribute definition per tag
+        /// (a Block may give its own Width, Height or Attributes). Any other data loads nothing.
+        /// </summary>
+        public bool LoadFromMemory(Stream stream, bool dummy)
+        {
+            System.Xml.XmlDocument xml = new System.Xml.XmlDocument();
+            try { xml.Load(stream); }
+            catch (System.Xml.XmlException) { return false; }
+            System.Xml.XmlElement root = xml.DocumentElement;
+            if (root == null || root.Name != "Schema") return false;
+            Func<System.Xml.XmlElement, string, string> value = (e, name) => e.HasAttribute(name) ? e.GetAttribute(name) : root.GetAttribute(name);
+            Func<string, double> number = text => double.Parse(text, System.Globalization.CultureInfo.InvariantCulture);
+            foreach (System.Xml.XmlElement element in root.GetElementsByTagName("Block"))
+            {
+                double width = number(value(element, "Width")), height = number(value(element, "Height")), textHeight = number(value(element, "TextHeight"));
+                vdBlock block = new vdBlock { Name = element.GetAttribute("Name") };
+                block.SetUnRegisterDocument(this);
+                vdRect frame = new vdRect { Width = width, Height = height };
+                frame.SetUnRegisterDocument(this);
+                frame.setDocumentDefaults();
+                block.Entities.AddItem(frame);
+                double y = height;
+                foreach (string tag in value(element, "Attributes").Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    y -= textHeight * 1.2;
+                    vdAttribDef def = new vdAttribDef { TagString = tag, InsertionPoint = new gPoint(textHeight * 0.2, y), Height = textHeight };
+                    def.SetUnRegisterDocument(this);
+                    def.setDocumentDefaults();
+                    block.Entities.AddItem(def);
+                }
+                Blocks.AddItem(block);
+            }
+            return true;
+        }
 
         public bool SaveAs(string fileName) { return SaveAs(fileName, null, null); }
 
