@@ -75,15 +75,21 @@ namespace Tests
             impianto.Edificio.CostruisciEdificioDaDatiWizard(impianto);
             var prese = new List<NodePresa>();
             Node precedente = testa;
-            foreach (var piano in impianto.Edificio.GetPiani())
+            var scala = ((List<Applicazione.Common.Structural.Scala>)typeof(Applicazione.Common.Structural.Edificio)
+                .GetProperty("Scale", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(impianto.Edificio)).Single();
+            foreach (var piano in scala.Piani)
             {
                 Node nodo = dispositivo();
+                nodo.SetDataPosizione(scala, piano, null);
                 Collega(precedente, nodo, 3);
                 foreach (var ui in piano.UnitaImmobiliari)
                 {
                     var presa = new NodePresa(impianto) { Denominazione = "P" + (prese.Count + 1) };
+                    presa.SetDataPosizione(scala, piano, ui);
                     presa.AssegnaDataElement(new DePresa { Codice = "PR1", Uso = uso });
-                    Collega(nodo is NodeSwitch multiswitch ? multiswitch.UscitaLibera : ((NodeDerivatore)nodo).UscitaLibera, presa, 5);
+                    Node uscita = nodo is NodeSwitch multiswitch ? (Node)multiswitch.UscitaLibera : ((NodeDerivatore)nodo).UscitaLibera;
+                    uscita.SetDataPosizione(scala, piano, ui);
+                    Collega(uscita, presa, 5);
                     prese.Add(presa);
                 }
                 precedente = nodo;
@@ -146,13 +152,15 @@ namespace Tests
             Assert.Single(doc.ActiveLayOut.Entities.OfType<vdText>(), t => t.TextString == "C100 " + 7.5.ToString("#,##0.00") + "m");
         }
 
-        [Fact]
-        public void SatTvCascadeDrawsAMultiswitchPerFloorAndFlagsOutletsWithLowLevels()
+        [Theory]
+        [InlineData(Impianto.PosizioniMultiswitch.PIANO)]
+        [InlineData(Impianto.PosizioniMultiswitch.SCANTINATO)]
+        public void SatTvPlantDrawsAMultiswitchPerFloorAndFlagsOutletsWithLowLevels(Impianto.PosizioniMultiswitch posizione)
         {
             var documento = new Documento();
             Impianto impianto = documento.Impianto;
             impianto.TipoImpianto = Impianto.TipiImpianto.SAT_TV;
-            impianto.PosizioneMultiswitch = Impianto.PosizioniMultiswitch.PIANO;
+            impianto.PosizioneMultiswitch = posizione;
             impianto.NodeLNB = new NodeLNB(impianto) { Denominazione = "LNB1" };
             impianto.NodeLNB.AssegnaDataElement(new DeLNB { Codice = "LNB4" });
             impianto.NodeLNB.AssegnaParabola(new DeParabola { Codice = "PAR80" });
