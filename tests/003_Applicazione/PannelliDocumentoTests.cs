@@ -138,5 +138,22 @@ namespace Tests
                 Assert.Equal(new System.DateTime(1970, 1, 2), documento.Committente.DataDiNascita);
             }
         }
+    
+
+        [Fact]
+        public void SiteDataEditsReachTheDocumentOnlyOnCommit()
+        {
+            var documento = new Documento();
+            using (var pannello = new CtrlDatiImpianto())
+            {
+                pannello.SetData(documento, documento.DatiImpianto);
+                Campo<TextEdit>(pannello, "txtDenominazione").EditValue = "Condominio Aurora";
+                Assert.NotEqual("Condominio Aurora", documento.DatiImpianto.Denominazione);
+
+                pannello.Commit();
+
+                Assert.Equal("Condominio Aurora", documento.DatiImpianto.Denominazione);
+            }
+        }
     }
 }
