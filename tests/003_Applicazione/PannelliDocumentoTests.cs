@@ -155,5 +155,26 @@ namespace Tests
                 Assert.Equal("Condominio Aurora", documento.DatiImpianto.Denominazione);
             }
         }
+    
+
+        [Fact]
+        public void NavigatorShowsTheClientPanelForTheClientNode()
+        {
+            var documento = new Documento();
+            using (var host = new Form())
+            using (var navigatore = new CtrlDati())
+            {
+                navigatore.SetDocManager(new Applicazione.Biz.DocManager(documento), null);
+                host.Controls.Add(navigatore);
+                host.Show();
+
+                Assert.IsNotType<CtrlCommittente>(navigatore.CurrentControl);
+                var albero = Campo<DevExpress.XtraTreeList.TreeList>(navigatore, "treeList");
+                object gestore = Campo<object>(navigatore, "treeViewManager");
+                albero.FocusedNode = (DevExpress.XtraTreeList.Nodes.TreeListNode)gestore.GetType().GetMethod("SearchInTreeByTag", new[] { typeof(object) }).Invoke(gestore, new object[] { documento.Committente });
+
+                Assert.IsType<CtrlCommittente>(navigatore.CurrentControl);
+            }
+        }
     }
 }
