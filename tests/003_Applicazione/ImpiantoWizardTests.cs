@@ -14,7 +14,7 @@ namespace Tests
     public class ImpiantoWizardTests
     {
         // One flat with one TV outlet; one UHF antenna (60 dBuV in band IV, 56 in band V), a headend with a 40 dB
-        // input, a 1-output tap, a coax cable losing 1 dB every 10 m in band IV (2 in band V), 10 m links.
+        // input, a 1-output tap, a coax cable losing 1 dB every 10 m in band IV (2 in band V, 1.5 at 950 MHz), 10 m links.
         private static Documento Documento(Impianto.TipiImpianto tipo, out DeCentralino centralino, out IngressoAntennaWizard antenna)
         {
             var documento = new Documento();
@@ -24,6 +24,7 @@ namespace Tests
             var cavo = new DeCavo { Id = "CX", Codice = "CX", CodiceTariffa = "CX", Marca = "M", Serie = "S" };
             cavo.Attenuazione.ValoreA470 = 10;
             cavo.Attenuazione.ValoreA862 = 20;
+            cavo.Attenuazione.ValoreA950 = 15;
             wizard.CavoSorgenteCentrale = wizard.CavoMontante = wizard.CavoDistribuzione = cavo;
             wizard.SAT_TV_FIBRA_DistanzaSorgenteCentrale = wizard.TV_FIBRA_DistanzaDerivatoreDivisore = wizard.SAT_DistanzaPrese = 10;
             wizard.PresaTV = new DePresa { Id = "PR", Codice = "PR", CodiceTariffa = "PR", AttenuazioneTVOut = 1 };
@@ -87,6 +88,34 @@ namespace Tests
             NodePresa presa = Assert.Single(impianto.GetNodes().OfType<NodePresa>());
             Assert.Equal(66, presa.SegnaleUscita.LivelloIVBanda.Valore, 6);
             Assert.Equal(58, presa.SegnaleUscita.LivelloVBanda.Valore, 6);
+        }
+
+        [Fact]
+        public void SatTvPlantFeedsTheOutletFromTheLnbAndTheHeadendThroughTheMultiswitch()
+        {
+            Documento documento = Documento(Impianto.TipiImpianto.SAT_TV, out DeCentralino centralino, out IngressoAntennaWizard antenna);
+            ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
+            wizard.LNB = new DeLNB { Id = "LN", Codice = "LN" };
+            wizard.Parabola = new DeParabola { Id = "PB", Codice = "PB" };
+            wizard.LivelloSegnale950 = wizard.LivelloSegnale1350 = wizard.LivelloSegnale1750 = wizard.LivelloSegnale2150 = 80;
+            wizard.PresaSATTV = new DePresa { Id = "PM", Codice = "PM", AttenuazioneTVOut = 1, AttenuazioneSATOut = 2 };
+            wizard.MarcaMultiswitchSAT = "M";
+            wizard.TipoSegnaleSAT = ImpiantoWizard.TipiSegnaleSAT.STANDARD;
+            documento.Archivio.Switches.Add(new DeSwitch { Id = "MS", Codice = "MS", Marca = "M", TipoUscita = DeSwitch.TipiUscita.STANDARD, TipoGAC = DeSwitch.TipiGAC.ASSENTE, NumeroIngressiSAT = wizard.NumeroIngressiMultiswitchSAT, IngressoTVPresente = true, NumeroUsciteDerivate = 4, GuadagnoDiDerivazione = "0;4", AttenuazioneDiPassaggioSAT = 2, AttenuazioneDiPassaggioTV = 2, GuadagnoDerivazioneTV = -15 });
+            documento.Archivio.Divisori.Add(new DeDivisore { Id = "P4", Codice = "P4", Marca = "M", Serie = "S", Tipo = TipologieDivisore.PAR4, NumeroUscite = 4, AttenuazioneSAT = 9 });
+            documento.Impianto.Edificio.SetEdificioWizardValues(1, 1, 1, 2, 0, 0, 1);   // one TV+SAT outlet
+            documento.Impianto.Edificio.CostruisciEdificioDaDatiWizard(documento.Impianto);
+
+            var manager = new ManagerFromWizardTVSAT(documento);
+            wizard.NodeCentralino = manager.CostruisciCentralinoConAntenne(centralino, new List<IngressoAntennaWizard> { antenna });
+            manager.CostruisciImpianto(false);
+
+            // 950 MHz: LNB 80, 10 m to the SAT head splitter 72.5, - 9 = 63.5; 7 m (4 m to the stair + one 3 m floor)
+            // to the multiswitch 56.45, output gain 0; 13 m to the outlet 48.5, - 2 = 46.5.
+            // Band IV: headend 93, 14 m to the multiswitch TV input 85.6, - 15 to the output 70.6, 13 m 63.3, - 1 = 62.3.
+            NodePresa presa = Assert.Single(documento.Impianto.GetNodes().OfType<NodePresa>());
+            Assert.Equal(46.5, presa.SegnaleUscita.Livello950.Valore, 6);
+            Assert.Equal(62.3, presa.SegnaleUscita.LivelloIVBanda.Valore, 6);
         }
 
         [Fact]
