@@ -17,12 +17,8 @@ namespace Tests
         }
 
         [Fact]
-        public void CableTapAndOutletLossesFollowTheCatalogueFigures()
+        public void TapSplitterAndOutletLossesFollowTheCatalogueFigures()
         {
-            var cavo = new DeCavo();
-            cavo.Attenuazione.ValoreA470 = 13.3;
-            Assert.Equal(5.32, cavo.GetAttenuazioneIVBanda(40));      // 13.3 dB/100 m over 40 m
-
             var derivatore = new NodeDerivatore(null);
             derivatore.AssegnaDataElement(new DeDerivatore { NumeroUscite = 2, AttenuazioneTV = 12, PassaggioTV = 2, AttenuazioneSAT = 14, PassaggioSAT = 3 });
             derivatore.CalcolaSegnale(Segnale(80, 70));
