@@ -1,0 +1,236 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Applicazione.Archivi.Biz;
+using Applicazione.Archivi.Common;
+using Applicazione.Archivi.Filtri;
+using Applicazione.Archivi.UserControls.CtrlCerca;
+using Applicazione.Archivi.UserControls.CtrlElenco;
+using Applicazione.Common;
+using Applicazione;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Base;
+using Xunit;
+
+namespace Tests
+{
+    public class CataloghiTests
+    {
+        // The shipped programme archive, copied to a folder of its own so that saving leaves the source alone.
+        private static ArchivioManager ArchivioSpedito(out string cartella, ArchivioManager manager = null)
+        {
+            string radice = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(typeof(CataloghiTests).Assembly.CodeBase).LocalPath), "../../../.."));
+            string origine = Path.Combine(radice, "003_Applicazione/src/Applicazione/Data/ArchivioProgramma");
+            cartella = Path.Combine(Path.GetTempPath(), "tarch-" + Path.GetRandomFileName());
+            Directory.CreateDirectory(cartella);
+            foreach (string file in Directory.GetFiles(origine))
+                File.Copy(file, Path.Combine(cartella, Path.GetFileName(file)));
+            manager = manager ?? new ArchivioManager();
+            manager.Load(Path.Combine(cartella, "ArchivioProgramma.gz"), cartella);
+            return manager;
+        }
+
+        private static ColumnView Vista(Control parent) =>
+            parent.Controls.OfType<GridControl>().Select(g => g.MainView as ColumnView).FirstOrDefault()
+            ?? parent.Controls.Cast<Control>().Select(Vista).FirstOrDefault(v => v != null);
+
+        private static T Trova<T>(Control parent, string nome) where T : Control => (T)parent.Controls.Find(nome, true)[0];
+
+        // What the user does in the next modal window (dialog or message box), once it is up.
+        private static void AllaFinestra(Action<Form> azione)
+        {
+            var timer = new Timer { Interval = 20 };
+            timer.Tick += (s, e) =>
+            {
+                Form finestra = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (finestra == null)
+                    return;
+                timer.Dispose();
+                azione(finestra);
+            };
+            timer.Start();
+        }
+
+        private static void Clic(Control parent, string pulsante) => ((IButtonControl)parent.Controls.Find(pulsante, true)[0]).PerformClick();
+
+        private static void Ok(Form finestra) => finestra.AcceptButton.PerformClick();
+
+        private static object Helper(string classe, string metodo, params object[] argomenti) =>
+            typeof(DataElementHelper).Assembly.GetType("Applicazione.Archivi.Biz." + classe)
+                .GetMethod(metodo, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, argomenti);
+
+        private static Documento ArchivioUtente() => new Documento { TipoDocumento = TipoArchivio.Utente };
+
+        [Fact]
+        public void EachCategoryListShowsTheShippedItems()
+        {
+            ArchivioManager manager = ArchivioSpedito(out _);
+            Archivio a = manager.Archivio;
+            var elenchi = new (CtrlBase, System.Collections.IList)[]
+            {
+                (new CtrlElencoAccessori(), a.Accessori), (new CtrlElencoAmplificatoriSAT(), a.AmplificatoriSAT),
+                (new CtrlElencoAmplificatoriTV(), a.AmplificatoriTV), (new CtrlElencoAntenne(), a.Antenne),
+                (new CtrlElencoCavi(), a.Cavi), (new CtrlElencoCentralini(), a.Centralini),
+                (new CtrlElencoDerivatori(), a.Derivatori), (new CtrlElencoDerivatoriOttici(), a.DerivatoriOttici),
+                (new CtrlElencoDivisori(), a.Divisori), (new CtrlElencoDivisoriOttici(), a.DivisoriOttici),
+                (new CtrlElencoFibreOttiche(), a.FibreOttiche), (new CtrlElencoLNBOttici(), a.LNBOttici),
+                (new CtrlElencoLNBs(), a.LNBs), (new CtrlElencoMixDemixes(), a.MixDemixes),
+                (new CtrlElencoParabole(), a.Parabole), (new CtrlElencoPrese(), a.Prese),
+                (new CtrlElencoRicevitoriOttici(), a.RicevitoriOttici), (new CtrlElencoSwitches(), a.Switches),
+                (new CtrlElencoTrasmettitoriOttici(), a.TrasmettitoriOttici),
+            };
+            foreach (var (elenco, lista) in elenchi)
+                using (elenco)
+                {
+                    elenco.SetData(manager.DocManager.Documento, lista);
+                    ColumnView vista = Vista(elenco);
+                    Assert.True(lista.Count > 0, elenco.Name);
+                    Assert.Equal(lista.Count, vista.RowCount);
+                    Assert.Same(lista[0], vista.GetRow(vista.GetRowHandle(0)));
+                }
+        }
+
+        [Fact]
+        public void ACableAddedThroughItsFormEntersTheListFocused()
+        {
+            Documento documento = ArchivioUtente();
+            using (var elenco = new CtrlElencoCavi())
+            {
+                elenco.SetData(documento, documento.Archivio.Cavi);
+                AllaFinestra(f =>
+                {
+                    Trova<TextEdit>(f, "txtCodice").Text = "CX-9";
+                    Trova<TextEdit>(f, "txtMarca").Text = "Antenne Italia";
+                    Trova<TextEdit>(f, "txtDescrizione").Text = "Cavo coassiale 9 mm";
+                    Ok(f);
+                });
+                Clic(elenco, "btnAdd");
+
+                DeCavo nuovo = Assert.Single(documento.Archivio.Cavi);
+                Assert.Equal("CX-9", nuovo.Codice);
+                Assert.Equal(DataElement.TipiArchivio.ArchivioUtente, nuovo.TipoArchivio);
+                Assert.Same(nuovo, Vista(elenco).GetFocusedRow());
+            }
+        }
+
+        [Fact]
+        public void AnItemEditedInItsFormKeepsTheChangeOnOkOnly()
+        {
+            var cavo = new DeCavo { Codice = "CX-5", Marca = "Antenne Italia", Descrizione = "Cavo 5 mm" };
+            AllaFinestra(f => { Trova<TextEdit>(f, "txtDescrizione").Text = "Cavo 5 mm classe A"; Ok(f); });
+            Helper("CavoHelper", "Visualizza", ArchivioUtente(), cavo, false);
+            Assert.Equal("Cavo 5 mm classe A", cavo.Descrizione);
+
+            AllaFinestra(f => { Trova<TextEdit>(f, "txtDescrizione").Text = "altro"; f.CancelButton.PerformClick(); });
+            Helper("CavoHelper", "Visualizza", ArchivioUtente(), cavo, false);
+            Assert.Equal("Cavo 5 mm classe A", cavo.Descrizione);
+        }
+
+        [Fact]
+        public void TheListOpensTheFocusedItemsDetailsReadOnly()
+        {
+            ArchivioManager manager = ArchivioSpedito(out _);
+            using (var elenco = new CtrlElencoCavi())
+            {
+                elenco.SetData(manager.DocManager.Documento, manager.Archivio.Cavi);
+                Vista(elenco).FocusedRowHandle = 1;
+                string codice = null;
+                bool solaLettura = false;
+                AllaFinestra(f =>
+                {
+                    codice = Trova<TextEdit>(f, "txtCodice").Text;
+                    solaLettura = Trova<TextEdit>(f, "txtCodice").Properties.ReadOnly;
+                    f.CancelButton.PerformClick();
+                });
+                Clic(elenco, "btnVisualizzaDettagli");
+                Assert.Equal("CX-7", codice);
+                Assert.True(solaLettura);
+            }
+        }
+
+        [Fact]
+        public void DuplicatingAnItemAddsACopyWithItsOwnId()
+        {
+            Documento documento = ArchivioUtente();
+            var cavo = new DeCavo { Id = "c1", Codice = "CX-5", Marca = "Antenne Italia" };
+            documento.Archivio.Cavi.Add(cavo);
+            using (var elenco = new CtrlElencoCavi())
+            {
+                elenco.SetData(documento, documento.Archivio.Cavi);
+                Clic(elenco, "btnDuplica");
+
+                Assert.Equal(2, documento.Archivio.Cavi.Count);
+                DeCavo copia = documento.Archivio.Cavi[1];
+                Assert.NotEqual("c1", copia.Id);
+                Assert.Equal("Antenne Italia", copia.Marca);
+                Assert.Equal(2, Vista(elenco).RowCount);
+            }
+        }
+
+        [Fact]
+        public void DeletingAnItemAsksFirstAndRemovesItOnYes()
+        {
+            Documento documento = ArchivioUtente();
+            documento.Archivio.Cavi.Add(new DeCavo { Id = "c1", Codice = "CX-5" });
+            using (var elenco = new CtrlElencoCavi())
+            {
+                elenco.SetData(documento, documento.Archivio.Cavi);
+                AllaFinestra(f => f.DialogResult = DialogResult.No);
+                Clic(elenco, "btnDel");
+                Assert.Single(documento.Archivio.Cavi);
+
+                AllaFinestra(f => f.DialogResult = DialogResult.Yes);
+                Clic(elenco, "btnDel");
+                Assert.Empty(documento.Archivio.Cavi);
+                Assert.Equal(0, Vista(elenco).RowCount);
+            }
+        }
+
+        [Fact]
+        public void CopyingAnItemToTheUserArchiveAddsAUserCopyAndTellsTheHost()
+        {
+            ArchivioManager manager = ArchivioSpedito(out _);
+            using (var elenco = new CtrlElencoCavi())
+            {
+                elenco.SetData(manager.DocManager.Documento, manager.Archivio.Cavi);
+                object copiaSegnalata = null;
+                elenco.CopiaInArchivioUtenteEvent += (s, e) => copiaSegnalata = e.Obj;
+                AllaFinestra(f => f.DialogResult = DialogResult.OK);
+                Clic(elenco, "btnCopiaInArchivioUtente");
+
+                DeCavo copia = Applicazione.Biz.DataStoreManager.ArchivioUtente.Cavi.Last();
+                Assert.Same(copia, copiaSegnalata);
+                Assert.Equal("CX-5", copia.Codice);
+                Assert.Equal(DataElement.TipiArchivio.ArchivioUtente, copia.TipoArchivio);
+                Assert.NotEqual(manager.Archivio.Cavi[0].Id, copia.Id);
+            }
+        }
+
+        [Fact]
+        public void TheCableSearchFiltersTheListAndBringsThePickIntoTheDocument()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            var documento = new Documento();
+            documento.Archivio.Cavi.Add(new DeCavo { Codice = "CX-M", Marca = "B", TipoColore = DeCavo.TipiColore.MULTICOLORE });
+            int righe = -1;
+            AllaFinestra(f =>
+            {
+                ColumnView vista = Vista(f);
+                righe = vista.RowCount;
+                vista.FocusedRowHandle = 1;
+                var pannello = (CtrlCercaCavo)f.Controls[0];   // its designer leaves the buttons unnamed
+                ((IButtonControl)typeof(CtrlCercaCavo).GetField("btnSeleziona", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pannello)).PerformClick();
+                Ok(f);
+            });
+            var scelto = (DeCavo)Helper("CavoHelper", "Seleziona", documento, null, new FiltroCavi { SoloColoreSingolo = true }, true);
+
+            Assert.Equal(2, righe);   // the programme's two cables; the document's multicolour one is filtered out
+            Assert.Equal("CX-7", scelto.Codice);
+            Assert.Same(scelto, documento.Archivio.Cavi.Last());
+            Assert.Equal(DataElement.TipiArchivio.ArchivioDocumento, scelto.TipoArchivio);
+        }
+    }
+}
