@@ -1,0 +1,26 @@
+using Applicazione.Activation;
+using Applicazione.Global;
+using Xunit;
+
+namespace Tests
+{
+    public class ActivationTests
+    {
+        // The start-up check with no stored company name asks the key service nothing: the program
+        // stays an unactivated copy and the licence options take the (empty) activation data.
+        [Fact]
+        public void StartUpLicenceCheckWithoutAStoredCompanyLeavesTheProgramUnactivated()
+        {
+            Core.ApplicationOptions.LicenzaRagioneSociale = string.Empty;
+            Core.ApplicationOptions.LicenzaPartitaIVA = "01234567890";
+            Core.ApplicationOptions.LicenzaChiave = "AAAA-BBBB-CCCC-DDDD";
+
+            ActivationHelper.CheckAndRestoreActivation();
+
+            Assert.False(Core.ActivationInfo.IsActive);
+            Assert.False(Core.IsVersioneInterna);
+            Assert.Null(Core.ApplicationOptions.LicenzaChiave);
+            Assert.Null(Core.ApplicationOptions.LicenzaPartitaIVA);
+        }
+    }
+}
