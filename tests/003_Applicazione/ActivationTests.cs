@@ -1,3 +1,4 @@
+using System.Reflection;
 using Applicazione.Activation;
 using Applicazione.Global;
 using Xunit;
@@ -6,6 +7,17 @@ namespace Tests
 {
     public class ActivationTests
     {
+        [Fact]
+        public void ActivationIsRefusedAndTheCopyStaysInactive()
+        {
+            var info = new ActivationInfo { Chiave = "ABCD-1234-EFGH", RagioneSociale = "Rossi Impianti Srl", PartitaIva = "01234567890" };
+
+            // The key-management service's address points at this machine, where nothing answers.
+            typeof(ActivationHelper).GetMethod("Attiva", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { info, false, false });
+
+            Assert.False(info.IsActive);
+        }
+
         // The start-up check with no stored company name asks the key service nothing: the program
         // stays an unactivated copy and the licence options take the (empty) activation data.
         [Fact]
