@@ -232,5 +232,95 @@ namespace Tests
             Assert.Same(scelto, documento.Archivio.Cavi.Last());
             Assert.Equal(DataElement.TipiArchivio.ArchivioDocumento, scelto.TipoArchivio);
         }
+
+        [Fact]
+        public void EachCategorySearchListsTheShippedItems()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            foreach (DataElement.Tipi tipo in Enum.GetValues(typeof(DataElement.Tipi)).Cast<DataElement.Tipi>().TakeWhile(t => t != DataElement.Tipi.NONE))
+            {
+                int righe = -1;
+                AllaFinestra(f => { righe = Vista(f).RowCount; f.CancelButton.PerformClick(); });
+                Helper("DataElementHelper", "SelezionaDataElement", new Documento(), null, tipo, tipo == DataElement.Tipi.PRESA ? new FiltroPrese() : null);
+                Assert.True(righe == (tipo == DataElement.Tipi.PRESA ? 1 : 2), tipo + ": " + righe);   // the outlet search starts on the SAT use
+            }
+        }
+
+        [Fact]
+        public void TheArchiveManagerSavesTheEditsAndLoadsThemBack()
+        {
+            ArchivioManager manager = ArchivioSpedito(out string cartella);
+            manager.Archivio.Cavi[0].Prezzo = 0.55;
+            manager.Archivio.Prese.Add(new DePresa { Id = "p3", Codice = "PR-X", Marca = "Aerial", Descrizione = "Presa TV", Uso = DePresa.UsiPresa.TV });
+            manager.Save();
+
+            var riletto = new ArchivioManager();
+            riletto.Load(manager.FilePath, cartella);
+            Assert.Equal(0.55, riletto.Archivio.Cavi[0].Prezzo);
+            Assert.Equal(3, riletto.Archivio.Prese.Count);
+            DePresa presa = riletto.Archivio.Prese[0];   // sorted by brand
+            Assert.Equal("PR-X", presa.Codice);
+            Assert.Equal(DePresa.UsiPresa.TV, presa.Uso);
+            Assert.Equal(2, riletto.Archivio.Antenne.Count);
+        }
+
+        [Fact]
+        public void TheListExportsItsRowsToTheChosenFolder()
+        {
+            ArchivioManager manager = ArchivioSpedito(out string cartella);
+            using (var elenco = new CtrlElencoCavi())
+            {
+                elenco.SetData(manager.DocManager.Documento, manager.Archivio.Cavi);
+                AllaFinestra(f =>
+                {
+                    // The folder dialog's window holds the dialog it shows: the folder the user picks.
+                    var dialogo = f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Select(x => x.GetValue(f)).OfType<FolderBrowserDialog>().Single();
+                    dialogo.SelectedPath = cartella;
+                    f.DialogResult = DialogResult.OK;
+                });
+                Clic(elenco, "btnEsportaExcel");
+            }
+            string[] righe = File.ReadAllLines(Path.Combine(cartella, "Cavi.xls"));
+            Assert.Equal(3, righe.Length);   // the header and the two cables
+            Assert.Contains("CX-7", righe[2]);
+        }
+
+        [Fact]
+        public void EachCategoryShowsAnItemsDetails()
+        {
+            ArchivioManager manager = ArchivioSpedito(out _);
+            foreach (System.Collections.IList lista in typeof(Archivio).GetProperties()
+                .Where(p => p.PropertyType.IsGenericType && typeof(DataElement).IsAssignableFrom(p.PropertyType.GetGenericArguments()[0]))
+                .Select(p => p.GetValue(manager.Archivio)).Distinct())
+            {
+                var elemento = (DataElement)lista[0];
+                string codice = null;
+                AllaFinestra(f => { codice = Trova<TextEdit>(f, "txtCodice").Text; f.Close(); });
+                Helper("DataElementHelper", "VisualizzaDataElement", manager.DocManager.Documento, elemento);
+                Assert.True(codice == elemento.Codice, elemento.TipoElemento + ": " + codice);
+            }
+        }
+
+        [Fact]
+        public void TheOutletSearchListsTheUsePickedInItsCombo()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            string prima = null, dopo = null;
+            AllaFinestra(f =>
+            {
+                ColumnView vista = Vista(f);
+                string Codici() => string.Join(",", Enumerable.Range(0, vista.RowCount).Select(i => ((DataElement)vista.GetRow(vista.GetRowHandle(i))).Codice));
+                prima = Codici();   // the search starts on the SAT outlets
+                Trova<ImageComboBoxEdit>(f, "cmbTipoUso").EditValue = (int)DePresa.UsiPresa.TV;
+                dopo = Codici();
+                Clic(f, "btnSeleziona");
+                Ok(f);
+            });
+            var scelta = (DePresa)Helper("PresaHelper", "Seleziona", new Documento(), null, new FiltroPrese(), false);
+
+            Assert.Equal("PR-SAT", prima);
+            Assert.Equal("PR-TV", dopo);
+            Assert.Same(Applicazione.Biz.DataStoreManager.ArchivioProgramma.Prese.Single(x => x.Codice == "PR-TV"), scelta);
+        }
     }
 }
