@@ -45,19 +45,3 @@ namespace ADF
         public static DialogResult LogOnUser(string permesso) => DialogResult.OK;
     }
 }
-
-namespace Applicazione
-{
-    public static class ApplicazioneUtils
-    {
-        /// <summary>
-        /// Esito di un accesso riuscito (HostAuthenticationHelper.LogOnUser).
-        /// </summary>
-        public const DialogResult OK = DialogResult.OK;
-
-        /// <summary>
-        /// Aliquota IVA proposta quando la si applica a tutte le righe del preventivo.
-        /// </summary>
-        public static double GetValoreIva() => 22;
-    }
-}
