@@ -1,68 +1,112 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Applicazione.Biz;
 using Applicazione.Global;
+using Applicazione.ImportazioneDatiArchivi;
 using Xunit;
 
 namespace Tests
 {
-    // Core.Initialise stops at its first registry read (a blank hidden table names the keys), so
-    // these run the file-system step of the start-up on its own, with the archives App ships.
+    // Core.Initialise stops at its first registry read (a blank hidden table names the registry keys),
+    // so these run the start-up steps that follow it, file system and data store, with the data App ships.
     public class CoreTests
     {
-        [Fact]
-        public void StartUpUnpacksTheShippedTemplatesAndProgrammeArchiveAndClosedownCleansUp()
+        internal static string Avvia(bool archivioUtente = false)
         {
             string cartella = Path.Combine(Path.GetTempPath(), "t-core-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(cartella);
-            string zendaro = Path.Combine(cartella, "Zendaro.gz"), archivio = Path.Combine(cartella, "ArchivioProgramma.gz");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Zendaro.gz"), zendaro);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ArchivioProgramma.gz"), archivio);
+            foreach (string nome in new[] { "Zendaro.gz", "ArchivioProgramma.gz" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, nome), Path.Combine(cartella, nome));
+            File.Copy(Path.Combine(cartella, "ArchivioProgramma.gz"), Path.Combine(cartella, "ArchivioUtente.gz"));
+            Core.ApplicationInfo.IsCyvelia = archivioUtente;
+            Riavvia(cartella);
+            return cartella;
+        }
+
+        private static void Riavvia(string cartella)
+        {
+            FileSystemManager.Initialise(Path.Combine(cartella, "Zendaro.gz"), Path.Combine(cartella, "ArchivioProgramma.gz"), Path.Combine(cartella, "ArchivioUtente.gz"));
+            DataStoreManager.Initialise(Path.Combine(cartella, "ArchivioProgramma.gz"), Path.Combine(cartella, "ArchivioUtente.gz"));
+        }
+
+        internal static void Chiudi(string cartella)
+        {
+            DataStoreManager.Closedown();
+            FileSystemManager.Closedown(Path.Combine(cartella, "ArchivioProgramma.gz"), Path.Combine(cartella, "ArchivioUtente.gz"));
+            Core.ApplicationInfo.IsCyvelia = false;
+        }
+
+        [Fact]
+        public void StartUpUnpacksTheShippedDataLoadsTheProgrammeArchiveAndClosedownCleansUp()
+        {
+            string cartella = Avvia();
             try
             {
-                FileSystemManager.Initialise(zendaro, archivio, string.Empty);
                 Assert.True(File.Exists(ZendaroPathManager.FilePathTemplate));
-                Assert.True(File.Exists(ZendaroPathManager.FilePathDefaultConstants));
                 Assert.True(File.Exists(ZendaroPathManager.FilePathPreventivoXPWE));
-                Assert.True(File.Exists(Path.Combine(ZendaroPathManager.FolderPathZendaro, "..", "ArchivioProgramma", "Cavi.xml")));
-
-                FileSystemManager.Closedown(archivio, string.Empty);
-                Assert.False(Directory.Exists(ZendaroPathManager.FolderPathZendaro));
+                Assert.Equal("5.0", DataStoreManager.VersioneArchivio);
+                Assert.Contains(DataStoreManager.ArchivioProgramma.Cavi, c => c.Codice == "CX-5");
+                Assert.NotEmpty(DataStoreManager.ArchivioProgramma.Accessori);
             }
             finally
             {
-                Directory.Delete(cartella, true);
+                Chiudi(cartella);
+            }
+            Assert.False(Directory.Exists(ZendaroPathManager.FolderPathZendaro));
+        }
+
+        // With a user archive (IsCyvelia) Closedown saves it and packs it back, so an edit is there
+        // at the next start; the programme archive keeps its shipped price.
+        [Fact]
+        public void AnEditOfTheUserArchiveSurvivesARestart()
+        {
+            string cartella = Avvia(archivioUtente: true);
+            DataStoreManager.ArchivioUtente.Cavi.Find(c => c.Codice == "CX-5").Prezzo = 12.34;
+            Chiudi(cartella);
+
+            Core.ApplicationInfo.IsCyvelia = true;
+            Riavvia(cartella);
+            try
+            {
+                Assert.Equal(12.34, DataStoreManager.ArchivioUtente.Cavi.Find(c => c.Codice == "CX-5").Prezzo);
+                Assert.Equal(0.45, DataStoreManager.ArchivioProgramma.Cavi.Find(c => c.Codice == "CX-5").Prezzo);
+            }
+            finally
+            {
+                Chiudi(cartella);
             }
         }
 
-        // With a user archive (IsCyvelia) Closedown packs its working folder back into the archive
-        // file, so what was saved there is unpacked again at the next start.
+        // One price-list line per item: code;description;list price. The summary message is closed.
         [Fact]
-        public void AUserArchiveSavedInItsWorkingFolderIsThereAgainAfterARestart()
+        public void ThePriceListFileUpdatesTheMatchingArchiveItem()
         {
-            string cartella = Path.Combine(Path.GetTempPath(), "t-core-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(cartella);
-            string zendaro = Path.Combine(cartella, "Zendaro.gz"), archivio = Path.Combine(cartella, "ArchivioProgramma.gz"), utente = Path.Combine(cartella, "ArchivioUtente.gz");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Zendaro.gz"), zendaro);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ArchivioProgramma.gz"), archivio);
-            File.Copy(archivio, utente);
-            string caviUtente = Path.Combine(ZendaroPathManager.FolderPathZendaro, "..", "ArchivioUtente", "Cavi.xml");
-            Core.ApplicationInfo.IsCyvelia = true;
+            string cartella = Avvia();
             try
             {
-                FileSystemManager.Initialise(zendaro, archivio, utente);
-                File.WriteAllText(caviUtente, File.ReadAllText(caviUtente).Replace("Prezzo=\"0.45\"", "Prezzo=\"12.34\""));
-                FileSystemManager.Closedown(archivio, utente);
-                Assert.False(File.Exists(caviUtente));
+                string listino = Path.Combine(cartella, "listino.csv");
+                File.WriteAllLines(listino, new[] { "CX-5;Cavo coassiale;EUR 2", "NON-ESISTE;Altro;EUR 3" });
+                var timer = new Timer { Interval = 20 };
+                timer.Tick += (s, e) =>
+                {
+                    Form finestra = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (finestra == null)
+                        return;
+                    timer.Dispose();
+                    finestra.Close();
+                };
+                timer.Start();
 
-                FileSystemManager.Initialise(zendaro, archivio, utente);
-                Assert.Contains("Prezzo=\"12.34\"", File.ReadAllText(caviUtente));
-                FileSystemManager.Closedown(archivio, utente);
+                Assert.True(AggiornaArchiviEVVOTROHelper.AggiornaArchiviDaFile(DataStoreManager.ArchivioManagerProgramma.DocManager.Documento, listino));
+
+                Assert.Equal(2, DataStoreManager.ArchivioProgramma.Cavi.Find(c => c.Codice == "CX-5").Prezzo);
+                Assert.Equal(0.8, DataStoreManager.ArchivioProgramma.Cavi.Find(c => c.Codice == "CX-7").Prezzo);
             }
             finally
             {
-                Core.ApplicationInfo.IsCyvelia = false;
-                Directory.Delete(cartella, true);
+                Chiudi(cartella);
             }
         }
     }

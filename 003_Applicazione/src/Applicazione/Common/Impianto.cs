@@ -1397,19 +1397,19 @@ namespace Applicazione.Common
         /// </summary>
         public void Load(XmlNode xmlNode, Documento documento)
         {
-            if (xmlNode["TipoImpianto"] != null)
+            if (xmlNode.Attributes["TipoImpianto"] != null)
             {
                 TipoImpianto = (TipiImpianto)XmlUtility.GetAttributeValueInt32(xmlNode, "TipoImpianto");
             }
-            if (xmlNode["TipoDistribuzione"] != null)
+            if (xmlNode.Attributes["TipoDistribuzione"] != null)
             {
                 TipoDistribuzione = (TipiDistribuzione)XmlUtility.GetAttributeValueInt32(xmlNode, "TipoDistribuzione");
             }
-            if (xmlNode["PosizioneMultiswitch"] != null)
+            if (xmlNode.Attributes["PosizioneMultiswitch"] != null)
             {
                 PosizioneMultiswitch = (PosizioniMultiswitch)XmlUtility.GetAttributeValueInt32(xmlNode, "PosizioneMultiswitch");
             }
-            if (xmlNode["ForHospitality"] != null)
+            if (xmlNode.Attributes["ForHospitality"] != null)
             {
                 ForHospitality = XmlUtility.GetAttributeValueBool(xmlNode, "ForHospitality");
             }
