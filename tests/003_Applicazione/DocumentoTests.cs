@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using A;
 using Applicazione.Biz;
+using Applicazione.Common.Nodes;
 using Impianto = Applicazione.Common.Impianto;
 using Applicazione.Global;
 using Xunit;
@@ -41,6 +42,38 @@ namespace Tests
             finally
             {
                 Core.ApplicationOptions.BackupAttivo = false;
+                CoreTests.Chiudi(cartella);
+            }
+        }
+
+        // A document saved in an older format is brought up to date as it opens (DocConverter): its
+        // LNB gets the default dish and the wizard the default SAT levels.
+        [Fact]
+        public void AnOlderDocumentIsConvertedWhenOpened()
+        {
+            string cartella = CoreTests.Avvia();
+            try
+            {
+                string file = Path.Combine(cartella, "Vecchio" + Core.ApplicationInfo.FileExtension), contenuto = Path.Combine(cartella, "Vecchio");
+                File.Copy(ZendaroPathManager.FilePathTemplate, file);
+                var docManager = new DocManager();
+                docManager.Load(file, false, false, Impianto.TipiImpianto.SAT);
+                docManager.Documento.Impianto.NodeLNB = new NodeLNB(docManager.Documento.Impianto);
+                Assert.True(docManager.Save(false, false));
+                Applicazione.FileSequestCompress.UnGZipFile(contenuto, file);
+                string versione = Path.Combine(contenuto, "Versione.txt");
+                File.WriteAllText(versione, File.ReadAllText(versione).Replace("FileBuildDate\t6.1", "FileBuildDate\t0.5"));
+                Applicazione.FileSequestCompress.GZipFile(contenuto, file);
+
+                var vecchio = new DocManager();
+                vecchio.Load(file, false, false, Impianto.TipiImpianto.SAT);
+
+                Assert.Equal("PRIMUS720", vecchio.Documento.Impianto.ImpiantoWizard.Parabola.Codice);
+                Assert.Equal(73, vecchio.Documento.Impianto.ImpiantoWizard.LivelloSegnale950);
+                Assert.False(vecchio.DocumentoModificato());
+            }
+            finally
+            {
                 CoreTests.Chiudi(cartella);
             }
         }
