@@ -377,5 +377,24 @@ namespace Tests
             Assert.Equal("MS-9916", scelto.Codice);
             Assert.Same(scelto, Assert.Single(documento.Archivio.Switches));
         }
+
+        [Fact]
+        public void EachCategoryAddsAnItemThroughItsForm()
+        {
+            foreach (Type helper in typeof(DataElementHelper).Assembly.GetTypes()
+                .Where(t => t.Namespace == "Applicazione.Archivi.Biz" && t.GetMethod("Aggiungi", BindingFlags.Static | BindingFlags.NonPublic) != null))
+            {
+                Documento documento = ArchivioUtente();
+                AllaFinestra(f =>
+                {
+                    Trova<TextEdit>(f, "txtCodice").Text = "X1";
+                    Trova<TextEdit>(f, "txtMarca").Text = "Aerial";
+                    Trova<TextEdit>(f, "txtDescrizione").Text = "Nuovo";
+                    Ok(f);
+                });
+                var nuovo = (DataElement)Helper(helper.Name, "Aggiungi", documento);
+                Assert.True(nuovo?.Codice == "X1", helper.Name);
+            }
+        }
     }
 }
