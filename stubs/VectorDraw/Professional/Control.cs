@@ -34,11 +34,20 @@ namespace VectorDraw.Professional.Control
         public VectorDrawBaseControl()
         {
             DoubleBuffered = true;
-            ActiveDocument = new vdDocument();
-            ActiveDocument.Invalidated += (s, e) => Invalidate();
         }
 
+        /// <summary>As the engine's, the document exists once the control is created (shown); null before.</summary>
         public vdDocument ActiveDocument { get; private set; }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            if (ActiveDocument == null)
+            {
+                ActiveDocument = new vdDocument();
+                ActiveDocument.Invalidated += (s, a) => Invalidate();
+            }
+            base.OnHandleCreated(e);
+        }
 
         /// <summary>Raised by long jobs of a real engine; the stand-in's saves are immediate.</summary>
         public event ProgressEventHandler Progress;
@@ -56,7 +65,7 @@ namespace VectorDraw.Professional.Control
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
-            if (ClientSize.Width > 0 && ClientSize.Height > 0) ActiveDocument.PixelSize = ClientSize;
+            if (ActiveDocument != null && ClientSize.Width > 0 && ClientSize.Height > 0) ActiveDocument.PixelSize = ClientSize;
             Invalidate();
         }
 
