@@ -98,7 +98,7 @@ namespace Tests
         }
 
         // The print screen loads the template drawing, draws the plant, the sheet frame and the title block.
-        private static vdDocument DisegnaPerStampa(Documento documento)
+        internal static vdDocument DisegnaPerStampa(Documento documento)
         {
             using (var form = new Form())
             {
@@ -112,7 +112,7 @@ namespace Tests
             }
         }
 
-        private static List<string> Blocchi(vdDocument doc)
+        internal static List<string> Blocchi(vdDocument doc)
         {
             return doc.ActiveLayOut.Entities.OfType<vdInsert>().Select(i => i.Block.Name).ToList();
         }

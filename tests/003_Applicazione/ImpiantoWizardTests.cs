@@ -15,7 +15,7 @@ namespace Tests
     {
         // One flat with one TV outlet; one UHF antenna (60 dBuV in band IV, 56 in band V), a headend with a 40 dB
         // input, a 1-output tap, a coax cable losing 1 dB every 10 m in band IV (2 in band V, 1.5 at 950 MHz), 10 m links.
-        private static Documento Documento(Impianto.TipiImpianto tipo, out DeCentralino centralino, out IngressoAntennaWizard antenna)
+        internal static Documento Documento(Impianto.TipiImpianto tipo, out DeCentralino centralino, out IngressoAntennaWizard antenna)
         {
             var documento = new Documento();
             Impianto impianto = documento.Impianto;

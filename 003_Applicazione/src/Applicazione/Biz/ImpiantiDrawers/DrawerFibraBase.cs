@@ -62,9 +62,10 @@ namespace Applicazione.Biz.ImpiantiDrawers
                 //Ogni uscita dell'lnb corrisponde ad un gruppo
                 foreach (NodeUscita uscita in lnbOTT.UsciteUsate)
                 {                    
-                    // Only splitters flagged as feeding another optical splitter in cascade count,
-                    // and each used output of such a splitter becomes one group.
-                    var divisoriPerGruppo = uscita.GetNodes().OfType<NodeDivisoreTestaOttico>().Where(x => x.CollegatoAltroDivisoreOtticoInCascata == true).ToList();
+                    // Only splitters that feed no other optical splitter count (the last level of a
+                    // cascade, as DMatrix.GetListaNodiPadre takes them), and each used output of such
+                    // a splitter becomes one group.
+                    var divisoriPerGruppo = uscita.GetNodes().OfType<NodeDivisoreTestaOttico>().Where(x => x.CollegatoAltroDivisoreOtticoInCascata == false).ToList();
                     if (divisoriPerGruppo != null && divisoriPerGruppo.Count > 0)
                     {
                         //Se nella uscita degli LNB ho dei divisori ottici mi calcolo i gruppi in base alle uscite di quelli
@@ -99,7 +100,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
             else
             {
                 //Il nodo iniziale potrebbe essere un divisore
-                var divisoriPerGruppo = nodeIniziale.GetNodes().OfType<NodeDivisoreTestaOttico>().Where(x => x.CollegatoAltroDivisoreOtticoInCascata == true).ToList();
+                var divisoriPerGruppo = nodeIniziale.GetNodes().OfType<NodeDivisoreTestaOttico>().Where(x => x.CollegatoAltroDivisoreOtticoInCascata == false).ToList();
                 if (divisoriPerGruppo != null && divisoriPerGruppo.Count > 0)
                 {
                     foreach (var divisoreOttico in divisoriPerGruppo)
