@@ -26,7 +26,9 @@ namespace Tests
         {
             string radice = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(typeof(CataloghiTests).Assembly.CodeBase).LocalPath), "../../../.."));
             string origine = Path.Combine(radice, "003_Applicazione/src/Applicazione/Data/ArchivioProgramma");
-            cartella = Path.Combine(Path.GetTempPath(), "tarch-" + Path.GetRandomFileName());
+            cartella = Path.Combine(Path.GetTempPath(), "CataloghiTests");
+            if (Directory.Exists(cartella))
+                Directory.Delete(cartella, true);
             Directory.CreateDirectory(cartella);
             foreach (string file in Directory.GetFiles(origine))
                 File.Copy(file, Path.Combine(cartella, Path.GetFileName(file)));
