@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Applicazione;
+using Applicazione.Archivi.Common;
+using Applicazione.Common;
+using Applicazione.Common.Nodes;
+using Applicazione.Global;
+using Applicazione.UserControls.CtrlProperty;
+using Applicazione.UserControls.Wizard.FIBRA;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Tests
+{
+    // The screens Installation brings into the build under the names their callers use, driven as
+    // those callers drive them.
+    public class PannelliInstallationTests
+    {
+        // What the user does in the next modal window (dialog or message box), once it is up.
+        private static void AllaFinestra(Action<Form> azione)
+        {
+            var timer = new Timer { Interval = 20 };
+            timer.Tick += (s, e) =>
+            {
+                Form finestra = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (finestra == null)
+                    return;
+                timer.Dispose();
+                azione(finestra);
+            };
+            timer.Start();
+        }
+
+        private static GridControl Griglia(Control parent) =>
+            parent.Controls.OfType<GridControl>().FirstOrDefault() ?? parent.Controls.Cast<Control>().Select(Griglia).FirstOrDefault(g => g != null);
+
+        private static void Edificio(Impianto impianto, int scale)
+        {
+            impianto.Edificio.SetEdificioWizardValues(scale, 1, 1, 0, 0, 1, 1);
+            impianto.Edificio.CostruisciEdificioDaDatiWizard(impianto);
+        }
+
+        [Fact]
+        public void FibreWizardSplitterStepListsTheBrandsSplittersAndNeedsOneWithTheHeadOutputs()
+        {
+            var documento = new Documento();
+            Impianto impianto = documento.Impianto;
+            impianto.TipoImpianto = Impianto.TipiImpianto.FIBRA_TV;
+            Edificio(impianto, 3);   // one head output a staircase
+            // Outside the user-archive edition the step takes the default brand.
+            string marca = Core.ApplicationInfo.MarcaDefault;
+            DeDivisoreOttico Divisore(string codice, string di, int uscite, double attenuazione) =>
+                new DeDivisoreOttico { Id = codice, Codice = codice, CodiceTariffa = codice, Marca = di, Serie = "S", NumeroUscite = uscite, Attenuazione = attenuazione };
+            DeDivisoreOttico d8 = Divisore("DO8", marca, 8, 10), d2 = Divisore("DO2", marca, 2, 4), d4 = Divisore("DO4", marca, 4, 7);
+            documento.Archivio.DivisoriOttici.AddRange(new[] { d8, Divisore("ALTRO", marca + "X", 16, 14), d2, d4 });
+
+            using (var pagina = new CtrlSplitter())
+            {
+                pagina.SetData(documento);
+                pagina.LoadData();
+
+                Assert.Equal(new[] { d2, d4, d8 }, (List<DeDivisoreOttico>)Griglia(pagina).DataSource);
+                Assert.True(pagina.ValidateAndCommit());
+
+                Edificio(impianto, 9);   // more staircases than the largest splitter has outputs
+                bool avvisato = false;
+                AllaFinestra(f => { avvisato = true; f.Close(); });
+                Assert.False(pagina.ValidateData());
+                Assert.True(avvisato);
+            }
+        }
+
+        [Fact]
+        public void AccessoryGridButtonOpensTheCardOfTheRowsAccessory()
+        {
+            var documento = new Documento();
+            var accessorio = new DeAccessorio { Id = "AC", Codice = "AC-1", CodiceTariffa = "AC-1", Marca = "M", Descrizione = "Staffa" };
+            documento.Archivio.Accessori.Add(accessorio);
+            var nodo = new NodeAccessorio(documento.Impianto) { AccessoriAggiuntivi = "AC-1#1#AC-1#1" };
+
+            using (var pannello = new CtrlPropertyOggetto())
+            {
+                pannello.SetData(documento);
+                pannello.SetData(documento.Impianto);
+                pannello.SetData(nodo);
+                var vista = (GridView)Griglia(pannello).MainView;
+                Assert.Equal(2, ((DataElementQuantita)vista.GetRow(0)).Quantita);
+
+                vista.FocusedRowHandle = 0;
+                vista.FocusedColumn = vista.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit);
+                vista.ShowEditor();
+                string codice = null;
+                AllaFinestra(f => { codice = ((TextEdit)f.Controls.Find("txtCodice", true)[0]).Text; f.Close(); });
+                var pulsante = (ButtonEdit)vista.ActiveEditor;
+                pulsante.PerformClick(pulsante.Properties.Buttons[0]);
+                Assert.Equal("AC-1", codice);
+            }
+        }
+    }
+}
