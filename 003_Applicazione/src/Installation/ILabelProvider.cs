@@ -1,11 +1,11 @@
-namespace Installation
+namespace Applicazione.RTF
 {
-	public interface ILabelProvider
+	public interface IExportDrawing
 	{
 		/// <summary>
 		/// Two overloads take the same request; the second adds a name to label a specific item.
 		/// </summary>
-		string GetLabel(DrawingExportRequest request);
-		string GetLabelFor(DrawingExportRequest request, string name);
+		string ExportDrawingForRTF(ExportDrawingInfo request);
+		string ExportDrawing(ExportDrawingInfo request, string name);
 	}
 }

@@ -27,15 +27,6 @@ namespace Applicazione.RTF
 
     public delegate void ProgressEventHandler(object sender, ProgressEventArgs e);
 
-    /// <summary>
-    /// The view that draws the plant's schema into a picture file for the report.
-    /// </summary>
-    public interface IExportDrawing
-    {
-        string ExportDrawingForRTF(ExportDrawingInfo info);
-        string ExportDrawing(ExportDrawingInfo info, string filePath);
-    }
-
     public abstract class GenericRTFManager : DocumentEditor.HtmlColor
     {
         /// <summary>Template the report is composed from.</summary>
