@@ -112,7 +112,7 @@ namespace App.Documents
             try
             {
                 c = new DocumentLoader();
-                c.Load(percorso, primoFlag, secondoFlag, tipo);
+                c.Load(percorso, !primoFlag, secondoFlag, tipo);
                 vero = true;
             }
             catch (Exception exception)

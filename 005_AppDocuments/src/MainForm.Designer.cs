@@ -171,6 +171,7 @@ namespace App.Documents
 			this.AllowDrop = true;
 			this.IsMdiContainer = true;
 			this.ClientSize = new System.Drawing.Size(1024, 740);
+			this.Controls.Add(this.backstageView);
 			this.Controls.Add(this.appNameLabel);
 			this.Controls.Add(this.ribbonStatusBar);
 			this.Controls.Add(this.ribbonControl);

@@ -1,0 +1,65 @@
+using System;
+using System.IO;
+using System.Reflection;
+using App.Config;
+using App.Documents;
+using Applicazione.Biz;
+using Applicazione.Global;
+using Xunit;
+
+namespace Tests
+{
+    // The main window over the start-up state it reads (the application info handed to 001, the
+    // unpacked templates and programme archive). Core.Initialise itself stops at its registry
+    // read (a blank hidden table names the keys), so its file-system and archive steps run alone.
+    public class MainFormTests
+    {
+        private static void Comando(MainForm finestra, string gestore, object argomenti)
+        {
+            finestra.GetType().GetMethod(gestore, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(finestra, new[] { finestra, argomenti });
+        }
+
+        [Fact]
+        public void APlantOpenedFromDiskIsSavedClosedAndOpensAgainFromTheRecentListWithItsChange()
+        {
+            string cartella = Path.Combine(Path.GetTempPath(), "t-005-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(cartella);
+            string zendaro = Path.Combine(cartella, "Zendaro.gz"), archivio = Path.Combine(cartella, "ArchivioProgramma.gz");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Zendaro.gz"), zendaro);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ArchivioProgramma.gz"), archivio);
+            AppInfoProvider.SetApplicationInfo(Core.ApplicationInfo);
+            FileSystemManager.Initialise(zendaro, archivio, string.Empty);
+            DataStoreManager.Initialise(archivio, string.Empty);
+            string impianto = Path.Combine(cartella, "Condominio" + Core.ApplicationInfo.FileExtension);
+            File.Copy(ZendaroPathManager.FilePathTemplate, impianto);
+            try
+            {
+                using (MainForm finestra = new MainForm(new string[0]))
+                {
+                    finestra.Show();
+                    Comando(finestra, "OnBackstageItemSelected", new ObjectEventArgs(impianto));
+                    DocumentForm documento = Assert.IsType<DocumentForm>(Assert.Single(finestra.MdiChildren));
+                    Assert.Equal(impianto, documento.DocManager.FilePath);
+                    DocumentoRecente recente = Assert.Single(ApplicationData.RecentFilesManager.RecentFiles, r => r.FilePath == impianto);
+
+                    documento.DocManager.Documento.DatiImpianto.Denominazione = "Condominio Aurora";
+                    documento.DocManager.Documento.IsModified = true;
+                    Comando(finestra, "SaveCurrent", null);
+                    Assert.False(documento.DocManager.Documento.IsModified);
+                    finestra.GetType().GetMethod("CloseActiveDocument", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(finestra, null);
+                    Assert.Empty(finestra.MdiChildren);
+
+                    Comando(finestra, "OnBackstageItemSelected", new ObjectEventArgs(recente));
+                    documento = Assert.IsType<DocumentForm>(Assert.Single(finestra.MdiChildren));
+                    Assert.Equal("Condominio Aurora", documento.DocManager.Documento.DatiImpianto.Denominazione);
+                }
+            }
+            finally
+            {
+                DataStoreManager.Closedown();
+                FileSystemManager.Closedown(archivio, string.Empty);
+                Directory.Delete(cartella, true);
+            }
+        }
+    }
+}
