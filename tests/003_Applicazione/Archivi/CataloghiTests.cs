@@ -9,6 +9,8 @@ using Applicazione.Archivi.Filtri;
 using Applicazione.Archivi.UserControls.CtrlCerca;
 using Applicazione.Archivi.UserControls.CtrlElenco;
 using Applicazione.Common;
+using Applicazione.Common.Edges;
+using Applicazione.Common.Nodes;
 using Applicazione;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -24,7 +26,9 @@ namespace Tests
         {
             string radice = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(typeof(CataloghiTests).Assembly.CodeBase).LocalPath), "../../../.."));
             string origine = Path.Combine(radice, "003_Applicazione/src/Applicazione/Data/ArchivioProgramma");
-            cartella = Path.Combine(Path.GetTempPath(), "tarch-" + Path.GetRandomFileName());
+            cartella = Path.Combine(Path.GetTempPath(), "CataloghiTests");
+            if (Directory.Exists(cartella))
+                Directory.Delete(cartella, true);
             Directory.CreateDirectory(cartella);
             foreach (string file in Directory.GetFiles(origine))
                 File.Copy(file, Path.Combine(cartella, Path.GetFileName(file)));
@@ -39,17 +43,25 @@ namespace Tests
 
         private static T Trova<T>(Control parent, string nome) where T : Control => (T)parent.Controls.Find(nome, true)[0];
 
-        // What the user does in the next modal window (dialog or message box), once it is up.
+        // What the user does in the next modal window (dialog or message box), once it is up. A window the
+        // action leaves open (a refusal and its message) is closed, so that the test goes on and fails.
         private static void AllaFinestra(Action<Form> azione)
         {
+            Form gestita = null;
             var timer = new Timer { Interval = 20 };
             timer.Tick += (s, e) =>
             {
                 Form finestra = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                 if (finestra == null)
                     return;
-                timer.Dispose();
-                azione(finestra);
+                if (gestita != null)
+                {
+                    finestra.Close();
+                    return;
+                }
+                gestita = finestra;
+                gestita.FormClosed += (a, b) => timer.Dispose();
+                finestra.BeginInvoke((MethodInvoker)(() => azione(finestra)));   // after this tick, so that the timer goes on
             };
             timer.Start();
         }
@@ -171,21 +183,31 @@ namespace Tests
         }
 
         [Fact]
-        public void DeletingAnItemAsksFirstAndRemovesItOnYes()
+        public void DeletingAnItemIsRefusedWhileThePlantUsesItAndAskedOtherwise()
         {
             Documento documento = ArchivioUtente();
-            documento.Archivio.Cavi.Add(new DeCavo { Id = "c1", Codice = "CX-5" });
+            var usato = new DeCavo { Id = "c1", Codice = "CX-5" };
+            documento.Archivio.Cavi.Add(usato);
+            documento.Archivio.Cavi.Add(new DeCavo { Id = "c2", Codice = "CX-7" });
+            var lnb = new NodeLNB(documento.Impianto);
+            lnb.EdgeOut = new EdgeCO(documento.Impianto) { DataElement = usato, NodeA = lnb, NodeB = new NodePresa(documento.Impianto) };
+            documento.Impianto.NodeLNB = lnb;
             using (var elenco = new CtrlElencoCavi())
             {
                 elenco.SetData(documento, documento.Archivio.Cavi);
+                AllaFinestra(f => f.DialogResult = DialogResult.Yes);   // the warning; were it the question, this would delete
+                Clic(elenco, "btnDel");
+                Assert.Equal(2, documento.Archivio.Cavi.Count);
+
+                Vista(elenco).FocusedRowHandle = 1;
                 AllaFinestra(f => f.DialogResult = DialogResult.No);
                 Clic(elenco, "btnDel");
-                Assert.Single(documento.Archivio.Cavi);
+                Assert.Equal(2, documento.Archivio.Cavi.Count);
 
                 AllaFinestra(f => f.DialogResult = DialogResult.Yes);
                 Clic(elenco, "btnDel");
-                Assert.Empty(documento.Archivio.Cavi);
-                Assert.Equal(0, Vista(elenco).RowCount);
+                Assert.Same(usato, Assert.Single(documento.Archivio.Cavi));
+                Assert.Equal(1, Vista(elenco).RowCount);
             }
         }
 
@@ -321,6 +343,60 @@ namespace Tests
             Assert.Equal("PR-SAT", prima);
             Assert.Equal("PR-TV", dopo);
             Assert.Same(Applicazione.Biz.DataStoreManager.ArchivioProgramma.Prese.Single(x => x.Codice == "PR-TV"), scelta);
+        }
+
+        [Fact]
+        public void TheAntennaListSearchBringsThePickedAntennasIntoTheDocument()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            var documento = new Documento();
+            AllaFinestra(f =>
+            {
+                Vista(f).FocusedRowHandle = 1;
+                Clic(f, "btnSeleziona");
+                Ok(f);
+            });
+            var scelte = (System.Collections.Generic.List<DeAntenna>)Helper("AntennaHelper", "SelezionaLista", documento);
+
+            DeAntenna antenna = Assert.Single(scelte);
+            Assert.Equal("AN-VHF", antenna.Codice);
+            Assert.Same(antenna, Assert.Single(documento.Archivio.Antenne));
+        }
+
+        [Fact]
+        public void TheRadialSwitchSearchBringsThePickIntoTheDocument()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            var documento = new Documento();
+            AllaFinestra(f =>
+            {
+                Vista(f).FocusedRowHandle = 1;
+                Clic(f, "btnSeleziona");
+                Ok(f);
+            });
+            var scelto = (DeSwitch)Helper("SwitchHelper", "SelezionaRadiale", documento, null, null);
+
+            Assert.Equal("MS-9916", scelto.Codice);
+            Assert.Same(scelto, Assert.Single(documento.Archivio.Switches));
+        }
+
+        [Fact]
+        public void EachCategoryAddsAnItemThroughItsForm()
+        {
+            foreach (Type helper in typeof(DataElementHelper).Assembly.GetTypes()
+                .Where(t => t.Namespace == "Applicazione.Archivi.Biz" && t.GetMethod("Aggiungi", BindingFlags.Static | BindingFlags.NonPublic) != null))
+            {
+                Documento documento = ArchivioUtente();
+                AllaFinestra(f =>
+                {
+                    Trova<TextEdit>(f, "txtCodice").Text = "X1";
+                    Trova<TextEdit>(f, "txtMarca").Text = "Aerial";
+                    Trova<TextEdit>(f, "txtDescrizione").Text = "Nuovo";
+                    Ok(f);
+                });
+                var nuovo = (DataElement)Helper(helper.Name, "Aggiungi", documento);
+                Assert.True(nuovo?.Codice == "X1", helper.Name);
+            }
         }
     }
 }
