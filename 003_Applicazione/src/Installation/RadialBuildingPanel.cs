@@ -4,44 +4,46 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using Applicazione.Common;
+using Installation;
 
-namespace Installation
+namespace Applicazione.UserControls.Wizard.SAT
 {
-    public class RadialBuildingPanel : WizardPageBase, IWizardStep
+    public class CtrlEdificioRadiale : CtrlBase
     {
         #region Data
 
-        private Plant plant = null;
+        private Impianto plant = null;
         
         #endregion
 
         #region Constructor
 
-        public RadialBuildingPanel()
+        public CtrlEdificioRadiale()
         {
             InitializeComponent();
             
-            stepTitle = UiStrings.CtrlEdificioRadiale;
+            HelpFile = Resources.HelpFiles.CtrlEdificioRadiale;
         }
 
         #endregion
 
         #region Public Methods
 
-        public override void Bind(object @as)
+        public override void SetData(object @as)
         {
-            if (@as is Plant gcoBuildingView)
+            if (@as is Impianto gcoBuildingView)
                 plant = gcoBuildingView;
         }
 
-        public override void PushData()
+        public override void LoadData()
         {
             // Passes the bound plant to the editor; Bind must have run first or the editor
             // receives null.
-            buildingEditor.SetContext(plant);
+            buildingEditor.SetData(plant);
         }
 
-        public override bool Validate()
+        public override bool ValidateData()
         {
             // Stays true unless a check fails; it is ANDed with each condition rather than
             // overwritten.
@@ -50,16 +52,16 @@ namespace Installation
             // For building type 3 only, any unit with more than 3 outlets in total (TV + mixed +
             // SAT) stops validation here, so the missing-outlet warning below is never shown
             // alongside it.
-            if (plant.Edificio.TipoEdificio == 3)
+            if ((int)plant.Edificio.TipoEdificio == 3)
             {
                 gcoBol =
-                    plant.Edificio.GetApartments()
+                    plant.Edificio.GetUnitaImmobiliari()
                         .Any(gco => gco.NumeroPreseTV + gco.NumeroPreseDemiscelate + gco.NumeroPreseSAT > 3) ==
                     false;
 
                 if (gcoBol == false)
                 {
-                    Notifier.
+                    MessageManager.
                         ShowWarning(ResourceDataReader.
                             ReadPackedString(44052));
                     return gcoBol;
@@ -101,13 +103,13 @@ namespace Installation
                     gcoStrEol = Environment.NewLine;
                 }
 
-                Notifier.ShowWarning(gcoStrMessage);
+                MessageManager.ShowWarning(gcoStrMessage);
             }
             else
             {
                 // The change notification is raised only when validation passes; a failed check
                 // shows one warning and returns false.
-                OnChanged(new ChangedEventArgs(true));
+                OnModifiedData(new ModifiedDataEventArgs(true));
             }
 
             return gcoBol;
@@ -125,7 +127,7 @@ namespace Installation
 
         public string GetControlName()
         {
-            return stepTitle;
+            return HelpFile;
         }
         
         #endregion
@@ -146,9 +148,14 @@ namespace Installation
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
+            this.FieldStyleController = new DevExpress.XtraEditors.StyleController(this.components);
+            this.LabelStyleController2 = new DevExpress.XtraEditors.StyleController(this.components);
+            this.FontStyleController = new DevExpress.XtraEditors.StyleController(this.components);
+            this.ItemStyleController = new DevExpress.XtraEditors.StyleController(this.components);
             this.PageContainer = new DevExpress.XtraEditors.PanelControl();
             this.gridPanel = new DevExpress.XtraEditors.PanelControl();
-            this.buildingEditor = new BuildingEditor();
+            this.buildingEditor = new CtrlEdificioWizard();
             ((System.ComponentModel.ISupportInitialize)(this.FieldStyleController)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.LabelStyleController2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.FontStyleController)).BeginInit();
@@ -261,7 +268,11 @@ namespace Installation
         private IContainer components = null;
         private PanelControl PageContainer = null;
         private PanelControl gridPanel = null;
-        private BuildingEditor buildingEditor = null;
+        private CtrlEdificioWizard buildingEditor = null;
+        private DevExpress.XtraEditors.StyleController FieldStyleController;
+        private DevExpress.XtraEditors.StyleController LabelStyleController2;
+        private DevExpress.XtraEditors.StyleController FontStyleController;
+        private DevExpress.XtraEditors.StyleController ItemStyleController;
 
         #endregion
     }

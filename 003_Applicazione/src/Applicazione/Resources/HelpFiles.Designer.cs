@@ -245,6 +245,15 @@ namespace Applicazione.Resources {
         }
         
         /// <summary>
+        ///   Cerca una stringa localizzata simile a CtrlEdificioRadiale.
+        /// </summary>
+        internal static string CtrlEdificioRadiale {
+            get {
+                return ResourceManager.GetString("CtrlEdificioRadiale", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Cerca una stringa localizzata simile a CtrlEdificioWideband.
         /// </summary>
         internal static string CtrlEdificioWideband {

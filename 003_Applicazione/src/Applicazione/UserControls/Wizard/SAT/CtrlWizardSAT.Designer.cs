@@ -39,7 +39,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             this.ctrlCentralinoSATDTT = new Applicazione.UserControls.Wizard.SAT.CtrlCentralinoSATDTT();
             this.ctrlWizardAmplificatoreSAT = new Applicazione.UserControls.Wizard.SAT.CtrlWizardAmplificatoreSAT();
             this.ctrlPrese = new Applicazione.UserControls.Wizard.Common.CtrlPrese();
-            this.ctrlEdificioRadiale = new Applicazione.UserControls.Wizard.CtrlEdificioWizard();
+            this.ctrlEdificioRadiale = new Applicazione.UserControls.Wizard.SAT.CtrlEdificioRadiale();
             this.ctrlLunghezzeCaviRadiale = new Applicazione.UserControls.Wizard.SAT.CtrlLunghezzeCaviRadiale();
             this.ctrlEdificioWideband = new Applicazione.UserControls.Wizard.SAT.CtrlEdificioWideband();
             this.ctrlComponenti1SATWB1LNB = new Applicazione.UserControls.Wizard.SAT.CtrlComponenti1SATWB();
@@ -304,7 +304,7 @@ namespace Applicazione.UserControls.Wizard.SAT
         private CtrlComponenti1SAT ctrlComponenti1SAT;
         private CtrlAntenneTV ctrlAntenneTV;
         private CtrlTipoImpianto ctrlTipoImpianto;
-        private CtrlEdificioWizard ctrlEdificioRadiale;
+        private CtrlEdificioRadiale ctrlEdificioRadiale;
         private CtrlLunghezzeCaviRadiale ctrlLunghezzeCaviRadiale;
         private Applicazione.UserControls.Wizard.Common.CtrlPrese ctrlPrese;
         private CtrlCentralinoSATDTT ctrlCentralinoSATDTT;
