@@ -37,6 +37,7 @@ namespace Applicazione.Common.Edges
             : base()
         {
             this.impianto = impianto;
+            this.Id = Guid.NewGuid().ToString();
             // Created here so that CalcolaSegnale, Save and SegnaleOUT can use SegnaleIN without a
             // null check, unless a caller later assigns null through the public setter.
             this.SegnaleIN = new Segnali.Signal();

@@ -52,6 +52,7 @@ namespace Applicazione.Common.Nodes {
     /// </summary>
     public Node(Impianto impianto) {
       Impianto = impianto;
+      Id = Guid.NewGuid().ToString();
       Denominazione = string.Empty;
       DataElement = null;
       EdgeIn = null;
