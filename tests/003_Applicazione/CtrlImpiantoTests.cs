@@ -41,6 +41,9 @@ namespace Tests
             Collega(impianto.NodeCentralino, derivatore, 3);
             var presa = new NodePresa(impianto) { Denominazione = "P1" };
             presa.AssegnaDataElement(new DePresa { Codice = "PR1", Uso = DePresa.UsiPresa.TV });
+            var scala = ((System.Collections.Generic.List<Applicazione.Common.Structural.Scala>)typeof(Applicazione.Common.Structural.Edificio)
+                .GetProperty("Scale", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(impianto.Edificio)).Single();
+            presa.SetDataPosizione(scala, scala.Piani[0], scala.Piani[0].UnitaImmobiliari[0]);
             Collega(derivatore.UscitaLibera, presa, 5);
             impianto.Calcola();
             return documento;
@@ -85,6 +88,23 @@ namespace Tests
                 Assert.True(nuovo.SegnaleIN.LivelloIVBanda.Valore != 0);
                 Assert.True(Disegnato(Disegno(ctrl), nuovo));
                 Assert.True(documento.IsModified);
+            }
+        }
+    
+        // The outlet summary lists building, stair, floor, flat and, under its flat, the outlet with its levels.
+        [Fact]
+        public void OutletSummaryShowsEachOutletWithItsLevelsUnderItsFlat()
+        {
+            Documento documento = Impianto(out NodeDerivatore derivatore);
+            var presa = (NodePresa)derivatore.GetNodes().Find(n => n is NodePresa);
+            using (var pannello = new CtrlRiepilogo())
+            {
+                pannello.SetData(documento, System.Activator.CreateInstance(typeof(Documento).Assembly.GetType("Applicazione.Common.Riepilogo"), documento.Impianto));
+
+                var righe = (System.Collections.Generic.List<EdificioWizardRow>)typeof(CtrlRiepilogo).GetField("rows", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pannello);
+                Assert.Equal(5, righe.Count);
+                Assert.Equal(presa.Segnale470TxtUM, righe[4].ValoreA470);
+                Assert.Equal(righe[3].ID, righe[4].ParentID);
             }
         }
     }
