@@ -10,7 +10,7 @@ namespace Applicazione
 		/// </summary>
 		internal static double Double(int offset)
 		{
-			return BitConverter.ToDouble(Consts.data, offset);
+			return Installation.EmbeddedData2.ReadDouble(offset);
 		}
 	}
 }

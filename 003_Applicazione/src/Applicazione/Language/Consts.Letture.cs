@@ -16,7 +16,7 @@ namespace Applicazione
 
 		internal static float Reale(int offset)
 		{
-			return BitConverter.ToSingle(Consts.data, offset);
+			return Consts.GetFloat(offset);
 		}
 
 		/// <summary>
@@ -25,7 +25,7 @@ namespace Applicazione
 		/// </summary>
 		internal static bool GetBoolStatusProperty(uint offset, bool defaultValue)
 		{
-			return offset + 4 <= Consts.data.Length ? Consts.Int((int)offset) != 0 : defaultValue;
+			return offset + 4 <= Installation.EmbeddedData2.EmbeddedBytes.Length ? Consts.Int((int)offset) != 0 : defaultValue;
 		}
 	}
 
