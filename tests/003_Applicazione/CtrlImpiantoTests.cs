@@ -26,7 +26,7 @@ namespace Tests
         }
 
         // Headend, one riser tap on the ground floor, one TV outlet.
-        private static Documento Impianto(out NodeDerivatore derivatore)
+        internal static Documento Impianto(out NodeDerivatore derivatore)
         {
             var documento = new Documento();
             Impianto impianto = documento.Impianto;
@@ -49,7 +49,7 @@ namespace Tests
             return documento;
         }
 
-        private static CtrlImpianto Mostra(Form host, Documento documento)
+        internal static CtrlImpianto Mostra(Form host, Documento documento)
         {
             var ctrl = new CtrlImpianto { Visible = false };
             host.Controls.Add(ctrl);
@@ -59,7 +59,7 @@ namespace Tests
             return ctrl;
         }
 
-        private static vdDocument Disegno(CtrlImpianto ctrl)
+        internal static vdDocument Disegno(CtrlImpianto ctrl)
         {
             object vdraw = typeof(CtrlImpianto).GetField("vdraw", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ctrl);
             object baseControl = vdraw.GetType().GetProperty("BaseControl").GetValue(vdraw);

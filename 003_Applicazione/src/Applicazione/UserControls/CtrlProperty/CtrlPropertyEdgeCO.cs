@@ -83,7 +83,7 @@ namespace Applicazione.UserControls.CtrlProperty
             propGrid.SelectedObject = null;
             propGrid.SelectedObject = property;
 
-            ((RepositoryItemImageComboBox)erCodice.Properties.RowEdit).Items[1].Description = property.Codice;
+            ((RepositoryItemImageComboBox)erCodice.Properties.RowEdit).Items[0].Description = property.Codice;
 
             RepositoryManager rep = new RepositoryManager();
             int lim = 9999;
@@ -149,7 +149,7 @@ namespace Applicazione.UserControls.CtrlProperty
             propGrid.SelectedObject = property;
 
             // refresh dati nel componente
-            ((RepositoryItemImageComboBox)erCodice.Properties.RowEdit).Items[1].Description = property.Codice;
+            ((RepositoryItemImageComboBox)erCodice.Properties.RowEdit).Items[0].Description = property.Codice;
             
             // se cavo a lunghezza fissa tolgo la possibilità di modificare la lunghezza
             if (property.DeCavo.LunghezzaFissa)

@@ -1,0 +1,125 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Applicazione;
+using Applicazione.Common;
+using Applicazione.Common.Edges;
+using Applicazione.Common.Nodes;
+using Applicazione.UserControls;
+using Applicazione.UserControls.CtrlProperty;
+using DevExpress.XtraVerticalGrid;
+using DevExpress.XtraVerticalGrid.Rows;
+using VectorDraw.Geometry;
+using VectorDraw.Professional.Constants;
+using VectorDraw.Professional.vdFigures;
+using VectorDraw.Professional.vdObjects;
+using Xunit;
+
+namespace Tests
+{
+    // Editing the plant in CtrlImpianto as a user does: picking on the drawing, the property panel
+    // of the picked object, delete, duplicate and the dialogs the edits open.
+    public class ModificaImpiantoTests
+    {
+        private static T Campo<T>(object oggetto, string nome) =>
+            (T)oggetto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oggetto);
+
+        // What the user does in the next modal window (dialog or message box), once it is up.
+        private static void AllaFinestra(Action<Form> azione)
+        {
+            var timer = new Timer { Interval = 20 };
+            timer.Tick += (s, e) =>
+            {
+                Form finestra = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (finestra == null)
+                    return;
+                timer.Dispose();
+                azione(finestra);
+            };
+            timer.Start();
+        }
+
+        private static Control Tela(CtrlImpianto ctrl)
+        {
+            object vdraw = Campo<object>(ctrl, "vdraw");
+            return (Control)vdraw.GetType().GetProperty("BaseControl").GetValue(vdraw);
+        }
+
+        private static void Mouse(Control tela, string evento, System.Drawing.Point punto) =>
+            typeof(Control).GetMethod(evento, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tela, new object[] { new MouseEventArgs(MouseButtons.Left, 1, punto.X, punto.Y, 0) });
+
+        // Zooms onto the point (as the user does before picking a small symbol) and clicks there.
+        private static void Clic(CtrlImpianto ctrl, gPoint punto)
+        {
+            vdDocument disegno = CtrlImpiantoTests.Disegno(ctrl);
+            disegno.CommandAction.Zoom(VdConstZoom.Window, new gPoint(punto.x - 10, punto.y - 10), new gPoint(punto.x + 10, punto.y + 10));
+            System.Drawing.Point pixel = disegno.World2PixelMatrix.Transform2GDIPoint(punto);
+            Control tela = Tela(ctrl);
+            foreach (string evento in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                Mouse(tela, evento, pixel);
+        }
+
+        private static vdInsert Simbolo(CtrlImpianto ctrl, Node node) =>
+            CtrlImpiantoTests.Disegno(ctrl).ActiveLayOut.Entities.OfType<vdInsert>().SingleOrDefault(i => Equals(i.XProperties["XPropId"], node.Id));
+
+        // A point inside the symbol off its centre, where the cables end.
+        private static gPoint DentroIlSimbolo(vdInsert simbolo)
+        {
+            Box box = simbolo.BoundingBox;
+            return new gPoint(box.Left + box.Width * 0.8, box.Bottom + box.Height * 0.2);
+        }
+
+        [Fact]
+        public void CableClickedOnTheDrawingShowsItsPanelAndALengthEditThereRecalculatesTheOutlet()
+        {
+            Documento documento = CtrlImpiantoTests.Impianto(out NodeDerivatore derivatore);
+            NodePresa presa = (NodePresa)derivatore.GetNodes().Find(n => n is NodePresa);
+            EdgeCO cavo = (EdgeCO)presa.EdgeIn;
+            double livello = presa.SegnaleUscita.LivelloIVBanda.Valore;
+            using (var host = new Form { Width = 1200, Height = 900 })
+            {
+                CtrlImpianto ctrl = CtrlImpiantoTests.Mostra(host, documento);
+                var tratto = CtrlImpiantoTests.Disegno(ctrl).ActiveLayOut.Entities.OfType<vdPolyline>().First(p => Equals(p.XProperties["XPropId"], cavo.Id));
+                // the middle of the cable's longest leg, away from the symbols at its ends
+                int i = Enumerable.Range(1, tratto.VertexList.Count - 1).OrderBy(k => -Math.Abs(tratto.VertexList[k].x - tratto.VertexList[k - 1].x) - Math.Abs(tratto.VertexList[k].y - tratto.VertexList[k - 1].y)).First();
+                Vertex a = tratto.VertexList[i - 1], b = tratto.VertexList[i];
+
+                Clic(ctrl, new gPoint((a.x + b.x) / 2, (a.y + b.y) / 2));
+
+                var pannello = Campo<CtrlPropertyEdgeCO>(Campo<CtrlPropertyOggetto>(ctrl, "ctrlPropertyOggetto"), "ctrlPropertyEdgeCO");
+                Assert.True(pannello.Visible);
+                Campo<PropertyGridControl>(pannello, "propGrid").SetCellValue(Campo<EditorRow>(pannello, "erLunghezza"), 0, 25.0);
+
+                Assert.Equal(25, cavo.Lunghezza);
+                Assert.Equal(livello - 2, presa.SegnaleUscita.LivelloIVBanda.Valore, 6);   // 20 m more at 1 dB every 10 m
+                Assert.True(documento.IsModified);
+            }
+        }
+
+        [Fact]
+        public void OutletPickedOnTheDrawingIsDeletedWithTheDeleteKeyOnceTheUserConfirms()
+        {
+            Documento documento = CtrlImpiantoTests.Impianto(out NodeDerivatore derivatore);
+            NodePresa presa = (NodePresa)derivatore.GetNodes().Find(n => n is NodePresa);
+            using (var host = new Form { Width = 1200, Height = 900 })
+            {
+                CtrlImpianto ctrl = CtrlImpiantoTests.Mostra(host, documento);
+                Clic(ctrl, DentroIlSimbolo(Simbolo(ctrl, presa)));
+                Control tela = Tela(ctrl);
+
+                AllaFinestra(domanda => domanda.DialogResult = DialogResult.No);
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tela, new object[] { new KeyEventArgs(Keys.Delete) });
+                Assert.Contains(presa, documento.Impianto.GetNodes());
+
+                AllaFinestra(domanda => domanda.DialogResult = DialogResult.Yes);
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tela, new object[] { new KeyEventArgs(Keys.Delete) });
+
+                Assert.DoesNotContain(presa, documento.Impianto.GetNodes());
+                Assert.False(derivatore.GetNodes().Exists(n => n is NodePresa));
+                Assert.Null(Simbolo(ctrl, presa));
+                Assert.True(documento.IsModified);
+            }
+        }
+    }
+}
