@@ -6,7 +6,7 @@ namespace Applicazione.Archivi.Filtri
 {
     public class FiltroDivisoriOttici : Filtro
     {
-        public CompareValue CompareCriteriaNumeroUscite { get; set; }
+        public CompareValue CompareCriteriaNumeroUscite { get; set; } = CompareValue.MaggioreUguale;   // the search screen starts on ">"
         public int NumeroUscite { get; set; }
     }
 }
