@@ -264,7 +264,7 @@ namespace Tests
                 int righe = -1;
                 AllaFinestra(f => { righe = Vista(f).RowCount; f.CancelButton.PerformClick(); });
                 Helper("DataElementHelper", "SelezionaDataElement", new Documento(), null, tipo, tipo == DataElement.Tipi.PRESA ? new FiltroPrese() : null);
-                Assert.True(righe == (tipo == DataElement.Tipi.PRESA ? 1 : 2), tipo + ": " + righe);   // the outlet search starts on the SAT use
+                Assert.True(righe == (tipo == DataElement.Tipi.PRESA ? 1 : tipo == DataElement.Tipi.ACCESSORIO ? 13 : 2), tipo + ": " + righe);   // the outlet search starts on the SAT use; 11 accessories of the fibre boxes
             }
         }
 

@@ -1,0 +1,66 @@
+using System.Linq;
+using Applicazione;
+using Applicazione.Archivi.Common;
+using Applicazione.Biz.ManagersFromWizard;
+using Applicazione.Common;
+using Applicazione.Common.FTTH;
+using Applicazione.Common.Nodes;
+using VectorDraw.Professional.vdFigures;
+using VectorDraw.Professional.vdObjects;
+using Xunit;
+
+namespace Tests
+{
+    // The multiservice (FTTH) plant takes its box accessories by the codes of the shipped default constants,
+    // found in the shipped programme archive, so these start the data store on the shipped data first.
+    public class FibraFTTHTests
+    {
+        [Fact]
+        public void FtthTvPlantIsBuiltWithItsBoxesCalculatedAndDrawn()
+        {
+            string cartella = CoreTests.Avvia();
+            try
+            {
+                // Two floors of two flats, one TV outlet each; a transmitter serving up to 4 optical nodes, a 4-way splitter.
+                Documento documento = ImpiantoWizardTests.Documento(Impianto.TipiImpianto.FIBRA_MULTISERVIZI, out DeCentralino centralino, out IngressoAntennaWizard antenna);
+                ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
+                wizard.TipoImpiantoFTTH = ImpiantoWizard.TipiImpiantoFTTH.FTTH_TV;
+                wizard.CentralinoFibra = centralino;
+                wizard.IngressiAntenna.Add(antenna);
+                wizard.TrasmettitoreOttico = new DeTrasmettitoreOttico { Id = "TX", Codice = "TX", Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroNodiOtticiSupportati = 4 };
+                wizard.RicevitoreOttico = wizard.RicevitoreOtticoTV = new DeRicevitoreOttico { Id = "RX", Codice = "RX", Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroUscite = 2 };
+                wizard.MarcaDivisoriOttici = "M";
+                wizard.SerieDivisoriOttici = "S";
+                documento.Archivio.DivisoriOttici.Add(new DeDivisoreOttico { Id = "DO", Codice = "DO", Marca = "M", Serie = "S", NumeroUscite = 4, Attenuazione = 7 });
+                documento.Impianto.Edificio.SetEdificioWizardValues(1, 2, 2, 0, 0, 1, 1);
+                documento.Impianto.Edificio.CostruisciEdificioDaDatiWizard(documento.Impianto);
+                new ManagerFromWizardFibraFTTH(documento).CostruisciImpianto();
+
+                // Basement: the fibre box and the antenna module, a user module per flat, the 8-way CSOE box for 4 flats
+                // and the splitter; attic: the transmitter and its SC/APC patch cord.
+                ComponentiFTTH ftth = documento.Impianto.ComponentiFTTH;
+                Assert.Equal(new[] { "AC-BGF 1", "AC-MA 1", "AC-MU 4", "AC-CS8 1", "DO 1" }, ftth.BoxScantinato.ListaAccessoriQuantita.Select(a => a.DataElement.Codice + " " + a.Quantita));
+                Assert.Equal(new[] { "AC-BSS 1", "TX 1" }, ftth.BoxSottotetto.ListaAccessoriQuantita.Select(a => a.DataElement.Codice + " " + a.Quantita));
+                Assert.Equal("FO-12", ftth.CavoMultifibraSottotettoScantinato.Codice);   // the long multifibre cable of the constants
+
+                // Band IV: headend 93, 1 m to the transmitter 86.9 (0.1 + 3 dB a connection), carried as it is to each
+                // flat's receiver; 10 m to the tap 79.9, tapped - 12 = 67.9, 10 m to the outlet 60.9, - 1.
+                documento.Impianto.ParametriImpianto.LivelloMaxSegnalePreseTV = 55;
+                documento.Impianto.Calcola();
+                Assert.All(documento.Impianto.GetNodes().OfType<NodePresa>(), p => Assert.Equal(59.9, p.SegnaleUscita.LivelloIVBanda.Valore, 6));
+
+                vdDocument doc = DrawingTests.DisegnaPerStampa(documento);
+                var blocchi = DrawingTests.Blocchi(doc);
+                Assert.Equal(new[] { 1, 1, 1, 4, 4 }, new[] { "Scantinato", "Sottotetto", "Centralino", "BoxAppartemento", "RicevitoreOtticoTV" }.Select(n => blocchi.Count(b => b == n)));
+                var testi = doc.ActiveLayOut.Entities.OfType<vdText>().Select(t => t.TextString).ToList();
+                Assert.Contains("FO-12", testi);   // the multifibre run from the attic to the basement
+                foreach (NodePresa presa in documento.Impianto.GetNodes().OfType<NodePresa>())
+                    Assert.Contains(presa.Segnalazioni + "\n" + presa.Denominazione, testi);   // above the maximum: warned
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+        }
+    }
+}
