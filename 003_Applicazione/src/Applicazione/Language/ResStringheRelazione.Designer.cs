@@ -225,5 +225,24 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("TitleW", resourceCulture);
             }
         }
+    
+        
+        internal static string Imponibile {
+            get {
+                return ResourceManager.GetString("Imponibile", resourceCulture);
+            }
+        }
+        
+        internal static string Importo {
+            get {
+                return ResourceManager.GetString("Importo", resourceCulture);
+            }
+        }
+        
+        internal static string Iva {
+            get {
+                return ResourceManager.GetString("Iva", resourceCulture);
+            }
+        }
     }
 }

@@ -42,8 +42,16 @@ namespace Applicazione.RTF
         protected abstract void InitComposizione();
 
         /// <summary>
+        /// The text the derived manager composes from its document, written into the template.
+        /// </summary>
+        protected virtual void ComponiCorpo(StringBuilder buffer)
+        {
+        }
+
+        /// <summary>
         /// The rich text of the report: the template's text, after the derived manager has
-        /// prepared its composition. A missing template gives an empty report.
+        /// prepared its composition, with the composed text before the template's closing brace.
+        /// A missing template gives an empty report.
         /// </summary>
         public virtual string Componi()
         {
@@ -51,7 +59,13 @@ namespace Applicazione.RTF
             try
             {
                 InitComposizione();
-                return File.Exists(FilePath) ? File.ReadAllText(FilePath) : string.Empty;
+                if (!File.Exists(FilePath))
+                    return string.Empty;
+                string testo = File.ReadAllText(FilePath);
+                var corpo = new StringBuilder();
+                ComponiCorpo(corpo);
+                int fine = testo.LastIndexOf('}');
+                return fine < 0 ? testo + corpo : testo.Insert(fine, corpo.ToString());
             }
             finally
             {
@@ -168,10 +182,13 @@ namespace Applicazione.RTF
     public static class Rtf
     {
         /// <summary>
-        /// Plain text as rich text; text that already is a rich-text group is kept as it is.
+        /// Plain text as rich text; text that already is a rich-text group is kept as it is, and
+        /// no text (a string the resources lack) writes nothing.
         /// </summary>
         internal static string Testo(string testo)
         {
+            if (testo == null)
+                return string.Empty;
             if (testo.StartsWith(@"{\"))
                 return testo;
             var rtf = new StringBuilder();

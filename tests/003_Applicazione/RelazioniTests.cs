@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Applicazione;
+using Applicazione.Common;
+using Applicazione.Global;
+using Applicazione.RTF;
+using DocumentEditor;
+using Xunit;
+
+namespace Tests
+{
+    // The reports (CtrlStampa's job): RTFManager composes the print from the template the program
+    // ships, for the document's client, technician, site and plant, and the text opens in the editor.
+    // CtrlStampa's own editor (006's DocumentForm) stops on a blank hidden table, so the text opens in
+    // DocumentEditor2, the editor it derives from.
+    public class RelazioniTests
+    {
+        private static T Interno<T>(object oggetto, string nome) =>
+            (T)oggetto.GetType().GetProperty(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oggetto);
+
+        private static Documento Documento()
+        {
+            var documento = new Documento();
+            documento.Committente.Cognome = "Bianchi";
+            documento.Committente.Nome = "Anna";
+            documento.Tecnico.RagioneSociale = "Rossi Impianti Srl";
+            documento.DatiImpianto.Denominazione = "Condominio Aurora";
+            documento.DatiImpianto.Recapito.Indirizzo = "Via Verdi 3";
+            return documento;
+        }
+
+        private static string Componi(Documento documento, Stampa.TipiStampe tipo, string modello)
+        {
+            var stampa = new Stampa { TipoStampa = tipo, CodiceComuneDiStampa = "015146", DataDiStampa = new DateTime(2024, 3, 5) };
+            var manager = new RTFManager { Documento = documento, Stampa = stampa, FilePath = modello };
+            return manager.Componi();
+        }
+
+        [Fact]
+        public void TechnicalReportIsComposedFromTheTemplateWithTheDocumentsDataAndOpensInTheEditor()
+        {
+            string cartella = CoreTests.Avvia();
+            try
+            {
+                Documento documento = Documento();
+                Interno<SostegnoPerAntenne>(documento, "SostegnoDiAntenna").MomentiAntenna.Add(new MomentoAntenna { Descrizione = "Antenna UHF", Distanza = 2, Forza = 30 });
+
+                using (var editor = new DocumentEditor2())
+                {
+                    editor.TestoCorrente = Componi(documento, Stampa.TipiStampe.RELAZIONE_TECNICA, ZendaroPathManager.FilePathRelazioneTecnica);
+
+                    string testo = editor.TextEditor.Text;
+                    Assert.StartsWith("Relazione tecnica", testo);
+                    Assert.Contains("Bianchi", testo);
+                    Assert.Contains("Rossi Impianti Srl", testo);
+                    Assert.Contains("Condominio Aurora", testo);
+                    Assert.Contains("Via Verdi 3", testo);
+                    Assert.Contains("Antenna UHF", testo);
+                    Assert.EndsWith("Milano, 05/03/2024", testo.TrimEnd());
+                }
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+        }
+
+        // The estimate writes its rows and totals instead of the mast check; the declaration neither.
+        [Fact]
+        public void EstimateWritesItsRowsAndTotalsAndTheDeclarationNoTable()
+        {
+            string cartella = CoreTests.Avvia();
+            try
+            {
+                Documento documento = Documento();
+                var preventivo = Interno<Preventivo>(documento, "Preventivo");
+                Interno<List<RigaPreventivo>>(preventivo, "RighePreventivo").Add(new RigaPreventivo { Codice = "CX-5", Descrizione = "Cavo coassiale", Quantita = 100, Prezzo = 0.5 });
+
+                string stima = Componi(documento, Stampa.TipiStampe.PREVENTIVO, ZendaroPathManager.FilePathPreventivo);
+                string dichiarazione = Componi(documento, Stampa.TipiStampe.DICHIARAZIONE3708, ZendaroPathManager.FilePathDichiarazione3708);
+
+                Assert.Contains(@"{\b Preventivo}", stima);
+                Assert.Contains("CX-5", stima);
+                Assert.Contains("Cavo coassiale", stima);
+                Assert.Contains(preventivo.GetImpotoTxt(), stima);
+                Assert.DoesNotContain("DatiGenerali", stima);
+                Assert.Contains("Bianchi", dichiarazione);
+                Assert.DoesNotContain("CX-5", dichiarazione);
+                Assert.DoesNotContain("DatiGenerali", dichiarazione);
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+        }
+    }
+}
