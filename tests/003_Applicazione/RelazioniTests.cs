@@ -96,5 +96,63 @@ namespace Tests
                 CoreTests.Chiudi(cartella);
             }
         }
+
+        // The licence panel's activation opens its dialog on the panel's licence; with no company or
+        // VAT number entered, Attiva asks the key service nothing: the user is told, the dialog stays
+        // open, and the panel tells its host nothing. (With both entered, Attiva first reads the WMI
+        // fingerprint, which Mono's System.Management does not implement: ActivationTests runs the
+        // refusing key service without it.)
+        [Fact]
+        public void LicencePanelActivationWithoutCompanyIsStoppedInItsDialog()
+        {
+            string avviso = null;
+            Exception errore = null;
+            bool premuto = false, restaAperta = false, modificata = false;
+            using (var host = new Form())
+            using (var pannello = new Applicazione.UserControls.CtrlLicenza())
+            using (var timer = new Timer { Interval = 50 })
+            {
+                pannello.LicenseDataModified += (s, e) => modificata = true;
+                host.Controls.Add(pannello);
+                host.Show();
+                pannello.LoadData();
+                timer.Tick += (s, e) =>
+                {
+                    Form finestra = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                    if (finestra is Applicazione.Activation.FrmActivation && !premuto)
+                    {
+                        premuto = true;
+                        // Pressed from the dialog's own loop, so that the ticks can answer its message.
+                        finestra.BeginInvoke((System.Action)(() =>
+                        {
+                            try
+                            {
+                                finestra.GetType().GetMethod("BtnAttiva_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(finestra, new object[] { null, EventArgs.Empty });
+                            }
+                            catch (TargetInvocationException ex)
+                            {
+                                errore = ex.InnerException;
+                            }
+                            restaAperta = finestra.Visible;
+                            finestra.Close();
+                        }));
+                    }
+                    else if (finestra != null && !(finestra is Applicazione.Activation.FrmActivation))
+                    {
+                        avviso = finestra.Text;
+                        finestra.Close();
+                    }
+                };
+                timer.Start();
+                pannello.GetType().GetMethod("btnAttivaLicenzaUtente_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pannello, new object[] { null, EventArgs.Empty });
+
+                Assert.True(premuto);
+                Assert.Null(errore);
+                Assert.NotNull(avviso);
+                Assert.True(restaAperta);
+                Assert.False(Core.ActivationInfo.IsActive);
+                Assert.False(modificata);
+            }
+        }
     }
 }
