@@ -18,6 +18,9 @@ namespace Tests
     // DocumentEditor2, the editor it derives from.
     public class RelazioniTests
     {
+        private static T Campo<T>(object oggetto, string nome) =>
+            (T)oggetto.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oggetto);
+
         private static T Interno<T>(object oggetto, string nome) =>
             (T)oggetto.GetType().GetProperty(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(oggetto);
 
@@ -46,7 +49,8 @@ namespace Tests
             try
             {
                 Documento documento = Documento();
-                Interno<SostegnoPerAntenne>(documento, "SostegnoDiAntenna").MomentiAntenna.Add(new MomentoAntenna { Descrizione = "Antenna UHF", Distanza = 2, Forza = 30 });
+                var sostegno = Interno<SostegnoPerAntenne>(documento, "SostegnoDiAntenna");
+                sostegno.MomentiAntenna.Add(new MomentoAntenna { Descrizione = "Antenna UHF", Distanza = 2, Forza = 30 });
 
                 using (var editor = new DocumentEditor2())
                 {
@@ -59,6 +63,8 @@ namespace Tests
                     Assert.Contains("Condominio Aurora", testo);
                     Assert.Contains("Via Verdi 3", testo);
                     Assert.Contains("Antenna UHF", testo);
+                    Assert.Contains("TitleTotaliMbt", testo);   // the mast check's results
+                    Assert.Contains(sostegno.MbtTxtUM, testo);
                     Assert.EndsWith("Milano, 05/03/2024", testo.TrimEnd());
                 }
             }
@@ -152,6 +158,41 @@ namespace Tests
                 Assert.True(restaAperta);
                 Assert.False(Core.ActivationInfo.IsActive);
                 Assert.False(modificata);
+            }
+        }
+
+        // The home screen's browse tab lists the recent folders; a click hands the folder to the host
+        // (MainForm opens its file dialog there).
+        [Fact]
+        public void HomeBrowseTabHandsTheClickedRecentFolderToItsHost()
+        {
+            string cartella = DocumentEditorTests.NewFolder();
+            ApplicationData.RecentFoldersManager.Add(cartella);
+            try
+            {
+                using (var host = new Form())
+                using (var pannello = new Applicazione.UserControls.CtrlsHome.CtrlHomeApri())
+                {
+                    object scelto = null;
+                    pannello.SelectedObject += (s, e) => scelto = e.Obj;
+                    host.Controls.Add(pannello);
+                    host.Show();
+                    pannello.LoadData();
+
+                    Campo<DevExpress.XtraEditors.CheckButton>(pannello, "chkBtnSfoglia").Checked = true;
+                    var vista = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(pannello, "gridViewCartelleRecenti");
+                    Assert.True(Campo<Control>(pannello, "pnlComputer").Visible);
+                    Assert.Equal(cartella, Assert.IsType<DocumentoRecenteCartella>(vista.GetRow(0)).FolderPath);
+
+                    var clic = new DevExpress.XtraGrid.Views.Grid.RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), 0, null);
+                    pannello.GetType().GetMethod("gridViewCartelleRecenti_RowClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pannello, new object[] { vista, clic });
+
+                    Assert.Equal(cartella, Assert.IsType<DocumentoRecenteCartella>(scelto).FolderPath);
+                }
+            }
+            finally
+            {
+                ApplicationData.RecentFoldersManager.Remove(cartella);
             }
         }
     }

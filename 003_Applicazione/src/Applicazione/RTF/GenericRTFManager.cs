@@ -94,8 +94,9 @@ namespace Applicazione.RTF
 
     /// <summary>
     /// A report table written one row at a time: each append of the table writes the row that its
-    /// columns hold at that moment. The row uses the columns chosen by CreateLastValueRow (all the
-    /// table's columns after UpdateLastValueRow); a header row is bold on the accent colour.
+    /// columns hold at that moment, every column the table has; CreateLastValueRow chooses the
+    /// columns its values go to (from the first after UpdateLastValueRow); a header row is bold on
+    /// the accent colour.
     /// </summary>
     public class TabellaTemplate
     {
@@ -155,7 +156,7 @@ namespace Applicazione.RTF
 
         public override string ToString()
         {
-            var indici = colonneRiga ?? System.Linq.Enumerable.ToList(System.Linq.Enumerable.Range(0, colonne.Count));
+            var indici = System.Linq.Enumerable.Range(0, colonne.Count);
             var rtf = new StringBuilder(@"{\trowd\trgaph70");
             int x = 0;
             foreach (int i in indici)
