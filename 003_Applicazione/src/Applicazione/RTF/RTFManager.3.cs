@@ -43,6 +43,7 @@ namespace Applicazione.RTF
                 buffer.Append(tabella);
             }
             tabella.RowBold = true;
+            tabella.UseDefaultValue = false;
             tabella.CreateLastValueRow(new[] { ResStringheRelazione.Imponibile, string.Empty, string.Empty, string.Empty, Documento.Preventivo.GetGetImponibileTxt() });
             buffer.Append(tabella);
             tabella.CreateLastValueRow(new[] { ResStringheRelazione.Iva, string.Empty, string.Empty, string.Empty, Documento.Preventivo.GetIvaTxt() });
