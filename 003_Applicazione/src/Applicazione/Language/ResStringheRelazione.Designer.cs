@@ -225,7 +225,6 @@ namespace Applicazione.Language {
                 return ResourceManager.GetString("TitleW", resourceCulture);
             }
         }
-    
         
         internal static string Imponibile {
             get {
