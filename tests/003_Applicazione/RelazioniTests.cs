@@ -195,5 +195,43 @@ namespace Tests
                 ApplicationData.RecentFoldersManager.Remove(cartella);
             }
         }
+
+        // A recent folder that is gone: the main window warns and drops it from the list instead of
+        // opening its file dialog.
+        [Fact]
+        public void ARecentFolderThatIsGoneIsDroppedWithAWarning()
+        {
+            string cartella = CoreTests.Avvia();
+            string sparita = System.IO.Path.Combine(cartella, "Impianti 2023");
+            ApplicationData.RecentFoldersManager.Add(sparita);
+            string avviso = null;
+            try
+            {
+                App.Config.AppInfoProvider.SetApplicationInfo(Core.ApplicationInfo);
+                using (var finestra = new App.Documents.MainForm(new string[0]))
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    finestra.Show();
+                    timer.Tick += (s, e) =>
+                    {
+                        Form aperta = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                        if (aperta == null)
+                            return;
+                        avviso = aperta.Text;
+                        aperta.Close();
+                    };
+                    timer.Start();
+                    var scelta = new App.Config.ObjectEventArgs(ApplicationData.RecentFoldersManager.RecentFolders.First(c => c.FolderPath == sparita));
+                    finestra.GetType().GetMethod("OnBackstageItemSelected", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(finestra, new object[] { finestra, scelta });
+                }
+                Assert.NotNull(avviso);
+                Assert.DoesNotContain(ApplicationData.RecentFoldersManager.RecentFolders, c => c.FolderPath == sparita);
+            }
+            finally
+            {
+                ApplicationData.RecentFoldersManager.Remove(sparita);
+                CoreTests.Chiudi(cartella);
+            }
+        }
     }
 }
