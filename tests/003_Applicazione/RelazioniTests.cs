@@ -63,6 +63,7 @@ namespace Tests
                     Assert.Contains("Condominio Aurora", testo);
                     Assert.Contains("Via Verdi 3", testo);
                     Assert.Contains("Antenna UHF", testo);
+                    Assert.Single(testo.Split('\n'), riga => riga.Trim() == "DatiGenerali");   // its title once, then blank separators
                     Assert.Contains("TitleTotaliMbt", testo);   // the mast check's results
                     Assert.Contains(sostegno.MbtTxtUM, testo);
                     Assert.EndsWith("Milano, 05/03/2024", testo.TrimEnd());

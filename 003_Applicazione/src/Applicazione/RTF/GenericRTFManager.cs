@@ -95,8 +95,8 @@ namespace Applicazione.RTF
     /// <summary>
     /// A report table written one row at a time: each append of the table writes the row that its
     /// columns hold at that moment, every column the table has; CreateLastValueRow chooses the
-    /// columns its values go to (from the first after UpdateLastValueRow); a header row is bold on
-    /// the accent colour.
+    /// columns its values go to; UpdateLastValueRow starts an empty row (a title appended again
+    /// after it is a blank separator); a header row is bold on the accent colour.
     /// </summary>
     public class TabellaTemplate
     {
@@ -152,6 +152,7 @@ namespace Applicazione.RTF
         public void UpdateLastValueRow()
         {
             colonneRiga = null;
+            colonne.ForEach(c => c.Text = string.Empty);
         }
 
         public override string ToString()
