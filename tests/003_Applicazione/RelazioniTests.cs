@@ -104,7 +104,7 @@ namespace Tests
             }
         }
 
-        // The licence panel's activation opens its dialog on the panel's licence; with no company or
+        // The licence panel's activation opens its dialog, whole, on the panel's licence; with no company or
         // VAT number entered, Attiva asks the key service nothing: the user is told, the dialog stays
         // open, and the panel tells its host nothing. (With both entered, Attiva first reads the WMI
         // fingerprint, which Mono's System.Management does not implement: ActivationTests runs the
@@ -114,7 +114,7 @@ namespace Tests
         {
             string avviso = null;
             Exception errore = null;
-            bool premuto = false, restaAperta = false, modificata = false;
+            bool premuto = false, intera = false, restaAperta = false, modificata = false;
             using (var host = new Form())
             using (var pannello = new Applicazione.UserControls.CtrlLicenza())
             using (var timer = new Timer { Interval = 50 })
@@ -129,6 +129,8 @@ namespace Tests
                     if (finestra is Applicazione.Activation.FrmActivation && !premuto)
                     {
                         premuto = true;
+                        var attivazione = Campo<Control>(finestra, "ctrlActivation");
+                        intera = attivazione.ClientRectangle.Contains(Campo<Control>(attivazione, "pnlDatiRegistrazione").Bounds);
                         // Pressed from the dialog's own loop, so that the ticks can answer its message.
                         finestra.BeginInvoke((System.Action)(() =>
                         {
@@ -154,6 +156,7 @@ namespace Tests
                 pannello.GetType().GetMethod("btnAttivaLicenzaUtente_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(pannello, new object[] { null, EventArgs.Empty });
 
                 Assert.True(premuto);
+                Assert.True(intera);   // the dialog shows the whole registration panel
                 Assert.Null(errore);
                 Assert.NotNull(avviso);
                 Assert.True(restaAperta);

@@ -18,11 +18,12 @@ namespace Applicazione.Activation
             Panel pnlPulsanti = new Panel { Dock = DockStyle.Bottom, Height = 32 };
             pnlPulsanti.Controls.Add(btnAttiva);
             pnlPulsanti.Controls.Add(btnAnnulla);
+            // Sized from the panel before it is docked, while it still has its designer size.
+            ClientSize = new System.Drawing.Size(ctrlActivation.Width, ctrlActivation.Height + pnlPulsanti.Height);
             ctrlActivation.Dock = DockStyle.Fill;
             Controls.Add(ctrlActivation);
             Controls.Add(pnlPulsanti);
             Text = "Attivazione";
-            ClientSize = new System.Drawing.Size(ctrlActivation.Width, ctrlActivation.Height + pnlPulsanti.Height);
             StartPosition = FormStartPosition.CenterParent;
             CancelButton = btnAnnulla;
             btnAttiva.Click += BtnAttiva_Click;
