@@ -26,7 +26,7 @@ namespace Tests
         }
 
         // Headend, one riser tap on the ground floor, one TV outlet.
-        private static Documento Impianto(out NodeDerivatore derivatore)
+        internal static Documento Impianto(out NodeDerivatore derivatore)
         {
             var documento = new Documento();
             Impianto impianto = documento.Impianto;

@@ -237,5 +237,32 @@ namespace Tests
                 CoreTests.Chiudi(cartella);
             }
         }
+
+        // Composed from the navigator of an open document (as CtrlDati hands itself to the report
+        // panel), the technical report carries the plant's schematic as a picture.
+        [Fact]
+        public void TechnicalReportCarriesThePlantsSchematicDrawnByTheNavigator()
+        {
+            string cartella = CoreTests.Avvia();
+            try
+            {
+                Documento documento = CtrlImpiantoTests.Impianto(out _);
+                using (var host = new Form())
+                using (var navigatore = new Applicazione.UserControls.CtrlDati())
+                {
+                    navigatore.SetDocManager(new Applicazione.Biz.DocManager(documento), null);
+                    host.Controls.Add(navigatore);
+                    host.Show();
+                    var stampa = new Stampa { TipoStampa = Stampa.TipiStampe.RELAZIONE_TECNICA, DataDiStampa = new DateTime(2024, 3, 5) };
+                    var manager = new RTFManager { Documento = documento, Stampa = stampa, FilePath = ZendaroPathManager.FilePathRelazioneTecnica, DrawingExporter = navigatore };
+
+                    Assert.Contains(@"{\pict\pngblip", manager.Componi());
+                }
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+        }
     }
 }

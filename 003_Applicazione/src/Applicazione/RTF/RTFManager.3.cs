@@ -1,7 +1,7 @@
 /*
  * What the composer writes into the template from its Documento and Stampa: the client, the
- * technician and the site, the antenna mast check (technical report) or the estimate's rows and
- * totals (estimate), then the town and date of the print.
+ * technician and the site, the plant's schematic and the antenna mast check (technical report) or
+ * the estimate's rows and totals (estimate), then the town and date of the print.
  */
 using System.Text;
 using Applicazione.Biz;
@@ -19,7 +19,12 @@ namespace Applicazione.RTF
             Recapito sito = Documento.DatiImpianto.Recapito;
             Paragrafo(buffer, ResCtrlStampa.Impianto, $"{Documento.DatiImpianto.Denominazione}\n{sito.Indirizzo} {sito.Cap} {sito.Comune} {sito.Provincia}");
             if (Stampa.TipoStampa == Stampa.TipiStampe.RELAZIONE_TECNICA)
+            {
+                // The plant's schematic, drawn by the document's navigator (CtrlDati) into a picture.
+                if (DrawingExporter != null)
+                    InserisciImmagine(buffer, DrawingExporter.ExportDrawingForRTF(new ExportDrawingInfo(ExportDrawingInfo.TipiDisegno.Schema)), 50);
                 ComponiTabellaSostegni(buffer);
+            }
             else if (Stampa.TipoStampa == Stampa.TipiStampe.PREVENTIVO)
                 ComponiTabellaPreventivo(buffer);
             Comune luogo = DataStoreManager.GetListaComuni(Stampa.CodiceComuneDiStampa).Find(CoPrinc);
