@@ -49,7 +49,7 @@ namespace Tests
             return documento;
         }
 
-        private static CtrlImpianto Mostra(Form host, Documento documento)
+        internal static CtrlImpianto Mostra(Form host, Documento documento)
         {
             var ctrl = new CtrlImpianto { Visible = false };
             host.Controls.Add(ctrl);

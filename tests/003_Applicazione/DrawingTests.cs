@@ -63,13 +63,13 @@ namespace Tests
             Assert.Equal(2, doc.ActiveLayOut.Entities.Count);
         }
 
-        private static void Collega(Node a, Node b, double lunghezza)
+        internal static void Collega(Node a, Node b, double lunghezza)
         {
             a.EdgeOut = new EdgeCO(a.Impianto) { DataElement = new DeCavo { Codice = "C100" }, NodeA = a, NodeB = b, Lunghezza = lunghezza };
         }
 
         // A riser of one device per floor (two floors, two flats each) and one outlet per flat.
-        private static List<NodePresa> Montante(Impianto impianto, Node testa, System.Func<Node> dispositivo, DePresa.UsiPresa uso)
+        internal static List<NodePresa> Montante(Impianto impianto, Node testa, System.Func<Node> dispositivo, DePresa.UsiPresa uso)
         {
             impianto.Edificio.SetEdificioWizardValues(1, 2, 2, 0, 0, 2, 1);
             impianto.Edificio.CostruisciEdificioDaDatiWizard(impianto);

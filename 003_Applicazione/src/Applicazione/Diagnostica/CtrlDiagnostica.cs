@@ -98,9 +98,9 @@ namespace Applicazione.Diagnostica
 
 		private void gridDiagnostica_MouseDoubleClick(object sender, MouseEventArgs e)
 		{
-			// Only a hit of type Row is handled, so clicks on headers or empty space do nothing.
+			// Only a hit on a data cell is handled, so clicks on headers or empty space do nothing.
 			GridHitInfo hitInfo = gridViewDiagnostica.CalcHitInfo(e.Location);
-			if(hitInfo.HitTest == GridHitTest.Row)
+			if(hitInfo.HitTest == GridHitTest.RowCell)
 			{
 				// The as-cast yields null for anything that isn't a Segnalazione, and then no
 				// event is raised.

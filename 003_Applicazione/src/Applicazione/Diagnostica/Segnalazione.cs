@@ -145,6 +145,8 @@ namespace Applicazione.Diagnostica
             get { return (int)this.TipoSegnalazione; }
         }
 
+        public TipiSegnalazione Gruppo => this.TipoSegnalazione;
+
         public string GruppoSegnalazione
         {
             // Maps severity to the localized group caption; the lookup uses
@@ -250,7 +252,7 @@ namespace Applicazione.Diagnostica
 				case CodiciSegnalazioni.S003:
 					this.CodiceErrore = "S003";
 					this.TipoSegnalazione = TipiSegnalazione.WARNING;
-					this.Descrizione = string.Format(ErrorCodes.S003, valueString1, valueString2);
+					this.Descrizione = string.Format(ErrorCodes.S003, valueString1, valueString2, valueString3, valueString4);
 					break;
 
 				case CodiciSegnalazioni.S004:
