@@ -88,5 +88,36 @@ namespace Tests
             Assert.Same(uscita, Proprieta(segnalazione, "Data"));
             Assert.Contains(uscita.Denominazione, (string)Proprieta(segnalazione, "Descrizione"));
         }
+
+        [Fact]
+        public void MastPanelShowsTheMomentOfTheEnteredAntennaAndWarnsPastTheLimit()
+        {
+            var sostegno = new SostegnoPerAntenne();
+            sostegno.MomentiTratta.Clear();   // the antennas alone
+            using (var host = new Form())
+            using (var pannello = new CtrlSostegnoPerAntenne())
+            {
+                host.Controls.Add(pannello);
+                host.Show();
+                pannello.SetData(null, sostegno);
+                pannello.LoadData();
+                var vista = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(pannello, "gridViewMba");
+                System.Func<string, double> valore = nome => System.Convert.ToDouble(Campo<DevExpress.XtraEditors.SpinEdit>(pannello, nome).EditValue);
+                var avviso = Campo<DevExpress.XtraEditors.LabelControl>(pannello, "lblWarningMbt");
+
+                pannello.GetType().GetMethod("btnMbaAdd_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pannello, new object[] { pannello, System.EventArgs.Empty });
+                int riga = vista.RowCount - 1;
+                vista.SetRowCellValue(riga, vista.Columns.ColumnByFieldName("Distanza"), 2.0);
+                vista.SetRowCellValue(riga, vista.Columns.ColumnByFieldName("Forza"), 900.0);
+
+                Assert.Equal(1620, valore("seMbt"));    // 2 m x 900 x 0.9 (mast up to 20 m): within 1650
+                Assert.False(avviso.Visible);
+
+                Campo<DevExpress.XtraEditors.ComboBoxEdit>(pannello, "cmbAltezzaDalSuolo").SelectedIndex = (int)SostegnoPerAntenne.AltezzeSostegno.OTRE_20_METRI;
+
+                Assert.Equal(1800, valore("seMbt"));
+                Assert.True(avviso.Visible);
+            }
+        }
     }
 }
