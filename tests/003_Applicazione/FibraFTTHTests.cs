@@ -62,5 +62,36 @@ namespace Tests
                 CoreTests.Chiudi(cartella);
             }
         }
+        [Fact]
+        public void FibreSatTvPlantCarriesTheLnbAndTheHeadendThroughTheTransmitterToTheOutlet()
+        {
+            // One flat with one TV+SAT outlet; LNB and terrestrial headend into the transmitter (5 dB loss, 20 dB gain).
+            Documento documento = ImpiantoWizardTests.Documento(Impianto.TipiImpianto.FIBRA_TV_SAT, out DeCentralino centralino, out IngressoAntennaWizard antenna);
+            ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
+            wizard.CentralinoFibra = centralino;
+            wizard.IngressiAntenna.Add(antenna);
+            wizard.FibraSATTVTipoLNB = ImpiantoWizard.FibraSATTVTipiLNB.Legacy;
+            wizard.TrasmettitoreOttico = new DeTrasmettitoreOttico { Id = "TX", Codice = "TX", Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroNodiOtticiSupportati = 4, PotenzaMinimaIngresso = 70, PotenzaMassimaIngresso = 90, Attenuazione = 5, Gain = 20 };
+            wizard.RicevitoreOttico = new DeRicevitoreOttico { Id = "RX", Codice = "RX", Tipo = TipiRicevitore.SAT_TV_STANDARD, Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroUscite = 2 };
+            documento.Archivio.FibreOttiche.Add(new DeFibraOttica { Id = "BR", Codice = "BR", Marca = "M", Serie = "S", LunghezzaCavo = 2, Connettore = ConnettoriFibra.SC_APC_FEMMINA, Connettore2 = ConnettoriFibra.SC_APC_FEMMINA });
+            wizard.LNB = new DeLNB { Id = "LN", Codice = "LN" };
+            wizard.Parabola = new DeParabola { Id = "PB", Codice = "PB" };
+            wizard.LivelloSegnale950 = wizard.LivelloSegnale1350 = wizard.LivelloSegnale1750 = wizard.LivelloSegnale2150 = 80;
+            wizard.PresaSATTV = new DePresa { Id = "PM", Codice = "PM", AttenuazioneTVOut = 1, AttenuazioneSATOut = 2 };
+            documento.Impianto.Edificio.SetEdificioWizardValues(1, 1, 1, 1, 0, 0, 1);
+            documento.Impianto.Edificio.CostruisciEdificioDaDatiWizard(documento.Impianto);
+            new ManagerFromWizardFibraTVSAT(documento).CostruisciImpianto();
+
+            // The headend brings the weaker band V (48) to the transmitter's mean input 80: + 32, so 85 (IV) and 80 out;
+            // the transmitter's inputs lie beside it, 6 dB of connections: 79, 74, and 74 at 950 MHz from the LNB's 80.
+            // - 5 + 20: 94, 89, 89 out of the receiver; 13 m to the outlet (1.3, 2.6, 1.95 dB + 6): 86.7, 80.4, 81.05;
+            // its outputs lose 1 (TV) and 2 (SAT): 85.7, 79.4, 79.05 shown to one decimal.
+            Impianto impianto = documento.Impianto;
+            Assert.Equal(94, impianto.GetNodes().OfType<NodeRicevitoreOttico>().Single().SegnaleIN.LivelloIVBanda.Valore, 6);
+            NodePresa presa = Assert.Single(impianto.GetNodes().OfType<NodePresa>());
+            Assert.Equal(85.7, presa.SegnaleUscita.LivelloIVBanda.Valore, 6);
+            Assert.Equal(79.4, presa.SegnaleUscita.LivelloVBanda.Valore, 6);
+            Assert.Equal(79.0, presa.SegnaleUscita.Livello950.Valore, 6);
+        }
     }
 }
