@@ -15,26 +15,37 @@ namespace Tests
     // found in the shipped programme archive, so these start the data store on the shipped data first.
     public class FibraFTTHTests
     {
+        // Two floors of two flats; a transmitter serving up to 4 optical nodes, a 4-way splitter; built as the wizard's finish does.
+        private static Documento ImpiantoFTTH(ImpiantoWizard.TipiImpiantoFTTH tipo, int preseMiste, int preseTV)
+        {
+            Documento documento = ImpiantoWizardTests.Documento(Impianto.TipiImpianto.FIBRA_MULTISERVIZI, out DeCentralino centralino, out IngressoAntennaWizard antenna);
+            ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
+            wizard.TipoImpiantoFTTH = tipo;
+            wizard.CentralinoFibra = centralino;
+            wizard.IngressiAntenna.Add(antenna);
+            wizard.TrasmettitoreOttico = new DeTrasmettitoreOttico { Id = "TX", Codice = "TX", Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroNodiOtticiSupportati = 4 };
+            wizard.RicevitoreOttico = new DeRicevitoreOttico { Id = "RX", Codice = "RX", Tipo = TipiRicevitore.SAT_TV_STANDARD, Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroUscite = 2 };
+            wizard.RicevitoreOtticoTV = new DeRicevitoreOttico { Id = "RT", Codice = "RT", Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroUscite = 2 };
+            wizard.MarcaDivisoriOttici = "M";
+            wizard.SerieDivisoriOttici = "S";
+            documento.Archivio.DivisoriOttici.Add(new DeDivisoreOttico { Id = "DO", Codice = "DO", Marca = "M", Serie = "S", NumeroUscite = 4, Attenuazione = 7 });
+            wizard.LNB = new DeLNB { Id = "LN", Codice = "LN" };
+            wizard.Parabola = new DeParabola { Id = "PB", Codice = "PB" };
+            wizard.LivelloSegnale950 = wizard.LivelloSegnale1350 = wizard.LivelloSegnale1750 = wizard.LivelloSegnale2150 = 80;
+            wizard.PresaSATTV = new DePresa { Id = "PM", Codice = "PM", AttenuazioneTVOut = 1, AttenuazioneSATOut = 2 };
+            documento.Impianto.Edificio.SetEdificioWizardValues(1, 2, 2, preseMiste, 0, preseTV, 1);
+            documento.Impianto.Edificio.CostruisciEdificioDaDatiWizard(documento.Impianto);
+            new ManagerFromWizardFibraFTTH(documento).CostruisciImpianto();
+            return documento;
+        }
+
         [Fact]
         public void FtthTvPlantIsBuiltWithItsBoxesCalculatedAndDrawn()
         {
             string cartella = CoreTests.Avvia();
             try
             {
-                // Two floors of two flats, one TV outlet each; a transmitter serving up to 4 optical nodes, a 4-way splitter.
-                Documento documento = ImpiantoWizardTests.Documento(Impianto.TipiImpianto.FIBRA_MULTISERVIZI, out DeCentralino centralino, out IngressoAntennaWizard antenna);
-                ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
-                wizard.TipoImpiantoFTTH = ImpiantoWizard.TipiImpiantoFTTH.FTTH_TV;
-                wizard.CentralinoFibra = centralino;
-                wizard.IngressiAntenna.Add(antenna);
-                wizard.TrasmettitoreOttico = new DeTrasmettitoreOttico { Id = "TX", Codice = "TX", Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroNodiOtticiSupportati = 4 };
-                wizard.RicevitoreOttico = wizard.RicevitoreOtticoTV = new DeRicevitoreOttico { Id = "RX", Codice = "RX", Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroUscite = 2 };
-                wizard.MarcaDivisoriOttici = "M";
-                wizard.SerieDivisoriOttici = "S";
-                documento.Archivio.DivisoriOttici.Add(new DeDivisoreOttico { Id = "DO", Codice = "DO", Marca = "M", Serie = "S", NumeroUscite = 4, Attenuazione = 7 });
-                documento.Impianto.Edificio.SetEdificioWizardValues(1, 2, 2, 0, 0, 1, 1);
-                documento.Impianto.Edificio.CostruisciEdificioDaDatiWizard(documento.Impianto);
-                new ManagerFromWizardFibraFTTH(documento).CostruisciImpianto();
+                Documento documento = ImpiantoFTTH(ImpiantoWizard.TipiImpiantoFTTH.FTTH_TV, 0, 1);
 
                 // Basement: the fibre box and the antenna module, a user module per flat, the 8-way CSOE box for 4 flats
                 // and the splitter; attic: the transmitter and its SC/APC patch cord.
@@ -62,6 +73,31 @@ namespace Tests
                 CoreTests.Chiudi(cartella);
             }
         }
+
+        [Fact]
+        public void FtthSatTvPlantFeedsTheTransmitterFromTheLnbAndTheHeadendAndDrawsTheDish()
+        {
+            string cartella = CoreTests.Avvia();
+            try
+            {
+                Documento documento = ImpiantoFTTH(ImpiantoWizard.TipiImpiantoFTTH.FTTH_SAT_TV, 1, 0);
+
+                // 950 MHz: LNB 80, 1 m to the transmitter 73.85 (0.15 + 6), carried to each flat's receiver; 16 m to the
+                // outlets of the first floor 65.45, 13 m to those of the second 65.9. Band IV as in the TV plant: 86.9.
+                NodeRicevitoreOttico ricevitore = documento.Impianto.GetNodes().OfType<NodeRicevitoreOttico>().First();
+                Assert.Equal(73.85, ricevitore.SegnaleIN.Livello950.Valore, 6);
+                Assert.Equal(86.9, ricevitore.SegnaleIN.LivelloIVBanda.Valore, 6);
+                Assert.Equal(new[] { 65.45, 65.45, 65.9, 65.9 }, documento.Impianto.GetNodes().OfType<NodePresa>().Select(p => System.Math.Round(p.SegnaleIN.Livello950.Valore, 6)));
+
+                var blocchi = DrawingTests.Blocchi(DrawingTests.DisegnaPerStampa(documento));
+                Assert.Equal(new[] { 1, 1, 1, 4 }, new[] { "Parabola", "Sottotetto", "Centralino", "RicevitoreOtticoDCSS" }.Select(n => blocchi.Count(b => b == n)));
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+        }
+
         [Fact]
         public void FibreSatTvPlantCarriesTheLnbAndTheHeadendThroughTheTransmitterToTheOutlet()
         {
