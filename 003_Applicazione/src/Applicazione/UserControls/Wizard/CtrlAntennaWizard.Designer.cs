@@ -1,5 +1,6 @@
 using PanelControlEx = App.Styles.TitledPanel;
 using Applicazione.Resources;
+using ResImageDataElement = Installation.EquipmentImages;
 namespace Applicazione.UserControls.Wizard
 {
     partial class CtrlAntennaWizard

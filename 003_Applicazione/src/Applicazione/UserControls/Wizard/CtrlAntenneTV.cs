@@ -21,6 +21,7 @@ using Applicazione.Language.UserControls.Wizard;
 using Applicazione.Language;
 using Applicazione.Common;
 using Applicazione.Resources;
+using ResImageDataElement = Installation.EquipmentImages;
 
 
 

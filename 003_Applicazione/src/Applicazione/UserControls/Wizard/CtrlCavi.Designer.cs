@@ -1,4 +1,5 @@
 using Applicazione.Resources;
+using ResImageDataElement = Installation.EquipmentImages;
 
 namespace Applicazione.UserControls.Wizard
 {

@@ -365,7 +365,7 @@ namespace Applicazione.UserControls.Wizard.Common {
       this.ctrlPreseTV.Appearance.Options.UseBackColor = true;
       this.ctrlPreseTV.AutoScroll = true;
       this.ctrlPreseTV.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-      this.ctrlPreseTV.Image = global::Applicazione.Resources.ResImageDataElement.PresaDTT;
+      this.ctrlPreseTV.Image = global::Installation.EquipmentImages.PresaDTT;
       this.ctrlPreseTV.Location = new System.Drawing.Point(3, 311);
       this.ctrlPreseTV.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
       this.ctrlPreseTV.MostraPulsanteScegli = true;
@@ -377,7 +377,7 @@ namespace Applicazione.UserControls.Wizard.Common {
       this.ctrlPreseSAT.Appearance.Options.UseBackColor = true;
       this.ctrlPreseSAT.AutoScroll = true;
       this.ctrlPreseSAT.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-      this.ctrlPreseSAT.Image = global::Applicazione.Resources.ResImageDataElement.PresaSAT;
+      this.ctrlPreseSAT.Image = global::Installation.EquipmentImages.PresaSAT;
       this.ctrlPreseSAT.Location = new System.Drawing.Point(3, 182);
       this.ctrlPreseSAT.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
       this.ctrlPreseSAT.MostraPulsanteScegli = true;
@@ -389,7 +389,7 @@ namespace Applicazione.UserControls.Wizard.Common {
       this.ctrlPreseDemiscelate.Appearance.Options.UseBackColor = true;
       this.ctrlPreseDemiscelate.AutoScroll = true;
       this.ctrlPreseDemiscelate.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-      this.ctrlPreseDemiscelate.Image = global::Applicazione.Resources.ResImageDataElement.PresaDemiscelata;
+      this.ctrlPreseDemiscelate.Image = global::Installation.EquipmentImages.PresaDemiscelata;
       this.ctrlPreseDemiscelate.Location = new System.Drawing.Point(3, 53);
       this.ctrlPreseDemiscelate.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
       this.ctrlPreseDemiscelate.MostraPulsanteScegli = true;

@@ -22,6 +22,7 @@ using static Applicazione.Common.ImpiantoWizard;
 using Applicazione.Resources;
 using PanelOverviewContainer = App.Styles.TitledPanel;
 using CtrlBaseComponenteWizardEx = Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard;
+using ResImageDataElement = Installation.EquipmentImages;
 
 namespace Applicazione.UserControls.Wizard.FIBRA {
 	public class CtrlCentralini

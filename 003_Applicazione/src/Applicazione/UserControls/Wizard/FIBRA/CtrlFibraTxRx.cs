@@ -18,6 +18,7 @@ using Applicazione.Archivi.Filtri;
 using Applicazione.Language;
 using Applicazione.Resources;
 using PanelTitolo = App.Styles.TitledPanel;
+using ResImageDataElement = Installation.EquipmentImages;
 
 namespace Applicazione.UserControls.Wizard.FIBRA
 {

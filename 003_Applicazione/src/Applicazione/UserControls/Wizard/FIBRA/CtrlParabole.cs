@@ -15,6 +15,7 @@ using Applicazione.Language;
 using DevExpress.XtraEditors;
 using Applicazione.Archivi.Common;
 using Applicazione.Resources;
+using ResImageDataElement = Installation.EquipmentImages;
 
 namespace Applicazione.UserControls.Wizard.FIBRA
 {

@@ -585,7 +585,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             this.ctrlCentralino.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.ctrlCentralino.Controls.Add(this.pnlOggetto);
             this.ctrlCentralino.Controls.Add(this.pnlAmplificatoreTesta);
-            this.ctrlCentralino.Image = global::Applicazione.Resources.ResImageDataElement.Centralino;
+            this.ctrlCentralino.Image = global::Installation.EquipmentImages.Centralino;
             this.ctrlCentralino.Location = new System.Drawing.Point(6, 9);
             this.ctrlCentralino.Margin = new System.Windows.Forms.Padding(0);
             this.ctrlCentralino.Name = "ctrlCentralino";

@@ -18,6 +18,7 @@ using Applicazione.Common;
 using Applicazione.Language;
 using DevExpress.XtraEditors;
 using Applicazione.Resources;
+using ResImageDataElement = Installation.EquipmentImages;
 
 
 

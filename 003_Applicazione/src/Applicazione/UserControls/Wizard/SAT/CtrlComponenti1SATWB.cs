@@ -12,6 +12,7 @@ using Applicazione.Archivi.Common;
 using System.ComponentModel;
 using PanelControlEx = App.Styles.TitledPanel;
 using Applicazione.Resources;
+using ResImageDataElement = Installation.EquipmentImages;
 
 namespace Applicazione.UserControls.Wizard.SAT
 {

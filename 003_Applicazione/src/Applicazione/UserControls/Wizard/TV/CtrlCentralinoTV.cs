@@ -21,6 +21,7 @@ using Applicazione.Language.Archivi.UserControls.CtrlCerca;
 using PanelTitolo = App.Styles.TitledPanel;
 using CtrlBaseComponenteWizardEx = Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard;
 using Applicazione.Resources;
+using ResImageDataElement = Installation.EquipmentImages;
 
 namespace Applicazione.UserControls.Wizard.TV
 {

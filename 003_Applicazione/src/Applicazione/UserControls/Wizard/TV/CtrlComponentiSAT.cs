@@ -18,6 +18,7 @@ using Applicazione.Language;
 using DevExpress.XtraEditors;
 using TitlePanelControl = App.Styles.TitledPanel;
 using Applicazione.Resources;
+using ResImageDataElement = Installation.EquipmentImages;
 
 namespace Applicazione.UserControls.Wizard.TV {
 	public class CtrlComponentiSAT : CtrlBase {
