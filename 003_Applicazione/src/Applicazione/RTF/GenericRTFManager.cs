@@ -42,8 +42,16 @@ namespace Applicazione.RTF
         protected abstract void InitComposizione();
 
         /// <summary>
+        /// The text the derived manager composes from its document, written into the template.
+        /// </summary>
+        protected virtual void ComponiCorpo(StringBuilder buffer)
+        {
+        }
+
+        /// <summary>
         /// The rich text of the report: the template's text, after the derived manager has
-        /// prepared its composition. A missing template gives an empty report.
+        /// prepared its composition, with the composed text before the template's closing brace.
+        /// A missing template gives an empty report.
         /// </summary>
         public virtual string Componi()
         {
@@ -51,7 +59,13 @@ namespace Applicazione.RTF
             try
             {
                 InitComposizione();
-                return File.Exists(FilePath) ? File.ReadAllText(FilePath) : string.Empty;
+                if (!File.Exists(FilePath))
+                    return string.Empty;
+                string testo = File.ReadAllText(FilePath);
+                var corpo = new StringBuilder();
+                ComponiCorpo(corpo);
+                int fine = testo.LastIndexOf('}');
+                return fine < 0 ? testo + corpo : testo.Insert(fine, corpo.ToString());
             }
             finally
             {
@@ -80,8 +94,9 @@ namespace Applicazione.RTF
 
     /// <summary>
     /// A report table written one row at a time: each append of the table writes the row that its
-    /// columns hold at that moment. The row uses the columns chosen by CreateLastValueRow (all the
-    /// table's columns after UpdateLastValueRow); a header row is bold on the accent colour.
+    /// columns hold at that moment, every column the table has; CreateLastValueRow chooses the
+    /// columns its values go to; UpdateLastValueRow starts an empty row (a title appended again
+    /// after it is a blank separator); a header row is bold on the accent colour.
     /// </summary>
     public class TabellaTemplate
     {
@@ -137,11 +152,12 @@ namespace Applicazione.RTF
         public void UpdateLastValueRow()
         {
             colonneRiga = null;
+            colonne.ForEach(c => c.Text = string.Empty);
         }
 
         public override string ToString()
         {
-            var indici = colonneRiga ?? System.Linq.Enumerable.ToList(System.Linq.Enumerable.Range(0, colonne.Count));
+            var indici = System.Linq.Enumerable.Range(0, colonne.Count);
             var rtf = new StringBuilder(@"{\trowd\trgaph70");
             int x = 0;
             foreach (int i in indici)
@@ -168,10 +184,13 @@ namespace Applicazione.RTF
     public static class Rtf
     {
         /// <summary>
-        /// Plain text as rich text; text that already is a rich-text group is kept as it is.
+        /// Plain text as rich text; text that already is a rich-text group is kept as it is, and
+        /// no text (a string the resources lack) writes nothing.
         /// </summary>
         internal static string Testo(string testo)
         {
+            if (testo == null)
+                return string.Empty;
             if (testo.StartsWith(@"{\"))
                 return testo;
             var rtf = new StringBuilder();
