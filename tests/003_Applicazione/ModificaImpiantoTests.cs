@@ -121,5 +121,29 @@ namespace Tests
                 Assert.True(documento.IsModified);
             }
         }
-    }
+    
+        // The panels whose code row is the one-item catalogue picker show the picked object.
+        [Theory]
+        [InlineData("NodeAmplificatoreSAT")]
+        [InlineData("ComponentiHospitality")]
+        public void PanelWithACatalogueCodeRowShowsThePickedObject(string tipo)
+        {
+            var documento = new Documento();
+            Impianto impianto = documento.Impianto;
+            object oggetto = tipo == "ComponentiHospitality" ? (object)impianto.ComponentiHospitality
+                : new NodeAmplificatoreSAT(impianto);
+            using (var host = new Form())
+            using (var pannelli = new CtrlPropertyOggetto())
+            {
+                host.Controls.Add(pannelli);
+                host.Show();
+                pannelli.SetData(documento);
+                pannelli.SetData(impianto);
+
+                pannelli.SetData(oggetto);
+
+                Assert.Single(pannelli.Controls.OfType<CtrlPropertyBase>(), p => p.Visible);
+            }
+        }
+}
 }

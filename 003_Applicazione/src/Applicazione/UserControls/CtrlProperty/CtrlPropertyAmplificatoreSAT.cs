@@ -130,7 +130,7 @@ namespace Applicazione.UserControls.CtrlProperty
             this.propGrid.SelectedObject = null;
             this.propGrid.SelectedObject = this.property;
             RefreshRepository();
-     ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items[1].Description = property.Codice;
+     ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items[0].Description = property.Codice;
             propGrid.Refresh();
         }
 
@@ -261,7 +261,7 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             this.propGrid.SelectedObject = null;
             this.propGrid.SelectedObject = this.property;
-            ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items[1].Description = property.Codice;
+            ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items[0].Description = property.Codice;
             SetVisibleRow();
             this.propGrid.Refresh();
         }

@@ -225,16 +225,16 @@ namespace Applicazione.UserControls.CtrlProperty
             this.propGrid.SelectedObject = property;
 
             // Codice Parabola1
-            ((RepositoryItemImageComboBox)erCodiceParabola1.Properties.RowEdit).Items[1].Description = property.CodiceParabola1;
+            ((RepositoryItemImageComboBox)erCodiceParabola1.Properties.RowEdit).Items[0].Description = property.CodiceParabola1;
 
             // Codice Parabola2
-            ((RepositoryItemImageComboBox)erCodiceParabola2.Properties.RowEdit).Items[1].Description = property.CodiceParabola2;
+            ((RepositoryItemImageComboBox)erCodiceParabola2.Properties.RowEdit).Items[0].Description = property.CodiceParabola2;
 
             // Codice LNB
-            ((RepositoryItemImageComboBox)erCodiceLNB.Properties.RowEdit).Items[1].Description = property.CodiceLNB;
+            ((RepositoryItemImageComboBox)erCodiceLNB.Properties.RowEdit).Items[0].Description = property.CodiceLNB;
 
             // Codice Cavo
-            ((RepositoryItemImageComboBox)erCodiceCavo.Properties.RowEdit).Items[1].Description = property.CodiceCavo;
+            ((RepositoryItemImageComboBox)erCodiceCavo.Properties.RowEdit).Items[0].Description = property.CodiceCavo;
 
             // The accessories grid is rebound to the wrapper's list on every refresh, so accessory
             // changes appear whenever a component is chosen.
