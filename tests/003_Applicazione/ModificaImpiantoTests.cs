@@ -22,11 +22,11 @@ namespace Tests
     // of the picked object, delete, duplicate and the dialogs the edits open.
     public class ModificaImpiantoTests
     {
-        private static T Campo<T>(object oggetto, string nome) =>
+        internal static T Campo<T>(object oggetto, string nome) =>
             (T)oggetto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oggetto);
 
         // What the user does in the next modal window (dialog or message box), once it is up.
-        private static void AllaFinestra(Action<Form> azione)
+        internal static void AllaFinestra(Action<Form> azione)
         {
             var timer = new Timer { Interval = 20 };
             timer.Tick += (s, e) =>

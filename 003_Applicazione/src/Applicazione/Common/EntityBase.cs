@@ -6,6 +6,8 @@ namespace Applicazione.Common
 {
     public class EntityBase
     {
+        // A new object gets its own Id (floors, stairs and units are found by it; Clone copies it).
+        public EntityBase() { Id = System.Guid.NewGuid().ToString(); }
         public string Id { get; set; }
         /// <summary>
         /// Livello di protezione dei dati: diverso da zero, l'albero del documento li segna come

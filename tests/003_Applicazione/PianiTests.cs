@@ -1,0 +1,59 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Applicazione;
+using Applicazione.Common.Nodes;
+using Applicazione.Common.Structural;
+using Applicazione.Events;
+using Applicazione.Forms;
+using Applicazione.UserControls;
+using Applicazione.UserControls.CtrlProperty;
+using DevExpress.XtraEditors;
+using DevExpress.XtraVerticalGrid;
+using DevExpress.XtraVerticalGrid.Rows;
+using Xunit;
+
+namespace Tests
+{
+    // Floors and units added while editing the plant in CtrlImpianto.
+    public class PianiTests
+    {
+        private static Scala Scala(Documento documento) =>
+            ((System.Collections.Generic.List<Scala>)typeof(Edificio).GetProperty("Scale", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(documento.Impianto.Edificio)).Single();
+
+        [Fact]
+        public void FloorAddedFromTheTapsFloorRowJoinsTheStairAndHoldsTheTap()
+        {
+            Documento documento = CtrlImpiantoTests.Impianto(out NodeDerivatore derivatore);
+            Scala scala = Scala(documento);
+            foreach (Node node in derivatore.GetNodes())   // the tap, its outputs and the outlet on the ground floor
+                node.SetDataPosizione(scala, scala.Piani[0], scala.Piani[0].UnitaImmobiliari[0]);
+            using (var host = new Form { Width = 1200, Height = 900 })
+            {
+                CtrlImpianto ctrl = CtrlImpiantoTests.Mostra(host, documento);
+                typeof(CtrlImpianto).GetMethod("ctrlAlberoImpianto_NodeSelected", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(ctrl, new object[] { ctrl, new NodeSelectedEventArgs(derivatore) });
+                var pannello = ModificaImpiantoTests.Campo<CtrlPropertyDerivatore>(ModificaImpiantoTests.Campo<CtrlPropertyOggetto>(ctrl, "ctrlPropertyOggetto"), "ctrlPropertyDerivatore");
+                var griglia = ModificaImpiantoTests.Campo<PropertyGridControl>(pannello, "propGrid");
+                griglia.FocusedRow = ModificaImpiantoTests.Campo<EditorRow>(pannello, "erPiano");
+                griglia.ShowEditor();
+                var combo = (ImageComboBoxEdit)griglia.ActiveEditor;
+
+                ModificaImpiantoTests.AllaFinestra(finestra =>
+                {
+                    var dialogo = (FrmNuovoPiano)finestra;
+                    ModificaImpiantoTests.Campo<TextEdit>(dialogo, "txtNome").Text = "Attico";
+                    ModificaImpiantoTests.Campo<SpinEdit>(dialogo, "seNumeroUI").Value = 3;
+                    ModificaImpiantoTests.Campo<SimpleButton>(dialogo, "btnConferma").PerformClick();
+                });
+                combo.SelectedIndex = combo.Properties.Items.Count - 1;   // "add floor"
+
+                Piano attico = scala.Piani.Single(p => p.Nome == "Attico");
+                Assert.Equal(2, scala.Piani.Count);
+                Assert.Equal(3, attico.UnitaImmobiliari.Count);
+                Assert.Same(attico, derivatore.Piano);
+                Assert.Equal(attico.UnitaImmobiliari[0].Id, derivatore.Posizione.IdUnitaImmobiliare);
+            }
+        }
+    }
+}
