@@ -2,6 +2,8 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Applicazione;
+using Applicazione.Archivi.Common;
+using Applicazione.Common;
 using Applicazione.Common.Nodes;
 using Applicazione.Common.Structural;
 using Applicazione.Events;
@@ -53,6 +55,43 @@ namespace Tests
                 Assert.Equal(3, attico.UnitaImmobiliari.Count);
                 Assert.Same(attico, derivatore.Piano);
                 Assert.Equal(attico.UnitaImmobiliari[0].Id, derivatore.Posizione.IdUnitaImmobiliare);
+            }
+        }
+
+        // A splitter on a tap whose through line is free goes there once the user says so, in the unit picked in FrmSelezionaUI.
+        [Fact]
+        public void SplitterOnTheTapsThroughLineTakesTheUnitPickedByTheUser()
+        {
+            Documento documento = CtrlImpiantoTests.Impianto(out NodeDerivatore derivatore);
+            documento.Impianto.DefaultDataElements.Divisore = new DeDivisore { Codice = "DIV4", NumeroUscite = 4, AttenuazioneTV = 8 };
+            documento.Impianto.DefaultDataElements.CavoDistribuzione = new DeCavo { Codice = "C100" };
+            Scala scala = Scala(documento);
+            Piano piano = scala.Piani[0];
+            var interno2 = new UnitaImmobiliare { Nome = "Interno 2" };
+            piano.UnitaImmobiliari.Add(interno2);
+            foreach (Node node in derivatore.GetNodes())
+                node.SetDataPosizione(scala, piano, piano.UnitaImmobiliari[0]);
+            using (var host = new Form { Width = 1200, Height = 900 })
+            {
+                CtrlImpianto ctrl = CtrlImpiantoTests.Mostra(host, documento);
+                typeof(CtrlImpianto).GetMethod("ctrlAlberoImpianto_NodeSelected", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(ctrl, new object[] { ctrl, new NodeSelectedEventArgs(derivatore) });
+
+                ModificaImpiantoTests.AllaFinestra(domanda =>
+                {
+                    ModificaImpiantoTests.AllaFinestra(finestra =>
+                    {
+                        var dialogo = (FrmSelezionaUI)finestra;
+                        ModificaImpiantoTests.Campo<ComboBoxEdit>(dialogo, "cmbListaUI").SelectedIndex = 1;
+                        ModificaImpiantoTests.Campo<SimpleButton>(dialogo, "btnConferma").PerformClick();
+                    });
+                    domanda.DialogResult = DialogResult.Yes;
+                });
+                ctrl.AggiungiOggetto(new ButtonTag(TipiElemento.DIVISORE));
+
+                var divisore = Assert.IsType<NodeDivisore>(derivatore.EdgeOut.NodeB);
+                Assert.Same(interno2, divisore.UnitaImmobiliare);
+                Assert.Equal(1, documento.Impianto.GetNodes().Count(n => n is NodeDivisore));
             }
         }
     }

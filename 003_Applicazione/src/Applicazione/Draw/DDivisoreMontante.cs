@@ -49,11 +49,11 @@ namespace Applicazione.Draw
             {
                 List<gPoint> uscite = new List<gPoint>();
                 // Same spacing as the tap-offs: one segment per output, the first point half a
-                // segment below Top, and a point for every second output. For example, 2 outputs
-                // over height 2 give a single point at Top-0.5.
+                // segment below Top, and a point for every output, as DisegnaDivisoreMontante
+                // reads one per output. For example, 2 outputs over height 2 give Top-0.5 and Top-1.5.
                 double altezzaSegmento = Height / NodeDivisore.Uscite.Count;
                 double listaPartenzaY = Top - altezzaSegmento / 2;
-                for (int i = 0; i < NodeDivisore.Uscite.Count; i += 2)
+                for (int i = 0; i < NodeDivisore.Uscite.Count; i++)
                 {
                     uscite.Add(new gPoint(Right, listaPartenzaY - (i * altezzaSegmento)));
                 }

@@ -216,7 +216,7 @@ namespace Applicazione.Biz.ImpiantoManagers
                 }
                 // In a hotel a divisore can never hang from a derivatore; the question was skipped
                 // above, so the only outcome here is this error.
-                if (nodeChk.Impianto.Edificio.IsHotel)
+                else if (nodeChk.Impianto.Edificio.IsHotel)
                 {
                     Send.Error(string.Format(ResImpiantoManager.ElementoSuElementoIncompatibile, ResImpiantoManager.OggettoDivisore));
                 }
