@@ -164,10 +164,10 @@ namespace Applicazione.UserControls
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DESCRIZIONE", "Descrizione", 20, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.True),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("PROVINCIA", "Provincia", 10, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.True),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("CODICE", "Codice", 10, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.True)});
-            this.leComune.Properties.DisplayMember = "DESCRIZIONE";
+            this.leComune.Properties.DisplayMember = "Nome";
             this.leComune.Properties.NullText = "";
             this.leComune.Properties.PopupWidth = 300;
-            this.leComune.Properties.ValueMember = "CODICE";
+            this.leComune.Properties.ValueMember = "Id";
             this.leComune.Size = new System.Drawing.Size(176, 20);
             this.leComune.StyleController = this.styleController;
             this.leComune.TabIndex = 5;
@@ -184,10 +184,10 @@ namespace Applicazione.UserControls
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("DESCRIZIONE", "Descrizione", 20, DevExpress.Utils.FormatType.None, "", true, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.True),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("PROVINCIA", "Provincia", 10, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.True),
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("CODICE", "Codice", 10, DevExpress.Utils.FormatType.None, "", false, DevExpress.Utils.HorzAlignment.Default, DevExpress.Data.ColumnSortOrder.None, DevExpress.Utils.DefaultBoolean.True)});
-            this.leComuneGiuridica.Properties.DisplayMember = "DESCRIZIONE";
+            this.leComuneGiuridica.Properties.DisplayMember = "Nome";
             this.leComuneGiuridica.Properties.NullText = "";
             this.leComuneGiuridica.Properties.PopupWidth = 400;
-            this.leComuneGiuridica.Properties.ValueMember = "CODICE";
+            this.leComuneGiuridica.Properties.ValueMember = "Id";
             this.leComuneGiuridica.Size = new System.Drawing.Size(240, 20);
             this.leComuneGiuridica.StyleController = this.styleController;
             this.leComuneGiuridica.TabIndex = 5;

@@ -1,0 +1,64 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Applicazione;
+using Applicazione.UserControls;
+using DevExpress.XtraEditors;
+using Xunit;
+
+namespace Tests
+{
+    // The document's client and technician panels, reached as the program reaches them: CtrlDati's
+    // tree node for the object, then the panel's editors, then the navigator's commit.
+    public class AnagraficheTests
+    {
+        private static T Campo<T>(object oggetto, string nome)
+        {
+            return (T)oggetto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oggetto);
+        }
+
+        private static T Apri<T>(CtrlDati navigatore, object dato) where T : Control
+        {
+            var albero = Campo<DevExpress.XtraTreeList.TreeList>(navigatore, "treeList");
+            object gestore = Campo<object>(navigatore, "treeViewManager");
+            albero.FocusedNode = (DevExpress.XtraTreeList.Nodes.TreeListNode)gestore.GetType().GetMethod("SearchInTreeByTag", new[] { typeof(object) }).Invoke(gestore, new object[] { dato });
+            return Assert.IsType<T>(navigatore.CurrentControl);
+        }
+
+        private static void Scegli(LookUpEdit elenco, string voce)
+        {
+            var tendina = elenco.Controls.OfType<ComboBox>().Single();
+            tendina.SelectedIndex = tendina.Items.IndexOf(voce);
+        }
+
+        [Fact]
+        public void ClientTownPickedFromTheShippedListGivesTheClientAddressItsProvince()
+        {
+            string cartella = CoreTests.Avvia();
+            var documento = new Documento();
+            try
+            {
+                using (var host = new Form())
+                using (var navigatore = new CtrlDati())
+                {
+                    navigatore.SetDocManager(new Applicazione.Biz.DocManager(documento), null);
+                    host.Controls.Add(navigatore);
+                    host.Show();
+                    var pannello = Apri<CtrlCommittente>(navigatore, documento.Committente);
+
+                    Scegli(Campo<LookUpEdit>(pannello, "leComune"), "Milano");
+                    Campo<TextEdit>(pannello, "txtCap").EditValue = "20121";
+                    Assert.Equal("MI", Campo<TextEdit>(pannello, "txtProvincia").Text);
+
+                    Assert.True(navigatore.ValidateAndCommit());
+                }
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+            var recapito = documento.Committente.Recapito;
+            Assert.Equal(new[] { "015146", "Milano", "MI", "20121" }, new[] { recapito.CodiceComune, recapito.Comune, recapito.Provincia, recapito.Cap });
+        }
+    }
+}
