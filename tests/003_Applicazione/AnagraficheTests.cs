@@ -60,5 +60,42 @@ namespace Tests
             var recapito = documento.Committente.Recapito;
             Assert.Equal(new[] { "015146", "Milano", "MI", "20121" }, new[] { recapito.CodiceComune, recapito.Comune, recapito.Provincia, recapito.Cap });
         }
+            // The logo button opens the file dialog; the test answers it as a person would, naming
+        // a picture wider than the 150x150 logo box, which the panel scales down keeping its shape.
+        [Fact]
+        public void TechnicianLogoChosenInTheFileDialogReachesTheDocumentsTechnicianScaledToItsBox()
+        {
+            string cartella = CoreTests.Avvia();
+            string logo = System.IO.Path.Combine(cartella, "logo.png");
+            using (var immagine = new System.Drawing.Bitmap(600, 300))
+                immagine.Save(logo, System.Drawing.Imaging.ImageFormat.Png);
+            var documento = new Documento();
+            try
+            {
+                using (var host = new Form())
+                using (var navigatore = new CtrlDati())
+                {
+                    navigatore.SetDocManager(new Applicazione.Biz.DocManager(documento), null);
+                    host.Controls.Add(navigatore);
+                    host.Show();
+                    var pannello = Apri<CtrlTecnico>(navigatore, documento.Tecnico);
+                    var dialogo = Campo<OpenFileDialog>(pannello, "openFileDialog");
+
+                    Tests.DocumentEditorTests.Answering(finestra =>
+                    {
+                        const BindingFlags privato = BindingFlags.NonPublic | BindingFlags.Instance;
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", privato).GetValue(dialogo)).Text = logo;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", privato).GetValue(dialogo)).PerformClick();
+                    }, () => Campo<SimpleButton>(pannello, "btnCaricaImmagine").PerformClick());
+
+                    Assert.True(navigatore.ValidateAndCommit());
+                }
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+            Assert.Equal(new System.Drawing.Size(150, 75), documento.Tecnico.Immagine.Size);
+        }
     }
 }
