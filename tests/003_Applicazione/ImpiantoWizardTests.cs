@@ -40,7 +40,7 @@ namespace Tests
         }
 
         // Built and calculated as the wizard's finish does, with a 2-way head splitter losing 4 dB.
-        private static Documento ImpiantoTV()
+        internal static Documento ImpiantoTV()
         {
             Documento documento = Documento(Impianto.TipiImpianto.TV, out DeCentralino centralino, out IngressoAntennaWizard antenna);
             documento.Archivio.Divisori.Add(new DeDivisore { Id = "P2", Codice = "P2", CodiceTariffa = "P2", Marca = "M", Serie = "S", NumeroUscite = 2, AttenuazioneTV = 4 });

@@ -41,11 +41,11 @@ namespace Tests
             parent.Controls.OfType<GridControl>().Select(g => g.MainView as ColumnView).FirstOrDefault()
             ?? parent.Controls.Cast<Control>().Select(Vista).FirstOrDefault(v => v != null);
 
-        private static T Trova<T>(Control parent, string nome) where T : Control => (T)parent.Controls.Find(nome, true)[0];
+        internal static T Trova<T>(Control parent, string nome) where T : Control => (T)parent.Controls.Find(nome, true)[0];
 
         // What the user does in the next modal window (dialog or message box), once it is up. A window the
         // action leaves open (a refusal and its message) is closed, so that the test goes on and fails.
-        private static void AllaFinestra(Action<Form> azione)
+        internal static void AllaFinestra(Action<Form> azione)
         {
             Form gestita = null;
             var timer = new Timer { Interval = 20 };
@@ -68,7 +68,7 @@ namespace Tests
 
         private static void Clic(Control parent, string pulsante) => ((IButtonControl)parent.Controls.Find(pulsante, true)[0]).PerformClick();
 
-        private static void Ok(Form finestra) => finestra.AcceptButton.PerformClick();
+        internal static void Ok(Form finestra) => finestra.AcceptButton.PerformClick();
 
         private static object Helper(string classe, string metodo, params object[] argomenti) =>
             typeof(DataElementHelper).Assembly.GetType("Applicazione.Archivi.Biz." + classe)

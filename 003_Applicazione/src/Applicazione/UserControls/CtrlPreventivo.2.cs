@@ -241,9 +241,8 @@ namespace Applicazione.UserControls
 
         private void btnCopiaPreventivo_Click(object sender, EventArgs e)
         {
-            // The element has an empty name and is only a container for Save; only its inner XML
-            // reaches the clipboard.
-            XmlNode node = (new XmlDocument()).CreateNode(XmlNodeType.Element, "", "");
+            // The element is only a container for Save; only its inner XML reaches the clipboard.
+            XmlNode node = (new XmlDocument()).CreateNode(XmlNodeType.Element, "Preventivo", "");
             preventivo.Save(node);
             // Replaces any existing clipboard content with the serialized quote as plain text.
             Clipboard.SetText(node.InnerXml);
@@ -258,9 +257,9 @@ namespace Applicazione.UserControls
                 try
                 {
                     string contenuto = Clipboard.GetText();
-                    // A fresh empty element receives the clipboard text as its inner XML,
+                    // A fresh element receives the clipboard text as its inner XML,
                     // mirroring how the copy handler produced it.
-                    XmlNode node = (new XmlDocument()).CreateNode(XmlNodeType.Element, "", "");
+                    XmlNode node = (new XmlDocument()).CreateNode(XmlNodeType.Element, "Preventivo", "");
                     // Text that is not well-formed XML throws here and ends up in the catch below.
                     node.InnerXml = contenuto;
                     Preventivo p = new Preventivo();

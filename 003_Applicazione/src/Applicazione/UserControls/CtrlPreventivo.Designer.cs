@@ -697,7 +697,7 @@ namespace Applicazione.UserControls
             // gcUM
             // 
             this.gcUM.Caption = "UM";
-            this.gcUM.FieldName = "UM";
+            this.gcUM.FieldName = "UnitaMisura";
             this.gcUM.MinWidth = 27;
             this.gcUM.Name = "gcUM";
             this.gcUM.ToolTip = "Unità di misura";
@@ -764,7 +764,7 @@ namespace Applicazione.UserControls
             // 
             this.gcIVA.Caption = "IVA %";
             this.gcIVA.ColumnEdit = this.repIva;
-            this.gcIVA.FieldName = "IVA";
+            this.gcIVA.FieldName = "AliquotaIva";
             this.gcIVA.MinWidth = 27;
             this.gcIVA.Name = "gcIVA";
             this.gcIVA.ToolTip = "Percentuale IVA";
@@ -872,7 +872,7 @@ namespace Applicazione.UserControls
             // gcUMRagg
             // 
             this.gcUMRagg.Caption = "UM";
-            this.gcUMRagg.FieldName = "UM";
+            this.gcUMRagg.FieldName = "UnitaMisura";
             this.gcUMRagg.MinWidth = 27;
             this.gcUMRagg.Name = "gcUMRagg";
             this.gcUMRagg.OptionsColumn.AllowEdit = false;
@@ -932,7 +932,7 @@ namespace Applicazione.UserControls
             this.gcIVARagg.Caption = "IVA %";
             this.gcIVARagg.DisplayFormat.FormatString = "00%";
             this.gcIVARagg.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.gcIVARagg.FieldName = "IVA";
+            this.gcIVARagg.FieldName = "AliquotaIva";
             this.gcIVARagg.MinWidth = 27;
             this.gcIVARagg.Name = "gcIVARagg";
             this.gcIVARagg.OptionsColumn.AllowEdit = false;
