@@ -270,5 +270,21 @@ namespace Tests
                 Assert.NotNull(documentoStampa);
             }
         }
+
+        // The outlet summary, as the navigator shows it for the Riepilogo node, previews its tree for printing.
+        [Fact]
+        public void OutletSummaryPrintOpensThePreviewOfItsTree()
+        {
+            Documento documento = ImpiantoTV();
+            object riepilogo = typeof(Documento).GetProperty("Riepilogo", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(documento);
+            using (var host = new Form())
+            {
+                CtrlRiepilogo pannello = Pannello<CtrlRiepilogo>(host, documento, riepilogo);
+                System.Drawing.Printing.PrintDocument documentoStampa = null;
+                CataloghiTests.AllaFinestra(f => { documentoStampa = Assert.IsType<PrintPreviewDialog>(f).Document; f.Close(); });
+                Premi(pannello, "btnStampa_Click");
+                Assert.NotNull(documentoStampa);
+            }
+        }
     }
 }
