@@ -60,7 +60,36 @@ namespace Tests
             var recapito = documento.Committente.Recapito;
             Assert.Equal(new[] { "015146", "Milano", "MI", "20121" }, new[] { recapito.CodiceComune, recapito.Comune, recapito.Provincia, recapito.Cap });
         }
-            // The logo button opens the file dialog; the test answers it as a person would, naming
+
+        [Fact]
+        public void SiteTownPickedFromTheShippedListGivesTheSiteAddressItsProvince()
+        {
+            string cartella = CoreTests.Avvia();
+            var documento = new Documento();
+            try
+            {
+                using (var host = new Form())
+                using (var navigatore = new CtrlDati())
+                {
+                    navigatore.SetDocManager(new Applicazione.Biz.DocManager(documento), null);
+                    host.Controls.Add(navigatore);
+                    host.Show();
+                    var pannello = Apri<CtrlDatiImpianto>(navigatore, documento.DatiImpianto);
+
+                    Scegli(Campo<LookUpEdit>(pannello, "leComune"), "Milano");
+
+                    Assert.True(navigatore.ValidateAndCommit());
+                }
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+            var recapito = documento.DatiImpianto.Recapito;
+            Assert.Equal(new[] { "015146", "Milano", "MI" }, new[] { recapito.CodiceComune, recapito.Comune, recapito.Provincia });
+        }
+
+        // The logo button opens the file dialog; the test answers it as a person would, naming
         // a picture wider than the 150x150 logo box, which the panel scales down keeping its shape.
         [Fact]
         public void TechnicianLogoChosenInTheFileDialogReachesTheDocumentsTechnicianScaledToItsBox()

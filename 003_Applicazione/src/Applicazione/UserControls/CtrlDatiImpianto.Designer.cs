@@ -471,7 +471,7 @@ namespace Applicazione.UserControls
       leComune.Properties.DisplayMember = "Nome";
       leComune.Properties.NullText = "";
       leComune.Properties.PopupWidth = 300;
-      leComune.Properties.ValueMember = "Codice";
+      leComune.Properties.ValueMember = "Id";
       leComune.Size = new Size(250, 20);
       leComune.StyleController = styleControllerEditor;
       leComune.TabIndex = 3;

@@ -181,7 +181,7 @@ namespace Applicazione.UserControls
       {
         // comuni
         leComune.Properties.DataSource = DataStoreManager.GetListaComuni(datiImpiantoClone.Recapito.CodiceComune);
-        // The lookup's ValueMember is "Codice", so the edit value is the comune code, not its
+        // The lookup's ValueMember is "Id", so the edit value is the comune code, not its
         // name.
         leComune.EditValue = datiImpiantoClone.Recapito.CodiceComune;
         // If no comune matches the code, the province is shown empty.
