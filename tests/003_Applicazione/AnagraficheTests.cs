@@ -31,11 +31,11 @@ namespace Tests
             tendina.SelectedIndex = tendina.Items.IndexOf(voce);
         }
 
-        [Fact]
-        public void ClientTownPickedFromTheShippedListGivesTheClientAddressItsProvince()
+        // Opens the panel of the document's object from the navigator, lets the test fill it (with the
+        // work folder at hand), and commits it as the navigator does.
+        private static void Compila<T>(Documento documento, object dato, System.Action<T, string> compila) where T : Control
         {
             string cartella = CoreTests.Avvia();
-            var documento = new Documento();
             try
             {
                 using (var host = new Form())
@@ -44,11 +44,7 @@ namespace Tests
                     navigatore.SetDocManager(new Applicazione.Biz.DocManager(documento), null);
                     host.Controls.Add(navigatore);
                     host.Show();
-                    var pannello = Apri<CtrlCommittente>(navigatore, documento.Committente);
-
-                    Scegli(Campo<LookUpEdit>(pannello, "leComune"), "Milano");
-                    Campo<TextEdit>(pannello, "txtCap").EditValue = "20121";
-                    Assert.Equal("MI", Campo<TextEdit>(pannello, "txtProvincia").Text);
+                    compila(Apri<T>(navigatore, dato), cartella);
 
                     Assert.True(navigatore.ValidateAndCommit());
                 }
@@ -57,6 +53,18 @@ namespace Tests
             {
                 CoreTests.Chiudi(cartella);
             }
+        }
+
+        [Fact]
+        public void ClientTownPickedFromTheShippedListGivesTheClientAddressItsProvince()
+        {
+            var documento = new Documento();
+            Compila<CtrlCommittente>(documento, documento.Committente, (pannello, cartella) =>
+            {
+                Scegli(Campo<LookUpEdit>(pannello, "leComune"), "Milano");
+                Campo<TextEdit>(pannello, "txtCap").EditValue = "20121";
+                Assert.Equal("MI", Campo<TextEdit>(pannello, "txtProvincia").Text);
+            });
             var recapito = documento.Committente.Recapito;
             Assert.Equal(new[] { "015146", "Milano", "MI", "20121" }, new[] { recapito.CodiceComune, recapito.Comune, recapito.Provincia, recapito.Cap });
         }
@@ -64,27 +72,9 @@ namespace Tests
         [Fact]
         public void SiteTownPickedFromTheShippedListGivesTheSiteAddressItsProvince()
         {
-            string cartella = CoreTests.Avvia();
             var documento = new Documento();
-            try
-            {
-                using (var host = new Form())
-                using (var navigatore = new CtrlDati())
-                {
-                    navigatore.SetDocManager(new Applicazione.Biz.DocManager(documento), null);
-                    host.Controls.Add(navigatore);
-                    host.Show();
-                    var pannello = Apri<CtrlDatiImpianto>(navigatore, documento.DatiImpianto);
-
-                    Scegli(Campo<LookUpEdit>(pannello, "leComune"), "Milano");
-
-                    Assert.True(navigatore.ValidateAndCommit());
-                }
-            }
-            finally
-            {
-                CoreTests.Chiudi(cartella);
-            }
+            Compila<CtrlDatiImpianto>(documento, documento.DatiImpianto, (pannello, cartella) =>
+                Scegli(Campo<LookUpEdit>(pannello, "leComune"), "Milano"));
             var recapito = documento.DatiImpianto.Recapito;
             Assert.Equal(new[] { "015146", "Milano", "MI" }, new[] { recapito.CodiceComune, recapito.Comune, recapito.Provincia });
         }
@@ -94,36 +84,22 @@ namespace Tests
         [Fact]
         public void TechnicianLogoChosenInTheFileDialogReachesTheDocumentsTechnicianScaledToItsBox()
         {
-            string cartella = CoreTests.Avvia();
-            string logo = System.IO.Path.Combine(cartella, "logo.png");
-            using (var immagine = new System.Drawing.Bitmap(600, 300))
-                immagine.Save(logo, System.Drawing.Imaging.ImageFormat.Png);
             var documento = new Documento();
-            try
+            Compila<CtrlTecnico>(documento, documento.Tecnico, (pannello, cartella) =>
             {
-                using (var host = new Form())
-                using (var navigatore = new CtrlDati())
+                string logo = System.IO.Path.Combine(cartella, "logo.png");
+                using (var immagine = new System.Drawing.Bitmap(600, 300))
+                    immagine.Save(logo, System.Drawing.Imaging.ImageFormat.Png);
+                var dialogo = Campo<OpenFileDialog>(pannello, "openFileDialog");
+                dialogo.InitialDirectory = cartella;   // not the last folder a user's settings remember
+
+                Tests.DocumentEditorTests.Answering(finestra =>
                 {
-                    navigatore.SetDocManager(new Applicazione.Biz.DocManager(documento), null);
-                    host.Controls.Add(navigatore);
-                    host.Show();
-                    var pannello = Apri<CtrlTecnico>(navigatore, documento.Tecnico);
-                    var dialogo = Campo<OpenFileDialog>(pannello, "openFileDialog");
-
-                    Tests.DocumentEditorTests.Answering(finestra =>
-                    {
-                        const BindingFlags privato = BindingFlags.NonPublic | BindingFlags.Instance;
-                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", privato).GetValue(dialogo)).Text = logo;
-                        ((Button)typeof(FileDialog).GetField("openSaveButton", privato).GetValue(dialogo)).PerformClick();
-                    }, () => Campo<SimpleButton>(pannello, "btnCaricaImmagine").PerformClick());
-
-                    Assert.True(navigatore.ValidateAndCommit());
-                }
-            }
-            finally
-            {
-                CoreTests.Chiudi(cartella);
-            }
+                    const BindingFlags privato = BindingFlags.NonPublic | BindingFlags.Instance;
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", privato).GetValue(dialogo)).Text = logo;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", privato).GetValue(dialogo)).PerformClick();
+                }, () => Campo<SimpleButton>(pannello, "btnCaricaImmagine").PerformClick());
+            });
             Assert.Equal(new System.Drawing.Size(150, 75), documento.Tecnico.Immagine.Size);
         }
     }
