@@ -91,7 +91,9 @@ namespace Tests
                 using (var immagine = new System.Drawing.Bitmap(600, 300))
                     immagine.Save(logo, System.Drawing.Imaging.ImageFormat.Png);
                 var dialogo = Campo<OpenFileDialog>(pannello, "openFileDialog");
-                dialogo.InitialDirectory = cartella;   // not the last folder a user's settings remember
+                // Not the last folder a user's settings remember (Mono's dialog hangs on one that is gone), nor the
+                // logo's own (closing while it draws the folder's pictures may deadlock): an empty one.
+                dialogo.InitialDirectory = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(cartella, "vuota")).FullName;
 
                 Tests.DocumentEditorTests.Answering(finestra =>
                 {

@@ -249,6 +249,9 @@ namespace Tests
                 Assert.Equal(6, vista.RowCount);
                 Assert.Equal(210.0, Convert.ToDouble(vista.GetRowCellValue(2, vista.Columns["Quantita"])));
 
+                // The dialog opens in the folder last saved in: an empty one of the test's (Mono's dialog hangs on a
+                // folder that no longer exists, and may deadlock closing while it draws a folder's pictures).
+                Applicazione.Global.Core.ApplicationData.DefaultFolder = DocumentEditorTests.NewFolder();
                 Form dialogo = null;
                 CataloghiTests.AllaFinestra(f => { dialogo = f; f.CancelButton.PerformClick(); });
                 Premi(pannello, "btnEsporta_Click");

@@ -43,11 +43,13 @@ namespace Tests
 
         internal static T Trova<T>(Control parent, string nome) where T : Control => (T)parent.Controls.Find(nome, true)[0];
 
-        // What the user does in the next modal window (dialog or message box), once it is up. A window the
-        // action leaves open (a refusal and its message) is closed, so that the test goes on and fails.
+        // What the user does in the next modal window (dialog or message box), once it is up: the first one
+        // opened after this call, even when an error box already covers it. A window the action leaves open (a
+        // refusal and its message) is closed, so that the test goes on and fails.
         internal static void AllaFinestra(Action<Form> azione)
         {
             Form gestita = null;
+            var prima = Application.OpenForms.Cast<Form>().ToList();
             var timer = new Timer { Interval = 20 };
             timer.Tick += (s, e) =>
             {
@@ -59,7 +61,7 @@ namespace Tests
                     finestra.Close();
                     return;
                 }
-                gestita = finestra;
+                finestra = gestita = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !prima.Contains(f)) ?? finestra;
                 gestita.FormClosed += (a, b) => timer.Dispose();
                 finestra.BeginInvoke((MethodInvoker)(() => azione(finestra)));   // after this tick, so that the timer goes on
             };
