@@ -92,8 +92,8 @@ namespace Tests
                     immagine.Save(logo, System.Drawing.Imaging.ImageFormat.Png);
                 var dialogo = Campo<OpenFileDialog>(pannello, "openFileDialog");
                 // Not the last folder a user's settings remember (Mono's dialog hangs on one that is gone), nor the
-                // logo's own (closing while it draws the folder's pictures may deadlock): an empty one.
-                dialogo.InitialDirectory = System.IO.Directory.CreateDirectory(System.IO.Path.Combine(cartella, "vuota")).FullName;
+                // logo's own (closing while it draws the folder's pictures may deadlock): an empty one that stays.
+                dialogo.InitialDirectory = DocumentEditorTests.NewFolder();
 
                 Tests.DocumentEditorTests.Answering(finestra =>
                 {
