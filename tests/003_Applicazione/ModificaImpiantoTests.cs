@@ -126,12 +126,20 @@ namespace Tests
         [Theory]
         [InlineData("NodeAmplificatoreSAT")]
         [InlineData("ComponentiHospitality")]
+        [InlineData("NodeLNBOttico")]
         public void PanelWithACatalogueCodeRowShowsThePickedObject(string tipo)
         {
             var documento = new Documento();
             Impianto impianto = documento.Impianto;
-            object oggetto = tipo == "ComponentiHospitality" ? (object)impianto.ComponentiHospitality
-                : new NodeAmplificatoreSAT(impianto);
+            object oggetto = impianto.ComponentiHospitality;
+            if (tipo == "NodeAmplificatoreSAT")
+                oggetto = new NodeAmplificatoreSAT(impianto);
+            else if (tipo == "NodeLNBOttico")
+            {
+                var lnbOttico = new NodeLNBOttico(impianto);
+                lnbOttico.AssegnaDataElement(new Applicazione.Archivi.Common.DeLNBOttico { Id = "LO", Codice = "LO" });
+                oggetto = lnbOttico;
+            }
             using (var host = new Form())
             using (var pannelli = new CtrlPropertyOggetto())
             {

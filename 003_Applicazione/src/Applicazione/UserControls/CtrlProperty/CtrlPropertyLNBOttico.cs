@@ -100,12 +100,12 @@ namespace Applicazione.UserControls.CtrlProperty
         public void RefreshData()
         {
             // Clearing SelectedObject first makes the grid rebind even when the same wrapper is
-            // assigned again. The next lines write the current codes into item 1 of each picker
-            // editor.
+            // assigned again. The next lines write the current codes into the one item of each
+            // picker editor.
             propGrid.SelectedObject = null;
             propGrid.SelectedObject = property;
-            ((RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items[1].Description = this.property.Codice;
-            ((RepositoryItemImageComboBox)this.erCodiceParabola.Properties.RowEdit).Items[1].Description = this.property.CodiceParabola;
+            ((RepositoryItemImageComboBox)this.erCodice.Properties.RowEdit).Items[0].Description = this.property.Codice;
+            ((RepositoryItemImageComboBox)this.erCodiceParabola.Properties.RowEdit).Items[0].Description = this.property.CodiceParabola;
             // Tipo
             this.lblTitle.Text = this.property.DeLNBOttico.Tipo != Applicazione.Common.TipiLNBOttici.ODU_32 ? "LNB Ottico" : "LNBs Monofibra";
             // The title reads "LNB Ottico" for every type except the ODU_32 single-fibre unit. The
