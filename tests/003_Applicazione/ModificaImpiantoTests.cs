@@ -25,21 +25,6 @@ namespace Tests
         internal static T Campo<T>(object oggetto, string nome) =>
             (T)oggetto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oggetto);
 
-        // What the user does in the next modal window (dialog or message box), once it is up.
-        internal static void AllaFinestra(Action<Form> azione)
-        {
-            var timer = new Timer { Interval = 20 };
-            timer.Tick += (s, e) =>
-            {
-                Form finestra = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (finestra == null)
-                    return;
-                timer.Dispose();
-                azione(finestra);
-            };
-            timer.Start();
-        }
-
         private static Control Tela(CtrlImpianto ctrl)
         {
             object vdraw = Campo<object>(ctrl, "vdraw");
@@ -108,11 +93,11 @@ namespace Tests
                 Clic(ctrl, DentroIlSimbolo(Simbolo(ctrl, presa)));
                 Control tela = Tela(ctrl);
 
-                AllaFinestra(domanda => domanda.DialogResult = DialogResult.No);
+                PannelliInstallationTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.No);
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tela, new object[] { new KeyEventArgs(Keys.Delete) });
                 Assert.Contains(presa, documento.Impianto.GetNodes());
 
-                AllaFinestra(domanda => domanda.DialogResult = DialogResult.Yes);
+                PannelliInstallationTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.Yes);
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tela, new object[] { new KeyEventArgs(Keys.Delete) });
 
                 Assert.DoesNotContain(presa, documento.Impianto.GetNodes());

@@ -22,7 +22,7 @@ namespace Tests
     public class PannelliInstallationTests
     {
         // What the user does in the next modal window (dialog or message box), once it is up.
-        private static void AllaFinestra(Action<Form> azione)
+        internal static void AllaFinestra(Action<Form> azione)
         {
             var timer = new Timer { Interval = 20 };
             timer.Tick += (s, e) =>
