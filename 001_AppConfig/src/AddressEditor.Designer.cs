@@ -56,7 +56,7 @@ namespace App.Config {
             // 
             // RedStyler
             // 
-            this.RedStyler.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.RedStyler.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(17)))), ((int)(((byte)(22)))));
             this.RedStyler.Appearance.Options.UseForeColor = true;
             // 
             // TextStyler
@@ -78,7 +78,7 @@ namespace App.Config {
             // 
             // BlackStyler
             // 
-            this.BlackStyler.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(215)))), ((int)(((byte)(17)))), ((int)(((byte)(22)))));
+            this.BlackStyler.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
             this.BlackStyler.Appearance.Options.UseForeColor = true;
             // 
             // addressLabel
