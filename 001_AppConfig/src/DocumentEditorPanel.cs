@@ -113,6 +113,7 @@ namespace App.Config
                         }
                         catch
                         {
+                            Cursor = Cursors.Default;
                             MessageDialogs.ShowInfo(SettingsRegistry.ReadString(14680) + sfileDialog.FileName + SettingsRegistry.ReadString(12233));
                         }
                     }
