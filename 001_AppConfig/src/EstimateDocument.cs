@@ -336,9 +336,9 @@ namespace App.Config {
                 if (item.IdEP.Equals(priceItemId)) {
                     foreach (Measurement measurement in item.ListaRighiMisura) {
                         if (!string.IsNullOrEmpty(measurement.PartiUguali)) {
-                            total += Convert.ToDouble(measurement.PartiUguali);
+                            total += Convert.ToDouble(measurement.PartiUguali, CultureSettings.DataCulture);
                         } else if (!string.IsNullOrEmpty(measurement.Lunghezza)) {
-                            total += Convert.ToDouble(measurement.Lunghezza);
+                            total += Convert.ToDouble(measurement.Lunghezza, CultureSettings.DataCulture);
                         }
                     }
                 }
@@ -408,10 +408,13 @@ namespace App.Config {
             subCategories.Clear();
         }
         public ComputoItem AddComputoItem(ComputoItem item) {
-            // The id depends only on how many items this instance holds, not on ids already in the
-            // XML. With 3 items held, it is 3 plus the stored offset, formatted with the data
-            // culture.
+            // When the XML holds work items this instance did not add, the id follows the last XML
+            // id. Otherwise, with 3 items held, it is 3 plus the stored offset, formatted with the
+            // data culture.
             item.Id = (computoItems.Count + DefaultValues.ReadInt32(148)).ToString(CultureSettings.DataCulture);
+            if (computoNode != null && computoNode.ChildNodes.Count > computoItems.Count) {
+                item.Id = NextComputoId();
+            }
             bool added = DefaultValues.ReadInt32(152) != 0;
             if (computoNode != null) {
                 try {
