@@ -176,7 +176,7 @@ namespace App.Config
                         '|'
                     };
                     string[] strArrays = str1.Split(chrArray);
-					for (int i = 0; i < strArrays.Length; i += 2)
+					for (int i = 0; i < strArrays.Length; i++)
 					{
 						string str2 = strArrays[i];
                         char[] chrArray1 = new char[]
@@ -248,7 +248,7 @@ namespace App.Config
                         '|'
                     };
                     string[] strArrays = str1.Split(chrArray);
-					for (int i = 0; i < strArrays.Length; i += 2)
+					for (int i = 0; i < strArrays.Length; i++)
 					{
 						string str2 = strArrays[i];
                         char[] chrArray1 = new char[]
