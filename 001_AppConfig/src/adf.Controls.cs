@@ -146,7 +146,7 @@ namespace App.Config {
             RaiseModified(new ModifiedEventArgs(true));
         }
         public virtual void Resume() {
-            RaiseModified(new ModifiedEventArgs(true));
+            RaiseModified(new ModifiedEventArgs(false));
         }
         public virtual bool IsRunning() {
             return true;
