@@ -22,6 +22,7 @@ namespace App.Styles
             this.Appearance.FontStyleDelta = AppearanceSettings.FontStylePanelTitle;
             this.Appearance.ForeColor = AppearanceSettings.PanelTitleForeColor;
             this.Appearance.TextOptions.HAlignment = AppearanceSettings.PanelTitleHAlignment;
+            this.Appearance.TextOptions.VAlignment = AppearanceSettings.PanelTitleVAlignment;
             // The Use flags make these colors and text options take effect instead of the
             // inherited defaults.
             this.Appearance.Options.UseForeColor = true;
