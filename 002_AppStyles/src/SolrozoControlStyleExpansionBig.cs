@@ -168,9 +168,8 @@ namespace App.Styles
 
             Appearance.Options.UseForeColor = true;
             Appearance.Options.UseTextOptions = true;
-            // UseBackColor is not set, so HeaderTitleBackColor depends on the flags the base
-            // leaves in place.
-            Appearance.Options.UseBorderColor = true;
+            // UseBackColor is set so HeaderTitleBackColor takes effect.
+            Appearance.Options.UseBackColor = true;
             Appearance.TextOptions.HAlignment = AppearanceSettings.HeaderTitleHAlignment;
 
         }
