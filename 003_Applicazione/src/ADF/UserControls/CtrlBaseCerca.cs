@@ -184,12 +184,12 @@ namespace ADF.UserControls
             // 
             // styleLabelStandard
             // 
-            this.styleLabelStandard.Appearance.ForeColor = System.Drawing.Color.Red;
+            this.styleLabelStandard.Appearance.ForeColor = System.Drawing.Color.Black;
             this.styleLabelStandard.Appearance.Options.UseForeColor = true;
             // 
             // styleLabelWarning
             // 
-            this.styleLabelWarning.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(228)))), ((int)(((byte)(181)))));
+            this.styleLabelWarning.Appearance.ForeColor = System.Drawing.Color.Red;
             this.styleLabelWarning.Appearance.Options.UseFont = true;
             this.styleLabelWarning.Appearance.Options.UseForeColor = true;
             // 
