@@ -13,7 +13,7 @@ namespace Installation
 
             using (var anagraficaLNBOtticoDialog = new OpticalDeviceEditor())
             {
-                anagraficaLNBOtticoDialog.BindDevice(appl, newLNBOttico, true);
+                anagraficaLNBOtticoDialog.BindDevice(appl, newLNBOttico, false);
                 // OnBeforeInitialize runs after BindDevice so the editor initializes from the
                 // bound device.
                 anagraficaLNBOtticoDialog.OnBeforeInitialize();

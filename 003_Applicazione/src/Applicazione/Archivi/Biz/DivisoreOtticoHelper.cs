@@ -25,7 +25,7 @@ namespace Applicazione.Archivi.Biz
 
       using (CtrlDivisoreOttico ctrlDivisoreOttico = new CtrlDivisoreOttico())
       {
-        ctrlDivisoreOttico.SetData(documento, divisoreOttico, true);
+        ctrlDivisoreOttico.SetData(documento, divisoreOttico, false);
         ctrlDivisoreOttico.LoadData();
 
         using (FrmContainer form = new FrmContainer(ctrlDivisoreOttico, true, true, false))

@@ -32,7 +32,7 @@ namespace Applicazione.Archivi.Biz
 
 			using (CtrlFibraOttica ctrl = new CtrlFibraOttica())
 			{
-				ctrl.SetData(documento, fibra, true);
+				ctrl.SetData(documento, fibra, false);
 				ctrl.LoadData();
 
 				using (FrmContainer form = new FrmContainer(ctrl, true, true, false))

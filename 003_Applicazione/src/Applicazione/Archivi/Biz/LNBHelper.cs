@@ -33,7 +33,7 @@ namespace Applicazione.Archivi.Biz
 
       using (CtrlLNB ctrl = new CtrlLNB())
       {
-        ctrl.SetData(documento, lnb, true);
+        ctrl.SetData(documento, lnb, false);
         ctrl.LoadData();
 
         using (FrmContainer form = new FrmContainer(ctrl, true, true, false))

@@ -34,7 +34,7 @@ namespace Applicazione.Archivi.Biz
 
       using (CtrlLNBOttico ctrlLNBOttico = new CtrlLNBOttico())
       {
-        ctrlLNBOttico.SetData(documento, lnbOttico, true);
+        ctrlLNBOttico.SetData(documento, lnbOttico, false);
         ctrlLNBOttico.LoadData();
 
         using (FrmContainer form = new FrmContainer(ctrlLNBOttico, true, true, false))
