@@ -24,7 +24,7 @@ namespace Applicazione.Archivi.Biz
 
       using (CtrlRicevitoreOttico ctrlRicevitoreOttico = new CtrlRicevitoreOttico())
       {
-        ctrlRicevitoreOttico.SetData(documento, ricevitoreOttico, true);
+        ctrlRicevitoreOttico.SetData(documento, ricevitoreOttico, false);
         ctrlRicevitoreOttico.LoadData();
 
         using (FrmContainer form = new FrmContainer(ctrlRicevitoreOttico, true, true, false))
