@@ -102,7 +102,7 @@ namespace Installation {
 	/// <summary>
 	/// Prompts only while the project has no default transmitter, using a fresh TypeFilter each
 	/// time. Cancelling leaves the default null, so the next call prompts again. The stored default
-	/// is FindOrCopyItem's result, but the return value is the pick itself.
+	/// and the return value are both FindOrCopyItem's result.
 	/// </summary>
 	public static OpticalPowerSupply GetDefaultOpticalTransmitter(QuoteDocument document)
 	{
@@ -111,7 +111,10 @@ namespace Installation {
 	    {
 		transmitter = SelectOpticalTransmitter(document, null, new TypeFilter(), EmbeddedData2.ReadInt32(0x3073B) != 0);
 		if (transmitter != null)
-		    document.Impianto.DefaultDataElements.TrasmettitoreOttico = ArchiveHelper.FindOrCopyItem(document, transmitter) as OpticalPowerSupply;
+		{
+		    transmitter = ArchiveHelper.FindOrCopyItem(document, transmitter) as OpticalPowerSupply;
+		    document.Impianto.DefaultDataElements.TrasmettitoreOttico = transmitter;
+		}
 	    }
 	    return transmitter;
 	}

@@ -92,7 +92,8 @@ namespace Applicazione.Archivi.Biz
                 defaultValue = Seleziona(documento, null, new Applicazione.Archivi.Filtri.FiltroTrasmettitoriOttici(), false);
                 if (defaultValue != null)
                 {
-                    documento.Impianto.DefaultDataElements.TrasmettitoreOttico = (DataElementHelper.GetDataElementDocumento(documento, defaultValue) as DeTrasmettitoreOttico);
+                    defaultValue = (DataElementHelper.GetDataElementDocumento(documento, defaultValue) as DeTrasmettitoreOttico);
+                    documento.Impianto.DefaultDataElements.TrasmettitoreOttico = defaultValue;
                 }
             }
             return defaultValue;
