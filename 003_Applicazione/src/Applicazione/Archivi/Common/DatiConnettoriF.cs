@@ -104,7 +104,16 @@ namespace Applicazione.Archivi.Common {
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (this.AVite != null ? this.AVite.GetHashCode() : 0);
+                hash = hash * 31 + (this.AViteProfessionale != null ? this.AViteProfessionale.GetHashCode() : 0);
+                hash = hash * 31 + (this.ACrimpare != null ? this.ACrimpare.GetHashCode() : 0);
+                hash = hash * 31 + (this.ACrimpareProfessionale != null ? this.ACrimpareProfessionale.GetHashCode() : 0);
+                hash = hash * 31 + (this.ACompressione != null ? this.ACompressione.GetHashCode() : 0);
+                return hash;
+            }
 
         }
 
