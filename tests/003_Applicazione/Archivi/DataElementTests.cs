@@ -37,6 +37,28 @@ namespace Tests
         }
 
         [Fact]
+        public void AmplifierGainsLoadFromTheCurrentAndTheOlderLayout()
+        {
+            XmlNode nodoTV = NuovoNodo();
+            new DeAmplificatoreTV { Codice = "AT-30", GuadagnoMin = 28, GuadagnoMax = 40 }.Save(nodoTV);
+            var tv = new DeAmplificatoreTV();
+            tv.Load(nodoTV);
+            Assert.Equal(28, tv.GuadagnoMin);
+            Assert.Equal(40, tv.GuadagnoMax);
+
+            // An older SAT amplifier: Gain is the span below the top gains GainSat and GainTerr.
+            XmlNode nodoSAT = NuovoNodo();
+            new DataElement { Codice = "AS-30" }.Save(nodoSAT);
+            foreach (var (nome, valore) in new[] { ("Gain", "-10"), ("GainSat", "30"), ("GainTerr", "25") })
+                nodoSAT.Attributes.Append(nodoSAT.OwnerDocument.CreateAttribute(nome)).Value = valore;
+            var sat = new DeAmplificatoreSAT();
+            sat.Load(nodoSAT);
+            Assert.Equal(20, sat.GuadagnoMinIO1);
+            Assert.Equal(30, sat.GuadagnoMaxIO2);
+            Assert.Equal(15, sat.GuadagnoMinIO3);
+        }
+
+        [Fact]
         public void LoadTakesTheTariffCodeFromTheCodeAndTrimsTrailingParentheses()
         {
             XmlNode nodo = NuovoNodo();

@@ -335,9 +335,9 @@ namespace Applicazione.Archivi.Common
         public override void Load(XmlNode xmlNode)
         {
             base.Load(xmlNode);
-            // The older layout is recognised by a child element named Gain, since the XmlNode
-            // indexer looks up child elements by name.
-            bool esisteFormatoGain2 = (xmlNode["Gain"] != null);
+            // The older layout is recognised by an attribute named Gain, which the current layout
+            // never writes.
+            bool esisteFormatoGain2 = (xmlNode.Attributes != null && xmlNode.Attributes["Gain"] != null);
             if (esisteFormatoGain2)
             {
                 // In the older layout, Gain is a span taken as positive and GainSat and GainTerr

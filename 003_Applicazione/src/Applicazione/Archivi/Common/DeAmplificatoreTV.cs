@@ -69,9 +69,9 @@ namespace Applicazione.Archivi.Common
         {
             base.Load(xmlNode);
             // Controllo in modo da essere retro compatibile
-            if (xmlNode["GainMin"] != null && xmlNode["GainMax"] != null)
+            if (xmlNode.Attributes != null && xmlNode.Attributes["GainMin"] != null && xmlNode.Attributes["GainMax"] != null)
             {
-                // When both child elements are present, the file is in the current layout and the
+                // When both attributes are present, the file is in the current layout and the
                 // values are read as Save wrote them.
                 GuadagnoMin = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMin");
                 GuadagnoMax = XmlNodeHelper.GetAttributeDouble(xmlNode, "GainMax");
