@@ -137,7 +137,8 @@ namespace Applicazione.Archivi.Common
 								if (this.LunghezzaCavo == item.LunghezzaCavo)
 									if (this.TipoBretella == item.TipoBretella)
 										if (this.NumeroCavi == item.NumeroCavi)
-											return true;
+											if (this.Connettore2 == item.Connettore2)
+												return true;
 				return false;
 			}
 
