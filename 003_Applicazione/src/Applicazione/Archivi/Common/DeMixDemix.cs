@@ -32,7 +32,7 @@ namespace Applicazione.Archivi.Common
 		}
 		public string PerditaPassaggioSATTxtUM
 		{
-			get { return string.Format("%1 dB", PerditaPassaggioSAT); }
+			get { return string.Format("{0} dB", PerditaPassaggioSAT); }
 		}
 
 		public string PerditaPassaggioTVTxt
@@ -41,7 +41,7 @@ namespace Applicazione.Archivi.Common
 		}
 		public string PerditaPassaggioTVTxtUM
 		{
-			get { return string.Format("%1 dB", PerditaPassaggioTV); }
+			get { return string.Format("{0} dB", PerditaPassaggioTV); }
 		}
 
 		public override string AltriDati
