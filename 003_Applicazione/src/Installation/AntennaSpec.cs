@@ -95,7 +95,7 @@ namespace Installation
                         if (Guadagno == _v.Guadagno)
                             if (CaricoVento == _v.CaricoVento)
                                 if (PhiPaloFissaggio == _v.PhiPaloFissaggio)
-                                    return DiametroNominale == _v.DiametroNominale;
+                                    return DiametroNominale == _v.DiametroNominale && Flangia == _v.Flangia;
             return false;
         }
 

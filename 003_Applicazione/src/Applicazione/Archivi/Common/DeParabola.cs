@@ -63,6 +63,8 @@ namespace Applicazione.Archivi.Common
 				return false;
 			if (this.DiametroNominale != p.DiametroNominale)
 				return false;
+			if (this.Flangia != p.Flangia)
+				return false;
 
 			return true;
 		}
@@ -73,20 +75,20 @@ namespace Applicazione.Archivi.Common
 
 		public string GuadagnoTxtUM
 		{
-			get { return string.Format("%1 dB", Guadagno); }
+			get { return string.Format("{0} dB", Guadagno); }
 		}
 
 		public string CaricoVentoTxtUM
 		{
-			get { return string.Format("%1 m²", CaricoVento); }
+			get { return string.Format("{0} m²", CaricoVento); }
 		}
 
 		public override string AltriDati
 		{
 			get
 			{
-				return string.Format("Peso: %1; Guadagno: %2; Carico vento: %3; Φ palo di fissaggio: %4; Flangia: %5",
-							Diametro, Guadagno, CaricoVento, PhiPaloFissaggio);
+				return string.Format("Diametro: {0}; Guadagno: {1}; Carico vento: {2}; Φ palo di fissaggio: {3}; Flangia: {4}",
+							Diametro, Guadagno, CaricoVento, PhiPaloFissaggio, Flangia);
 			}
 		}
 
