@@ -179,7 +179,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			IEnumerable<DeAntenna> filteredData = lstAntenne;
 
 			pnlElenco.Title = ResStringheCtrlCerca.ElencoAntenne;
-			if (filtroAntenne != null)
+			if (filtroAntenne != null && filtroAntenne.UsaFiltroBanda)
 			{
 				// Keeps only antennas compatible with the filter's band, and appends that band's
 				// text to the list title.
@@ -221,6 +221,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 			// The "Tutte" entry has value 0 and image index -1. Each other item uses the
 			// BandeAntenna integer as its value and an index into the image list, and items are
 			// added in this fixed order.
+			cmbBanda.Properties.Items.Clear();
 			cmbBanda.Properties.Items.Add(new ImageComboBoxItem(ResCtrlCercaCommon.Tutte, 0, -1));
 
 			if (list.Find(x => x.Bande == BandeAntenna.Banda_I_II_III_IV_V) != null)
