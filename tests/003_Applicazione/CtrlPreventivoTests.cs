@@ -151,6 +151,42 @@ namespace Tests
         }
 
         [Fact]
+        public void TheCatalogueSearchsButtonsWorkWhileItListsItemsOnly()
+        {
+            string cartella = CoreTests.Avvia();
+            try
+            {
+                Documento documento = ImpiantoTV();
+                DeAccessorio scelto = Applicazione.Biz.DataStoreManager.ArchivioProgramma.Accessori.First();
+                using (var host = new Form())
+                using (var cerca = new CtrlCercaDataElement())
+                {
+                    host.Controls.Add(cerca);
+                    host.Show();
+                    cerca.SetData(documento, null, new Applicazione.Archivi.Filtri.FiltroDataElement { TipoElementoDaCercare = DataElement.Tipi.ACCESSORIO, SelezioneLibera = true });
+                    cerca.LoadData();
+                    GridView vista = Campo<Applicazione.Archivi.UserControls.GridExt.GridDataElements>(cerca, "gridDataElements").GridView;
+                    vista.FocusedRowHandle = Enumerable.Range(0, vista.RowCount).First(i => vista.GetRow(i) == scelto);
+                    var seleziona = Campo<SimpleButton>(cerca, "btnSeleziona");
+                    Assert.True(seleziona.Enabled);
+                    seleziona.PerformClick();
+                    Assert.Equal(scelto.Codice, cerca.GetRigaPreventivo().Codice);
+
+                    // A series no accessory has leaves the list empty: nothing to select or show.
+                    cerca.SetData(documento, null, new Applicazione.Archivi.Filtri.FiltroDataElement { TipoElementoDaCercare = DataElement.Tipi.ACCESSORIO, Serie = "NESSUNA" });
+                    cerca.LoadData();
+                    Assert.Equal(0, vista.RowCount);
+                    Assert.False(seleziona.Enabled);
+                    Assert.False(Campo<SimpleButton>(cerca, "btnVisualizzaDettagli").Enabled);
+                }
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+        }
+
+        [Fact]
         public void ALineTypedInItsDialogIsAddedOnOkOnly()
         {
             Documento documento = ImpiantoTV();

@@ -414,11 +414,9 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             gridDataElements.GridControl.DataSource = null;
             gridDataElements.GridControl.DataSource = dataSource;
 
-            // Both buttons follow the inherited dataElementSelezionato rather than the grid's
-            // rows, so they are enabled only when that field is already set at the moment of
-            // loading.
-            btnSeleziona.Enabled = dataElementSelezionato != null;
-            btnVisualizzaDettagli.Enabled = dataElementSelezionato != null;
+            // Both buttons follow the grid, so they are enabled whenever the bound list has rows.
+            btnSeleziona.Enabled = (dataSource as System.Collections.IList)?.Count > 0;
+            btnVisualizzaDettagli.Enabled = (dataSource as System.Collections.IList)?.Count > 0;
         }
 
         private void btnVisualizzaDettagli_Click(object sender, EventArgs e)
