@@ -383,6 +383,17 @@ namespace Tests
         }
 
         [Fact]
+        public void TheOpticalSplitterSearchListsTheItemsItsFilterKeeps()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            int righe = -1;
+            AllaFinestra(f => { righe = Vista(f).RowCount; f.CancelButton.PerformClick(); });
+            Helper("DerivatoreOtticoHelper", "Seleziona", new Documento(), null, new FiltroDerivatoriOttici { CompareCriteriaNumeroUscite = Filtro.CompareValue.GE }, false);
+
+            Assert.Equal(2, righe);   // both shipped optical splitters have at least 0 outputs
+        }
+
+        [Fact]
         public void EachCategoryAddsAnItemThroughItsForm()
         {
             foreach (Type helper in typeof(DataElementHelper).Assembly.GetTypes()

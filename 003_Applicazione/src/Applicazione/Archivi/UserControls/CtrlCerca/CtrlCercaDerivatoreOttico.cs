@@ -81,8 +81,8 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		public override void LoadData()
 		{
 			if (filtro == null)
-				filtro = new FiltroDerivatori();
-			var filtroDerivatori = filtro as FiltroDerivatori;
+				filtro = new FiltroDerivatoriOttici();
+			var filtroDerivatori = filtro as FiltroDerivatoriOttici;
 			if (filtroDerivatori != null)
 			{
 				// The handler is detached so that setting MinValue and EditValue does not reload
