@@ -221,6 +221,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 {
                     tmpList = tmpList.Where(x => {return x.NumeroFrequenzeSCR >= filtroSw.FrequenzeMinimeSCR;});
                     string lblElementi = String.Format(ResStringheCtrlCerca.NumeroSCR, filtroSw.FrequenzeMinimeSCR);
+                    this.pnlElenco.Title = this.pnlElenco.Title + lblElementi;
                 }
             }
 
