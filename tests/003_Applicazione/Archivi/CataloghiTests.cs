@@ -394,6 +394,22 @@ namespace Tests
         }
 
         [Fact]
+        public void TheRadialSwitchSearchShowsEachSwitchsOutputType()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            string tipo = null;
+            AllaFinestra(f =>
+            {
+                ColumnView vista = Vista(f);
+                tipo = vista.GetRowCellDisplayText(vista.GetRowHandle(0), vista.Columns.ColumnByName("colTipoUscita"));
+                f.CancelButton.PerformClick();
+            });
+            Helper("SwitchHelper", "SelezionaRadiale", new Documento(), null, null);
+
+            Assert.Equal(DeSwitch.TipiUscita.SCR.ToString(), tipo);
+        }
+
+        [Fact]
         public void EachCategoryAddsAnItemThroughItsForm()
         {
             foreach (Type helper in typeof(DataElementHelper).Assembly.GetTypes()

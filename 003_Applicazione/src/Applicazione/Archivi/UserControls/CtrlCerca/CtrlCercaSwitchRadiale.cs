@@ -594,7 +594,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca {
             this.colTipoUscita.AppearanceHeader.Options.UseTextOptions = true;
             this.colTipoUscita.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colTipoUscita.Caption = "Tipo Uscita";
-            this.colTipoUscita.FieldName = "Tipo Uscita";
+            this.colTipoUscita.FieldName = "TipoUscita";
             this.colTipoUscita.MaxWidth = 300;
             this.colTipoUscita.MinWidth = 130;
             this.colTipoUscita.Name = "colTipoUscita";
