@@ -125,11 +125,17 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
                         // The existing file goes through the same loading and scaling, so both
                         // sides are compared at the displayed size.
                         Image oldImg = this.TryLoadImage(filePath);
+                        string oldSha = this.GetSHA1(oldImg);
+
+                        if (oldImg != null)
+                        {
+                            oldImg.Dispose();
+                        }
 
                         // Both images are re-encoded as JPEG before hashing, so equal pixels give
                         // equal hashes even if the files on disk differ in format. A null image
                         // hashes to an empty string.
-                        if (this.GetSHA1(oldImg) == this.GetSHA1(img))
+                        if (oldSha == this.GetSHA1(img))
                         {
                             save = false;
                         }
@@ -157,7 +163,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 
                     if (save && img != null)
                     {
-                        img.Save(filePath);
+                        img.Save(filePath, this.GetImageFormat(img, Path.GetExtension(filePath)));
                     }
 
                     // Stored even when save was false, so an identical existing file is simply
@@ -309,13 +315,39 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 
                 if (img.Width > this.peImmagine.Width || img.Height > this.peImmagine.Height)
                 {
-                    img = this.ResizeImage(img, this.peImmagine.Size);
+                    Image resized = this.ResizeImage(img, this.peImmagine.Size);
+                    img.Dispose();
+                    img = resized;
                 }
             }
             catch
             { }
 
             return img;
+        }
+        /// <summary>
+        /// Maps a file extension to its image format; unknown extensions keep the image's own
+        /// format.
+        /// </summary>
+        private ImageFormat GetImageFormat(Image image, string extension)
+        {
+            switch ((extension ?? string.Empty).ToLowerInvariant())
+            {
+                case ".jpg":
+                case ".jpeg":
+                    return ImageFormat.Jpeg;
+                case ".bmp":
+                    return ImageFormat.Bmp;
+                case ".gif":
+                    return ImageFormat.Gif;
+                case ".tif":
+                case ".tiff":
+                    return ImageFormat.Tiff;
+                case ".png":
+                    return ImageFormat.Png;
+                default:
+                    return image.RawFormat;
+            }
         }
         /// <summary>
         /// Uses the smaller of the two ratios so both sides fit while keeping the aspect. Example:
