@@ -458,7 +458,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             0,
             0,
             0});
-            this.seGuadagnoMin.Location = new System.Drawing.Point(101, 83);
+            this.seGuadagnoMin.Location = new System.Drawing.Point(265, 83);
             this.seGuadagnoMin.Name = "seGuadagnoMin";
             this.seGuadagnoMin.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
