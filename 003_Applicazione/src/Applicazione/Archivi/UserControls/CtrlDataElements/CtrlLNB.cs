@@ -333,7 +333,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             this.seConsumo.Properties.Mask.EditMask = "n1";
             this.seConsumo.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.seConsumo.Properties.MaxValue = new decimal(new int[] {
-            1,
+            0,
             0,
             0,
             0});
