@@ -287,6 +287,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // Moves focus to the last visible row, normally the one just added, so it is ready for
             // editing.
             gridViewAttenuatori.MoveLastVisible();
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -303,6 +304,8 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
                 bool isRemoved = lnbOtticoClone.AttenuatoriCompatibili.Remove(atf);
                 // Refreshes the grid so the removed row disappears.
                 gridCtrlAttenuatori.RefreshDataSource();
+                if (isRemoved)
+                    OnModifiedData(new ModifiedDataEventArgs(true));
             }
             // The state is computed again after the removal; for example, deleting the only entry
             // makes the count 0 and turns delete off.

@@ -315,6 +315,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // Moves the focus to the last visible row so the user can edit the entry just
             // appended.
             gridViewAttenuatori.MoveLastVisible();
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -329,6 +330,8 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             {
                 bool success = trasmettitoreOtticoClone.AttenuatoriCompatibili.Remove(attenuatore);
                 gridCtrlAttenuatori.RefreshDataSource();
+                if (success)
+                    OnModifiedData(new ModifiedDataEventArgs(true));
             }
 
             // Recomputed in every case, so removing the last attenuator disables the button.
