@@ -410,6 +410,25 @@ namespace Tests
         }
 
         [Fact]
+        public void TheOpticalReceiverShowsTheSatOutputPowerForSatTypesOnly()
+        {
+            using (var host = new Form())
+            using (var pannello = new Applicazione.Archivi.UserControls.CtrlDataElements.CtrlRicevitoreOttico())
+            {
+                host.Controls.Add(pannello);
+                host.Show();
+                pannello.SetData(new Documento(), new DeRicevitoreOttico { Tipo = TipiRicevitore.TV }, false);
+                pannello.LoadData();
+                T Campo<T>(string nome) => (T)pannello.GetType().GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pannello);   // its designer leaves them unnamed
+                var potenzaSAT = Campo<Control>("sePotenzaUscitaSAT");
+                Assert.False(potenzaSAT.Visible);
+
+                Campo<ComboBoxEdit>("cmbTipo").SelectedIndex = (int)TipiRicevitore.SAT_TV_HVHV;   // the user picks a SAT type
+                Assert.True(potenzaSAT.Visible);
+            }
+        }
+
+        [Fact]
         public void EachCategoryAddsAnItemThroughItsForm()
         {
             foreach (Type helper in typeof(DataElementHelper).Assembly.GetTypes()

@@ -138,12 +138,12 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 
         private void AggiornaVisibilitaPannelli()
         {
-            //Non sono ammessi per i ricevitori sat
+            //Non sono ammessi per i ricevitori non sat
 
-            if (!ricevitoreOtticoClone.IsSAT)
+            if (ricevitoreOtticoClone.IsSAT)
             {
-                // The SAT output label and editor are shown when IsSAT is false and hidden when it
-                // is true.
+                // The SAT output label and editor are shown when IsSAT is true and hidden when it
+                // is false.
                 labelControl4.Visible = true;
                 sePotenzaUscitaSAT.Visible = true;
             }
