@@ -258,10 +258,10 @@ namespace Installation
             {
                 // Column options apply to every row, so they are switched to match whichever input
                 // has focus; input is null when no row is focused, and the last settings are kept.
-                uhfMinColumn.OptionsColumn.AllowEdit = input.UHF;
-                uhfMaxColumn.OptionsColumn.AllowEdit = input.UHF;
-                vhfMinColumn.OptionsColumn.AllowEdit = input.VHF;
-                vhfMaxColumn.OptionsColumn.AllowEdit = input.VHF;
+                uhfMinColumn.OptionsColumn.AllowEdit = input.UHF && !Initialized;
+                uhfMaxColumn.OptionsColumn.AllowEdit = input.UHF && !Initialized;
+                vhfMinColumn.OptionsColumn.AllowEdit = input.VHF && !Initialized;
+                vhfMaxColumn.OptionsColumn.AllowEdit = input.VHF && !Initialized;
             }
         }
 

@@ -155,6 +155,8 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			gcBanda.OptionsColumn.AllowEdit = readOnly == false;
 			gcMaxUHF.OptionsColumn.AllowEdit = readOnly == false;
 			gcMaxVHF.OptionsColumn.AllowEdit = readOnly == false;
+			gcMinUHF.OptionsColumn.AllowEdit = readOnly == false;
+			gcMinVHF.OptionsColumn.AllowEdit = readOnly == false;
 			gcBanda.OptionsColumn.AllowFocus = readOnly == false;
 			gcMaxUHF.OptionsColumn.AllowFocus = readOnly == false;
 			gcMaxVHF.OptionsColumn.AllowFocus = readOnly == false;
@@ -326,10 +328,10 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
 			var ing = gridView.GetFocusedRow() as DeCentralino.IngressoCentralino;
 			// With no focused row the columns keep their previous edit state.
 			if(ing != null) {
-				gcMaxUHF.OptionsColumn.AllowEdit = ing.UHF;
-				gcMinUHF.OptionsColumn.AllowEdit = ing.UHF;
-				gcMaxVHF.OptionsColumn.AllowEdit = ing.VHF;
-				gcMinVHF.OptionsColumn.AllowEdit = ing.VHF;
+				gcMaxUHF.OptionsColumn.AllowEdit = ing.UHF && readOnly == false;
+				gcMinUHF.OptionsColumn.AllowEdit = ing.UHF && readOnly == false;
+				gcMaxVHF.OptionsColumn.AllowEdit = ing.VHF && readOnly == false;
+				gcMinVHF.OptionsColumn.AllowEdit = ing.VHF && readOnly == false;
 			}
 		}
 
