@@ -188,7 +188,7 @@ namespace Applicazione.Archivi.UserControls.GridExt {
 			// 
 			// colArchivio
 			// 
-			this.colArchivio.Caption = "Seleziona";
+			this.colArchivio.Caption = "Archivio";
 			this.colArchivio.FieldName = "Archivio";
 			this.colArchivio.MaxWidth = 250;
 			this.colArchivio.MinWidth = 95;
