@@ -320,7 +320,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			// styleController
 			// 
 			this.styleController.AppearanceDisabled.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
-			this.styleController.AppearanceDisabled.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+			this.styleController.AppearanceDisabled.ForeColor = System.Drawing.Color.Black;
 			this.styleController.AppearanceDisabled.Options.UseBackColor = true;
 			this.styleController.AppearanceDisabled.Options.UseForeColor = true;
 			this.styleController.AppearanceReadOnly.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
