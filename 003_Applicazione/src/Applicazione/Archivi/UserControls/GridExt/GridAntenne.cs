@@ -480,7 +480,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.seN2.AutoHeight = false;
             this.seN2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
-            this.seN2.Mask.EditMask = "[0-9]{0,0}(\\.[0-9]{1,2})?";
+            this.seN2.Mask.EditMask = "[0-9]*(\\.[0-9]{1,2})?";
             this.seN2.Mask.UseMaskAsDisplayFormat = true;
             this.seN2.Name = "seN2";
             // 
