@@ -101,7 +101,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
                 in indiciColonne)
             {
                 if (gridColumn.VisibleIndex >= 0)
-                    currLenght += gridColumn.VisibleWidth;
+                    currLenght += gridColumn.Width;
             }
 
             // Example: three visible columns of 100 each total 300; on a 400-wide control, auto
