@@ -228,7 +228,7 @@ private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox riImgCmbTi
       // riChkSelezionato
       // 
       this.riChkSelezionato.AutoHeight = false;
-      this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style3D;
+      this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
       this.riChkSelezionato.ImageOptions.ImageChecked = ResComuni.Check;
       this.riChkSelezionato.ImageOptions.ImageUnchecked = ResComuni.Uncheck;
       this.riChkSelezionato.Name = "riChkSelezionato";
