@@ -555,7 +555,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.colCorrenteAssorbita.Name = "colCorrenteAssorbita";
             this.colCorrenteAssorbita.ToolTip = "taglio_25";
             this.colCorrenteAssorbita.Visible = false;
-            this.colCorrenteAssorbita.VisibleIndex = 13;
+            this.colCorrenteAssorbita.VisibleIndex = -1;
             this.colCorrenteAssorbita.Width = 84;
             // 
             // colAttenuatoriCompatibili
