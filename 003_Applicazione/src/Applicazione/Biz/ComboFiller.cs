@@ -112,16 +112,16 @@ namespace Applicazione.Biz
         /// </summary>
         internal static void FillArchivioOrigine(RepositoryItemImageComboBox repCmbArchivio, ImageCollection imageCollection)
         {
-            // Entries carry only a value, with no text and no image index. The three images are
-            // added below in the same order as these entries.
+            // Entries carry a value and the image index of the matching image, with no text. The three
+            // images are added below in the same order as these entries.
             var indexNewDocUser = repCmbArchivio.Items.Add(
-                new ImageComboBoxItem(string.Empty, ResId.ARCHIVIO_DOC_UTENTE_PROGRAMMA, -1));
+                new ImageComboBoxItem(string.Empty, ResId.ARCHIVIO_DOC_UTENTE_PROGRAMMA, 0));
 
             var indexNewDoc = repCmbArchivio.Items.Add(
-                new ImageComboBoxItem(string.Empty, ResId.ARCHIVIO_DOC_PROGRAMMA, -1));
+                new ImageComboBoxItem(string.Empty, ResId.ARCHIVIO_DOC_PROGRAMMA, 1));
 
             var indexUserNew = repCmbArchivio.Items.Add(
-                new ImageComboBoxItem(string.Empty, ResId.ARCHIVIO_DOC_UTENTE, -1));
+                new ImageComboBoxItem(string.Empty, ResId.ARCHIVIO_DOC_UTENTE, 2));
 
             imageCollection.AddImage(ResComuni.ArchivioDocumento);
             imageCollection.AddImage(ResComuni.ArchivioProgramma);
