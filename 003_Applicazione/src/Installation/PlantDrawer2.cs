@@ -861,14 +861,14 @@ namespace Installation
             gPoint point4;
             if (b1)
             {
-                // The node's block must exist when b1 is set: its width is read after the lookup
-                // whether or not the insert was placed.
+                // With b1 set, the cable starts past the node's block; a missing block adds no
+                // width.
                 vdBlock blck = this.Document.Blocks.FindName(N.GetBlockName());
                 if (blck != null)
                 {
                     vdInsert ins = this.InsertNodeBlock(N, N0, blck);
                 }
-                point4 = new gPoint(N0.x + blck.BoundingBox().Width, N0.y);
+                point4 = new gPoint(N0.x + (blck != null ? blck.BoundingBox().Width : 0), N0.y);
             }
             else
             {
@@ -907,9 +907,8 @@ namespace Installation
             {
                 vdInsert insSplitter = this.InsertNodeBlock(c, l, blck);
             }
-            // Like ComputeBranchPosition, this needs the block to exist because its width is read
-            // unconditionally.
-            pt = new gPoint(l.x + blck.BoundingBox().Width, l.y);
+            // Like ComputeBranchPosition, a missing block adds no width.
+            pt = new gPoint(l.x + (blck != null ? blck.BoundingBox().Width : 0), l.y);
             gPoint point2 = l1.Clone() as gPoint;
             if (c.GetChild() != null)
             {

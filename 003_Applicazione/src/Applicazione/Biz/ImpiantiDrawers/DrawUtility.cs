@@ -1008,7 +1008,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
 
                 // The start x adds the width of the block definition's bounding box, not that of
                 // the placed insert.
-                pInizioLinea = new gPoint(puntoInsUscita.x + vdBlock.BoundingBox().Width, puntoInsUscita.y);
+                pInizioLinea = new gPoint(puntoInsUscita.x + (vdBlock != null ? vdBlock.BoundingBox().Width : 0), puntoInsUscita.y);
             }
             else
             {
@@ -1054,7 +1054,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                 var insert = DrawInsertNode(nodeUscita, puntoInsUscita, vdBlock);
             }
 
-            var pInizioLinea = new gPoint(puntoInsUscita.x + vdBlock.BoundingBox().Width, puntoInsUscita.y);
+            var pInizioLinea = new gPoint(puntoInsUscita.x + (vdBlock != null ? vdBlock.BoundingBox().Width : 0), puntoInsUscita.y);
             gPoint pFinaleDisegno = puntoYFinaleDisegno.Clone() as gPoint;
             var nodoConnessoOut = nodeUscita.GetNodeConnessoOut();
             if (nodoConnessoOut != null)
