@@ -73,5 +73,22 @@ namespace Tests
 
             Assert.Equal(new[] { 1, 1, 1, 1, 4 }, Disegna(documento, "Sottotetto", "Parabola", "Centralino", "DivisoreTesta", "RicevitoreOtticoDCSS"));
         }
+
+        [Fact]
+        public void FibreSatTvPlantWithTheOpticalLnbKitFeedsItsOneSplitterFromTheKit()
+        {
+            Documento documento = Documento(Impianto.TipiImpianto.FIBRA_TV_SAT, 1, 0);
+            ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
+            wizard.FibraSATTVTipoLNB = ImpiantoWizard.FibraSATTVTipiLNB.SEPARATO;   // the optical LNB kit, two outputs
+            wizard.LNBOttico = new DeLNBOttico { Id = "LO", Codice = "LO", NumeroUsciteOttiche = 2, NumeroNodiOtticiSupportati = 32 };
+            wizard.RicevitoreOttico = new DeRicevitoreOttico { Id = "RX", Codice = "RX", Tipo = TipiRicevitore.SAT_TV_STANDARD, Connettore = ConnettoriFibra.SC_APC_FEMMINA, NumeroUscite = 2 };
+            wizard.Parabola = new DeParabola { Id = "PB", Codice = "PB" };
+            wizard.LivelloSegnale950 = wizard.LivelloSegnale1350 = wizard.LivelloSegnale1750 = wizard.LivelloSegnale2150 = 80;
+            wizard.PresaSATTV = new DePresa { Id = "PM", Codice = "PM", AttenuazioneTVOut = 1, AttenuazioneSATOut = 2 };
+            new ManagerFromWizardFibraTVSAT(documento).CostruisciImpianto();
+
+            // The four receivers hang from one optical splitter, which alone is linked to the kit.
+            Assert.Equal(new[] { 1, 1, 1, 4 }, Disegna(documento, "Parabola", "Centralino", "DivisoreTesta", "RicevitoreOtticoDCSS"));
+        }
     }
 }

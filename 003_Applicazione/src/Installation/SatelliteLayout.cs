@@ -302,10 +302,10 @@ namespace Installation
         private void DrawCableTvLayout()
         {
             gPoint sourcePoint;
-            // With more than one branch, the optical source is centred between the first and last
+            // With at least one branch, the optical source is centred between the first and last
             // branch inputs and offset by 6 and 30. Otherwise it goes to the same corner used for
             // the first start point.
-            if (Branches.Count > 1)
+            if (Branches.Count > 0)
             {
                 sourcePoint =
                     CadHelper.OffsetPoint(

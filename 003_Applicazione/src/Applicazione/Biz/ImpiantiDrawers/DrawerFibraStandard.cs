@@ -295,14 +295,14 @@ namespace Applicazione.Biz.ImpiantiDrawers
         }
 
         /// <summary>
-        /// Draws the optical LNB kit and wires its two outputs. With more than one top splitter,
+        /// Draws the optical LNB kit and wires its two outputs. With at least one top splitter,
         /// the kit sits over the splitters and each used output goes to whatever it feeds.
         /// Otherwise the kit sits beside the group matrix and the groups are wired to it directly.
         /// </summary>
         private void DisegnaTestaODU32() 
         {
             gPoint cKitODU32;
-            if (listaDivisori.Count > 1)
+            if (listaDivisori.Count > 0)
             {
                 // The kit is offset 150 in x and y from the midpoint between the inputs of the
                 // first and last splitters.
