@@ -33,9 +33,11 @@ namespace Installation
                 branch.Ingresso); //lego nodo all'ingresso
 
             // The central unit is placed relative to the switch head input, so it follows the
-            // head's position.
+            // head's position, and a cable joins its output to that input.
             var centralino = CadHelper.DrawCentralino(Installation2.NodeCentralino,
                 new gPoint(route.Ingresso.x, route.Ingresso.y + EmbeddedData2.ReadDouble(121467)));
+            CadHelper.DrawLine(centralino.Uscita, route.Ingresso, centralino.EdgeOut);
+            CadHelper.ConnectEdge(centralino.EdgeOut, centralino.Uscita, route.Ingresso);
         }
 
         private void LayoutMultipleBranches()

@@ -69,10 +69,12 @@ namespace Applicazione.Biz.ImpiantiDrawers
 
 
 
-            // The control unit goes one more pitch above the transmitter input, and no cable to it
-            // is drawn on this path.
+            // The control unit goes one more pitch above the transmitter input, and a cable joins
+            // its output to the transmitter input.
             Applicazione.Draw.DCentralino dCentralino = drawUtility.DisegnaDCentralino(impianto.NodeCentralino, new gPoint(dTrasmettitoreOttico.Ingresso.x
                                                                                                              , dTrasmettitoreOttico.Ingresso.y + PitchTrasmettitoriTV));
+            drawUtility.DrawLine(dCentralino.Uscita, dTrasmettitoreOttico.Ingresso, dCentralino.EdgeOut);
+            drawUtility.DrawTextLunghezzaEdgeVert(dCentralino.EdgeOut, dCentralino.Uscita, dTrasmettitoreOttico.Ingresso);
 
 
 
