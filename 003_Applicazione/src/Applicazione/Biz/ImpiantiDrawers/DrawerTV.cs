@@ -71,7 +71,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
         }
 
         /// <summary>
-        /// Draws one horizontal row per even-indexed head splitter output, stacking each row 1500
+        /// Draws one horizontal row per used head splitter output, stacking each row 1500
         /// units below the previous one. Without a head splitter it draws a single row from the
         /// headend output.
         /// </summary>
@@ -82,9 +82,9 @@ namespace Applicazione.Biz.ImpiantiDrawers
             NodeDivisoreTesta nodeDivisoreTesta = impianto.NodeCentralino.GetNodeConnessoOut() as NodeDivisoreTesta;
             if (nodeDivisoreTesta != null)
             {
-                // The step of 2 draws rows only for outputs 0, 2, 4 and so on. With 4 used
-                // outputs, rows come from outputs 0 and 2.
-                for (int i = 0; i < nodeDivisoreTesta.NumeroUsciteUsate; i += 2)
+                // One row is drawn for each used output, in index order. With 4 used
+                // outputs, rows come from outputs 0, 1, 2 and 3.
+                for (int i = 0; i < nodeDivisoreTesta.NumeroUsciteUsate; i++)
                 {
                     var uscita = nodeDivisoreTesta.UsciteUsate[i];
                     // The first selection set is emptied before each row, so the CmdMove below
@@ -92,7 +92,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                     vDrawDocument.Selections[0].RemoveAll();
                     var pl = DisegnaCalataOrizzontale(uscita.GetNodeConnessoOut(), puntoInserimento);
                     // From the second row on, the row is moved so that its top-left corner sits 50
-                    // units below the bottom of the tap attached to the preceding odd output.
+                    // units below the bottom of the tap attached to the preceding output.
                     if (i > 0)
                     {
                         var calo = nodeDivisoreTesta.UsciteUsate[i - 1].GetNodeConnessoOut() as NodeDerivatore;
