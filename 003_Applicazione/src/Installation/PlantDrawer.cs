@@ -1076,7 +1076,7 @@ namespace Installation
 			{
 				CadHelper.AddRoutedPolyline(secondSplitter.EdgeIn, this.Project.NodeLNB2.DLNB.Uscita3SAT, third.Ingresso, EmbeddedData2.ReadDouble(124071), EmbeddedData2.ReadInt32(124079) != 0);
 				CadHelper.AddRoutedPolyline(secondSplitter.EdgeIn, this.Project.NodeLNB2.DLNB.Uscita4SAT, fourth.Ingresso, EmbeddedData2.ReadDouble(124083), EmbeddedData2.ReadInt32(124091) != 0);
-				CadHelper.AddCableLabelEnd(secondSplitter.EdgeIn, fourth.Ingresso, this.Project.NodeLNB2.DLNB.Uscita1SAT);
+				CadHelper.AddCableLabelEnd(secondSplitter.EdgeIn, fourth.Ingresso, this.Project.NodeLNB2.DLNB.Uscita4SAT);
 			}
 			else
 			{

@@ -134,7 +134,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                     }
                     else
                     {
-                        puntoInserimentoLNB = new gPoint(listaIngressiCalateOrizzontali.First().Ingresso1.x, Y);
+                        puntoInserimentoLNB = new gPoint(puntoInserimentoLNB.x, Y);
                     }
                 }
 
@@ -213,7 +213,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                     }
                     else
                     {
-                        puntoInserimentoLNB = new gPoint(listaIngressiCalateOrizzontali.First().Ingresso1.x, Y);
+                        puntoInserimentoLNB = new gPoint(puntoInserimentoLNB.x, Y);
                     }
                 }
 
@@ -1508,7 +1508,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                 vertexesHH2.Add(new gPoint(listaIngressiCalateOrizzontali[0].Ingresso1.x, dDivisorePAR4.UscitaVL2.y));
                 vertexesHH2.Add(listaIngressiCalateOrizzontali[0].Ingresso1);
                 vdPolyline vdplHH2 = drawUtility.DrawPolyLine(vertexesHH2, nodePAR4.Uscite[0].EdgeOut);
-                drawUtility.DettagliCavoVicinoCollegamentoIngresso(nodePAR4.Uscite[1].EdgeOut, listaIngressiCalateOrizzontali[0].Ingresso1, VdConstHorJust.VdTextHRight);
+                drawUtility.DettagliCavoVicinoCollegamentoIngresso(nodePAR4.Uscite[0].EdgeOut, listaIngressiCalateOrizzontali[0].Ingresso1, VdConstHorJust.VdTextHRight);
             }
             else
             {
@@ -1722,7 +1722,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
             {
                 vdPolyline vdplSAT2_1 = drawUtility.CollegaVerticaleSfalsato(nodeDivisoreTestaSAT2.EdgeIn, impianto.NodeLNB2.DLNB.Uscita3SAT, dDivisoreTestaSAT2_1.Ingresso, OFFSET_VERTICALI_DIVISORI_TESTA, false);
                 vdPolyline vdplSAT2_2 = drawUtility.CollegaVerticaleSfalsato(nodeDivisoreTestaSAT2.EdgeIn, impianto.NodeLNB2.DLNB.Uscita4SAT, dDivisoreTestaSAT2_2.Ingresso, OFFSET_VERTICALI_DIVISORI_TESTA, false);
-                drawUtility.DrawTextLunghezzaEdgeVertDx(nodeDivisoreTestaSAT2.EdgeIn, dDivisoreTestaSAT2_2.Ingresso, impianto.NodeLNB2.DLNB.Uscita1SAT);
+                drawUtility.DrawTextLunghezzaEdgeVertDx(nodeDivisoreTestaSAT2.EdgeIn, dDivisoreTestaSAT2_2.Ingresso, impianto.NodeLNB2.DLNB.Uscita4SAT);
             }
             else
             {
@@ -1755,7 +1755,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                         vOffsetMaxLeft += 30;
                         vdPolyline vdplSAT1 = drawUtility.CollegaVerticaleSfalsato(dDivisoreTestaSAT1_1.NodeDivisore.UsciteUsate[io].EdgeOut, dDivisoreTestaSAT1_1.PuntiCollegati[io], listaIngressiCalateOrizzontali[io].Ingresso1, vOffsetMaxLeft, false);
                     }
-                    drawUtility.DettagliCavoVicinoCollegamentoIngresso(dDivisoreTestaSAT1_1.NodeDivisore.UsciteUsate[io].EdgeOut, listaIngressiCalateOrizzontali[i].Ingresso1, VdConstHorJust.VdTextHRight);
+                    drawUtility.DettagliCavoVicinoCollegamentoIngresso(dDivisoreTestaSAT1_1.NodeDivisore.UsciteUsate[io].EdgeOut, listaIngressiCalateOrizzontali[io].Ingresso1, VdConstHorJust.VdTextHRight);
 
                     if (dDivisoreTestaSAT1_2.PuntiCollegati[io].x <= listaIngressiCalateOrizzontali[io].Ingresso2.x)
                     {
