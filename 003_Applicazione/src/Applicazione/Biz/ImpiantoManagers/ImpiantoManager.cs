@@ -151,7 +151,7 @@ namespace Applicazione.Biz.ImpiantoManagers
                 {
                     nodeDestinazione.NodeCollegato = selectedNode.GetNodeConnessoIn();
                 }
-                nodePartenza.Impianto.Calcola();
+                (nodePartenza ?? selectedNode).Impianto.Calcola();
             }
         }
 
