@@ -142,7 +142,7 @@ namespace Installation
                     res = CableTopologyBuilder.AddOutletNode(plant, amp.UscitaLibera);
 
             }
-            else if (element is OutputPort)
+            else if (element is OutputPort && !(element is OutputNode))
             {
                 if (element.EdgeOut != null) Notifier.MessaggioErroreGenerico(String.Format(Messages3.ElementoSuUscitaOccupata, Messages3.OggettoRicevitoreOttico));
                 else

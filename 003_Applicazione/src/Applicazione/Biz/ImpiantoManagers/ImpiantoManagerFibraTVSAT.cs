@@ -122,7 +122,7 @@ namespace Applicazione.Biz.ImpiantoManagers
 				else
 					node = NodeFactory.CreaNodeRicevitoreOttico(documento, nodeTestaOttica.UscitaLibera);
 			}
-			else if (nodePartenza is NodeUscita)
+			else if (nodePartenza is NodeUscita && !(nodePartenza is NodeUscitaRicevitore))
 			{
 				if (nodePartenza.EdgeOut != null)
 					MessageBoxFactory.ShowError(string.Format(ResImpiantoManager.ElementoSuUscitaOccupata, ResImpiantoManager.OggettoRicevitoreOttico));
