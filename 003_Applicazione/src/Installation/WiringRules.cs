@@ -20,9 +20,8 @@ namespace Installation
                 switch (moduleType)
                 {
                     case ModuleType.Value4:
-                        // The SAT amplifier handler can return the input node itself on a
-                        // rejection, so the recalculation below runs even when nothing was
-                        // inserted.
+                        // The SAT amplifier handler returns null on a rejection, so the
+                        // recalculation below runs only when something was inserted.
                         result = ConnectSatAmplifier(node);
                         break;
                     case ModuleType.Value7:
@@ -226,12 +225,12 @@ namespace Installation
         }
 
         /// <summary>
-        /// Returns the new amplifier, or the node itself when only a message was shown. After a
+        /// Returns the new amplifier, or null when only a message was shown. After a
         /// splitter, it returns the last amplifier added.
         /// </summary>
         protected virtual Node ConnectSatAmplifier(Node node)
         {
-            Node result = node;
+            Node result = null;
             if (node is AmplifierNode2)
             {
                 // Here an amplifier is inserted only when a multiswitch exists downstream. Without

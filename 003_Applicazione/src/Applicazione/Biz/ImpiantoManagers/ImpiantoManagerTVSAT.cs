@@ -130,7 +130,8 @@ namespace Applicazione.Biz.ImpiantoManagers
 			{
 				NodeDivisoreTesta nodeP = nodePartenza as NodeDivisoreTesta;
 				for (int i = 0; i < nodeP.Uscite.Count && nodeCopiato == null; i++)
-					nodeCopiato = DuplicaNodeById(nodeP.Uscite[i].EdgeOut.NodeB, id);
+					if (nodeP.Uscite[i].EdgeOut != null)
+						nodeCopiato = DuplicaNodeById(nodeP.Uscite[i].EdgeOut.NodeB, id);
 			}
 			return nodeCopiato;
 		}
@@ -185,9 +186,8 @@ namespace Applicazione.Biz.ImpiantoManagers
 		/// </summary>
 		protected virtual Node AggiungiAmplificatoreSAT(Node nodePartenza)
 		{
-			// Starts as the starting node, not null, so a refused request still returns a non null
-			// node and AddNode still recalculates.
-			Node nodeAggiunto = nodePartenza;
+			// Starts as null, so a refused request returns null and AddNode does not recalculate.
+			Node nodeAggiunto = null;
 			if (nodePartenza is NodeAmplificatoreSAT)
 			{
 				// A second SAT amplifier is allowed only when one of the existing amplifier's
@@ -207,8 +207,7 @@ namespace Applicazione.Biz.ImpiantoManagers
 					{
 						// One amplifier goes on every connected output, and the last one created
 						// is returned. The loop stops at the first output where the factory
-						// returns null. With no connected outputs, the starting node is returned
-						// unchanged.
+						// returns null. With no connected outputs, null is returned.
 						foreach (var uscita in nodeTesta.Uscite)
 							if (uscita.EdgeOut != null)
 							{
