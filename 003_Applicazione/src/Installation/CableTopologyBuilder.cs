@@ -118,8 +118,8 @@ namespace Installation
 
                 nodoPartenza.EdgeOut = new CableObject(document.Impianto) { NodeA = nodoPartenza, NodeB = nuovoAmplificatoreSingolo, DataElement = document.Impianto.DefaultDataElements.CavoMontante, Lunghezza = EmbeddedData2.ReadDouble(120391) };
                 // EdgeOut is set only when the start node already had an outgoing edge. When it
-                // did not, this dereference has nothing to follow.
-                ConnectedNode collegamentoAmpli = nuovoAmplificatoreSingolo.EdgeOut.NodeB as ConnectedNode;
+                // did not, there is nothing downstream to link.
+                ConnectedNode collegamentoAmpli = nuovoAmplificatoreSingolo.EdgeOut != null ? nuovoAmplificatoreSingolo.EdgeOut.NodeB as ConnectedNode : null;
                 if (collegamentoAmpli != null)
                 {
                     collegamentoAmpli.NodeCollegato = nuovoAmplificatoreSingolo;

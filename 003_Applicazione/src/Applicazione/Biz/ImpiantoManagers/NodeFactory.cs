@@ -169,7 +169,7 @@ namespace Applicazione.Biz.ImpiantoManagers
                 nodePartenza.EdgeOut = new EdgeCO(documento.Impianto) { NodeA = nodePartenza, NodeB = ampli, DataElement = documento.Impianto.DefaultDataElements.CavoMontante, Lunghezza = 50 };
 
                 // il nodo che uso come input del fiuming lo devo collegare all'apparato a cui si collega
-                NodeIngressoTrasmettitoreOttico nit = ampli.EdgeOut.NodeB as NodeIngressoTrasmettitoreOttico;
+                NodeIngressoTrasmettitoreOttico nit = ampli.EdgeOut != null ? ampli.EdgeOut.NodeB as NodeIngressoTrasmettitoreOttico : null;
                 // ampli.EdgeOut is the moved edge, so its NodeB is whatever was downstream of
                 // nodePartenza before the insertion.
                 if (nit != null)
@@ -639,9 +639,12 @@ namespace Applicazione.Biz.ImpiantoManagers
                 bretella = documento.Impianto.ImpiantoWizard.GetBretellaMonofibraCompatibile(GetConnettoreNodo(nodoBPendenza), GetConnettoreNodo(nodoAPendenza),
                         lunghezza);
                 // The retry passes the two connectors in the opposite order to the first search.
-                edgeFO = new EdgeFO(documento.Impianto) { NodeA = nodeA, NodeB = nodeB, DataElement = bretella, Lunghezza = bretella.LunghezzaCavo };
-                nodeA.EdgeOut = edgeFO;
-                AssegnaAdattatoriFibra(documento, edgeFO);
+                if (bretella != null)
+                {
+                    edgeFO = new EdgeFO(documento.Impianto) { NodeA = nodeA, NodeB = nodeB, DataElement = bretella, Lunghezza = bretella.LunghezzaCavo };
+                    nodeA.EdgeOut = edgeFO;
+                    AssegnaAdattatoriFibra(documento, edgeFO);
+                }
             }
 
             return edgeFO;
@@ -732,9 +735,9 @@ namespace Applicazione.Biz.ImpiantoManagers
 
             #region creo componenti e gestisco riutilizzo
 
-            // Tokens are read at even positions only, and empty tokens are skipped.
+            // Every token is read, and empty tokens are skipped.
             string[] codiceSpine = edge.Adattatori.Split('_');
-            for (int cont = 0; cont < codiceSpine.Length; cont += 2)
+            for (int cont = 0; cont < codiceSpine.Length; cont++)
             {
                 string item = codiceSpine[cont]; //2 è quantità, non più utilizzata
                 if (!string.IsNullOrEmpty(item))
