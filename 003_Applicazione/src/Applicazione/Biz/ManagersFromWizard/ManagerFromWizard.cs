@@ -253,6 +253,43 @@ namespace Applicazione.Biz.ManagersFromWizard
                 }
             }
 
+            if (documento.Impianto.NodeLNB2 != null)
+            {
+                node = documento.Impianto.NodeLNB2;
+                nodeLNBBase = node as Common.Nodes.NodeLNBBase;
+                if (nodeLNBBase != null)
+                {
+                    if (nodeLNBBase.ParabolaDataElement != null)
+                    {
+                        if (nodeLNBBase.ParabolaDataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
+                        {
+                            nodeLNBBase.AssegnaParabola(Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, nodeLNBBase.ParabolaDataElement) as Archivi.Common.DeParabola);
+                        }
+                    }
+                }
+                foreach (var item in node.GetNodes())
+                {
+                    if (item.DataElement != null)
+                    {
+                        if (item.DataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
+                        {
+                            item.AssegnaDataElementDocumento(Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, item.DataElement));
+                        }
+                    }
+                }
+
+                foreach (var edge in node.GetEdges())
+                {
+                    if (edge.DataElement != null)
+                    {
+                        if (edge.DataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
+                        {
+                            edge.DataElement = Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, edge.DataElement);
+                        }
+                    }
+                }
+            }
+
             if (documento.Impianto.NodeCentralino != null)
             {
                 node = documento.Impianto.NodeCentralino;
@@ -536,7 +573,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 
         /// <summary>
         /// Builds LNB number numeroLNB. On wideband systems, LNB 1 uses the first dish and SAT1
-        /// levels, and only it marks the 1750 and 2150 points absent. Any other number uses the
+        /// levels, and every wideband LNB marks the 1750 and 2150 points absent. Any other number uses the
         /// second dish, with SAT1 levels when the wizard has one dish and SAT2 levels otherwise. On
         /// non-wideband systems, every LNB uses the single dish and all four wizard levels.
         /// </summary>
@@ -562,6 +599,8 @@ namespace Applicazione.Biz.ManagersFromWizard
                 {
                     lnb.AssegnaDataElement(ImpiantoWizard.LNBWB);
                     lnb.AssegnaParabola(ImpiantoWizard.Parabola2WB);
+                    lnb.SegnaleIN.Livello1750.Presente = false;
+                    lnb.SegnaleIN.Livello2150.Presente = false;
                     if (ImpiantoWizard.NumeroParabole == 1)
                     {
                         lnb.SegnaleIN.Livello950.Valore = ImpiantoWizard.LivelloSegnale290SAT1;
