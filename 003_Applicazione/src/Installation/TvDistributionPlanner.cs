@@ -45,7 +45,7 @@ namespace Installation
 				// Imposto la potenza media di ingresso all'ingresso TV del centralino
 				Plant.NodeCentralino.SetInputPower(transmitter.PotenzaMediaIngresso);
 			}
-			else
+			else if (sourceNode != null)
 			{
 				// Aggiungo il cavo
 				AddCable(
@@ -62,14 +62,14 @@ namespace Installation
 					SplitterUnit splitterUnit = splitterNode.DataElement as SplitterUnit;
 					if (splitterUnit != null)
 					{
-						// Assumes at least one transmitter hangs off the head splitter; the cast
-						// throws if none is found.
+						// With no transmitter under the head splitter, the headend is left as it is.
 						OpticalTransmitterNode connectedTransmitter = (OpticalTransmitterNode)splitterNode.GetDownstreamNodes().Find(x => x is OpticalTransmitterNode);
 						// Headend input power is the transmitter's average input plus the
 						// splitter's TV attenuation.
-						Plant.NodeCentralino.SetInputPower(
-							connectedTransmitter.PotenzaMediaIngresso + splitterUnit.AttenuazioneTV
-						);
+						if (connectedTransmitter != null)
+							Plant.NodeCentralino.SetInputPower(
+								connectedTransmitter.PotenzaMediaIngresso + splitterUnit.AttenuazioneTV
+							);
 					}
 				}
 			}

@@ -42,7 +42,7 @@ namespace Applicazione.Biz.ManagersFromWizard {
                 Node cavo2 = CreaCollegamentoCO(Impianto.NodeCentralino, nodeTx.NodeIngressoTV,
                     ImpiantoWizard.CavoSorgenteCentrale, ImpiantoWizard.SAT_TV_FIBRA_DistanzaSorgenteCentrale);
                 Impianto.NodeCentralino.RegolaUsciteCentralino(nodeTx.PotenzaMediaIngresso);
-            } else {
+            } else if (nodeValleCentralino != null) {
                 Node cavo = CreaCollegamentoCO(Impianto.NodeCentralino, nodeValleCentralino,
                     ImpiantoWizard.CavoSorgenteCentrale, ImpiantoWizard.SAT_TV_FIBRA_DistanzaSorgenteCentrale);
                 // Here the central output is raised by the divider's TV loss. For example, a
@@ -55,7 +55,9 @@ namespace Applicazione.Biz.ManagersFromWizard {
                     DeDivisore de = nodeDiv.DataElement as DeDivisore;
                     if (de != null) {
                         NodeTrasmettitoreOttico nodeTx = nodeDiv.GetNodes().Find(x => x is NodeTrasmettitoreOttico) as NodeTrasmettitoreOttico;
-                        Impianto.NodeCentralino.RegolaUsciteCentralino(nodeTx.PotenzaMediaIngresso + de.AttenuazioneTV);
+                        if (nodeTx != null) {
+                            Impianto.NodeCentralino.RegolaUsciteCentralino(nodeTx.PotenzaMediaIngresso + de.AttenuazioneTV);
+                        }
                     }
                 }
             }
