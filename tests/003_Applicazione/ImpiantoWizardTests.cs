@@ -118,6 +118,33 @@ namespace Tests
             Assert.Equal(62.3, presa.SegnaleUscita.LivelloIVBanda.Valore, 6);
         }
 
+        // Three floors in cascade: each floor closes a line of its own, and each line takes an output of the PAR4.
+        [Fact]
+        public void SatTvCascadeFeedsEveryFloorFromTheHeadSplitter()
+        {
+            Documento documento = Documento(Impianto.TipiImpianto.SAT_TV, out DeCentralino centralino, out IngressoAntennaWizard antenna);
+            ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
+            wizard.LNB = new DeLNB { Id = "LN", Codice = "LN" };
+            wizard.Parabola = new DeParabola { Id = "PB", Codice = "PB" };
+            wizard.LivelloSegnale950 = wizard.LivelloSegnale1350 = wizard.LivelloSegnale1750 = wizard.LivelloSegnale2150 = 80;
+            wizard.PresaSATTV = new DePresa { Id = "PM", Codice = "PM", AttenuazioneTVOut = 1, AttenuazioneSATOut = 2 };
+            wizard.MarcaMultiswitchSAT = "M";
+            wizard.TipoSegnaleSAT = ImpiantoWizard.TipiSegnaleSAT.STANDARD;
+            documento.Archivio.Switches.Add(new DeSwitch { Id = "MS", Codice = "MS", Marca = "M", TipoUscita = DeSwitch.TipiUscita.STANDARD, TipoGAC = DeSwitch.TipiGAC.ASSENTE, NumeroIngressiSAT = wizard.NumeroIngressiMultiswitchSAT, IngressoTVPresente = true, NumeroUsciteDerivate = 4, GuadagnoDiDerivazione = "0;4", AttenuazioneDiPassaggioSAT = 2, AttenuazioneDiPassaggioTV = 2, GuadagnoDerivazioneTV = -15 });
+            documento.Archivio.Divisori.Add(new DeDivisore { Id = "P4", Codice = "P4", Marca = "M", Serie = "S", Tipo = TipologieDivisore.PAR4, NumeroUscite = 4, AttenuazioneSAT = 9 });
+            documento.Impianto.PosizioneMultiswitch = Impianto.PosizioniMultiswitch.Cascata;
+            documento.Impianto.Edificio.SetEdificioWizardValues(1, 3, 1, 2, 0, 0, 1);   // one TV+SAT outlet a floor
+            documento.Impianto.Edificio.CostruisciEdificioDaDatiWizard(documento.Impianto);
+
+            var manager = new ManagerFromWizardTVSAT(documento);
+            wizard.NodeCentralino = manager.CostruisciCentralinoConAntenne(centralino, new List<IngressoAntennaWizard> { antenna });
+            manager.CostruisciImpianto(false);
+
+            List<NodePresa> prese = documento.Impianto.GetNodes().OfType<NodePresa>().ToList();
+            Assert.Equal(3, prese.Count);
+            Assert.All(prese, p => Assert.True(p.SegnaleUscita.Livello950.Valore > 0));
+        }
+
         [Fact]
         public void DiagnosticsWarnAboutAnOutletAboveTheMaximumLevel()
         {

@@ -172,7 +172,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                         var ccn = CreaCollegamentoCO(Impianto.NodeLNB, nodeAmplificatoreSAT1, nodeAmplificatoreSAT1.EdgeOut.DataElement as DeCavo, oldEdgeOut.Lunghezza);
                         oldEdgeOut.Lunghezza = DefaultConstants.DISTANZA_MINIMA_COLLEGAMENTI;
                     }
-                    if(ImpiantoWizard.NumeroSatelliti == 2 && Impianto.SegnaleMinimoSAT2NonVerificato || Impianto.LowSuInput1750 || Impianto.LowSuInput2150)
+                    if(ImpiantoWizard.NumeroSatelliti == 2 && (Impianto.SegnaleMinimoSAT2NonVerificato || Impianto.LowSuInput1750 || Impianto.LowSuInput2150))
                     {
                         var nodeAmplificatoreSAT2 = new NodeAmplificatoreSAT(Impianto) { Denominazione = string.Format(ResSigle.NodeAmplificatoreSAT, 2) };
                         nodeAmplificatoreSAT2.AssegnaDataElement(amplificatore);
@@ -552,12 +552,16 @@ namespace Applicazione.Biz.ManagersFromWizard
                 lunghezzaLinea += scala.Piani.Count * ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani;
             if (nodeDivisoreTesta != null)
             {
-                // Takes every second line start and gives it its own head splitter output. After
+                // Takes every line start and gives it its own head splitter output. After
                 // each riser, the length grows by that line's floors times spacing, so later lines
                 // get longer cables.
-                for (int i = 0; i < listaNodiSwitch.Count; i += 2)
+                for (int i = 0; i < listaNodiSwitch.Count; i++)
                 {
                     var nodeB = nodeDivisoreTesta.UscitaLibera;
+                    // A full head splitter yields no free output, and then the remaining lines
+                    // are left unfed here.
+                    if (nodeB == null)
+                        break;
                     var cavo1 = CreaCollegamentoCO(nodeB, listaNodiSwitch[i].NodeSwitch, ImpiantoWizard.CavoMontante, lunghezzaLinea);
                     lunghezzaLinea += ImpiantoWizard.SAT_TV_FIBRA_DistanzaTraPiani * listaNodiSwitch[i].NumeroPiani;
                 }
