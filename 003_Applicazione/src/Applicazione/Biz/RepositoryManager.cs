@@ -170,11 +170,11 @@ namespace Applicazione.Biz
             rComboComponente.AppearanceReadOnly.Font = new Font(RsGlobal.appplicazione.Variabile.FontName, 10, FontStyle.Regular, GraphicsUnit.Pixel, 0);
             rComboComponente.AppearanceReadOnly.Options.UseFont = true;
             rComboComponente.Buttons.Clear();
-            // The single button keeps the Combo kind but carries the ResComuni.Find image, the
+            // The single button is of the Glyph kind and carries the ResComuni.Find image, the
             // tooltip, auto width and a Ctrl+F shortcut. Since the popup is cancelled, pressing it
             // only raises ButtonClick for the caller's handler.
             rComboComponente.Buttons.AddRange(new[] {
-                new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, String.Empty, -1, true, true, false, HorzAlignment.Default,ResComuni.Find,new KeyShortcut(Keys.Control | Keys.F), "Modifica composizione")
+                new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, String.Empty, -1, true, true, false, HorzAlignment.Default,ResComuni.Find,new KeyShortcut(Keys.Control | Keys.F), "Modifica composizione")
             });
             // One fixed item maps the edit value 7 to its description, with image index -1 (no
             // image).
