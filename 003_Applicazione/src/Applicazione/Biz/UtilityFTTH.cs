@@ -54,7 +54,7 @@ namespace Applicazione.Biz
             {
                 if (deFibraOttica.Connettore == ConnettoriFibra.SC_APC)
                 {
-                    edgeOut.Adattatori += "; " + DefaultConstants.COD_CONNETTORE_INTESTAZIONE_FIBRA_PER_MULTIFIBRA;
+                    edgeOut.Adattatori += (string.IsNullOrEmpty(edgeOut.Adattatori) ? string.Empty : "; ") + DefaultConstants.COD_CONNETTORE_INTESTAZIONE_FIBRA_PER_MULTIFIBRA;
                 }
             }
         }
