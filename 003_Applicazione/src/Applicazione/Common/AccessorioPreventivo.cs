@@ -129,7 +129,7 @@ namespace Applicazione.Common
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked(ValoreMin.GetHashCode() * 31 + ValoreMax.GetHashCode());
         }
 
     }
@@ -199,7 +199,7 @@ namespace Applicazione.Common
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Valore.GetHashCode();
         }
 
         /// <summary>
