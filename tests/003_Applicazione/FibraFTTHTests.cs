@@ -129,5 +129,16 @@ namespace Tests
             Assert.Equal(79.4, presa.SegnaleUscita.LivelloVBanda.Valore, 6);
             Assert.Equal(79.0, presa.SegnaleUscita.Livello950.Valore, 6);
         }
+
+        // A fibre link's adapters list each catalogue item once, counted as many times as it is listed.
+        [Fact]
+        public void FibreLinkAdaptersAreCountedOnceEach()
+        {
+            var documento = new Documento();
+            documento.Archivio.FibreOttiche.Add(new DeFibraOttica { Id = "BR", Codice = "BR" });
+            var tratta = new Applicazione.Common.Edges.EdgeFO(documento.Impianto) { Adattatori = "BR" };
+
+            Assert.Equal(new[] { "BR 1" }, tratta.ListaAccessori.Select(a => a.DataElement.Codice + " " + a.Quantita));
+        }
     }
 }

@@ -175,14 +175,17 @@ namespace Applicazione.Common.Edges
                 {
                     // Matches by reference, so a code repeated in Adattatori raises one entry's
                     // count. The count starts at UNIT_QTA_DEFAULT and is incremented on every
-                    // occurrence, including the first.
+                    // later occurrence.
                     DataElementQuantita quantita = lista.Find(x => x.DataElement == accessorio);
                     if (quantita == null)
                     {
                         quantita = new DataElementQuantita() { DataElement = accessorio, Quantita = Costanti.UNIT_QTA_DEFAULT };
                         lista.Add(quantita);
                     }
-                    quantita.Quantita++;
+                    else
+                    {
+                        quantita.Quantita++;
+                    }
                 }
                 return lista;
             }
