@@ -80,77 +80,77 @@ namespace Applicazione.Common.Formati
 		public static double a4_Verticale_dyFinale = margineYInf;
         
 		// A3 Orizzontale
-		public static double a3_Orizzontale_LarghezzaDisponibile = a3_Height - (2 * spessoreBordo);
+		public static double a3_Orizzontale_LarghezzaDisponibile = a3_Width - (2 * spessoreBordo);
 		/// <summary>
-		/// Landscape here reads a3_Width for the height: 420 - 7 = 413.
+		/// Landscape here reads a3_Height for the height: 297 - 7 = 290.
 		/// </summary>
-		public static double a3_Orizzontale_AltezzaDisponibile 	 = a3_Width - (2 * spessoreBordo);
+		public static double a3_Orizzontale_AltezzaDisponibile 	 = a3_Height - (2 * spessoreBordo);
 		public static double a3_Orizzontale_dxIniziale = margineSnX;
 		public static double a3_Orizzontale_dyIniziale = margineYInf;
 		/// <summary>
-		/// With a3_Height as the width, 297 - 7 = 290, so the end offset is 290 + 3.5 + 6.5 = 300.
+		/// With a3_Width as the width, 420 - 7 = 413, so the end offset is 413 + 3.5 + 6.5 = 423.
 		/// </summary>
 		public static double a3_Orizzontale_dxFinale = a3_Orizzontale_LarghezzaDisponibile + spessoreBordo + a3_Orizzontale_dxIniziale;
 		public static double a3_Orizzontale_dyFinale = margineYInf;
 
 		// A3 Verticale
-		public static double a3_Verticale_LarghezzaDisponibile = a3_Width - (2 * spessoreBordo);
-		public static double a3_Verticale_AltezzaDisponibile = a3_Height - (2 * spessoreBordo);
+		public static double a3_Verticale_LarghezzaDisponibile = a3_Height - (2 * spessoreBordo);
+		public static double a3_Verticale_AltezzaDisponibile = a3_Width - (2 * spessoreBordo);
 		public static double a3_Verticale_dxIniziale = margineSnX;
 		public static double a3_Verticale_dyIniziale = margineYInf;
 		public static double a3_Verticale_dxFinale = a3_Verticale_LarghezzaDisponibile + spessoreBordo + a3_Verticale_dxIniziale;
 		public static double a3_Verticale_dyFinale = margineYInf;
         
 		// A2 Verticale
-		public static double a2_Verticale_LarghezzaDisponibile = a2_Width - (2 * spessoreBordo);
-		public static double a2_Verticale_AltezzaDisponibile = a2_Height - (2 * spessoreBordo);
+		public static double a2_Verticale_LarghezzaDisponibile = a2_Height - (2 * spessoreBordo);
+		public static double a2_Verticale_AltezzaDisponibile = a2_Width - (2 * spessoreBordo);
 		public static double a2_Verticale_dxIniziale = margineSnX;
 		public static double a2_Verticale_dyIniziale = margineYInf;
 		/// <summary>
-		/// For A2 portrait: 594 - 7 = 587 usable width, so 587 + 3.5 + 6.5 = 597. Usable height is
-		/// 420 - 7 = 413.
+		/// For A2 portrait: 420 - 7 = 413 usable width, so 413 + 3.5 + 6.5 = 423. Usable height is
+		/// 594 - 7 = 587.
 		/// </summary>
 		public static double a2_Verticale_dxFinale = a2_Verticale_LarghezzaDisponibile + spessoreBordo + a2_Verticale_dxIniziale;
 		public static double a2_Verticale_dyFinale = margineYInf;
 
 		// A2 Orizzontale
-		public static double a2_Orizzontale_LarghezzaDisponibile = a2_Height - (2 * spessoreBordo);
-		public static double a2_Orizzontale_AltezzaDisponibile   = a2_Width - (2 * spessoreBordo);
+		public static double a2_Orizzontale_LarghezzaDisponibile = a2_Width - (2 * spessoreBordo);
+		public static double a2_Orizzontale_AltezzaDisponibile   = a2_Height - (2 * spessoreBordo);
 		public static double a2_Orizzontale_dxIniziale = margineSnX;
 		public static double a2_Orizzontale_dyIniziale = margineYInf;
 		public static double a2_Orizzontale_dxFinale = a2_Orizzontale_LarghezzaDisponibile + spessoreBordo + a2_Orizzontale_dxIniziale;
 		public static double a2_Orizzontale_dyFinale = margineYInf;
 
 		// A1 Verticale
-		public static double a1_Verticale_LarghezzaDisponibile = a1_Width - (2 * spessoreBordo);
-		public static double a1_Verticale_AltezzaDisponibile = a1_Height - (2 * spessoreBordo);
+		public static double a1_Verticale_LarghezzaDisponibile = a1_Height - (2 * spessoreBordo);
+		public static double a1_Verticale_AltezzaDisponibile = a1_Width - (2 * spessoreBordo);
 		public static double a1_Verticale_dxIniziale = margineSnX;
 		public static double a1_Verticale_dyIniziale = margineYInf;
 		public static double a1_Verticale_dxFinale = a1_Verticale_LarghezzaDisponibile + spessoreBordo + a1_Verticale_dxIniziale;
 		public static double a1_Verticale_dyFinale = margineYInf;
 
 		// A1 Orizzontale
-		public static double a1_Orizzontale_LarghezzaDisponibile = a1_Height - (2 * spessoreBordo);
-		public static double a1_Orizzontale_AltezzaDisponibile	 = a1_Width - (2 * spessoreBordo);
+		public static double a1_Orizzontale_LarghezzaDisponibile = a1_Width - (2 * spessoreBordo);
+		public static double a1_Orizzontale_AltezzaDisponibile	 = a1_Height - (2 * spessoreBordo);
 		public static double a1_Orizzontale_dxIniziale = margineSnX;
 		public static double a1_Orizzontale_dyIniziale = margineYInf;
 		public static double a1_Orizzontale_dxFinale = a1_Orizzontale_LarghezzaDisponibile + spessoreBordo + a1_Orizzontale_dxIniziale;
 		public static double a1_Orizzontale_dyFinale = margineYInf;
 
 		// A0 Verticale
-		public static double a0_Verticale_LarghezzaDisponibile = a0_Width - (2 * spessoreBordo);
-		public static double a0_Verticale_AltezzaDisponibile = a0_Height - (2 * spessoreBordo);
+		public static double a0_Verticale_LarghezzaDisponibile = a0_Height - (2 * spessoreBordo);
+		public static double a0_Verticale_AltezzaDisponibile = a0_Width - (2 * spessoreBordo);
 		public static double a0_Verticale_dxIniziale = margineSnX;
 		public static double a0_Verticale_dyIniziale = margineYInf;
 		/// <summary>
-		/// Same formula on the largest sheet: 1189 - 7 = 1182, so 1182 + 3.5 + 6.5 = 1192.
+		/// Same formula on the largest sheet: 841 - 7 = 834, so 834 + 3.5 + 6.5 = 844.
 		/// </summary>
 		public static double a0_Verticale_dxFinale = a0_Verticale_LarghezzaDisponibile + spessoreBordo + a0_Verticale_dxIniziale;
 		public static double a0_Verticale_dyFinale = margineYInf;
 
 		// A0 Orizzontale
-		public static double a0_Orizzontale_LarghezzaDisponibile = a0_Height - (2 * spessoreBordo);
-		public static double a0_Orizzontale_AltezzaDisponibile	 = a0_Width - (2 * spessoreBordo);
+		public static double a0_Orizzontale_LarghezzaDisponibile = a0_Width - (2 * spessoreBordo);
+		public static double a0_Orizzontale_AltezzaDisponibile	 = a0_Height - (2 * spessoreBordo);
 		public static double a0_Orizzontale_dxIniziale = margineSnX;
 		public static double a0_Orizzontale_dyIniziale = margineYInf;
 		public static double a0_Orizzontale_dxFinale = a0_Orizzontale_LarghezzaDisponibile + spessoreBordo + a0_Orizzontale_dxIniziale;
