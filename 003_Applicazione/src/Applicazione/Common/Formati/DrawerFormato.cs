@@ -282,6 +282,7 @@ namespace Applicazione.Common.Formati
             if (cartiglioBlock != null)
             {
                 cartiglioInsert = CreateInsert(vdDocument, pCartigli, cartiglioBlock);
+                vdInsert cartiglioConCampi = cartiglioInsert;
                 // CreateDefaultAttributes builds the attribute instances from the block's
                 // attribute definitions so FindTagName can find them. Every tag below is optional,
                 // and a tag the block lacks is simply skipped.
@@ -435,8 +436,9 @@ namespace Applicazione.Common.Formati
                     gPoint NotesPoint = attrib.InsertionPoint;
 
                     VD.vdLayer Lay1 = null;
-                    using (VD.vdImageDef img = new VD.vdImageDef())
+                    VD.vdImageDef img = new VD.vdImageDef();
                     {
+                        bool immagineCaricata = false;
                         try
                         {
                             // The logo is written as PNG data to "Preventivi.jpg" in the temp
@@ -462,18 +464,20 @@ namespace Applicazione.Common.Formati
 
                             // The image definition registered under "IMG" points at the temp file
                             // and has its data embedded. Any exception in this block is swallowed,
-                            // and the vdImage below is still created with this definition.
+                            // and the vdImage below is then not created.
                             img.Name = "IMG";
                             img.FileName = PathJpg;
                             img.EmbedImage();
                             img.Update();
 
                             vdDocument.Images.AddItem(img);
+                            immagineCaricata = true;
                         }
                         catch { }
 
-                        using (vdImage immag = new vdImage())
+                        if (immagineCaricata)
                         {
+                            vdImage immag = new vdImage();
                             immag.SetUnRegisterDocument(vdDocument);
                             immag.setDocumentDefaults();
 
@@ -535,16 +539,15 @@ namespace Applicazione.Common.Formati
                     Contenuto_Block.Layer = Lay1;
 
                     // From here on, cartiglioInsert refers to the wrapper insert, so the
-                    // field-clearing loop, the extended property and the returned value all apply
-                    // to it.
+                    // extended property and the returned value apply to it.
                     cartiglioInsert = Contenuto_Block;
                 }
 
-                // Empties the numbered fields BlockNames.ncampo + "1" through "20" on the current
-                // insert. A missing field is skipped.
+                // Empties the numbered fields BlockNames.ncampo + "1" through "20" on the
+                // title-block insert. A missing field is skipped.
                 for (int i = 0; i < 20; i++)
                 {
-                    attrib = cartiglioInsert.Attributes.FindTagName(BlockNames.ncampo + (i + 1).ToString());
+                    attrib = cartiglioConCampi.Attributes.FindTagName(BlockNames.ncampo + (i + 1).ToString());
                     if (attrib != null)
                     {
                         attrib.ValueString = String.Empty;
@@ -560,7 +563,7 @@ namespace Applicazione.Common.Formati
 
             AddXPropertyToInsert(cartiglioInsert, VectorDraw.Render.Core.constNames.EditorPropDxfType, "L");
 
-            vdDocument.ActiveLayOut.Entities.AddItem(cartiglioInsert);
+            if (cartiglioInsert != null) vdDocument.ActiveLayOut.Entities.AddItem(cartiglioInsert);
 
             return cartiglioInsert;
         }
@@ -622,7 +625,10 @@ namespace Applicazione.Common.Formati
                     File.SetAttributes(fileName, FileAttributes.Normal);
                     using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read))
                     {
-                        logo = Image.FromStream(fs);
+                        MemoryStream ms = new MemoryStream();
+                        fs.CopyTo(ms);
+                        ms.Position = 0;
+                        logo = Image.FromStream(ms);
                         fs.Close();
                     }
                 }
