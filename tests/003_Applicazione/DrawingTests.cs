@@ -117,6 +117,24 @@ namespace Tests
             return doc.ActiveLayOut.Entities.OfType<vdInsert>().Select(i => i.Block.Name).ToList();
         }
 
+        // Scaling the plan into the sheet leaves each figure in the layout once, scaled, and not the insert that scaled it.
+        [Fact]
+        public void ScalingThePlanIntoTheSheetLeavesEachFigureOnce()
+        {
+            var doc = new vdDocument();
+            DrawUtility drawUtility = NuovoDisegno(doc);
+            drawUtility.DrawLine(new gPoint(0, 0), new gPoint(10, 0));
+            drawUtility.DrawLine(new gPoint(0, 0), new gPoint(0, 20));
+
+            using (var legenda = new LegendaUtility(doc))
+            {
+                legenda.ScaleDraw(doc, new gPoint(0, 0), new OutParameterFormato { LarghezzaRiferimento = 10000, AltezzaRiferimento = 10000 });
+            }
+
+            Assert.Empty(doc.ActiveLayOut.Entities.OfType<vdInsert>());
+            Assert.Equal(2, doc.ActiveLayOut.Entities.OfType<vdLine>().Count());
+        }
+
         [Fact]
         public void TvPlantIsDrawnForPrintOneSymbolPerDeviceAndRedrawnAfterAnEdit()
         {

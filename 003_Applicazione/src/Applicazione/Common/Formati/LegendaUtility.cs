@@ -114,7 +114,7 @@ namespace Applicazione.Common.Formati
                     document.ActiveLayOut.Entities.AddItem(fig);
                 }
             }
-            newIns.Deleted = false;
+            newIns.Deleted = true;
             // The temporary block is dropped from the block collection, and erased items are
             // purged once its content lives in the layout.
             bool jk = document.Blocks.RemoveItem(ZoneFull);
@@ -242,7 +242,7 @@ namespace Applicazione.Common.Formati
         private void DrawRigaLegendaWithOutAdd(vdDocument vdDoc, gPoint pCorr, DescrizioneLegenda descrizioneLegenda, vdLayer layer, int indiceRigaLegenda , out vdInsert insertRiga)
         {
             var segnoPunto = new gPoint();
-            insertRiga = new vdInsert();
+            insertRiga = null;
             vdInsert insertSimbolo = new vdInsert();
             vdInsert insertTesto = new vdInsert();
             vdInsert currentInsertBlockSym = null;
@@ -327,7 +327,7 @@ namespace Applicazione.Common.Formati
                     insertSimbolo.Yscale = 20;
                     insertSimbolo.Layer = layer;
                     blockRiga.Entities.AddItem(insertSimbolo);
-                    insertTesto.Update();
+                    insertSimbolo.Update();
                     {
                         if (currentInsertBlockSym != null)
                         {
