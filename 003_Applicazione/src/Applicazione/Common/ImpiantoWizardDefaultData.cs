@@ -88,10 +88,10 @@ namespace Applicazione.Common
         public double DistanzaSorgenteCentrale = DefaultConstants.DISTANZA_ANTENNA_CENTRALE;
         public double DistanzaCentraleTestaScala = DefaultConstants.DISTANZA_CENTRALE_TESTASCALA;
         public double DistanzaTraPiani = DefaultConstants.DISTANZA_PIANI;
-        public double DistanzaTraPianiHotel = DefaultConstants.DISTANZA_PIANI;
+        public double DistanzaTraPianiHotel = DefaultConstants.DISTANZA_PIANI_HOTEL;
         public double DistanzaDistribuzione = DefaultConstants.DISTANZA_DISTRIBUZIONE;
         public double DistanzaDistribuzioneHotel = DefaultConstants.DISTANZA_DISTRIBUZIONE_HOTEL;
-        public double DistanzaDistribuzioneFTTH = DefaultConstants.DISTANZA_DISTRIBUZIONE;
+        public double DistanzaDistribuzioneFTTH = DefaultConstants.DISTANZA_DISTRIBUZIONE_FTTH;
         public double DistanzaGruppoPresaHotel = DefaultConstants.DISTANZA_GRUPPO_PRESA_HOTEL;
 
         /// <summary>
