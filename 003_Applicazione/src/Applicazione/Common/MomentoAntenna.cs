@@ -71,7 +71,7 @@ namespace Applicazione.Common {
     /// </summary>
     public string ForzaTxtUM {
       get {
-        return ForzaTxt + " mm";
+        return ForzaTxt + " daN";
       }
     }
 
