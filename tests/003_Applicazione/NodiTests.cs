@@ -20,5 +20,18 @@ namespace Tests
 
             Assert.Equal(new[] { "Uscita2", "Uscita4" }, derivatore.Uscite.Select(u => u.Denominazione));
         }
+
+        // Cloning a node leaves the original's identity as it was.
+        [Fact]
+        public void CloningANodeKeepsTheOriginalsId()
+        {
+            var originale = new NodeDivisore(null);
+            string id = originale.Id;
+
+            Node copia = originale.Clone();
+
+            Assert.Equal(id, originale.Id);
+            Assert.Equal(id, copia.Id);
+        }
     }
 }

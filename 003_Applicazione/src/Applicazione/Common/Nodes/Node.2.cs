@@ -419,7 +419,7 @@ namespace Applicazione.Common.Nodes {
       // derived fields.
       Node node = NodeFactory.Create(Type, Impianto);
       node.Copy(this);
-      Id = node.Id;
+      node.Id = Id;
 
       return node;
     }
