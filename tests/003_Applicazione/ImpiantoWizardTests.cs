@@ -65,6 +65,30 @@ namespace Tests
             Assert.Equal(48.2, presa.SegnaleUscita.LivelloVBanda.Valore, 6);
         }
 
+        // A strong antenna (100 dBuV in band IV, 96 in V) gives 93 and 88 at the headend input; outlets 20.25 to 30 dB
+        // away must get 45 to 70: even the least gain, 0.5, is too much, so the attenuator steps from 10 dB are
+        // tried. With 10 dB the gain 7 gives 90 and 85 out, 60 to 69.75 at the outlets.
+        [Fact]
+        public void HeadendRegulationTriesTheAttenuatorStepsWhenNoGainFits()
+        {
+            Documento documento = Documento(Impianto.TipiImpianto.TV, out DeCentralino centralino, out IngressoAntennaWizard antenna);
+            antenna.LivelloIV = 100;
+            antenna.LivelloV = 96;
+            var manager = new ManagerFromWizardTV(documento);
+            NodeCentralino nodeCentralino = manager.CostruisciCentralinoConAntenne(centralino, new List<IngressoAntennaWizard> { antenna });
+            ParametriImpianto parametri = documento.Impianto.ParametriImpianto;
+            parametri.LivelloMinSegnalePreseTV = 45;
+            parametri.LivelloMaxSegnalePreseTV = 70;
+            parametri.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMin = 10;
+            parametri.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMax = 20;
+
+            Assert.True(nodeCentralino.AssegnaRegolazione(new LivelliTV { BandaIII = 30, BandaIV = 30, BandaV = 30 }, new LivelliTV { BandaIII = 20.25, BandaIV = 20.25, BandaV = 20.25 }, documento));
+
+            Assert.True(nodeCentralino.AttenuatorePresente);
+            Assert.Equal(10, nodeCentralino.AttenuatoreValue);
+            Assert.Equal(7, nodeCentralino.IngressiUsati.Single().GuadagnoUHF);
+        }
+
         [Fact]
         public void FibreTvPlantLevelsTheHeadendToTheTransmitterAndCarriesTheLevelsToTheOutlet()
         {

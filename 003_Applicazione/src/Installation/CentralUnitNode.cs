@@ -354,6 +354,7 @@ namespace Installation
                     AttenuatorePresente = EmbeddedData2.ReadInt32(111875) != 0;
                     for (var AttVal = (int)Impianto.ParametriImpianto.ImpiantoWizardDefaultData.Attenuatore.ValoreMin; AttVal <= Impianto.ParametriImpianto.ImpiantoWizardDefaultData.Attenuatore.ValoreMax && !res; AttVal += EmbeddedData2.ReadInt32(111883))
                     {
+                        AttenuatoreValue = AttVal;
                         res = TrySetAttenuatedLevels(EmbeddedData2.ReadInt32(111879), cd, ac, co);
                     }
                     if (!res)
@@ -401,6 +402,7 @@ namespace Installation
                 AttenuatorePresente = EmbeddedData2.ReadInt32(111911) != 0;
                 for (var AttVal = (int)Impianto.ParametriImpianto.ImpiantoWizardDefaultData.Attenuatore.ValoreMin; AttVal <= Impianto.ParametriImpianto.ImpiantoWizardDefaultData.Attenuatore.ValoreMax && !res; AttVal += EmbeddedData2.ReadInt32(111919))
                 {
+                    AttenuatoreValue = AttVal;
                     res = this.TrySetAttenuatedLevelsByRange(EmbeddedData2.ReadInt32(111915), from, ot, uo, co);
                 }
                 if (!res)

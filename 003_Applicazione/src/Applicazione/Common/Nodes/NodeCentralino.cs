@@ -410,6 +410,7 @@ namespace Applicazione.Common.Nodes
                     // is removed again.
                     for (int i = (int)this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMin; i <= this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMax && !ret; i += 1)
                     {
+                        this.AttenuatoreValue = i;
                         ret = this.AssegnaRegolazione(0, perditePeggiorePresa, perditeMigliorePresa, documento);
                     }
                     if (!ret)
@@ -462,6 +463,7 @@ namespace Applicazione.Common.Nodes
                     this.AttenuatorePresente = true;
                     for (int i = (int)this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMin; i <= this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.AttenuatoreRF.ValoreMax && !ret; i += 1)
                     {
+                        this.AttenuatoreValue = i;
                         ret = this.AssegnaRegolazionePerTrasmettitore(0, perditeFinoAlTrasmettitore, VMin, VMax, documento);
                     }
                     if (!ret)
