@@ -33,5 +33,25 @@ namespace Tests
             Assert.Equal(id, originale.Id);
             Assert.Equal(id, copia.Id);
         }
+
+        // A duplicated optical head splitter carries copies of the original's outputs.
+        [Fact]
+        public void AnOpticalHeadSplitterIsClonedWithItsOutputs()
+        {
+            var divisore = new NodeDivisoreTestaOttico(null);
+            divisore.Uscite.Add(new NodeUscita(null) { Denominazione = "Uscita1" });
+
+            var copia = (NodeDivisoreTestaOttico)divisore.Clone();
+
+            Assert.Equal(new[] { "Uscita1" }, copia.Uscite.Select(u => u.Denominazione));
+            Assert.NotSame(divisore.Uscite[0], copia.Uscite[0]);
+
+            // A TV head splitter's copy is fed by the same headend, and the original keeps it.
+            var centralino = new NodeCentralino(null);
+            var divisoreTV = new NodeDivisoreTesta(null) { NodeCentralino = centralino };
+            var copiaTV = (NodeDivisoreTesta)divisoreTV.Clone();
+            Assert.Same(centralino, divisoreTV.NodeCentralino);
+            Assert.Same(centralino, copiaTV.NodeCentralino);
+        }
     }
 }

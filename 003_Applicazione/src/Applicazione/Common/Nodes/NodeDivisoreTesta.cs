@@ -303,11 +303,11 @@ namespace Applicazione.Common.Nodes
             base.Copy(node);
 
             // Only the reference is copied, so source and copy point to the same NodeCentralino. A
-            // target of another type receives just the base copy.
+            // source of another type gives just the base copy.
             NodeDivisoreTesta n = node as NodeDivisoreTesta;
             if (n != null)
             {
-                n.NodeCentralino = NodeCentralino;
+                NodeCentralino = n.NodeCentralino;
             }
         }
 

@@ -168,8 +168,8 @@ namespace Applicazione.Common.Nodes
         {
             base.Copy(node);
             // The outputs are cleared and rebuilt as clones of the source's outputs, in the
-            // source's order, reading the source as a NodeDivisoreTesta.
-            NodeDivisoreTesta nodeDivisoreTesta = node as NodeDivisoreTesta;
+            // source's order, reading the source as a NodeDivisoreTestaBase.
+            NodeDivisoreTestaBase nodeDivisoreTesta = node as NodeDivisoreTestaBase;
             this.Uscite.Clear();
             using (List<NodeUscita>.Enumerator enumerator = nodeDivisoreTesta.Uscite.GetEnumerator())
             {
