@@ -53,5 +53,20 @@ namespace Tests
             Assert.Same(centralino, divisoreTV.NodeCentralino);
             Assert.Same(centralino, copiaTV.NodeCentralino);
         }
+
+        // A switch copy has TV and second-LNB inputs of its own, each pointing back at the copy.
+        [Fact]
+        public void ASwitchCopyGetsItsOwnTvAndLnb2Inputs()
+        {
+            var originale = new NodeSwitch(null);
+
+            var copia = (NodeSwitch)originale.Clone();
+
+            Assert.NotSame(originale.NodeIngressoTV, copia.NodeIngressoTV);
+            Assert.NotSame(originale.NodeIngressoLNB2, copia.NodeIngressoLNB2);
+            Assert.Same(copia, copia.NodeIngressoTV.NodeSwitch);
+            Assert.Same(copia, copia.NodeIngressoLNB2.NodeSwitch);
+            Assert.Same(originale, originale.NodeIngressoTV.NodeSwitch);
+        }
     }
 }

@@ -828,8 +828,8 @@ namespace Installation
             MultiswitchNode swi = element as MultiswitchNode;
             if (swi != null)
             {
-                // Outputs are cloned, but the TV and LNB2 input nodes are assigned from the source
-                // object as they are.
+                // Outputs are cloned, and the TV and LNB2 input nodes are created anew for this
+                // switch.
                 this.Uscite.Clear();
                 foreach (AmplifierNode3 uscita in swi.Uscite)
                 {
@@ -844,8 +844,8 @@ namespace Installation
                 this.LowInput1350 = swi.LowInput1350;
                 this.LowInput1750 = swi.LowInput1750;
                 this.LowInput2150 = swi.LowInput2150;
-                this.NodeIngressoTV = swi.NodeIngressoTV;
-                this.NodeIngressoLNB2 = swi.NodeIngressoLNB2;
+                this.NodeIngressoTV = new LinkedNode(Impianto) { NodeSwitch = this };
+                this.NodeIngressoLNB2 = new CascadeNode(Impianto) { NodeSwitch = this };
                 this.AlimentatorePresente = swi.AlimentatorePresente;
             }
         }

@@ -673,7 +673,7 @@ namespace Applicazione.Common.Nodes
 				//inserimento connettore canale 200MHz se collegato via IN
 				if (!inserito)
 				{
-					DeCavo cavo = EdgeIn.DataElement as DeCavo;
+					DeCavo cavo = EdgeIn?.DataElement as DeCavo;
 					if (cavo != null)
 					{
 						string codconnettore = cavo.ConnettoriF.GetConnettore(Impianto.ParametriImpianto.TipoConnettoreF);
@@ -702,8 +702,8 @@ namespace Applicazione.Common.Nodes
 			var nswitch = node as NodeSwitch;
 			if (nswitch != null)
 			{
-				// Outputs are cloned one by one, while the TV and LNB2 input nodes are assigned by
-				// reference, so both switches refer to the same input node objects.
+				// Outputs are cloned one by one, while the TV and LNB2 input nodes are created anew
+				// for this switch, so each switch has its own input node objects.
 				Uscite.Clear();
 				foreach (var uscita in nswitch.Uscite)
 				{
@@ -720,8 +720,8 @@ namespace Applicazione.Common.Nodes
 				LowInput1750			= nswitch.LowInput1750;
 				LowInput2150			= nswitch.LowInput2150;
 
-				NodeIngressoTV			= nswitch.NodeIngressoTV;
-				NodeIngressoLNB2		= nswitch.NodeIngressoLNB2;
+				NodeIngressoTV			= new NodeIngressoTV(Impianto) { NodeSwitch = this };
+				NodeIngressoLNB2		= new NodeIngressoLNB2(Impianto) { NodeSwitch = this };
 
 				AlimentatorePresente	= nswitch.AlimentatorePresente;
 			}
