@@ -19,5 +19,21 @@ namespace Tests
             piano = edificio.GetPiani().Single();
             Assert.Equal(new[] { "Gruppo stanze 1", "Stanza 1" }, new[] { piano.Nome, piano.UnitaImmobiliari.Single().Nome });
         }
+
+        // A plant saved by an older version gives a node's position as Piano, Scala and UnitaImmobiliare attributes.
+        [Fact]
+        public void APositionSavedInTheOlderLayoutLoadsItsIds()
+        {
+            var doc = new System.Xml.XmlDocument();
+            var nodo = (System.Xml.XmlElement)doc.AppendChild(doc.CreateElement("Nodo"));
+            nodo.SetAttribute("Piano", "P1");
+            nodo.SetAttribute("Scala", "S1");
+            nodo.SetAttribute("UnitaImmobiliare", "U1");
+
+            var posizione = new Applicazione.Common.PosizioneEdificio();
+            posizione.Load(nodo);
+
+            Assert.Equal(new[] { "P1", "S1", "U1" }, new[] { posizione.IdPiano, posizione.IdScala, posizione.IdUnitaImmobiliare });
+        }
     }
 }

@@ -221,10 +221,10 @@ namespace Applicazione.Common
 
         public void Load(XmlNode xmlNode)
         {
-            // The indexer returns the first child element named Testo.Piano; when one exists, the
+            // When the node carries an attribute named Testo.Piano, the
             // ids are read from attributes keyed by Testo.Piano, Testo.Scala and
             // Testo.UnitaImmobiliare and the method stops there.
-            if (xmlNode[Testo.Piano] != null)
+            if (xmlNode.Attributes != null && xmlNode.Attributes[Testo.Piano] != null)
             {
                 this.idPiano = Funzioni.GetAttributeString(xmlNode, Testo.Piano);
                 this.idScala = Funzioni.GetAttributeString(xmlNode, Testo.Scala);
@@ -233,7 +233,7 @@ namespace Applicazione.Common
             }
 
             // Otherwise the PosizioneEdificio_ attribute names are used, the same ones Save
-            // writes, so Save followed by Load on a node with no Testo.Piano child restores all
+            // writes, so Save followed by Load on a node with no Testo.Piano attribute restores all
             // three ids.
             this.idPiano = Funzioni.GetAttributeString(xmlNode, Testo.PosizioneEdificio_Piano);
             this.idScala = Funzioni.GetAttributeString(xmlNode, Testo.PosizioneEdificio_Scala);
