@@ -1,7 +1,7 @@
 /*
  * Wraps a receiver output node for the property grid. It shows per-band levels, the staircase and
  * floor names, and the apartment the output belongs to. The levels labelled as output are read
- * from the node's SegnaleIN from 200 MHz to 1750 MHz, and from SegnaleOUT at 2150 MHz. Assigning
+ * from the node's SegnaleIN from 200 MHz to 2150 MHz. Assigning
  * an apartment calls AssegnaUnitaImmobiliare on the node and raises a change event with empty
  * args.
  */
@@ -109,7 +109,7 @@ namespace Applicazione.Common.Property
         {
             get
             {
-                return NodeUscita.SegnaleOUT.Livello2150.ValoreTxt;
+                return NodeUscita.SegnaleIN.Livello2150.ValoreTxt;
             }
         }
 
