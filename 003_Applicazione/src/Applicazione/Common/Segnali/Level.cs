@@ -84,7 +84,7 @@ namespace Applicazione.Common.Segnali
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return (Valore.GetHashCode() * 31 + Bad.GetHashCode()) * 31 + Presente.GetHashCode();
         }
 
         public void Load(XmlNode xmlNode)
