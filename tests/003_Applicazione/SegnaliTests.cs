@@ -66,5 +66,26 @@ namespace Tests
             Assert.Equal(140, s.LivelloVBanda.Valore);
             Assert.True(s.LivelloVBanda.Bad);
         }
+
+        // A signal saved in the old layout keeps its levels as attributes: they load, bands present.
+        [Fact]
+        public void ASignalSavedInTheOldLayoutLoadsItsLevels()
+        {
+            var doc = new System.Xml.XmlDocument();
+            var nodo = (System.Xml.XmlElement)doc.AppendChild(doc.CreateElement("SegnaleIN"));
+            nodo.SetAttribute("LIVELLO_3", "70");
+            nodo.SetAttribute("LIVELLO_4", "71");
+            nodo.SetAttribute("LIVELLO_5", "72");
+            nodo.SetAttribute("BAD_DTT_5", "1");
+
+            var s = new Signal();
+            s.Load(nodo);
+
+            Assert.True(s.LivelloIVBanda.Presente);
+            Assert.Equal(71, s.LivelloIVBanda.Valore);
+            Assert.Equal(72, s.LivelloVBanda.Valore);
+            Assert.True(s.LivelloVBanda.Bad);
+            Assert.False(s.Livello950.Presente);
+        }
     }
 }

@@ -540,13 +540,12 @@ namespace Installation
             return false;
         }
         /// <summary>
-        /// The hash comes from the base object, not from the fields compared in Equals, so two
-        /// equal profiles can hash differently. Keep that in mind before using profiles as
-        /// dictionary or set keys.
+        /// The hash comes from TipoUscitaSwitch, which Equals also compares, so equal profiles
+        /// hash alike.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return TipoUscitaSwitch.GetHashCode();
         }
 
         /// <summary>

@@ -568,7 +568,7 @@ namespace Applicazione.Common.Segnali
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return TipoUscitaSwitch.GetHashCode();
         }
 
         /// <summary>
@@ -597,13 +597,13 @@ namespace Applicazione.Common.Segnali
         }
 
         /// <summary>
-        /// The presence of a child element named SAT_950 sends reading to LoadOld and skips the
+        /// The presence of the SAT_950 or LIVELLO_3 attribute sends reading to LoadOld and skips the
         /// per-band elements completely.
         /// </summary>
         public void Load(XmlNode xmlNode)
         {
             // Lettura vecchio file
-            if (xmlNode["SAT_950"] != null)
+            if (xmlNode.ExistsAttribute(Costanti.SAT_950) || xmlNode.ExistsAttribute(Costanti.LIVELLO_3))
             {
                 LoadOld(xmlNode);
                 return;
