@@ -26,5 +26,14 @@ namespace Tests
             Assert.Equal("05/03/2024", letta.DataDiStampaTxt);
             Assert.Equal("06/03/2024 14:30", letta.CompilazioneTxt);
         }
+
+        // A copied print entry shows the original's compilation, not the time of the copy.
+        [Fact]
+        public void ACopiedPrintEntryShowsTheOriginalsCompilation()
+        {
+            var stampa = new Stampa { Generata = true, DataCompilazione = new DateTime(2024, 3, 6, 14, 30, 0) };
+
+            Assert.Equal("06/03/2024 14:30", stampa.Clone().CompilazioneTxt);
+        }
     }
 }

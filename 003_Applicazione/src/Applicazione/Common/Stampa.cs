@@ -117,6 +117,7 @@ namespace Applicazione.Common
             this.fileName = stampa.fileName;
             this.dataDiStampa = stampa.dataDiStampa;
             this.codiceComuneDiStampa = stampa.codiceComuneDiStampa;
+            this.dataCompilazione = stampa.dataCompilazione;
         }
 
         /// <summary>
