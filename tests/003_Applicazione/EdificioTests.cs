@@ -35,5 +35,24 @@ namespace Tests
 
             Assert.Equal(new[] { "P1", "S1", "U1" }, new[] { posizione.IdPiano, posizione.IdScala, posizione.IdUnitaImmobiliare });
         }
+
+        // A hotel with two staircases of two risers each: renaming gives each staircase's risers
+        // their own group number.
+        [Fact]
+        public void HotelRisersAreNamedAfterTheirOwnStaircase()
+        {
+            var documento = new Applicazione.Documento();
+            Applicazione.Common.Impianto impianto = documento.Impianto;
+            impianto.TipoImpianto = Applicazione.Common.Impianto.TipiImpianto.TV;
+            impianto.Edificio.SetTipoEdificio(Edificio.TipiEdificio.Hotel);
+            impianto.Edificio.SetEdificioWizardValues(2, 2, 1, 0, 0, 1, 2);
+            impianto.Edificio.CostruisciEdificioDaDatiWizard(impianto);
+
+            impianto.Edificio.RinominaEdificio(impianto);
+
+            var scale = (System.Collections.Generic.List<Scala>)typeof(Edificio)
+                .GetProperty("Scale", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(impianto.Edificio);
+            Assert.Equal(new[] { "Piano 1", "Piano 1", "Piano 2", "Piano 2" }, scale.Select(s => s.Nome));
+        }
     }
 }

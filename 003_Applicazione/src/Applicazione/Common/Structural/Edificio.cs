@@ -481,7 +481,8 @@ namespace Applicazione.Common.Structural
                 {
                     // The riser index climbs from 0 for each Scala entry, and the staircase letter
                     // stays the same until the index reaches NumeroMontantiPerScala.
-                    scala.Nome = hotel ? string.Format(Language.ResEdificio.FormatPiano, uiCurrent + 1) : string.Format(Language.ResEdificio.FormatScalaMontante, (char)(uiCurrent + 'A'), indiceMontanti++);
+                    scala.Nome = hotel ? string.Format(Language.ResEdificio.FormatPiano, uiCurrent + 1) : string.Format(Language.ResEdificio.FormatScalaMontante, (char)(uiCurrent + 'A'), indiceMontanti);
+                    indiceMontanti++;
                 }
 
                 if (NumeroMontantiPerScala > 1)
