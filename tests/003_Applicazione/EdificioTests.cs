@@ -54,5 +54,22 @@ namespace Tests
                 .GetProperty("Scale", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(impianto.Edificio);
             Assert.Equal(new[] { "Piano 1", "Piano 1", "Piano 2", "Piano 2" }, scale.Select(s => s.Nome));
         }
+
+        // A unit saved by an older version keeps its outlet counts under the legacy keys: they are converted on load.
+        [Fact]
+        public void AUnitSavedWithTheLegacyOutletKeysLoadsItsCounts()
+        {
+            var doc = new System.Xml.XmlDocument();
+            var nodo = (System.Xml.XmlElement)doc.AppendChild(doc.CreateElement("UnitaImmobiliare"));
+            nodo.SetAttribute("NumeroPreseUtenza", "2");
+            nodo.SetAttribute("NumeroPreseMaster", "1");
+            nodo.SetAttribute("NumeroPreseTerMaster", "4");
+
+            var unita = new UnitaImmobiliare();
+            unita.Load(nodo);
+
+            Assert.Equal(3, unita.NumeroPreseSAT);
+            Assert.Equal(4, unita.NumeroPreseTV);
+        }
     }
 }

@@ -88,12 +88,12 @@ namespace Applicazione.Common.Structural
 
             // The legacy sum starts at DEFAULT_NUMERO_PRESE_UTENZA and adds each legacy count it
             // finds, so legacy values of 2 and 1 give the default plus 3.
-            if(xmlNode["NumeroPreseUtenza"] != null)
+            if(xmlNode.Attributes["NumeroPreseUtenza"] != null)
             {
                 numPreseUt += xmlNode.AttributeValue("NumeroPreseUtenza");
             }
 
-            if (xmlNode["NumeroPreseMaster"] != null)
+            if (xmlNode.Attributes["NumeroPreseMaster"] != null)
             {
                 numPreseUt += xmlNode.AttributeValue("NumeroPreseMaster");
             }
@@ -106,9 +106,9 @@ namespace Applicazione.Common.Structural
                 numeroPreseSAT = numPreseUt;
             }
 
-            if (xmlNode["NumeroPreseTerMaster"] != null)
+            if (xmlNode.Attributes["NumeroPreseTerMaster"] != null)
             {
-                int vecchioNumeroPreseTV = xmlNode.AttributeValue("NumeroPreseTV");
+                int vecchioNumeroPreseTV = xmlNode.AttributeValue("NumeroPreseTerMaster");
 
                 NumeroPreseTV = vecchioNumeroPreseTV;
             }
