@@ -455,9 +455,9 @@ namespace Applicazione.Draw
             VdInsert = drawUtility.DrawInsertNode(Nodo, puntoInserimento, bloccoAmplificatore);
             drawUtility.SetAttributeTestoInNodoVert(VdInsert, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, 100307);
 
-            // A second copy of the same block is placed OFFSET_INSERTION_POINT_SAT_1_HIGH (30)
+            // A second copy of the same block is placed OFFSET_INSERTION_POINT_SAT_2_LOW (60)
             // along X and carries the same code. VdInsert keeps pointing at the first copy.
-            gPoint pointInsert = drawUtility.GetOffsetXPoint(puntoInserimento, OFFSET_INSERTION_POINT_SAT_1_HIGH);
+            gPoint pointInsert = drawUtility.GetOffsetXPoint(puntoInserimento, OFFSET_INSERTION_POINT_SAT_2_LOW);
             vdInsert vdAmplificatore2Sat = drawUtility.DrawInsertNode(Nodo, pointInsert, bloccoAmplificatore);
             drawUtility.SetAttributeTestoInNodoVert(vdAmplificatore2Sat, ResImpiantoDrawer.AttribNome, Nodo.DataElement.Codice, 100319);
 
