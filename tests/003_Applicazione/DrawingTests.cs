@@ -208,5 +208,31 @@ namespace Tests
             }
             Assert.Contains(prese, p => !p.LevelsOK);
         }
+
+        // A basement multiswitch with no outlets wired to it yet is still drawn: its riser has no floors to frame.
+        [Fact]
+        public void BasementMultiswitchWithoutOutletsIsStillDrawn()
+        {
+            var documento = new Documento();
+            Impianto impianto = documento.Impianto;
+            impianto.TipoImpianto = Impianto.TipiImpianto.SAT_TV;
+            impianto.PosizioneMultiswitch = Impianto.PosizioniMultiswitch.SCANTINATO;
+            impianto.NodeLNB = new NodeLNB(impianto) { Denominazione = "LNB1" };
+            impianto.NodeLNB.AssegnaDataElement(new DeLNB { Codice = "LNB4" });
+            impianto.NodeLNB.AssegnaParabola(new DeParabola { Codice = "PAR80" });
+            impianto.NodeCentralino = new NodeCentralino(impianto) { Denominazione = "CT1" };
+            impianto.NodeCentralino.AssegnaDataElement(new DeCentralino { Codice = "CEN1" });
+            var multiswitch = new NodeSwitch(impianto) { Denominazione = "MS" };
+            multiswitch.AssegnaDataElement(new DeSwitch { Codice = "MS58", NumeroUsciteDerivate = 2 });
+            Collega(impianto.NodeLNB, multiswitch, 3);
+            Collega(impianto.NodeCentralino, multiswitch.NodeIngressoTV, 4);
+            multiswitch.NodeIngressoTV.NodeCollegato = impianto.NodeCentralino;
+            impianto.Calcola();
+
+            vdDocument doc = DisegnaPerStampa(documento);
+
+            Assert.Single(Blocchi(doc), b => b == "Multiswitch");
+            Assert.Contains("Parabola", Blocchi(doc));
+        }
     }
 }

@@ -146,7 +146,7 @@ namespace Installation
 
             }
             // Imposto la dimensione MAX delle X dei rettangoli
-            double rrmax = rr.Max(r => r.BoundingBox.Width);
+            double rrmax = rr.Select(r => r.BoundingBox.Width).DefaultIfEmpty(0).Max();
             rr.ForEach(r => r.Width = rrmax);
 
 			// After the loop Limiti holds only the last floor, so it is rebuilt from the union of

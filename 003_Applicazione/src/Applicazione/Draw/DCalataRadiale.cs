@@ -144,7 +144,7 @@ namespace Applicazione.Draw
         rect.LineType = VdDocument.LineTypes[DrawConstants.LINETYPE_NORMAL];
         VdDocument.ActiveLayOut.Entities.AddItem(rect);
 
-        double larghezzaMax = radiantiWidth.Max(r => r.BoundingBox.Width);
+        double larghezzaMax = radiantiWidth.Select(r => r.BoundingBox.Width).DefaultIfEmpty(0).Max();
         radiantiWidth.ForEach(r => r.Width = larghezzaMax);
       }
 
