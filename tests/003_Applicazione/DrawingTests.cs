@@ -170,6 +170,43 @@ namespace Tests
             Assert.Single(doc.ActiveLayOut.Entities.OfType<vdText>(), t => t.TextString == "C100 " + 7.5.ToString("#,##0.00") + "m");
         }
 
+        // A hotel tap feeding eight rooms draws its eight outlets each in its own place, four above and four below.
+        [Fact]
+        public void EightOutletTapDrawsEveryOutletInItsOwnPlace()
+        {
+            var documento = new Documento();
+            Impianto impianto = documento.Impianto;
+            impianto.TipoImpianto = Impianto.TipiImpianto.TV;
+            impianto.NodeCentralino = new NodeCentralino(impianto) { Denominazione = "CT1" };
+            impianto.NodeCentralino.AssegnaDataElement(new DeCentralino { Codice = "CEN1" });
+            impianto.Edificio.SetTipoEdificio(Applicazione.Common.Structural.Edificio.TipiEdificio.Hotel);   // a hotel's taps are drawn in a row, outlets around them
+            impianto.Edificio.SetEdificioWizardValues(1, 1, 8, 0, 0, 1, 1);
+            impianto.Edificio.CostruisciEdificioDaDatiWizard(impianto);
+            var scala = ((List<Applicazione.Common.Structural.Scala>)typeof(Applicazione.Common.Structural.Edificio)
+                .GetProperty("Scale", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(impianto.Edificio)).Single();
+            var piano = scala.Piani.Single();
+            var derivatore = new NodeDerivatore(impianto) { IsMontante = true };
+            derivatore.AssegnaDataElement(new DeDerivatore { Codice = "DER8", NumeroUscite = 8 });
+            derivatore.SetDataPosizione(scala, piano, null);
+            Collega(impianto.NodeCentralino, derivatore, 3);
+            foreach (var ui in piano.UnitaImmobiliari)
+            {
+                var presa = new NodePresa(impianto) { Denominazione = "P" + ui.Nome };
+                presa.SetDataPosizione(scala, piano, ui);
+                presa.AssegnaDataElement(new DePresa { Codice = "PR1", Uso = DePresa.UsiPresa.TV });
+                Node uscita = derivatore.UscitaLibera;
+                uscita.SetDataPosizione(scala, piano, ui);
+                Collega(uscita, presa, 5);
+            }
+            impianto.Calcola();
+
+            vdDocument doc = DisegnaPerStampa(documento);
+
+            var prese = doc.ActiveLayOut.Entities.OfType<vdInsert>().Where(i => i.Block.Name == "PresaTV").ToList();
+            Assert.Equal(8, prese.Count);
+            Assert.Equal(8, prese.Select(i => (i.InsertionPoint.x, i.InsertionPoint.y)).Distinct().Count());
+        }
+
         [Theory]
         [InlineData(Impianto.PosizioniMultiswitch.PIANO)]
         [InlineData(Impianto.PosizioniMultiswitch.SCANTINATO)]

@@ -280,10 +280,11 @@ namespace Applicazione.Draw
         private void Disegna7Prese()
         {
             // Outputs 0 to 3 are drawn above, and outputs 4 to 6 below at left, centre and right.
+            double passoX = (Right - Left - 2 * _offsetTestoX) / 3;
             DisegnaPresaTop(new gPoint(Left + _offsetTestoX, Top), NodeDerivatore.UsciteUsate[0]);
-            DisegnaPresaTop(new gPoint(Left + _offsetTestoX, Top), NodeDerivatore.UsciteUsate[1]);
-            DisegnaPresaTop(new gPoint(Left + _offsetTestoX, Top), NodeDerivatore.UsciteUsate[2]);
-            DisegnaPresaTop(new gPoint(Left + _offsetTestoX, Top), NodeDerivatore.UsciteUsate[3]);
+            DisegnaPresaTop(new gPoint(Left + _offsetTestoX + passoX, Top), NodeDerivatore.UsciteUsate[1]);
+            DisegnaPresaTop(new gPoint(Right - _offsetTestoX - passoX, Top), NodeDerivatore.UsciteUsate[2]);
+            DisegnaPresaTop(new gPoint(Right - _offsetTestoX, Top), NodeDerivatore.UsciteUsate[3]);
             DisegnaPresaBottom(new gPoint(Left + _offsetTestoX, Bottom), NodeDerivatore.UsciteUsate[4]);
             DisegnaPresaBottom(new gPoint(MidPointX, Bottom), NodeDerivatore.UsciteUsate[5]);
             DisegnaPresaBottom(new gPoint(Right - _offsetTestoX, Bottom), NodeDerivatore.UsciteUsate[6]);
@@ -296,14 +297,15 @@ namespace Applicazione.Draw
         private void Disegna8Prese()
         {
             // Outputs 0 to 3 are drawn above and outputs 4 to 7 below, in list order.
+            double passoX = (Right - Left - 2 * _offsetTestoX) / 3;
             DisegnaPresaTop(new gPoint(Left + _offsetTestoX, Top), NodeDerivatore.UsciteUsate[0]);
-            DisegnaPresaTop(new gPoint(Left + _offsetTestoX, Top), NodeDerivatore.UsciteUsate[1]);
-            DisegnaPresaTop(new gPoint(Left + _offsetTestoX, Top), NodeDerivatore.UsciteUsate[2]);
-            DisegnaPresaTop(new gPoint(Left + _offsetTestoX, Top), NodeDerivatore.UsciteUsate[3]);
+            DisegnaPresaTop(new gPoint(Left + _offsetTestoX + passoX, Top), NodeDerivatore.UsciteUsate[1]);
+            DisegnaPresaTop(new gPoint(Right - _offsetTestoX - passoX, Top), NodeDerivatore.UsciteUsate[2]);
+            DisegnaPresaTop(new gPoint(Right - _offsetTestoX, Top), NodeDerivatore.UsciteUsate[3]);
             DisegnaPresaBottom(new gPoint(Left + _offsetTestoX, Bottom), NodeDerivatore.UsciteUsate[4]);
-            DisegnaPresaBottom(new gPoint(Left + _offsetTestoX, Bottom), NodeDerivatore.UsciteUsate[5]);
-            DisegnaPresaBottom(new gPoint(Left + _offsetTestoX, Bottom), NodeDerivatore.UsciteUsate[6]);
-            DisegnaPresaBottom(new gPoint(Left + _offsetTestoX, Bottom), NodeDerivatore.UsciteUsate[7]);
+            DisegnaPresaBottom(new gPoint(Left + _offsetTestoX + passoX, Bottom), NodeDerivatore.UsciteUsate[5]);
+            DisegnaPresaBottom(new gPoint(Right - _offsetTestoX - passoX, Bottom), NodeDerivatore.UsciteUsate[6]);
+            DisegnaPresaBottom(new gPoint(Right - _offsetTestoX, Bottom), NodeDerivatore.UsciteUsate[7]);
         }
 
         /// <summary>
