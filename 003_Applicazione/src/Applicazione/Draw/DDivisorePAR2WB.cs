@@ -120,7 +120,7 @@ namespace Applicazione.Draw
         }
         public gPoint UscitaV2
         {
-            get { return new gPoint(Limiti.Right, Limiti.Top - 2); }
+            get { return new gPoint(Limiti.Right, Limiti.Top - 1.5); }
         }
         public gPoint UscitaH2
         {
