@@ -35,13 +35,15 @@ namespace Installation
             {
                 gPoint pt = new gPoint(Position);
                 // When the node has an injector, the vertical output moves down by the injector
-                // block height plus a fixed gap, so cables start below the injector. This needs
-                // the injector block to exist in the document, or FindName gives null here.
+                // block height plus a fixed gap, so cables start below the injector.
                 if (NodeLNB.IniettorePresente)
                 {
                     vdBlock BlockIniettore = VdDocument.Blocks.FindName(ResourceStrings.Inseritore_Alimentatore);
-                    pt.y -= BlockIniettore.BoundingBox().Height;
-                    pt.y -= EmbeddedData2.ReadDouble(104059);
+                    if (BlockIniettore != null)
+                    {
+                        pt.y -= BlockIniettore.BoundingBox().Height;
+                        pt.y -= EmbeddedData2.ReadDouble(104059);
+                    }
                 }
                 return pt;
             }

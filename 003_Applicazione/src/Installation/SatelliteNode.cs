@@ -27,8 +27,7 @@ namespace Installation
             {
                 BoundingBoxCollector.AddBox(((vdFigure)BlockLNB).BoundingBox);
             }
-            // If the injector block is missing from the document, no injector is drawn. UscitaV
-            // and OffsetYIniettore do not share this null check.
+            // If the injector block is missing from the document, no injector is drawn.
             if (NodeLNB.IniettorePresente)
             {
                 vdBlock BlockIniettore = VdDocument.Blocks.FindName(ResourceStrings.Inseritore_Alimentatore);
@@ -96,8 +95,11 @@ namespace Installation
                 if (NodeLNB.IniettorePresente)
                 {
                     vdBlock BlockIniettore = VdDocument.Blocks.FindName(ResourceStrings.Inseritore_Alimentatore);
-                    pt.y -= BlockIniettore.BoundingBox().Height;
-                    pt.y -= EmbeddedData2.ReadDouble(104151);
+                    if (BlockIniettore != null)
+                    {
+                        pt.y -= BlockIniettore.BoundingBox().Height;
+                        pt.y -= EmbeddedData2.ReadDouble(104151);
+                    }
                 }
                 return pt;
             }
@@ -120,7 +122,9 @@ namespace Installation
                 double result = EmbeddedData2.ReadDouble(104167);
                 if (NodeLNB.IniettorePresente)
                 {
-                    result = VdDocument.Blocks.FindName(ResourceStrings.Inseritore_Alimentatore).BoundingBox()
+                    vdBlock BlockIniettore = VdDocument.Blocks.FindName(ResourceStrings.Inseritore_Alimentatore);
+                    if (BlockIniettore != null)
+                        result = BlockIniettore.BoundingBox()
                                  .Height + EmbeddedData2.ReadDouble(104175);
                 }
                 return result;

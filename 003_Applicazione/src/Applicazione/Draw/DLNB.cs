@@ -106,8 +106,11 @@ namespace Applicazione.Draw
                 if (NodeLNB.IniettorePresente == true)
                 {
                     vdBlock blkInseritore = VdDocument.Blocks.FindName(BlockNames.Inseritore_Alimentatore);
-                    puntoInserimento.y = puntoInserimento.y - blkInseritore.BoundingBox().Height;
-                    puntoInserimento.y = puntoInserimento.y - 200; //Questo è per lasciare gioco a LNB.Left
+                    if (blkInseritore != null)
+                    {
+                        puntoInserimento.y = puntoInserimento.y - blkInseritore.BoundingBox().Height;
+                        puntoInserimento.y = puntoInserimento.y - 200; //Questo è per lasciare gioco a LNB.Left
+                    }
                 }
                 return puntoInserimento;
             }
@@ -128,7 +131,8 @@ namespace Applicazione.Draw
                 if (NodeLNB.IniettorePresente == true)
                 {
                     vdBlock blkInseritore = VdDocument.Blocks.FindName(BlockNames.Inseritore_Alimentatore);
-                    dyIniettore = blkInseritore.BoundingBox().Height + distIniettore;
+                    if (blkInseritore != null)
+                        dyIniettore = blkInseritore.BoundingBox().Height + distIniettore;
                 }
                 return dyIniettore;
             }

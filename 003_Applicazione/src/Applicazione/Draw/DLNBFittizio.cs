@@ -49,8 +49,11 @@ namespace Applicazione.Draw
                     vdBlock blkInseritore = VdDocument.Blocks.FindName(BlockNames.Inseritore_Alimentatore);
                     // Example: insertion y = 0 and an injector block 500 high give an output at y
                     // = -700 once the extra 200 is subtracted.
-                    puntoInserimento.y = puntoInserimento.y - blkInseritore.BoundingBox().Height;
-                    puntoInserimento.y = puntoInserimento.y - 200; //Questo è per lasciare gioco a LNB.Left
+                    if (blkInseritore != null)
+                    {
+                        puntoInserimento.y = puntoInserimento.y - blkInseritore.BoundingBox().Height;
+                        puntoInserimento.y = puntoInserimento.y - 200; //Questo è per lasciare gioco a LNB.Left
+                    }
                 }
                 return puntoInserimento;
             }
