@@ -78,14 +78,14 @@ namespace Installation
 
         /// <summary>
         /// Starts at 0 and takes the minimum, so a last row lying above zero still reports 0. With
-        /// no rows GetRow returns null and the loop throws.
+        /// no rows it is 0.
         /// </summary>
         public double Bottom
         {
             get
             {
                 double bottom = 0;
-                List<GridCell> riga = GetRow( NumeroRighe - 1 );
+                List<GridCell> riga = NumeroRighe > 0 ? GetRow( NumeroRighe - 1 ) : new List<GridCell>();
                 for ( int i = 0; i < riga.Count; i++ )
                     bottom = System.Math.Min( bottom, riga[ i ].Limiti.Bottom );
 

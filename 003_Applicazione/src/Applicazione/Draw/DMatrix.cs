@@ -83,7 +83,7 @@ namespace Applicazione.Draw
             get
             {
                 double bottom = 0;
-                List<DGruppo> rigaCalcolaBottom = GetRiga(NumeroRighe - 1);
+                List<DGruppo> rigaCalcolaBottom = NumeroRighe > 0 ? GetRiga(NumeroRighe - 1) : new List<DGruppo>();
                 for (int j = 0; j < rigaCalcolaBottom.Count; j = j + 1)
                 {
                     // Only the last row is scanned, and the starting 0 caps the result at 0; e.g.
