@@ -68,16 +68,16 @@ namespace Applicazione.Draw
 
         #region PUBLIC METHODS
         /// <summary>
-        /// Both left and right start at 0, so the horizontal span always includes x = 0. With
-        /// midpoints 4 and 10, left stays 0, right becomes 10, and x is 5. Top is taken from the
+        /// Left and right start at the smallest and largest midpoint, so x is the centre of the
+        /// group. With midpoints 4 and 10, left is 4, right is 10, and x is 7. Top is taken from the
         /// last transmitter in the list. The result lies 5 plus the TV transmitter block's height
         /// above it. An empty list gives (0, 5 + block height).
         /// </summary>
         public static gPoint CalculareFromListaTrasmettitori(List<DTrasmettitoreOtticoTV> listaTrasmettitori, vdDocument vdDocument)
         {
             Box boxTrasm = vdDocument.Blocks.FindName(BlockNames.TrasmettitoreOtticoTV).BoundingBox();
-            double left = 0;
-            double right = 0;
+            double left = listaTrasmettitori.Count > 0 ? listaTrasmettitori.Min(t => t.MidPointX) : 0;
+            double right = listaTrasmettitori.Count > 0 ? listaTrasmettitori.Max(t => t.MidPointX) : 0;
             double top = 0;
             foreach (var trasmettitore in listaTrasmettitori)
             {
