@@ -249,7 +249,7 @@ namespace Applicazione.Forms
             this.lblDistanzaTraPiani.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblDistanzaTraPiani.Location = new System.Drawing.Point(292, 29);
             this.lblDistanzaTraPiani.Name = "lblDistanzaTraPiani";
-            this.lblDistanzaTraPiani.Size = new System.Drawing.Size(160, 16);
+            this.lblDistanzaTraPiani.Size = new System.Drawing.Size(66, 16);
             this.lblDistanzaTraPiani.StyleController = this.styleController1;
             this.lblDistanzaTraPiani.TabIndex = 31;
             this.lblDistanzaTraPiani.Text = "Fra piani";
@@ -287,7 +287,7 @@ namespace Applicazione.Forms
             0,
             0,
             0});
-            this.seDistanzaTraPiani.Location = new System.Drawing.Point(458, 26);
+            this.seDistanzaTraPiani.Location = new System.Drawing.Point(364, 26);
             this.seDistanzaTraPiani.Name = "seDistanzaTraPiani";
             this.seDistanzaTraPiani.Properties.Appearance.Options.UseTextOptions = true;
             this.seDistanzaTraPiani.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
