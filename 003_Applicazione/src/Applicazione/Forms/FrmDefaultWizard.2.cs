@@ -34,6 +34,8 @@ namespace Applicazione.Forms
         {
             DePresa presa = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(item => item.Codice == defaultClone.DefaultCodPresaSATTV);
             presa = PresaHelper.Seleziona(documento, presa, new FiltroPrese() { TipoUso = FiltroPrese.TipiUsoFiltro.SatTv }, true);
+            if (presa == null)
+                return;
             // The code goes to defaultClone and then to the control. Skipping either step would
             // leave the row showing one outlet while the clone holds another.
             defaultClone.DefaultCodPresaSATTV = presa.Codice;
@@ -56,6 +58,8 @@ namespace Applicazione.Forms
             // A null filter leaves the cable picker unrestricted. The same Cavi archive serves all
             // six cable sections, and each section keeps its own code field in defaultClone.
             cavo = CavoHelper.Seleziona(documento, cavo, null, true);
+            if (cavo == null)
+                return;
             defaultClone.DefaultCodCavoSorgenteCentraleTV = cavo.Codice;
             ctrlCavoSorgenteCentraleTV.Codice = cavo.Codice;
         }
@@ -73,6 +77,8 @@ namespace Applicazione.Forms
         {
             DeCavo cavo = DataStoreManager.ArchivioManagerProgramma.Archivio.Cavi.Find(item => item.Codice == defaultClone.DefaultCodCavoMontanteTV);
             cavo = CavoHelper.Seleziona(documento, cavo, null, true);
+            if (cavo == null)
+                return;
             defaultClone.DefaultCodCavoMontanteTV = cavo.Codice;
             ctrlCavoMontanteTV.Codice = cavo.Codice;
         }
@@ -90,6 +96,8 @@ namespace Applicazione.Forms
         {
             DeCavo cavo = DataStoreManager.ArchivioManagerProgramma.Archivio.Cavi.Find(item => item.Codice == defaultClone.DefaultCodCavoDistribuzioneTV);
             cavo = CavoHelper.Seleziona(documento, cavo, null, true);
+            if (cavo == null)
+                return;
             defaultClone.DefaultCodCavoDistribuzioneTV = cavo.Codice;
             ctrlCavoDistribuzioneTV.Codice = cavo.Codice;
         }
@@ -108,6 +116,8 @@ namespace Applicazione.Forms
         {
             DeCavo cavo = DataStoreManager.ArchivioManagerProgramma.Archivio.Cavi.Find(item => item.Codice == defaultClone.DefaultCodCavoSorgenteCentraleSAT);
             cavo = CavoHelper.Seleziona(documento, cavo, null, true);
+            if (cavo == null)
+                return;
             defaultClone.DefaultCodCavoSorgenteCentraleSAT = cavo.Codice;
             ctrlCavoSorgenteCentraleSAT.Codice = cavo.Codice;
         }
@@ -125,6 +135,8 @@ namespace Applicazione.Forms
         {
             DeCavo cavo = DataStoreManager.ArchivioManagerProgramma.Archivio.Cavi.Find(item => item.Codice == defaultClone.DefaultCodCavoMontanteSAT);
             cavo = CavoHelper.Seleziona(documento, cavo, null, true);
+            if (cavo == null)
+                return;
             defaultClone.DefaultCodCavoMontanteSAT = cavo.Codice;
             ctrlCavoMontanteSAT.Codice = cavo.Codice;
         }
@@ -142,6 +154,8 @@ namespace Applicazione.Forms
         {
             DeCavo cavo = DataStoreManager.ArchivioManagerProgramma.Archivio.Cavi.Find(item => item.Codice == defaultClone.DefaultCodCavoDistribuzioneSAT);
             cavo = CavoHelper.Seleziona(documento, cavo, null, true);
+            if (cavo == null)
+                return;
             defaultClone.DefaultCodCavoDistribuzioneSAT = cavo.Codice;
             ctrlCavoDistribuzioneSAT.Codice = cavo.Codice;
         }
@@ -194,6 +208,8 @@ namespace Applicazione.Forms
         {
             DeRicevitoreOttico ricevitore = DataStoreManager.ArchivioManagerProgramma.Archivio.RicevitoriOttici.Find(item => item.Codice == defaultClone.DefaultCodRicevitoreOtticoTV);
             ricevitore = RicevitoreOtticoHelper.Seleziona(documento, ricevitore, null, true);
+            if (ricevitore == null)
+                return;
             defaultClone.DefaultCodRicevitoreOtticoTV = ricevitore.Codice;
             ctrlRicevitoreOtticoTV.Codice = ricevitore.Codice;
         }
@@ -217,6 +233,8 @@ namespace Applicazione.Forms
         {
             DeTrasmettitoreOttico trasmettitore = DataStoreManager.ArchivioManagerProgramma.Archivio.TrasmettitoriOttici.Find(item => item.Codice == defaultClone.DefaultCodTrasmettitoreOtticoWB);
             trasmettitore = TrasmettitoreOtticoHelper.Seleziona(documento, trasmettitore, null, true);
+            if (trasmettitore == null)
+                return;
             defaultClone.DefaultCodTrasmettitoreOtticoWB = trasmettitore.Codice;
             ctrlTrasmettitoreOtticoSATTV.Codice = trasmettitore.Codice;
         }
@@ -239,6 +257,8 @@ namespace Applicazione.Forms
         {
             DeRicevitoreOttico ricevitore = DataStoreManager.ArchivioManagerProgramma.Archivio.RicevitoriOttici.Find(item => item.Codice == defaultClone.DefaultCodRicevitoreOtticoWB);
             ricevitore = RicevitoreOtticoHelper.Seleziona(documento, ricevitore, null, true);
+            if (ricevitore == null)
+                return;
             defaultClone.DefaultCodRicevitoreOtticoWB = ricevitore.Codice;
             ctrlRicevitoreOtticoSATTV.Codice = ricevitore.Codice;
         }
@@ -269,6 +289,8 @@ namespace Applicazione.Forms
         {
             DeParabola parabola = DataStoreManager.ArchivioManagerProgramma.Archivio.Parabole.Find(item => item.Codice == defaultClone.DefaultCodParabolaWB);
             parabola = ParabolaHelper.Seleziona(documento, parabola, null, true);
+            if (parabola == null)
+                return;
             defaultClone.DefaultCodParabolaWB = parabola.Codice;
             ctrlParabolaWideband.Codice = parabola.Codice;
         }
@@ -281,6 +303,8 @@ namespace Applicazione.Forms
         {
             DeLNB lnb = DataStoreManager.ArchivioManagerProgramma.Archivio.LNBs.Find(item => item.Codice == defaultClone.DefaultCodLNBWB);
             lnb = LNBHelper.Seleziona(documento, lnb, null, true);
+            if (lnb == null)
+                return;
             defaultClone.DefaultCodLNBWB = lnb.Codice;
             ctrlLNBWideband.Codice = lnb.Codice;
         }
@@ -301,6 +325,8 @@ namespace Applicazione.Forms
         {
             DeAccessorio accessorio = DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodTappo);
             accessorio = AccessorioHelper.Seleziona(documento, accessorio, null, true);
+            if (accessorio == null)
+                return;
             defaultClone.DefaultCodTappo = accessorio.Codice;
             ctrlResistenzaChiusura.Codice = accessorio.Codice;
         }
@@ -322,6 +348,8 @@ namespace Applicazione.Forms
         {
             DeAccessorio accessorio = DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodTappoWB);
             accessorio = AccessorioHelper.Seleziona(documento, accessorio, null, true);
+            if (accessorio == null)
+                return;
             defaultClone.DefaultCodTappoWB = accessorio.Codice;
             ctrlResistenzaChiusuraMultiswitchWideband.Codice = accessorio.Codice;
         }

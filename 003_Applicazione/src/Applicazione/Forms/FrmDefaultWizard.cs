@@ -381,6 +381,8 @@ namespace Applicazione.Forms
             // argument applies no filter to the list.
             DeTrasmettitoreOttico item = DataStoreManager.ArchivioManagerProgramma.Archivio.TrasmettitoriOttici.Find(item0 => item0.Codice == defaultClone.DefaultCodTrasmettitoreOtticoTV);
             item = TrasmettitoreOtticoHelper.Seleziona(documento, item, null, false);
+            if (item == null)
+                return;
 
             // The chosen code is stored in both the clone and the control, so the two stay in step
             // without reloading every editor.
@@ -402,6 +404,8 @@ namespace Applicazione.Forms
             // starting point, and no filter is applied.
             DeLNB item = DataStoreManager.ArchivioManagerProgramma.Archivio.LNBs.Find(item0 => item0.Codice == defaultClone.DefaultCodLNB);
             item = LNBHelper.Seleziona(documento, item, null, false);
+            if (item == null)
+                return;
 
             // Only the code is kept in the clone; the archive object itself is not stored.
             defaultClone.DefaultCodLNB = item.Codice;
@@ -420,6 +424,8 @@ namespace Applicazione.Forms
             // The dish selection shows the full archive list, because the filter argument is null.
             DeParabola item = DataStoreManager.ArchivioManagerProgramma.Archivio.Parabole.Find(item0 => item0.Codice == defaultClone.DefaultCodParabola);
             item = ParabolaHelper.Seleziona(documento, item, null, false);
+            if (item == null)
+                return;
 
             // Clone and control are updated together, as in the other choose handlers.
             defaultClone.DefaultCodParabola = item.Codice;
@@ -440,6 +446,8 @@ namespace Applicazione.Forms
             // Unlike the other selectors, outlet selection passes a FiltroPrese, here with TipoUso
             // TV_F, so the list is restricted by use type.
             item = PresaHelper.Seleziona(documento, item, new Archivi.Filtri.FiltroPrese { TipoUso = Archivi.Filtri.FiltroPrese.TipiUsoFiltro.TV_F }, false);
+            if (item == null)
+                return;
 
             // The chosen outlet code becomes the default TV outlet in the clone and in the
             // control.
@@ -460,6 +468,8 @@ namespace Applicazione.Forms
             DePresa item = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(item0 => item0.Codice == defaultClone.DefaultCodPresaSAT);
             // Same as the TV outlet choice but filtered with TipoUso SAT_F.
             item = PresaHelper.Seleziona(documento, item, new Archivi.Filtri.FiltroPrese { TipoUso = Archivi.Filtri.FiltroPrese.TipiUsoFiltro.SAT_F }, false);
+            if (item == null)
+                return;
 
             // Stores the chosen SAT outlet code in both the clone and the control.
             defaultClone.DefaultCodPresaSAT = item.Codice;

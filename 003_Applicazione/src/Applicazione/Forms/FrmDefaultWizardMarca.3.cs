@@ -260,6 +260,8 @@ namespace Applicazione.Forms
             // The null third argument means no filter object is passed, unlike the outlet pickers,
             // which pass a FiltroPrese.
             lnb = LNBOtticoHelper.Seleziona(this.documento, lnb, null, false);
+            if (lnb == null)
+                return;
             this.defaultClone.DefaultCodLNBOtticoStandard = lnb.Codice;
             this.ctrlLNBOtticoStandard.Codice = GetMarcaCodice(lnb);
         }
@@ -293,6 +295,8 @@ namespace Applicazione.Forms
                     item.Codice ==
                     this.defaultClone.DefaultCodLNBOtticoODU32);
             lnb = LNBOtticoHelper.Seleziona(this.documento, lnb, null, false);
+            if (lnb == null)
+                return;
             this.defaultClone.DefaultCodLNBOtticoODU32 = lnb.Codice;
             this.ctrlLNBOtticoODU32.Codice = GetMarcaCodice(lnb);
         }
@@ -327,6 +331,8 @@ namespace Applicazione.Forms
                     TrasmettitoriOttici.Find(
                     item => item.Codice == this.defaultClone.DefaultCodTrasmettitoreOtticoTV);
             tras = TrasmettitoreOtticoHelper.Seleziona(this.documento, tras, null, false);
+            if (tras == null)
+                return;
             this.defaultClone.DefaultCodTrasmettitoreOtticoTV = tras.Codice;
             this.ctrlTrasmettitoreOtticoTV.Codice = GetMarcaCodice(tras);
         }
@@ -354,6 +360,8 @@ namespace Applicazione.Forms
                     TrasmettitoriOttici.Find(
                     item => item.Codice == this.defaultClone.DefaultCodTrasmettitoreOtticoWB);
             tras = TrasmettitoreOtticoHelper.Seleziona(this.documento, tras, null, false);
+            if (tras == null)
+                return;
             this.defaultClone.DefaultCodTrasmettitoreOtticoWB = tras.Codice;
             this.ctrlTrasmettitoreOtticoWB.Codice = GetMarcaCodice(tras);
         }
@@ -388,6 +396,8 @@ namespace Applicazione.Forms
                     item =>
                     item.Codice == this.defaultClone.DefaultCodLNB);
             lnb = LNBHelper.Seleziona(this.documento, lnb, null, false);
+            if (lnb == null)
+                return;
             this.defaultClone.DefaultCodLNB = lnb.Codice;
             this.ctrlLNB.Codice = GetMarcaCodice(lnb);
         }
@@ -422,6 +432,8 @@ namespace Applicazione.Forms
                     item =>
                     item.Codice == this.defaultClone.DefaultCodParabola);
             parabola = ParabolaHelper.Seleziona(this.documento, parabola, null, false);
+            if (parabola == null)
+                return;
             this.defaultClone.DefaultCodParabola = parabola.Codice;
             this.ctrlParabola.Codice = GetMarcaCodice(parabola);
         }
@@ -460,6 +472,8 @@ namespace Applicazione.Forms
             };
 
             presa = PresaHelper.Seleziona(this.documento, presa, filtro, false);
+            if (presa == null)
+                return;
             this.defaultClone.DefaultCodPresaTV = presa.Codice;
             this.ctrlPresaTV.Codice = GetMarcaCodice(presa);
         }
@@ -492,6 +506,8 @@ namespace Applicazione.Forms
             };
 
             presa = PresaHelper.Seleziona(this.documento, presa, filtro, false);
+            if (presa == null)
+                return;
             this.defaultClone.DefaultCodPresaSAT = presa.Codice;
             this.ctrlPresaSAT.Codice = GetMarcaCodice(presa);
         }
@@ -528,6 +544,8 @@ namespace Applicazione.Forms
             };
 
             presa = PresaHelper.Seleziona(this.documento, presa, filtro, false);
+            if (presa == null)
+                return;
             this.defaultClone.DefaultCodPresaSATTV = presa.Codice;
             this.ctrlPresaSATTV.Codice = GetMarcaCodice(presa);
         }
@@ -563,6 +581,8 @@ namespace Applicazione.Forms
             // CavoHelper.Seleziona starts from the current cable; the returned code replaces
             // DefaultCodCavoSorgenteCentraleTV before the row is refreshed.
             cavo = CavoHelper.Seleziona(this.documento, cavo, null, false);
+            if (cavo == null)
+                return;
             this.defaultClone.DefaultCodCavoSorgenteCentraleTV = cavo.Codice;
             this.ctrlCavoSorgenteCentraleTV.Codice = GetMarcaCodice(cavo);
         }
@@ -594,6 +614,8 @@ namespace Applicazione.Forms
             // Stores the chosen cable's code as DefaultCodCavoMontanteTV and refreshes
             // ctrlCavoMontanteTV.
             cavo = CavoHelper.Seleziona(this.documento, cavo, null, false);
+            if (cavo == null)
+                return;
             this.defaultClone.DefaultCodCavoMontanteTV = cavo.Codice;
             this.ctrlCavoMontanteTV.Codice = GetMarcaCodice(cavo);
         }
@@ -626,6 +648,8 @@ namespace Applicazione.Forms
             // Stores the chosen cable's code as DefaultCodCavoDistribuzioneTV and refreshes
             // ctrlCavoDistribuzioneTV.
             cavo = CavoHelper.Seleziona(this.documento, cavo, null, false);
+            if (cavo == null)
+                return;
             this.defaultClone.DefaultCodCavoDistribuzioneTV = cavo.Codice;
             this.ctrlCavoDistribuzioneTV.Codice = GetMarcaCodice(cavo);
         }
@@ -658,6 +682,8 @@ namespace Applicazione.Forms
             // The returned cable's code replaces DefaultCodCavoSorgenteCentraleSAT before
             // ctrlCavoSorgenteCentraleSAT is refreshed.
             cavo = CavoHelper.Seleziona(this.documento, cavo, null, false);
+            if (cavo == null)
+                return;
             this.defaultClone.DefaultCodCavoSorgenteCentraleSAT = cavo.Codice;
             this.ctrlCavoSorgenteCentraleSAT.Codice = GetMarcaCodice(cavo);
         }
@@ -689,6 +715,8 @@ namespace Applicazione.Forms
             // Stores the chosen cable's code as DefaultCodCavoMontanteSAT and refreshes
             // ctrlCavoMontanteSAT.
             cavo = CavoHelper.Seleziona(this.documento, cavo, null, false);
+            if (cavo == null)
+                return;
             this.defaultClone.DefaultCodCavoMontanteSAT = cavo.Codice;
             this.ctrlCavoMontanteSAT.Codice = GetMarcaCodice(cavo);
         }
@@ -720,6 +748,8 @@ namespace Applicazione.Forms
             // Stores the chosen cable's code as DefaultCodCavoDistribuzioneSAT and refreshes
             // ctrlCavoDistribuzioneSAT.
             cavo = CavoHelper.Seleziona(this.documento, cavo, null, false);
+            if (cavo == null)
+                return;
             this.defaultClone.DefaultCodCavoDistribuzioneSAT = cavo.Codice;
             this.ctrlCavoDistribuzioneSAT.Codice = GetMarcaCodice(cavo);
         }

@@ -68,6 +68,8 @@ namespace Applicazione.Forms
 
             // The stored code is updated before the control text, so defaultClone stays the source
             // that later details lookups read.
+            if (marca == null)
+                return;
             defaultClone.DefaultCodRicevitoreOtticoTV = marca.Codice;
             ctrlRicevitoreOtticoTV.Codice = this.GetMarcaCodice(marca);
         }
@@ -87,6 +89,8 @@ namespace Applicazione.Forms
             var marca = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.RicevitoriOttici.Find(item => item.Codice == defaultClone.DefaultCodRicevitoreOtticoQUAD);
             marca = Applicazione.Archivi.Biz.RicevitoreOtticoHelper.Seleziona(documento, marca, null,  true) as Archivi.Common.DeRicevitoreOttico;
 
+            if (marca == null)
+                return;
             defaultClone.DefaultCodRicevitoreOtticoQUAD = marca.Codice;
             ctrlRicevitoreOttico4Polarita.Codice = this.GetMarcaCodice(marca);
         }
@@ -105,6 +109,8 @@ namespace Applicazione.Forms
             var marca = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.RicevitoriOttici.Find(item => item.Codice == defaultClone.DefaultCodRicevitoreOtticoDCSS);
             marca = Applicazione.Archivi.Biz.RicevitoreOtticoHelper.Seleziona(documento, marca, null,  true) as Archivi.Common.DeRicevitoreOttico;
 
+            if (marca == null)
+                return;
             defaultClone.DefaultCodRicevitoreOtticoDCSS = marca.Codice;
             ctrlRicevitoreOtticoTvSatStandard.Codice = this.GetMarcaCodice(marca);
         }
@@ -135,6 +141,8 @@ namespace Applicazione.Forms
             var marca = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Parabole.Find(item => item.Codice == defaultClone.DefaultCodParabolaWB);
             marca = Applicazione.Archivi.Biz.ParabolaHelper.Seleziona(documento, marca, null,  true) as Archivi.Common.DeParabola;
 
+            if (marca == null)
+                return;
             defaultClone.DefaultCodParabolaWB = marca.Codice;
             ctrlParabolaWideband.Codice = this.GetMarcaCodice(marca);
         }
@@ -144,6 +152,8 @@ namespace Applicazione.Forms
             var marca = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.LNBs.Find(item => item.Codice == defaultClone.DefaultCodLNBWB);
             marca = Applicazione.Archivi.Biz.LNBHelper.Seleziona(documento, marca, null,  true) as Archivi.Common.DeLNB;
 
+            if (marca == null)
+                return;
             defaultClone.DefaultCodLNBWB = marca.Codice;
             ctrlLNBWideband.Codice = this.GetMarcaCodice(marca);
         }
@@ -165,6 +175,8 @@ namespace Applicazione.Forms
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodTappo);
             accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
 
+            if (accessorio == null)
+                return;
             defaultClone.DefaultCodTappo = accessorio.Codice;
             ctrlResistenzaChiusura.Codice = this.GetMarcaCodice(accessorio);
 
@@ -185,6 +197,8 @@ namespace Applicazione.Forms
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodTappoWB);
             accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
 
+            if (accessorio == null)
+                return;
             defaultClone.DefaultCodTappoWB = accessorio.Codice;
             ctrlResistenzaChiusuraMultiswitchWideband.Codice = this.GetMarcaCodice(accessorio);
 
@@ -213,6 +227,8 @@ namespace Applicazione.Forms
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.AttenuatoreRF.Codice);
             accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
 
+            if (accessorio == null)
+                return;
             defaultClone.DefaultCodTappoWB = accessorio.Codice;
             ctrlAttenuatore.Codice = this.GetMarcaCodice(accessorio);
         }
@@ -236,7 +252,7 @@ namespace Applicazione.Forms
                 // String.Replace removes every occurrence of the focused row's code inside the
                 // joined list string.
                 this.defaultClone.AdattatoreClickSCAPC_Maschio = this.defaultClone.AdattatoreClickSCAPC_Maschio.Replace(de.Codice, "");
-                this.defaultClone.AdattatoreClickSCAPC_Maschio = this.defaultClone.AdattatoreClickSCAPC_Maschio.Replace(AlmaConstants.STR_AccessoriStringSeparator, AlmaConstants.STR_Empty);
+                this.defaultClone.AdattatoreClickSCAPC_Maschio = this.defaultClone.AdattatoreClickSCAPC_Maschio.Replace(AlmaConstants.STR_AccessoriStringSeparator + AlmaConstants.STR_AccessoriStringSeparator, AlmaConstants.STR_AccessoriStringSeparator);
                 // The grid is rebuilt from the updated string, so the view always mirrors
                 // defaultClone.
                 this.CaricaGrigliaAdattatoriSCAPCMaschio();
@@ -265,7 +281,7 @@ namespace Applicazione.Forms
                 if (de == null)
                     return;
                 this.defaultClone.AdattatoreClickSCAPC_Femmina = this.defaultClone.AdattatoreClickSCAPC_Femmina.Replace(de.Codice, "");
-                this.defaultClone.AdattatoreClickSCAPC_Femmina = this.defaultClone.AdattatoreClickSCAPC_Femmina.Replace(AlmaConstants.STR_AccessoriStringSeparator, AlmaConstants.STR_Empty);
+                this.defaultClone.AdattatoreClickSCAPC_Femmina = this.defaultClone.AdattatoreClickSCAPC_Femmina.Replace(AlmaConstants.STR_AccessoriStringSeparator + AlmaConstants.STR_AccessoriStringSeparator, AlmaConstants.STR_AccessoriStringSeparator);
                 this.CaricaGrigliaAdattatoriSCAPCFemmina();
             }
         }
@@ -287,7 +303,7 @@ namespace Applicazione.Forms
                 if (de == null)
                     return;
                 this.defaultClone.AdattatoreClickFCPC = this.defaultClone.AdattatoreClickFCPC.Replace(de.Codice, "");
-                this.defaultClone.AdattatoreClickFCPC = this.defaultClone.AdattatoreClickFCPC.Replace(AlmaConstants.STR_AccessoriStringSeparator, AlmaConstants.STR_Empty);
+                this.defaultClone.AdattatoreClickFCPC = this.defaultClone.AdattatoreClickFCPC.Replace(AlmaConstants.STR_AccessoriStringSeparator + AlmaConstants.STR_AccessoriStringSeparator, AlmaConstants.STR_AccessoriStringSeparator);
                 this.CaricaGrigliaAdattatoriClickFCPC();
             }
         }
@@ -418,6 +434,8 @@ namespace Applicazione.Forms
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodAdattatore1Foro);
             accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
 
+            if (accessorio == null)
+                return;
             defaultClone.DefaultCodAdattatore1Foro = accessorio.Codice;
             ctrlAdattatorePresa1Foro.Codice = this.GetMarcaCodice(accessorio);
         }
@@ -445,6 +463,8 @@ namespace Applicazione.Forms
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodAdattatore2Fori);
             accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
 
+            if (accessorio == null)
+                return;
             defaultClone.DefaultCodAdattatore2Fori = accessorio.Codice;
             ctrlAdattatorePresa2Fori.Codice = this.GetMarcaCodice(accessorio);
         }
@@ -464,6 +484,8 @@ namespace Applicazione.Forms
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodConnettoreF);
             accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
 
+            if (accessorio == null)
+                return;
             defaultClone.DefaultCodConnettoreF = accessorio.Codice;
             ctrlConnettoreF.Codice = this.GetMarcaCodice(accessorio);
         }
@@ -498,6 +520,8 @@ namespace Applicazione.Forms
             var accessorio = DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodAlimentatore);
             accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(this.documento, accessorio , null,  true) as Archivi.Common.DeAccessorio;
 
+            if (accessorio == null)
+                return;
             this.defaultClone.DefaultCodAlimentatore = accessorio.Codice;
             this.ctrlAlimentatoreLNB.Codice = this.GetMarcaCodice(accessorio);
 

@@ -69,6 +69,8 @@ namespace Applicazione.Forms
         {
             DeRicevitoreOttico de = ArchivioManagerProgramma.Archivio.RicevitoriOttici.Find(item => item.Codice == defaultClone.DefaultCodRicevitoreOtticoWB);
             de = Seleziona(documento, de, null, true);
+            if (de == null)
+                return;
             defaultClone.DefaultCodRicevitoreOtticoWB = de.Codice;
             ctrlRicevitoreOtticoWideband.Codice = GetMarcaCodice(de);
         }
