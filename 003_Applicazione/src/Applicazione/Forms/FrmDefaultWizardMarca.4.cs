@@ -249,9 +249,9 @@ namespace Applicazione.Forms
                 // With no focused row (for example an empty grid) there is nothing to remove.
                 if (de == null)
                     return;
-                // String.Replace removes every occurrence of the focused row's code inside the
-                // joined list string.
-                this.defaultClone.AdattatoreClickSCAPC_Maschio = this.defaultClone.AdattatoreClickSCAPC_Maschio.Replace(de.Codice, "");
+                // One whole entry equal to the focused row's code is removed from the joined list
+                // string.
+                this.defaultClone.AdattatoreClickSCAPC_Maschio = RimuoviCodice(this.defaultClone.AdattatoreClickSCAPC_Maschio, de.Codice);
                 this.defaultClone.AdattatoreClickSCAPC_Maschio = this.defaultClone.AdattatoreClickSCAPC_Maschio.Replace(AlmaConstants.STR_AccessoriStringSeparator + AlmaConstants.STR_AccessoriStringSeparator, AlmaConstants.STR_AccessoriStringSeparator);
                 // The grid is rebuilt from the updated string, so the view always mirrors
                 // defaultClone.
@@ -280,7 +280,7 @@ namespace Applicazione.Forms
                 var de = this.gridViewAdattatoreSCAPCFemmina.GetFocusedRow() as Archivi.Common.DataElement;
                 if (de == null)
                     return;
-                this.defaultClone.AdattatoreClickSCAPC_Femmina = this.defaultClone.AdattatoreClickSCAPC_Femmina.Replace(de.Codice, "");
+                this.defaultClone.AdattatoreClickSCAPC_Femmina = RimuoviCodice(this.defaultClone.AdattatoreClickSCAPC_Femmina, de.Codice);
                 this.defaultClone.AdattatoreClickSCAPC_Femmina = this.defaultClone.AdattatoreClickSCAPC_Femmina.Replace(AlmaConstants.STR_AccessoriStringSeparator + AlmaConstants.STR_AccessoriStringSeparator, AlmaConstants.STR_AccessoriStringSeparator);
                 this.CaricaGrigliaAdattatoriSCAPCFemmina();
             }
@@ -302,7 +302,7 @@ namespace Applicazione.Forms
                 var de = this.gridViewAdattatoreFCAPCFemmina.GetFocusedRow() as Archivi.Common.DataElement;
                 if (de == null)
                     return;
-                this.defaultClone.AdattatoreClickFCPC = this.defaultClone.AdattatoreClickFCPC.Replace(de.Codice, "");
+                this.defaultClone.AdattatoreClickFCPC = RimuoviCodice(this.defaultClone.AdattatoreClickFCPC, de.Codice);
                 this.defaultClone.AdattatoreClickFCPC = this.defaultClone.AdattatoreClickFCPC.Replace(AlmaConstants.STR_AccessoriStringSeparator + AlmaConstants.STR_AccessoriStringSeparator, AlmaConstants.STR_AccessoriStringSeparator);
                 this.CaricaGrigliaAdattatoriClickFCPC();
             }

@@ -14,6 +14,7 @@ using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Properties;
 using System;
+using System.Collections.Generic;
 using static Applicazione.Archivi.Biz.AccessorioHelper;
 using static Applicazione.Archivi.Biz.RicevitoreOtticoHelper;
 using static Applicazione.Biz.DataStoreManager;
@@ -96,9 +97,9 @@ namespace Applicazione.Forms
             DeAccessorio accessorio = Seleziona(documento, (DeAccessorio)null, null, false);
             if (accessorio != null)
             {
-                // Codes are appended with a leading separator: an empty list becomes "\nA", and
-                // adding C to "A\nB" gives "A\nB\nC".
-                defaultClone.DefaultCodesAccessoriFissaggioTV += "\n" + accessorio.Codice;
+                // Codes are appended with a leading separator: an empty list becomes ";A", and
+                // adding C to "A;B" gives "A;B;C".
+                defaultClone.DefaultCodesAccessoriFissaggioTV += AlmaConstants.STR_AccessoriStringSeparator + accessorio.Codice;
                 CaricaGrigliaAccessoriFissaggioTV();
             }
         }
@@ -113,11 +114,11 @@ namespace Applicazione.Forms
                 DataElement accessorio = gridViewAccessoriFissaggioTV.GetFocusedRow() as DataElement;
                 if (accessorio == null)
                     return;
-                // The code is blanked in place, so removing B from "A\nB\nC" leaves "A\n\nC".
-                defaultClone.DefaultCodesAccessoriFissaggioTV = defaultClone.DefaultCodesAccessoriFissaggioTV.Replace(accessorio.Codice, "");
-                // Collapses the double separator left by the removal, turning "A\n\nC" into
-                // "A\nC".
-                defaultClone.DefaultCodesAccessoriFissaggioTV = defaultClone.DefaultCodesAccessoriFissaggioTV.Replace("\n\n", "\n");
+                // One whole matching entry is removed, so removing B from "A;B;C" leaves "A;C".
+                defaultClone.DefaultCodesAccessoriFissaggioTV = RimuoviCodice(defaultClone.DefaultCodesAccessoriFissaggioTV, accessorio.Codice);
+                // Collapses any double separator, turning "A;;C" into
+                // "A;C".
+                defaultClone.DefaultCodesAccessoriFissaggioTV = defaultClone.DefaultCodesAccessoriFissaggioTV.Replace(AlmaConstants.STR_AccessoriStringSeparator + AlmaConstants.STR_AccessoriStringSeparator, AlmaConstants.STR_AccessoriStringSeparator);
                 CaricaGrigliaAccessoriFissaggioTV();
             }
         }
@@ -127,9 +128,9 @@ namespace Applicazione.Forms
             DeAccessorio accessorio = Seleziona(documento, (DeAccessorio)null, null, false);
             if (accessorio != null)
             {
-                // Same newline-joined format as the TV list, with a separator written before each
+                // Same semicolon-joined format as the TV list, with a separator written before each
                 // new code.
-                defaultClone.DefaultCodesAccessoriFissaggioSAT += "\n" + accessorio.Codice;
+                defaultClone.DefaultCodesAccessoriFissaggioSAT += AlmaConstants.STR_AccessoriStringSeparator + accessorio.Codice;
                 CaricaGrigliaAccessoriFissaggioSAT();
             }
         }
@@ -141,10 +142,10 @@ namespace Applicazione.Forms
                 DataElement accessorio = gridViewAccessoriFissaggioSAT.GetFocusedRow() as DataElement;
                 if (accessorio == null)
                     return;
-                // Same two-step removal as the TV list: blank the code, then merge the doubled
-                // separator.
-                defaultClone.DefaultCodesAccessoriFissaggioSAT = defaultClone.DefaultCodesAccessoriFissaggioSAT.Replace(accessorio.Codice, "");
-                defaultClone.DefaultCodesAccessoriFissaggioSAT = defaultClone.DefaultCodesAccessoriFissaggioSAT.Replace("\n\n", "\n");
+                // Same two-step removal as the TV list: drop one matching entry, then merge any
+                // doubled separator.
+                defaultClone.DefaultCodesAccessoriFissaggioSAT = RimuoviCodice(defaultClone.DefaultCodesAccessoriFissaggioSAT, accessorio.Codice);
+                defaultClone.DefaultCodesAccessoriFissaggioSAT = defaultClone.DefaultCodesAccessoriFissaggioSAT.Replace(AlmaConstants.STR_AccessoriStringSeparator + AlmaConstants.STR_AccessoriStringSeparator, AlmaConstants.STR_AccessoriStringSeparator);
                 CaricaGrigliaAccessoriFissaggioSAT();
             }
         }
@@ -154,6 +155,15 @@ namespace Applicazione.Forms
             // The combo's item order must match the enum's value order, because the selected
             // position is cast straight to TipiDistribuzione; position 0 maps to the enum value 0.
             defaultClone.TipoDistribuzione = (TipiDistribuzione) cmbTipoDistribuzione.SelectedIndex;
+        }
+
+        private static string RimuoviCodice(string codici, string codice)
+        {
+            List<string> parti = new List<string>(codici.Split(new[] { AlmaConstants.STR_AccessoriStringSeparator }, StringSplitOptions.None));
+            int indice = parti.IndexOf(codice);
+            if (indice >= 0)
+                parti.RemoveAt(indice);
+            return string.Join(AlmaConstants.STR_AccessoriStringSeparator, parti);
         }
     }
 }
