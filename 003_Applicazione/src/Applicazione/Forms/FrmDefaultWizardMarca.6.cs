@@ -153,6 +153,11 @@ namespace Applicazione.Forms
             0,
             0,
             0});
+            this.seMassimoAttenuatore.Properties.MinValue = new decimal(new int[] {
+            99,
+            0,
+            0,
+            -2147483648});
             this.seMassimoAttenuatore.Size = new System.Drawing.Size(100, 24);
             this.seMassimoAttenuatore.StyleController = this.styleControllerEditor;
             this.seMassimoAttenuatore.TabIndex = 1079;
@@ -178,6 +183,11 @@ namespace Applicazione.Forms
             0,
             0,
             0});
+            this.seMinimoAttenuatore.Properties.MinValue = new decimal(new int[] {
+            99,
+            0,
+            0,
+            -2147483648});
             this.seMinimoAttenuatore.Size = new System.Drawing.Size(100, 24);
             this.seMinimoAttenuatore.StyleController = this.styleControllerEditor;
             this.seMinimoAttenuatore.TabIndex = 1080;
