@@ -439,6 +439,10 @@ namespace Applicazione.Forms
             this.btnDelAdattatoreSCAPCFemmina.Enabled = !this.documento.Locked;
             this.btnAddAdattatoreSCAPCMaschio.Enabled = !this.documento.Locked;
             this.btnDelAdattatoreSCAPCMaschio.Enabled = !this.documento.Locked;
+            this.btnAddAccessoriFissaggioSAT.Enabled = !this.documento.Locked;
+            this.btnRemoveAccessoriFissaggioSAT.Enabled = !this.documento.Locked;
+            this.btnAddAccessoriFissaggioTV.Enabled = !this.documento.Locked;
+            this.btnRemoveAccessoriFissaggioTV.Enabled = !this.documento.Locked;
             // The distribution type combo is switched through Enabled, not ReadOnly, so on a
             // locked document it is greyed out as well as fixed.
             this.cmbTipoDistribuzione.Enabled = !this.documento.Locked;
