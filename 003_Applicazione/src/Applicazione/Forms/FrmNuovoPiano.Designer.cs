@@ -175,7 +175,7 @@ namespace Applicazione.Forms
             this.lblNumeroUI.Appearance.Options.UseTextOptions = true;
             this.lblNumeroUI.Appearance.TextOptions.HAlignment = global::DevExpress.Utils.HorzAlignment.Far;
             this.lblNumeroUI.AutoSizeMode = global::DevExpress.XtraEditors.LabelAutoSizeMode.Horizontal;
-            this.lblNumeroUI.Location = new global::System.Drawing.Point(204, 87);
+            this.lblNumeroUI.Location = new global::System.Drawing.Point(204, 107);
             this.lblNumeroUI.Name = "lblNumeroUI";
             this.lblNumeroUI.Size = new global::System.Drawing.Size(125, 14);
             this.lblNumeroUI.StyleController = this.ms_styleController;
