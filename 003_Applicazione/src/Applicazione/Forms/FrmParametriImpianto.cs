@@ -332,7 +332,7 @@ namespace Applicazione.Forms
       this.seAttenuazioniPerConnessione.Properties.Appearance.TextOptions.HAlignment=global::DevExpress.Utils.HorzAlignment.Center;
       this.seAttenuazioniPerConnessione.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] {
             new global::DevExpress.XtraEditors.Controls.EditorButton()});
-      this.seAttenuazioniPerConnessione.Properties.Mask.EditMask="d2";
+      this.seAttenuazioniPerConnessione.Properties.Mask.EditMask="n1";
       this.seAttenuazioniPerConnessione.Properties.Mask.UseMaskAsDisplayFormat=true;
       this.seAttenuazioniPerConnessione.Properties.MaxValue=new decimal(new int[] {
             20,
@@ -572,7 +572,7 @@ namespace Applicazione.Forms
       this.seAttenuazioneConnessioneFibra.Properties.Appearance.TextOptions.HAlignment=global::DevExpress.Utils.HorzAlignment.Center;
       this.seAttenuazioneConnessioneFibra.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[] {
             new global::DevExpress.XtraEditors.Controls.EditorButton()});
-      this.seAttenuazioneConnessioneFibra.Properties.Mask.EditMask="d2";
+      this.seAttenuazioneConnessioneFibra.Properties.Mask.EditMask="n1";
       this.seAttenuazioneConnessioneFibra.Properties.Mask.UseMaskAsDisplayFormat=true;
       this.seAttenuazioneConnessioneFibra.Properties.MaxValue=new decimal(new int[] {
             20,
