@@ -94,5 +94,20 @@ namespace Tests
                 Assert.Equal(1, documento.Impianto.GetNodes().Count(n => n is NodeDivisore));
             }
         }
+
+        // On a floor with no units the picker has nothing to pick: Conferma picks no unit and leaves the dialog open.
+        [Fact]
+        public void UnitPickerOnAFloorWithoutUnitsConfirmsNothing()
+        {
+            using (var dialogo = new FrmSelezionaUI())
+            {
+                dialogo.SetData(new Piano { Nome = "Attico" });
+                dialogo.Show();
+                ModificaImpiantoTests.Campo<SimpleButton>(dialogo, "btnConferma").PerformClick();
+
+                Assert.Null(dialogo.UI);
+                Assert.NotEqual(DialogResult.OK, dialogo.DialogResult);
+            }
+        }
     }
 }

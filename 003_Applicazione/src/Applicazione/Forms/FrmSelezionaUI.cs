@@ -64,6 +64,9 @@ namespace Applicazione.Forms
 
         private void btnConferma_Click(object sender, EventArgs e)
         {
+            if (cmbListaUI.SelectedIndex < 0)
+                return;
+
             // Combo items were added in list order, so the selected index addresses the same unit.
             UI = piano.UnitaImmobiliari[cmbListaUI.SelectedIndex];
 
