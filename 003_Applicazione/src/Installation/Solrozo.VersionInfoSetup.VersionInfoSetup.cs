@@ -73,6 +73,7 @@ namespace Installation
 		{
 			// The first tick closes the form, so the timer's interval is the time the splash stays
 			// up.
+			this.closeTimer.Stop();
 			base.Close();
 		}
 
@@ -81,6 +82,10 @@ namespace Installation
 			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
+			}
+			if (disposing)
+			{
+				this.closeTimer.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -71,6 +71,7 @@ namespace Applicazione.Forms
 
         private void timer_Tick(object sender, EventArgs e)
         {
+            this.timer.Stop();
             base.Close();
         }
 
@@ -79,6 +80,10 @@ namespace Applicazione.Forms
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                this.timer.Dispose();
             }
             base.Dispose(disposing);
         }
