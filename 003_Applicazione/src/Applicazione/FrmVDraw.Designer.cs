@@ -60,7 +60,7 @@ namespace Applicazione
 
             if (this.vdraw.ActiveDocument != null)
             {
-				var sv = this.vdraw.ActiveDocument.SaveAs(destFilePath, null, version);
+				result = this.vdraw.ActiveDocument.SaveAs(destFilePath, null, version);
             }
 
             return result;

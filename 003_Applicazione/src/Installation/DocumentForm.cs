@@ -45,14 +45,15 @@ namespace Installation
         }
 
         /// <summary>
-        /// The returned flag comes from preset data, not from the SaveAs call.
+        /// Returns the SaveAs result when a document is active; otherwise returns the preset value
+        /// read before the check.
         /// </summary>
         public bool SaveDocumentWithFormat(string fileName, string saveFormat)
         {
             int result = EmbeddedData2.ReadInt32(0x9c);
             if (this.vectorDrawControl.ActiveDocument != null)
             {
-                this.vectorDrawControl.ActiveDocument.SaveAs(fileName, (Image)null, saveFormat);
+                result = this.vectorDrawControl.ActiveDocument.SaveAs(fileName, (Image)null, saveFormat) ? 1 : 0;
             }
             return (result != 0);
         }
