@@ -90,6 +90,27 @@ namespace Tests
                 Assert.True(documento.IsModified);
             }
         }
+
+        // An accessory after an outlet with nothing on its own output yet: the plant tree still lists the rest.
+        [Fact]
+        public void PlantTreeListsThePlantPastAnAccessoryWithNothingOnItsOutput()
+        {
+            var documento = (Documento)typeof(DisegnoWizardTests).GetMethod("ImpiantoSAT", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { Applicazione.Common.Impianto.TipiImpianto.SAT_TV, Applicazione.Common.Impianto.PosizioniMultiswitch.PIANO });
+            var prese = documento.Impianto.GetNodes().OfType<NodePresa>().ToList();
+            Collega(prese[0], new NodeAccessorio(documento.Impianto), 2);
+            using (var host = new Form())
+            using (var albero = new CtrlAlberoImpianto())
+            {
+                host.Controls.Add(albero);
+                host.Show();
+
+                albero.SetData(documento);
+
+                albero.SelectedNode = prese[prese.Count - 1];
+                Assert.Same(prese[prese.Count - 1], albero.SelectedNode);
+            }
+        }
     
         // The outlet summary lists building, stair, floor, flat and, under its flat, the outlet with its levels.
         [Fact]

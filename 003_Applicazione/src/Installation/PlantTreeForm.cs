@@ -108,6 +108,9 @@ namespace Installation
         {
             // colonneWideband decides only colSat3 and colSat4; colSat1 and colSat2 follow IsSAT.
             // For a non-SAT installation the value comes straight from the stored flag.
+            if (CurrentDocument.Impianto == null)
+                return;
+
             bool colonneWideband;
             if (CurrentDocument.Impianto.IsSAT)
             {
@@ -274,6 +277,9 @@ namespace Installation
             //salta gli accessori
             while (node is AccessoryData)
                 node = node.GetNextNode();
+
+            if (node == null)
+                return;
 
             TreeRow riga = CreaRigaNodo(parentId, node);
             righe.Add(riga);

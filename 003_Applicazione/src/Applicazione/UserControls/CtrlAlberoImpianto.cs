@@ -101,6 +101,9 @@ namespace Applicazione.UserControls
             // True only for SAT plants that are not wideband or that are wideband with four
             // satellites. For example, a SAT wideband plant with two satellites gives false, which
             // hides the two upper SAT columns.
+            if (documento.Impianto == null)
+                return;
+
             bool hasTagliFIWIDEBAND = documento.Impianto.IsSAT && ((documento.Impianto.IsWideband && documento.Impianto.ImpiantoWizard.NumeroSatelliti == 4) || documento.Impianto.IsWideband == false);
 
             bool visibleTagliSATDTT = hasTagliFIWIDEBAND;
@@ -351,6 +354,9 @@ namespace Applicazione.UserControls
             //***
             while (node is NodeAccessorio)
                 node = node.GetNodeConnessoOut();
+
+            if (node == null)
+                return;
             
             // The row is added before its children, which gives the list its depth-first preorder.
             TreeNodeRow nodeRow = CreateTreeNodeRow(parentID, node);
