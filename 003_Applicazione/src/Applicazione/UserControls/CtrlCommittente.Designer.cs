@@ -477,7 +477,7 @@ namespace Applicazione.UserControls
             // txtCodiceFiscaleGiuridica
             // 
             this.txtCodiceFiscaleGiuridica.EditValue = "";
-            this.txtCodiceFiscaleGiuridica.Location = new System.Drawing.Point(120, 190);
+            this.txtCodiceFiscaleGiuridica.Location = new System.Drawing.Point(120, 250);
             this.txtCodiceFiscaleGiuridica.Name = "txtCodiceFiscaleGiuridica";
             this.txtCodiceFiscaleGiuridica.Properties.MaxLength = 16;
             this.txtCodiceFiscaleGiuridica.Size = new System.Drawing.Size(240, 20);
