@@ -140,7 +140,7 @@ namespace App.Documents
         {
             // The close is cancelled only when the view reports it must stay open; once it goes
             // ahead, selection and modified changes are no longer passed on to the main window.
-            e.Cancel = (documentView.Closedown() == true);
+            e.Cancel = (documentView.Closedown() == false);
             if (!e.Cancel)
             {
                 documentView.SelectedNode -= DocumentView_SelectionChanged;

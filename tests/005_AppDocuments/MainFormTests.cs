@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 using App.Config;
 using App.Documents;
 using Applicazione.Biz;
@@ -52,6 +53,15 @@ namespace Tests
                     Comando(finestra, "OnBackstageItemSelected", new ObjectEventArgs(recente));
                     documento = Assert.IsType<DocumentForm>(Assert.Single(finestra.MdiChildren));
                     Assert.Equal("Condominio Aurora", documento.DocManager.Documento.DatiImpianto.Denominazione);
+
+                    // Closing a changed plant asks to save it: Cancel keeps it open, No closes it unsaved.
+                    documento.DocManager.Documento.IsModified = true;
+                    PannelliInstallationTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.Cancel);
+                    finestra.GetType().GetMethod("CloseActiveDocument", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(finestra, null);
+                    Assert.Single(finestra.MdiChildren);
+                    PannelliInstallationTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.No);
+                    finestra.GetType().GetMethod("CloseActiveDocument", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(finestra, null);
+                    Assert.Empty(finestra.MdiChildren);
                 }
             }
             finally

@@ -182,14 +182,17 @@ namespace Installation
             if (featureEnabled)
             {
                 var n = GetNodiInfo(e.Obj);
+                if (n == null)
+                {
+                    return;
+                }
                 OnSelectionChanged(new ItemEventArgs(n));
                 bool changed = ShowItem(n.Tag);
                 // Focus the node before asking for the editor, so CreateEditor works on the same
                 // list node that ShowItem just displayed.
                 dataTree.FocusedNode = n;
                 // Each branch below casts e.Obj with "as". An editor whose type does not match the
-                // item gets null. LnbSettings, OpticalPowerSupply and Accessory have a node in
-                // GetNodiInfo but no branch here, so for them only the tree node is focused.
+                // item gets null.
                 BaseListControl c = CreateEditor(n.Tag);
                 if (c is DocumentListControl2 amplifierSettingsList)
                 {
@@ -254,6 +257,18 @@ namespace Installation
                 else if (c is DocumentListControl6 switchList)
                 {
                     switchList.SelectRow3(e.Obj as Switch);
+                }
+                else if (c is DocumentListControl9 lnbList)
+                {
+                    lnbList.SelectDocument(e.Obj as LnbSettings);
+                }
+                else if (c is DocumentListControl4 powerSupplyList)
+                {
+                    powerSupplyList.FocusDocument(e.Obj as OpticalPowerSupply);
+                }
+                else if (c is PageListControl accessoryList)
+                {
+                    accessoryList.FocusRow(e.Obj as Accessory);
                 }
             }
         }

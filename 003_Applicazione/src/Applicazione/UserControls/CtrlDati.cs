@@ -289,13 +289,13 @@ namespace Applicazione.UserControls
         }
 
         /// <summary>
-        /// ret becomes true only when the panel commits, the user document reports a change and
-        /// Salva(true) succeeds. In every other case, an unmodified document included, Closedown
-        /// returns false and the cleanup below is skipped.
+        /// ret becomes true when the panel commits and either the user document reports no change
+        /// or Salva(true) succeeds. In every other case Closedown returns false and the cleanup
+        /// below is skipped.
         /// </summary>
         public bool Closedown()
         {
-            bool ret = false;
+            bool ret = true;
 
             treeList.Focus();
 
@@ -1300,6 +1300,10 @@ namespace Applicazione.UserControls
                 // focuses the node, then asks the factory for that panel once more so it can focus
                 // the copied element's row.
                 TreeListNode node = GetFocusedNodeInArchivioUtenteByData(e.Obj);
+                if (node == null)
+                {
+                    return;
+                }
                 this.OnSelectedNode(new SelectedNodeEventArgs(node));
                 bool b = this.ChangeControl(node.Tag);
                 this.treeListArchivioUtente.FocusedNode = node;
@@ -1370,6 +1374,18 @@ namespace Applicazione.UserControls
                 else if (ctrl is CtrlElencoSwitches)
                 {
                     (ctrl as CtrlElencoSwitches).FocusNodeFromDataElement(e.Obj as Applicazione.Archivi.Common.DeSwitch);
+                }
+                else if (ctrl is CtrlElencoLNBs)
+                {
+                    (ctrl as CtrlElencoLNBs).FocusNodeFromDataElement(e.Obj as Applicazione.Archivi.Common.DeLNB);
+                }
+                else if (ctrl is CtrlElencoTrasmettitoriOttici)
+                {
+                    (ctrl as CtrlElencoTrasmettitoriOttici).FocusNodeFromDataElement(e.Obj as Applicazione.Archivi.Common.DeTrasmettitoreOttico);
+                }
+                else if (ctrl is CtrlElencoAccessori)
+                {
+                    (ctrl as CtrlElencoAccessori).FocusNodeFromDataElement(e.Obj as Applicazione.Archivi.Common.DeAccessorio);
                 }
             }
         }
