@@ -755,8 +755,8 @@ namespace Applicazione.UserControls
         {
             if (currentFigure != null)
             {
-                gPoint pMin = new gPoint(currentFigure.BoundingBox.LowerRight.x + 20, currentFigure.BoundingBox.LowerRight.y + 20);
-                gPoint pMax = new gPoint(currentFigure.BoundingBox.UpperLeft.x - 20, currentFigure.BoundingBox.UpperLeft.y - 20);
+                gPoint pMin = new gPoint(currentFigure.BoundingBox.LowerRight.x + 20, currentFigure.BoundingBox.LowerRight.y - 20);
+                gPoint pMax = new gPoint(currentFigure.BoundingBox.UpperLeft.x - 20, currentFigure.BoundingBox.UpperLeft.y + 20);
 
                 ActiveDocument.CommandAction.Zoom(VdConstZoom.Window, pMin, pMax);
             }
