@@ -95,9 +95,9 @@ namespace Applicazione.UserControls
             // where any nonzero value enables the button.
             btnEsporta.Enabled = (int)ADF.IstanzeDiLavoro.CurrUser.GetAutorizzazione(AutorizzatoATE.ASTE_ESPORTA_CSV) != 0;
             btnStampa.Enabled = (int)ADF.IstanzeDiLavoro.CurrUser.GetAutorizzazione(AutorizzatoATE.ASTE_STAMPA_ASTA) != 0;
-            seTotaleImporto.Properties.ReadOnly = (bool)ADF.IstanzeDiLavoro.CurrUser.GetAutorizzazione(AutorizzatoATE.DOC_MODIFICA_AMMONTARE_AVVISO) != false;
-            seTotaleImponibile.Properties.ReadOnly = (bool)ADF.IstanzeDiLavoro.CurrUser.GetAutorizzazione(AutorizzatoATE.DOC_MODIFICA_AMMONTARE_AVVISO) != false;
-            seIva.Properties.ReadOnly = (bool)ADF.IstanzeDiLavoro.CurrUser.GetAutorizzazione(AutorizzatoATE.DOC_MODIFICA_AMMONTARE_AVVISO) != false;
+            seTotaleImporto.Properties.ReadOnly = (bool)ADF.IstanzeDiLavoro.CurrUser.GetAutorizzazione(AutorizzatoATE.DOC_MODIFICA_AMMONTARE_AVVISO) == false;
+            seTotaleImponibile.Properties.ReadOnly = (bool)ADF.IstanzeDiLavoro.CurrUser.GetAutorizzazione(AutorizzatoATE.DOC_MODIFICA_AMMONTARE_AVVISO) == false;
+            seIva.Properties.ReadOnly = (bool)ADF.IstanzeDiLavoro.CurrUser.GetAutorizzazione(AutorizzatoATE.DOC_MODIFICA_AMMONTARE_AVVISO) == false;
 
             // Runs last so that the buttons that depend on IsReadOnly pick up the state just
             // applied by the base class.
