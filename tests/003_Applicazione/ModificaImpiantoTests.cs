@@ -138,5 +138,38 @@ namespace Tests
                 Assert.Single(pannelli.Controls.OfType<CtrlPropertyBase>(), p => p.Visible);
             }
         }
+
+        // An amplifier with no article yet opens the catalogue picker on the plant's kind of amplifier.
+        [Fact]
+        public void AmplifierWithNoArticleOpensThePickerOnThePlantsKind()
+        {
+            var documento = new Documento();
+            Impianto impianto = documento.Impianto;
+            impianto.TipoDistribuzione = Impianto.TipiDistribuzione.WIDEBAND;
+            documento.Archivio.AmplificatoriSAT.Add(new Applicazione.Archivi.Common.DeAmplificatoreSAT { Id = "ST", Codice = "ST", Tipologia = Applicazione.Archivi.Common.DeAmplificatoreSAT.TipologieAmplificatore.STANDARD });
+            documento.Archivio.AmplificatoriSAT.Add(new Applicazione.Archivi.Common.DeAmplificatoreSAT { Id = "WB", Codice = "WB", Tipologia = Applicazione.Archivi.Common.DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND });
+            using (var host = new Form())
+            using (var pannelli = new CtrlPropertyOggetto())
+            {
+                host.Controls.Add(pannelli);
+                host.Show();
+                pannelli.SetData(documento);
+                pannelli.SetData(impianto);
+                pannelli.SetData(new NodeAmplificatoreSAT(impianto));
+                object elenco = null;
+                PannelliInstallationTests.AllaFinestra(finestra =>
+                {
+                    var griglia = finestra.Controls.Find("gridAmplificatoriSAT", true).Single();
+                    elenco = ((Applicazione.Archivi.UserControls.GridExt.GridAmplificatoriSAT)griglia).GridControl.DataSource;
+                    finestra.DialogResult = DialogResult.Cancel;
+                });
+
+                pannelli.SelezionaDaArchivio();
+
+                var amplificatori = Assert.IsAssignableFrom<System.Collections.Generic.IEnumerable<Applicazione.Archivi.Common.DeAmplificatoreSAT>>(elenco);
+                Assert.Equal(new[] { "WB" }, amplificatori.Select(a => a.Codice).Where(c => c == "ST" || c == "WB"));
+            }
+        }
+
 }
 }

@@ -164,7 +164,8 @@ namespace Installation
             // The dialog starts from the current amplifier's type, so its list opens on that type.
             // This reads _aPG.DeAmplificatoreSAT, so SetOwner must have given an AmplifierNode4
             // first.
-            var t = new AmplifierSettings { TipologiaAmplificatore = _aPG.DeAmplificatoreSAT.Tipologia };
+            var t = new AmplifierSettings { TipologiaAmplificatore = _aPG.DeAmplificatoreSAT != null ? _aPG.DeAmplificatoreSAT.Tipologia
+                : (_aPG.NodeAmplificatore.Impianto.IsWideband ? AmplifierSettings2.Typology.Half : AmplifierSettings2.Typology.Full) };
 
             var linkMen = AmplifierSatDialogs.SelectAmplifierSat(Owner, _aPG.DeAmplificatoreSAT, t, false);
             // The model is replaced only when the dialog returns a different instance. If it

@@ -161,9 +161,12 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             //FILTRO
             FiltroAmplificatoriSAT filtro = new FiltroAmplificatoriSAT();
-            // The filter limits the choice to the current article's Tipologia, so
-            // DeAmplificatoreSAT must not be null here.
-            filtro.TipologiaAmplificatore = property.DeAmplificatoreSAT.Tipologia;
+            // The filter limits the choice to the current article's Tipologia; without one it
+            // follows the plant, as NodeFactory does.
+            if (property.DeAmplificatoreSAT != null)
+                filtro.TipologiaAmplificatore = property.DeAmplificatoreSAT.Tipologia;
+            else
+                filtro.TipologiaAmplificatore = property.NodeAmplificatore.Impianto.IsWideband ? DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND : DeAmplificatoreSAT.TipologieAmplificatore.STANDARD;
             //imposto la tipologia
             DeAmplificatoreSAT amplificatore = AmplificatoreSATHelper.Seleziona(this.documento,
                 property.DeAmplificatoreSAT, filtro, false);
