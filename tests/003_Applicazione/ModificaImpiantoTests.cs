@@ -112,6 +112,7 @@ namespace Tests
         [InlineData("NodeAmplificatoreSAT")]
         [InlineData("ComponentiHospitality")]
         [InlineData("NodeLNBOttico")]
+        [InlineData("NodeAmplificatoreTV")]   // no article chosen yet
         public void PanelWithACatalogueCodeRowShowsThePickedObject(string tipo)
         {
             var documento = new Documento();
@@ -119,6 +120,8 @@ namespace Tests
             object oggetto = impianto.ComponentiHospitality;
             if (tipo == "NodeAmplificatoreSAT")
                 oggetto = new NodeAmplificatoreSAT(impianto);
+            else if (tipo == "NodeAmplificatoreTV")
+                oggetto = new NodeAmplificatoreTV(impianto);
             else if (tipo == "NodeLNBOttico")
             {
                 var lnbOttico = new NodeLNBOttico(impianto);

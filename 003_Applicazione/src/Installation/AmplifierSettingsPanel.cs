@@ -91,7 +91,8 @@ namespace Installation
 
             // This call sets the gain spin range from the chosen model, so DeAmplificatoreTV must
             // already be set when defaults are applied.
-            AggiornaValoriAmplificatore();
+            if (Impianto_TV.DeAmplificatoreTV != null)
+                AggiornaValoriAmplificatore();
 
             ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)(lnbSelectorRow.Properties.RowEdit)).Items[1].Description = Impianto_TV.Codice;
             propertyGrid.Refresh();

@@ -79,6 +79,11 @@ namespace Applicazione.UserControls.CtrlProperty
                 erPiano.Visible = false;
                 erScala.Visible = false;
             }
+            else
+            {
+                erPiano.Visible = true;
+                erScala.Visible = true;
+            }
         }
 
         /// <summary>

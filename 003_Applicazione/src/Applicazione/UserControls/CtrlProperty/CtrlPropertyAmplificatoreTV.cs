@@ -69,6 +69,11 @@ namespace Applicazione.UserControls.CtrlProperty
                 this.erPiano.Visible = false;
                 this.erScala.Visible = false;
             }
+            else
+            {
+                this.erPiano.Visible = true;
+                this.erScala.Visible = true;
+            }
         }
 
         public override void SetData(object obj)
@@ -105,7 +110,8 @@ namespace Applicazione.UserControls.CtrlProperty
             this.propGrid.SelectedObject = this.property;
             // The spin limits are reloaded from the current article. The next line writes the
             // article code into the description of the code editor's first item.
-            this.RefreshRepository();
+            if (this.property.DeAmplificatoreTV != null)
+                this.RefreshRepository();
             ((RepositoryItemImageComboBox) this.erCodice.Properties.RowEdit).Items[0].Description = this.property.Codice;
             this.propGrid.Refresh();
         }
