@@ -269,6 +269,10 @@ namespace Installation {
         }
 
         private void UpdateSpecificationRows() {
+            if (antennaBinder.DeAntenna == null) {
+                this.gainRow.Visible = this.roeRow.Visible = this.xpdRow.Visible = true;
+                return;
+            }
             this.gainRow.Visible = Antenna.SupportsGain(antennaBinder.DeAntenna.Bande);
             this.roeRow.Visible = Antenna.SupportsRoe(antennaBinder.DeAntenna.Bande);
             this.xpdRow.Visible = Antenna.SupportsXpd(antennaBinder.DeAntenna.Bande);
@@ -307,6 +311,7 @@ namespace Installation {
             // picker returns a different instance.
             if (antenna != antennaBinder.DeAntenna) {
                 antennaBinder.DeAntenna = antenna;
+                UpdateSpecificationRows();
                 RefreshCodeDescription();
             }
         }

@@ -67,9 +67,12 @@ namespace Applicazione.UserControls.CtrlProperty
 
         private void SetRowVisibility()
         {
-            // With no catalogue antenna, all three signal rows keep their current visibility.
+            // With no catalogue antenna, all three signal rows are shown.
             if (property.DeAntenna == null)
+            {
+                erSegnale200.Visible = erSegnale470.Visible = erSegnale862.Visible = true;
                 return;
+            }
 
             erSegnale200.Visible = DeAntenna.III(property.DeAntenna.Bande);
             erSegnale470.Visible = DeAntenna.IV(property.DeAntenna.Bande);
@@ -116,8 +119,9 @@ namespace Applicazione.UserControls.CtrlProperty
             if (a != property.DeAntenna)
             {
                 property.DeAntenna = a;
-                // RefreshData does not call SetRowVisibility, so the signal rows keep the
-                // visibility set in SetData.
+                // RefreshData does not call SetRowVisibility, so the signal rows are updated here
+                // for the new antenna's bands.
+                SetRowVisibility();
                 RefreshData();
             }
         }
