@@ -142,6 +142,31 @@ namespace Tests
             }
         }
 
+        // The hotel splitter box shows each head splitter's own code: the TV one under TV, the SAT one under SAT.
+        [Fact]
+        public void HotelSplitterBoxShowsTheSatSplittersOwnCode()
+        {
+            var documento = (Documento)typeof(DisegnoWizardTests).GetMethod("ImpiantoSAT", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { Impianto.TipiImpianto.SAT_TV, Impianto.PosizioniMultiswitch.PIANO });
+            BoxDivisoriHotel box = documento.Impianto.BoxDivisoriHotel;
+            box.NodeDivisoreTestaTV.AssegnaDataElement(new Applicazione.Archivi.Common.DeDivisore { Id = "T4", Codice = "T4", NumeroUscite = 4, AttenuazioneTV = 8 });
+            using (var host = new Form())
+            using (var pannelli = new CtrlPropertyOggetto())
+            {
+                host.Controls.Add(pannelli);
+                host.Show();
+                pannelli.SetData(documento);
+                pannelli.SetData(documento.Impianto);
+
+                pannelli.SetData(box);
+
+                var pannello = Campo<CtrlPropertyBoxDivisoriHotel>(pannelli, "ctrlPropertyBoxDivisoriHotel");
+                var griglia = Campo<PropertyGridControl>(pannello, "propGrid");
+                Assert.Equal("S4", griglia.GetCellValue(Campo<EditorRow>(pannello, "erCodiceDivisoreSAT"), 0));
+                Assert.Equal("T4", griglia.GetCellValue(Campo<EditorRow>(pannello, "erCodiceDivisoreTV"), 0));
+            }
+        }
+
         // An amplifier with no article yet opens the catalogue picker on the plant's kind of amplifier.
         [Fact]
         public void AmplifierWithNoArticleOpensThePickerOnThePlantsKind()

@@ -138,8 +138,9 @@ namespace Installation
 				IsTV = isTV,
 				CompareCriteriaNumeroUscite = (BrandFilter.CompareCriteria)EmbeddedData2.ReadInt32(67996),
 				NumeroUscite = presenter.NodeDivisoreTestaTV.NumeroUsciteUsate,
-				TipoDivisore = presenter.DeDivisoreTV.Tipo,
 			};
+			if (presenter.DeDivisoreTV != null)
+				criteria.TipoDivisore = presenter.DeDivisoreTV.Tipo;
 			// The search is narrowed to the TV head splitter's own input, its used output count
 			// and its current type.
 			SplitterUnit selected = SplitterDialogs.SelectSplitter(Owner, presenter.DeDivisoreTV, criteria, EmbeddedData2.ReadInt32(68000) != 0);
@@ -166,8 +167,9 @@ namespace Installation
 				IsTV = isTV,
 				CompareCriteriaNumeroUscite = (BrandFilter.CompareCriteria)EmbeddedData2.ReadInt32(68004),
 				NumeroUscite = presenter.NodeDivisoreTestaSAT.NumeroUsciteUsate,
-				TipoDivisore = presenter.DeDivisoreSAT.Tipo,
 			};
+			if (presenter.DeDivisoreSAT != null)
+				criteria.TipoDivisore = presenter.DeDivisoreSAT.Tipo;
 			SplitterUnit selected = SplitterDialogs.SelectSplitter(Owner, presenter.DeDivisoreSAT, criteria, EmbeddedData2.ReadInt32(68008) != 0);
 			if (selected != presenter.DeDivisoreSAT)
 			{

@@ -77,6 +77,13 @@ namespace Applicazione.UserControls.CtrlProperty
                 erSegnaleOUT1750.Visible = false;
                 erSegnaleOUT2150.Visible = false;
             }
+            else
+            {
+                erSegnale950.Properties.Caption = "Segnale SAT";
+                erSegnale1350.Properties.Caption = "Segnale SAT V";
+                erSegnaleOUT950.Properties.Caption = "Segnale SAT";
+                erSegnaleOUT1350.Properties.Caption = "Segnale SAT V";
+            }
 
             bool hasSAT = property.NodeDivisoreTestaSAT.SegnaleIN.IsSAT;
             bool hasTV = property.NodeDivisoreTestaTV.SegnaleIN.IsTV;
@@ -92,15 +99,15 @@ namespace Applicazione.UserControls.CtrlProperty
 
             erSegnale950.Visible = hasSAT;
             erSegnale1350.Visible = hasSAT;
-            // The &= keeps a row hidden if the wideband branch hid it. A still-visible row follows
+            // Wideband systems keep these rows hidden. Otherwise they follow
             // hasSAT.
-            erSegnale1750.Visible &= hasSAT;
-            erSegnale2150.Visible &= hasSAT;
+            erSegnale1750.Visible = hasSAT && !property.Impianto.IsWideband;
+            erSegnale2150.Visible = hasSAT && !property.Impianto.IsWideband;
 
             erSegnaleOUT950.Visible = hasSAT;
             erSegnaleOUT1350.Visible = hasSAT;
-            erSegnaleOUT1750.Visible &= hasSAT;
-            erSegnaleOUT2150.Visible &= hasSAT;
+            erSegnaleOUT1750.Visible = hasSAT && !property.Impianto.IsWideband;
+            erSegnaleOUT2150.Visible = hasSAT && !property.Impianto.IsWideband;
 
             // These run last, so band III rows follow IIIBandaPresente even when hasTV is false,
             // and vice versa.
@@ -145,9 +152,10 @@ namespace Applicazione.UserControls.CtrlProperty
                 IsSAT = isSAT,
                 IsTV = isTV,
                 CompareCriteriaNumeroUscite = Filtro.CompareValue.cmpEqual,
-                NumeroUscite = property.NodeDivisoreTestaTV.NumeroUsciteUsate,
-                TipoDivisore = property.DeDivisoreTV.Tipo
+                NumeroUscite = property.NodeDivisoreTestaTV.NumeroUsciteUsate
             };
+            if (property.DeDivisoreTV != null)
+                filtro.TipoDivisore = property.DeDivisoreTV.Tipo;
 
             DeDivisore divisore = DivisoreHelper.Seleziona(documento, property.DeDivisoreTV, filtro, true);
             // Reference comparison: getting the current splitter back leaves the wrapper and grid
@@ -172,9 +180,10 @@ namespace Applicazione.UserControls.CtrlProperty
                 IsSAT = isSAT,
                 IsTV = isTV,
                 CompareCriteriaNumeroUscite = Filtro.CompareValue.cmpEqual,
-                NumeroUscite = property.NodeDivisoreTestaSAT.NumeroUsciteUsate,
-                TipoDivisore = property.DeDivisoreSAT.Tipo
+                NumeroUscite = property.NodeDivisoreTestaSAT.NumeroUsciteUsate
             };
+            if (property.DeDivisoreSAT != null)
+                filtro.TipoDivisore = property.DeDivisoreSAT.Tipo;
 
             DeDivisore divisore = DivisoreHelper.Seleziona(documento, property.DeDivisoreSAT, filtro, true);
             if (divisore != property.DeDivisoreSAT)
@@ -196,9 +205,9 @@ namespace Applicazione.UserControls.CtrlProperty
             erDatiEstesiDivisoreTV.Properties.FieldName = "CodiceDivisoreTV";
             erDatiEstesiDivisoreTV.Properties.RowEdit = manager.GetRepositoryFunzionalita(repDatiEstesiDivisoreTV_ButtonClick, "Visualizza");
 
-            erCodiceDivisoreSAT.Properties.FieldName = "CodiceDivisoreTV";
+            erCodiceDivisoreSAT.Properties.FieldName = "CodiceDivisoreSAT";
             erCodiceDivisoreSAT.Properties.RowEdit = manager.GetRepositoryComponente(repCodiceDivosoreSAT_ButtonClick);
-            erDatiEstesiDivisoreSAT.Properties.FieldName = "CodiceDivisoreTV";
+            erDatiEstesiDivisoreSAT.Properties.FieldName = "CodiceDivisoreSAT";
             erDatiEstesiDivisoreSAT.Properties.RowEdit = manager.GetRepositoryFunzionalita(repDatiEstesiDivisoreSAT_ButtonClick, "Visualizza");
         }
 
