@@ -180,7 +180,7 @@ namespace Installation
         {
             // "-1" is the value of the trailing "add floor" entry appended by AggiornaIconaPiani,
             // so picking it opens the floor dialog instead of storing a floor.
-            if (e.NewValue.ToString() == "-1")
+            if (e.NewValue != null && e.NewValue.ToString() == "-1")
             {
                 Riser scale = _dervatore.NodeDerivatore.Scala;
                 // Without a riser there is no floor list to extend, so the change proceeds as an

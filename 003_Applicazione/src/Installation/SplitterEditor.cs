@@ -244,7 +244,7 @@ namespace Installation
         private void OnDerivatoreOtticoEditValueChanging(object sender, ChangingEventArgs e)
         {
             // Nuovo piano
-            if (e.NewValue.ToString() == "<<Nuovo piano>>")
+            if (e.NewValue != null && e.NewValue.ToString() == "<<Nuovo piano>>")
             {
                 // Without a riser the combo holds no "new floor" entry, so this branch is only
                 // reached from that entry.

@@ -205,7 +205,7 @@ namespace Installation
 		{
 			// The last item added by PopulateFloors carries this same packed string as its value,
 			// so this test picks out that item.
-			if (e.NewValue.ToString() == ResourceDataReader.ReadPackedString(10398))
+			if (e.NewValue != null && e.NewValue.ToString() == ResourceDataReader.ReadPackedString(10398))
 			{
 				Riser riser = presenter.NodeSwitch.Scala;
 				if (riser != null)

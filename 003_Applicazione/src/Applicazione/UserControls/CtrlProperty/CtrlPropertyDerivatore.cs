@@ -230,7 +230,7 @@ namespace Applicazione.UserControls.CtrlProperty
         private void repositoryPiani_EditValueChanging(object sender, ChangingEventArgs e)
         {
             // Only the add-floor value is intercepted; real floor Ids pass through unchanged.
-            if (e.NewValue.ToString() == ID_NUOVO)
+            if (e.NewValue != null && e.NewValue.ToString() == ID_NUOVO)
             {
                 Scala scala = property.NodeDerivatore.Scala;
                 if (scala != null)

@@ -313,7 +313,7 @@ namespace Applicazione.UserControls.CtrlProperty
         private void repositoryPiani_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
             // verifica il nuovo id
-            if (e.NewValue.ToString() == ID_NUOVO)
+            if (e.NewValue != null && e.NewValue.ToString() == ID_NUOVO)
             {
                 // recupera la scala
                 Common.Structural.Scala scala = property.NodeDerivatoreOttico.Scala;

@@ -250,7 +250,7 @@ namespace Applicazione.UserControls.CtrlProperty
         private void repositoryPiani_EditValueChanging(object sender, ChangingEventArgs e)
         {
             // Only the sentinel entry opens the dialog; real floor ids pass through unchanged.
-            if (e.NewValue.ToString() == "AGGIUNGI")
+            if (e.NewValue != null && e.NewValue.ToString() == "AGGIUNGI")
             {
                 //verifichiamo di avere una scala selezionata
                 Scala scala = property.NodeDivisoreOttico.Scala;

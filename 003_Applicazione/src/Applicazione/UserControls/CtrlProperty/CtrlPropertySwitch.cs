@@ -382,7 +382,7 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             // Only the new floor entry is handled here; any real floor passes through to
             // repPiani_EditValueChanged.
-            if (e.NewValue.ToString() == ID_NUOVO)
+            if (e.NewValue != null && e.NewValue.ToString() == ID_NUOVO)
             {
                 Scala scala = property.NodeSwitch.Scala;
                 if (scala != null)
