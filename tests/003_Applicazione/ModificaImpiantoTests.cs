@@ -199,5 +199,27 @@ namespace Tests
             }
         }
 
+        // A cable with no catalogue article yet keeps its length editable when the panels are made writable.
+        [Fact]
+        public void CableWithNoArticleKeepsItsLengthEditable()
+        {
+            Documento documento = CtrlImpiantoTests.Impianto(out NodeDerivatore derivatore);
+            NodePresa presa = (NodePresa)derivatore.GetNodes().Find(n => n is NodePresa);
+            EdgeCO cavo = (EdgeCO)presa.EdgeIn;
+            cavo.DataElement = null;
+            using (var host = new Form())
+            using (var pannelli = new CtrlPropertyOggetto())
+            {
+                host.Controls.Add(pannelli);
+                host.Show();
+                pannelli.SetData(documento);
+                pannelli.SetData(documento.Impianto);
+                pannelli.SetData(cavo);
+
+                typeof(CtrlPropertyOggetto).GetMethod("ApplyReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pannelli, new object[] { false });
+
+                Assert.True(Campo<EditorRow>(Campo<CtrlPropertyEdgeCO>(pannelli, "ctrlPropertyEdgeCO"), "erLunghezza").Enabled);
+            }
+        }
 }
 }

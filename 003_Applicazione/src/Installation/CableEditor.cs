@@ -99,7 +99,7 @@ namespace Installation
             this.enabled = abilitaControllo;
             // When the control is enabled the length is always editable. When it is disabled, the
             // length stays editable only if the cable has no fixed length.
-            this.editorRow5.Enabled = this.enabled ? true : this.itemEMP.DeCavo.LunghezzaFissa == false;
+            this.editorRow5.Enabled = this.enabled ? true : (this.itemEMP.DeCavo == null || this.itemEMP.DeCavo.LunghezzaFissa == false);
             this.lnbPowerRow.Enabled = this.enabled == true;
             this.lnbSelectorRow.Enabled = this.enabled == true;
         }
@@ -156,11 +156,11 @@ namespace Installation
             ((RepositoryItemImageComboBox) lnbSelectorRow.Properties.RowEdit).Items[0].Description = itemEMP.Codice;
             // A fixed-length cable overrides the link length with the cable's own length, so the
             // two stay in agreement after a cable change.
-            if (itemEMP.DeCavo.LunghezzaFissa == true)
+            if (itemEMP.DeCavo != null && itemEMP.DeCavo.LunghezzaFissa == true)
                 itemEMP.Lunghezza = itemEMP.DeCavo.LunghezzaCavo;
             // This applies the same enable rule as SetEnabledState, re-evaluated because the new
             // cable may differ in LunghezzaFissa.
-            editorRow5.Enabled = this.enabled ? true : this.itemEMP.DeCavo.LunghezzaFissa == false;
+            editorRow5.Enabled = this.enabled ? true : (this.itemEMP.DeCavo == null || this.itemEMP.DeCavo.LunghezzaFissa == false);
             propertyGrid.Refresh();
         }
         /// <summary>

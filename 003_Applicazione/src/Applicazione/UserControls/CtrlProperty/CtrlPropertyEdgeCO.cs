@@ -100,7 +100,7 @@ namespace Applicazione.UserControls.CtrlProperty
 
             // The length stays editable only when the panel is writable and the chosen cable has
             // no fixed length.
-            erLunghezza.Enabled = this.readOnly == false && property.DeCavo.LunghezzaFissa == false;
+            erLunghezza.Enabled = this.readOnly == false && (property.DeCavo == null || property.DeCavo.LunghezzaFissa == false);
             erDescrizione.Enabled = this.readOnly == false;
             erCodice.Enabled = this.readOnly == false;
         }
@@ -152,12 +152,12 @@ namespace Applicazione.UserControls.CtrlProperty
             ((RepositoryItemImageComboBox)erCodice.Properties.RowEdit).Items[0].Description = property.Codice;
             
             // se cavo a lunghezza fissa tolgo la possibilità di modificare la lunghezza
-            if (property.DeCavo.LunghezzaFissa)
+            if (property.DeCavo != null && property.DeCavo.LunghezzaFissa)
                 property.Lunghezza = property.DeCavo.LunghezzaCavo;
 
             // Runs after a fixed length has been copied into Lunghezza, so the row is locked
             // already showing the catalogue length.
-            erLunghezza.Enabled = readOnly == false && property.DeCavo.LunghezzaFissa == false;
+            erLunghezza.Enabled = readOnly == false && (property.DeCavo == null || property.DeCavo.LunghezzaFissa == false);
 
             propGrid.Refresh();
         }
