@@ -71,7 +71,7 @@ namespace Installation
     {
       this.rowAvvioCertificazioneOtdr.Enabled = abilita
         ? EmbeddedData2.ReadInt32(67336) != 0
-        : (this.edgePresenter.DeFibraOttica.LunghezzaFissa ? 1 : 0) == EmbeddedData2.ReadInt32(67332);
+        : (this.edgePresenter.DeFibraOttica != null && this.edgePresenter.DeFibraOttica.LunghezzaFissa ? 1 : 0) == EmbeddedData2.ReadInt32(67332);
       this.lnbSelectorRow.Enabled = abilita ? true : false;
     }
 

@@ -84,7 +84,8 @@ namespace Applicazione.UserControls.CtrlProperty
             {
             // The length can be edited only when the panel is writable and the cable is not sold
             // at a fixed length.
-            erLunghezza.Enabled = (readOnly) ? false : !property.DeFibraOttica.LunghezzaFissa;
+            this.readOnly = readOnly;
+            erLunghezza.Enabled = (readOnly) ? false : (property.DeFibraOttica == null || !property.DeFibraOttica.LunghezzaFissa);
 
             erCodice.Enabled = (readOnly) ? false : true;
             }
@@ -182,12 +183,12 @@ namespace Applicazione.UserControls.CtrlProperty
                         }
                     foreach (NodeTrasmettitoreOttico t in comp.BoxSottotetto.TrasmettitoriSAT2.OfType<NodeTrasmettitoreOttico>().ToList())
                         {
-                        SistemaTrasmettitore(t, i == 2);
+                        SistemaTrasmettitore(t, i == 1);
                         i += 2;
                         }
                     foreach (NodeTrasmettitoreOttico t in comp.BoxSottotetto.TrasmettitoriTV.OfType<NodeTrasmettitoreOttico>().ToList())
                         {
-                        SistemaTrasmettitore(t, i == 0);
+                        SistemaTrasmettitore(t, i == 1);
                         i += 2;
                         }
                     }
