@@ -221,7 +221,7 @@ namespace Installation
         {
             // Only the sentinel "add unit" entry opens the dialog. Ordinary unit ids pass through
             // unchanged.
-            if (e.NewValue.ToString() == ResourceDataReader.ReadPackedString(10398))
+            if (e.NewValue != null && e.NewValue.ToString() == ResourceDataReader.ReadPackedString(10398))
             {
                 Floor floor = this.viewModel.NodeUscita.Piano;
                 if (floor != null)

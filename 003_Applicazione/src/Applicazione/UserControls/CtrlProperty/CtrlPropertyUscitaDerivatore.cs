@@ -185,7 +185,7 @@ namespace Applicazione.UserControls.CtrlProperty
 
 		private void repositoryUI_EditValueChanging(object sender, ChangingEventArgs e)
 		{
-			if(e.NewValue.ToString() == ID_NUOVO)
+			if(e.NewValue != null && e.NewValue.ToString() == ID_NUOVO)
 			{
 				Common.Structural.Piano piano = this.property.NodeUscita.Piano;
 

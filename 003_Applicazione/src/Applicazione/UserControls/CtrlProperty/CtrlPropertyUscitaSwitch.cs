@@ -246,7 +246,7 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             // The dialog opens only when the node has a floor. After OK the new unit is assigned
             // and the list and grid are rebuilt.
-            if (e.NewValue.ToString() == ID_NUOVO)
+            if (e.NewValue != null && e.NewValue.ToString() == ID_NUOVO)
             {
                 Piano piano = property.NodeUscita.Piano;
 
