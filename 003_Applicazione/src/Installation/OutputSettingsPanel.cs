@@ -139,7 +139,7 @@ namespace Installation
             // Choosing the "add unit" item opens the dialog instead of taking the item's value.
             // The item's value is the same packed string added last in FillUnitEditor, so both
             // places must read the same resource id.
-            if (e.NewValue.ToString() == ResourceDataReader.ReadPackedString(10398))
+            if (e.NewValue != null && e.NewValue.ToString() == ResourceDataReader.ReadPackedString(10398))
             {
                 Floor piano = viewModel.NodeUscita.Piano;
 

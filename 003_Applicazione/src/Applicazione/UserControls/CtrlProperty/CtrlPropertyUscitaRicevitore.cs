@@ -152,7 +152,7 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             // Only the add entry is handled here, and choosing a real unit id passes through
             // unchanged.
-            if (e.NewValue.ToString() == ID_NUOVO)
+            if (e.NewValue != null && e.NewValue.ToString() == ID_NUOVO)
             {
                 Piano p = property.NodeUscita.Piano;
                 if (p != null)
