@@ -213,6 +213,28 @@ namespace Tests
             }
         }
 
+        // A line's VAT rate, a whole percentage, shows as typed in the line dialog.
+        [Fact]
+        public void ALinesVatRateShowsAsTypedInItsDialog()
+        {
+            Documento documento = ImpiantoTV();
+            using (var host = new Form())
+            {
+                CtrlPreventivo pannello = Preventivo(host, documento);
+                string aliquota = null;
+                CataloghiTests.AllaFinestra(f =>
+                {
+                    var iva = CataloghiTests.Trova<SpinEdit>(f, "seIva");
+                    iva.EditValue = 22m;
+                    aliquota = iva.DisplayText;
+                    f.CancelButton.PerformClick();
+                });
+                Premi(pannello, "btnAggiungiRigaPreventivo_Click");
+
+                Assert.Equal(22m.ToString("n2"), aliquota);
+            }
+        }
+
         // The rate chosen in the VAT dialog reaches every row, the grid's VAT column and the totals.
         [Fact]
         public void VatAppliedToAllRowsShowsInTheGridAndTheTotals()

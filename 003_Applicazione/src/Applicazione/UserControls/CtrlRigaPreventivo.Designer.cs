@@ -251,7 +251,7 @@ namespace Applicazione.UserControls
             this.seIva.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.seIva.Properties.IsFloatValue = false;
-            this.seIva.Properties.Mask.EditMask = "P2";
+            this.seIva.Properties.Mask.EditMask = "n2";
             this.seIva.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.seIva.Properties.MaxValue = new decimal(new int[] {
             100,
@@ -301,7 +301,7 @@ namespace Applicazione.UserControls
             this.seQuantita.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.seQuantita.Properties.IsFloatValue = false;
-            this.seQuantita.Properties.Mask.EditMask = "c";
+            this.seQuantita.Properties.Mask.EditMask = "n2";
             this.seQuantita.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.seQuantita.Properties.MaxValue = new decimal(new int[] {
             100,
