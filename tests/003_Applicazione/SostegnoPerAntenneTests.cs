@@ -1,5 +1,10 @@
+using System.Reflection;
+using System.Windows.Forms;
 using System.Xml;
 using Applicazione.Common;
+using Applicazione.UserControls;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace Tests
@@ -72,6 +77,27 @@ namespace Tests
             Assert.Equal(0.042, letto.MomentiTratta[1].Diametro);
             Assert.Equal(sostegno.Mba, letto.Mba);
             Assert.Equal(sostegno.Mp, letto.Mp);
+        }
+
+        // A distance typed into the antenna grid marks the mast panel modified, as every other edit does.
+        [Fact]
+        public void DistanceTypedInTheAntennaGridMarksThePanelModified()
+        {
+            using (var host = new Form())
+            using (var pannello = new CtrlSostegnoPerAntenne())
+            {
+                host.Controls.Add(pannello);
+                host.Show();
+                pannello.SetData(Mast());
+                pannello.LoadData();
+                bool modificato = false;
+                pannello.ModifiedData += (s, e) => modificato = true;
+
+                T Campo<T>(string nome) => (T)typeof(CtrlSostegnoPerAntenne).GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pannello);
+                Campo<GridView>("gridViewMba").SetRowCellValue(0, Campo<GridColumn>("colDistanza"), 4.0);
+
+                Assert.True(modificato);
+            }
         }
     }
 }

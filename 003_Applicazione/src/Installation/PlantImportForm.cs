@@ -71,6 +71,7 @@ namespace Installation
         private void OnCellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             RefreshCalculatedValues();
+            OnChanged(new ChangedEventArgs(true));
         }
 
         private void OnMomentoFocusedRowChanged(object sender, FocusedRowChangedEventArgs e)

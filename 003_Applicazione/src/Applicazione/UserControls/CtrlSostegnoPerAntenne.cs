@@ -447,11 +447,12 @@ namespace Applicazione.UserControls {
         
         /// <summary>
         /// A cell edit has already been written into the bound MomentoAntenna, so only the
-        /// displayed results need recomputing.
+        /// displayed results need recomputing before the change is notified.
         /// </summary>
         private void gridViewMba_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             this.LoadRisultati();
+            this.NotifyChanged(new UserControlBase.ChangedArgs(true));
         }
 
         /// <summary>
@@ -507,11 +508,12 @@ namespace Applicazione.UserControls {
 
         /// <summary>
         /// Section edits are already in the bound MomentoTratta, so this only refreshes the
-        /// displayed results.
+        /// displayed results and notifies the change.
         /// </summary>
         private void gridViewMp_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             this.LoadRisultati();
+            this.NotifyChanged(new UserControlBase.ChangedArgs(true));
         }
 
         /// <summary>
