@@ -533,9 +533,9 @@ namespace Installation
 
             }
 
-            catch
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -384,8 +384,8 @@ namespace Applicazione.UserControls
                 MyFormato = ResFormati.A2;
                 break;
                 case Foglio.A2_Verticale:
-                dxIniziale = a1_Orizzontale_dxIniziale;
-                dyFinale = a1_Orizzontale_dyFinale;
+                dxIniziale = a2_Verticale_dxIniziale;
+                dyFinale = a2_Verticale_dyFinale;
                 MyLandScape = false;
                 MyFormato = ResFormati.A2;
                 break;
@@ -587,8 +587,9 @@ namespace Applicazione.UserControls
                     }
                 }
             }
-            catch
+            catch(Exception ex)
             {
+                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
