@@ -152,7 +152,7 @@ namespace Applicazione.UserControls
 			cmbAlbo.EditValueChanged -= new EventHandler(cmbAlbo_EditValueChanged);
 			txtProvinciaAlbo.EditValueChanged -= new EventHandler(txtProvinciaAlbo_EditValueChanged);
 			txtNumeroIscrizioneAlbo.EditValueChanged -= new EventHandler(txtNumeroIscrizioneAlbo_EditValueChanged);
-			dtDataDiNascita.DateTimeChanged -= new EventHandler(dtDataDiNascita_DateTimeChanged);
+			dtDataDiNascita.EditValueChanged -= new EventHandler(dtDataDiNascita_DateTimeChanged);
 			cmbLuogoDiNascita.EditValueChanged -= new System.EventHandler(this.cmbLuogoDiNascita_EditValueChanged);
 
 			txtQualifica.EditValue = tecnicoClone.Qualifica;
@@ -226,7 +226,7 @@ namespace Applicazione.UserControls
 			cmbAlbo.EditValueChanged += new EventHandler(cmbAlbo_EditValueChanged);
 			txtProvinciaAlbo.EditValueChanged += new EventHandler(txtProvinciaAlbo_EditValueChanged);
 			txtNumeroIscrizioneAlbo.EditValueChanged += new EventHandler(txtNumeroIscrizioneAlbo_EditValueChanged);
-			dtDataDiNascita.DateTimeChanged += new EventHandler(dtDataDiNascita_DateTimeChanged);
+			dtDataDiNascita.EditValueChanged += new EventHandler(dtDataDiNascita_DateTimeChanged);
 			cmbLuogoDiNascita.EditValueChanged += new System.EventHandler(this.cmbLuogoDiNascita_EditValueChanged);
 		}
 
@@ -320,7 +320,9 @@ namespace Applicazione.UserControls
 				// down. Smaller ones are kept at their own size.
 				if (img.Width > peImmagine.Width || img.Height > peImmagine.Height)
 				{
-					img = ResizeImage(img, peImmagine.Size);
+					Image resized = ResizeImage(img, peImmagine.Size);
+					img.Dispose();
+					img = resized;
 				}
 
 				tecnicoClone.Immagine = img;
@@ -550,8 +552,8 @@ namespace Applicazione.UserControls
 		
 		/// <summary>
 		/// DateTime.MinValue from the editor is treated as "no date" and stored as null. The
-		/// designer wires this handler to EditValueChanged while LoadData wires it to
-		/// DateTimeChanged, so a change can reach it through either event.
+		/// designer wires this handler to EditValueChanged, and LoadData detaches and reattaches
+		/// it on that same event.
 		/// </summary>
 		private void dtDataDiNascita_DateTimeChanged(object sender, EventArgs e)
 		{
