@@ -882,7 +882,7 @@ namespace Applicazione.UserControls.CtrlsHome
             // CtrlHomeApri
             // 
             this.Appearance.BackColor = System.Drawing.Color.White;
-            this.Appearance.Font = new System.Drawing.Font("Wingdings", 9F);
+            this.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
             this.Appearance.Options.UseBackColor = true;
             this.Appearance.Options.UseFont = true;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
