@@ -70,7 +70,7 @@ namespace Applicazione.UserControls.CtrlsHome
 
         private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            if (htmlDocument.StartsWith("http://"))
+            if (htmlDocument.StartsWith("http://") || htmlDocument.StartsWith("https://"))
             {
                 webBrowser.Url = new Uri(htmlDocument);
             }
