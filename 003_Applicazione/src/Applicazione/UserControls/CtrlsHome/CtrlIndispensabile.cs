@@ -59,7 +59,10 @@ namespace Applicazione.UserControls.CtrlsHome
             {
                 fs = new FileStream(previewFilePath, FileMode.Open, FileAccess.Read);
 
-                image = Image.FromStream(fs);
+                using (Image loaded = Image.FromStream(fs))
+                {
+                    image = new Bitmap(loaded);
+                }
             }
             catch
             {
@@ -112,6 +115,8 @@ namespace Applicazione.UserControls.CtrlsHome
             ImageAttributes imAtt = new ImageAttributes();
             Rectangle dest = new Rectangle(0, 0, img.Width, img.Height);
             e.Graphics.DrawImage(img, dest, 0, 0, img.Width, img.Height, GraphicsUnit.Pixel, imAtt);
+            imAtt.Dispose();
+            img.Dispose();
         }
 
         private void CtrlIndispensabile_Click(object sender, MouseEventArgs e)
