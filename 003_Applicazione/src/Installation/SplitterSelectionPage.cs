@@ -105,6 +105,7 @@ namespace Installation
                 // Without the archive source combo, the source and brand are overwritten on every
                 // refresh, so any brand already stored in the document is replaced by the default.
                 this.CurrentDocument.Impianto.ImpiantoWizard.ArchiviOrigineDerivatoriDiPianoTV = ArchiveRegistry.OrigineArchivi;
+                combOrigineDerivatoriDiPiano = ArchiveRegistry.CollectTaps(this.CurrentDocument.Impianto.ImpiantoWizard.ArchiviOrigineDerivatoriDiPianoTV, this.CurrentDocument);
                 this.CurrentDocument.Impianto.ImpiantoWizard.MarcaDerivatoriDiPianoTV = VersionInfo.DefaultSettings.MarcaDefault;
             }
 

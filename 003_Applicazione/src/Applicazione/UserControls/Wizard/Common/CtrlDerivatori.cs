@@ -112,6 +112,7 @@ namespace Applicazione.UserControls.Wizard.Common
             else
             {
                 documento.Impianto.ImpiantoWizard.ArchiviOrigineDerivatoriDiPianoTV = DataStoreManager.OrigineArchivi;
+                derivatoriLst = DataStoreManager.GetDerivatori(documento.Impianto.ImpiantoWizard.ArchiviOrigineDerivatoriDiPianoTV, documento);
                 documento.Impianto.ImpiantoWizard.MarcaDerivatoriDiPianoTV = Core.ApplicationInfo.MarcaDefault;
               
             }

@@ -80,6 +80,7 @@ namespace Applicazione.UserControls.Wizard.Common
             else
             {
                 wizard.ArchiviOrigineDivisori = DataStoreManager.OrigineArchivi;
+                divisori = DataStoreManager.GetDivisori(wizard.ArchiviOrigineDivisori, documento);
                 wizard.MarcaDivisori = Core.ApplicationInfo.MarcaDefault;
             }
 
