@@ -16,6 +16,7 @@ namespace Installation
         #region Variabili
         private QuoteDocument CurrentDocument;
         private AntennaSetting _teconfig;
+        private Image immagineDefault;
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.PanelControl PageContainer;
         private TitledPanel panelControl2;
@@ -42,6 +43,7 @@ namespace Installation
         {
             // This call is required by the Windows.Forms Designer.
             InitializeComponent();
+            immagineDefault = Image;
         }
 
         /// <summary>
@@ -119,14 +121,14 @@ namespace Installation
             SEF0.EditValue = _teconfig.LivelloIII;
             SEF1.EditValue = _teconfig.LivelloIV;
             SEF2.EditValue = _teconfig.LivelloV;
+            Image = immagineDefault;
             if (_teconfig.Antenna != null)
             {
                 string path = ReturnFolderPathAntenna();
                 string attach = string.Empty;
 
                 // attach stays empty when there is no file name, so File.Exists returns false and
-                // the picture is left as it was. That is either the design-time default or an
-                // earlier antenna's image.
+                // the picture is the design-time default.
                 if (!string.IsNullOrEmpty(_teconfig.Antenna.FileImmagine))
                     attach = Path.Combine(path, _teconfig.Antenna.FileImmagine);
 

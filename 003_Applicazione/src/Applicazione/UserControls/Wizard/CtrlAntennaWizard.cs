@@ -33,10 +33,15 @@ namespace Applicazione.UserControls.Wizard
         /// straight into it as soon as the user changes them.
         /// </summary>
         private IngressoAntennaWizard ingresso;
+        /// <summary>
+        /// Default antenna picture set in the designer.
+        /// </summary>
+        private Image immagineDefault;
 
         public CtrlAntennaWizard()
         {
             this.InitializeComponent();
+            this.immagineDefault = this.Image;
         }
 
         #region Metodi privati
@@ -114,6 +119,7 @@ namespace Applicazione.UserControls.Wizard
             this.seLivelloIV.EditValue = ingresso.LivelloIV;
             this.seLivelloV.EditValue = ingresso.LivelloV;
 
+            this.Image = this.immagineDefault;
             if (ingresso.Antenna != null)
             {
                 // GetFolderPath dereferences ingresso.Antenna, which is why this block is guarded
@@ -125,8 +131,8 @@ namespace Applicazione.UserControls.Wizard
                     filePath = System.IO.Path.Combine(folderPath, ingresso.Antenna.FileImmagine);
                 }
                 // With no image file name the path stays empty, File.Exists returns false and
-                // nothing is loaded; then, as with a missing file, the label keeps the image it
-                // already had, at first the default antenna picture set in the designer.
+                // nothing is loaded; then, as with a missing file, the label shows the default
+                // antenna picture set in the designer.
                 if (System.IO.File.Exists(filePath))
                 {
                     this.LoadImage(filePath);
@@ -207,7 +213,9 @@ namespace Applicazione.UserControls.Wizard
                 // are shown at their own size.
                 if (img.Width > this.lblImage.Width || img.Height > this.lblImage.Height)
                 {
-                    img = this.ResizeImage(img, this.lblImage.Size);
+                    var original = img;
+                    img = this.ResizeImage(original, this.lblImage.Size);
+                    original.Dispose();
                 }
             }
             catch
