@@ -204,6 +204,7 @@ namespace Installation
                 {
                     bool removed = CurrentDocument.Impianto.ImpiantoWizard.IngressiAntenna.Remove(ingresso);
                     amplifierGrid.RefreshDataSource();
+                    ImpostaPulsanti();
                 }
             }
         }

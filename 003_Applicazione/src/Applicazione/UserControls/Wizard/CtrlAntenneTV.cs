@@ -240,6 +240,7 @@ namespace Applicazione.UserControls.Wizard
                     // The entry is removed from the bound list only after the user confirms.
                     bool rimossa = documento.Impianto.ImpiantoWizard.IngressiAntenna.Remove(focusedRow);
                     gridCtrl.RefreshDataSource();
+                    LoadIngresso();
                 }
             }
         }
