@@ -23,6 +23,7 @@ namespace Installation {
         private LabelControl infoLabel;
         private LabelControl imageLabel;
         private MemoEdit otherDataMemoEdit;
+        private Image immagineDefault;
 
         public ProductDetailControl() {
             this.InitializeComponent();
@@ -56,12 +57,13 @@ namespace Installation {
                 if (!string.IsNullOrEmpty(this.dataElement.FileImmagine)) {
                     filePath = System.IO.Path.Combine(folder, this.dataElement.FileImmagine);
                 }
-                // Loads the picture only when the file is actually on disk; otherwise the method
-                // ends without touching the image.
+                // Loads the picture only when the file is actually on disk; otherwise the default
+                // picture is shown.
                 if (File.Exists(filePath)) {
                     this.LoadImage(filePath);
                     return;
                 }
+                this.imageLabel.Appearance.Image = this.immagineDefault;
             } else {
                 // With no item bound, the text fields are cleared and the button state comes from
                 // a separate setting.
@@ -70,6 +72,7 @@ namespace Installation {
                 this.brandTextEdit.EditValue = null;
                 this.descriptionTextEdit.EditValue = null;
                 this.otherDataMemoEdit.Text = null;
+                this.imageLabel.Appearance.Image = this.immagineDefault;
             }
         }
 
@@ -93,7 +96,7 @@ namespace Installation {
             if (File.Exists(filePath)) {
                 image = this.LoadScaledImage(filePath);
             }
-            this.Image = image;
+            this.imageLabel.Appearance.Image = image;
         }
 
         /// <summary>
@@ -107,7 +110,9 @@ namespace Installation {
             try {
                 image = System.Drawing.Image.FromFile(filePath);
                 if (image.Width > this.imageLabel.Width || image.Height > this.imageLabel.Height) {
-                    image = this.ResizeImage(image, this.imageLabel.Size);
+                    Image original = image;
+                    image = this.ResizeImage(original, this.imageLabel.Size);
+                    original.Dispose();
                 }
             } catch {
             }
@@ -156,7 +161,7 @@ namespace Installation {
                 return this.imageLabel.Appearance.Image;
             }
             set {
-                this.imageLabel.Appearance.Image = value;
+                this.imageLabel.Appearance.Image = this.immagineDefault = value;
             }
         }
 

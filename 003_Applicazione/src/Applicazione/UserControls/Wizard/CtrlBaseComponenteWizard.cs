@@ -31,6 +31,10 @@ namespace Applicazione.UserControls.Wizard
 		private DataElement dataElement;
 		private DataElement.Tipi tipoElemento;
 		private Filtro filtro;
+		/// <summary>
+		/// Picture the host sets through Image, shown while the element has none.
+		/// </summary>
+		private Image immagineDefault;
 
 		public void SetData(Documento documento, DataElement dataElement, DataElement.Tipi tipoElemento, Filtro filtro = null)
 		{
@@ -63,6 +67,8 @@ namespace Applicazione.UserControls.Wizard
 				// it, and no picture is loaded.
 				if (File.Exists(immaginePath))
 					LoadImage(immaginePath);
+				else
+					lblImage.Appearance.Image = immagineDefault;
 			}
 			else
 			{
@@ -71,6 +77,7 @@ namespace Applicazione.UserControls.Wizard
 				txtMarca.EditValue = null;
 				txtDescrizione.EditValue = null;
 				txtAltriDati.Text = null;
+				lblImage.Appearance.Image = immagineDefault;
 			}
 		}
 
@@ -87,12 +94,12 @@ namespace Applicazione.UserControls.Wizard
 		private void LoadImage(string filePath)
 		{
 			Image image = null;
-			// If the file is missing here, Image is set to null, which clears the preview.
+			// If the file is missing here, the preview is cleared.
 			if (File.Exists(filePath))
 			{
 				image = TryLoadImage(filePath);
 			}
-			Image = image;
+			lblImage.Appearance.Image = image;
 		}
 
 		private Image TryLoadImage(string filePath)
@@ -108,7 +115,9 @@ namespace Applicazione.UserControls.Wizard
 				if (image.Width > lblImage.Width ||
 					image.Height > lblImage.Height)
 				{
-					image = ResizeImage(image, lblImage.Size);
+					var original = image;
+					image = ResizeImage(original, lblImage.Size);
+					original.Dispose();
 				}
 			}
 			catch
@@ -161,7 +170,7 @@ namespace Applicazione.UserControls.Wizard
 		public Image Image
 		{
 			get { return lblImage.Appearance.Image; }
-			set { lblImage.Appearance.Image = value; }
+			set { lblImage.Appearance.Image = immagineDefault = value; }
 		}
 
 		#region ControlEvent
