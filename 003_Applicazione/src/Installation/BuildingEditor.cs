@@ -485,6 +485,7 @@ namespace Installation
                         ExpandedNodes(node.Nodes, nodes);
                     }
 
+                    RemoveChildRecords(item.ID);
                     (activeTree.DataSource as List<TreeRecord>).Remove(item);
                     activeTree.RefreshDataSource();
 
@@ -509,6 +510,17 @@ namespace Installation
                     expandedNodes.Add(node);
                 }
                 ExpandedNodes(node.Nodes, expandedNodes);
+            }
+        }
+        /// <summary>
+        /// Removes from treeItems every record below the record with the given ID, at any depth.
+        /// </summary>
+        void RemoveChildRecords(string parentId)
+        {
+            foreach (TreeRecord child in treeItems.FindAll(r => r.ParentID == parentId))
+            {
+                RemoveChildRecords(child.ID);
+                treeItems.Remove(child);
             }
         }
         /// <summary>

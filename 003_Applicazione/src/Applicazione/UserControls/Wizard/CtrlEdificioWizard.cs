@@ -317,9 +317,9 @@ namespace Applicazione.UserControls.Wizard
             #region Controllo nome non doppio
             var itemClone = new Scala();
 
-            // Tries letters from A up to L and stops at the first formatted name not already used.
+            // Tries letters from A up to M and stops at the first formatted name not already used.
             // If stairwells A and C exist, the new one gets B.
-            for (char c = 'A'; c < 'M';c+=(char)1)
+            for (char c = 'A'; c <= 'M';c+=(char)1)
             {
                 itemClone.Nome = string.Format(ResEdificio.FormatScala, c);
                 if (edificio.Scale.Find(x => x.Nome == itemClone.Nome) == null)
@@ -520,6 +520,7 @@ namespace Applicazione.UserControls.Wizard
                         CollectExpandedNodes(node.Nodes, expanded);
                     }
                     // treeList.DataSource is the rows list, so this removes the row from rows.
+                    RimuoviRigheFiglie(row.ID);
                     bool ciao = (treeList.DataSource as List<EdificioWizardRow>).Remove(row);
                     treeList.RefreshDataSource();
 
@@ -547,6 +548,17 @@ namespace Applicazione.UserControls.Wizard
                     expandedNodes.Add(node);
                 }
                 CollectExpandedNodes(node.Nodes, expandedNodes); // Recursive call
+            }
+        }
+        /// <summary>
+        /// Removes from rows every row below the row with the given ID, at any depth.
+        /// </summary>
+        private void RimuoviRigheFiglie(string parentId)
+        {
+            foreach (EdificioWizardRow child in rows.FindAll(r => r.ParentID == parentId))
+            {
+                RimuoviRigheFiglie(child.ID);
+                rows.Remove(child);
             }
         }
         /// <summary>
