@@ -46,6 +46,30 @@ namespace Tests
         }
 
         [Fact]
+        public void FibreSatWizardDishStepStoresThePickedLnbInTheSlotItEdits()
+        {
+            var documento = new Documento();
+            Impianto impianto = documento.Impianto;
+            impianto.TipoImpianto = Impianto.TipiImpianto.FIBRA_SAT;   // no TV: the LNB box edits the wideband LNB
+            impianto.ImpiantoWizard.FibraSATTVTipoLNB = ImpiantoWizard.FibraSATTVTipiLNB.Legacy;
+            impianto.ImpiantoWizard.Parabola = new DeParabola { Id = "PB", Codice = "PB" };
+            var lnb = new DeLNB { Id = "LN", Codice = "LN" };
+
+            using (var pagina = new CtrlParabole())
+            {
+                pagina.SetData(documento);
+                pagina.LoadData();
+                // The user's pick in the LNB box, which then tells the step.
+                var riquadro = (Applicazione.UserControls.Wizard.CtrlBaseComponenteWizard)typeof(CtrlParabole).GetField("ctrlLNB", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pagina);
+                riquadro.SetData(documento, lnb, DataElement.Tipi.LNB);
+                typeof(CtrlBase).GetMethod("OnModifiedData", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(riquadro, new object[] { new ModifiedDataEventArgs(true) });
+
+                Assert.Same(lnb, impianto.ImpiantoWizard.LNBWBFibra);
+                Assert.True(pagina.ValidateData());
+            }
+        }
+
+        [Fact]
         public void FibreWizardSplitterStepListsTheBrandsSplittersAndNeedsOneWithTheHeadOutputs()
         {
             var documento = new Documento();

@@ -79,18 +79,6 @@ namespace Installation
 				ctrlLNBWBFibra.SetContext(CurrentDocument, Installation2.ImpiantoWizard.LNBWBFibra, CatalogItem2.ItemType.LNB, new LnbRequirement() { TipoLNB = CableType.WBFibra });
 			}
 
-			//reset nel caso sia il wizard dalla parabola
-			if(CurrentDocument.Impianto.ImpiantoWizard.FirstTimeWizard)
-			{
-				// On the first pass the spin edits get dish defaults, but lines 86-91 then
-				// overwrite them with the model's stored levels, because the handlers are off and
-				// the defaults were never saved.
-				SetParabolaIniziale();
-				// Cleared right after seeding, so reopening the page keeps stored levels instead
-				// of defaults.
-				CurrentDocument.Impianto.ImpiantoWizard.FirstTimeWizard = false;
-			}
-
 			spinLivello950.EditValue = Installation2.ImpiantoWizard.LivelloSegnale950;
 			spinLivello1350.EditValue = Installation2.ImpiantoWizard.LivelloSegnale1350;
 			spinLivello1750.EditValue = Installation2.ImpiantoWizard.LivelloSegnale1750;
@@ -100,6 +88,17 @@ namespace Installation
 			// Handlers are re-attached only if the converted flag is non-zero. When it is zero,
 			// the spin edits stay unwired and user edits never reach ImpiantoWizard.
 			ControlTableMask(Convert.ToBoolean((int)constants.TableMaskHandling));
+
+			//reset nel caso sia il wizard dalla parabola
+			if(CurrentDocument.Impianto.ImpiantoWizard.FirstTimeWizard)
+			{
+				// On the first pass the spin edits get dish defaults after the stored levels, with
+				// the handlers attached, so the defaults are saved.
+				SetParabolaIniziale();
+				// Cleared right after seeding, so reopening the page keeps stored levels instead
+				// of defaults.
+				CurrentDocument.Impianto.ImpiantoWizard.FirstTimeWizard = false;
+			}
 		}
 
 		/// <summary>
@@ -268,15 +267,14 @@ namespace Installation
 		#region Delegates
 
 		/// <summary>
-		/// The LNB picker feeds one of two model slots, chosen by FibraSATTVTipoLNB. The same flag
-		/// must drive SetContext in InitializePage, or the selection lands in the slot the page
-		/// does not validate.
+		/// The LNB picker feeds one of two model slots, chosen with the same rules as SetContext in
+		/// InitializePage, or the selection would land in the slot the page does not validate.
 		/// </summary>
 		private void ctrlLNBWBFibra_SelectedIndexChanged(object sender, ChangedEventArgs e)
 		{
 			if(CurrentDocument != null)
 			{
-				if(Installation2.ImpiantoWizard.FibraSATTVTipoLNB == FibraSATTVTipoLNB.Ottico)
+				if(Installation2.TipoImpianto != TipoImpiantoFibra.Fibra && Installation2.IsTV && Installation2.ImpiantoWizard.FibraSATTVTipoLNB == FibraSATTVTipoLNB.Ottico)
 				{
 					// The "as" casts store null when DataElement is not of the expected type, and
 					// ValidatePage then reports the LNB as missing.

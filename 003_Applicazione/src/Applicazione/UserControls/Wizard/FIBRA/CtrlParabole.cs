@@ -98,15 +98,8 @@ namespace Applicazione.UserControls.Wizard.FIBRA
             else
                 ctrlLNB.SetData(documento, impianto.ImpiantoWizard.LNBWBFibra, DataElement.Tipi.LNB, new FiltroLNB { TipoLNB = TipiLNB.SelettoreSatellite });
 
-            // The flag is cleared here, so the dish-size defaults run on the first load only.
-            if (documento.Impianto.ImpiantoWizard.FirstTimeWizard)
-            {
-                RefreshSegnaleParabola();
-                documento.Impianto.ImpiantoWizard.FirstTimeWizard = false;
-            }
-
-            // The stored levels are assigned after the first-time defaults, so the editors end up
-            // showing what the plant holds.
+            // The stored levels are assigned first; on the first load the dish-size defaults then
+            // replace them below.
             seLivello950.EditValue = impianto.ImpiantoWizard.LivelloSegnale950;
             seLivello1350.EditValue = impianto.ImpiantoWizard.LivelloSegnale1350;
             seLivello1750.EditValue = impianto.ImpiantoWizard.LivelloSegnale1750;
@@ -118,6 +111,14 @@ namespace Applicazione.UserControls.Wizard.FIBRA
             // Reattached only after every editor is filled, leaving later user edits to update the
             // plant.
             SetEvent(true);
+
+            // The flag is cleared here, so the dish-size defaults run on the first load only; the
+            // handlers are attached, so the defaults are stored in the plant.
+            if (documento.Impianto.ImpiantoWizard.FirstTimeWizard)
+            {
+                RefreshSegnaleParabola();
+                documento.Impianto.ImpiantoWizard.FirstTimeWizard = false;
+            }
         }
 
         /// <summary>
@@ -281,14 +282,14 @@ namespace Applicazione.UserControls.Wizard.FIBRA
         }
 
         /// <summary>
-        /// The slot is chosen by FibraSATTVTipoLNB alone; the as-cast yields null when the picker
+        /// The slot is chosen with the same rules as LoadData; the as-cast yields null when the picker
         /// holds another type, which clears the slot and makes ValidateData report the LNB.
         /// </summary>
         private void ctrlLNB_ModifiedData(object sender, ModifiedDataEventArgs e)
         {
             if (documento != null)
             {
-                if (impianto.ImpiantoWizard.FibraSATTVTipoLNB == 0)
+                if (!impianto.IsWideband && impianto.IsTV && impianto.ImpiantoWizard.FibraSATTVTipoLNB == 0)
                     impianto.ImpiantoWizard.LNBOttico = ctrlLNB.DataElement as DeLNBOttico;
                 else
                     impianto.ImpiantoWizard.LNBWBFibra = ctrlLNB.DataElement as DeLNB;
