@@ -125,5 +125,33 @@ namespace Tests
                 Assert.Equal("AC-1", codice);
             }
         }
+
+        [Fact]
+        public void FtthWizardBuildingStepTakesATvReceiverWithinTheLimitsAndRefusesTooManyTaps()
+        {
+            var documento = new Documento();
+            Impianto impianto = documento.Impianto;
+            impianto.TipoImpianto = Impianto.TipiImpianto.FIBRA_MULTISERVIZI;
+            impianto.ImpiantoWizard.TipoImpiantoFTTH = ImpiantoWizard.TipiImpiantoFTTH.FTTH_TV;
+            impianto.ImpiantoWizard.RicevitoreOttico = new DeRicevitoreOttico { Id = "RT", Codice = "RT", Tipo = TipiRicevitore.TV, NumeroUscite = 2 };
+            ImpiantoWizardDefaultData limiti = impianto.ParametriImpianto.ImpiantoWizardDefaultData;
+            limiti.DefaultNumeroPreseDerivata = 4;
+            limiti.NumeroDerivazioniAlimentate = 10;
+            impianto.Edificio.SetEdificioWizardValues(1, 2, 1, 0, 0, 1, 1);   // two flats, a TV outlet each
+            impianto.Edificio.CostruisciEdificioDaDatiWizard(impianto);
+
+            using (var pagina = new Applicazione.UserControls.Wizard.FIBRA.FTTH.CtrlEdificio())
+            {
+                pagina.SetData(documento);
+                bool avvisato = false;
+                AllaFinestra(f => { avvisato = true; f.Close(); });
+                Assert.True(pagina.ValidateData());   // 4 + 2 taps, under the 10 that can be fed
+                Assert.False(avvisato);
+
+                limiti.NumeroDerivazioniAlimentate = 6;
+                Assert.False(pagina.ValidateData());
+                Assert.True(avvisato);
+            }
+        }
     }
 }

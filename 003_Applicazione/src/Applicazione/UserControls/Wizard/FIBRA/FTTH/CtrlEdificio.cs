@@ -83,9 +83,9 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 
         public override bool ValidateData()
         {
-            // Only the DCSS and legacy branches below set this; otherwise it stays false, and the
+            // The DCSS and legacy branches below overwrite this; otherwise it stays true, and the
             // later &= steps can only clear it.
-            bool result = false;
+            bool result = true;
             bool isValiPreseDemiscelate;
             bool isValiPreseTotaliSAT;
             bool isValiPreseTV;
