@@ -100,6 +100,39 @@ namespace Tests
         }
 
         [Fact]
+        public void FibreSatWizardBuildingStepTakesABuildingWithinTheOutletLimitAndRefusesOneOverIt()
+        {
+            string cartella = CoreTests.Avvia();   // the shipped constants: the flats a fibre SAT plant serves
+            try
+            {
+                var documento = new Documento();
+                Impianto impianto = documento.Impianto;
+                impianto.TipoImpianto = Impianto.TipiImpianto.FIBRA_SAT;
+                impianto.ImpiantoWizard.RicevitoreOttico = new DeRicevitoreOttico { Id = "RX", Codice = "RX", Tipo = TipiRicevitore.SAT_TV_HVHV, NumeroUscite = 2 };
+                impianto.Edificio.SetEdificioWizardValues(1, 2, 1, 1, 1, 0, 1);   // two flats, a demixed and a SAT outlet each: 4
+                impianto.Edificio.CostruisciEdificioDaDatiWizard(impianto);
+
+                using (var pagina = new Applicazione.UserControls.Wizard.FIBRA.SAT.CtrlEdificio())
+                {
+                    pagina.SetData(documento);
+                    bool avvisato = false;
+                    AllaFinestra(f => { avvisato = true; f.Close(); });
+                    Assert.True(pagina.ValidateData());
+                    Assert.False(avvisato);
+
+                    impianto.Edificio.SetEdificioWizardValues(1, 2, 1, 1, 4, 0, 1);   // 10 outlets, over the 8 a building takes
+                    impianto.Edificio.CostruisciEdificioDaDatiWizard(impianto);
+                    Assert.False(pagina.ValidateData());
+                    Assert.True(avvisato);
+                }
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+        }
+
+        [Fact]
         public void AccessoryGridButtonOpensTheCardOfTheRowsAccessory()
         {
             var documento = new Documento();

@@ -163,8 +163,8 @@ namespace Installation
 
             }
 
-            bool bNumeroSat = Impianto.Edificio.NumeroPreseDemiscelate + Impianto.Edificio.NumeroPreseSAT > EmbeddedData2.ReadInt32(52388);
-            bool bNumeroTv = Impianto.Edificio.NumeroPreseTV + Impianto.Edificio.NumeroPreseDemiscelate > EmbeddedData2.ReadInt32(52392);
+            bool bNumeroSat = Impianto.Edificio.NumeroPreseDemiscelate + Impianto.Edificio.NumeroPreseSAT <= EmbeddedData2.ReadInt32(52388);
+            bool bNumeroTv = Impianto.Edificio.NumeroPreseTV + Impianto.Edificio.NumeroPreseDemiscelate <= EmbeddedData2.ReadInt32(52392);
             bool bNumeroTotali = EmbeddedData2.ReadInt32(52396) != 0;
             int nTotale = EmbeddedData2.ReadInt32(52400);
             // The total is built per floor when the receiver position is 0, and per flat for any

@@ -165,10 +165,10 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
                 }
                 data_ok = dcss_ok;
             }
-            // Each flag is true only when the building-wide sum exceeds 8. The TV flag counts only
+            // Each flag is true only when the building-wide sum does not exceed 8. The TV flag counts only
             // for TV plants.
-            bool numPrSAT_OK = (Impianto.Edificio.NumeroPreseDemiscelate + Impianto.Edificio.NumeroPreseSAT) > 8;
-            bool numPrTV_OK = (Impianto.Edificio.NumeroPreseTV + Impianto.Edificio.NumeroPreseDemiscelate) > 8;
+            bool numPrSAT_OK = (Impianto.Edificio.NumeroPreseDemiscelate + Impianto.Edificio.NumeroPreseSAT) <= 8;
+            bool numPrTV_OK = (Impianto.Edificio.NumeroPreseTV + Impianto.Edificio.NumeroPreseDemiscelate) <= 8;
             int piani = 0;
             bool piani_OK = true;
             // piani counts floors when the receiver sits at stair level, and counts units
