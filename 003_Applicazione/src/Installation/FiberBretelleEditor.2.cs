@@ -62,6 +62,7 @@ namespace Installation
 				// registry and default settings.
 				CurrentDocument.Impianto.ImpiantoWizard.ArchiviOrigineFibra = ArchiveRegistry.OrigineArchivi;
 				CurrentDocument.Impianto.ImpiantoWizard.MarcaFibra = VersionInfo.DefaultSettings.MarcaDefault;
+				lista = ArchiveRegistry.CollectOpticalFibers(CurrentDocument.Impianto.ImpiantoWizard.ArchiviOrigineFibra, CurrentDocument);
 			}
 
 			// Detached while items are rebuilt and the series restored, so ActiveODF runs once at

@@ -118,6 +118,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA
                 // se archivi ducts->cyvelia passo da cyvelia a solo appo (quide) - non eseguo evento
                 documento.Impianto.ImpiantoWizard.ArchiviOrigineFibra = DataStoreManager.OrigineArchivi;
                 documento.Impianto.ImpiantoWizard.MarcaFibra = Core.ApplicationInfo.MarcaDefault;
+                deFibraOttica = DataStoreManager.GetCaviOttici(documento.Impianto.ImpiantoWizard.ArchiviOrigineFibra, documento);
             }
 
             // fill serie
