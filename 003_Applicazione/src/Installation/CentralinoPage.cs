@@ -199,7 +199,7 @@ namespace Installation
                 {
                     CurrentDocument.Impianto.ImpiantoWizard.NodeCentralino = FindedCentr;
                     FindedCentr.Selezionato = true;
-                    amplifierView.RefreshData();
+                    ReLoadCentralini();
                 }
             }
         }

@@ -236,7 +236,7 @@ namespace Installation
 				{
 					CurrentDocument.Impianto.ImpiantoWizard.NodeCentralino =node;
 					node.Selezionato =true;
-					amplifierView.RefreshData();
+					BindGrid();
 				}
 			}
 		}

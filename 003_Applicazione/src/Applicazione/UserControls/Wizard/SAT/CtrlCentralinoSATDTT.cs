@@ -212,7 +212,7 @@ namespace Applicazione.UserControls.Wizard.SAT
                 {
                     documento.Impianto.ImpiantoWizard.NodeCentralino = trovato;
                     documento.Impianto.ImpiantoWizard.NodeCentralino.Selezionato = true;
-                    gridView.RefreshData();
+                    CaricaInGriglia();
                 }
             }
         }
