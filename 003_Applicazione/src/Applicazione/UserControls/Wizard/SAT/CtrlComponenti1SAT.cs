@@ -171,6 +171,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             if (documento != null)
             {
                 documento.Impianto.ImpiantoWizard.Parabola = ctrlParabola.DataElement as DeParabola;
+                documento.Impianto.ImpiantoWizard.FirstTimeWizard = false;
             }
             // The handlers are attached at this point, so each assignment also fires the matching
             // EditValueChanged handler. That handler stores the dish default in LivelloSegnale,

@@ -194,6 +194,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             {
 				// restituisco la parabola1 & SAT1									  
 				documento.Impianto.ImpiantoWizard.Parabola1WB = ctrlParabola1.DataElement as DeParabola;
+				documento.Impianto.ImpiantoWizard.FirstTimeWizard = false;
             }
             // aggiorno i livelli segnale calcolati dinamicamente
             seLivello290SAT1.EditValue = DeParabola.GetSegnaleDefault290(documento.Impianto.ImpiantoWizard.Parabola1WB);
@@ -211,6 +212,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             {
 				// restituisco la parabola2 & SAT2									  
 				documento.Impianto.ImpiantoWizard.Parabola2WB = ctrlParabola2.DataElement as DeParabola;
+				documento.Impianto.ImpiantoWizard.FirstTimeWizard = false;
             }
             // aggiorno il livello segnali calcolato dinamicamente
             seLivello290SAT2.EditValue = DeParabola.GetSegnaleDefault290(documento.Impianto.ImpiantoWizard.Parabola2WB);
