@@ -166,6 +166,7 @@ namespace Installation
                 return;
             }
 
+            messageLabel.Text = Messages2.WarningAmplificatoriNonTrovati;
             infoPanel.Visible = EmbeddedData2.ReadInt32(37152) != 0;
             typeCombo.Properties.ReadOnly = EmbeddedData2.ReadInt32(37156) != 0;
             markCombo.Properties.ReadOnly = EmbeddedData2.ReadInt32(37160) != 0;

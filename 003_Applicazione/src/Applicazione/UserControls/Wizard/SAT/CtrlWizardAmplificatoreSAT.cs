@@ -246,6 +246,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 			{
 				// Problemi nella query di ricerca oppure nessun risultato trovato per 
 				// i filtri selezionati dall'utente
+				lblMessage.Text = ResCtrlWizardAmplificatoreSAT.WarningAmplificatoriNonTrovati;
 				pnlMessage.Visible = true;
 				cmbArchivi.Properties.ReadOnly = true;
 				cmbMarca.Properties.ReadOnly = true;
