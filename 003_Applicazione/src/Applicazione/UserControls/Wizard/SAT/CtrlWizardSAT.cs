@@ -170,8 +170,8 @@ namespace Applicazione.UserControls.Wizard.SAT
 
                 stepSequence[t++] = NewStepTipoImpianto();
 
-                // Only Cascata and WideBand add the building and cable-length steps, and both use
-                // the cascade cable-length control.
+                // Every distribution type adds the building and cable-length steps; Cascata and
+                // WideBand both use the cascade cable-length control, the radial type its own.
                 switch (documento.Impianto.TipoDistribuzione)
                 { 
                     case Applicazione.Common.Impianto.TipiDistribuzione.CASCATA:
@@ -181,6 +181,10 @@ namespace Applicazione.UserControls.Wizard.SAT
                     case Applicazione.Common.Impianto.TipiDistribuzione.WIDEBAND:
                         stepSequence[t++] = NewStepEdificioWideband();
                         stepSequence[t++] = NewStepLunghezzeCaviCascata();
+                        break;
+                    default:
+                        stepSequence[t++] = NewStepEdificioRadiale();
+                        stepSequence[t++] = NewStepLunghezzeCaviRadiale();
                         break;
                 }
                 stepSequence[t++] = NewStepCavi();
