@@ -201,6 +201,11 @@ namespace Installation
                     FindedCentr.Selezionato = true;
                     ReLoadCentralini();
                 }
+                else
+                {
+                    CurrentDocument.Impianto.ImpiantoWizard.NodeCentralino.Selezionato = false;
+                    CurrentDocument.Impianto.ImpiantoWizard.NodeCentralino = null;
+                }
             }
         }
 

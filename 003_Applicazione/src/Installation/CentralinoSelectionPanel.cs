@@ -223,7 +223,7 @@ namespace Installation
 				CentralinoData target =(CurrentDocument.Impianto.ImpiantoWizard.NodeCentralino.DataElement as CentralinoData);
 				// The recomputed list holds new node objects, so the earlier choice is found again
 				// by brand and code and the document is pointed at the new node. If nothing
-				// matches, the document keeps its old node and no row is ticked.
+				// matches, the old node is dropped from the document.
 				CentralUnitNode node =centralinoNodes.Find(delegate(CentralUnitNode candidate)
 				{
 					if (candidate.Marca ==target.Marca)
@@ -237,6 +237,11 @@ namespace Installation
 					CurrentDocument.Impianto.ImpiantoWizard.NodeCentralino =node;
 					node.Selezionato =true;
 					BindGrid();
+				}
+				else
+				{
+					CurrentDocument.Impianto.ImpiantoWizard.NodeCentralino.Selezionato =false;
+					CurrentDocument.Impianto.ImpiantoWizard.NodeCentralino =null;
 				}
 			}
 		}

@@ -197,7 +197,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 
                 // Nodes are rebuilt on every load, so the stored choice is matched by brand and
                 // code and replaced with the new instance; if no match exists under the new
-                // origin, the old node stays on the document.
+                // origin, the old node is dropped from the document.
                 NodeCentralino trovato = centralini.Find(delegate(NodeCentralino x)
                 {
                     return
@@ -213,6 +213,11 @@ namespace Applicazione.UserControls.Wizard.SAT
                     documento.Impianto.ImpiantoWizard.NodeCentralino = trovato;
                     documento.Impianto.ImpiantoWizard.NodeCentralino.Selezionato = true;
                     CaricaInGriglia();
+                }
+                else
+                {
+                    documento.Impianto.ImpiantoWizard.NodeCentralino.Selezionato = false;
+                    documento.Impianto.ImpiantoWizard.NodeCentralino = null;
                 }
             }
         }

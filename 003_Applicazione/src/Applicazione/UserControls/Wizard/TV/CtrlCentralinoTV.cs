@@ -220,7 +220,12 @@ namespace Applicazione.UserControls.Wizard.TV
                 {
                     documento.Impianto.ImpiantoWizard.NodeCentralino = tmp;
                     tmp.Selezionato = true;
-                    gridView.RefreshData();
+                    CaricaInGriglia();
+                }
+                else
+                {
+                    documento.Impianto.ImpiantoWizard.NodeCentralino.Selezionato = false;
+                    documento.Impianto.ImpiantoWizard.NodeCentralino = null;
                 }
             }
         }
