@@ -36,6 +36,27 @@ namespace Tests
             timer.Start();
         }
 
+        [Fact]
+        public void HospitalityWizardSatStepNeedsTheLnbPickedInItsLnbBox()
+        {
+            var documento = new Documento();
+            ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
+            wizard.NumeroSatelliti = 1;
+            wizard.NumeroParabole = 1;
+            wizard.Parabola1Hospitality = new DeParabola { Id = "PB", Codice = "PB" };
+            wizard.LNBHospitality = new DeLNB { Id = "LN", Codice = "LN" };
+
+            using (var pagina = new Applicazione.UserControls.Wizard.TV.CtrlComponentiSAT())
+            {
+                pagina.SetData(documento);
+                Assert.True(pagina.ValidateData());
+
+                // Its warning text reads empty (the blank message table), so no box comes up.
+                wizard.LNBHospitality = null;
+                Assert.False(pagina.ValidateData());
+            }
+        }
+
         private static GridControl Griglia(Control parent) =>
             parent.Controls.OfType<GridControl>().FirstOrDefault() ?? parent.Controls.Cast<Control>().Select(Griglia).FirstOrDefault(g => g != null);
 

@@ -85,7 +85,7 @@ namespace Installation
             // Kept empty until the first error, so the message never starts with a blank line.
             string separator = string.Empty;
 
-            if (Installation2.ImpiantoWizard.LNBWB == null)
+            if (Installation2.ImpiantoWizard.LNBHospitality == null)
             {
                 result = false;
                 msg += (separator + ErrorMessages.LNBErrMsg);

@@ -126,7 +126,7 @@ namespace Applicazione.UserControls.Wizard.TV {
 			// afterwards, so messages are joined without a leading blank line.
 			string a = string.Empty;
 
-			if (impianto.ImpiantoWizard.LNBWB == null) {
+			if (impianto.ImpiantoWizard.LNBHospitality == null) {
 				valido = false;
 				messaggi += a + ResErrorMessages.LNBErrMsg;
 				a = Environment.NewLine;
@@ -153,13 +153,13 @@ namespace Applicazione.UserControls.Wizard.TV {
 		}
 
 		/// <summary>
-		/// Fewer than 2 satellites makes the dish combo read-only, while 2 satellites forces index
-		/// 1, which is two dishes.
+		/// Fewer than 2 satellites makes the dish combo read-only and forces index 0, which is one
+		/// dish; with 2 satellites the user picks the dish count.
 		/// </summary>
 		private void RefreshNumeroParabole() {
 			cmbNumeroParabole.Properties.ReadOnly = (documento.Impianto.ImpiantoWizard.NumeroSatelliti < 2);
-			if (documento.Impianto.ImpiantoWizard.NumeroSatelliti == 2) {
-				cmbNumeroParabole.SelectedIndex = 1;
+			if (documento.Impianto.ImpiantoWizard.NumeroSatelliti < 2) {
+				cmbNumeroParabole.SelectedIndex = 0;
 			}
 			ctrlParabola2.Visible = (impianto.ImpiantoWizard.NumeroSatelliti == 2 && impianto.ImpiantoWizard.NumeroParabole == 2);
 		}
