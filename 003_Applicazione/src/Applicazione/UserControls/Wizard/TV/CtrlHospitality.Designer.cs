@@ -247,7 +247,7 @@ namespace Applicazione.UserControls.Wizard.TV
             this.btnDelComponente.Location = new System.Drawing.Point(550, 70);
             this.btnDelComponente.Name = "btnDelComponente";
             this.btnDelComponente.Size = new System.Drawing.Size(24, 24);
-            this.btnDelComponente.StyleController = this.styleControllerLabel;
+            this.btnDelComponente.StyleController = this.styleControllerButton;
             this.btnDelComponente.TabIndex = 3;
             this.btnDelComponente.ToolTip = "Rimuovi componente";
             this.btnDelComponente.Click += new System.EventHandler(this.btnDelComponente_Click);
