@@ -120,6 +120,8 @@ namespace Installation
                      vdRect old_ext = null;
                      bool retCode = false;
 
+                     try
+                     {
                      switch (saveDialog.FilterIndex)
                      {
                      case 1:
@@ -168,9 +170,11 @@ namespace Installation
                         }
                      }
 
-                     // The layer locks, image paths and frame are restored only on this path. If
-                     // SaveAs or a copy throws, the catch below leaves them as changed during the
-                     // save.
+                     }
+                     finally
+                     {
+                     // The layer locks, image paths and frame are restored in finally, so also
+                     // when SaveAs or a copy throws.
                      if (old_ext != null)
                      {
                         RemoveBoundsFigure(w.ActiveDocument, old_ext);
@@ -187,6 +191,7 @@ namespace Installation
                         {
                            w.ActiveDocument.Images[it].FileName = imgNames[it];
                         }
+                     }
                      }
 
                      if (retCode)
@@ -288,6 +293,8 @@ namespace Installation
                      vdRect old_ext = null;
                      bool retCode = false;
 
+                     try
+                     {
                      switch (saveDialog.FilterIndex)
                      {
                      case 1:
@@ -370,7 +377,10 @@ namespace Installation
                         }
                      }
 
-                     // As in SaveDrawing, this cleanup does not run when an exception is thrown.
+                     }
+                     finally
+                     {
+                     // As in SaveDrawing, this cleanup runs also when an exception is thrown.
                      if (old_ext != null)
                      {
                         RemoveBoundsFigure(w.ActiveDocument, old_ext);
@@ -387,6 +397,7 @@ namespace Installation
                         {
                            w.ActiveDocument.Images[it].FileName = imgNames[it];
                         }
+                     }
                      }
 
                      if (retCode)

@@ -170,6 +170,8 @@ namespace Applicazione.Utility
                             }
                             vdRect rect = null;
                             bool flag2 = false;
+                            try
+                            {
                             // Each case picks an IoProvider; flag2 keeps SaveAs's Boolean result
                             // and stays false when no case matches.
                             switch (dialog.FilterIndex)
@@ -205,7 +207,7 @@ namespace Applicazione.Utility
                                     break;
 
                                 case 7:
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DXF_Format);
+                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.Acad_2010_DWG_Format);
                                     break;
 
                                 case 8:
@@ -251,6 +253,9 @@ namespace Applicazione.Utility
                                     }
                                 }
                             }
+                            }
+                            finally
+                            {
                             // Removing the frame right after the save leaves the drawing on screen
                             // as it was.
                             if (rect != null)
@@ -271,6 +276,7 @@ namespace Applicazione.Utility
                                 {
                                     vdControl.ActiveDocument.Images[i].FileName = strArray[i];
                                 }
+                            }
                             }
                             // A false return from SaveAs gives the plain error message; an
                             // exception instead reaches the catch below, whose message includes
@@ -379,6 +385,8 @@ namespace Applicazione.Utility
                             }
                             vdRect rect = null;
                             bool flag2 = false;
+                            try
+                            {
                             // The selected filter index picks the provider; flag2 stays false if
                             // no case matches.
                             switch (dialog.FilterIndex)
@@ -438,6 +446,9 @@ namespace Applicazione.Utility
                                     }
                                 }
                             }
+                            }
+                            finally
+                            {
                             // Takes the temporary frame back out after the save.
                             if (rect != null)
                             {
@@ -454,6 +465,7 @@ namespace Applicazione.Utility
                                 {
                                     vdControl.ActiveDocument.Images[i].FileName = strArray[i];
                                 }
+                            }
                             }
                             // The success message names str5, which may be the subfolder path, not
                             // the name picked in the dialog.
