@@ -179,8 +179,8 @@ namespace Installation
             grdMain.GridControl.DataSource = list;
 
             grdMain.GridControl.Enabled = (grdMain.GridControl.DataSource != null);
-            confirmButton.Enabled = list.Count > 1;
-            btnSelNone.Enabled = list.Count > 1;
+            confirmButton.Enabled = list.Count > 0;
+            btnSelNone.Enabled = list.Count > 0;
         }
 
         /// <summary>
