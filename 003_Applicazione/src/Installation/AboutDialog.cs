@@ -78,7 +78,7 @@ namespace Installation
             this.lcVersioneArca.Text = $"Arca - Versione {VersionInfo.DefaultSettings.ApplicationFullVersion}    Archivio: {ArchiveRegistry.VersioneArchivio}"; ////Versione di Arca e Archivio
 
             ////--------------- Stabilisco i contenuti delle etichette "label" sullo stile del :
-            this.lcSafeKey.Text = $"Ragione sociale:       {VersionInfo.ActivationSettings.RagioneSociale}     ({VersionInfo.ActivationSettings.PartitaIva})";
+            this.lcSafeKey.Text = $"{VersionInfo.ActivationSettings.RagioneSociale}     ({VersionInfo.ActivationSettings.PartitaIva})";
         }
 
         //Gestisce il pulsante di chiusura di Informazioni
