@@ -42,8 +42,8 @@ namespace Installation
             propertyGrid.SelectedObject = mAccessorio;
 
             // mAccessorio is set only when SetOwner received a DivisorConfiguration; called before
-            // that, this line throws NullReferenceException.
-            accessoriesPanel.GridAccessori.DataSource = mAccessorio.ListaAccessori;
+            // that, the grid is left empty.
+            accessoriesPanel.GridAccessori.DataSource = mAccessorio != null ? mAccessorio.ListaAccessori : null;
 
             AdattaDimensioni();
         }

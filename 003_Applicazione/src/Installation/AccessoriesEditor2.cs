@@ -56,9 +56,9 @@ namespace Installation
             // even when the same instance is selected again.
             propertyGrid.SelectedObject = null;
             propertyGrid.SelectedObject = _accessoriClone;
-            // Throws if no AtticBox2 has been passed to SetOwner, because _accessoriClone is still
+            // Left empty if no AtticBox2 has been passed to SetOwner, because _accessoriClone is still
             // null.
-            ctlGridAccessori.GridAccessori.DataSource = _accessoriClone.ListaAccessori;
+            ctlGridAccessori.GridAccessori.DataSource = _accessoriClone != null ? _accessoriClone.ListaAccessori : null;
 
             setGridProprietaAccessoreSize();
         }

@@ -30,8 +30,8 @@ namespace Installation
             propertyGrid.SelectedObject = null;
             propertyGrid.SelectedObject = viewModel;
             // This needs a ReceiverNode owner set through SetOwner first; otherwise viewModel is
-            // null and this line throws.
-            accessoriesPanel.GridAccessori.DataSource = viewModel.ListaAccessori;
+            // null and the grid is left empty.
+            accessoriesPanel.GridAccessori.DataSource = viewModel != null ? viewModel.ListaAccessori : null;
             // This runs after binding because the height is summed from the rows that are visible
             // at that point.
             UpdateGridHeight();

@@ -64,7 +64,7 @@ namespace Installation
             propertyGrid.SelectedObject = accessory;
 
             //  Tabella accessori
-            accessoriesPanel.GridAccessori.DataSource = accessory.ListaAccessori;
+            accessoriesPanel.GridAccessori.DataSource = accessory != null ? accessory.ListaAccessori : null;
             
             //  Configurazione
             UpdateLayout();
