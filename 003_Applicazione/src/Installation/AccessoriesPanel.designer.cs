@@ -336,7 +336,7 @@ namespace Installation
             // descriptionColumn
             // 
             this.descriptionColumn.Caption = "Descrizione";
-            this.descriptionColumn.ColumnEdit = this.durationSpinEdit;
+            this.descriptionColumn.ColumnEdit = null;
             this.descriptionColumn.FieldName = "Descrizione";
             this.descriptionColumn.MinWidth = 100;
             this.descriptionColumn.Name = "Descr";
