@@ -832,7 +832,7 @@ namespace Installation
 			this.listModeButton.LookAndFeel.UseDefaultLookAndFeel = false;
 			this.listModeButton.Margin = new System.Windows.Forms.Padding(1, 1, 1, 2);
 			this.listModeButton.Name = "listModeButton";
-			this.listModeButton.Size = new System.Drawing.Size(1, 30);
+			this.listModeButton.Size = new System.Drawing.Size(80, 30);
 			this.listModeButton.TabIndex = 2;
 			this.listModeButton.TabStop = false;
 			this.listModeButton.Text = "";
