@@ -58,9 +58,9 @@ namespace Installation
         {
             double GuadagnoMinimo = 0;
 
-            // With fewer than two rows the new entry starts at gain 0. Otherwise it starts 0.2
+            // With no rows the new entry starts at gain 0. Otherwise it starts 0.2
             // above the current highest gain, so rows 3.0 and 5.5 give a new row of 5.7.
-            if (gainList.Count > 1)
+            if (gainList.Count > 0)
             {
                 // Sorting first makes the last element the highest gain, which the step is added
                 // to.
@@ -141,10 +141,10 @@ namespace Installation
                 satPassThroughSpin.EditValueChanged += new EventHandler(OnSatPassThroughAttenuationChanged);
                 tvPassThroughSpin.EditValueChanged += new EventHandler(OnTvPassThroughAttenuationChanged);
             }
-            // The pass-through and TV panels are shown only for terminal units, whose attenuations
-            // were just forced to 0.
-            terminalPanel.Visible = configuration.IsTerminale == true;
-            tvPanel.Visible = configuration.IsTerminale == true;
+            // The pass-through and TV panels are shown only for non-terminal units, since terminal
+            // attenuations were just forced to 0.
+            terminalPanel.Visible = configuration.IsTerminale == false;
+            tvPanel.Visible = configuration.IsTerminale == false;
 
             OnStateChanged(new ChangedEventArgs(true));
         }

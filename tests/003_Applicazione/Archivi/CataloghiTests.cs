@@ -144,6 +144,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ASwitchShowsItsPassThroughAttenuationOnlyWhenItIsNotTerminal()
+        {
+            bool? visibile = null;
+            AllaFinestra(f => { visibile = Trova<Control>(f, "pnlAttenuazionePassaggioSAT").Visible; f.Close(); });
+            Helper("SwitchHelper", "Visualizza", ArchivioUtente(), new DeSwitch { Codice = "MS-5508", AttenuazioneDiPassaggioSAT = 2 }, false);
+            Assert.True(visibile);
+
+            AllaFinestra(f => { visibile = Trova<Control>(f, "pnlAttenuazionePassaggioSAT").Visible; f.Close(); });
+            Helper("SwitchHelper", "Visualizza", ArchivioUtente(), new DeSwitch { Codice = "MS-5508", IsTerminale = true }, false);
+            Assert.False(visibile);
+        }
+
+        [Fact]
         public void TheListOpensTheFocusedItemsDetailsReadOnly()
         {
             ArchivioManager manager = ArchivioSpedito(out _);

@@ -261,7 +261,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
                 pnlLivelloIngressoMinSAT.Visible = false;
             }
 
-            pnlAttenuazionePassaggioSAT.Visible = (this.swClone.IsTerminale == true);
+            pnlAttenuazionePassaggioSAT.Visible = (this.swClone.IsTerminale == false);
 
             CaricaGuadagni();
         }
@@ -291,7 +291,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             seLivelloMaxUscitaTV.Enabled = this.swClone.IngressoTVPresente;
             seAttenuazionePassaggioTV.Enabled = this.swClone.IngressoTVPresente;
 
-            pnlAttenuazionePassaggioTV.Visible = (this.swClone.IsTerminale == true);
+            pnlAttenuazionePassaggioTV.Visible = (this.swClone.IsTerminale == false);
         }
 
         /// <summary>
