@@ -87,13 +87,15 @@ namespace Installation
             if (pianiAmplificatore != null)
                 foreach (var piano in pianiAmplificatore.Piani)
                 {
-                    // The floor's Id is the stored value and its Nome is the text shown. The
+                    // The floor's Nome is both the stored value and the text shown. The
                     // returned index is not used.
-                    int index = _editFiltroListino.Items.Add(new ImageComboBoxItem(piano.Nome, piano.Id, -1));
+                    int index = _editFiltroListino.Items.Add(new ImageComboBoxItem(piano.Nome, piano.Nome, -1));
                 }
 
             // The floor and description rows are hidden only when both Scala and Piano are null.
-            // They are never made visible again here.
+            // Otherwise they are made visible again here.
+            _rowPiano.Visible = true;
+            _rowDescrizione.Visible = true;
             if (_aPG.NodeAmplificatore.Scala == null)
                 if (_aPG.NodeAmplificatore.Piano == null)
                 {
@@ -829,7 +831,7 @@ namespace Installation
             // footerLabel
             // 
             this.footerLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
-            this.footerLabel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.footerLabel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.footerLabel.Location = new System.Drawing.Point(0, 427);
             this.footerLabel.Name = "_labelPrezzoParziale";
             this.footerLabel.Size = new System.Drawing.Size(212, 40);
