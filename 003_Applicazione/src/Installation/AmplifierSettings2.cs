@@ -370,7 +370,7 @@ namespace Installation
                 // The array size and slot positions come from stored integers. They must stay in
                 // step with the placeholders in the format string at 186309.
                 object[] args = new object[EmbeddedData2.ReadInt32(194991)];
-                args[EmbeddedData2.ReadInt32(194995)] = this.TipoAmplificatore;
+                args[EmbeddedData2.ReadInt32(194995)] = this.TipoAmplificatoreTxt;
                 args[EmbeddedData2.ReadInt32(194999)] = this.TipologiaTxt;
                 args[EmbeddedData2.ReadInt32(195003)] = this.UscitaMax;
                 args[EmbeddedData2.ReadInt32(195007)] = num;

@@ -226,8 +226,8 @@ namespace Applicazione.Archivi.Common
 
         /// <summary>
         /// Builds a summary from the overall minimum and maximum gain across the ports that count
-        /// for this type. Each part starts with a carriage return, and TipoAmplificatore is
-        /// formatted by its enum name (for example DI_TESTA), not by TipoAmplificatoreTxt. For
+        /// for this type. Each part starts with a carriage return, and the type is shown by
+        /// TipoAmplificatoreTxt (for example Testa), as the typology by TipologiaTxt. For
         /// example, STANDARD with minima 20, 22, 15 and 18 gives 15, while the same values on
         /// WIDEBAND give 20 because IO3 and IO4 are skipped.
         /// </summary>
@@ -253,7 +253,7 @@ namespace Applicazione.Archivi.Common
                     guadagnoMax = Math.Max(guadagnoMax, GuadagnoMaxIO4);
                 }
                 // Altri valori
-                return string.Format("\r{0} {1}\rUscita max {2} dB µV {3}↔{4} dB", TipoAmplificatore, TipologiaTxt,
+                return string.Format("\r{0} {1}\rUscita max {2} dB µV {3}↔{4} dB", TipoAmplificatoreTxt, TipologiaTxt,
                     UscitaMax, guadagnoMin, guadagnoMax);
             }
         }
