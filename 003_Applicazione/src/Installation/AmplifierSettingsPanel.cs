@@ -39,12 +39,17 @@ namespace Installation
                 }
             }
             // The output and band III rows are hidden only when the node has neither a staircase
-            // nor a floor. Nothing here makes them visible again.
+            // nor a floor, and shown again otherwise.
             if (Impianto_TV.NodeAmplificatoreTV.Scala == null &&
                 Impianto_TV.NodeAmplificatoreTV.Piano == null)
             {
                 editUscita.Visible = false;
                 editBand3Label.Visible = false;
+            }
+            else
+            {
+                editUscita.Visible = true;
+                editBand3Label.Visible = true;
             }
         }
 
@@ -336,7 +341,7 @@ namespace Installation
             this.propertyGrid.Appearance.RowHeaderPanel.Options.UseForeColor = true;
             this.propertyGrid.Appearance.VertLine.Options.UseFont = true;
             this.propertyGrid.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.propertyGrid.Cursor = System.Windows.Forms.Cursors.SizeNS;
+            this.propertyGrid.Cursor = System.Windows.Forms.Cursors.Default;
             this.propertyGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.propertyGrid.Location = new System.Drawing.Point(0, 37);
             this.propertyGrid.Name = "propertyGridControlMain";
