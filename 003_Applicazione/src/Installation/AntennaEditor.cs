@@ -37,6 +37,7 @@ namespace Installation
         private TitledPanel panelControl7;
         private DevExpress.XtraEditors.SimpleButton cmd0;
         private DevExpress.XtraEditors.LabelControl Imagine;
+        private Image _loadedImage;
         #endregion
 
         public AntennaEditor()
@@ -185,6 +186,9 @@ namespace Installation
                 img = CreateImage(attach);
 
             Image = img;
+            if (_loadedImage != null)
+                _loadedImage.Dispose();
+            _loadedImage = img;
         }
 
         /// <summary>
@@ -199,7 +203,11 @@ namespace Installation
             {
                 tmpImg = Image.FromFile(attach);
                 if ((tmpImg.Width > this.Imagine.Width) || (tmpImg.Height > this.Imagine.Height))
-                    tmpImg = Crop(tmpImg, this.Imagine.Size);
+                {
+                    Image scaled = Crop(tmpImg, this.Imagine.Size);
+                    tmpImg.Dispose();
+                    tmpImg = scaled;
+                }
             }
             catch
             {
