@@ -164,9 +164,9 @@ namespace Installation
             }
             if (num_Grid != null)
             {
-                // Only every second group takes its own head-splitter output. The distance grows
+                // Every group takes its own head-splitter output. The distance grows
                 // by the spacing times the group's index for each group that is wired.
-                for (int i = 0; i < groups.Count; i += 2)
+                for (int i = 0; i < groups.Count; i++)
                 {
                     OutputPort freeOutput = num_Grid.UscitaLibera;
                     Connect(freeOutput, groups[i].Panel, Settings.CavoMontante, distance);
@@ -296,9 +296,9 @@ namespace Installation
                 list.AddRange(BuildPreseList(num_Scala, num_Piano, apartment));
             }
             List<MultiswitchNode> boxes = AssignBoxesRecursive(num_Scala, num_Piano, 0, list);
-            // The upper bound is Count - 2, so the last box is never linked to the box before it.
-            // With fewer than three boxes, no links are made.
-            for (int i = 0; i < boxes.Count - 2; i++)
+            // The upper bound is Count - 1, so every box is linked to the box after it.
+            // With fewer than two boxes, no links are made.
+            for (int i = 0; i < boxes.Count - 1; i++)
             {
                 MultiswitchNode current = boxes[i];
                 MultiswitchNode next = boxes[i + 1];
