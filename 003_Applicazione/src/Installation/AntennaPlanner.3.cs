@@ -147,11 +147,10 @@ namespace Installation
                 for (int i = EmbeddedData2.ReadInt32(119491); i < boxCount; i += EmbeddedData2.ReadInt32(119519))
                 {
                     // When fewer outlets remain than a full share, the smallest switch that fits
-                    // is chosen instead. It is sized on the count of the remaining _600-type
-                    // outlets only, not on all of them.
+                    // is chosen instead. It is sized on the count of all the remaining outlets.
                     if (outlets.Count() < limit)
                     {
-                        derived = branches.OrderBy(sw => sw.OutputCount).ToList().Find(sw => sw.IsSuitable(outlets.Where(outlet => outlet.OutletType == (int)OutletKind._600).Count(), limit, this.Tolerance));
+                        derived = branches.OrderBy(sw => sw.OutputCount).ToList().Find(sw => sw.IsSuitable(outlets.Count(), limit, this.Tolerance)) ?? derived;
                     }
                     MultiswitchNode node = new MultiswitchNode(this.Project);
                     // The counter is a class field, so box names keep numbering across floors and
