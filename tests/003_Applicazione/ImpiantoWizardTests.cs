@@ -170,6 +170,22 @@ namespace Tests
         }
 
         [Fact]
+        public void AFlatWhoseOutletsOutnumberEveryDividerGetsItsReceiverWithThatOutputLeftFree()
+        {
+            Documento documento = Documento(Impianto.TipiImpianto.FIBRA_TV_SAT, out _, out _);
+            documento.Impianto.ImpiantoWizard.RicevitoreOttico = new DeRicevitoreOttico { Id = "RX", Codice = "RX", NumeroUscite = 1 };
+            documento.Archivio.Divisori.Add(new DeDivisore { Id = "P2", Codice = "P2", Marca = "M", Serie = "S", NumeroUscite = 2 });
+            var scala = ((List<Applicazione.Common.Structural.Scala>)typeof(Applicazione.Common.Structural.Edificio)
+                .GetProperty("Scale", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(documento.Impianto.Edificio)).Single();
+            var ui = scala.Piani[0].UnitaImmobiliari[0];
+            ui.NumeroPreseTV = 3;   // one receiver output, three TV outlets, and no divider with three outputs
+
+            NodeRicevitoreOttico ricevitore = new ManagerFromWizardTVSAT(documento).GetNodeRicevitorePerUI(scala, scala.Piani[0], ui);
+
+            Assert.True(ricevitore.EsisteUscitaLibera);
+        }
+
+        [Fact]
         public void DiagnosticsWarnAboutAnOutletAboveTheMaximumLevel()
         {
             Impianto impianto = ImpiantoTV().Impianto;

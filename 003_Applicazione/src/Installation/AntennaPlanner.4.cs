@@ -112,8 +112,7 @@ namespace Installation
 							// The first splitter unit accepted by the filter is used, so the order
 							// of GetSplitterUnits decides which size is chosen.
 							var unit = Settings.GetSplitterUnits().Find(filter.IsOutletBelowCount);
-							// If no unit fits, target stays null and target.UnitaImmobiliare below
-							// throws.
+							// If no unit fits, target stays null and the group is not connected.
 							if (unit != null)
 							{
 								// Crea il centralino
@@ -133,6 +132,9 @@ namespace Installation
 								target = divider;
 							}
 						}
+
+						if (target == null)
+							continue;
 
 						// Collega il centralino tv/sat o il PDU allo switch
 						port.SetLocation(builder.Building, builder.Unit, target.UnitaImmobiliare);
@@ -232,6 +234,9 @@ namespace Installation
 								target = divider;
 							}
 						}
+
+						if (target == null)
+							continue;
 
 						// Collega il centralino tv/sat o il pdu allo switch
 						port.SetLocation(builder.Building, builder.Unit, target.UnitaImmobiliare);

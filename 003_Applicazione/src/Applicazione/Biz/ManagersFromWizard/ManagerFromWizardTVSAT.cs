@@ -1054,6 +1054,8 @@ namespace Applicazione.Biz.ManagersFromWizard
                                 nodeA = divisoreDiPrese;
                             }
                         }
+                        if (nodeA == null)
+                            continue;
                         uscita.SetDataPosizione(scala, piano, nodeA.UnitaImmobiliare);
                         var lunghezza1 = ImpiantoWizard.SAT_DistanzaPrese;
                         if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
@@ -1134,6 +1136,8 @@ namespace Applicazione.Biz.ManagersFromWizard
                                 nodeA = divisoreDiPrese;
                             }
                         }
+                        if (nodeA == null)
+                            continue;
                         uscita.SetDataPosizione(scala, piano, nodeA.UnitaImmobiliare);
                         var lunghezza1 = ImpiantoWizard.SAT_DistanzaPrese;
                         if (this.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.Cascata)
