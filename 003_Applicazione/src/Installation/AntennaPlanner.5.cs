@@ -212,11 +212,11 @@ namespace Installation
                 if (threshold > 0.0)
                 {
                     SplitterUnit splitter = GetSchema().GetSplitters().Find((SplitterUnit unit) => unit.GetOutputCount() >= threshold);
-                    while (splitter == null)
+                    while (splitter == null && threshold > 0.0)
                     {
-                        // Halving searches for smaller splitters, but the threshold never drops
-                        // below the outlets-per-branch maximum.
-                        threshold = Math.Max(threshold / 2.0, (double)GetPlant().ParametriImpianto.ImpiantoWizardDefaultData.MaxOutletsPerBranch);
+                        // Halving searches for smaller splitters, first down to the outlets-per-branch
+                        // maximum, then below it until one fits or the threshold runs out.
+                        threshold = Math.Max(threshold / 2.0, threshold > GetPlant().ParametriImpianto.ImpiantoWizardDefaultData.MaxOutletsPerBranch ? (double)GetPlant().ParametriImpianto.ImpiantoWizardDefaultData.MaxOutletsPerBranch : 0.0);
 
                         splitter = GetSchema().GetSplitters().Find((SplitterUnit unit) => unit.GetOutputCount() >= threshold);
 

@@ -1429,9 +1429,9 @@ namespace Applicazione.Biz.ManagersFromWizard
                 if (usciteDivisore > 1)
                 {
                     var divisoreDaUtilizzare = ImpiantoWizard.GetDivisoriStandard().Find(x => x.NumeroUscite >= usciteDivisore);
-                    while (divisoreDaUtilizzare == null)
+                    while (divisoreDaUtilizzare == null && usciteDivisore > 0)
                     {
-                        usciteDivisore = Math.Max(usciteDivisore / 2, this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata);
+                        usciteDivisore = Math.Max(usciteDivisore / 2, usciteDivisore > this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata ? this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata : 0);
                         divisoreDaUtilizzare = ImpiantoWizard.GetDivisoriStandard().Find(x => x.NumeroUscite >= usciteDivisore);
                     }
 
@@ -1579,11 +1579,11 @@ namespace Applicazione.Biz.ManagersFromWizard
                     usciteDivisore = this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata;
             }
             var divisoreDaUtilizzare = ImpiantoWizard.GetDivisoriStandard().Find(x => x.NumeroUscite >= usciteDivisore);
-            // With no divider large enough, the target is halved, never below the default, until a
-            // standard divider fits.
-            while (divisoreDaUtilizzare == null)
+            // With no divider large enough, the target is halved, first down to the default and
+            // then below it, until a standard divider fits.
+            while (divisoreDaUtilizzare == null && usciteDivisore > 0)
             {
-                usciteDivisore = Math.Max(usciteDivisore / 2, this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata);
+                usciteDivisore = Math.Max(usciteDivisore / 2, usciteDivisore > this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata ? this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata : 0);
                 divisoreDaUtilizzare = ImpiantoWizard.GetDivisoriStandard().Find(x => x.NumeroUscite >= usciteDivisore);
             }
             return divisoreDaUtilizzare;
