@@ -79,14 +79,15 @@ namespace Installation {
             }
 
             var splitter = Settings.GetSplitters().Find(filter.IsAttenuationBelowB);
-            while (splitter == null)
+            while (splitter == null && filter.Threshold > 0.0)
             {
-                // Each pass divides the threshold by a stored factor but never lets it fall below
-                // MaxOutletsPerLine, and the search switches to IsAttenuationBelowC. The loop ends
-                // only when a splitter matches.
+                // Each pass divides the threshold by a stored factor, first down to
+                // MaxOutletsPerLine and then below it, and the search switches to
+                // IsAttenuationBelowC. The loop ends when a splitter matches or the threshold runs
+                // out.
                 filter.Threshold = System.Math.Max(
                     filter.Threshold / EmbeddedData2.ReadDouble(120099),
-                    (double) Impianto.ParametriImpianto.ImpiantoWizardDefaultData.MaxOutletsPerLine);
+                    filter.Threshold > Impianto.ParametriImpianto.ImpiantoWizardDefaultData.MaxOutletsPerLine ? (double) Impianto.ParametriImpianto.ImpiantoWizardDefaultData.MaxOutletsPerLine : 0.0);
                 splitter = Settings.GetSplitters().Find(filter.IsAttenuationBelowC);
             }
 
@@ -113,9 +114,9 @@ namespace Installation {
                 var limitFilter = new OutletLimitFilter();
                 // TV outlets are spread evenly over the existing runs, rounded up. For example, 7
                 // TV outlets over 3 runs gives ceil(7/3) = 3, and a stored amount is then added.
-                // If neither SAT nor demixed runs exist, runs.Count is zero. The double division
-                // then gives infinity or NaN before the int cast.
-                limitFilter.Limit = (int) System.Math.Ceiling((double) apartment.NumeroPreseTV / (double) runs.Count);
+                // If neither SAT nor demixed runs exist, runs.Count is zero and the divisor is
+                // taken as one.
+                limitFilter.Limit = (int) System.Math.Ceiling((double) apartment.NumeroPreseTV / (double) System.Math.Max(runs.Count, 1));
                 limitFilter.Limit +=
                     EmbeddedData2.ReadInt32(120143);
                 var splitter = Settings.GetSplitters().Find(limitFilter.IsOutletLimit);
@@ -198,7 +199,7 @@ namespace Installation {
                     // This follows the same even spread as the standard plan, using the Alt filter
                     // and the B variants of the tap ranking.
                     limitFilter.Limit =
-                        (int) System.Math.Ceiling((double) apartment.NumeroPreseTV / (double) runs.Count);
+                        (int) System.Math.Ceiling((double) apartment.NumeroPreseTV / (double) System.Math.Max(runs.Count, 1));
                     limitFilter.Limit +=
                         EmbeddedData2.ReadInt32(120207);
                     var splitter = Settings.GetSplitters().Find(limitFilter.IsOutletLimitAlt);

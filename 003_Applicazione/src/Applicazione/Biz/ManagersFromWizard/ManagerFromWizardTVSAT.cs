@@ -1606,7 +1606,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 			if (ui.NumeroPreseTV > 0)
 			{
 				{
-                    int numeroUsciteMinime = (int)Math.Ceiling((double)ui.NumeroPreseTV / (double)nodiPerUI.Count);
+                    int numeroUsciteMinime = (int)Math.Ceiling((double)ui.NumeroPreseTV / (double)Math.Max(nodiPerUI.Count, 1));
 					numeroUsciteMinime += 1;
 					var divisore = this.ImpiantoWizard.GetDivisoriStandard().Find(d => d.NumeroUscite >= numeroUsciteMinime);
 					if (divisore == null)
@@ -1666,7 +1666,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 				if (ui.NumeroPreseTV > 0)
 				{
 					{
-                        int numeroUsciteMinime = (int)Math.Ceiling((double)ui.NumeroPreseTV / (double)nodiPerUI.Count);
+                        int numeroUsciteMinime = (int)Math.Ceiling((double)ui.NumeroPreseTV / (double)Math.Max(nodiPerUI.Count, 1));
                         numeroUsciteMinime += 1;
 						var divisore = this.ImpiantoWizard.GetDivisoriStandard().Find(d => d.NumeroUscite >= numeroUsciteMinime);
                         if (divisore == null)
