@@ -111,7 +111,7 @@ namespace Installation
                         Node firstLink = Connect(CurrentPlant.NodeLNB, firstAmplifier, firstAmplifier.EdgeOut.DataElement as Cable, firstEdge.Lunghezza);
                         firstEdge.Lunghezza = SettingsLoader.RatioSetting09;
                     }
-                    if (Setup.NumeroSatelliti == EmbeddedData2.ReadInt32(119187) && CurrentPlant.SegnaleMinimoSAT2NonVerificato || CurrentPlant.LowSuInput1750 || CurrentPlant.LowSuInput2150)
+                    if (Setup.NumeroSatelliti == EmbeddedData2.ReadInt32(119187) && (CurrentPlant.SegnaleMinimoSAT2NonVerificato || CurrentPlant.LowSuInput1750 || CurrentPlant.LowSuInput2150))
                     {
                         AmplifierNode2 secondAmplifier = new(CurrentPlant)
                         {
