@@ -203,7 +203,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         }
 
         /// <summary>
-        /// For each root that exists (LNB, headend, optical LNB), replaces the catalogue data
+        /// For each root that exists (LNB, second LNB, headend, optical LNB), replaces the catalogue data
         /// element of every node and edge reachable from it with the document's own copy. Elements
         /// whose TipoArchivio is None are left unchanged. The dish of an LNB root is held apart
         /// from its data element, so it is rebound separately first.
@@ -213,9 +213,11 @@ namespace Applicazione.Biz.ManagersFromWizard
             Common.Nodes.Node node;
             Common.Nodes.NodeLNBBase nodeLNBBase;
 
-            if (documento.Impianto.NodeLNB != null)
+            // The second LNB is a root of its own, with its own dish, nodes and edges.
+            foreach (Common.Nodes.NodeLNB nodeLNB in new[] { documento.Impianto.NodeLNB, documento.Impianto.NodeLNB2 })
+            if (nodeLNB != null)
             {
-                node = documento.Impianto.NodeLNB;
+                node = nodeLNB;
                 nodeLNBBase = node as Common.Nodes.NodeLNBBase;
                 if (nodeLNBBase != null)
                 {
@@ -240,43 +242,6 @@ namespace Applicazione.Biz.ManagersFromWizard
                     }
                 }
 
-
-                foreach (var edge in node.GetEdges())
-                {
-                    if (edge.DataElement != null)
-                    {
-                        if (edge.DataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
-                        {
-                            edge.DataElement = Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, edge.DataElement);
-                        }
-                    }
-                }
-            }
-
-            if (documento.Impianto.NodeLNB2 != null)
-            {
-                node = documento.Impianto.NodeLNB2;
-                nodeLNBBase = node as Common.Nodes.NodeLNBBase;
-                if (nodeLNBBase != null)
-                {
-                    if (nodeLNBBase.ParabolaDataElement != null)
-                    {
-                        if (nodeLNBBase.ParabolaDataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
-                        {
-                            nodeLNBBase.AssegnaParabola(Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, nodeLNBBase.ParabolaDataElement) as Archivi.Common.DeParabola);
-                        }
-                    }
-                }
-                foreach (var item in node.GetNodes())
-                {
-                    if (item.DataElement != null)
-                    {
-                        if (item.DataElement.TipoArchivio != Archivi.Common.DataElement.TipiArchivio.ArchivioDocumento)
-                        {
-                            item.AssegnaDataElementDocumento(Archivi.Biz.DataElementHelper.GetDataElementDocumento(documento, item.DataElement));
-                        }
-                    }
-                }
 
                 foreach (var edge in node.GetEdges())
                 {
