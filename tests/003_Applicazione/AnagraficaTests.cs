@@ -7,7 +7,7 @@ namespace Tests
 {
     public class AnagraficaTests
     {
-        private static XmlNode NuovoNodo(string nome)
+        internal static XmlNode NuovoNodo(string nome)
         {
             var doc = new XmlDocument();
             return doc.AppendChild(doc.CreateElement(nome));

@@ -24,8 +24,7 @@ namespace Tests
         [Fact]
         public void APositionSavedInTheOlderLayoutLoadsItsIds()
         {
-            var doc = new System.Xml.XmlDocument();
-            var nodo = (System.Xml.XmlElement)doc.AppendChild(doc.CreateElement("Nodo"));
+            var nodo = (System.Xml.XmlElement)AnagraficaTests.NuovoNodo("Nodo");
             nodo.SetAttribute("Piano", "P1");
             nodo.SetAttribute("Scala", "S1");
             nodo.SetAttribute("UnitaImmobiliare", "U1");
@@ -59,8 +58,7 @@ namespace Tests
         [Fact]
         public void AUnitSavedWithTheLegacyOutletKeysLoadsItsCounts()
         {
-            var doc = new System.Xml.XmlDocument();
-            var nodo = (System.Xml.XmlElement)doc.AppendChild(doc.CreateElement("UnitaImmobiliare"));
+            var nodo = (System.Xml.XmlElement)AnagraficaTests.NuovoNodo("UnitaImmobiliare");
             nodo.SetAttribute("NumeroPreseUtenza", "2");
             nodo.SetAttribute("NumeroPreseMaster", "1");
             nodo.SetAttribute("NumeroPreseTerMaster", "4");

@@ -114,10 +114,10 @@ namespace Tests
             Assert.Equal(58, presa.SegnaleUscita.LivelloVBanda.Valore, 6);
         }
 
-        [Fact]
-        public void SatTvPlantFeedsTheOutletFromTheLnbAndTheHeadendThroughTheMultiswitch()
+        // A SAT+TV plant: one LNB at 80 dB on every band, TV+SAT outlets, brand M's multiswitch and PAR4 splitter.
+        private static Documento DocumentoSatTV(out DeCentralino centralino, out IngressoAntennaWizard antenna)
         {
-            Documento documento = Documento(Impianto.TipiImpianto.SAT_TV, out DeCentralino centralino, out IngressoAntennaWizard antenna);
+            Documento documento = Documento(Impianto.TipiImpianto.SAT_TV, out centralino, out antenna);
             ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
             wizard.LNB = new DeLNB { Id = "LN", Codice = "LN" };
             wizard.Parabola = new DeParabola { Id = "PB", Codice = "PB" };
@@ -127,6 +127,14 @@ namespace Tests
             wizard.TipoSegnaleSAT = ImpiantoWizard.TipiSegnaleSAT.STANDARD;
             documento.Archivio.Switches.Add(new DeSwitch { Id = "MS", Codice = "MS", Marca = "M", TipoUscita = DeSwitch.TipiUscita.STANDARD, TipoGAC = DeSwitch.TipiGAC.ASSENTE, NumeroIngressiSAT = wizard.NumeroIngressiMultiswitchSAT, IngressoTVPresente = true, NumeroUsciteDerivate = 4, GuadagnoDiDerivazione = "0;4", AttenuazioneDiPassaggioSAT = 2, AttenuazioneDiPassaggioTV = 2, GuadagnoDerivazioneTV = -15 });
             documento.Archivio.Divisori.Add(new DeDivisore { Id = "P4", Codice = "P4", Marca = "M", Serie = "S", Tipo = TipologieDivisore.PAR4, NumeroUscite = 4, AttenuazioneSAT = 9 });
+            return documento;
+        }
+
+        [Fact]
+        public void SatTvPlantFeedsTheOutletFromTheLnbAndTheHeadendThroughTheMultiswitch()
+        {
+            Documento documento = DocumentoSatTV(out DeCentralino centralino, out IngressoAntennaWizard antenna);
+            ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
             documento.Impianto.Edificio.SetEdificioWizardValues(1, 1, 1, 2, 0, 0, 1);   // one TV+SAT outlet
             documento.Impianto.Edificio.CostruisciEdificioDaDatiWizard(documento.Impianto);
 
@@ -146,16 +154,8 @@ namespace Tests
         [Fact]
         public void SatTvCascadeFeedsEveryFloorFromTheHeadSplitter()
         {
-            Documento documento = Documento(Impianto.TipiImpianto.SAT_TV, out DeCentralino centralino, out IngressoAntennaWizard antenna);
+            Documento documento = DocumentoSatTV(out DeCentralino centralino, out IngressoAntennaWizard antenna);
             ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
-            wizard.LNB = new DeLNB { Id = "LN", Codice = "LN" };
-            wizard.Parabola = new DeParabola { Id = "PB", Codice = "PB" };
-            wizard.LivelloSegnale950 = wizard.LivelloSegnale1350 = wizard.LivelloSegnale1750 = wizard.LivelloSegnale2150 = 80;
-            wizard.PresaSATTV = new DePresa { Id = "PM", Codice = "PM", AttenuazioneTVOut = 1, AttenuazioneSATOut = 2 };
-            wizard.MarcaMultiswitchSAT = "M";
-            wizard.TipoSegnaleSAT = ImpiantoWizard.TipiSegnaleSAT.STANDARD;
-            documento.Archivio.Switches.Add(new DeSwitch { Id = "MS", Codice = "MS", Marca = "M", TipoUscita = DeSwitch.TipiUscita.STANDARD, TipoGAC = DeSwitch.TipiGAC.ASSENTE, NumeroIngressiSAT = wizard.NumeroIngressiMultiswitchSAT, IngressoTVPresente = true, NumeroUsciteDerivate = 4, GuadagnoDiDerivazione = "0;4", AttenuazioneDiPassaggioSAT = 2, AttenuazioneDiPassaggioTV = 2, GuadagnoDerivazioneTV = -15 });
-            documento.Archivio.Divisori.Add(new DeDivisore { Id = "P4", Codice = "P4", Marca = "M", Serie = "S", Tipo = TipologieDivisore.PAR4, NumeroUscite = 4, AttenuazioneSAT = 9 });
             documento.Impianto.PosizioneMultiswitch = Impianto.PosizioniMultiswitch.Cascata;
             documento.Impianto.Edificio.SetEdificioWizardValues(1, 3, 1, 2, 0, 0, 1);   // one TV+SAT outlet a floor
             documento.Impianto.Edificio.CostruisciEdificioDaDatiWizard(documento.Impianto);

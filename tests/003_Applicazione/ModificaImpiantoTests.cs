@@ -25,6 +25,17 @@ namespace Tests
         internal static T Campo<T>(object oggetto, string nome) =>
             (T)oggetto.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oggetto);
 
+        // The object panels on a shown form, set to the plant of the document.
+        private static CtrlPropertyOggetto Pannelli(Form host, Documento documento)
+        {
+            var pannelli = new CtrlPropertyOggetto();
+            host.Controls.Add(pannelli);
+            host.Show();
+            pannelli.SetData(documento);
+            pannelli.SetData(documento.Impianto);
+            return pannelli;
+        }
+
         private static Control Tela(CtrlImpianto ctrl)
         {
             object vdraw = Campo<object>(ctrl, "vdraw");
@@ -129,12 +140,8 @@ namespace Tests
                 oggetto = lnbOttico;
             }
             using (var host = new Form())
-            using (var pannelli = new CtrlPropertyOggetto())
             {
-                host.Controls.Add(pannelli);
-                host.Show();
-                pannelli.SetData(documento);
-                pannelli.SetData(impianto);
+                CtrlPropertyOggetto pannelli = Pannelli(host, documento);
 
                 pannelli.SetData(oggetto);
 
@@ -151,12 +158,8 @@ namespace Tests
             BoxDivisoriHotel box = documento.Impianto.BoxDivisoriHotel;
             box.NodeDivisoreTestaTV.AssegnaDataElement(new Applicazione.Archivi.Common.DeDivisore { Id = "T4", Codice = "T4", NumeroUscite = 4, AttenuazioneTV = 8 });
             using (var host = new Form())
-            using (var pannelli = new CtrlPropertyOggetto())
             {
-                host.Controls.Add(pannelli);
-                host.Show();
-                pannelli.SetData(documento);
-                pannelli.SetData(documento.Impianto);
+                CtrlPropertyOggetto pannelli = Pannelli(host, documento);
 
                 pannelli.SetData(box);
 
@@ -177,12 +180,8 @@ namespace Tests
             documento.Archivio.AmplificatoriSAT.Add(new Applicazione.Archivi.Common.DeAmplificatoreSAT { Id = "ST", Codice = "ST", Tipologia = Applicazione.Archivi.Common.DeAmplificatoreSAT.TipologieAmplificatore.STANDARD });
             documento.Archivio.AmplificatoriSAT.Add(new Applicazione.Archivi.Common.DeAmplificatoreSAT { Id = "WB", Codice = "WB", Tipologia = Applicazione.Archivi.Common.DeAmplificatoreSAT.TipologieAmplificatore.WIDEBAND });
             using (var host = new Form())
-            using (var pannelli = new CtrlPropertyOggetto())
             {
-                host.Controls.Add(pannelli);
-                host.Show();
-                pannelli.SetData(documento);
-                pannelli.SetData(impianto);
+                CtrlPropertyOggetto pannelli = Pannelli(host, documento);
                 pannelli.SetData(new NodeAmplificatoreSAT(impianto));
                 object elenco = null;
                 PannelliInstallationTests.AllaFinestra(finestra =>
@@ -208,12 +207,8 @@ namespace Tests
             EdgeCO cavo = (EdgeCO)presa.EdgeIn;
             cavo.DataElement = null;
             using (var host = new Form())
-            using (var pannelli = new CtrlPropertyOggetto())
             {
-                host.Controls.Add(pannelli);
-                host.Show();
-                pannelli.SetData(documento);
-                pannelli.SetData(documento.Impianto);
+                CtrlPropertyOggetto pannelli = Pannelli(host, documento);
                 pannelli.SetData(cavo);
 
                 typeof(CtrlPropertyOggetto).GetMethod("ApplyReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pannelli, new object[] { false });

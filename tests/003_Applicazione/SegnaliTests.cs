@@ -71,8 +71,7 @@ namespace Tests
         [Fact]
         public void ASignalSavedInTheOldLayoutLoadsItsLevels()
         {
-            var doc = new System.Xml.XmlDocument();
-            var nodo = (System.Xml.XmlElement)doc.AppendChild(doc.CreateElement("SegnaleIN"));
+            var nodo = (System.Xml.XmlElement)AnagraficaTests.NuovoNodo("SegnaleIN");
             nodo.SetAttribute("LIVELLO_3", "70");
             nodo.SetAttribute("LIVELLO_4", "71");
             nodo.SetAttribute("LIVELLO_5", "72");
