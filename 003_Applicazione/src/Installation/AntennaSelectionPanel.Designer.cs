@@ -233,7 +233,7 @@ namespace Installation
             this.bandPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.bandPanel.Location = new System.Drawing.Point(5, 20);
             this.bandPanel.Name = "bandPanel";
-            this.bandPanel.Size = new System.Drawing.Size(1119, 25);
+            this.bandPanel.Size = new System.Drawing.Size(1119, 45);
             this.bandPanel.TabIndex = 8;
             // 
             // sourcePanel
