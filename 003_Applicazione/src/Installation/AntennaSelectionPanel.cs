@@ -140,8 +140,8 @@ namespace Installation
                     Rimuovere.Add(found);
                 }
                 // Every row is unticked first; only the items re-inserted from selectedAntennas
-                // below end up ticked, so ticks not yet captured by CaptureSelection are lost on
-                // each refresh.
+                // below end up ticked. The filter handlers store fresh ticks in selectedAntennas
+                // before refreshing, so they are kept.
                 item.Selezionato = false;
             }
             foreach (var item in Rimuovere)
@@ -186,11 +186,12 @@ namespace Installation
         }
         /// <summary>
         /// Adds a "Tutte" item with value -1, then one item per band that at least one antenna in
-        /// the list uses, in a fixed order. Items are only appended, so calling this again adds
-        /// duplicates.
+        /// the list uses, in a fixed order. Existing items are cleared first, so calling this
+        /// again adds no duplicates.
         /// </summary>
         private void FillBandCombo(List<Antenna> list)
         {
+            bandCombo.Properties.Items.Clear();
             var ch = bandCombo.Properties.Items.Add(new ImageComboBoxItem(Constants2.Tutte, -1, -1));
 
             if (list.Find(antenna => antenna.Bande == Band.III_IV_V) != null)
@@ -232,13 +233,29 @@ namespace Installation
                 antennaGrid.GridControl.RefreshDataSource();
             }
         }
+        private void KeepTicks()
+        {
+            foreach (var item in antennas)
+            {
+                if (!item.Selezionato)
+                {
+                    selectedAntennas.RemoveAll(selected => selected == item);
+                }
+                else if (!selectedAntennas.Exists(selected => selected == item))
+                {
+                    selectedAntennas.Add(item);
+                }
+            }
+        }
         private void OnTypeChanged(object sender, System.EventArgs e)
         {
+            KeepTicks();
             RefreshList();
         }
         private void OnMarkChanged(object sender, System.EventArgs e)
         {
             BrandSelection.Marca = markCombo.Text;
+            KeepTicks();
             RefreshList();
         }
         /// <summary>
@@ -274,6 +291,7 @@ namespace Installation
                 BrandSelection.Banda = (Band)bandCombo.EditValue;
                 BrandSelection.UsaFiltroBanda = true;
             }
+            KeepTicks();
             RefreshList();
         }
         #endregion

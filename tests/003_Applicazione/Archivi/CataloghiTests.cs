@@ -360,8 +360,10 @@ namespace Tests
             Assert.Same(Applicazione.Biz.DataStoreManager.ArchivioProgramma.Prese.Single(x => x.Codice == "PR-TV"), scelta);
         }
 
-        [Fact]
-        public void TheAntennaListSearchBringsThePickedAntennasIntoTheDocument()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]   // a band picked after the tick keeps it
+        public void TheAntennaListSearchBringsThePickedAntennasIntoTheDocument(bool cambiaBanda)
         {
             ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
             var documento = new Documento();
@@ -369,6 +371,8 @@ namespace Tests
             {
                 Vista(f).FocusedRowHandle = 1;
                 Clic(f, "btnSeleziona");
+                if (cambiaBanda)
+                    Trova<ImageComboBoxEdit>(f, "cmbBanda").EditValue = (int)BandeAntenna.III;
                 Ok(f);
             });
             var scelte = (System.Collections.Generic.List<DeAntenna>)Helper("AntennaHelper", "SelezionaLista", documento);

@@ -27,8 +27,9 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		/// </summary>
 		private Documento documento;
 		/// <summary>
-		/// Changed only by Commit; every LoadAntenne pins these at the top of the grid, even when
-		/// they no longer match the filters.
+		/// Changed only by Commit, which each filter change runs first so that fresh ticks are
+		/// kept; every LoadAntenne pins these at the top of the grid, even when they no longer
+		/// match the filters.
 		/// </summary>
 		private List<DeAntenna> antenneSelezionate = new List<DeAntenna>();
 		/// <summary>
@@ -290,6 +291,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		//-------------------------------------------------------------------
 		private void cmbArchivi_SelectedIndexChanged(object sender, EventArgs e)
 		{
+			Commit();
 			LoadAntenne();
 		}
 
@@ -297,6 +299,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 		{
 			// The brand filter compares this display text with DeAntenna.Marca.
 			filtro.Marca = cmbMarca.Text;
+			Commit();
 			LoadAntenne();
 		}
 
@@ -350,6 +353,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
 				filtro.UsaFiltroBanda = true;
 			}
 
+			Commit();
 			LoadAntenne();
     }
     #endregion
