@@ -290,7 +290,7 @@ namespace Installation
             this.uhfApertureLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.uhfApertureLabel.Location = new System.Drawing.Point(84, 153);
             this.uhfApertureLabel.Name = "uhfApertureLabel";
-            this.uhfApertureLabel.Size = new System.Drawing.Size(182, 2);
+            this.uhfApertureLabel.Size = new System.Drawing.Size(182, 18);
             this.uhfApertureLabel.StyleController = this.RedStyle;
             this.uhfApertureLabel.TabIndex = 60;
             this.uhfApertureLabel.Text = "Angolo di apertura a -3 dB dd [0.1 - 50 cm]";
