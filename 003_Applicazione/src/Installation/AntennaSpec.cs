@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 
 namespace Installation
@@ -179,12 +180,14 @@ namespace Installation
             CaricoVento = XmlHelper.ReadDistance(nPadre, Constants.REG_CARICOVENTO);
             PhiPaloFissaggio = XmlHelper.ReadText(nPadre, Constants.REG_PHIPOLO);
             // Files without a DiametroNominale element derive it from the Diametro text, parsed
-            // with the current culture. For example, "0.6" gives 0.6. If the text does not parse,
+            // with the invariant culture and then with the current culture. For example, "0.6"
+            // gives 0.6. If the text does not parse,
             // the value already held is kept, which is 0 on a freshly constructed object.
             if (nPadre["DiametroNominale"] == null)
             {
                 double val;
-                if (Double.TryParse(Diametro, out val))
+                if (Double.TryParse(Diametro, NumberStyles.Float, CultureInfo.InvariantCulture, out val)
+                    || Double.TryParse(Diametro, out val))
                 {
                     DiametroNominale = val;
                 }

@@ -72,6 +72,27 @@ namespace Tests
         }
 
         [Fact]
+        public void AnOlderDishTakesItsNominalDiameterFromADottedDiameterUnderACommaCulture()
+        {
+            XmlNode nodo = NuovoNodo();
+            new DeParabola { Codice = "PB-80", Diametro = "80.5" }.Save(nodo);
+            nodo.Attributes.RemoveNamedItem("DiametroNominale");
+            var letta = new DeParabola();
+            System.Globalization.CultureInfo cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("it-IT");
+            try
+            {
+                letta.Load(nodo);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+            }
+
+            Assert.Equal(80.5, letta.DiametroNominale);
+        }
+
+        [Fact]
         public void SwitchBranchGainStepsAreParsedFromTheSemicolonList()
         {
             Assert.Equal(new[] { 0.0 }, new DeSwitch().GetGuadagni());

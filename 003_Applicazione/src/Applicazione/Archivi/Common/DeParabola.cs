@@ -124,14 +124,14 @@ namespace Applicazione.Archivi.Common
 			this.PhiPaloFissaggio = Tools.XML.GetAttribute(xmlNode, "PhiPaloFissaggio");
 
 			// If the node has no DiametroNominale attribute, or no attributes at all, the nominal
-			// size comes from Diametro when that text parses as a double under the current
-			// culture. For example, "80" gives 80, while "80 cm" fails to parse and leaves the
-			// constructor default of 60.
+			// size comes from Diametro when that text parses as a double under the invariant
+			// culture or else the current one. For example, "80" gives 80 and "80.5" gives 80.5,
+			// while "80 cm" fails to parse and leaves the constructor default of 60.
 			if (xmlNode.Attributes == null || xmlNode.Attributes["DiametroNominale"] == null)
 			{
 				// mantiene la retro-compatibilità con la versione precedente (v.1.1.7.4)
 				double iDiam;
-				if (double.TryParse(Diametro, out iDiam) == true)
+				if (double.TryParse(Diametro, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out iDiam) || double.TryParse(Diametro, out iDiam))
 					DiametroNominale = iDiam;
 			}
 			else
