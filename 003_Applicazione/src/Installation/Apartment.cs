@@ -151,7 +151,7 @@ namespace Installation
             {
                 numeroPreseTV =
                     XmlHelper.ReadValue(xmlNode,
-                        ResourceDataReader.ReadPackedString(138594));
+                        ResourceDataReader.ReadPackedString(138533));
             }
         }
     }
