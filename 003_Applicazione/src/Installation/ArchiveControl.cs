@@ -333,7 +333,7 @@ namespace Installation
             this.typeLabel.Location = new System.Drawing.Point(EmbeddedData2.ReadInt32(186359), EmbeddedData2.ReadInt32(186363));
             this.typeLabel.Name = ResourceDataReader.ReadPackedString(23194);
             this.typeLabel.Size = new System.Drawing.Size(EmbeddedData2.ReadInt32(186367), EmbeddedData2.ReadInt32(186371));
-            this.typeLabel.StyleController = this.errorStyle;
+            this.typeLabel.StyleController = this.labelStyle;
             this.typeLabel.TabIndex = EmbeddedData2.ReadInt32(186375);
             this.typeLabel.Text = ResourceDataReader.ReadPackedString(1225);
 
@@ -353,7 +353,7 @@ namespace Installation
             this.markLabel.Location = new System.Drawing.Point(EmbeddedData2.ReadInt32(186431), EmbeddedData2.ReadInt32(186435));
             this.markLabel.Name = ResourceDataReader.ReadPackedString(15617);
             this.markLabel.Size = new System.Drawing.Size(EmbeddedData2.ReadInt32(186439), EmbeddedData2.ReadInt32(186443));
-            this.markLabel.StyleController = this.errorStyle;
+            this.markLabel.StyleController = this.labelStyle;
             this.markLabel.TabIndex = EmbeddedData2.ReadInt32(186447);
             this.markLabel.Text = ResourceDataReader.ReadPackedString(35716);
 
