@@ -723,11 +723,9 @@ namespace Installation
                 string cartellaOrigine = ProgramSettings.FolderPathImmaginiProgramma;
                 if (VersionInfo.IsCyvelia)
                     cartellaOrigine = Path.Combine(cartellaOrigine, elemento.FolderImmagini);
-                cartellaOrigine = Path.Combine(cartellaOrigine, elemento.FolderImmagini);
                 string cartellaDestinazione = ProgramSettings.FolderPathImmaginiUtente;
                 if (VersionInfo.IsCyvelia)
                     cartellaDestinazione = Path.Combine(cartellaDestinazione, elemento.FolderImmagini);
-                cartellaDestinazione = Path.Combine(cartellaDestinazione, nuovoElemento.FolderImmagini);
                 string fileOrigine = Path.Combine(cartellaOrigine, elemento.FileImmagine);
                 // The destination starts from the new item's current name, which for a fresh clone
                 // is the source name.

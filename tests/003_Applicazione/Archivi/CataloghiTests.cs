@@ -108,6 +108,29 @@ namespace Tests
         }
 
         [Fact]
+        public void AProgrammeItemCopiedToTheUserArchiveTakesItsImageAlong()
+        {
+            string nome = "t-" + Guid.NewGuid().ToString("N") + ".png";
+            string origine = Path.Combine(Applicazione.Global.PathManager.FolderPathImmaginiProgramma, nome);
+            string copia = Path.Combine(Applicazione.Global.PathManager.FolderPathImmaginiUtente, nome);
+            Directory.CreateDirectory(Path.GetDirectoryName(origine));
+            File.WriteAllBytes(origine, new byte[] { 1 });
+            try
+            {
+                AllaFinestra(f => f.Close());   // "copied to the user archive"
+                var elemento = new DataElement { TipoElemento = DataElement.Tipi.NONE, Codice = "IM-1", Marca = "Antenne Italia", FileImmagine = nome };
+                Helper("DataElementHelper", "CopiaDataElementInArchivioUtente", elemento);
+
+                Assert.True(File.Exists(copia));
+            }
+            finally
+            {
+                File.Delete(origine);
+                File.Delete(copia);
+            }
+        }
+
+        [Fact]
         public void ACableAddedThroughItsFormEntersTheListFocused()
         {
             Documento documento = ArchivioUtente();

@@ -464,8 +464,8 @@ namespace Applicazione.Archivi.Biz
         {
             // Copies the source element's image from the program image folder into the user image
             // folder and stores the final file name on deDest. The source folder is always the
-            // program folder here, whatever the source's TipoArchivio is. The destination adds
-            // deDest.FolderImmagini under the user folder.
+            // program folder here, whatever the source's TipoArchivio is. As in the document copy,
+            // FolderImmagini is added on both sides only when IsCyvelia is set.
             if (!String.IsNullOrEmpty(deSource.FileImmagine))
             {
                 String pathFolderSource = PathManager.FolderPathImmaginiProgramma;
@@ -473,7 +473,6 @@ namespace Applicazione.Archivi.Biz
                 {
                     pathFolderSource = Path.Combine(pathFolderSource, deSource.FolderImmagini);
                 }
-                pathFolderSource = Path.Combine(pathFolderSource, deSource.FolderImmagini);
 
                 String pathFolderDest = PathManager.FolderPathImmaginiUtente;
 
@@ -481,7 +480,6 @@ namespace Applicazione.Archivi.Biz
                 {
                     pathFolderDest = Path.Combine(pathFolderDest, deSource.FolderImmagini);
                 }
-                pathFolderDest = Path.Combine(pathFolderDest, deDest.FolderImmagini);
 
                 String pathFileSource = Path.Combine(pathFolderSource, deSource.FileImmagine);
                 String pathFileDest = Path.Combine(pathFolderDest, deDest.FileImmagine);
