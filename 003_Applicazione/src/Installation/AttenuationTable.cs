@@ -77,7 +77,18 @@ namespace Installation
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + ValoreA950.GetHashCode();
+                hash = hash * 23 + ValoreA1350.GetHashCode();
+                hash = hash * 23 + ValoreA1750.GetHashCode();
+                hash = hash * 23 + ValoreA2150.GetHashCode();
+                hash = hash * 23 + ValoreA200.GetHashCode();
+                hash = hash * 23 + ValoreA470.GetHashCode();
+                hash = hash * 23 + ValoreA862.GetHashCode();
+                return hash;
+            }
         }
 
         public void CopyFrom(AttenuationTable coSrc)
