@@ -167,8 +167,11 @@ namespace App.Documents
 			{
 				// Interval is the product of the configured reminder interval and two embedded
 				// factors; the int multiplication is unchecked, so a large setting can wrap to a
-				// negative or wrong value, and Timer.Interval rejects values below 1.
-				autoSaveTimer.Interval = AppGlobals.ApplicationOptions.AvvisoSalvataggioIntervallo * EmbeddedDataReader.ReadInt32(3816) * EmbeddedDataReader.ReadInt32(3820);
+				// wrong value. Timer.Interval rejects values below 1, so such a product (e.g. from
+				// a stored interval of 0) is not applied, as in SecondTabView.
+				int interval = AppGlobals.ApplicationOptions.AvvisoSalvataggioIntervallo * EmbeddedDataReader.ReadInt32(3816) * EmbeddedDataReader.ReadInt32(3820);
+				if (interval > 0)
+					autoSaveTimer.Interval = interval;
 				autoSaveTimer.Enabled = EmbeddedDataReader.ReadInt32(3824) != 0;
 			}
 

@@ -71,5 +71,35 @@ namespace Tests
                 Directory.Delete(cartella, true);
             }
         }
+
+        [Fact]
+        public void TheMainWindowOpensWithTheSaveReminderOnAndAStoredIntervalOfZero()
+        {
+            string cartella = Path.Combine(Path.GetTempPath(), "t-005-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(cartella);
+            string zendaro = Path.Combine(cartella, "Zendaro.gz"), archivio = Path.Combine(cartella, "ArchivioProgramma.gz");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Zendaro.gz"), zendaro);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ArchivioProgramma.gz"), archivio);
+            AppInfoProvider.SetApplicationInfo(Core.ApplicationInfo);
+            FileSystemManager.Initialise(zendaro, archivio, string.Empty);
+            DataStoreManager.Initialise(archivio, string.Empty);
+            bool attivo = Core.ApplicationOptions.AvvisoSalvataggioAttivo;
+            int intervallo = Core.ApplicationOptions.AvvisoSalvataggioIntervallo;
+            Core.ApplicationOptions.AvvisoSalvataggioAttivo = true;
+            Core.ApplicationOptions.AvvisoSalvataggioIntervallo = 0;   // a reminder stored at 0 minutes
+            try
+            {
+                using (MainForm finestra = new MainForm(new string[0]))
+                    Assert.False(finestra.IsDisposed);
+            }
+            finally
+            {
+                Core.ApplicationOptions.AvvisoSalvataggioAttivo = attivo;
+                Core.ApplicationOptions.AvvisoSalvataggioIntervallo = intervallo;
+                DataStoreManager.Closedown();
+                FileSystemManager.Closedown(archivio, string.Empty);
+                Directory.Delete(cartella, true);
+            }
+        }
     }
 }

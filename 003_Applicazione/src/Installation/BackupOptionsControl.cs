@@ -27,9 +27,9 @@ namespace Installation {
       // loading the page and toggling the box leave the timer in the same state.
       saveReminderTimer.Enabled = settings.AvvisoSalvataggioAttivo;
       // The interval is the stored reminder value times two factors read from EmbeddedData2, and
-      // Timer.Interval rejects zero or negative values, so a stored interval of 0 makes this
-      // throw.
-      saveReminderTimer.Interval = settings.AvvisoSalvataggioIntervallo * EmbeddedData2.ReadInt32(8876) * EmbeddedData2.ReadInt32(8880);
+      // Timer.Interval rejects zero or negative values, so such a result is not applied.
+      int loadedInterval = settings.AvvisoSalvataggioIntervallo * EmbeddedData2.ReadInt32(8876) * EmbeddedData2.ReadInt32(8880);
+      if (loadedInterval > 0) saveReminderTimer.Interval = loadedInterval;
 
       // Handlers are detached while the controls are filled, so setting their values does not
       // write back into settings or touch the timer a second time.
@@ -103,7 +103,8 @@ namespace Installation {
       // The timer is switched using flags from EmbeddedData2, not from AvvisoSalvataggioAttivo, so
       // changing the interval can leave it running while the reminder box is cleared.
       saveReminderTimer.Enabled = EmbeddedData2.ReadInt32(8888) != 0;
-      saveReminderTimer.Interval = settings.AvvisoSalvataggioIntervallo * EmbeddedData2.ReadInt32(8892) * EmbeddedData2.ReadInt32(8896);
+      int editedInterval = settings.AvvisoSalvataggioIntervallo * EmbeddedData2.ReadInt32(8892) * EmbeddedData2.ReadInt32(8896);
+      if (editedInterval > 0) saveReminderTimer.Interval = editedInterval;
       saveReminderTimer.Enabled = EmbeddedData2.ReadInt32(8900) != 0;
     }
 
