@@ -214,10 +214,10 @@ namespace Installation
         private void OnAccessoryCopyClick(System.Object sender, System.EventArgs e)
         {
             Accessory Accessorio = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Accessori.Find(MatchesTransaction14);
-            // This handler writes SecondAccessoryCode, which is the same setting the update
-            // handler writes. Only the choice control differs.
+            // This handler writes the code of the Range setting, the one its lookup reads,
+            // paired with its own choice control.
             Accessorio = AccessoryDialogs.SelectAccessory(context, Accessorio, null, EmbeddedData2.ReadInt32(88475) != 0);
-            codes.SecondAccessoryCode = Accessorio.Codice;
+            codes.Range.Codice = Accessorio.Codice;
             twentySecondChoice.Codice = GetBrandCode(Accessorio);
         }
         private void OnCodeClearClick(System.Object sender, System.EventArgs e)

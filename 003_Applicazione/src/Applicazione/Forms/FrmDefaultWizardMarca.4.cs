@@ -229,7 +229,7 @@ namespace Applicazione.Forms
 
             if (accessorio == null)
                 return;
-            defaultClone.DefaultCodTappoWB = accessorio.Codice;
+            defaultClone.AttenuatoreRF.Codice = accessorio.Codice;
             ctrlAttenuatore.Codice = this.GetMarcaCodice(accessorio);
         }
 
