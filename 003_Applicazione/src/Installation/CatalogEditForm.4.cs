@@ -24,6 +24,7 @@ namespace Installation
             // The current part is passed in as the starting selection. The returned part replaces
             // it and is dereferenced straight away.
             Accessorio = CableDialogs.SelectCable(context, Accessorio, null, EmbeddedData2.ReadInt32(88371) != 0);
+            if (Accessorio == null) return;
             // Both the settings code and the matching choice control are updated from the same
             // returned part, so they stay in step.
             codes.FirstCableCode = Accessorio.Codice;
@@ -38,6 +39,7 @@ namespace Installation
         {
             Cable Accessorio = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Cavi.Find(MatchesOrderItem10);
             Accessorio = CableDialogs.SelectCable(context, Accessorio, null, EmbeddedData2.ReadInt32(88379) != 0);
+            if (Accessorio == null) return;
             codes.SecondCableCode = Accessorio.Codice;
             thirteenthChoice.Codice = GetBrandCode(Accessorio);
         }
@@ -50,6 +52,7 @@ namespace Installation
         {
             Cable Accessorio = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Cavi.Find(MatchesOrderItem12);
             Accessorio = CableDialogs.SelectCable(context, Accessorio, null, EmbeddedData2.ReadInt32(88387) != 0);
+            if (Accessorio == null) return;
             codes.ThirdCableCode = Accessorio.Codice;
             twelfthChoice.Codice = GetBrandCode(Accessorio);
         }
@@ -62,6 +65,7 @@ namespace Installation
         {
             Cable Accessorio = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Cavi.Find(MatchesOrderItem14);
             Accessorio = CableDialogs.SelectCable(context, Accessorio, null, EmbeddedData2.ReadInt32(88395) != 0);
+            if (Accessorio == null) return;
             codes.FourthCableCode = Accessorio.Codice;
             eleventhChoice.Codice = GetBrandCode(Accessorio);
         }
@@ -74,6 +78,7 @@ namespace Installation
         {
             Cable Accessorio = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Cavi.Find(MatchesOrderItem16);
             Accessorio = CableDialogs.SelectCable(context, Accessorio, null, EmbeddedData2.ReadInt32(88403) != 0);
+            if (Accessorio == null) return;
             codes.FifthCableCode = Accessorio.Codice;
             tenthChoice.Codice = GetBrandCode(Accessorio);
         }
@@ -86,6 +91,7 @@ namespace Installation
         {
             Cable Accessorio = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Cavi.Find(MatchesOrderItem18);
             Accessorio = CableDialogs.SelectCable(context, Accessorio, null, EmbeddedData2.ReadInt32(88411) != 0);
+            if (Accessorio == null) return;
             codes.SixthCableCode = Accessorio.Codice;
             ninthChoice.Codice = GetBrandCode(Accessorio);
         }
@@ -124,6 +130,7 @@ namespace Installation
             // This is the same select-then-store pattern as the cables. The first receiver slot is
             // paired with seventeenthChoice.
             Accessorio = OpticalReceiverDialogs.SelectOpticalReceiver(context, Accessorio, null, EmbeddedData2.ReadInt32(88419) != 0);
+            if (Accessorio == null) return;
             codes.FirstReceiverCode = Accessorio.Codice;
             seventeenthChoice.Codice = GetBrandCode(Accessorio);
         }
@@ -136,6 +143,7 @@ namespace Installation
         {
             ConverterItem Accessorio = ArchiveRegistry.ArchivioManagerProgramma.Archivio.RicevitoriOttici.Find(MatchesPayment8);
             Accessorio = OpticalReceiverDialogs.SelectOpticalReceiver(context, Accessorio, null, EmbeddedData2.ReadInt32(88427) != 0);
+            if (Accessorio == null) return;
             codes.SecondReceiverCode = Accessorio.Codice;
             sixteenthChoice.Codice = GetBrandCode(Accessorio);
         }
@@ -148,6 +156,7 @@ namespace Installation
         {
             ConverterItem Accessorio = ArchiveRegistry.ArchivioManagerProgramma.Archivio.RicevitoriOttici.Find(MatchesPayment10);
             Accessorio = OpticalReceiverDialogs.SelectOpticalReceiver(context, Accessorio, null, EmbeddedData2.ReadInt32(88435) != 0);
+            if (Accessorio == null) return;
             codes.ThirdReceiverCode = Accessorio.Codice;
             fifteenthChoice.Codice = GetBrandCode(Accessorio);
         }
@@ -191,6 +200,7 @@ namespace Installation
             // The chosen accessory's code is stored in FirstAccessoryCode, and its brand goes to
             // twentyFirstChoice.
             Accessorio = AccessoryDialogs.SelectAccessory(context, Accessorio, null, EmbeddedData2.ReadInt32(88459) != 0);
+            if (Accessorio == null) return;
             codes.FirstAccessoryCode = Accessorio.Codice;
             twentyFirstChoice.Codice = GetBrandCode(Accessorio);
         }
@@ -203,6 +213,7 @@ namespace Installation
         {
             Accessory Accessorio = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Accessori.Find(MatchesTransaction12);
             Accessorio = AccessoryDialogs.SelectAccessory(context, Accessorio, null, EmbeddedData2.ReadInt32(88467) != 0);
+            if (Accessorio == null) return;
             codes.SecondAccessoryCode = Accessorio.Codice;
             twentiethChoice.Codice = GetBrandCode(Accessorio);
         }
@@ -217,6 +228,7 @@ namespace Installation
             // This handler writes the code of the Range setting, the one its lookup reads,
             // paired with its own choice control.
             Accessorio = AccessoryDialogs.SelectAccessory(context, Accessorio, null, EmbeddedData2.ReadInt32(88475) != 0);
+            if (Accessorio == null) return;
             codes.Range.Codice = Accessorio.Codice;
             twentySecondChoice.Codice = GetBrandCode(Accessorio);
         }
@@ -229,13 +241,12 @@ namespace Installation
                 // The "as" cast gives null when there is no focused row or the row is not a
                 // CatalogItem2.
                 CatalogItem2 Accessorio = gridViewTwo.GetFocusedRow() as CatalogItem2;
-                // Replace removes every occurrence of the focused row's code anywhere in the
-                // stored string, not just a whole entry, so a code that is part of a longer code
-                // is cut out of that one too.
-                codes.SecondGridCodes = codes.SecondGridCodes.Replace(Accessorio.Codice, "");
-                // This runs after the removal so it also catches any sequence the first Replace
-                // has just created by joining its neighbours. It rewrites every occurrence of one
-                // stored string with another across the whole list.
+                if (Accessorio == null) return;
+                // Every entry that equals the focused row's code is dropped; longer codes that
+                // contain it are kept.
+                codes.SecondGridCodes = String.Join(ResourceDataReader.ReadPackedString(43185), Array.FindAll(codes.SecondGridCodes.Split(new[] { ResourceDataReader.ReadPackedString(43185) }, StringSplitOptions.None), (code) => code != Accessorio.Codice));
+                // This runs after the removal and rewrites every occurrence of one stored string
+                // with another across the whole list.
                 codes.SecondGridCodes = codes.SecondGridCodes.Replace(ResourceDataReader.ReadPackedString(113057), ResourceDataReader.ReadPackedString(43185));
                 // The grid is rebuilt from the edited string, so it shows only what the settings
                 // now hold.
@@ -258,8 +269,9 @@ namespace Installation
             if ((int)Notifier.AskConfirmation(ResourceDataReader.ReadPackedString(43086)) == EmbeddedData2.ReadInt32(88487))
             {
                 CatalogItem2 Accessorio = gridViewThree.GetFocusedRow() as CatalogItem2;
-                // Each matching substring is removed, the same way as for the second grid.
-                codes.ThirdGridCodes = codes.ThirdGridCodes.Replace(Accessorio.Codice, "");
+                if (Accessorio == null) return;
+                // Each entry equal to the code is dropped, the same way as for the second grid.
+                codes.ThirdGridCodes = String.Join(ResourceDataReader.ReadPackedString(43185), Array.FindAll(codes.ThirdGridCodes.Split(new[] { ResourceDataReader.ReadPackedString(43185) }, StringSplitOptions.None), (code) => code != Accessorio.Codice));
                 codes.ThirdGridCodes = codes.ThirdGridCodes.Replace(ResourceDataReader.ReadPackedString(113057), ResourceDataReader.ReadPackedString(43185));
                 LoadThirdGridItems();
             }
@@ -279,7 +291,8 @@ namespace Installation
                 // This reads from firstGridView, but the result is written to FourthGridCodes and
                 // reloaded through LoadFourthGridItems.
                 CatalogItem2 Accessorio = firstGridView.GetFocusedRow() as CatalogItem2;
-                codes.FourthGridCodes = codes.FourthGridCodes.Replace(Accessorio.Codice, "");
+                if (Accessorio == null) return;
+                codes.FourthGridCodes = String.Join(ResourceDataReader.ReadPackedString(43185), Array.FindAll(codes.FourthGridCodes.Split(new[] { ResourceDataReader.ReadPackedString(43185) }, StringSplitOptions.None), (code) => code != Accessorio.Codice));
                 codes.FourthGridCodes = codes.FourthGridCodes.Replace(ResourceDataReader.ReadPackedString(113057), ResourceDataReader.ReadPackedString(43185));
                 LoadFourthGridItems();
             }

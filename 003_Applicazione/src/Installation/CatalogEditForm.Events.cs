@@ -142,6 +142,7 @@ namespace Installation
             // the initial selection.
             var selected = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Accessori.Find( ( item ) => { return item.Tipo == Accessory.DestinationType; });
             selected = AccessoryDialogs.SelectAccessory(context, selected, null, EmbeddedData2.ReadInt32(88535) != 0);
+            if (selected == null) return;
             // The settings keep the plain product code, while the editor shows the value produced
             // by GetBrandCode for the same item.
             codes.Destination = selected.Codice;
@@ -165,6 +166,7 @@ namespace Installation
             // origin type.
             var selected = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Accessori.Find((item) => { return item.Tipo == Accessory.OriginType; });
             selected = AccessoryDialogs.SelectAccessory(context, selected, null, EmbeddedData2.ReadInt32(88539) != 0);
+            if (selected == null) return;
             codes.Origin = selected.Codice;
             accessoryCodeEditorTwo.Codice = GetBrandCode(selected);
         }
@@ -178,6 +180,7 @@ namespace Installation
         {
             var selected = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Accessori.Find((item) => { return item.Tipo == Accessory.ReferenceType; });
             selected = AccessoryDialogs.SelectAccessory(context, selected, null, EmbeddedData2.ReadInt32(88543) != 0);
+            if (selected == null) return;
             codes.Reference = selected.Codice;
             accessoryCodeEditorThree.Codice = GetBrandCode(selected);
         }
@@ -200,6 +203,7 @@ namespace Installation
         {
             var selected = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Accessori.Find((item) => { return item.Tipo == Accessory.MaskType; });
             selected = AccessoryDialogs.SelectAccessory(context, selected, null, EmbeddedData2.ReadInt32(88551) != 0);
+            if (selected == null) return;
             codes.Mask = selected.Codice;
             accessoryCodeEditorFive.Codice = GetBrandCode(selected);
         }
@@ -213,6 +217,7 @@ namespace Installation
         {
             var selected = ArchiveRegistry.ArchivioManagerProgramma.Archivio.Accessori.Find((item) => { return item.Tipo == Accessory.PatternType; });
             selected = AccessoryDialogs.SelectAccessory(context, selected, null, EmbeddedData2.ReadInt32(88555) != 0);
+            if (selected == null) return;
             codes.Pattern = selected.Codice;
             accessoryCodeEditorFour.Codice = GetBrandCode(selected);
         }
@@ -231,6 +236,7 @@ namespace Installation
             // The dialog starts from the "PREDEF" receiver, and its result replaces that starting
             // choice.
             selected = OpticalReceiverDialogs.SelectOpticalReceiver(context, selected, null, EmbeddedData2.ReadInt32(88563) != 0);
+            if (selected == null) return;
             codes.Alias = selected.Codice;
             opticalReceiverCodeEditor.Codice = GetBrandCode(selected);
         }
@@ -274,12 +280,13 @@ namespace Installation
             if ((int)Notifier.AskConfirmation(ResourceDataReader.ReadPackedString(43086)) == EmbeddedData2.ReadInt32(88579))
             {
                 var item = fifthGridView.GetFocusedRow() as CatalogItem2;
-                // Replace removes every occurrence of the code text, including matches inside
-                // longer codes that contain it.
-                codes.Route = codes.Route.Replace(item.Codice, "");
-                // This runs after the code is blanked out. It replaces the leftover gap from the
-                // removal with a single separator, so the list keeps the same shape that appending
-                // produces. Running it before the removal would leave the gap in place.
+                if (item == null) return;
+                // Every entry that equals the code exactly is dropped; longer codes that contain
+                // it are kept.
+                codes.Route = String.Join(ResourceDataReader.ReadPackedString(43185), Array.FindAll(codes.Route.Split(new[] { ResourceDataReader.ReadPackedString(43185) }, StringSplitOptions.None), (code) => code != item.Codice));
+                // This runs after the code is removed. It replaces any leftover gap in the list
+                // with a single separator, so the list keeps the same shape that appending
+                // produces.
                 codes.Route = codes.Route.Replace(ResourceDataReader.ReadPackedString(113057), ResourceDataReader.ReadPackedString(43185));
                 LoadItemsFromText();
             }
@@ -300,9 +307,10 @@ namespace Installation
             if ((int)Notifier.AskConfirmation(ResourceDataReader.ReadPackedString(43086)) == EmbeddedData2.ReadInt32(88587))
             {
                 var item = fourthGridView.GetFocusedRow() as CatalogItem2;
-                // Same removal rule as the route list: blank out the code, then collapse the gap
-                // it leaves, then rebuild the grid from the text.
-                codes.Endpoint = codes.Endpoint.Replace(item.Codice, "");
+                if (item == null) return;
+                // Same removal rule as the route list: drop entries equal to the code, then
+                // collapse any gap, then rebuild the grid from the text.
+                codes.Endpoint = String.Join(ResourceDataReader.ReadPackedString(43185), Array.FindAll(codes.Endpoint.Split(new[] { ResourceDataReader.ReadPackedString(43185) }, StringSplitOptions.None), (code) => code != item.Codice));
                 codes.Endpoint = codes.Endpoint.Replace(ResourceDataReader.ReadPackedString(113057), ResourceDataReader.ReadPackedString(43185));
                 LoadFirstGridItems();
             }
