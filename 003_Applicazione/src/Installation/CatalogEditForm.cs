@@ -230,6 +230,10 @@ namespace Installation
             fifthGridButton.Enabled = context.Locked == false;
             fourthGridButton.Enabled = context.Locked == false;
             thirdGridButton.Enabled = context.Locked == false;
+            tenthGridButton.Enabled = context.Locked == false;
+            eleventhGridButton.Enabled = context.Locked == false;
+            twelfthGridButton.Enabled = context.Locked == false;
+            thirteenthGridButton.Enabled = context.Locked == false;
             comboBox.Enabled = context.Locked == false;
             fourthButton.Enabled = context.Locked == false;
             thirdButton.Enabled = context.Locked == false;
