@@ -316,9 +316,14 @@ namespace Installation
 
     public override int GetHashCode()
     {
-      // Items that are Equal can still return different hash codes, so they do not group as one
-      // key in hash-based collections.
-      return base.GetHashCode();
+      // Built only from fields that Equals compares, so items that are Equal share a hash code.
+      unchecked
+      {
+        int hash = (int) this.TipoElemento;
+        hash = hash * 31 + (this.Codice == null ? 0 : this.Codice.GetHashCode());
+        hash = hash * 31 + (this.Marca == null ? 0 : this.Marca.GetHashCode());
+        return hash;
+      }
     }
 
     /// <summary>
@@ -384,13 +389,13 @@ namespace Installation
       this.Larghezza = XmlHelper.ReadDistance(xmlNode, "Larghezza");
       this.Altezza = XmlHelper.ReadDistance(xmlNode, "Altezza");
       this.FileImmagine = XmlHelper.ReadText(xmlNode, "FileImmagine");
+      // Runs before the tariff fallback below, so a tariff code copied from Codice carries none
+      // of the trailing spaces or NUL characters that are trimmed here from Codice itself.
+      this.Codice = this.Codice.TrimEnd(new char[2] { ' ', char.MinValue });
       // An empty or missing tariff code falls back to the item code, so after reading
       // CodiceTariffa is empty only when Codice is empty too.
       if (string.IsNullOrEmpty(this.CodiceTariffa))
         this.CodiceTariffa = this.Codice;
-      // Runs after the tariff fallback above, so a tariff code copied from Codice keeps any
-      // trailing spaces or NUL characters that are trimmed here from Codice itself.
-      this.Codice = this.Codice.TrimEnd(new char[2] { ' ', char.MinValue });
     }
 
     public enum ArchiveType
