@@ -121,6 +121,8 @@ namespace Installation
 				for (int i = EmbeddedData2.ReadInt32(121559); i <nodoCentralinoUsato.NumeroUsciteUsate; i+=EmbeddedData2.ReadInt32(121599))
 				{
 					var captionInOrigine=nodoCentralinoUsato.UsciteUsate[i];
+					if (captionInOrigine.NodoNonNullo()==null)
+						continue;
 					// The move below acts on this selection set, so it is emptied before the stair
 					// is laid out.
 					Documento.Selections[EmbeddedData2.ReadInt32(121563)].RemoveAll();
@@ -462,8 +464,14 @@ namespace Installation
 					var linea=CadHelper.DisegnaLinea(centralino.Uscita,divisore.Ingresso,centralino.EdgeOut);
 					// One cable is drawn per used splitter output, and each gets a caption at the
 					// button input.
+					var saltate=0;
 					for (int i = EmbeddedData2.ReadInt32(122043); i < divisore.NodeDivisore.UsciteUsate.Count; i += EmbeddedData2.ReadInt32(122091))
 					{
+						if (divisore.NodeDivisore.UsciteUsate[i].NodoNonNullo()==null)
+						{
+							saltate++;
+							continue;
+						}
 						double scostamento;
 						// Outputs in one half of the splitter get an offset proportional to i.
 						// Those in the other half get an offset proportional to their distance
@@ -479,7 +487,7 @@ namespace Installation
 						// Buttons are taken from the end of the list, so splitter output i is
 						// wired to a button counted back from the last one. The outputs and
 						// buttons therefore pair up in reverse order.
-						var p=_listaPulsanti[_listaPulsanti.Count-EmbeddedData2.ReadInt32(122071)-i];
+						var p=_listaPulsanti[_listaPulsanti.Count-EmbeddedData2.ReadInt32(122071)-(i-saltate)];
 						var ptoDa=divisore.PuntiCollegati[i];
 						// Where the vertical run starts is measured down from the splitter
 						// connection point, relative to the button input, minus the fixed gap and
