@@ -315,6 +315,9 @@ namespace Installation
 				// archive copy of its data element.
 				plant.NodeCentralino = selected;
 				plant.NodeCentralino.SyncOutputs(ArchiveHelper.FindOrCopyItem(Owner, plant.NodeCentralino.DataElement));
+				_ImpiantoViewModel.ValueChanged -= new EventHandler<PropertyValueEventArgs>(HandleChildChanged);
+				_ImpiantoViewModel = new CentralinoModel(selected);
+				_ImpiantoViewModel.ValueChanged += new EventHandler<PropertyValueEventArgs>(HandleChildChanged);
 				// Listeners are told the node's data element changed, and then the grid is rebound
 				// to show the new unit.
 				OnSettingChanged(new PropertyValueEventArgs(selected, NodeStrings.NodeDataElement));
