@@ -91,7 +91,10 @@ namespace Installation
                 gDerivatore = SelectDerivator(ADapp, null, new DerivatorFilter(), EmbeddedData2.ReadInt32(197767) != 0);
                 // A cancelled pick leaves the default unset, so the next call asks again.
                 if (gDerivatore != null)
+                {
                     ADapp.Impianto.DefaultDataElements.Derivatore = ArchiveHelper.FindOrCopyItem(ADapp, gDerivatore) as SplitterSettings;
+                    gDerivatore = ADapp.Impianto.DefaultDataElements.Derivatore ?? gDerivatore;
+                }
             }
             return gDerivatore;
         }

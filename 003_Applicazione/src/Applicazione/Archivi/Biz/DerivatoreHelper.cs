@@ -109,10 +109,10 @@ internal static class DerivatoreHelper
             retVal = Seleziona(documento, null,new Applicazione.Archivi.Filtri.FiltroDerivatori(), false);
             if (retVal!=null)
             {
-                // The stored default is the GetDataElementDocumento result, while this call
-                // returns the archive pick retVal; from the next call on, the stored value is
-                // returned.
+                // The stored default is the GetDataElementDocumento result, and this call
+                // returns it too, as every later call does.
                 documento.Impianto.DefaultDataElements.Derivatore = DataElementHelper.GetDataElementDocumento(documento, retVal) as DeDerivatore;
+                retVal = documento.Impianto.DefaultDataElements.Derivatore;
             }
         }
         return retVal;

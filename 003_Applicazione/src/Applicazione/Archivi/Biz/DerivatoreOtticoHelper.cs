@@ -99,7 +99,7 @@ internal static class DerivatoreOtticoHelper
     /// <summary>
     /// Lazy default: the dialog appears only while DefaultDataElements.DerivatoreOttico is null.
     /// The search gets no preselection, a new FiltroDerivatoriOttici and aggiungiAlDocumento false,
-    /// so retVal is the archive item itself.
+    /// so the pick is the archive item itself; the document's copy of it is stored and returned.
     /// </summary>
     static public DeDerivatoreOttico GetDefault(Documento documento)
     {
@@ -111,9 +111,10 @@ internal static class DerivatoreOtticoHelper
             // On cancel nothing is stored, and retVal stays null for the caller.
             if (retVal != null)
             {
-                // What is cached is the GetDataElementDocumento result, not retVal; only calls
-                // after this one return the cached value.
+                // What is cached is the GetDataElementDocumento result, and this call returns it
+                // too, as every later call does.
                 documento.Impianto.DefaultDataElements.DerivatoreOttico = DataElementHelper.GetDataElementDocumento(documento, retVal) as DeDerivatoreOttico;
+                retVal = documento.Impianto.DefaultDataElements.DerivatoreOttico;
             }
         }
         return retVal;
