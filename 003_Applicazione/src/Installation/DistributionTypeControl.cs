@@ -107,7 +107,7 @@ namespace Installation
             // SAT+DTT pair from the designer.
             switch (xtn)
             {
-                case Plant.InstallationType.Terrestre:
+                case Plant.InstallationType.Satellitare:
                     {
                         xts = wtf.TipoDistribuzione;
                         // Any value other than Riflettore, including 0, highlights the cascade
@@ -124,7 +124,7 @@ namespace Installation
                         }
                         return;
                     }
-                // Same rule as the terrestrial case but with the SAT+DTT pictures.
+                // Same rule as the satellite case but with the SAT+DTT pictures.
                 case Plant.InstallationType.Combinato:
                     {
                         xts = wtf.TipoDistribuzione;
@@ -200,12 +200,12 @@ namespace Installation
 
         private void OnClickDistribuzione(object sender, EventArgs e)
         {
-            OnClickDistribuzioneSat(Plant.DistributionType.Diretto);
+            OnClickDistribuzioneSat(Plant.DistributionType.Riflettore);
         }
 
         private void OnClickRad2selezionato(object sender, EventArgs e)
         {
-            OnClickDistribuzioneSat(Plant.DistributionType.Riflettore);
+            OnClickDistribuzioneSat(Plant.DistributionType.Diretto);
         }
 
         #region IWizardStep Membri di
