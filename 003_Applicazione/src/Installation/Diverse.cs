@@ -265,7 +265,7 @@ namespace Installation
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.ValoreMin.GetHashCode() ^ (this.ValoreMax.GetHashCode() * 397);
         }
 
     }
@@ -373,7 +373,7 @@ namespace Installation
         }
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.Valore.GetHashCode();
         }
     }
 
