@@ -170,6 +170,26 @@ namespace Tests
             }
         }
 
+        // The head splitter panel shows the upper SAT rows for a SAT splitter, also after showing the TV one.
+        [Fact]
+        public void HeadSplitterPanelShowsTheUpperSatRowsAfterTheTvSplitter()
+        {
+            var documento = (Documento)typeof(DisegnoWizardTests).GetMethod("ImpiantoSAT", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { Impianto.TipiImpianto.SAT_TV, Impianto.PosizioniMultiswitch.PIANO });
+            BoxDivisoriHotel box = documento.Impianto.BoxDivisoriHotel;
+            using (var host = new Form())
+            {
+                CtrlPropertyOggetto pannelli = Pannelli(host, documento);
+
+                pannelli.SetData(box.NodeDivisoreTestaTV);
+                pannelli.SetData(box.NodeDivisoreTestaSAT);
+
+                var pannello = Campo<CtrlPropertyDivisoreTesta>(pannelli, "ctrlPropertyDivisoreTesta");
+                Assert.True(box.NodeDivisoreTestaSAT.SegnaleIN.IsSAT);
+                Assert.True(Campo<EditorRow>(pannello, "erSegnale1750").Visible);
+            }
+        }
+
         // An amplifier with no article yet opens the catalogue picker on the plant's kind of amplifier.
         [Fact]
         public void AmplifierWithNoArticleOpensThePickerOnThePlantsKind()

@@ -67,8 +67,8 @@ namespace Installation
 		private void UpdateRowVisibility()
 		{
 			// Captions and visibility for the two upper satellite bands are only changed on
-			// wideband systems. Otherwise the values set in InitializeComponent stay in place
-			// until the isSAT checks below.
+			// wideband systems. Otherwise the upper band rows are made visible again here and
+			// then follow the isSAT checks below.
 			if (presenter.Impianto.IsWideband)
 			{
 				signal950Row.Properties.Caption = ResourceDataReader.ReadPackedString(10222);
@@ -79,6 +79,13 @@ namespace Installation
 				signalSatRow2.Properties.Caption = ResourceDataReader.ReadPackedString(10308);
 				signalSatRow3.Visible = EmbeddedData2.ReadInt32(67972) != 0;
 				signalSatRow4.Visible = EmbeddedData2.ReadInt32(67976) != 0;
+			}
+			else
+			{
+				signal1750Row.Visible = true;
+				signal2150Row.Visible = true;
+				signalSatRow3.Visible = true;
+				signalSatRow4.Visible = true;
 			}
 			// The satellite flag comes from the SAT head splitter's input and the TV flag from the
 			// TV head splitter's input, so each group follows its own input rather than one shared
