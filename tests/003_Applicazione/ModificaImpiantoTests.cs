@@ -190,6 +190,32 @@ namespace Tests
             }
         }
 
+        // A node of a wideband two-satellite plant, then one of another plant: the second shows the MHz captions.
+        [Theory]
+        [InlineData("NodeDivisore", "erSegnaleOUT2150", "2150Mhz")]
+        [InlineData("NodeLNB", "erSegnale1350", "AB - 802/8008")]
+        [InlineData("NodeDivisoreTesta", "erSegnaleOUT950", "950 MHz (790)")]
+        public void NodeOfAnotherPlantShowsItsOwnBandCaptions(string tipo, string riga, string didascalia)
+        {
+            var larga = new Documento();
+            larga.Impianto.TipoDistribuzione = Impianto.TipiDistribuzione.WIDEBAND;
+            larga.Impianto.ImpiantoWizard.NumeroSatelliti = 2;
+            var documento = new Documento();
+            Func<Impianto, Node> nodo = i => tipo == "NodeLNB" ? new NodeLNB(i) : tipo == "NodeDivisore" ? new NodeDivisore(i) : (Node)new NodeDivisoreTesta(i);
+            using (var host = new Form())
+            {
+                CtrlPropertyOggetto pannelli = Pannelli(host, larga);
+                pannelli.SetData(nodo(larga.Impianto));
+                pannelli.SetData(documento);
+                pannelli.SetData(documento.Impianto);
+
+                pannelli.SetData(nodo(documento.Impianto));
+
+                CtrlPropertyBase pannello = pannelli.Controls.OfType<CtrlPropertyBase>().Single(p => p.Visible);
+                Assert.Equal(didascalia, Campo<EditorRow>(pannello, riga).Properties.Caption);
+            }
+        }
+
         // An amplifier with no article yet opens the catalogue picker on the plant's kind of amplifier.
         [Fact]
         public void AmplifierWithNoArticleOpensThePickerOnThePlantsKind()

@@ -207,6 +207,15 @@ namespace Installation
 
             // Nomi dei campi per gli impianti a banda larga
 
+            this.signal950Row.Properties.Caption = "Freq. ind. 1:";
+            this.signal1350Row.Properties.Caption = "Freq. ind. 2:";
+            this.signal1750Row.Properties.Caption = "Freq. ind. 3:";
+            this.signal2150Row.Properties.Caption = "Freq. ind. 4:";
+            this.outSignal950Row.Properties.Caption = "Freq. ind. 1:";
+            this.outSignal1350Row.Properties.Caption = "Freq. ind. 2:";
+            this.outSignal1750Row.Properties.Caption = "Freq. ind. 3:";
+            this.outSignal2150Row.Properties.Caption = "Freq. ind. 4:";
+
             if(impSegnaleIN.IsWideband == true)
             {
                 // For wideband plants the 950 and 1350 rows are relabelled as bands 3 and 4, on

@@ -152,6 +152,10 @@ namespace Applicazione.UserControls.CtrlProperty
 
       // Wideband plants relabel the satellite rows as numbered bands; with exactly 2 satellites
       // all four become Banda 1 to 4, otherwise the 1750 and 2150 rows keep their MHz captions.
+      erSegnale950.Properties.Caption = erSegnaleOUT950.Properties.Caption = "950Mhz";
+      erSegnale1350.Properties.Caption = erSegnaleOUT1350.Properties.Caption = "1350Mhz";
+      erSegnale1750.Properties.Caption = erSegnaleOUT1750.Properties.Caption = "1750Mhz";
+      erSegnale2150.Properties.Caption = erSegnaleOUT2150.Properties.Caption = "2150Mhz";
       if (impianto.IsWideband)
       {
         erSegnale950.Properties.Caption = "Banda 1";

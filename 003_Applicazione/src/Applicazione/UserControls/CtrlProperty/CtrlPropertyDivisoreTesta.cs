@@ -163,13 +163,14 @@ namespace Applicazione.UserControls.CtrlProperty
         /// </summary>
         private void SetRowVisibility()
         {            
+            // A splitter shown before may have relabelled these rows.
+            erSegnale950.Properties.Caption = erSegnaleOUT950.Properties.Caption = "950 MHz (790)";
+            erSegnale1350.Properties.Caption = erSegnaleOUT1350.Properties.Caption = "1350 MHz (1790)";
             // Wideband...
             if (property.NodeDivisoreTesta.Impianto.IsWideband)
             {
                 // 950 Mhz
                 erSegnale950.Properties.Caption = erSegnale950.Properties.Caption.Replace("(790)", CAPTION_290);
-                // The placeholder text is replaced only once, so a second call finds nothing to
-                // replace and leaves the captions as they are.
                 erSegnale1350.Properties.Caption = erSegnale1350.Properties.Caption.Replace("(1790)", CAPTION_2350);
                 erSegnaleOUT950.Properties.Caption = erSegnaleOUT950.Properties.Caption.Replace("(790)", CAPTION_290);
                 erSegnaleOUT1350.Properties.Caption = erSegnaleOUT1350.Properties.Caption.Replace("(1790)", CAPTION_2350);

@@ -77,6 +77,10 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             Impianto impianto = this.property.NodeLNB.Impianto;
 
+            // An LNB of a wideband plant shown before may have hidden or relabelled these rows.
+            this.crIniettore.Visible = this.erSegnale1750.Visible = this.erSegnale2150.Visible = true;
+            this.erSegnale950.Properties.Caption = "950 - 2225";
+            this.erSegnale1350.Properties.Caption = "AB - 802/8008";
             if (impianto.IsWideband)
             {
                 this.crIniettore.Visible = false;
