@@ -216,6 +216,36 @@ namespace Tests
             }
         }
 
+        // A fibre splitter swapped in the catalogue for a model with as many outputs shows the new code.
+        [Fact]
+        public void FibreSplitterSwappedForAModelWithAsManyOutputsShowsTheNewCode()
+        {
+            var documento = new Documento();
+            documento.Archivio.DivisoriOttici.Add(new Applicazione.Archivi.Common.DeDivisoreOttico { Id = "DA", Codice = "DA", NumeroUscite = 2 });
+            documento.Archivio.DivisoriOttici.Add(new Applicazione.Archivi.Common.DeDivisoreOttico { Id = "DB", Codice = "DB", NumeroUscite = 2 });
+            var divisore = new NodeDivisoreOttico(documento.Impianto);
+            divisore.AssegnaDataElement(documento.Archivio.DivisoriOttici[0]);
+            divisore.Uscite.Add(new NodeUscita(documento.Impianto));
+            divisore.Uscite.Add(new NodeUscita(documento.Impianto));
+            using (var host = new Form())
+            {
+                CtrlPropertyOggetto pannelli = Pannelli(host, documento);
+                pannelli.SetData(divisore);
+                CataloghiTests.AllaFinestra(f =>
+                {
+                    ((Applicazione.Archivi.UserControls.GridExt.GridDivisoriOttici)f.Controls.Find("gridDivisoriOttici", true).Single()).GridView.FocusedRowHandle = 1;
+                    ((IButtonControl)f.Controls.Find("btnSeleziona", true).Single()).PerformClick();
+                    CataloghiTests.Ok(f);
+                });
+
+                pannelli.SelezionaDaArchivio();
+
+                var pannello = Campo<CtrlPropertyDivisoreOttico>(pannelli, "ctrlPropertyDivisoreOttico");
+                Assert.Equal("DB", divisore.DataElement.Codice);
+                Assert.Equal("DB", ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)Campo<EditorRow>(pannello, "erCodice").Properties.RowEdit).Items[0].Description);
+            }
+        }
+
         // An amplifier with no article yet opens the catalogue picker on the plant's kind of amplifier.
         [Fact]
         public void AmplifierWithNoArticleOpensThePickerOnThePlantsKind()

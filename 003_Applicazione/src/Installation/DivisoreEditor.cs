@@ -94,9 +94,9 @@ namespace Installation
           // Signal is recomputed after the output list changes so the new outputs receive a value
           // from the input signal.
           _view.NodeDivisoreOttico.AggiornaSegnale(_view.NodeDivisoreOttico.SegnaleIN);
-          OnSettingChanged(new PropertyValueEventArgs(null));
-          RefreshPlanDescription();
         }
+        OnSettingChanged(new PropertyValueEventArgs(null));
+        RefreshPlanDescription();
       }
     }
     #endregion
@@ -200,7 +200,7 @@ namespace Installation
               _Aggiorna_Piani();
               ApplyDefaults();
             }
-            e.Cancel = false;
+            e.Cancel = true;
           }
         }
       }

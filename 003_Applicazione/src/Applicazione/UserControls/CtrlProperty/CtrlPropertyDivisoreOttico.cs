@@ -131,12 +131,12 @@ namespace Applicazione.UserControls.CtrlProperty
 
                     //calcoliamo il segnale
                     property.NodeDivisoreOttico.CalcolaSegnale(property.NodeDivisoreOttico.SegnaleIN);
-
-                    // Raised with a null argument after the signal is recalculated, then the grid
-                    // is rebound so the new article data shows.
-                    OnModifiedProperty(new PropertyModifiedEventArgs(null));
-                    RefreshData();
                 }
+
+                // Raised with a null argument after the signal is recalculated, then the grid
+                // is rebound so the new article data shows.
+                OnModifiedProperty(new PropertyModifiedEventArgs(null));
+                RefreshData();
             }
         }
 
