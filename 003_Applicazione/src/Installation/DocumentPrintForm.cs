@@ -289,6 +289,10 @@ namespace Installation {
         private bool VerifyRichiestData() {
             int result = EmbeddedData2.ReadInt32(18752);
 
+            if (documentRules == null) {
+                return result != 0;
+            }
+
             if ((int)printJob.TipoStampa == EmbeddedData2.ReadInt32(18756)) {
                 documentRules.FilePath = FilePaths.FilePathRelazioneTecnica;
                 return result != 0;

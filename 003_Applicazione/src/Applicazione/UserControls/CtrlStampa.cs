@@ -348,10 +348,13 @@ namespace Applicazione.UserControls
 
 		/// <summary>
 		/// Maps TipoStampa to its template path. It returns false for any other type, and the
-		/// caller then shows MisuraNonDefinita.
+		/// caller then shows MisuraNonDefinita. After Commit there is no RTFManager: it returns
+		/// true and ComponiStampa composes nothing.
 		/// </summary>
 		private bool SetTemplateFile()
 		{
+			if (rtfManager == null)
+				return true;
 			if (stampa.TipoStampa == Stampa.TipiStampe.RELAZIONE_TECNICA)
 			{
 				rtfManager.FilePath = ZendaroPathManager.FilePathRelazioneTecnica;
