@@ -48,7 +48,7 @@ namespace Installation
 		/// </summary>
 		public bool IsValid()
 		{
-			var retValue = false;
+			var retValue = true;
 			var err = string.Empty;
 			if (SelectedRow == null)
 			{
