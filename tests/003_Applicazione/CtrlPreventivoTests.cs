@@ -197,15 +197,18 @@ namespace Tests
                 Premi(pannello, "btnAggiungiRigaPreventivo_Click");
                 Assert.Empty(Righe(PreventivoDi(documento)));
 
+                object imponibile = null;
                 CataloghiTests.AllaFinestra(f =>
                 {
                     CataloghiTests.Trova<TextEdit>(f, "txtCodice").Text = "POSA";
                     CataloghiTests.Trova<TextEdit>(f, "txtDescrizione").Text = "Posa in opera";
                     CataloghiTests.Trova<SpinEdit>(f, "sePrezzoPubblico").EditValue = 25m;
                     CataloghiTests.Trova<SpinEdit>(f, "seQuantita").EditValue = 3m;
+                    imponibile = CataloghiTests.Trova<SpinEdit>(f, "seImponibile").EditValue;   // shown as soon as the quantity is typed
                     CataloghiTests.Ok(f);
                 });
                 Premi(pannello, "btnAggiungiRigaPreventivo_Click");
+                Assert.Equal(75.0, Convert.ToDouble(imponibile), 6);
 
                 RigaPreventivo riga = Assert.Single(Righe(PreventivoDi(documento)));
                 Assert.Equal(new object[] { "POSA", "Posa in opera", 75.0, true }, new object[] { riga.Codice, riga.Descrizione, riga.Imponibile, riga.GeneratoUtente });

@@ -104,6 +104,8 @@ namespace Installation
 		{
 			// The cast truncates toward zero, so a spin value of 2.7 is stored as 2.
 			editItem.Quantita = (int)quantityEdit.Value;
+			taxableEdit.EditValue = editItem.Imponibile;
+			amountEdit.EditValue = editItem.Importo;
 		}
 		private void PriceEdit_EditValueChanged(object sender, System.EventArgs e)
 		{

@@ -1,7 +1,7 @@
 /*
  * Edits one RigaPreventivo through a clone. SetData stores the line and makes the clone, LoadData
  * fills the editors from the clone, and each change handler writes one editor back into the clone.
- * Price and VAT changes also reread Imponibile and Importo from the clone into the read-only
+ * Quantity, price and VAT changes also reread Imponibile and Importo from the clone into the read-only
  * editors. Commit copies the clone onto the original, so until then the original is never touched
  * and dropping the control leaves it as it was. SetData must run before LoadData or Commit,
  * because both dereference these fields.
@@ -118,6 +118,8 @@ namespace Applicazione.UserControls
         {
             // The cast truncates, so a spin value of 2.7 is stored as 2.
             this.rigaPreventivoClone.Quantita = (Int32)this.seQuantita.Value;
+            this.seImponibile.EditValue = this.rigaPreventivoClone.Imponibile;
+            this.seImporto.EditValue = this.rigaPreventivoClone.Importo;
         }
 
         private void sePrezzoPubblico_EditValueChanged(object sender, EventArgs e)
