@@ -69,6 +69,7 @@ namespace Installation
 
     public override void SetEnabledState(bool abilita)
     {
+      this.abilitaModifica = abilita;
       this.rowAvvioCertificazioneOtdr.Enabled = abilita
         ? EmbeddedData2.ReadInt32(67336) != 0
         : (this.edgePresenter.DeFibraOttica != null && this.edgePresenter.DeFibraOttica.LunghezzaFissa ? 1 : 0) == EmbeddedData2.ReadInt32(67332);
