@@ -107,6 +107,7 @@ namespace Installation
             clone.DataElement = this.DataElement;
             clone.Lunghezza = this.Lunghezza;
             clone.Adattatori = this.Adattatori;
+            clone.IsVirtual = this.IsVirtual;
 
             // The input signal is copied into the clone's own profile instead of sharing it.
             clone.SegnaleIN.CopyFrom(this.SegnaleIN);

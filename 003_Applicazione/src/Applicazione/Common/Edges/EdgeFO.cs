@@ -83,6 +83,7 @@ namespace Applicazione.Common.Edges
             newEdgeFO.Lunghezza = Lunghezza;
             // Adattatori is copied as well, so the clone lists the same accessories.
             newEdgeFO.Adattatori = Adattatori;
+            newEdgeFO.IsVirtual = IsVirtual;
             newEdgeFO.SegnaleIN.Copy(SegnaleIN);
 
             return newEdgeFO;
