@@ -71,7 +71,7 @@ namespace Installation
 					if (this.Plant.IsTV)
 					{
 						transmitter.ConnectTv(this.Plant.NodeCentralino);
-						this.ConnectNodes(this.Plant.NodeCentralino, transmitter.NodeIngressoTV, this.Parameters.CavoDistribuzione, EmbeddedData2.ReadDouble(118731));
+						this.ConnectNodes(this.Plant.NodeCentralino, transmitter.NodeIngressoTV, this.Parameters.CavoSorgenteCentrale, EmbeddedData2.ReadDouble(118731));
 					}
 				}
 			}

@@ -113,11 +113,10 @@ namespace Applicazione.Biz.ManagersFromWizard
 					Node edge = CreaCollegamentoCO(this.Impianto.NodeLNB, trasmettitore1.NodeIngressoSAT, this.ImpiantoWizard.CavoSorgenteCentrale, LUNGHEZZA_FISSA); //lunghezza fissa
 					if (this.Impianto.IsTV)
 					{ //collegamento killer tv
-						// The centralino also enters this SAT1 transmitter through its TV input;
-						// this link uses CavoDistribuzione, while the other source links use
-						// CavoSorgenteCentrale.
+						// The centralino also enters this SAT1 transmitter through its TV input,
+						// on CavoSorgenteCentrale like the other source links.
 						trasmettitore1.CollegaTV(this.Impianto.NodeCentralino);
-						Node edgeTV = CreaCollegamentoCO(this.Impianto.NodeCentralino, trasmettitore1.NodeIngressoTV, this.ImpiantoWizard.CavoDistribuzione, LUNGHEZZA_FISSA);
+						Node edgeTV = CreaCollegamentoCO(this.Impianto.NodeCentralino, trasmettitore1.NodeIngressoTV, this.ImpiantoWizard.CavoSorgenteCentrale, LUNGHEZZA_FISSA);
 					}
 				}
 			}
