@@ -556,6 +556,7 @@ using System;
             // extraColumn
             // 
             this.extraColumn.Caption = ResourceDataReader.ReadPackedString(473);
+            this.extraColumn.ColumnEdit = this.extraImageEdit;
             this.extraColumn.FieldName = ResourceDataReader.ReadPackedString(145443);
             this.extraColumn.MinWidth = EmbeddedData2.ReadInt32(142227);
             this.extraColumn.Name = ResourceDataReader.ReadPackedString(151978);
