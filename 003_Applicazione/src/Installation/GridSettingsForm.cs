@@ -194,7 +194,7 @@ namespace Installation
             // An empty path, as when no folder was chosen, exports nothing.
             if (folderpath != string.Empty)
             {
-                string fileName = String.Format("{0}{1}.xls", Title);
+                string fileName = String.Format("{0}.xls", Title);
                 string savePath = System.IO.Path.Combine(folderpath, fileName);
 
                 bool salva = true;
