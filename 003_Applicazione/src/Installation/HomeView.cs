@@ -70,8 +70,8 @@ namespace Installation
 						// the panels added so far stay and the scroll size below is not set.
 						string filePathCompleto = Path.Combine(ProgramSettings.FolderPathIndispensabili,filePath);
 						string testoSecondario = "Rilascio n. {0} di {1}";
-						int positionIndex_actual = positionIndex;
-						positionIndex = positionIndex_actual + 77;
+						int positionIndex_actual = positionIndex + 1;
+						positionIndex = positionIndex_actual;
 						string testoEtichetta=string.Format(testoSecondario,positionIndex_actual,numeroTotaleCicli); 
 						contenitore.SetInfo(descrizione,numeroVersione,testoEtichetta,filePathCompleto,dataRilascio);				
 						scrollReleases.Controls.Add(contenitore);
