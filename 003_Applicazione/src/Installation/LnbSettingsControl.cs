@@ -153,10 +153,9 @@ namespace Installation
         {
             // Metto brutalmente il tipo di lnb
             LnbRequirement requirement =
-           new LnbRequirement
-               {
-                   TipoLNB = _presenter.DeLNB.TipoLNB
-               };
+           new LnbRequirement();
+            if (_presenter.DeLNB != null)
+                requirement.TipoLNB = _presenter.DeLNB.TipoLNB;
 
             // The requirement carries only the current LNB type, so the dialog filters by type
             // alone.
