@@ -561,6 +561,10 @@ namespace Installation
                     result.Add(new Equipment(codice, 1, EstimateItem.Categorie.Amplificazione));
                 }
                 connettoreF.Quantita += 1;
+                if (connettoreF.Quantita == 1)
+                {
+                    result.Add(connettoreF);
+                }
             }
 
             return result;

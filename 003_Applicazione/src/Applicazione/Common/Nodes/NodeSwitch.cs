@@ -463,6 +463,8 @@ namespace Applicazione.Common.Nodes
 				foreach(var codice in DeSwitch.GetCodiciApparatiAlimentazione())
 					accessoriPreventivo.Add(new AccessorioPreventivo(codice, 1, RigaPreventivo.Categorie.DISTRIBUZIONE));
 				accessorioConnettoriWB.Quantita += 1;
+				if (accessorioConnettoriWB.Quantita == 1)
+					accessoriPreventivo.Add(accessorioConnettoriWB);
 			}
 			
 			return accessoriPreventivo;
