@@ -305,7 +305,7 @@ namespace Installation
             this.markLabel.Size = new System.Drawing.Size(239, 16);
             this.markLabel.StyleController = this.LabelStyleController2;
             this.markLabel.TabIndex = 8;
-            this.markLabel.Text = "Archivio di origine:";
+            this.markLabel.Text = "Selezionare marca:";
 
             // 
             // MultiswitchSatPage
