@@ -52,6 +52,7 @@ namespace Installation
             // together with this panel's.
             panPathTree1.BindDevice(documento, esterno, bloccato);
             Initialized = bloccato;
+            Blocca();
         }
 
         /// <summary>
@@ -395,6 +396,7 @@ namespace Installation
             this.comboBoxEdit1.StyleController = this.StateStyle;
             this.comboBoxEdit1.TabIndex = 512884;
             this.comboBoxEdit1.ToolTip = "Connettore ottico";
+            this.comboBoxEdit1.SelectedIndexChanged += new System.EventHandler(this.comboBoxEdit1_SelectedIndexChanged);
             // 
             // labelControl10
             // 
