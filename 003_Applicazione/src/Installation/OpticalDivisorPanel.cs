@@ -178,7 +178,7 @@ namespace Installation
             grid.GridControl.DataSource = divisori;
 
             // Disabilito o meno il gridView in base al numero di divisori da visualizzare
-            grid.GridControl.Enabled = !(grid.GridControl.DataSource == null);
+            grid.GridControl.Enabled = (divisori.Count > 0);
             // Both buttons act on the focused row, so they are disabled when no divider matches.
             btnSelezionaTutti.Enabled = (divisori.Count > 0);
             confirmButton.Enabled = (divisori.Count > 0);
