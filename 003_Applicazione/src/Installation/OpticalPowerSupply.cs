@@ -91,7 +91,9 @@ namespace Installation
                                         if (PotenzaMinimaIngresso == loEmbedded.PotenzaMinimaIngresso)
                                             if (PotenzaMassimaIngresso == loEmbedded.PotenzaMassimaIngresso)
                                                 if (Alimentatore == loEmbedded.Alimentatore)
-                                                    return true;
+                                                    if (TensioneMassimaIngresso == loEmbedded.TensioneMassimaIngresso)
+                                                        if (System.Linq.Enumerable.SequenceEqual(AttenuatoriCompatibili, loEmbedded.AttenuatoriCompatibili))
+                                                            return true;
                 return false;
             }
             return EmbeddedData2.ReadInt32(195311) != 0;
@@ -199,6 +201,7 @@ namespace Installation
             Tipo = coSrc.Tipo;
             PotenzaMinimaIngresso = coSrc.PotenzaMinimaIngresso;
             PotenzaMassimaIngresso = coSrc.PotenzaMassimaIngresso;
+            TensioneMassimaIngresso = coSrc.TensioneMassimaIngresso;
             Alimentatore = coSrc.Alimentatore;
             AttenuatoriCompatibili.Clear();
             foreach (Attenuator loAtt in coSrc.AttenuatoriCompatibili)

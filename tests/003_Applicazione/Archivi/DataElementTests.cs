@@ -93,6 +93,18 @@ namespace Tests
         }
 
         [Fact]
+        public void OpticalTransmittersWithOtherAttenuatorsAreNotEqual()
+        {
+            var trasmettitore = new DeTrasmettitoreOttico { Codice = "TX-1" };
+            trasmettitore.AttenuatoriCompatibili.Add(new Applicazione.Common.AttenuatoreFibra { Codice = "AT-5", Valore = 5 });
+            var copia = (DeTrasmettitoreOttico)trasmettitore.Clone();
+            Assert.True(trasmettitore.Equals(copia));
+
+            copia.AttenuatoriCompatibili[0].Valore = 10;
+            Assert.False(trasmettitore.Equals(copia));
+        }
+
+        [Fact]
         public void SwitchBranchGainStepsAreParsedFromTheSemicolonList()
         {
             Assert.Equal(new[] { 0.0 }, new DeSwitch().GetGuadagni());

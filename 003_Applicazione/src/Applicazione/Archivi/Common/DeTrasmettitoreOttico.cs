@@ -55,7 +55,7 @@ namespace Applicazione.Archivi.Common
 
 		/// <summary>
 		/// Null or other types compare unequal, and doubles are compared exactly; the attenuator
-		/// list is not compared, so transmitters differing only in attenuators are equal.
+		/// lists are compared item by item, in order.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -70,6 +70,7 @@ namespace Applicazione.Archivi.Common
 					&& PotenzaMinimaIngresso == item.PotenzaMinimaIngresso
 					&& PotenzaMassimaIngresso == item.PotenzaMassimaIngresso
 					&& Alimentatore == item.Alimentatore
+					&& System.Linq.Enumerable.SequenceEqual(AttenuatoriCompatibili, item.AttenuatoriCompatibili)
 					)
 					return true;
 				return false;
