@@ -68,5 +68,16 @@ namespace Tests
             Assert.Same(copia, copia.NodeIngressoLNB2.NodeSwitch);
             Assert.Same(originale, originale.NodeIngressoTV.NodeSwitch);
         }
+
+        // An HV optical receiver with no cable on its output is quoted with a cap.
+        [Fact]
+        public void AnHvReceiverWithNoCableIsQuotedWithACap()
+        {
+            var ricevitore = new NodeRicevitoreOttico(new Applicazione.Documento().Impianto);
+            ricevitore.AssegnaDataElement(new DeRicevitoreOttico { Tipo = Applicazione.Common.TipiRicevitore.SAT_TV_HVHV });
+
+            Assert.Equal(1, ricevitore.GetAccessori().Single().Quantita);
+        }
+
     }
 }

@@ -428,15 +428,14 @@ namespace Installation
         public override List<EstimateItem> GetElementDescriptors()
         {
             List<EstimateItem> ris = base.GetElementDescriptors();
-            // This assumes the base list has at least three entries. Each index is given a
-            // different field.
+            // The receiver's own entry is the first one in the base list.
             ris[0].TipoElemento = CatalogItem2.ItemType.Zoccolatura;
-            ris[1].Categoria = EstimateItem.Categorie.Ricevitori;
-            ris[2].TipoElementoTxt = ComponentLabels.RicevitoreOttico;
+            ris[0].Categoria = EstimateItem.Categorie.Ricevitori;
+            ris[0].TipoElementoTxt = ComponentLabels.RicevitoreOttico;
             // On FTTH plants the category set just above is overwritten.
             if (Impianto.IsFTTH)
             {
-                ris[1].Categoria = EstimateItem.Categorie.LNB;
+                ris[0].Categoria = EstimateItem.Categorie.LNB;
             }
             return ris;
         }
@@ -504,7 +503,7 @@ namespace Installation
             {
                 if (DataElement_RicevitoreOttico.Tipo == OutputType.TV)
                 {
-                    if (Impianto.NodeLNB == null)
+                    if (Impianto.NodeLNB == null || EdgeOut == null)
                     {
                         c.Quantita += 1;
                     }
@@ -513,13 +512,19 @@ namespace Installation
                         AggiungiComponente(lc, EdgeOut, 1);
                     }
                 }
+                else if (EdgeOut == null)
+                {
+                    c.Quantita += 1;
+                }
                 else if (DataElement_RicevitoreOttico.Tipo == OutputType.HVHV)
                 {
                     AggiungiComponente(lc, EdgeOut, 1);
                 }
-                // This is added for every HV receiver, on top of the call above. An HVHV type
-                // therefore adds two entries for EdgeOut.
-                AggiungiComponente(lc, EdgeOut, 1);
+                // Any other HV type counts the connector on EdgeOut once.
+                else
+                {
+                    AggiungiComponente(lc, EdgeOut, 1);
+                }
             }
 
             // The default connector line goes into the quote only if some branch gave it a

@@ -584,7 +584,11 @@ namespace Applicazione.Common.Nodes
                 {
                     AggiungiConnettoreF(list, EdgeOut, 2);
                 }
-                AggiungiConnettoreF(list, EdgeOut, 1);
+                // A receiver with no cable on its output gets a cap instead.
+                if (EdgeOut == null)
+                    tappoConnettore.Quantita += 1;
+                else
+                    AggiungiConnettoreF(list, EdgeOut, 1);
             }
             // The cap entry is added only when at least one cap was counted.
             if (tappoConnettore.Quantita > 0)
