@@ -134,7 +134,7 @@ namespace Installation
             propertyGrid.SelectedObject = receiverAdapter;
             UpdateRows();
 
-            ((RepositoryItemImageComboBox)lnbSelectorRow.Properties.RowEdit).Items[1].Description = receiverAdapter.Codice;
+            ((RepositoryItemImageComboBox)lnbSelectorRow.Properties.RowEdit).Items[0].Description = receiverAdapter.Codice;
             propertyGrid.Refresh();
         }
 
