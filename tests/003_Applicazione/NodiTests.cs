@@ -79,5 +79,15 @@ namespace Tests
             Assert.Equal(1, ricevitore.GetAccessori().Single().Quantita);
         }
 
+        // A transmitter with no device yet gives an output level, and a copy keeps its attenuator.
+        [Fact]
+        public void AnOpticalTransmitterWorksWithoutADeviceAndItsCopyKeepsTheAttenuator()
+        {
+            var attenuatore = new Applicazione.Common.AttenuatoreFibra { Codice = "AT5", Valore = 5 };
+            var trasmettitore = new NodeTrasmettitoreOttico(new Applicazione.Documento().Impianto) { Attenuatore = attenuatore };
+
+            Assert.True(trasmettitore.SegnaleOUT.LivelloOptical.Presente);
+            Assert.Same(attenuatore, ((NodeTrasmettitoreOttico)trasmettitore.Clone()).Attenuatore);
+        }
     }
 }

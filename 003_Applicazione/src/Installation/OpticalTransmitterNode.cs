@@ -119,8 +119,8 @@ namespace Installation
         {
             get
             {
-                // DataElement must be an OpticalPowerSupply here, because its optical power is
-                // read without a null check.
+                // DataElement is expected to be an OpticalPowerSupply here. Without one, no
+                // optical power is added.
                 OpticalPowerSupply daSegnale = this.DataElement as OpticalPowerSupply;
 
                 // The input profile is cloned so that building the output never changes the stored
@@ -128,7 +128,8 @@ namespace Installation
                 // it again for the edge and for each output port.
                 SignalProfile segnale = SegnaleIN.Clone();
                 segnale.LivelloOptical.Presente = (EmbeddedData2.ReadInt32(112387) != 0);
-                segnale.AddToOptical(daSegnale.PotenzaOttica);
+                if (daSegnale != null)
+                    segnale.AddToOptical(daSegnale.PotenzaOttica);
 
                 // The attenuator is applied after the supply's optical power has been added. For
                 // example, if the level after adding is 8 and the attenuator is 3, the output
@@ -622,6 +623,7 @@ namespace Installation
                 this.NodeIngressoSAT2 = In.NodeIngressoSAT2;
                 this.InSaturazione = In.InSaturazione;
                 this.SegnaleInLow = In.SegnaleInLow;
+                this.Attenuatore = In.Attenuatore;
 
                 this.Uscite.Clear();
                 foreach (OutputPort Uscita in In.Uscite)

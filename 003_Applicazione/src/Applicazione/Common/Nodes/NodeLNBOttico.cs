@@ -320,6 +320,7 @@ namespace Applicazione.Common.Nodes
                 // The TV input is shared by reference with the source node, while each output is
                 // cloned.
                 NodeIngressoTV = nLNBO.NodeIngressoTV;
+                Attenuatore = nLNBO.Attenuatore;
                 Uscite.Clear();
                 foreach (NodeUscita nodeUscita in nLNBO.Uscite)
                 {

@@ -122,9 +122,8 @@ namespace Applicazione.Common.Nodes
             // column below.
             get
             {
-                // The cast gives null when no transmitter data element is assigned, and both
-                // branches below then dereference it; CalcolaSegnale checks for null, but this
-                // getter does not.
+                // The cast gives null when no transmitter data element is assigned; the device
+                // values are then left out and only the attenuator is applied.
                 DeTrasmettitoreOttico de = DataElement as DeTrasmettitoreOttico;
                 Signal segnaleOut = SegnaleIN.Clone();
                 segnaleOut.LivelloOptical.Presente = true;
@@ -133,13 +132,17 @@ namespace Applicazione.Common.Nodes
                 // attenuation, then its gain, then the attenuator value are applied in that order.
                 if (Impianto.IsFTTH)
                 {
-                    segnaleOut.AggiungiFibra(de.PotenzaOttica);
+                    if (de != null)
+                        segnaleOut.AggiungiFibra(de.PotenzaOttica);
                     segnaleOut.LivelloOptical.Valore -= Attenuatore.Valore;
                 }
                 else
                 {
-                    segnaleOut.AggiungiAttenuazione(de.Attenuazione);
-                    segnaleOut.AggiungiAmplificazione(de.Gain);
+                    if (de != null)
+                    {
+                        segnaleOut.AggiungiAttenuazione(de.Attenuazione);
+                        segnaleOut.AggiungiAmplificazione(de.Gain);
+                    }
                     segnaleOut.AggiungiAttenuazione(Attenuatore.Valore);
                 }
                 return segnaleOut;
@@ -550,6 +553,7 @@ namespace Applicazione.Common.Nodes
                 NodeIngressoSAT2 = n.NodeIngressoSAT2;
                 InSaturazione = n.InSaturazione;
                 SegnaleInLow = n.SegnaleInLow;
+                Attenuatore = n.Attenuatore;
 
                 // Cleared first so copying onto a node that already has outputs does not append to
                 // them.
