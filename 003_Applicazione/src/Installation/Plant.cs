@@ -651,7 +651,7 @@ namespace Installation
             }
             // OutputPort was already followed above with a null check. AntennaNode is excluded so
             // the search does not continue past an antenna's own outgoing edge.
-            if (result == null && node.EdgeOut != null && !(node is OutputPort) && !(node is AntennaNode))
+            if (result == null && node.EdgeOut != null && node.EdgeOut.NodeB != null && !(node is OutputPort) && !(node is AntennaNode))
             {
                 result = FindNodeById(node.EdgeOut.NodeB, id);
             }

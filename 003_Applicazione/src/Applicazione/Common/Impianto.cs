@@ -635,7 +635,7 @@ namespace Applicazione.Common
 
             // Generic continuation along the outgoing cable. Outputs are already handled above,
             // and the cable is not followed from an antenna, so the search ends at an antenna.
-            if (result == null && nodePartenza.EdgeOut != null && !(nodePartenza is NodeUscita) && !(nodePartenza is NodeAntenna))
+            if (result == null && nodePartenza.EdgeOut != null && nodePartenza.EdgeOut.NodeB != null && !(nodePartenza is NodeUscita) && !(nodePartenza is NodeAntenna))
             {
                 result = GetNodeById(nodePartenza.EdgeOut.NodeB, id);
             }
