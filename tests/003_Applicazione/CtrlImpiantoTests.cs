@@ -111,6 +111,24 @@ namespace Tests
                 Assert.Same(prese[prese.Count - 1], albero.SelectedNode);
             }
         }
+
+        // A plant that is wideband no more shows the designer captions of its SAT columns again.
+        [Fact]
+        public void PlantTreeCaptionsFollowTheDistributionType()
+        {
+            Documento documento = Impianto(out NodeDerivatore derivatore);
+            using (var albero = new CtrlAlberoImpianto())
+            {
+                var colonna = (DevExpress.XtraTreeList.Columns.TreeListColumn)typeof(CtrlAlberoImpianto).GetField("tlcSegnaleOUT950", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(albero);
+                string progetto = colonna.Caption;
+                documento.Impianto.TipoDistribuzione = Applicazione.Common.Impianto.TipiDistribuzione.WIDEBAND;
+                albero.SetData(documento);
+                Assert.NotEqual(progetto, colonna.Caption);
+                documento.Impianto.TipoDistribuzione = Applicazione.Common.Impianto.TipiDistribuzione.CASCATA;
+                albero.SetData(documento);
+                Assert.Equal(progetto, colonna.Caption);
+            }
+        }
     
         // The outlet summary lists building, stair, floor, flat and, under its flat, the outlet with its levels.
         [Fact]

@@ -137,6 +137,16 @@ namespace Installation
             colSat4.Visible = colonneWideband;
             colFibra.Visible = fibra;
 
+            // captions e tooltip di progetto, sostituiti sotto per gli impianti wideband
+            colSat1.Caption = ResourceDataReader.ReadPackedString(11124);
+            colSat1.ToolTip = ResourceDataReader.ReadPackedString(11199);
+            colSat2.Caption = ResourceDataReader.ReadPackedString(11270);
+            colSat2.ToolTip = ResourceDataReader.ReadPackedString(11351);
+            colSat3.Caption = ResourceDataReader.ReadPackedString(11424);
+            colSat3.ToolTip = ResourceDataReader.ReadPackedString(11505);
+            colSat4.Caption = ResourceDataReader.ReadPackedString(11578);
+            colSat4.ToolTip = ResourceDataReader.ReadPackedString(11659);
+
             if (CurrentDocument.Impianto.IsWideband)
             {
                 // With the stored satellite count, all four SAT columns are relabelled. Otherwise

@@ -120,6 +120,16 @@ namespace Applicazione.UserControls
             tlcSegnaleOUT2150.Visible = visibleTagliSATDTT;
             tlcPotenzaOttica.Visible = visibleFIBRA;
 
+            // The designer captions come back first, so a plant that was wideband before shows them again.
+            tlcSegnaleOUT950.Caption = "Livello @ 950 MHz";
+            tlcSegnaleOUT950.ToolTip = "Livello di segnale in uscita a 950 MHz";
+            tlcSegnaleOUT1350.Caption = "Livello @ 1350 MHz";
+            tlcSegnaleOUT1350.ToolTip = "Livello di segnale in uscita a 1350 MHz";
+            tlcSegnaleOUT1750.Caption = "Livello @ 1750 MHz";
+            tlcSegnaleOUT1750.ToolTip = "Livello di segnale in uscita a 1750 MHz";
+            tlcSegnaleOUT2150.Caption = "Livello @ 2150 MHz";
+            tlcSegnaleOUT2150.ToolTip = "Livello di segnale in uscita a 2150 MHz";
+
             // Wideband plants reuse the SAT columns under other captions. With four satellites all
             // four are relabelled; otherwise only the two that stay visible are relabelled.
             if (documento.Impianto.IsWideband)
