@@ -80,6 +80,7 @@ namespace Tests
         }
 
         // One price-list line per item: code;description;list price. The summary message is closed.
+        // A price that doesn't read as a number leaves the item's price as it was.
         [Fact]
         public void ThePriceListFileUpdatesTheMatchingArchiveItem()
         {
@@ -87,7 +88,7 @@ namespace Tests
             try
             {
                 string listino = Path.Combine(cartella, "listino.csv");
-                File.WriteAllLines(listino, new[] { "CX-5;Cavo coassiale;EUR 2", "NON-ESISTE;Altro;EUR 3" });
+                File.WriteAllLines(listino, new[] { "CX-5;Cavo coassiale;EUR 2", "NON-ESISTE;Altro;EUR 3", "CX-7;Cavo coassiale;n.d." });
                 var timer = new Timer { Interval = 20 };
                 timer.Tick += (s, e) =>
                 {

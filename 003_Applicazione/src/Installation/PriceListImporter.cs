@@ -111,11 +111,14 @@ namespace Installation
                 if (item != null)
                 {
                     double price;
-                    // When parsing fails, price is 0 and is still assigned, so an unreadable price
-                    // sets the article to zero and counts as a match.
+                    // When parsing fails, the article keeps its price and does not count as a
+                    // match.
                     bool parsed = double.TryParse(code.PrezzoListino, out price);
-                    item.Prezzo = price;
-                    result = EmbeddedData2.ReadInt32(87727) != 0;
+                    if (parsed)
+                    {
+                        item.Prezzo = price;
+                        result = EmbeddedData2.ReadInt32(87727) != 0;
+                    }
                 }
             }
             else
@@ -124,11 +127,13 @@ namespace Installation
                 if (item != null)
                 {
                     double price;
-                    // TryParse writes 0 to price on failure, and that value is stored
-                    // unconditionally.
-                    double.TryParse(code.PrezzoListino, out price);
-                    item.Prezzo = price;
-                    result = EmbeddedData2.ReadInt32(87731) != 0;
+                    // TryParse writes 0 to price on failure, and that value is stored only
+                    // when parsing succeeds.
+                    if (double.TryParse(code.PrezzoListino, out price))
+                    {
+                        item.Prezzo = price;
+                        result = EmbeddedData2.ReadInt32(87731) != 0;
+                    }
                 }
             }
             return result;

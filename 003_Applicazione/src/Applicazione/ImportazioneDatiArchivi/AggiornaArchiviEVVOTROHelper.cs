@@ -175,7 +175,7 @@ namespace Applicazione.ImportazioneDatiArchivi
         /// <summary>
         /// Returns true when a component in lista has the same code as the row, compared after
         /// ToUpper on both sides. List.Find takes only the first match. Under the company-name
-        /// check the key is CodiceTariffa; otherwise it is Codice.
+        /// check the key is CodiceTariffa; otherwise it is Codice. A price that does not parse changes nothing.
         /// </summary>
         static bool AggiornaPrezzo(ElementoMSCAD elemento, List<DataElement> lista)
         {
@@ -190,11 +190,14 @@ namespace Applicazione.ImportazioneDatiArchivi
                     double parsedValue;
                     // Double.TryParse uses the current culture, so the comma-decimal string from
                     // the cleanup reads as intended only where comma is the decimal separator. If
-                    // parsing fails, parsedValue is 0 and that value is assigned.
+                    // parsing fails, the component keeps its price and the line does not count as a match.
                     bool success = Double.TryParse(elemento.PrezzoListino, out parsedValue);
-                    dataElement.Prezzo = parsedValue;
+                    if (success)
+                    {
+                        dataElement.Prezzo = parsedValue;
 
-                    ret = (true);
+                        ret = (true);
+                    }
                 }
             }
             else
@@ -205,9 +208,12 @@ namespace Applicazione.ImportazioneDatiArchivi
                 {
                     double parsedValue;
                     bool success = Double.TryParse(elemento.PrezzoListino, out parsedValue);
-                    dataElement.Prezzo = parsedValue;
+                    if (success)
+                    {
+                        dataElement.Prezzo = parsedValue;
 
-                    ret = (true);
+                        ret = (true);
+                    }
                 }
             }
 
