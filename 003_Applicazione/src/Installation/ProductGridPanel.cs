@@ -351,7 +351,7 @@ namespace Installation {
             // selectedCheckEdit
             // 
             this.selectedCheckEdit.AutoHeight = false;
-            this.selectedCheckEdit.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
+            this.selectedCheckEdit.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
             this.selectedCheckEdit.ImageOptions.ImageChecked = ToolbarImages.Check;
             this.selectedCheckEdit.ImageOptions.ImageUnchecked = ToolbarImages.Uncheck;
             this.selectedCheckEdit.Name = "crepositoryItemCheckEdit1";

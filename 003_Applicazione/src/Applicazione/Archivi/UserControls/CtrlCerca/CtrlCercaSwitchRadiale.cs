@@ -470,7 +470,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca {
             // repChkSelezionato
             // 
             this.repChkSelezionato.AutoHeight = false;
-            this.repChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
+            this.repChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
             this.repChkSelezionato.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
             this.repChkSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
             this.repChkSelezionato.Name = "repChkSelezionato";

@@ -307,7 +307,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // riChkSelezionato
             // 
             this.riChkSelezionato.AutoHeight = false;
-            this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
+            this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
             this.riChkSelezionato.ImageOptions.ImageChecked = ResComuni.Check;
             this.riChkSelezionato.ImageOptions.ImageUnchecked = ResComuni.Uncheck;
             this.riChkSelezionato.Name = "riChkSelezionato";

@@ -487,7 +487,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // riChkSelezionato
             // 
             this.riChkSelezionato.AutoHeight = false;
-            this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
+            this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
             this.riChkSelezionato.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
             this.riChkSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
             this.riChkSelezionato.Name = "riChkSelezionato";

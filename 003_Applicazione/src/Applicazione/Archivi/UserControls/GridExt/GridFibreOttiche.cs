@@ -359,7 +359,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // ceSelezionato
             //             
             ceSelezionato.AutoHeight = false;
-            ceSelezionato.CheckStyle = CheckStyles.Style20;
+            ceSelezionato.CheckStyle = CheckStyles.UserDefined;
             ceSelezionato.ImageOptions.ImageChecked = ResComuni.Check;
             ceSelezionato.ImageOptions.ImageUnchecked = ResComuni.Uncheck;
             ceSelezionato.Name = "ceSelezionato";

@@ -374,7 +374,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // riChkSelezionato
             // 
             this.riChkSelezionato.AutoHeight = false;
-            this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
+            this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
             this.riChkSelezionato.ImageOptions.ImageChecked = Applicazione.ResComuni.Check;
             this.riChkSelezionato.ImageOptions.ImageUnchecked = Applicazione.ResComuni.Uncheck;
             this.riChkSelezionato.Name = "riChkSelezionato";

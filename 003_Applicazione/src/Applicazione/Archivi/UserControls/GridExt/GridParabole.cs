@@ -336,7 +336,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // ceSelezionato
             // 
             this.ceSelezionato.AutoHeight = false;
-            this.ceSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
+            this.ceSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
             this.ceSelezionato.ImageOptions.ImageChecked = global::Applicazione.Language.Archivi.GridExt.ResComuni.Check;
             this.ceSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.Language.Archivi.GridExt.ResComuni.Uncheck;
             this.ceSelezionato.Name = "ceSelezionato";

@@ -430,7 +430,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // ceSelezionato
             // 
             this.ceSelezionato.AutoHeight = false;
-            this.ceSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style16;
+            this.ceSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
             this.ceSelezionato.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
             this.ceSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
             this.ceSelezionato.Name = "ceSelezionato";

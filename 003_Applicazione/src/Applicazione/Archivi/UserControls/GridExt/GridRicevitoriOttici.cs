@@ -459,7 +459,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             // ceSelezionato
             // 
             this.ceSelezionato.AutoHeight = false;
-            this.ceSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Native;
+            this.ceSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
             this.ceSelezionato.ImageOptions.ImageChecked = ResComuni.Check;
             this.ceSelezionato.ImageOptions.ImageUnchecked = ResComuni.Uncheck;
             this.ceSelezionato.Name = "ceSelezionato";

@@ -362,7 +362,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 			this.colSelezionato.VisibleIndex = 0;
 			this.colSelezionato.Width = 25;
 			this.riChkSelezionato.AutoHeight = false;
-			this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style1;
+			this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
 			this.riChkSelezionato.ImageOptions.ImageChecked = ResComuni.Check;
 			this.riChkSelezionato.ImageOptions.ImageUnchecked = ResComuni.Uncheck;
 			this.riChkSelezionato.Name = "riChkSelezionato";

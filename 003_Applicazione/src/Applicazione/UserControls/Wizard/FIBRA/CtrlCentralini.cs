@@ -484,7 +484,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA {
 			// riChkSelezionato
 			// 
 			this.riChkSelezionato.AutoHeight = false;
-			this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
+			this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
 			this.riChkSelezionato.ImageOptions.ImageChecked = ResComuni.Check;
 			this.riChkSelezionato.ImageOptions.ImageUnchecked = ResComuni.Uncheck;
 			this.riChkSelezionato.Name = "riChkSelezionato";
@@ -668,7 +668,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA {
 			// repositoryItemCheckEdit1
 			// 
 			this.repositoryItemCheckEdit1.AutoHeight = false;
-			this.repositoryItemCheckEdit1.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Standard;
+			this.repositoryItemCheckEdit1.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
 			this.repositoryItemCheckEdit1.ImageOptions.ImageChecked = ResComuni.VerificaOK;
 			this.repositoryItemCheckEdit1.ImageOptions.ImageUnchecked = ResComuni.Errore;
 			this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";

@@ -700,7 +700,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 			// riChkSelezionato
 			// 
 			this.riChkSelezionato.AutoHeight = false;
-			this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style11;
+			this.riChkSelezionato.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
 			this.riChkSelezionato.ImageOptions.ImageChecked = global::Applicazione.ResComuni.Check;
 			this.riChkSelezionato.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Uncheck;
 			this.riChkSelezionato.Name = "riChkSelezionato";
@@ -747,7 +747,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 			// repositoryItemCheckEdit1
 			// 
 			this.repositoryItemCheckEdit1.AutoHeight = false;
-			this.repositoryItemCheckEdit1.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.Style11;
+			this.repositoryItemCheckEdit1.CheckStyle = DevExpress.XtraEditors.Controls.CheckStyles.UserDefined;
 			this.repositoryItemCheckEdit1.ImageOptions.ImageChecked = global::Applicazione.ResComuni.VerificaOK;
 			this.repositoryItemCheckEdit1.ImageOptions.ImageUnchecked = global::Applicazione.ResComuni.Errore;
 			this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
