@@ -129,7 +129,7 @@ namespace Installation {
             this.outletDistanceSpin.Properties.Mask.EditMask = "N0";
             this.outletDistanceSpin.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.outletDistanceSpin.Properties.MaxValue = new decimal(new int[] {
-            220000,
+            225,
             0,
             0,
             0});
