@@ -425,10 +425,10 @@ namespace Installation
             var heads = FloorGrid.GetColumnHeads();
             var position = new gPoint(FloorGrid.Left - 10,
                                       FloorGrid.Top + 4);
-            // One splitter is placed for every second column head. The starting point moves left
+            // One splitter is placed for every column head. The starting point moves left
             // by the splitter's width plus 4, so the splitters line up right to left from the
             // grid's top-left corner.
-            for (var i = 0; i < heads.Count; i += 2)
+            for (var i = 0; i < heads.Count; i += 1)
             {
                 //4 è lo spasso tra i due tracciati di partenza
                 var insertPoint =
@@ -448,11 +448,11 @@ namespace Installation
             var rowStep = 4.0/(FloorGrid.NumeroMaxColonne + 1);
             for (var row = 0; row < FloorGrid.NumeroRighe; row++)
             {
-                // Columns are walked from the last one down in steps of 2, so only every second
-                // cell is wired here. Cells whose parent divider has no start point are skipped.
+                // Columns are walked from the last one down, one at a time, so every cell is
+                // wired here. Cells whose parent divider has no start point are skipped.
                 for (var column = FloorGrid.GetRow(row).Count - 1;
                      column >= 0;
-                     column -= 2)
+                     column -= 1)
                 {
                     var cell =
                         FloorGrid.GetCell(row, column);
