@@ -168,7 +168,7 @@ namespace Installation
             this.barButtonItem10,
             this.barButtonItem12,
             this.barButtonItem13});
-            this.barManager1.MaxItemId = 19;
+            this.barManager1.MaxItemId = 20;
             this.barManager1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.cbFormato});
             // 
@@ -262,7 +262,7 @@ namespace Installation
             this.bsiFormatoToEdit.Caption = "Visualizzazione";
             this.bsiFormatoToEdit.Edit = this.cbFormato;
             this.bsiFormatoToEdit.EditWidth = 170;
-            this.bsiFormatoToEdit.Id = 18;
+            this.bsiFormatoToEdit.Id = 19;
             this.bsiFormatoToEdit.Name = "bsiFormatoToEdit";
             // 
             // cbFormato
