@@ -187,7 +187,7 @@ namespace Installation
 
             // Punto d'inserimento del testo
             gPoint textPoint = new gPoint();
-            rowInsert = new vdInsert();
+            rowInsert = null;
 
             vdInsert textInsert;
             vdInsert translationInsert = new vdInsert();
@@ -253,7 +253,7 @@ namespace Installation
                     rowBlock.Entities.AddItem(translationInsert);
 
                     // Aggiorno le informazioni correlate
-                    textInsert.Update();
+                    translationInsert.Update();
 
 
                     // BLOCCO COPYRIGHT: Inserisco il blocco delle traduzioni
@@ -270,6 +270,7 @@ namespace Installation
                         scaledSymbol.PenColor = figure.PenColor;
 
                         // Scelgo la scala più piccola
+                        scaledSymbol.Update();
                         double height = scaledSymbol.BoundingBox.Height;
                         double width = scaledSymbol.BoundingBox.Width;
                         double size = Math.Max(height, width);

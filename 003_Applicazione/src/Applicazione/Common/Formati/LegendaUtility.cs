@@ -345,6 +345,7 @@ namespace Applicazione.Common.Formati
                             figInsFin.InsertionPoint = midPointTXT;
                             figInsFin.Layer = layer;
                             figInsFin.PenColor = fig.PenColor;
+                            figInsFin.Update();
                             var hei = figInsFin.BoundingBox.Height;
                             var wid = figInsFin.BoundingBox.Width;
                             var wmax = Math.Max(hei, wid);
