@@ -99,9 +99,10 @@ namespace Installation
 				splitter = SelectSplitter(document, null, new SplitterCriteria(), EmbeddedData2.ReadInt32(197879) != 0);
 				if (splitter != null)
 				{
-					// The stored default is the catalogue's item, which may be a different object
-					// from the one returned by this call.
-					document.Impianto.DefaultDataElements.Divisore = ArchiveHelper.FindOrCopyItem(document, splitter) as SplitterUnit;
+					// The stored default is the catalogue's item, and this call returns that same
+					// object.
+					splitter = ArchiveHelper.FindOrCopyItem(document, splitter) as SplitterUnit;
+					document.Impianto.DefaultDataElements.Divisore = splitter;
 				}
 			}
 			return splitter;

@@ -405,6 +405,26 @@ namespace Tests
             Assert.Same(antenna, Assert.Single(documento.Archivio.Antenne));
         }
 
+        [Theory]
+        [InlineData("DivisoreHelper")]
+        [InlineData("DerivatoreHelper")]
+        public void TheDefaultPickedInTheSearchIsTheDocumentsCopyFromTheFirstCall(string helper)
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            var documento = new Documento();
+            AllaFinestra(f =>
+            {
+                Control pannello = f.Controls[0];   // its designer leaves the buttons unnamed
+                ((IButtonControl)pannello.GetType().GetField("btnSeleziona", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pannello)).PerformClick();
+                Ok(f);
+            });
+            MethodInfo getDefault = typeof(DataElementHelper).Assembly.GetType("Applicazione.Archivi.Biz." + helper).GetMethod("GetDefault");
+            var primo = (DataElement)getDefault.Invoke(null, new object[] { documento });
+
+            Assert.NotNull(primo);
+            Assert.Same(getDefault.Invoke(null, new object[] { documento }), primo);
+        }
+
         [Fact]
         public void TheRadialSwitchSearchBringsThePickIntoTheDocument()
         {

@@ -97,7 +97,7 @@ internal static class DivisoreHelper
 
     /// <summary>
     /// Example: with no default stored, the user picks an item and presses OK; the
-    /// GetDataElementDocumento result becomes the default and the picked item is returned. If the
+    /// GetDataElementDocumento result becomes the default and is returned. If the
     /// user cancels, null is returned and the next call opens the search again.
     /// </summary>
     static public DeDivisore GetDefault(Documento documento)
@@ -110,6 +110,7 @@ internal static class DivisoreHelper
             if (retVal != null)
             {
                 documento.Impianto.DefaultDataElements.Divisore = DataElementHelper.GetDataElementDocumento(documento, retVal) as DeDivisore;
+                retVal = documento.Impianto.DefaultDataElements.Divisore;
             }
         }
         return retVal;

@@ -108,11 +108,12 @@ namespace Applicazione.Archivi.Biz
                 {
                     // Imposta il valore di default
                     documento.Impianto.DefaultDataElements.MixDemix = DataElementHelper.GetDataElementDocumento( documento, mix ) as DeMixDemix;
+                    mix = documento.Impianto.DefaultDataElements.MixDemix;
                 }
             }
 
-            // The caller gets the element as picked in the dialog, while the stored default is the
-            // one GetDataElementDocumento returned for it.
+            // The caller gets the stored default, the one GetDataElementDocumento returned for the
+            // element picked in the dialog.
             return mix;
         }
     }

@@ -136,6 +136,7 @@ namespace Applicazione.Archivi.Biz
                 {
                     // Imposta il valore di default
                     documento.Impianto.DefaultDataElements.Switch = DataElementHelper.GetDataElementDocumento( documento, sw ) as DeSwitch;
+                    sw = documento.Impianto.DefaultDataElements.Switch;
                 }
             }
 
