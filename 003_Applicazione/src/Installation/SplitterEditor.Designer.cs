@@ -135,7 +135,7 @@ namespace Installation
             this.propertyGrid.Appearance.RowHeaderPanel.Options.UseForeColor = true;
             this.propertyGrid.Appearance.VertLine.Options.UseFont = true;
             this.propertyGrid.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.propertyGrid.Cursor = System.Windows.Forms.Cursors.SizeNS;
+            this.propertyGrid.Cursor = System.Windows.Forms.Cursors.Default;
             this.propertyGrid.Dock = System.Windows.Forms.DockStyle.Top;
             this.propertyGrid.Location = new System.Drawing.Point(0, 46);
             this.propertyGrid.Name = "propertyGridControl";

@@ -307,7 +307,7 @@ namespace Applicazione.UserControls.CtrlProperty
             this.propGrid.Appearance.RowHeaderPanel.Options.UseForeColor = true;
             this.propGrid.Appearance.VertLine.Options.UseFont = true;
             this.propGrid.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Flat;
-            this.propGrid.Cursor = System.Windows.Forms.Cursors.SizeNS;
+            this.propGrid.Cursor = System.Windows.Forms.Cursors.Default;
             this.propGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.propGrid.Location = new System.Drawing.Point(0, 38);
             this.propGrid.Name = "propGrid";

@@ -168,7 +168,7 @@ namespace Applicazione.UserControls.CtrlProperty
             this.propGrid.Appearance.RowHeaderPanel.Options.UseForeColor = true;
             this.propGrid.Appearance.VertLine.Options.UseFont = true;
             this.propGrid.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.propGrid.Cursor = System.Windows.Forms.Cursors.SizeNS;
+            this.propGrid.Cursor = System.Windows.Forms.Cursors.Default;
             this.propGrid.Dock = System.Windows.Forms.DockStyle.Top;
             this.propGrid.Location = new System.Drawing.Point(0, 0);
             this.propGrid.Name = "propGrid";

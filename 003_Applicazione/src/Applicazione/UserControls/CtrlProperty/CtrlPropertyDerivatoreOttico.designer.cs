@@ -129,7 +129,7 @@ namespace Applicazione.UserControls.CtrlProperty
             this.propGrid.Appearance.RowHeaderPanel.Options.UseForeColor = true;
             this.propGrid.Appearance.VertLine.Options.UseFont = true;
             this.propGrid.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            this.propGrid.Cursor = System.Windows.Forms.Cursors.SizeNS;
+            this.propGrid.Cursor = System.Windows.Forms.Cursors.Default;
             this.propGrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.propGrid.Location = new System.Drawing.Point(0, 29);
             this.propGrid.Name = "propGrid";

@@ -150,7 +150,7 @@ namespace Applicazione.UserControls.CtrlProperty
 			((DevExpress.XtraVerticalGrid.VGridControlBase)(propGrid)).Appearance.RowHeaderPanel.Options.UseForeColor = true;
 			((DevExpress.XtraVerticalGrid.VGridControlBase)(propGrid)).Appearance.VertLine.Options.UseFont = true;
 			((DevExpress.XtraVerticalGrid.VGridControlBase)(propGrid)).BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-			(propGrid).Cursor = System.Windows.Forms.Cursors.SizeNS;
+			(propGrid).Cursor = System.Windows.Forms.Cursors.Default;
 			(propGrid).Dock = System.Windows.Forms.DockStyle.Fill;
 			(propGrid).Location = new System.Drawing.Point((int)0, (int)24);
 			(propGrid).Name = "props";

@@ -150,7 +150,7 @@ namespace Applicazione.UserControls.CtrlProperty
             this.propGrid.Appearance.RowHeaderPanel.Options.UseForeColor = true;
             this.propGrid.Appearance.VertLine.Options.UseFont = true;
             this.propGrid.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.propGrid.Cursor = System.Windows.Forms.Cursors.SizeNS;
+            this.propGrid.Cursor = System.Windows.Forms.Cursors.Default;
             this.propGrid.Dock = System.Windows.Forms.DockStyle.Top;
             this.propGrid.Location = new System.Drawing.Point(0, 22);
             this.propGrid.Name = "propGrid";
