@@ -416,7 +416,7 @@ namespace Installation
                 // The footer image is anchored at the PAGINA attribute's insertion point.
                 VectorDraw.Geometry.gPoint InsGst2LayoutFooterTotPage = AttribTesto.InsertionPoint;
 
-                using (VectorDraw.Professional.vdPrimaries.vdImageDef imgDef = new VectorDraw.Professional.vdPrimaries.vdImageDef())
+                VectorDraw.Professional.vdPrimaries.vdImageDef imgDef = new VectorDraw.Professional.vdPrimaries.vdImageDef();
                 {
                     try
                     {
@@ -449,11 +449,12 @@ namespace Installation
                     }
                     catch ( System.Exception )
                     {
+                        imgDef = null;
                     }
 
-                    using (VectorDraw.Professional.vdFigures.vdImage Img = new VectorDraw.Professional.vdFigures.vdImage())
+                    if ( imgDef != null )
                     {
-
+                        VectorDraw.Professional.vdFigures.vdImage Img = new VectorDraw.Professional.vdFigures.vdImage();
                         Img.SetUnRegisterDocument(Document);
                         Img.setDocumentDefaults();
                         Img.ImageDefinition = imgDef;
@@ -564,7 +565,10 @@ namespace Installation
                     System.IO.File.SetAttributes(Pathfile , System.IO.FileAttributes.Normal);
                     using ( System.IO.FileStream fileStream = new System.IO.FileStream(Pathfile, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                     {
-                        Img = System.Drawing.Image.FromStream(fileStream);
+                        using ( System.Drawing.Image TempImg = System.Drawing.Image.FromStream(fileStream) )
+                        {
+                            Img = new System.Drawing.Bitmap(TempImg);
+                        }
                         fileStream.Close();
                     }
                 }
