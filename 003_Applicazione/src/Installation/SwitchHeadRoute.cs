@@ -80,7 +80,7 @@ namespace Installation
         /// <summary>
         /// This needs the TrasmettitoreOtticoTV block in the document, otherwise BoundingBox is
         /// called on null. X is minx plus a read fraction of the span between the extreme input
-        /// midpoints. Example: midpoints 10, 30 and 50 give a span of 40. Y is the last input's Top
+        /// midpoints. Example: midpoints 10, 30 and 50 give a span of 40. Y is the highest input's Top
         /// plus an offset and the block height.
         /// </summary>
         public static gPoint CalculateGroupOrigin(List<SwitchHeadRoute> ingressi, VectorDraw.Professional.vdObjects.vdDocument doc)
@@ -94,9 +94,9 @@ namespace Installation
             {
                 minx = Math.Min(minx, ip.MidPointX);
                 maxx = Math.Max(maxx, ip.MidPointX);
-                // maxy takes the Top of the last input in list order, not the highest one. With an
+                // maxy takes the Top of the highest input. With an
                 // empty list, all three seeds are returned unchanged.
-                maxy = ip.Top;
+                maxy = Math.Max(maxy, ip.Top);
             }
             return new VectorDraw.Geometry.gPoint(minx + EmbeddedData2.ReadDouble(105815) * Math.Abs(maxx - minx), maxy + EmbeddedData2.ReadDouble(105823) + bbCentralino.Height);
         }

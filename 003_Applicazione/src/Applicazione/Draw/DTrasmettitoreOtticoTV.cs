@@ -70,7 +70,7 @@ namespace Applicazione.Draw
         /// <summary>
         /// Left and right start at the smallest and largest midpoint, so x is the centre of the
         /// group. With midpoints 4 and 10, left is 4, right is 10, and x is 7. Top is taken from the
-        /// last transmitter in the list. The result lies 5 plus the TV transmitter block's height
+        /// highest transmitter in the list. The result lies 5 plus the TV transmitter block's height
         /// above it. An empty list gives (0, 5 + block height).
         /// </summary>
         public static gPoint CalculareFromListaTrasmettitori(List<DTrasmettitoreOtticoTV> listaTrasmettitori, vdDocument vdDocument)
@@ -78,12 +78,12 @@ namespace Applicazione.Draw
             Box boxTrasm = vdDocument.Blocks.FindName(BlockNames.TrasmettitoreOtticoTV).BoundingBox();
             double left = listaTrasmettitori.Count > 0 ? listaTrasmettitori.Min(t => t.MidPointX) : 0;
             double right = listaTrasmettitori.Count > 0 ? listaTrasmettitori.Max(t => t.MidPointX) : 0;
-            double top = 0;
+            double top = listaTrasmettitori.Count > 0 ? listaTrasmettitori.Max(t => t.Top) : 0;
             foreach (var trasmettitore in listaTrasmettitori)
             {
                 left = System.Math.Min(left, trasmettitore.MidPointX);
                 right = System.Math.Max(right, trasmettitore.MidPointX);
-                top = trasmettitore.Top;
+                top = System.Math.Max(top, trasmettitore.Top);
             }
             return new gPoint(left + 0.5 * System.Math.Abs(right - left), top + 5 + boxTrasm.Height);
         }
