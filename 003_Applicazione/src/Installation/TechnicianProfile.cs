@@ -28,9 +28,9 @@ namespace Installation
 		#region Proprietà
 
 		/// <summary>
-		/// Builds "RagioneSociale, QualificaNomeCognome". The parts are appended with no separator
-		/// between them, and the trailing spaces and commas are trimmed. For example, with only
-		/// nome "Mario" set, ", Mario" trims only at the end, so the leading ", " stays.
+		/// Builds "RagioneSociale, Qualifica Nome Cognome". The parts are separated by spaces, the
+		/// comma follows only a non-empty ragione sociale, and the trailing spaces and commas are
+		/// trimmed.
 		/// </summary>
 		public string DescrizioneExt
 		{
@@ -41,17 +41,17 @@ namespace Installation
                 {
                     descrizioneExt = string.Format("{0}", ragioneSociale);
                 }
-				if (!string.IsNullOrEmpty(nome) || !string.IsNullOrEmpty(cognome))
+				if (!string.IsNullOrEmpty(ragioneSociale) && (!string.IsNullOrEmpty(nome) || !string.IsNullOrEmpty(cognome)))
 				{
 					descrizioneExt += ", ";
 				}
 				if (!string.IsNullOrEmpty(qualifica))
 				{
-					descrizioneExt += string.Format("{0}", qualifica);
+					descrizioneExt += string.Format("{0} ", qualifica);
 				}
 				if (!string.IsNullOrEmpty(nome))
 				{
-					descrizioneExt += string.Format("{0}", nome);
+					descrizioneExt += string.Format("{0} ", nome);
 				}
 				if (!string.IsNullOrEmpty(cognome))
 				{
