@@ -138,8 +138,8 @@ namespace Installation
 						Denominazione = String.Format(NodeLabels.NodeDivisoreTesta, 0)
 					};
 					headSplitter.ApplyData(splitterUnit);
-					// Stops at one remaining transmitter, which stays unconnected to the splitter.
-					while (headSplitter.EsisteUscitaLibera && transmitters.Count > 1)
+					// Connects each transmitter to a free output of the splitter.
+					while (headSplitter.EsisteUscitaLibera && transmitters.Count > 0)
 					{
 						OpticalTransmitterNode transmitter = transmitters[0];
 						transmitters.RemoveAt(0);
