@@ -265,7 +265,7 @@ namespace Installation
 					// cable.
 					for (int j = num2; j < numeroUscite; j += EmbeddedData2.ReadInt32(101335))
 					{
-						gPoint ipInsert = new gPoint(divider.Left + (double)(j + EmbeddedData2.ReadInt32(101327)) * num, divider.Bottom);
+						gPoint ipInsert = new gPoint(divider.Right, divider.Bottom + (double)(j + EmbeddedData2.ReadInt32(101327)) * num);
 						Router.AddCap(ipInsert, (AttenuationLevel)EmbeddedData2.ReadInt32(101331));
 					}
 				}

@@ -255,11 +255,11 @@ namespace Applicazione.Draw
                             }
                         }
                     }
-                    // The remaining outputs are capped along the bottom edge, using the same
-                    // spacing measured from the left.
+                    // The remaining outputs are capped on the right side, at their own output
+                    // heights.
                     for (int i = numeroUsciteUsate; i < numeroUscite; i ++)
                     {
-                        gPoint punto = new gPoint(dDivisoreTesta.Left + (i + 1) * interspazioPartenze, dDivisoreTesta.Bottom);
+                        gPoint punto = new gPoint(dDivisoreTesta.Right, dDivisoreTesta.Bottom + (i + 1) * interspazioPartenze);
                         this.drawUtility.DisegnaTappo(punto, BlockDirection.Left);
                     }
                 }
