@@ -37,7 +37,7 @@ namespace Installation
             {
                 int i = comboBoxEdit1.Properties.Items.Add(item.Nome);
             }
-            comboBoxEdit1.SelectedIndex = 1;
+            comboBoxEdit1.SelectedIndex = 0;
         }
 
         private void simpleButtonOk_Click(object sender, EventArgs e)
