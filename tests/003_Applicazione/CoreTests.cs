@@ -79,6 +79,24 @@ namespace Tests
             }
         }
 
+        // A user archive that can't be written is reported, not lost in silence; the work folder
+        // stays, so a second Closedown still saves it.
+        [Fact]
+        public void AUserArchiveThatCannotBeSavedIsReported()
+        {
+            string cartella = Avvia(archivioUtente: true);
+            DataStoreManager.Closedown();
+            try
+            {
+                Assert.Throws<SystemException>(() => FileSystemManager.Closedown(Path.Combine(cartella, "ArchivioProgramma.gz"), Path.Combine(cartella, "manca", "ArchivioUtente.gz")));
+            }
+            finally
+            {
+                FileSystemManager.Closedown(Path.Combine(cartella, "ArchivioProgramma.gz"), Path.Combine(cartella, "ArchivioUtente.gz"));
+                Core.ApplicationInfo.IsCyvelia = false;
+            }
+        }
+
         // One price-list line per item: code;description;list price. The summary message is closed.
         // A price that doesn't read as a number leaves the item's price as it was.
         [Fact]

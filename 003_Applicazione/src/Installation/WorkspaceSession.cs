@@ -56,12 +56,14 @@ namespace Installation
         {
             if (VersionInfo.IsVersioneInterna)
             {
-                ZipArchiveHelper.Compress(AppFolderPaths.FolderPathArchivioProgramma, programArchive);
+                if (!ZipArchiveHelper.Compress(AppFolderPaths.FolderPathArchivioProgramma, programArchive))
+                    throw new SystemException("Unable to save the program archive: " + programArchive);
             }
 
             if (VersionInfo.IsCyvelia)
             {
-                ZipArchiveHelper.Compress(AppFolderPaths.FolderPathArchivioUtente, userArchive);
+                if (!ZipArchiveHelper.Compress(AppFolderPaths.FolderPathArchivioUtente, userArchive))
+                    throw new SystemException("Unable to save the user archive: " + userArchive);
             }
 
             CleanWorkFolders();

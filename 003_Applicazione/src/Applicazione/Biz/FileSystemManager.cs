@@ -40,10 +40,14 @@ namespace Applicazione.Biz
             if (Global.Core.IsVersioneInterna)
             {
                 bool ret1 = FileSequestCompress.GZipFile(Global.TempPathManager.FolderPathArchivioProgramma, filePathArchivioProgramma);
+                if (!ret1)
+                    throw new System.SystemException("Impossibile salvare l'archivio programma: " + filePathArchivioProgramma);
             }
             if (Global.Core.IsCyvelia)
             {
                 bool ret2 = FileSequestCompress.GZipFile(Global.TempPathManager.FolderPathArchivioUtente, filePathArchivioUtente);
+                if (!ret2)
+                    throw new System.SystemException("Impossibile salvare l'archivio utente: " + filePathArchivioUtente);
             }
 
             CleanUp();
