@@ -237,13 +237,14 @@ namespace Installation
                     }
                 }
 
-                // Runs after the prompt in every case. The hotel and free-output checks therefore
-                // still apply whether or not the dialog was shown.
+                // Runs after the prompt in every case. The hotel check therefore still applies
+                // whether or not the dialog was shown; the free-output check runs only when the
+                // dialog created no node.
                 if (derivatorNode.Impianto.Edificio.IsHotel)
                 {
                     Notifier.ced6571d2aed7c4fc80b1a043f9ddf0a9(string.Format(Messages3.ElementoSuElementoIncompatibile, Messages3.OggettoDivisore));
                 }
-                else
+                else if (result is null)
                 {
                     if (!derivatorNode.EsisteUscitaLibera)
                     {
