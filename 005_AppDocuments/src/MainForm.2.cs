@@ -173,6 +173,10 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                             {
                                 fileVersionOk = true;
                             }
+                            else
+                            {
+                                fileVersionOk = false;
+                            }
                         }
                     }
                     // A read-only file needs a second confirmation, and answering anything but Yes

@@ -1,9 +1,11 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using App.Config;
 using App.Documents;
+using Applicazione;
 using Applicazione.Biz;
 using Applicazione.Global;
 using Xunit;
@@ -38,6 +40,15 @@ namespace Tests
                 using (MainForm finestra = new MainForm(new string[0]))
                 {
                     finestra.Show();
+                    // A plant of an older file version asks to be converted; answering No leaves it closed.
+                    string vecchio = Path.Combine(cartella, "Vecchio" + Core.ApplicationInfo.FileExtension), dati = Path.Combine(cartella, "Vecchio");
+                    FileSequestCompress.UnGZipFile(dati, impianto);
+                    string versione = Path.Combine(dati, "Versione.txt");
+                    File.WriteAllText(versione, Regex.Replace(File.ReadAllText(versione), "FileBuildDate\t.*", "FileBuildDate\t1"));
+                    FileSequestCompress.GZipFile(dati, vecchio);
+                    PannelliInstallationTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.No);
+                    Comando(finestra, "OnBackstageItemSelected", new ObjectEventArgs(vecchio));
+                    Assert.Empty(finestra.MdiChildren);
                     Comando(finestra, "OnBackstageItemSelected", new ObjectEventArgs(impianto));
                     DocumentForm documento = Assert.IsType<DocumentForm>(Assert.Single(finestra.MdiChildren));
                     Assert.Equal(impianto, documento.DocManager.FilePath);
