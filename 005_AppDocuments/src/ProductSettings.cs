@@ -13,7 +13,7 @@ namespace App.Documents
 		public ProductSettings()
 		{
 			base.NomeApplicazione = Application.ProductName;
-			base.VersioneAttuale = Application.ProductName;
+			base.VersioneAttuale = Application.ProductVersion;
 			string productVersion = Application.ProductVersion;
 			// Builds the separator array for splitting the version; its size, slot and character
 			// all come from EmbeddedDataReader.
