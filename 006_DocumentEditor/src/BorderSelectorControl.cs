@@ -125,16 +125,16 @@ namespace DocumentEditor
             if (addEvents)
             {
                 this.topCheckEdit.CheckStateChanged += this.topCheckEdit_CheckStateChanged;
-                this.rightCheckEdit.CheckStateChanged += this.topCheckEdit_CheckStateChanged;
-                this.bottomCheckEdit.CheckStateChanged += this.topCheckEdit_CheckStateChanged;
-                this.leftCheckEdit.CheckStateChanged += this.topCheckEdit_CheckStateChanged;
+                this.rightCheckEdit.CheckStateChanged += this.rightCheckEdit_CheckStateChanged;
+                this.bottomCheckEdit.CheckStateChanged += this.bottomCheckEdit_CheckStateChanged;
+                this.leftCheckEdit.CheckStateChanged += this.leftCheckEdit_CheckStateChanged;
             }
             else
             {
                 this.topCheckEdit.CheckStateChanged -= this.topCheckEdit_CheckStateChanged;
-                this.rightCheckEdit.CheckStateChanged -= this.topCheckEdit_CheckStateChanged;
-                this.bottomCheckEdit.CheckStateChanged -= this.topCheckEdit_CheckStateChanged;
-                this.leftCheckEdit.CheckStateChanged -= this.topCheckEdit_CheckStateChanged;
+                this.rightCheckEdit.CheckStateChanged -= this.rightCheckEdit_CheckStateChanged;
+                this.bottomCheckEdit.CheckStateChanged -= this.bottomCheckEdit_CheckStateChanged;
+                this.leftCheckEdit.CheckStateChanged -= this.leftCheckEdit_CheckStateChanged;
             }
         }
 
