@@ -292,13 +292,14 @@ namespace DocumentEditor {
         public void Save() {
 
             if(string.IsNullOrEmpty(currentFilePath) == false){
-                SaveFile(currentFilePath);
+                if (SaveFile(currentFilePath) == false)
+                    return;
                 
             }            
-            else
-                SaveFileAs();
+            else if (SaveFileAs() == false)
+                return;
 
-            // These steps run after either branch without checking whether saving succeeded.
+            // These steps run only after the file was saved.
             Modified = false;
             // Discards undo history, so undo cannot step back past the save point.
             Editor.TerFlushUndo();
@@ -319,9 +320,12 @@ namespace DocumentEditor {
             bool ok = true;
             if (File.Exists(filePath) == true) {
                 try {
-                    // The path is stored before reading. It stays set even if the read throws.
-                    currentFilePath = filePath;
+                    // The path is stored only after a successful read; a failed read leaves
+                    // none, so a later Save() asks for one instead of overwriting a file.
+                    currentFilePath = string.Empty;
                     ok = Editor.ReadTerFile(filePath);
+                    if (ok)
+                        currentFilePath = filePath;
                 }
                 catch (Exception e) {
                     ok = false;

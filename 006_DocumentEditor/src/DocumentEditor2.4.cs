@@ -104,7 +104,7 @@ namespace DocumentEditor
 			MessageBox.Show(PromptMessages.NoVariablesFind);
 		}
 
-		public void SaveFileAs()
+		public bool SaveFileAs()
 		{
 			// An empty title falls back to the default report file name. Otherwise the title gets
 			// the stored extension.
@@ -119,7 +119,7 @@ namespace DocumentEditor
 			if (((int)SaveDialog.ShowDialog() == EmbeddedDataReader.ReadInt32(4028) ? 1 : 0) == EmbeddedDataReader.ReadInt32(4032))
 			{
 				Editor.Focus();
-				return;
+				return false;
 			}
 			// An existing file is deleted before saving. If it cannot be deleted, the user is told
 			// and nothing is written.
@@ -132,13 +132,13 @@ namespace DocumentEditor
 				catch
 				{
 					MessageBox.Show(PromptMessages.NoSovrascritturaFile + SaveDialog.FileName);
-					return;
+					return false;
 				}
 			}
 			// Saving must not change the Modified state the control reports, so it is captured
 			// here and restored after the save.
 			bool modified = Modified;
-			Editor.SaveTerFile(SaveDialog.FileName);
+			bool ok = Editor.SaveTerFile(SaveDialog.FileName);
 			Modified = modified;
 			// Success is reported only if the file exists after the save. No message is shown if
 			// it is missing.
@@ -147,6 +147,7 @@ namespace DocumentEditor
 				MessageBox.Show(string.Format(ExportMessages.FileSalvatoCorrettamente, SaveDialog.FileName), ExportMessages.EsportazioneSuFile, (MessageBoxButtons)EmbeddedDataReader.ReadInt32(4036), (MessageBoxIcon)EmbeddedDataReader.ReadInt32(4040));
 			}
 			Editor.Focus();
+			return ok;
 		}
 
 		private void RunEditorCommandOne()

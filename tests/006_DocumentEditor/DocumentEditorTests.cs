@@ -106,6 +106,34 @@ namespace Tests
         }
 
         [Fact]
+        public void SaveThatWritesNothingKeepsTheChangesAndTheFiles()
+        {
+            string folder = NewFolder();
+            string letter = Path.Combine(folder, "Lettera.ter"), busy = Path.Combine(folder, "Occupata.ter");
+            File.WriteAllText(busy, "Preventivo");
+            using (Host editor = new Host())
+            {
+                editor.SaveFile(Path.Combine(folder, "manca", "Lettera.ter"));
+                editor.SetText("Gentile cliente");
+                editor.Modified = true;
+                editor.Save();
+                Assert.True(editor.Modified);
+
+                editor.SaveFile(letter);
+                editor.SetText(string.Empty);
+                using (new FileStream(busy, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                    Answering(message => message.Close(), () => Assert.False(editor.LoadFile(busy)));
+                Answering(dialog => dialog.Close(), editor.Save);
+            }
+            Assert.Equal("Preventivo", File.ReadAllText(busy));
+            using (Host editor = new Host())
+            {
+                editor.LoadFile(letter);
+                Assert.Contains("Gentile cliente", editor.TestoCorrente);
+            }
+        }
+
+        [Fact]
         public void InsertVariableWindowWritesTheDoubleClickedVariable()
         {
             string variables = Path.Combine(NewFolder(), "Variabili.txt");
