@@ -93,9 +93,9 @@ namespace DocumentEditor
             r = Editor.TerEditStyle(EmbeddedDataReader.ReadInt32(3300) != 0, sStyleName, bStyleIsChar,
                 EmbeddedDataReader.ReadInt32(3304), EmbeddedDataReader.ReadInt32(3308) != 0);
                         
-             // The three-argument FromArgb always gives an opaque colour, so 0xFF, 0xFF, 0xFF is
-             // white with alpha 255.
-             Editor.TerSetParaBkColor(true, Color.FromArgb(0xFF, 0xFF, 0xFF), true);
+             // The three-argument FromArgb always gives an opaque colour, so 0x00, 0x00, 0x00 is
+             // black with alpha 255.
+             Editor.TerSetParaBkColor(true, Color.FromArgb(0x00, 0x00, 0x00), true);
 
              Editor.SetTerColor(Color.White, true);
             //set font seria
