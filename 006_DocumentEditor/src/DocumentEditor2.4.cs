@@ -175,7 +175,7 @@ namespace DocumentEditor
 		private void ConfirmNewDocument()
 		{
 			// One dialog result cancels the new document. Any other result clears the buffer.
-			if (MessageBox.Show(PromptMessages.ConfermaCreazioneDocumento).Equals((DialogResult)EmbeddedDataReader.ReadInt32(4064)))
+			if (MessageBox.Show(PromptMessages.ConfermaCreazioneDocumento, string.Empty, MessageBoxButtons.YesNo).Equals((DialogResult)EmbeddedDataReader.ReadInt32(4064)))
 			{
 				Editor.Focus();
 				return;
@@ -330,10 +330,14 @@ namespace DocumentEditor
 			// and leaves the zoom as it is.
 			if ((uint)d.Length > (uint)EmbeddedDataReader.ReadInt32(4168))
 			{
-				// After the stored suffix is removed, int.Parse throws on any other non-digit text
-				// or on values outside int's range.
+				// After the stored suffix is removed, any other non-digit text or a value outside
+				// int's range is ignored and leaves the zoom as it is.
 				string s = d.Replace(StringPool.GetString(56), string.Empty);
-				Editor.TerSetZoom(int.Parse(s));
+				int zoom;
+				if (int.TryParse(s, out zoom))
+				{
+					Editor.TerSetZoom(zoom);
+				}
 			}
 		}
 
