@@ -159,7 +159,15 @@ namespace DocumentEditor
         }
         private void SavePdf(string fileName, bool showMessage)
         {
-            WritePdfFile(Editor.GetTerBuffer(), fileName);
+            try
+            {
+                WritePdfFile(Editor.GetTerBuffer(), fileName);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, ExportMessages.EsportaPDFTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             if (showMessage)
             {
                 MessageBox.Show(ExportMessages.PDFCompleted, ExportMessages.EsportaPDFTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -201,6 +209,7 @@ namespace DocumentEditor
             }
             catch
             {
+                throw;
             }
         }
         private void OnPdfExportFinished(object sender, EventArgs e)
