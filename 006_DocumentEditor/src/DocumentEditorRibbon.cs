@@ -316,14 +316,22 @@ namespace DocumentEditor
             }
         }
         /// <summary>
-        /// Only the getter is overridden. Assigning this property runs the inherited setter, and
-        /// nothing in this class changes deleteDocumentItem's visibility in response.
+        /// Assigning this property stores the flag in the base and mirrors it onto
+        /// deleteDocumentItem's visibility.
         /// </summary>
         public override bool ShowBtnEliminaDocumento
         {
             get
             {
                 return base.ShowBtnEliminaDocumento;
+            }
+            set
+            {
+                base.ShowBtnEliminaDocumento = value;
+                if(value)
+                    deleteDocumentItem.Visibility = BarItemVisibility.Always;
+                else
+                    deleteDocumentItem.Visibility = BarItemVisibility.Never;
             }
         }
     }
