@@ -260,7 +260,7 @@ namespace DocumentEditor
         }
 
         /// <summary>
-        /// This setter changes ExportVariablesButton. DeleteDocumentButton is not touched by this
+        /// This setter changes DeleteDocumentButton. ExportVariablesButton is not touched by this
         /// property.
         /// </summary>
         public override bool ShowBtnEliminaDocumento
@@ -273,9 +273,9 @@ namespace DocumentEditor
             {
                 base.ShowBtnEliminaDocumento = value;
                 if (value)
-                    this.ExportVariablesButton.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+                    this.DeleteDocumentButton.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
                 else
-                    this.ExportVariablesButton.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+                    this.DeleteDocumentButton.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
             }
         }
 
