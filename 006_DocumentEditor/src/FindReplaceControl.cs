@@ -127,11 +127,11 @@ namespace DocumentEditor {
 
                 int g = EmbeddedDataReader.ReadInt32(24664);
                 if (this.firstOptionCheckEdit.Checked) {
-                    f |= EmbeddedDataReader.ReadInt32(24668);
+                    g |= EmbeddedDataReader.ReadInt32(24668);
                 }
 
                 if (this.secondOptionCheckEdit.Checked) {
-                    f |= EmbeddedDataReader.ReadInt32(24672);
+                    g |= EmbeddedDataReader.ReadInt32(24672);
                 }
 
                 // Starts at the caret, so text before the caret is never replaced, and no
