@@ -149,13 +149,17 @@ namespace DocumentEditor
             DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = System.Windows.Forms.DialogResult.Cancel;
+        }
+
         private void btnHelp_Click(object sender, EventArgs e)
         {
             try
             {
-                // The button passes the page as a topic id, while F1 passes the same string as a
-                // topic name.
-                Help.ShowHelp(this, m_str_NomeFileHelp, HelpNavigator.TopicId, m_str_HelpPage);
+                // The button passes the page as a topic name, the same way F1 does.
+                Help.ShowHelp(this, m_str_NomeFileHelp, HelpNavigator.Topic, m_str_HelpPage);
             }
             //Gestione dell'eccezione
             catch (Exception ex)
@@ -274,7 +278,7 @@ namespace DocumentEditor
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.ToolTipController = this.toolTipController1;
-            this.btnCancel.Click += new System.EventHandler(this.btnOk_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnIndietro
             // 
