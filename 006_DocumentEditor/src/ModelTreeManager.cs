@@ -103,7 +103,7 @@ namespace DocumentEditor
         }
         public static bool HasFolderFlag(TreeListNode Node)
         {
-            return (IsFolderNode(Node) ? 1 : 0) == 0;
+            return (IsFolderNode(Node) ? 1 : 0) == 1;
         }
 
         public static string GetNodeName(TreeListNode Node)
