@@ -180,7 +180,7 @@ namespace DocumentEditor
                 EmbeddedDataReader.ReadSingle(13960),
                 (FontStyle)EmbeddedDataReader.ReadInt32(13964)),
                 EmbeddedDataReader.ReadInt32(13968) != 0,
-                StyleLabels.DettagliSottotitoloInSommario, (ParagraphStyle.PreviewKind)EmbeddedDataReader.ReadInt32(13972),
+                StyleLabels.TestoAnteprimaSottotitoloInSommario, (ParagraphStyle.PreviewKind)EmbeddedDataReader.ReadInt32(13972),
                 EmbeddedDataReader.ReadInt32(13976) != 0,
                 EmbeddedDataReader.ReadInt32(13980) != 0,
                 EmbeddedDataReader.ReadInt32(13984) != 0,
@@ -195,7 +195,7 @@ namespace DocumentEditor
                 EmbeddedDataReader.ReadSingle(13996),
                 (FontStyle)EmbeddedDataReader.ReadInt32(14000)),
                 EmbeddedDataReader.ReadInt32(14004) != 0,
-                StyleLabels.DettagliParagrafoInSommario, (ParagraphStyle.PreviewKind)EmbeddedDataReader.ReadInt32(14008),
+                StyleLabels.TestoAnteprimaParagrafoInSommario, (ParagraphStyle.PreviewKind)EmbeddedDataReader.ReadInt32(14008),
                 EmbeddedDataReader.ReadInt32(14012) != 0,
                 EmbeddedDataReader.ReadInt32(14016) != 0,
                 EmbeddedDataReader.ReadInt32(14020) != 0,
@@ -204,9 +204,9 @@ namespace DocumentEditor
 
         public StyleTemplate Clone()
         {
-            // Only Identifier, Nome and copies of the elements are carried over. ArchivioOrigine
-            // and IdStile keep the values the constructor gives a new template.
-            StyleTemplate newStyle = new StyleTemplate { Identifier = this.Identifier, Nome = this.Nome };
+            // Identifier, Nome, ArchivioOrigine, IdStile and copies of the elements are carried
+            // over.
+            StyleTemplate newStyle = new StyleTemplate { Identifier = this.Identifier, Nome = this.Nome, ArchivioOrigine = this.ArchivioOrigine, IdStile = this.IdStile };
             // The constructor has already filled the defaults, so they are cleared before the
             // copies go in.
             newStyle.ListElement.Clear();
@@ -238,7 +238,7 @@ namespace DocumentEditor
                     // This name stays only when the id below does not match a built-in template.
                     s.Nome = XmlHelper.GetStringAttribute(node, StringPool.GetString(7927));
 
-                    if (node[StringPool.GetString(21192)] != null)
+                    if (node.Attributes != null && node.Attributes[StringPool.GetString(21192)] != null)
                     {
                         s.IdStile = (StyleTemplate.StyleKind)
                             XmlHelper.GetIntAttribute(node, StringPool.GetString(21192));
@@ -303,6 +303,7 @@ namespace DocumentEditor
             XmlHelper.SetAttribute(styleNode, StringPool.GetString(8376), style.Identifier);
             XmlHelper.SetAttribute(styleNode, StringPool.GetString(21161), ((int)style.ArchivioOrigine).ToString());
             XmlHelper.SetAttribute(styleNode, StringPool.GetString(7927), style.Nome);
+            XmlHelper.SetAttribute(styleNode, StringPool.GetString(21192), ((int)style.IdStile).ToString());
 
             // The list is written under the same element name that FromXml looks up.
             WriteElements(styleNode, style.ListElement);
