@@ -178,7 +178,8 @@ namespace DocumentEditor
 		{
 			try
 			{
-                SaveFileDialog sfd = new SaveFileDialog();
+                using (SaveFileDialog sfd = new SaveFileDialog())
+                {
                 sfd.Title = ExportMessages.SalvaSuFile;
                 sfd.FileName = ExportMessages.Variabili;
                 sfd.Filter = "File di testo (.txt)|*.txt|File MS Excel (.xls)|*.xls|File Excel 2007 (.xlsx)|*.xlsx";
@@ -206,6 +207,7 @@ namespace DocumentEditor
                     }
                     this.treeListVariabili.CollapseAll();
                     DialogResult Mess = MessageBox.Show(ExportMessages.EsportazioneVariabiliOk, ExportMessages.EsportazioneVariabiliLabel, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
                 }
             }
 			catch
