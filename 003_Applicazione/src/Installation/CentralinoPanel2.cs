@@ -137,6 +137,8 @@ namespace Installation
             idColumn.OptionsColumn.AllowEdit = (Initialized ? 1 : 0) == EmbeddedData2.ReadInt32(161755);
             uhfMinColumn.OptionsColumn.AllowEdit = (Initialized ? 1 : 0) == EmbeddedData2.ReadInt32(161759);
             vhfMinColumn.OptionsColumn.AllowEdit = (Initialized ? 1 : 0) == EmbeddedData2.ReadInt32(161763);
+            uhfMaxColumn.OptionsColumn.AllowEdit = uhfMinColumn.OptionsColumn.AllowEdit;
+            vhfMaxColumn.OptionsColumn.AllowEdit = vhfMinColumn.OptionsColumn.AllowEdit;
             idColumn.OptionsColumn.AllowFocus = (Initialized ? 1 : 0) == EmbeddedData2.ReadInt32(161767);
             uhfMinColumn.OptionsColumn.AllowFocus = (Initialized ? 1 : 0) == EmbeddedData2.ReadInt32(161771);
             vhfMinColumn.OptionsColumn.AllowFocus = (Initialized ? 1 : 0) == EmbeddedData2.ReadInt32(161775);
