@@ -1100,7 +1100,7 @@ namespace Installation
 						risingHeight += EmbeddedData2.ReadDouble(124163);
 						CadHelper.AddRoutedPolyline(first.NodeDivisore.UsciteUsate[count - EmbeddedData2.ReadInt32(124171) - i].EdgeOut, first.PuntiCollegati[count - EmbeddedData2.ReadInt32(124175) - i], this.inputSets[count - EmbeddedData2.ReadInt32(124179) - i].Ingresso1, risingHeight, EmbeddedData2.ReadInt32(124183) != 0);
 					}
-					CadHelper.AddCableText(first.NodeDivisore.UsciteUsate[count - EmbeddedData2.ReadInt32(124187) - i].EdgeOut, this.inputSets[i].Ingresso1, (VdConstHorJust)EmbeddedData2.ReadInt32(124191));
+					CadHelper.AddCableText(first.NodeDivisore.UsciteUsate[count - EmbeddedData2.ReadInt32(124187) - i].EdgeOut, this.inputSets[count - EmbeddedData2.ReadInt32(124187) - i].Ingresso1, (VdConstHorJust)EmbeddedData2.ReadInt32(124191));
 					if (second.PuntiCollegati[count - EmbeddedData2.ReadInt32(124195) - i].x <= this.inputSets[count - EmbeddedData2.ReadInt32(124199) - i].Ingresso2.x)
 					{
 						fallingHeight -= EmbeddedData2.ReadDouble(124203);
