@@ -43,6 +43,23 @@ namespace Tests
             Assert.All(testi, t => Assert.Contains(t.XProperties, p => Equals(p.PropValue, edge.Id)));
         }
 
+        // A tap whose through cable feeds a splitter ends that cable the same way wherever the tap stands.
+        [Fact]
+        public void TapFeedingASplitterEndsItsThroughCableAtTheSameOffsetWhereverItStands()
+        {
+            double Fine(double x)
+            {
+                Impianto impianto = new Documento().Impianto;
+                impianto.TipoImpianto = Impianto.TipiImpianto.TV;
+                var derivatore = new NodeDerivatore(impianto) { IsMontante = true };
+                derivatore.AssegnaDataElement(new DeDerivatore { Codice = "DER2", NumeroUscite = 2 });
+                Collega(derivatore, new NodeDivisore(impianto), 3);
+                return NuovoDisegno(new vdDocument()).DisegnaDerivatore(derivatore, new gPoint(x, 0)).x - x;
+            }
+
+            Assert.Equal(Fine(0), Fine(10), 6);
+        }
+
         [Fact]
         public void FittingScalesTheDrawingIntoTheSheetAreaLeftForTheTitleBlock()
         {

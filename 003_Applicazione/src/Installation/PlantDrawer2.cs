@@ -1476,7 +1476,7 @@ namespace Installation
             {
                 if (N.EdgeOut.NodeB is DividerNode)
                 {
-                    double num4 = nd.UscitaPass.x;
+                    double num4 = 0.0;
                     vdBlock blck = this.Document.Blocks.FindName(ResourceStrings.UscitaDerivata);
                     if (blck != null)
                     {

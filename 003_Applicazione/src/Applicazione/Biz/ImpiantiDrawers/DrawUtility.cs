@@ -1741,9 +1741,9 @@ namespace Applicazione.Biz.ImpiantiDrawers
                     // When the through cable ends at a NodeDivisore, it drops
                     // DistanzaVerticaleMontante below the lowest output and then runs right to p2.
                     // p2's x is p1.x + Width/6 + 1.6 + xUscitaPass, where xUscitaPass is
-                    // UscitaPass.x plus the UscitaDerivata block width when that block exists. p2
+                    // the UscitaDerivata block width when that block exists. p2
                     // becomes the next start.
-                    double xUscitaPass = derivatoreMontante.UscitaPass.x;
+                    double xUscitaPass = 0;
 
                     vdBlock vdBlockUscita = vdDocument.Blocks.FindName(BlockNames.UscitaDerivata);
                     if (vdBlockUscita != null)
