@@ -292,5 +292,15 @@ namespace Tests
                 Assert.True(Campo<EditorRow>(Campo<CtrlPropertyEdgeCO>(pannelli, "ctrlPropertyEdgeCO"), "erLunghezza").Enabled);
             }
         }
+
+        // Duplicate on a satellite plant copies switches only: the id of a tap gives no copy.
+        [Fact]
+        public void DuplicatingATapOnASatellitePlantMakesNoCopy()
+        {
+            Documento documento = CtrlImpiantoTests.Impianto(out NodeDerivatore derivatore);
+            var manager = (Applicazione.Biz.ImpiantoManagers.ImpiantoManager)Activator.CreateInstance(typeof(CtrlImpianto).Assembly.GetType("Applicazione.Biz.ImpiantoManagers.ImpiantoManagerTVSAT"), BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new object[] { documento }, null);
+
+            Assert.Null(manager.DuplicaNodeById(documento.Impianto.NodeCentralino, derivatore.Id));
+        }
 }
 }

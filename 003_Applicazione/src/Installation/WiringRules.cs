@@ -258,7 +258,7 @@ namespace Installation
                             // One amplifier is added on each connected splitter output.
                             // Unconnected outputs are skipped. The loop stops at the first failed
                             // insertion, so earlier outputs keep their amplifiers. With no
-                            // connected output, the splitter itself is returned.
+                            // connected output, null is returned.
                             foreach (OutputPort output in splitter.Uscite)
                             {
                                 if (output.EdgeOut != null)
@@ -638,6 +638,10 @@ namespace Installation
         /// </summary>
         private Node DuplicateMultiswitch(Node node)
         {
+            if (!(node is MultiswitchNode))
+            {
+                return null;
+            }
             MultiswitchNode copy = node.Clone() as MultiswitchNode;
             copy.RegenerateIds();
             CableObject cable;

@@ -466,6 +466,8 @@ namespace Applicazione.Biz.ImpiantoManagers
 		/// </summary>
 		private Node DuplicaSwitch(Node nodePartenza)
 		{
+			if (!(nodePartenza is NodeSwitch))
+				return null;
 			NodeSwitch nodeCopiato = nodePartenza.Clone() as NodeSwitch;
             nodeCopiato.AssegnaNuovoId();
             EdgeCO edgeIn;
