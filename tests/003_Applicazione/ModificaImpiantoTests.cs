@@ -302,5 +302,19 @@ namespace Tests
 
             Assert.Null(manager.DuplicaNodeById(documento.Impianto.NodeCentralino, derivatore.Id));
         }
+
+        // A TV amplifier put on an output with no cable yet hangs there on a 50 m cable.
+        [Fact]
+        public void AmplifierOnAFreeOutputHangsThereOnAFiftyMetreCable()
+        {
+            Documento documento = CtrlImpiantoTests.Impianto(out NodeDerivatore derivatore);
+            documento.Impianto.DefaultDataElements.AmplificatoreTV = new Applicazione.Archivi.Common.DeAmplificatoreTV { Codice = "AMP1" };
+            NodeUscita uscita = derivatore.UscitaLibera;
+
+            Node ampli = Applicazione.Biz.ImpiantoManagers.NodeFactory.CreaNodeAmplificatoreTVUscitaRicevitore(documento, uscita);
+
+            Assert.Same(ampli, uscita.EdgeOut.NodeB);
+            Assert.Equal(50, uscita.EdgeOut.Lunghezza);
+        }
 }
 }

@@ -163,7 +163,7 @@ namespace Installation
 
 		/// <summary>
 		/// Inserts a splitter after an output port. The moved edge's cable type and length are
-		/// copied onto the new cable.
+		/// copied onto the new cable; without a moved edge the default riser cable is used.
 		/// </summary>
 		public static Node AddSplitterFromOutput(QuoteDocument document, OutputPort uscitaPartenza)
 		{
@@ -184,7 +184,7 @@ namespace Installation
 					nuovoSplitter.EdgeOut = nodoOut;
 				}
 
-				uscitaPartenza.EdgeOut = new CableObject(document.Impianto) { NodeA = uscitaPartenza, NodeB = nuovoSplitter, DataElement = nodoOut.DataElement, Lunghezza = nodoOut.Lunghezza };
+				uscitaPartenza.EdgeOut = new CableObject(document.Impianto) { NodeA = uscitaPartenza, NodeB = nuovoSplitter, DataElement = nodoOut != null ? nodoOut.DataElement : document.Impianto.DefaultDataElements.CavoMontante, Lunghezza = nodoOut != null ? nodoOut.Lunghezza : EmbeddedData2.ReadDouble(120399) };
 
 				result = nuovoSplitter;
 			}

@@ -225,8 +225,8 @@ namespace Applicazione.Biz.ImpiantoManagers
         /// <summary>
         /// Inserts a TV amplifier right after a receiver output, at a position resolved from that
         /// output. The new edge copies the cable and full length of the output's previous edge, so
-        /// the output is expected to already have an outgoing edge. Both edges end up with that
-        /// same length.
+        /// both edges end up with that same length; an output with no outgoing edge gets the
+        /// default riser cable over 50 m.
         /// </summary>
         public static Node CreaNodeAmplificatoreTVUscitaRicevitore(Documento documento, NodeUscita nodeUscita)
         {
@@ -251,7 +251,7 @@ namespace Applicazione.Biz.ImpiantoManagers
                     ampli.EdgeOut = edgeIn;
                 }
 
-                nodeUscita.EdgeOut = new EdgeCO(documento.Impianto) { NodeA = nodeUscita, NodeB = ampli, DataElement = edgeIn.DataElement, Lunghezza = edgeIn.Lunghezza };
+                nodeUscita.EdgeOut = new EdgeCO(documento.Impianto) { NodeA = nodeUscita, NodeB = ampli, DataElement = edgeIn != null ? edgeIn.DataElement : documento.Impianto.DefaultDataElements.CavoMontante, Lunghezza = edgeIn != null ? edgeIn.Lunghezza : 50 };
 
                 nodeAmpli = ampli;
             }
