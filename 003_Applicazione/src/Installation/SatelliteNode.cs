@@ -38,9 +38,9 @@ namespace Installation
                     // the offset placement below is skipped.
                     if (Nodo.Impianto.IsWideband)
                     {
-                        // The injector sits a further fixed gap below UscitaV. UscitaV already
+                        // The injector sits a fixed gap below the insertion point. UscitaV already
                         // includes the injector height.
-                        gPoint pt = new gPoint(UscitaV.x, UscitaV.y - EmbeddedData2.ReadDouble(104111));
+                        gPoint pt = new gPoint(InsertionPointX, InsertionPointY - EmbeddedData2.ReadDouble(104111));
                         vdInsert BlockIniettoreFigVd = CadHelper.InsertBlock(pt, BlockIniettore);
                         vdLine LInIniettore = CadHelper.DrawLine(InsertionPoint, new gPoint(InsertionPointX, ((vdFigure)BlockIniettoreFigVd).BoundingBox.Top), EdgeOut);
                         CadHelper.SetAttribute(BlockIniettoreFigVd, XPropNames.AttribDescInseritore, NodeLNB.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DescrizioneInseritore);

@@ -46,11 +46,9 @@ namespace Applicazione.Draw
 
                     if (Nodo.Impianto.IsWideband == true)
                     {
-                        // UscitaV already lies one block height plus 200 below the insertion
-                        // point, and the injector goes SepNonLineareOffset lower still. Example:
-                        // insertion y = 0 and block height 500 give y = -700 -
-                        // SepNonLineareOffset.
-                        puntoInserimentoInseritore = new gPoint(UscitaV.x, UscitaV.y - SepNonLineareOffset);
+                        // The injector goes SepNonLineareOffset below the insertion point, above
+                        // UscitaV, which already lies one block height plus 200 below it.
+                        puntoInserimentoInseritore = new gPoint(InsertionPointX, InsertionPointY - SepNonLineareOffset);
                         vdInsertInversatore = drawUtility.DrawInsert(puntoInserimentoInseritore, blkInseritore);
                         // The line runs straight down from the converter's insertion point to the
                         // top of the injector insert.
