@@ -58,6 +58,7 @@ namespace Installation
 
                 // At this point treeList is dataTree when IsCyvelia holds, and infoTree otherwise.
                 // The handler goes on whichever tree was built last.
+                treeList.BeforeFocusNode -= OnBeforeFocusNode;
                 treeList.BeforeFocusNode += OnBeforeFocusNode;
 
                 //Se la modalità è disabilitata = nascondo il tab
@@ -77,6 +78,7 @@ namespace Installation
 
             // Detach the tree from its current parent first, so it is only ever hosted in
             // topPanel.
+            treeList = dataTree;
             Control parent = treeList.Parent;
             if (parent != null)
             {
@@ -90,8 +92,8 @@ namespace Installation
 
             treeList.BringToFront();
             activeDocManager = primaryDocManager;
-            // Only the references change here. The control just moved into topPanel is whatever
-            // treeList held before this assignment.
+            // Only the references change here. The control just moved into topPanel is dataTree,
+            // which treeList already held before this assignment.
             treeList = dataTree;
             nodeBuilder = dataTreeAdapter;
             BuildDocumentTree();
