@@ -198,8 +198,8 @@ namespace Installation
                         AggiornaIconaPiani();
                         ApplyDefaults();
                     }
-                    // The change is let through whether the dialog was confirmed or cancelled.
-                    e.Cancel = false;
+                    // The marker value is never stored, whether the dialog was confirmed or cancelled.
+                    e.Cancel = true;
                 }
 
             }
