@@ -97,9 +97,9 @@ namespace Installation
         public override void SetEnabledState(bool abilitaControllo)
         {
             this.enabled = abilitaControllo;
-            // When the control is enabled the length is always editable. When it is disabled, the
-            // length stays editable only if the cable has no fixed length.
-            this.editorRow5.Enabled = this.enabled ? true : (this.itemEMP.DeCavo == null || this.itemEMP.DeCavo.LunghezzaFissa == false);
+            // The length is editable only when the control is enabled and the cable has no
+            // fixed length.
+            this.editorRow5.Enabled = this.enabled && (this.itemEMP.DeCavo == null || this.itemEMP.DeCavo.LunghezzaFissa == false);
             this.lnbPowerRow.Enabled = this.enabled == true;
             this.lnbSelectorRow.Enabled = this.enabled == true;
         }
@@ -160,7 +160,7 @@ namespace Installation
                 itemEMP.Lunghezza = itemEMP.DeCavo.LunghezzaCavo;
             // This applies the same enable rule as SetEnabledState, re-evaluated because the new
             // cable may differ in LunghezzaFissa.
-            editorRow5.Enabled = this.enabled ? true : (this.itemEMP.DeCavo == null || this.itemEMP.DeCavo.LunghezzaFissa == false);
+            editorRow5.Enabled = this.enabled && (this.itemEMP.DeCavo == null || this.itemEMP.DeCavo.LunghezzaFissa == false);
             propertyGrid.Refresh();
         }
         /// <summary>
