@@ -48,7 +48,7 @@ namespace Installation
 		public override void SetEnabledState(bool enabled)
 		{
 			generalRow.Enabled = enabled == true;
-			floorRow.Enabled = enabled == false;
+			floorRow.Enabled = enabled == true;
 			lnbSelectorRow.Enabled = enabled == true;
 			autoAdjustRow.Enabled = enabled == true;
 		}
@@ -62,7 +62,10 @@ namespace Installation
 				FrequenzeMinimeSCR = presenter.NodeSwitch.NumeroMinimoFrequenzeRichieste,
 				SoloConTV = presenter.NodeSwitch.Impianto.IsTV
 			};
-			criteria.Configurazione = presenter.DeSwitch.TipoConfigurazione;
+			if (presenter.DeSwitch != null)
+			{
+				criteria.Configurazione = presenter.DeSwitch.TipoConfigurazione;
+			}
 			// The current output type is copied into the criteria only when more than two outputs
 			// are in use.
 			if (presenter.DeSwitch != null && presenter.NodeSwitch.NumeroUsciteUsate > 2)
@@ -157,7 +160,7 @@ namespace Installation
 		{
 			propertyGrid.SelectedObject = null;
 			propertyGrid.SelectedObject = presenter;
-			((RepositoryItemImageComboBox)lnbSelectorRow.Properties.RowEdit).Items[1].Description = presenter.Codice;
+			((RepositoryItemImageComboBox)lnbSelectorRow.Properties.RowEdit).Items[0].Description = presenter.Codice;
 			propertyGrid.Refresh();
 		}
 
