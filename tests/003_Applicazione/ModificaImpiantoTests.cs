@@ -246,6 +246,31 @@ namespace Tests
             }
         }
 
+        // A switch output of a wideband one-satellite plant, then one of another SAT plant: the second shows all its SAT rows.
+        [Fact]
+        public void SwitchOutputOfAnotherPlantShowsItsUpperSatRows()
+        {
+            var larga = new Documento();
+            larga.Impianto.TipoImpianto = Impianto.TipiImpianto.SAT;
+            larga.Impianto.TipoDistribuzione = Impianto.TipiDistribuzione.WIDEBAND;
+            larga.Impianto.ImpiantoWizard.NumeroSatelliti = 1;
+            var documento = new Documento();
+            documento.Impianto.TipoImpianto = Impianto.TipiImpianto.SAT;
+            using (var host = new Form())
+            {
+                CtrlPropertyOggetto pannelli = Pannelli(host, larga);
+                pannelli.SetData(new NodeUscitaSwitch(larga.Impianto));
+                pannelli.SetData(documento);
+                pannelli.SetData(documento.Impianto);
+
+                pannelli.SetData(new NodeUscitaSwitch(documento.Impianto));
+
+                var pannello = Campo<CtrlPropertyUscitaSwitch>(pannelli, "ctrlPropertyUscitaSwitch");
+                Assert.True(Campo<EditorRow>(pannello, "erSegnaleOUT2150").Visible);
+                Assert.Equal("Ingresso banda 950 Mhz", Campo<EditorRow>(pannello, "erSegnaleOUT950").Properties.Caption);
+            }
+        }
+
         // An amplifier with no article yet opens the catalogue picker on the plant's kind of amplifier.
         [Fact]
         public void AmplifierWithNoArticleOpensThePickerOnThePlantsKind()

@@ -185,9 +185,11 @@ namespace Installation
         private void ConfigureSignalRows()
         {
             Plant plant = this.viewModel.NodeUscita.Impianto;
-            // Wideband plants relabel the satellite rows. The third and fourth rows keep their
-            // labels only for the matching satellite count; otherwise their visibility is set from
-            // data.
+            // Wideband plants relabel the satellite rows. The third and fourth rows are shown
+            // again first, and keep their labels only for the matching satellite count; otherwise
+            // their visibility is set from data.
+            this.satRow3.Visible = true;
+            this.satRow4.Visible = true;
             if (plant.IsWideband)
             {
                 this.satRow1.Properties.Caption = ResourceDataReader.ReadPackedString(67209);
@@ -211,8 +213,7 @@ namespace Installation
             this.satRow1.Visible = isSAT;
             this.satRow2.Visible = isSAT;
             // The existing visibility is ANDed in so that a row hidden by the satellite count
-            // above stays hidden on SAT plants. On non-wideband plants these rows keep whatever
-            // visibility they already had.
+            // above stays hidden on SAT plants.
             this.satRow3.Visible = (this.satRow3.Visible && isSAT);
             this.satRow4.Visible = (this.satRow4.Visible && isSAT);
         }

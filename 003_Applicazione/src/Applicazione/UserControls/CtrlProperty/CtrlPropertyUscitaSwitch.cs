@@ -211,6 +211,12 @@ namespace Applicazione.UserControls.CtrlProperty
         {
             Impianto impianto = property.NodeUscita.Impianto;
 
+            // A node of another plant shown before may have relabelled or hidden these rows.
+            erSegnaleOUT950.Properties.Caption = "Ingresso banda 950 Mhz";
+            erSegnaleOUT1350.Properties.Caption = "Ingresso banda 1350 Mhz";
+            erSegnaleOUT1750.Properties.Caption = "Ingresso banda 1750 Mhz";
+            erSegnaleOUT2150.Properties.Caption = "Ingresso banda 2150 Mhz";
+            erSegnaleOUT1750.Visible = erSegnaleOUT2150.Visible = true;
             if (impianto.IsWideband)
             {
                 erSegnaleOUT950.Properties.Caption = CAPTION_290;
