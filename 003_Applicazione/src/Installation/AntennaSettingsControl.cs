@@ -262,8 +262,8 @@ namespace Installation {
                 // reads antennaBinder, so SetOwner must have been called with such an owner first.
                 antennaBinder = new AntennaBinder(owner as AntennaNode);
                 antennaBinder.PropertyValueChanged += HandleChildChanged;
-                // Row visibility depends on the band of the antenna bound at this point and is set
-                // only here.
+                // Row visibility depends on the band of the bound antenna and is set here and
+                // whenever a different antenna is picked.
                 UpdateSpecificationRows();
             }
         }
