@@ -25,14 +25,8 @@ namespace Tests
         [Fact]
         public void APlantOpenedFromDiskIsSavedClosedAndOpensAgainFromTheRecentListWithItsChange()
         {
-            string cartella = Path.Combine(Path.GetTempPath(), "t-005-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(cartella);
-            string zendaro = Path.Combine(cartella, "Zendaro.gz"), archivio = Path.Combine(cartella, "ArchivioProgramma.gz");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Zendaro.gz"), zendaro);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ArchivioProgramma.gz"), archivio);
             AppInfoProvider.SetApplicationInfo(Core.ApplicationInfo);
-            FileSystemManager.Initialise(zendaro, archivio, string.Empty);
-            DataStoreManager.Initialise(archivio, string.Empty);
+            string cartella = CoreTests.Avvia();
             string impianto = Path.Combine(cartella, "Condominio" + Core.ApplicationInfo.FileExtension);
             File.Copy(ZendaroPathManager.FilePathTemplate, impianto);
             try
@@ -77,8 +71,7 @@ namespace Tests
             }
             finally
             {
-                DataStoreManager.Closedown();
-                FileSystemManager.Closedown(archivio, string.Empty);
+                CoreTests.Chiudi(cartella);
                 Directory.Delete(cartella, true);
             }
         }
@@ -86,14 +79,8 @@ namespace Tests
         [Fact]
         public void TheMainWindowOpensWithTheSaveReminderOnAndAStoredIntervalOfZero()
         {
-            string cartella = Path.Combine(Path.GetTempPath(), "t-005-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(cartella);
-            string zendaro = Path.Combine(cartella, "Zendaro.gz"), archivio = Path.Combine(cartella, "ArchivioProgramma.gz");
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Zendaro.gz"), zendaro);
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ArchivioProgramma.gz"), archivio);
             AppInfoProvider.SetApplicationInfo(Core.ApplicationInfo);
-            FileSystemManager.Initialise(zendaro, archivio, string.Empty);
-            DataStoreManager.Initialise(archivio, string.Empty);
+            string cartella = CoreTests.Avvia();
             bool attivo = Core.ApplicationOptions.AvvisoSalvataggioAttivo;
             int intervallo = Core.ApplicationOptions.AvvisoSalvataggioIntervallo;
             Core.ApplicationOptions.AvvisoSalvataggioAttivo = true;
@@ -107,8 +94,7 @@ namespace Tests
             {
                 Core.ApplicationOptions.AvvisoSalvataggioAttivo = attivo;
                 Core.ApplicationOptions.AvvisoSalvataggioIntervallo = intervallo;
-                DataStoreManager.Closedown();
-                FileSystemManager.Closedown(archivio, string.Empty);
+                CoreTests.Chiudi(cartella);
                 Directory.Delete(cartella, true);
             }
         }
