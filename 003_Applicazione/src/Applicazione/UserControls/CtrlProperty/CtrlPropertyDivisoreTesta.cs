@@ -163,9 +163,10 @@ namespace Applicazione.UserControls.CtrlProperty
         /// </summary>
         private void SetRowVisibility()
         {            
-            // A splitter shown before may have relabelled these rows.
+            // A splitter shown before may have relabelled or hidden these rows.
             erSegnale950.Properties.Caption = erSegnaleOUT950.Properties.Caption = "950 MHz (790)";
             erSegnale1350.Properties.Caption = erSegnaleOUT1350.Properties.Caption = "1350 MHz (1790)";
+            erSegnale1750.Visible = erSegnale2150.Visible = erSegnaleOUT1750.Visible = erSegnaleOUT2150.Visible = true;
             // Wideband...
             if (property.NodeDivisoreTesta.Impianto.IsWideband)
             {
@@ -175,8 +176,8 @@ namespace Applicazione.UserControls.CtrlProperty
                 erSegnaleOUT950.Properties.Caption = erSegnaleOUT950.Properties.Caption.Replace("(790)", CAPTION_290);
                 erSegnaleOUT1350.Properties.Caption = erSegnaleOUT1350.Properties.Caption.Replace("(1790)", CAPTION_2350);
 
-                // Hides the two upper SAT rows in wideband mode; the lines below keep them hidden
-                // while the plant is wideband.
+                // Hides the two upper SAT rows in wideband mode. The &= lines below keep them
+                // hidden.
                 erSegnale1750.Visible = erSegnale2150.Visible = erSegnaleOUT1750.Visible = erSegnaleOUT2150.Visible = false;
             }
 
@@ -201,15 +202,15 @@ namespace Applicazione.UserControls.CtrlProperty
 
             this.erSegnale950.Visible = isSAT;
             this.erSegnale1350.Visible = isSAT;
-            // Wideband keeps the two upper rows hidden; otherwise they follow the SAT input of this
-            // node, whatever the node shown before had.
-            this.erSegnale1750.Visible = isSAT && !property.NodeDivisoreTesta.Impianto.IsWideband;
-            this.erSegnale2150.Visible = isSAT && !property.NodeDivisoreTesta.Impianto.IsWideband;
+            // The &= keeps a wideband hide. For example, wideband SAT gives false & true = false,
+            // while non-wideband SAT keeps the true set at the top.
+            this.erSegnale1750.Visible &= isSAT;
+            this.erSegnale2150.Visible &= isSAT;
 
             this.erSegnaleOUT950.Visible = isSAT;
             this.erSegnaleOUT1350.Visible = isSAT;
-            this.erSegnaleOUT1750.Visible = isSAT && !property.NodeDivisoreTesta.Impianto.IsWideband;
-            this.erSegnaleOUT2150.Visible = isSAT && !property.NodeDivisoreTesta.Impianto.IsWideband;
+            this.erSegnaleOUT1750.Visible &= isSAT;
+            this.erSegnaleOUT2150.Visible &= isSAT;
 
             #endregion
         }
