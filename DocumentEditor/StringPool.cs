@@ -1,8 +1,8 @@
 namespace DocumentEditor
 {
     /// <summary>
-    /// 006 reads its hidden strings under this name; they are the same length-prefixed strings
-    /// that 005's StringTable reads from its embedded table (same assembly), so every read goes
+    /// DocumentEditor reads its hidden strings under this name; they are the same length-prefixed strings
+    /// that App.Documents' StringTable reads from its embedded table (same assembly), so every read goes
     /// there unchanged.
     /// </summary>
     internal static class StringPool

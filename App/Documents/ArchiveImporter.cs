@@ -1,5 +1,5 @@
 // The progress window of the archive update (missing from the first commit, written from its
-// caller): Run shows 003's wait form on its own thread until Stop is called.
+// caller): Run shows Applicazione's wait form on its own thread until Stop is called.
 using System.Threading;
 using System.Windows.Forms;
 using Applicazione.Utility;

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>The report editor's jobs, through DocumentEditor2 as 003 and Installation host it.</summary>
+    /// <summary>The report editor's jobs, through DocumentEditor2 as Applicazione and Installation host it.</summary>
     public class DocumentEditorTests
     {
         /// <summary>The toolbar handlers are protected: this host clicks them as a toolbar does.</summary>

@@ -25,7 +25,7 @@ namespace Tests
         private static ArchivioManager ArchivioSpedito(out string cartella, ArchivioManager manager = null)
         {
             string radice = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(new Uri(typeof(CataloghiTests).Assembly.CodeBase).LocalPath), "../../../.."));
-            string origine = Path.Combine(radice, "003_Applicazione/src/Applicazione/Data/ArchivioProgramma");
+            string origine = Path.Combine(radice, "Applicazione/Data/ArchivioProgramma");
             cartella = Path.Combine(Path.GetTempPath(), "CataloghiTests");
             if (Directory.Exists(cartella))
                 Directory.Delete(cartella, true);

@@ -18,7 +18,7 @@ namespace Applicazione.Global
         public string ApplicationNameForLabel => ApplicationName + " " + ApplicationBaseVersion;
         public string ApplicationFormTitle => ApplicationName + " " + ApplicationFullVersion;
 
-        // Filled by 005's ProductSettings; NomeApplicazione is the application name.
+        // Filled by App.Documents' ProductSettings; NomeApplicazione is the application name.
         public string NomeApplicazione { get => ApplicationName; set => ApplicationName = value; }
         public string VersioneAttuale { get; set; }
         public string VersioneVersion { get; set; }

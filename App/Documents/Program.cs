@@ -15,7 +15,7 @@ namespace App.Documents
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
 			Core.ApplicationInfo = new ProductSettings();
-			// 001's registry settings read the application info from AppInfoProvider.
+			// App.Config's registry settings read the application info from AppInfoProvider.
 			App.Config.AppInfoProvider.SetApplicationInfo(Core.ApplicationInfo);
 			Core.Initialise(null, Path.Combine(PathManager.FolderPathApplication, FileApp.FileZendaro),
 				Path.Combine(PathManager.FolderPathApplication, FileApp.ArchivioProgramma), string.Empty,

@@ -7,7 +7,7 @@ namespace Applicazione.Language
 	/// <summary>
 	/// The hidden string table that ResStringhe and ResErrorMessages read their base names and keys
 	/// from: length-prefixed UTF-16 strings in the embedded resource "Applicazione$", in the form of
-	/// 005's StringTable and decoded by the same ResourceDecryptor.
+	/// App.Documents' StringTable and decoded by the same ResourceDecryptor.
 	/// </summary>
 	internal static partial class EncodedStrings
 	{

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace Tests
 {
-    // The main window over the start-up state it reads (the application info handed to 001, the
+    // The main window over the start-up state it reads (the application info handed to App.Config, the
     // unpacked templates and programme archive). Core.Initialise itself stops at its registry
     // read (a blank hidden table names the keys), so its file-system and archive steps run alone.
     public class MainFormTests

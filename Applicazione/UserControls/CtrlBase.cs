@@ -110,7 +110,7 @@ namespace Applicazione
         {
         }
 
-        // As a page of 001's WizardControl: Next and Finish leave the page only when its data
+        // As a page of App.Config's WizardControl: Next and Finish leave the page only when its data
         // validate.
         void App.Config.IWorkflowController.Start() { }
         void App.Config.IWorkflowController.Pause() { }

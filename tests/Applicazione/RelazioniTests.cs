@@ -14,7 +14,7 @@ namespace Tests
 {
     // The reports (CtrlStampa's job): RTFManager composes the print from the template the program
     // ships, for the document's client, technician, site and plant, and the text opens in the editor.
-    // CtrlStampa's own editor (006's DocumentForm) stops on a blank hidden table, so the text opens in
+    // CtrlStampa's own editor (DocumentEditor's DocumentForm) stops on a blank hidden table, so the text opens in
     // DocumentEditor2, the editor it derives from.
     public class RelazioniTests
     {
