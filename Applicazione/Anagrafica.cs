@@ -126,7 +126,7 @@ namespace Applicazione
             Nome = XmlUtils.GetValue(xmlNode, "Nome");
             Cognome = XmlUtils.GetValue(xmlNode, "Cognome");
             CodiceFiscale = XmlUtils.GetValue(xmlNode, "CodiceFiscale");
-            DataDiNascita = DateTime.TryParse(XmlUtils.GetValue(xmlNode, "DataDiNascita"), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.RoundtripKind, out DateTime data) ? data : (DateTime?)null;
+            DataDiNascita = DateTime.TryParse(XmlUtils.GetValue(xmlNode, "DataDiNascita"), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.RoundtripKind, out DateTime data) ? data : null;
             LuogoDiNascita = XmlUtils.GetValue(xmlNode, "LuogoDiNascita");
             if (xmlNode["DatiRecapito"] != null)
                 Recapito.Load(xmlNode["DatiRecapito"]);

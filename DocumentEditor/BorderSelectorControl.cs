@@ -146,7 +146,7 @@ namespace DocumentEditor
             // The value from GetBorderType is cast and used directly as an index into imageList1,
             // so it must fall within the 16 images added by LoadBorderImages. Reordering those Add
             // calls changes which picture each value shows.
-            this.showBorderDisplay.Appearance.Image = this.imageList1.Images[(int)this.GetBorderType()];
+            this.showBorderDisplay.Appearance.Image = this.imageList1.Images[this.GetBorderType()];
         }
 
         /// <summary>

@@ -164,7 +164,7 @@ namespace DocumentEditor {
                 ok = Editor.TerGetPageBorderDim(out int xGap, out int yGap);
                 // Usable width is page width minus the border gap, in the editor's own units. For
                 // example, 12240 - 1440 = 10800.
-                return (int)(xPageOut - xGap);
+                return xPageOut - xGap;
             }
         }
 
@@ -333,7 +333,7 @@ namespace DocumentEditor {
                 }
                 
                 // Focus and OnFileRead run even when the read failed.
-                bool focused = ((Control)Editor).Focus();
+                bool focused = Editor.Focus();
                 OnFileRead();
             }
             return ok;
@@ -449,7 +449,7 @@ namespace DocumentEditor {
             {
                 // Disposing in finally releases the dialog even if showing it or exporting throws.
                 if (SFD_Export_PDF != null)
-                    ((IDisposable)SFD_Export_PDF).Dispose();
+                    SFD_Export_PDF.Dispose();
 
             }
             Modified = temp;

@@ -384,7 +384,7 @@ namespace DocumentEditor
 		/// </summary>
 		private double GetScaleFactor(int d)
 		{
-			return (double)(d - GetFixedWidth()) / (double)GetVariableWidth();
+			return (d - GetFixedWidth()) / (double)GetVariableWidth();
 		}
 
 		/// <summary>
@@ -513,7 +513,7 @@ namespace DocumentEditor
 		public void DistributeWidthEvenly()
 		{
 			int d = cells.Length;
-			double num = (double)MarkupFormatter.Settings.EditablePageWidth / (double)d;
+			double num = MarkupFormatter.Settings.EditablePageWidth / (double)d;
 			CellFormat[] e = cells;
 			for (int f = 0; f < e.Length; f++)
 			{

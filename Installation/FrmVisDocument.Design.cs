@@ -125,7 +125,7 @@ namespace Applicazione.UserControls
             PageContainer.TabIndex = 1;
 
             OpenButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            OpenButton.ImageOptions.Image = (Image)Properties.ResMainMenu.Wizard;
+            OpenButton.ImageOptions.Image = Properties.ResMainMenu.Wizard;
             OpenButton.Location = new Point(5, 4);
             OpenButton.Name = "CtrlVisualizzaDocumento_UFHeader_btnAvanti";
             OpenButton.Size = new Size(114, 25);

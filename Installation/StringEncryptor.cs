@@ -78,9 +78,9 @@ namespace Installation
 
 					// Disposing the CryptoStream writes the final padded block; the MemoryStream
 					// must be read only after this using block closes.
-					using (CryptoStream cryptoStream = new CryptoStream((Stream)memoryStream, encryptor, CryptoStreamMode.Write))
+					using (CryptoStream cryptoStream = new CryptoStream(memoryStream, encryptor, CryptoStreamMode.Write))
 					{
-						using (StreamWriter writer = new StreamWriter((Stream)cryptoStream))
+						using (StreamWriter writer = new StreamWriter(cryptoStream))
 						{
 							//write all data to the crypto stream and flush it.
 							writer.Write(toEncrypt);
@@ -140,7 +140,7 @@ namespace Installation
 					rijndael = new RijndaelManaged();
 					// Key size and salt must match Encrypt exactly or decryption fails with a
 					// padding error.
-					rijndael.Key = keyGenerator.GetBytes((Int32)rijndael.KeySize / 8);
+					rijndael.Key = keyGenerator.GetBytes(rijndael.KeySize / 8);
 
 					//obtain the IV from the stream preceding the encrypted data
 					rijndael.IV = ReadByteArray(memoryStream);

@@ -121,7 +121,7 @@ namespace ADF.UserControls
         {
             // A focused row that is not a DataElement, or no focused row at all, gives null, and
             // the current selection is then left unchanged.
-            DataElement row = ((GridView)gridCtrl.FocusedView as GridView).GetFocusedRow() as DataElement;
+            DataElement row = ((GridView)gridCtrl.FocusedView).GetFocusedRow() as DataElement;
             if (row != null)
             {
                 // The flag on the previous record is cleared first, so at most one record is

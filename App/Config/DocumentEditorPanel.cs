@@ -58,7 +58,7 @@ namespace App.Config
             else { 
                 // When the fetch fails, the buffer is cleared first so only the notice text is
                 // shown.
-                bool ok2 = tern1.SetTerBuffer("", (string)null);
+                bool ok2 = tern1.SetTerBuffer("", null);
                 bool ok3 = tern1.InsertTerText(SettingsRegistry.ReadString(14513), DefaultValues.ReadInt32(5304) != 0);
             }
         }

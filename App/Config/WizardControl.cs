@@ -241,12 +241,12 @@ namespace App.Config
 			}
 			for (int j = FirstStepLabelIndex; j < num; j += DefaultValues.ReadInt32(3876))
 			{
-				stepLabels[j].Appearance.Image = (Image)StepImages.StepOld;
+				stepLabels[j].Appearance.Image = StepImages.StepOld;
 			}
-			stepLabels[num].Appearance.Image = (Image)StepImages.StepOn;
+			stepLabels[num].Appearance.Image = StepImages.StepOn;
 			for (int k = num + DefaultValues.ReadInt32(3880); k < stepLabels.Length; k += DefaultValues.ReadInt32(3884))
 			{
-				stepLabels[k].Appearance.Image = (Image)StepImages.StepOff;
+				stepLabels[k].Appearance.Image = StepImages.StepOff;
 			}
 		}
 
@@ -554,7 +554,7 @@ namespace App.Config
 			stepLabel6.Size = new Size(DefaultValues.ReadInt32(4304), DefaultValues.ReadInt32(4308));
 			stepLabel6.TabIndex = DefaultValues.ReadInt32(4312);
 			stepLabel1.Anchor = (AnchorStyles)DefaultValues.ReadInt32(4316);
-			stepLabel1.Appearance.Image = (Image)StepImages.StepOld;
+			stepLabel1.Appearance.Image = StepImages.StepOld;
 			stepLabel1.Appearance.Options.UseImage = DefaultValues.ReadInt32(4320) != 0;
 			stepLabel1.AutoSizeMode = (LabelAutoSizeMode)DefaultValues.ReadInt32(4324);
 			stepLabel1.Location = new Point(DefaultValues.ReadInt32(4328), DefaultValues.ReadInt32(4332));
@@ -562,7 +562,7 @@ namespace App.Config
 			stepLabel1.Size = new Size(DefaultValues.ReadInt32(4336), DefaultValues.ReadInt32(4340));
 			stepLabel1.TabIndex = DefaultValues.ReadInt32(4344);
 			stepLabel2.Anchor = (AnchorStyles)DefaultValues.ReadInt32(4348);
-			stepLabel2.Appearance.Image = (Image)StepImages.StepOn;
+			stepLabel2.Appearance.Image = StepImages.StepOn;
 			stepLabel2.Appearance.Options.UseImage = DefaultValues.ReadInt32(4352) != 0;
 			stepLabel2.AutoSizeMode = (LabelAutoSizeMode)DefaultValues.ReadInt32(4356);
 			stepLabel2.Location = new Point(DefaultValues.ReadInt32(4360), DefaultValues.ReadInt32(4364));

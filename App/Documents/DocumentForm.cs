@@ -34,7 +34,7 @@ namespace App.Documents
             {
                 // The title is refreshed only after a successful save, since saving under a new
                 // name can change it. The cast throws if DocManager is not a DocumentManager.
-                this.Text = ((DocumentManager)documentView.DocManager).DocTitle;
+                this.Text = documentView.DocManager.DocTitle;
             }
             return a;
         }
@@ -44,7 +44,7 @@ namespace App.Documents
             bool a = documentView.SalvaConNome();
             if (a)
             {
-                this.Text = ((DocumentManager)documentView.DocManager).DocTitle;
+                this.Text = documentView.DocManager.DocTitle;
             }
             return a;
         }
@@ -115,8 +115,8 @@ namespace App.Documents
             }
             else
             {
-                Text = ((DocumentManager)documentView.DocManager).DocTitle;
-                if (((DocumentManager)documentView.DocManager).ReadOnly)
+                Text = documentView.DocManager.DocTitle;
+                if (documentView.DocManager.ReadOnly)
                 {
                     Text += GroupLabels.IntestazioneFileReadOnly;
                 }

@@ -375,14 +375,14 @@ namespace App.Documents
 			// Messages are dropped while the channel is inactive.
 			if(_Com.IsActive)
 			{
-				if(e.ChannelName.Equals(((AppInfo)AppGlobals.ApplicationInfo).CanaleDati))
+				if(e.ChannelName.Equals(AppGlobals.ApplicationInfo.CanaleDati))
 				{
 					// The channel data is cast to string, so a non-string payload throws
 					// InvalidCastException here. A null payload reaches ResolvePath as null.
 					string fileName = PayloadReader.EnsureFileExists((string)e.Data);
 					OpenDocumentPath(fileName);
 				}
-				else if(e.ChannelName.Equals(((AppInfo)AppGlobals.ApplicationInfo).CanaleFinestra))
+				else if(e.ChannelName.Equals(AppGlobals.ApplicationInfo.CanaleFinestra))
 				{
 					// The window is only brought forward when the message equals the stored
 					// command string. Other text on this channel is ignored.

@@ -26,7 +26,7 @@ namespace Applicazione.Activation
             InitializeComponent();
             // Replaces the image from the designer resources with the key icon from the external
             // resource set.
-            lblTitolo.Image = (System.Drawing.Image)ResourceContainer.GetImmagine(ResourceContainer.ResExternal, ImageNames.APP_KEY);
+            lblTitolo.Image = ResourceContainer.GetImmagine(ResourceContainer.ResExternal, ImageNames.APP_KEY);
         }
 
         public override void SetData(object obj)

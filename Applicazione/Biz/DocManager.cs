@@ -54,7 +54,7 @@ namespace Applicazione.Biz
             DocStream ds = new DocStream();
             string docXmlPath = Path.Combine(tempPath, FileDoc.FileDocumento);
 
-            _documento = (Documento)ds.LoadDocument(docXmlPath, VersionInfo.FileVersion);
+            _documento = ds.LoadDocument(docXmlPath, VersionInfo.FileVersion);
             _documento.FilePath = (!_newDoc ? filePath : Language.ResStringhe.DefaultDocumentName + (++_contatoreFolder).ToString());
             _documento.FolderPathBase = tempPath;
 

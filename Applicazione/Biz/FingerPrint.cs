@@ -130,15 +130,15 @@ namespace Applicazione.Biz
             {
                 byte b = bt[i];
                 int n, n1, n2;
-                n = (int)b;
+                n = b;
                 n1 = n & 15;
                 n2 = (n >> 4) & 15;
                 if (n2 > 9)
-                    s += ((char)(n2 - 10 + (int)'A')).ToString();
+                    s += ((char)(n2 - 10 + 'A')).ToString();
                 else
                     s += n2.ToString();
                 if (n1 > 9)
-                    s += ((char)(n1 - 10 + (int)'A')).ToString();
+                    s += ((char)(n1 - 10 + 'A')).ToString();
                 else
                     s += n1.ToString();
                 if ((i + 1) != bt.Length && (i + 1) % 2 == 0) s += "-";

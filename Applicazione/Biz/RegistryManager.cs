@@ -136,7 +136,7 @@ namespace Applicazione.Biz
         // ApplicationOptions
         private static void LoadApplicationOptions(Global.ApplicationOptions applicationOptions)
         {
-            LoadApplicationInfo(applicationOptions as A.ApplicationOptionsBase);
+            LoadApplicationInfo(applicationOptions);
 
             RegistryKey key = null;
             try
@@ -157,7 +157,7 @@ namespace Applicazione.Biz
 
         private static void SaveApplicationOptions(Global.ApplicationOptions applicationOptions)
         {
-            SaveApplicationInfo(applicationOptions as A.ApplicationOptionsBase);
+            SaveApplicationInfo(applicationOptions);
 
             RegistryKey key = null;
             try

@@ -18,7 +18,7 @@ namespace Applicazione.Biz
         protected iTreeListControllerV2(TreeList treeList)
         {
             this.treeList = treeList;
-            NomeNodo = treeList.Columns.Count > 0 ? (object)treeList.Columns[0] : "NomeNodo";
+            NomeNodo = treeList.Columns.Count > 0 ? treeList.Columns[0] : "NomeNodo";
         }
 
         /// <summary>

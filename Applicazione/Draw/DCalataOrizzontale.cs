@@ -76,7 +76,7 @@ namespace Applicazione.Draw
                 // each was drawn at.
                 dSwitch.Rect.InsertionPoint = new gPoint(dSwitch.Rect.InsertionPoint.x, Limiti.Bottom);
                 dSwitch.Rect.Height = Limiti.Height;
-                ((vdPrimary)dSwitch.Rect).Update();
+                dSwitch.Rect.Update();
                 // The floor label sits two text heights above the rectangle top and is centred
                 // across the switch width, one unit taller than the splitter text.
                 vdText Testo = this.drawUtility.DrawTestoInWidth(new gPoint(dSwitch.Rect.BoundingBox.Left,dSwitch.Rect.BoundingBox.Top + Ccs.Layout.DDivisore.ALTEZZA_TESTO*2),

@@ -64,7 +64,7 @@ namespace Applicazione.Forms
             var marca = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.RicevitoriOttici.Find(item => item.Codice == defaultClone.DefaultCodRicevitoreOtticoTV);
             // The null third argument and true flag are passed identically to every Seleziona call
             // here; the result is cast with "as", so a result of another type becomes null.
-            marca = Applicazione.Archivi.Biz.RicevitoreOtticoHelper.Seleziona(documento, marca, null,  true) as Archivi.Common.DeRicevitoreOttico;
+            marca = Applicazione.Archivi.Biz.RicevitoreOtticoHelper.Seleziona(documento, marca, null,  true);
 
             // The stored code is updated before the control text, so defaultClone stays the source
             // that later details lookups read.
@@ -87,7 +87,7 @@ namespace Applicazione.Forms
         private void ctrlRicevitoreOttico4Polarita_ScegliClick(object sender, EventArgs e)
         {
             var marca = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.RicevitoriOttici.Find(item => item.Codice == defaultClone.DefaultCodRicevitoreOtticoQUAD);
-            marca = Applicazione.Archivi.Biz.RicevitoreOtticoHelper.Seleziona(documento, marca, null,  true) as Archivi.Common.DeRicevitoreOttico;
+            marca = Applicazione.Archivi.Biz.RicevitoreOtticoHelper.Seleziona(documento, marca, null,  true);
 
             if (marca == null)
                 return;
@@ -107,7 +107,7 @@ namespace Applicazione.Forms
         private void ctrlRicevitoreOtticoTvSatStandard_ScegliClick(object sender, EventArgs e)
         {
             var marca = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.RicevitoriOttici.Find(item => item.Codice == defaultClone.DefaultCodRicevitoreOtticoDCSS);
-            marca = Applicazione.Archivi.Biz.RicevitoreOtticoHelper.Seleziona(documento, marca, null,  true) as Archivi.Common.DeRicevitoreOttico;
+            marca = Applicazione.Archivi.Biz.RicevitoreOtticoHelper.Seleziona(documento, marca, null,  true);
 
             if (marca == null)
                 return;
@@ -139,7 +139,7 @@ namespace Applicazione.Forms
         private void ctrlParabolaWideband_ScegliClick(object sender, EventArgs e)
         {
             var marca = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Parabole.Find(item => item.Codice == defaultClone.DefaultCodParabolaWB);
-            marca = Applicazione.Archivi.Biz.ParabolaHelper.Seleziona(documento, marca, null,  true) as Archivi.Common.DeParabola;
+            marca = Applicazione.Archivi.Biz.ParabolaHelper.Seleziona(documento, marca, null,  true);
 
             if (marca == null)
                 return;
@@ -150,7 +150,7 @@ namespace Applicazione.Forms
         private void ctrlLNBWideband_ScegliClick(object sender, EventArgs e)
         {
             var marca = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.LNBs.Find(item => item.Codice == defaultClone.DefaultCodLNBWB);
-            marca = Applicazione.Archivi.Biz.LNBHelper.Seleziona(documento, marca, null,  true) as Archivi.Common.DeLNB;
+            marca = Applicazione.Archivi.Biz.LNBHelper.Seleziona(documento, marca, null,  true);
 
             if (marca == null)
                 return;
@@ -173,7 +173,7 @@ namespace Applicazione.Forms
         private void ctrlResistenzaChiusura_ScegliClick(object sender, EventArgs e)
         {
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodTappo);
-            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
+            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true);
 
             if (accessorio == null)
                 return;
@@ -195,7 +195,7 @@ namespace Applicazione.Forms
         private void ctrlResistenzaChiusuraMultiswitchWideband_ScegliClick(object sender, EventArgs e)
         {
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodTappoWB);
-            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
+            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true);
 
             if (accessorio == null)
                 return;
@@ -225,7 +225,7 @@ namespace Applicazione.Forms
         private void ctrlAttenuatore_ScegliClick(object sender, EventArgs e)
         {
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.AttenuatoreRF.Codice);
-            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
+            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true);
 
             if (accessorio == null)
                 return;
@@ -371,7 +371,7 @@ namespace Applicazione.Forms
         {
             // The dialog opens with no preselection; cancelling or returning a non-accessory
             // yields null and nothing changes.
-            var accessorio = Archivi.Biz.AccessorioHelper.Seleziona(documento, null, null, true) as Archivi.Common.DeAccessorio;
+            var accessorio = Archivi.Biz.AccessorioHelper.Seleziona(documento, null, null, true);
             if(accessorio != null)
             {
                 // adattatoreMenu must already be set by an Add button; if it matches none of the
@@ -405,7 +405,7 @@ namespace Applicazione.Forms
         private void btnBretella_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // A null result, from cancelling or a non-fibre choice, leaves every list unchanged.
-            var fibraOttica = Archivi.Biz.FibraOtticaHelper.Seleziona(documento, null, null, true) as Archivi.Common.DeFibraOttica;
+            var fibraOttica = Archivi.Biz.FibraOtticaHelper.Seleziona(documento, null, null, true);
             if (fibraOttica != null)
             {
                 switch (adattatoreMenu)
@@ -432,7 +432,7 @@ namespace Applicazione.Forms
         private void ctrlAdattatorePresa1Foro_ScegliClick(object sender, EventArgs e)
         {
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodAdattatore1Foro);
-            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
+            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true);
 
             if (accessorio == null)
                 return;
@@ -461,7 +461,7 @@ namespace Applicazione.Forms
         private void ctrlAdattatorePresa2Fori_ScegliClick(object sender, EventArgs e)
         {
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodAdattatore2Fori);
-            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
+            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true);
 
             if (accessorio == null)
                 return;
@@ -482,7 +482,7 @@ namespace Applicazione.Forms
         private void ctrlConnettoreF_ScegliClick(object sender, EventArgs e)
         {
             var accessorio = Biz.DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodConnettoreF);
-            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true) as Archivi.Common.DeAccessorio;
+            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(documento, accessorio, null,  true);
 
             if (accessorio == null)
                 return;
@@ -518,7 +518,7 @@ namespace Applicazione.Forms
         private void ctrlAlimentatoreLNB_ScegliClick(object sender, EventArgs e)
         {
             var accessorio = DataStoreManager.ArchivioManagerProgramma.Archivio.Accessori.Find(item => item.Codice == defaultClone.DefaultCodAlimentatore);
-            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(this.documento, accessorio , null,  true) as Archivi.Common.DeAccessorio;
+            accessorio = Applicazione.Archivi.Biz.AccessorioHelper.Seleziona(this.documento, accessorio , null,  true);
 
             if (accessorio == null)
                 return;

@@ -30,7 +30,7 @@ namespace Applicazione.Forms
             this.InitializeComponent();
             // Must follow InitializeComponent, which sets a different resource image on the same
             // label.
-            this.lblTitolo.Image = (Image)ResourceContainer.GetImmagine(ResourceContainer.ResExternal, "Applicazione.SplashBg.gif");
+            this.lblTitolo.Image = ResourceContainer.GetImmagine(ResourceContainer.ResExternal, "Applicazione.SplashBg.gif");
         }
 
         public void LoadData()

@@ -84,7 +84,7 @@ namespace Applicazione.Forms
             // ctrlTextEditor
             // 
             this.ctrlTextEditor.BackColor = Color.White;
-            this.ctrlTextEditor.ColorCellManager = (List<Color>)null;
+            this.ctrlTextEditor.ColorCellManager = null;
             this.ctrlTextEditor.Cursor = Cursors.Default;
             this.ctrlTextEditor.Dock = DockStyle.Fill;
             this.ctrlTextEditor.EditableStyleManager = true;
@@ -96,7 +96,7 @@ namespace Applicazione.Forms
             this.ctrlTextEditor.Name = "ctrlTextEditor";
             this.ctrlTextEditor.ReadOnly = false;
             this.ctrlTextEditor.RicaricaDopoComposizione = false;
-            this.ctrlTextEditor.RTFManager = (RtfManager)null;
+            this.ctrlTextEditor.RTFManager = null;
             this.ctrlTextEditor.ShowBtnComponi = false;
             this.ctrlTextEditor.ShowBtnEliminaDocumento = false;
             this.ctrlTextEditor.ShowBtnEsportaVariabili = false;

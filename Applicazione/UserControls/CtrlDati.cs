@@ -109,7 +109,7 @@ namespace Applicazione.UserControls
             lblImage.Visible = (Applicazione.Global.Core.IsCyvelia == false);
             if (Applicazione.Global.Core.IsCyvelia == false)
             {
-                lblImage.Appearance.Image = (Image)Applicazione.Global.Core.ResourceContainer.GetImmagine(Applicazione.Global.Core.ResourceContainer.ResExternal, "CyveliaSoftware24");
+                lblImage.Appearance.Image = Applicazione.Global.Core.ResourceContainer.GetImmagine(Applicazione.Global.Core.ResourceContainer.ResExternal, "CyveliaSoftware24");
             }
 
             treeViewManagerArchivioUtente = new TreeListManager(treeListArchivioUtente);

@@ -157,7 +157,7 @@ namespace Applicazione.UserControls
 
                 // document comes from the base class; the as-cast gives null when it isn't a
                 // Documento, and that null is what the manager receives.
-                Documento doc = documento as Documento;
+                Documento doc = documento;
 
                 // Satellite and satellite-plus-TV share one manager, and so do the two fibre
                 // TV/SAT types; there is no default branch.
@@ -189,7 +189,7 @@ namespace Applicazione.UserControls
                 // Only currentObject is reset here; currentFigure keeps its old entity until the
                 // next selection replaces it.
                 currentObject = null;
-                ctrlPropertyOggetto.SetData(documento as Documento);
+                ctrlPropertyOggetto.SetData(documento);
                 ctrlPropertyOggetto.SetData(impianto);
                 ctrlAlberoImpianto.SetData(documento);
                 ctrlAlberoImpianto.SelectedNode = null;
@@ -1144,7 +1144,7 @@ namespace Applicazione.UserControls
         {
             using (CtrlStampaImpianto ctrl = new CtrlStampaImpianto())
             {
-                ctrl.SetData(documento as Documento);
+                ctrl.SetData(documento);
 
                 using (WinForm.vdPreview frmvdp = new WinForm.vdPreview(ctrl, true, false, false))
                 {

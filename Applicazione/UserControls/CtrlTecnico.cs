@@ -343,8 +343,8 @@ namespace Applicazione.UserControls
 			int sourceWidth = imgToResize.Width;
 			int sourceHeight = imgToResize.Height;
 
-			float nPercentW = ((float)size.Width / (float)sourceWidth);
-			float nPercentH = ((float)size.Height / (float)sourceHeight);
+			float nPercentW = (size.Width / (float)sourceWidth);
+			float nPercentH = (size.Height / (float)sourceHeight);
 
 			float nPercent;
 

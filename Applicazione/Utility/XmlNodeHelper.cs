@@ -15,7 +15,7 @@ namespace Applicazione
         {
             XmlAttribute attribute = xmlNode.Attributes[name];
             if (attribute == null)
-                attribute = (XmlAttribute)xmlNode.Attributes.Append(xmlNode.OwnerDocument.CreateAttribute(name));
+                attribute = xmlNode.Attributes.Append(xmlNode.OwnerDocument.CreateAttribute(name));
             attribute.Value = Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty;
         }
 

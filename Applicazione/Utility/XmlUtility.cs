@@ -32,7 +32,7 @@ namespace ProgettoXmlLibrary
         {
             XmlAttribute attribute = xmlNode.Attributes[name];
             if (attribute == null)
-                attribute = (XmlAttribute)xmlNode.Attributes.Append(xmlNode.OwnerDocument.CreateAttribute(name));
+                attribute = xmlNode.Attributes.Append(xmlNode.OwnerDocument.CreateAttribute(name));
             attribute.Value = Convert.ToString(value, CultureInfo.InvariantCulture) ?? string.Empty;
         }
 

@@ -90,7 +90,7 @@ internal static class CavoHelper
             ctrlCavo.LoadData();
             using (CtrlDataElementNew ctrlDataElementNew = new CtrlDataElementNew(ctrlCavo, disegnaDataElement: false, abilitaIncrementaAliasDistinta: false, creaOrigineCommand: false))
             {
-                ctrlDataElementNew.TopMost = ((UserControl)ctrlCavo).Visible;
+                ctrlDataElementNew.TopMost = ctrlCavo.Visible;
                 // The dialog result is ignored, and this method itself writes nothing back to the
                 // document.
                 DialogResult dialogResult = ctrlDataElementNew.ShowDialog();

@@ -117,7 +117,7 @@ internal static class CentralinoHelper
             // dialog result is discarded, so this method saves nothing.
             using (CtrlDataElementNew ctrlDataElementNew = new CtrlDataElementNew(ctrlCentralino, disegnaDataElement: false, abilitaIncrementaAliasDistinta: false, creaOrigineCommand: false))
             {
-                ctrlDataElementNew.TopMost = ((UserControl)ctrlCentralino).Visible;
+                ctrlDataElementNew.TopMost = ctrlCentralino.Visible;
                 DialogResult dialogResult = ctrlDataElementNew.ShowDialog();
             }
         }

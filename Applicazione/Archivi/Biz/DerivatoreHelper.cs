@@ -88,7 +88,7 @@ internal static class DerivatoreHelper
             ctrlDerivatore.LoadData();
             using (CtrlDataElementNew ctrlDataElementNew = new CtrlDataElementNew(ctrlDerivatore, disegnaDataElement: false, abilitaIncrementaAliasDistinta: false, creaOrigineCommand: false))
             {
-                ctrlDataElementNew.TopMost = ((UserControl)ctrlDerivatore).Visible;
+                ctrlDataElementNew.TopMost = ctrlDerivatore.Visible;
                 // The dialog result is unused and nothing is written back by this method.
                 DialogResult dialogResult = ctrlDataElementNew.ShowDialog();
             }

@@ -90,7 +90,7 @@ internal static class DerivatoreOtticoHelper
             {
                 // TopMost is copied from the control's Visible state before ShowDialog; the result
                 // of ShowDialog is not read.
-                ctrlDataElementNew.TopMost = ((UserControl)ctrlDerivatoreOttico).Visible;
+                ctrlDataElementNew.TopMost = ctrlDerivatoreOttico.Visible;
                 ctrlDataElementNew.ShowDialog();
             }
         }

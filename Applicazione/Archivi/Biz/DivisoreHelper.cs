@@ -88,7 +88,7 @@ internal static class DivisoreHelper
             ctrlDivisore.LoadData();
             using (CtrlDataElementNew ctrlDataElementNew = new CtrlDataElementNew(ctrlDivisore, disegnaDataElement: false, abilitaIncrementaAliasDistinta: false, creaOrigineCommand: false))
             {
-                ctrlDataElementNew.TopMost = ((UserControl)ctrlDivisore).Visible;
+                ctrlDataElementNew.TopMost = ctrlDivisore.Visible;
                 // The returned DialogResult is discarded; this method itself writes nothing back.
                 DialogResult dialogResult = ctrlDataElementNew.ShowDialog();
             }

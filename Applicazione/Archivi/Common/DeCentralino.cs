@@ -194,7 +194,7 @@ namespace Applicazione.Archivi.Common
                     {
                         // Last resort: an input whose Banda converts to integer zero accepts an
                         // antenna of any band.
-                        found = ingressiTmp.Find(x => (int)x.Banda == 0);
+                        found = ingressiTmp.Find(x => x.Banda == 0);
                     }
 
                     // Removing the chosen input means two antennas of the same band need two such
@@ -261,7 +261,7 @@ namespace Applicazione.Archivi.Common
                     }
                     if (found == null)
                     {
-                        found= ingressiTmp.Find(x =>  (int)x.Banda==0);
+                        found= ingressiTmp.Find(x => x.Banda == 0);
                     }
                     if (found != null)
                     {

@@ -291,7 +291,7 @@ namespace Applicazione.Archivi.Common
         /// </summary>
         public void Copy(DeDerivatore item)
         {
-            base.Copy((DataElement)item);
+            base.Copy(item);
 
             this.NumeroUscite = item.NumeroUscite;
 
@@ -646,7 +646,7 @@ namespace Applicazione.Archivi.Common
         /// </summary>
         public void Copy(DeDivisore item)
         {
-            base.Copy((DataElement)item);
+            base.Copy(item);
 
             this.TipoDivisore = item.TipoDivisore;
             this.AttenuazioneTV = item.AttenuazioneTV;

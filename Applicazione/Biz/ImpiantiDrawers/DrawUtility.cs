@@ -2007,7 +2007,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
             // Il testo deve essere perpendicolare al collegamento
             if (inserisciDescrizione)
             {
-                double offsetYTesto = Math.Abs((vs[1] as gPoint).y - (vs[2] as gPoint).y) / 2;
+                double offsetYTesto = Math.Abs(vs[1].y - vs[2].y) / 2;
                 DrawTextLunghezzaEdgeVert(edge, new gPoint(startPoint.x, startPoint.y - offsetYTesto), VdConstHorJust.Left);
             }
 

@@ -149,7 +149,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
 
                         // The length label sits on the vertical run from the parent port, halfway
                         // between the horizontal segment and the child's input.
-                        drawUtility.DrawTextLunghezzaEdgeVert(divSon.Nodo.EdgeIn, new gPoint() { x = ((gPoint)vertici[1]).x, y = drawUtility.PuntoMedioY(vertici[1], vertici[3]) }, VdConstHorJust.VdTextAlignCenter);
+                        drawUtility.DrawTextLunghezzaEdgeVert(divSon.Nodo.EdgeIn, new gPoint() { x = vertici[1].x, y = drawUtility.PuntoMedioY(vertici[1], vertici[3]) }, VdConstHorJust.VdTextAlignCenter);
                         i++;
                     }
                     // The left side counts down, so its first child gets the deepest horizontal
@@ -165,7 +165,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                                 divSon.Ingresso
                             };
                         var divSonp = drawUtility.DrawPolyLine(vertici, divSon.Nodo.EdgeIn);
-                        drawUtility.DrawTextLunghezzaEdgeVert(divSon.Nodo.EdgeIn, new gPoint() { x = ((gPoint)vertici[1]).x, y = drawUtility.PuntoMedioY(vertici[1], vertici[3]) }, VdConstHorJust.VdTextAlignCenter);
+                        drawUtility.DrawTextLunghezzaEdgeVert(divSon.Nodo.EdgeIn, new gPoint() { x = vertici[1].x, y = drawUtility.PuntoMedioY(vertici[1], vertici[3]) }, VdConstHorJust.VdTextAlignCenter);
                         i--;
                     }
 
@@ -207,7 +207,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
             // The box bottom is cut into n+2 cells, which leaves a spare cell at the centre. With
             // 3 splitters, cells are W/5 wide. Splitters 0 and 1 attach at W/5 and 2W/5, cell 3W/5
             // is skipped, and splitter 2 attaches at 4W/5.
-            double cellWidth = sottTet.Width / (double)(totella + 2);
+            double cellWidth = sottTet.Width / (totella + 2);
             // The stagger step spreads the jogs of the vertical links over 121 units. With 3
             // splitters the step is 30.25. The left half gets 30.25 and 60.5, and the right half
             // counts back down to 30.25, so the links mirror around the centre.
@@ -382,7 +382,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
                 int gIndex = 0;
                 // This uses the same column-based spacing as the splitter links, so each group's
                 // horizontal run is at the same depth it would have had if wired to a splitter.
-                double offset = 1521.0 / (double)(matriceGruppi.NumeroMaxColonne + 2);
+                double offset = 1521.0 / (matriceGruppi.NumeroMaxColonne + 2);
                 for (int i = 0; i < matriceGruppi.NumeroRighe; i++)
                 {
                     for (int j = 0; j < matriceGruppi.GetRiga(i).Count; j++)

@@ -1145,7 +1145,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
             {
                 gPoint puntoInserimentoAmpTesta = drawUtility.GetOffsetYPoint(ret.Uscita1SATWB, GeometryUtility.OFFSET_INIZIALE_AMP_TESTA);
                 DAmplificatoreTesta amplificatoreTesta = drawUtility.DisegnaDAmplificatoreTesta(nodeAmplificatoreSAT, puntoInserimentoAmpTesta);
-                ret = amplificatoreTesta as IUsciteSATMontanteWideband;
+                ret = amplificatoreTesta;
 
                 v = drawUtility.CollegaVerticaleSfalsato(dLNB.EdgeOut, dLNB.UscitaVL, amplificatoreTesta.InsertionPoint, OFFSET_TREE_DISTRIB_SWITCH, false);
                 v1 = drawUtility.CollegaVerticaleSfalsato(dLNB.EdgeOut, dLNB.UscitaHL, amplificatoreTesta.IngressoSAT1High, OFFSET_TREE_DISTRIB_SWITCH, false);
@@ -1167,7 +1167,7 @@ namespace Applicazione.Biz.ImpiantiDrawers
             {
                 gPoint puntoInserimentoAmpTesta2 = drawUtility.GetOffsetYPoint(ret2.Uscita1SATWB, GeometryUtility.OFFSET_INIZIALE_AMP_TESTA);
                 DAmplificatoreTesta amplificatoreTesta2 = drawUtility.DisegnaDAmplificatoreTesta(nodeAmplificatoreSAT2, puntoInserimentoAmpTesta2);
-                ret2 = amplificatoreTesta2 as IUsciteSATMontanteWideband;
+                ret2 = amplificatoreTesta2;
 
                 drawUtility.CollegaVerticaleSfalsato(dLNB2.EdgeOut, dLNB2.UscitaVH, amplificatoreTesta2.InsertionPoint, OFFSET_TREE_DISTRIB_SWITCH, false);
                 v3 = drawUtility.CollegaVerticaleSfalsato(dLNB2.EdgeOut, dLNB2.UscitaHH, amplificatoreTesta2.IngressoSAT1High, OFFSET_TREE_DISTRIB_SWITCH, false);

@@ -566,7 +566,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 						{
 							Node node = nodiToAppend[0];
 							nodiToAppend.RemoveAt(0);
-							NodeUscita uscita1 = divisore.UscitaLibera as NodeUscita;
+							NodeUscita uscita1 = divisore.UscitaLibera;
 							double lunghezza = LUNGHEZZA_FISSA;
 							// Receivers get a cable sized on their unit's Distanza; lower
 							// splitters and any other node get LUNGHEZZA_FISSA.
@@ -680,7 +680,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 								NodeRicevitoreOttico box1 = this.CreaRicevitoreTV(scala, piano, unitaImmobiliare);
 								if (box1.EsisteUscitaLibera)
 								{
-									NodeUscita exit1 = box1.UscitaLibera as NodeUscita;
+									NodeUscita exit1 = box1.UscitaLibera;
 									if (exit1 != null)
 									{
 										Node edge1_1 = this.CreaCollegamentoCO(exit1, prese[0], this.ImpiantoWizard.CavoDistribuzione, this.ImpiantoWizard.SAT_DistanzaPrese);

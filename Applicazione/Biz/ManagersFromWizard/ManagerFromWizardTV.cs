@@ -340,7 +340,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             // Outlets per device, rounded up. With 7 outlets and no tap of 7 or more outputs, the
             // retry with 2 devices needs 4 each, so the first tap feeds 4 outlets and the second
             // feeds 3.
-            int numeroUscite = (int)Math.Ceiling((double)ui.NumeroPreseTV / (double)nDivisori);
+            int numeroUscite = (int)Math.Ceiling(ui.NumeroPreseTV / (double)nDivisori);
             DeDerivatore derivatore = listaDerivatori.Find(x => x.NumeroUscite >= numeroUscite);
 
             if (derivatore != null)
@@ -374,7 +374,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 
         private List<Node> DistribuzioneADivisori(Scala scala, Piano piano, UnitaImmobiliare ui, int nDivisori, List<Node> listaNodi)
         {
-            int numeroUscite = (int)Math.Ceiling((double)ui.NumeroPreseTV / (double)nDivisori);
+            int numeroUscite = (int)Math.Ceiling(ui.NumeroPreseTV / (double)nDivisori);
             // Splitters come from the wizard's standard splitter list, not from listaDivisori.
             DeDivisore divisore = ImpiantoWizard.GetDivisoriStandard().Find(x => x.NumeroUscite >= numeroUscite);
 
@@ -472,7 +472,7 @@ namespace Applicazione.Biz.ManagersFromWizard
             List<NodeDerivatore> derivatori = null;
             // Needed outputs per tap, rounded up. Example: 10 nodes and no tap of 10 or more
             // outputs; with 2 taps the need is 5, so a 6-output tap may be chosen.
-            int numeroUscite = (int)Math.Ceiling((double)listaNodiDaAggiungere.Count / (double)nDerivatori);
+            int numeroUscite = (int)Math.Ceiling(listaNodiDaAggiungere.Count / (double)nDerivatori);
             DeDerivatore derivatore = listaDerivatori.Find(x => x.NumeroUscite >= numeroUscite);
 
             if (derivatore != null)

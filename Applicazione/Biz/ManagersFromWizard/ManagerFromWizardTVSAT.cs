@@ -277,7 +277,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                     var listaNodiSwitch = listaNodi.OfType<NodeSwitch>().Where(x => x.Scala == scala);
                     // The cast to double before dividing keeps the fraction, so Math.Ceiling
                     // rounds any remainder up to a whole extra supply.
-                    int counter = (int)Math.Ceiling(((double)listaNodiSwitch.Sum(x => x.NumeroChip) / (double)derivazioniAlimentate));
+                    int counter = (int)Math.Ceiling((listaNodiSwitch.Sum(x => x.NumeroChip) / (double)derivazioniAlimentate));
                     foreach(var nodeSwitch in listaNodiSwitch)
                     {
                         if (counter <= 0)
@@ -359,7 +359,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                 // Old links are cleared first so the TV inputs are re-linked only through the new
                 // splitter outputs.
                 listaNodiSwitch.ForEach(x => x.NodeIngressoTV.NodeCollegato = null);
-                var usciteRichieste = (int)Math.Ceiling((double)listaNodiSwitch.Count() / (double)ImpiantoWizard.NumeroSwitchDivisore);
+                var usciteRichieste = (int)Math.Ceiling(listaNodiSwitch.Count() / (double)ImpiantoWizard.NumeroSwitchDivisore);
                 if(usciteRichieste > 1)
                 {
                     // First standard divider whose output count reaches the requirement, in the
@@ -876,7 +876,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         private List<NodeSwitch> GetMultiswitchPerPianoRecursive(Scala scala, Piano piano, int nMultiswitch, List<Node> listaNodiDaAggiungere)
         {
             List<NodeSwitch> newNodiSwitch = null;
-            int numUsciteMultiswitch = (int)Math.Ceiling((double)listaNodiDaAggiungere.Count / (double)nMultiswitch);
+            int numUsciteMultiswitch = (int)Math.Ceiling(listaNodiDaAggiungere.Count / (double)nMultiswitch);
             // Find takes list order, so the first fitting model is used even if a smaller one also
             // fits.
             DeSwitch multiswitchCompatibile = listaMultiswitchDiPiano.Find(x => x.NumeroUsciteDerivate >= numUsciteMultiswitch);
@@ -936,7 +936,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         private List<NodeRicevitoreOttico> GetNodiRicevitoriPerPianoRecursive(Scala scala, Piano piano, int nRicevitori, List<Node> listaNodiDaAggiungere)
         {
             List<NodeRicevitoreOttico> newNodiRicevitori = null;
-            int numUsciteMultiswitch = (int)Math.Ceiling((double)listaNodiDaAggiungere.Count / (double)nRicevitori);
+            int numUsciteMultiswitch = (int)Math.Ceiling(listaNodiDaAggiungere.Count / (double)nRicevitori);
             if (this.ImpiantoWizard.RicevitoreOttico.NumeroUscite >= numUsciteMultiswitch)
             {
                 newNodiRicevitori = new List<NodeRicevitoreOttico>();
@@ -1162,7 +1162,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         {
             List<NodeSwitch> newNodiSwitch = null;
             // Same per-switch sizing as the floor builder: ceil(nodes / switches).
-            int numUsciteMultiswitch = (int)Math.Ceiling((double)listaNodiDaAggiungere.Count / (double)nMultiswitch);
+            int numUsciteMultiswitch = (int)Math.Ceiling(listaNodiDaAggiungere.Count / (double)nMultiswitch);
             DeSwitch multiswitchCompatibile = listaMultiswitchDiPiano.Find(x => x.NumeroUsciteDerivate >= numUsciteMultiswitch);
             if (multiswitchCompatibile != null)
             {
@@ -1334,7 +1334,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 						{
 							// Progress is ceil((i + 1) / count × 100), so the 3rd of 8 shows
 							// ceil(37.5) = 38 and the last shows 100.
-							var perc = (int)Math.Ceiling(((double)((double)i + 1) / (double)amplificatoriOrdinati.Count * 100));
+							var perc = (int)Math.Ceiling(((double)((double)i + 1) / amplificatoriOrdinati.Count * 100));
 							frmPb.SetPerc(ResCtrlWizardAmplificatoreSAT.ProgressBarMessage, perc);
 						}
 						var nodeAmplificatore = new NodeAmplificatoreSAT(this.Impianto);
@@ -1377,7 +1377,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                     frmPb.TopMost = true;
                     for (int i = 0; i < centraliniOrdinati.Count; i++)
                     {
-                        var perc = (int)Math.Ceiling(((double)((double)i + 1) / (double)centraliniOrdinati.Count * 100));
+                        var perc = (int)Math.Ceiling(((double)((double)i + 1) / centraliniOrdinati.Count * 100));
 				        frmPb.SetPerc(ResCtrlCentralinoTV.ProgressBarMessage, perc);
                         // Each candidate is built with the wizard's antenna inputs attached before
                         // it is regulated.
@@ -1570,7 +1570,7 @@ namespace Applicazione.Biz.ManagersFromWizard
         /// </summary>
         private DeDivisore GetDivisoreCompatibileDCSS(INumeroPrese iNumeroPrese)
         {
-            var numDerivate = Math.Ceiling((double)(iNumeroPrese.NumeroPreseSAT + iNumeroPrese.NumeroPreseDemiscelate) / (double)this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata);
+            var numDerivate = Math.Ceiling((iNumeroPrese.NumeroPreseSAT + iNumeroPrese.NumeroPreseDemiscelate) / (double)this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata);
             int numeroPreseTotali = iNumeroPrese.NumeroPreseSAT + iNumeroPrese.NumeroPreseDemiscelate + iNumeroPrese.NumeroPreseTV;
             var usciteDivisore = numDerivate > 0 ? Math.Ceiling(numeroPreseTotali / numDerivate) : 1;
             if (iNumeroPrese.NumeroPreseSAT + iNumeroPrese.NumeroPreseDemiscelate > this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata)
@@ -1606,7 +1606,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 			if (ui.NumeroPreseTV > 0)
 			{
 				{
-                    int numeroUsciteMinime = (int)Math.Ceiling((double)ui.NumeroPreseTV / (double)Math.Max(nodiPerUI.Count, 1));
+                    int numeroUsciteMinime = (int)Math.Ceiling(ui.NumeroPreseTV / (double)Math.Max(nodiPerUI.Count, 1));
 					numeroUsciteMinime += 1;
 					var divisore = this.ImpiantoWizard.GetDivisoriStandard().Find(d => d.NumeroUscite >= numeroUsciteMinime);
 					if (divisore == null)
@@ -1666,7 +1666,7 @@ namespace Applicazione.Biz.ManagersFromWizard
 				if (ui.NumeroPreseTV > 0)
 				{
 					{
-                        int numeroUsciteMinime = (int)Math.Ceiling((double)ui.NumeroPreseTV / (double)Math.Max(nodiPerUI.Count, 1));
+                        int numeroUsciteMinime = (int)Math.Ceiling(ui.NumeroPreseTV / (double)Math.Max(nodiPerUI.Count, 1));
                         numeroUsciteMinime += 1;
 						var divisore = this.ImpiantoWizard.GetDivisoriStandard().Find(d => d.NumeroUscite >= numeroUsciteMinime);
                         if (divisore == null)

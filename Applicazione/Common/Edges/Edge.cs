@@ -301,7 +301,7 @@ namespace Applicazione.Common.Edges
                 if (xmlNodeB != null)
                 {
                     Nodes.Node.Types nodeBType = (Nodes.Node.Types)XmlNodeHelper.GetAttributeInt(xmlNodeB, "TYPE");
-                    this.NodeB = Nodes.NodeFactory.Create((Nodes.Node.Types)nodeBType, this.Impianto);
+                    this.NodeB = Nodes.NodeFactory.Create(nodeBType, this.Impianto);
                     // Registered before NodeB.Load runs, so nodes nested inside it that refer back
                     // to it by Id find this instance.
                     nodiDeserializzati.Add(this.NodeB);

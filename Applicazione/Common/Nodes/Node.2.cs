@@ -462,7 +462,7 @@ namespace Applicazione.Common.Nodes {
 
       // Reset first, so a node without an EDGEOUT element ends up with no outgoing edge.
       EdgeOut = null;
-      XmlElement edgeOutNode = (XmlElement)xmlNode[Tags.EDGEOUT];
+      XmlElement edgeOutNode = xmlNode[Tags.EDGEOUT];
 
       if (edgeOutNode != null)
       {
@@ -474,7 +474,7 @@ namespace Applicazione.Common.Nodes {
         EdgeOut.Load(edgeOutNode, this, documento, nodiDeserializzati);
       }
 
-      XmlElement signalNode = (XmlElement)xmlNode[Tags.SIGNAL];
+      XmlElement signalNode = xmlNode[Tags.SIGNAL];
 
       if (signalNode != null) {
         SegnaleIN.Load(signalNode);

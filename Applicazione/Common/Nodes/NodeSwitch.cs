@@ -69,7 +69,7 @@ namespace Applicazione.Common.Nodes
 		{
 			// One chip per started group of eight outputs: 12 outputs give ceiling(1.5) = 2, 8
 			// give 1, and no outputs give 0.
-			get { return (int)Math.Ceiling((float)Uscite.Count / 8.0F); }
+			get { return (int)Math.Ceiling(Uscite.Count / 8.0F); }
 		}
 
 		public bool			IsPrimoCascata

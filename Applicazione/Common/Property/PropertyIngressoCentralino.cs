@@ -101,7 +101,7 @@ namespace Applicazione.Common.Property
 		{
 			get
 			{
-				Signal s = NodeIngressoCentralino.SegnaleIN.Clone() as Signal;
+				Signal s = NodeIngressoCentralino.SegnaleIN.Clone();
 
 				//calcolo del livello di uscita considerando i guadagni
 				s.LivelloIIIBanda.Valore += NodeIngressoCentralino.GuadagnoVHF;

@@ -151,7 +151,7 @@ namespace Applicazione.Common.Property
                 // The position is 1-based: with compatible list [A, B, C] and B fitted, FindIndex
                 // gives 1 and the result is 2; an attenuator whose code is not in the list gives
                 // -1 + 1 = 0.
-                return (int)(DeLNBOttico.AttenuatoriCompatibili.FindIndex(x => x.Codice == NodeLNBOttico.Attenuatore.Codice) + 1);
+                return DeLNBOttico.AttenuatoriCompatibili.FindIndex(x => x.Codice == NodeLNBOttico.Attenuatore.Codice) + 1;
             }
             set
             {

@@ -196,7 +196,7 @@ namespace Applicazione.UserControls.Wizard
                     {
                         ctrlAntennaWizard.Image = ResImageDataElement.AntennaVHF;
                     }
-                    else if (ingressoCorrente.Banda == BandeAntenna.VHFUHF || (int)ingressoCorrente.Banda == 0)
+                    else if (ingressoCorrente.Banda == BandeAntenna.VHFUHF || ingressoCorrente.Banda == 0)
                     {
                         ctrlAntennaWizard.Image = ResImageDataElement.AntennaLogaritmica;
                     }

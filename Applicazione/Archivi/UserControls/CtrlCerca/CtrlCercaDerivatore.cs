@@ -77,7 +77,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
                 // the end. MinValue is set to the starting count, so if NumeroUscite is 4, the
                 // spin edit opens at 4 and cannot go down to 3.
                 this.seNumeroMinimoUscite.EditValueChanged -= new System.EventHandler(this.seNumeroMinimoUscite_EditValueChanged);
-                seNumeroMinimoUscite.Properties.MinValue = (decimal)filtroCaratRicHO.NumeroUscite;
+                seNumeroMinimoUscite.Properties.MinValue = filtroCaratRicHO.NumeroUscite;
                 seNumeroMinimoUscite.EditValue = filtroCaratRicHO.NumeroUscite;
                 this.seNumeroMinimoUscite.EditValueChanged += new System.EventHandler(this.seNumeroMinimoUscite_EditValueChanged);
 

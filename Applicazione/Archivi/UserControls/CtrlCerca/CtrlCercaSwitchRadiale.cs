@@ -459,7 +459,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca {
             this.colSelezionato.Caption = "";
             this.colSelezionato.ColumnEdit = this.repChkSelezionato;
             this.colSelezionato.FieldName = "Selezionato";
-            this.colSelezionato.Fixed = ((DevExpress.XtraGrid.Columns.FixedStyle)((DevExpress.XtraGrid.Columns.FixedStyle.Left | DevExpress.XtraGrid.Columns.FixedStyle.Far)));
+            this.colSelezionato.Fixed = (DevExpress.XtraGrid.Columns.FixedStyle.Left | DevExpress.XtraGrid.Columns.FixedStyle.Far);
             this.colSelezionato.MaxWidth = 45;
             this.colSelezionato.MinWidth = 45;
             this.colSelezionato.Name = "colSelezionato";

@@ -359,8 +359,8 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             int sourceWidth = imgToResize.Width;
             int sourceHeight = imgToResize.Height;
 
-            float ratioWidth = (float)size.Width / (float)sourceWidth;
-            float ratioHeight = (float)size.Height / (float)sourceHeight;
+            float ratioWidth = size.Width / (float)sourceWidth;
+            float ratioHeight = size.Height / (float)sourceHeight;
             float ratio;
 
             if (ratioHeight < ratioWidth)

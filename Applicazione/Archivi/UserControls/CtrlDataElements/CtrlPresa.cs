@@ -224,22 +224,22 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements {
         private void seAttenuazioneUscitaSAT_EditValueChanged(object sender, EventArgs e) {
             // SpinEdit.Value is a decimal and is converted to double for the model. The f1 mask
             // shows one decimal place.
-            presaClone.AttenuazioneSATOut = (double) (decimal) seAttenuazioneUscitaSAT.Value;
+            presaClone.AttenuazioneSATOut = (double)seAttenuazioneUscitaSAT.Value;
             OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazionePassaggioSAT_EditValueChanged(object sender, EventArgs e) {
-            presaClone.AttenuazioneSATPass = (double) (decimal) seAttenuazionePassaggioSAT.Value;
+            presaClone.AttenuazioneSATPass = (double)seAttenuazionePassaggioSAT.Value;
             OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazioneUscitaTV_EditValueChanged(object sender, EventArgs e) {
-            presaClone.AttenuazioneTVOut = (double) (decimal) seAttenuazioneUscitaTV.Value;
+            presaClone.AttenuazioneTVOut = (double)seAttenuazioneUscitaTV.Value;
             OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazionePassaggioTV_EditValueChanged(object sender, EventArgs e) {
-            presaClone.AttenuazioneTVPass = (double) (decimal) seAttenuazionePassaggioTV.Value;
+            presaClone.AttenuazioneTVPass = (double)seAttenuazionePassaggioTV.Value;
             OnModifiedData(new ModifiedDataEventArgs(true));
         }
         #endregion

@@ -46,7 +46,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             pnlAttenuazionePassaggioSAT.Visible = swClone.IsTerminale == false;
             pnlAttenuazionePassaggioTV.Visible = swClone.IsTerminale == false;
 
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbNumeroIngressiSAT_SelectedIndexChanged(object sender, EventArgs e)
@@ -54,7 +54,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // The selected item's text is parsed as an integer, so every item in this combo must
             // be integer text, e.g. "4" gives 4.
             swClone.NumeroIngressiSAT = Int32.Parse(cmbNumeroIngressiSAT.EditValue.ToString());
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbIngressoTV_SelectedIndexChanged(object sender, EventArgs e)
@@ -73,7 +73,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // Runs after the zeroing, so the TV editors are refreshed from the values just
             // cleared.
             LoadDatiTV();
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seNumeroUsciteDerivate_EditValueChanged(object sender, EventArgs e)
@@ -81,7 +81,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // The spin edit's decimal Value is cast to int, which drops any fraction, e.g. 2.7
             // becomes 2.
             swClone.NumeroUsciteDerivate = (int)seNumeroUsciteDerivate.Value;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbTipoUscita_SelectedIndexChanged(object sender, EventArgs e)
@@ -99,40 +99,40 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 
             // The SCR count is only shown for SCR and IBRIDA; for other types it is hidden,
             // and only the STANDARD type also resets it to zero.
-            pnlNumeroFrequenzeSCR.Visible = ((int)swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.SCR
+            pnlNumeroFrequenzeSCR.Visible = (swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.SCR
                                         || (int)swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.IBRIDA);
 
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seNumeroFrequenzeSCR_EditValueChanged(object sender, EventArgs e)
         {
             swClone.NumeroFrequenzeSCR = (int)seNumeroFrequenzeSCR.Value;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seConsumo_EditValueChanged(object sender, EventArgs e)
         {
             // The decimal spin value is converted to double before it is stored in swClone.
             swClone.Consumo = (double)seConsumo.Value;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seGuadagnoDerivazioneTV_EditValueChanged(object sender, EventArgs e)
         {
             swClone.GuadagnoDerivazioneTV = (double)seGuadagnoDerivazioneTV.Value;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seAttenuazionePassaggioSAT_EditValueChanged(object sender, EventArgs e)
         {
             swClone.AttenuazioneDiPassaggioSAT = (double)seAttenuazionePassaggioSAT.Value;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void seAttenuazionePassaggioTV_EditValueChanged(object sender, EventArgs e)
         {
             swClone.AttenuazioneDiPassaggioTV = (double)seAttenuazionePassaggioTV.Value;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void btnAddGuadagno_Click(object sender, EventArgs e)
@@ -207,24 +207,24 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
                 pnlLivelloIngressoMinSAT.Visible = false;
             }
 
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
         private void seLivelloMaxIngressoSAT_EditValueChanged(object sender, EventArgs e)
         {
             swClone.LivelloMaxIngressoSAT = (double)seLivelloMaxIngressoSAT.Value;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seLivelloMinIngressoSAT_EditValueChanged(object sender, EventArgs e)
         {
             swClone.LivelloMinIngressoSAT = (double)seLivelloMinIngressoSAT.Value;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void seLivelloMaxUscitaSAT_EditValueChanged(object sender, EventArgs e)
         {
             swClone.LivelloMaxUscitaSAT = (double)seLivelloMaxUscitaSAT.Value;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void seLivelloMaxIngressoTV_EditValueChanged(object sender, EventArgs e)
         {
             swClone.LivelloMaxIngressoTV = (double)seLivelloMaxIngressoTV.Value;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         /// <summary>
@@ -242,21 +242,21 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         private void seLivelloMaxUscitaTV_EditValueChanged(object sender, EventArgs e)
         {
             swClone.LivelloMaxUscitaTV = (double)seLivelloMaxUscitaTV.Value;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void cmbFunzionamento_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Again a direct index-to-enum cast, so the item order must match TipiFunzionamento.
             swClone.TipoFunzionamento = (Applicazione.Archivi.Common.DeSwitch.TipiFunzionamento)cmbFunzionamento.SelectedIndex;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         private void txtAlimentatore_EditValueChanged(object sender, EventArgs e)
         {
             // The text is stored exactly as typed, with no trimming or validation.
             swClone.Alimentatore = txtAlimentatore.Text;
-            OnModifiedData(new ModifiedDataEventArgs((bool)true));
+            OnModifiedData(new ModifiedDataEventArgs(true));
         }
 
         protected override void Dispose(bool disposing)

@@ -125,7 +125,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         //------------------------------------------------------------------------------------
         private void Aggiungi()
         {
-            var accessorio = AccessorioHelper.Aggiungi(documento as Documento);
+            var accessorio = AccessorioHelper.Aggiungi(documento);
             // A null result means nothing was added, so the grid and focus stay as they were.
             if (accessorio != null)
             {
@@ -141,14 +141,14 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is rebound only when the helper reports that the element was removed.
-            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, FocusedDataElement))
                 LoadData();
         }
 
         //------------------------------------------------------------------------------------
         private void Duplica()
         {
-            var accessorio = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
+            var accessorio = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
 
             // Rebinds before moving the focus, so the duplicate already has a row when its handle
             // is looked up.

@@ -104,7 +104,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeAmplificatoreSAT amplificatore = AmplificatoreSATHelper.Aggiungi(documento as Documento);
+            DeAmplificatoreSAT amplificatore = AmplificatoreSATHelper.Aggiungi(documento);
             // A null result means nothing was added, so the grid is left unchanged.
             if (amplificatore != null)
             {
@@ -118,13 +118,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is reloaded only when the helper reports that the element was deleted.
-            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, FocusedDataElement))
                 LoadData();
         }
 
         private void Duplica()
         {
-            DataElement dataElementDuplicato = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
+            DataElement dataElementDuplicato = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
 
             LoadData();
 

@@ -155,7 +155,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Aggiungi()
         {
-            DeAmplificatoreTV de = AmplificatoreTVHelper.Aggiungi(documento as Documento);
+            DeAmplificatoreTV de = AmplificatoreTVHelper.Aggiungi(documento);
             // A null result means nothing was added, and the grid is left untouched.
             if (de != null)
             {
@@ -172,7 +172,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is reloaded only when the helper reports that the element was removed.
-            if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, this.FocusedDataElement))
                 this.LoadData();
         }
 
@@ -181,7 +181,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Duplica()
         {
-            DataElement de = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
+            DataElement de = DataElementHelper.DuplicaDataElement(documento, this.FocusedDataElement);
             // Reloading first gives the duplicate a row in the grid before its handle is looked
             // up.
             this.LoadData();

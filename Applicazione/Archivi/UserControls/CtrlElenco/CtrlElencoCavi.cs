@@ -104,7 +104,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
     private void Aggiungi()
     {
-      DeCavo nuovoCavo = CavoHelper.Aggiungi(documento as Documento);
+      DeCavo nuovoCavo = CavoHelper.Aggiungi(documento);
       // A null result means nothing was added, so the grid is left as it is.
       if (nuovoCavo != null)
       { 
@@ -119,13 +119,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private void Elimina()
     {
       // Reloads only when the helper reports that the element was removed.
-      if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
+      if (DataElementHelper.EliminaDataElement(documento, FocusedDataElement))
         LoadData();
     }
 
     private void Duplica()
     {
-      DataElement duplicato = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
+      DataElement duplicato = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
       LoadData();
       gridCavi.GridView.FocusedRowHandle = gridCavi.GridView.GetRowHandle(cavi.IndexOf(duplicato as DeCavo));
     }

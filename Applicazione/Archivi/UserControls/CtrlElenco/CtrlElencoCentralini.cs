@@ -145,7 +145,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Aggiungi()
         {
-            DeCentralino centralino = CentralinoHelper.Aggiungi(documento as Documento);
+            DeCentralino centralino = CentralinoHelper.Aggiungi(documento);
             if (centralino != null)
             {
                 this.LoadData();
@@ -158,7 +158,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Elimina()
         {
-            if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, this.FocusedDataElement))
             {
                 this.LoadData();
             }
@@ -169,7 +169,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Duplica()
         {
-            DataElement dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
+            DataElement dataElement = DataElementHelper.DuplicaDataElement(documento, this.FocusedDataElement);
             this.LoadData();
             this.gridCentralini.GridView.FocusedRowHandle = this.gridCentralini.GridView.GetRowHandle(this.centralini.IndexOf(dataElement as DeCentralino));
         }

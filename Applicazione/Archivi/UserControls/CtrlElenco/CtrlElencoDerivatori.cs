@@ -118,7 +118,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Aggiungi()
         {
             // A null result means nothing was added, so the grid and focus stay unchanged.
-            DeDerivatore derivatore = DerivatoreHelper.Aggiungi(documento as Documento);
+            DeDerivatore derivatore = DerivatoreHelper.Aggiungi(documento);
             if (derivatore != null)
             {
                 LoadData();
@@ -136,7 +136,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // FocusedDataElement is null when no row has focus; the grid reloads only when the
             // helper reports success.
-            bool ok = DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement);
+            bool ok = DataElementHelper.EliminaDataElement(documento, FocusedDataElement);
             if (ok)
                 LoadData();  //rileggo tutti i dati
         }
@@ -148,7 +148,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // Unlike Elimina, the grid reloads whatever the helper returns. A result that is not a
             // DeDerivatore becomes null before the focus lookup.
-            DataElement de = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
+            DataElement de = DataElementHelper.DuplicaDataElement(documento, this.FocusedDataElement);
 
             //rilaggo tutti i dati
             LoadData();

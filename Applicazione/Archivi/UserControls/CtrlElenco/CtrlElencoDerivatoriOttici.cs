@@ -114,7 +114,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeDerivatoreOttico derivatoreOttico = DerivatoreOtticoHelper.Aggiungi(documento as Documento);
+            DeDerivatoreOttico derivatoreOttico = DerivatoreOtticoHelper.Aggiungi(documento);
 
             // Only a non-null result reloads. GetRowHandle maps the list index to a grid row
             // handle, which can differ when the grid is sorted.
@@ -128,7 +128,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid reloads only when the helper reports a deletion.
-            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, FocusedDataElement))
             {
                 this.LoadData();
             }
@@ -138,7 +138,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // This reloads unconditionally. IndexOf gives -1 when the result is null or is not in
             // the list.
-            DataElement dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
+            DataElement dataElement = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
             this.LoadData();
             gridDerivatoriOttici.GridView.FocusedRowHandle = gridDerivatoriOttici.GridView.GetRowHandle(derivatoriOttici.IndexOf(dataElement as DeDerivatoreOttico));
         }
@@ -146,7 +146,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void CopiaInArchivioUtente()
         {
             DataElement dataElement = DataElementHelper.CopiaDataElementInArchivioUtente(FocusedDataElement);
-            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement as DataElement));
+            OnCopiaInArchivioUtenteEvent(new SelectedNodeEventArgs(dataElement));
         }
 
         public void FocusNodeFromDataElement(DeDerivatoreOttico dataElement)

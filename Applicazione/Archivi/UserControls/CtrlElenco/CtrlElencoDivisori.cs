@@ -129,7 +129,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private void Aggiungi()
     {
 
-      DeDivisore divisore = DivisoreHelper.Aggiungi(documento as Documento);
+      DeDivisore divisore = DivisoreHelper.Aggiungi(documento);
 
       // A null result means nothing was added, so the grid is not reloaded.
       if (divisore != null)
@@ -146,7 +146,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     {
 
       // Reloads only when the helper reports that the item was deleted.
-      if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
+      if (DataElementHelper.EliminaDataElement(documento, this.FocusedDataElement))
       {
         this.LoadData();
       }
@@ -155,7 +155,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
     private void Duplica()
     {
 
-      DataElement dataElementDuplicato = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
+      DataElement dataElementDuplicato = DataElementHelper.DuplicaDataElement(documento, this.FocusedDataElement);
       this.LoadData();
       this.gridDivisori.GridView.FocusedRowHandle = this.gridDivisori.GridView.GetRowHandle(divisori.IndexOf(dataElementDuplicato as DeDivisore));
     }

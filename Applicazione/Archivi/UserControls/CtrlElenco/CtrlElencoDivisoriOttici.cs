@@ -239,7 +239,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Aggiungi()
         {
             // A null result means nothing was added, and the grid is left as it was.
-            DeDivisoreOttico divisore = DivisoreOtticoHelper.Aggiungi(documento as Documento);
+            DeDivisoreOttico divisore = DivisoreOtticoHelper.Aggiungi(documento);
             if (divisore != null)
             {
                 LoadData();
@@ -256,7 +256,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // The grid is reloaded only when the helper reports a deletion; otherwise rows and
             // buttons stay as they were.
-            bool elimina = DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement);
+            bool elimina = DataElementHelper.EliminaDataElement(documento, FocusedDataElement);
 
             if (elimina)
                 LoadData();
@@ -267,7 +267,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Duplica()
         {
-            DataElement dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
+            DataElement dataElement = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
             // Unlike Aggiungi and Elimina, the grid reloads whatever the helper returned.
             LoadData();
             // The result is cast back to DeDivisoreOttico to search the list; the row is then

@@ -116,7 +116,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeFibraOttica dataElement = FibraOtticaHelper.Aggiungi(documento as Documento);
+            DeFibraOttica dataElement = FibraOtticaHelper.Aggiungi(documento);
             if (dataElement != null)
             {
                 LoadData(); // ricarico i dati per aggiornare eventuali campi di riepilogo
@@ -130,7 +130,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         {
             // The grid reloads only when the helper reports that the element was removed;
             // otherwise it is left untouched.
-            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, FocusedDataElement))
             {
                 LoadData(); // ricarico i dati per aggiornare eventuali campi di riepilogo
             }
@@ -138,7 +138,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
         {
-            var dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
+            var dataElement = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
             LoadData(); // ricarico i dati per aggiornare eventuali campi di riepilogo
             gridFibreOttiche.GridView.FocusedRowHandle = gridFibreOttiche.GridView.GetRowHandle(fibreOttiche.IndexOf(dataElement as DeFibraOttica));
         }

@@ -80,7 +80,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeLNBOttico dataElement = LNBOtticoHelper.Aggiungi(documento as Documento);
+            DeLNBOttico dataElement = LNBOtticoHelper.Aggiungi(documento);
             if (dataElement != null)
             {
                 LoadData();
@@ -90,13 +90,13 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Elimina()
         {
-            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, FocusedDataElement))
                 LoadData();
         }
 
         private void Duplica()
         {
-            DataElement de = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
+            DataElement de = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
             LoadData();
             gridLNBOttici.GridView.FocusedRowHandle = gridLNBOttici.GridView.GetRowHandle(LNBOttici.IndexOf(de as DeLNBOttico));
         }

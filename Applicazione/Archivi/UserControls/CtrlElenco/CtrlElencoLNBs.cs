@@ -123,7 +123,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 		/// </summary>
 		private void Aggiungi()
 		{
-			DeLNB dataElement = LNBHelper.Aggiungi(documento as Documento);
+			DeLNB dataElement = LNBHelper.Aggiungi(documento);
 
 			// A null result means nothing was added, so the grid and focus are left unchanged.
 			if (dataElement != null)
@@ -138,7 +138,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 		private void Elimina()
 		{
 			// The grid is reloaded only when the helper reports that the deletion took place.
-			if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
+			if (DataElementHelper.EliminaDataElement(documento, this.FocusedDataElement))
 			{
 				this.LoadData();
 			}
@@ -146,7 +146,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
 		private void Duplica()
 		{
-			DataElement de = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
+			DataElement de = DataElementHelper.DuplicaDataElement(documento, this.FocusedDataElement);
 			this.LoadData();
 			// Focuses the copy using the same index-to-handle mapping as Aggiungi.
 			this.gridLNB.GridView.FocusedRowHandle = this.gridLNB.GridView.GetRowHandle(this.LNBs.IndexOf(de as DeLNB));

@@ -105,7 +105,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Aggiungi()
         {
             // The helper returns null when nothing was added, and then the grid is left as it was.
-            DeMixDemix dataElement = MixDemixHelper.Aggiungi(documento as Documento);
+            DeMixDemix dataElement = MixDemixHelper.Aggiungi(documento);
 
             if (dataElement != null)
             {
@@ -119,7 +119,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is reloaded only when the helper reports that the element was removed.
-            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, FocusedDataElement))
             {
                 LoadData();
             }
@@ -127,7 +127,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
         {
-            DataElement newRec = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
+            DataElement newRec = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
             LoadData();
             gridMixDemix.GridView.FocusedRowHandle = gridMixDemix.GridView.GetRowHandle(mixDemixes.IndexOf(newRec as DeMixDemix));
         }

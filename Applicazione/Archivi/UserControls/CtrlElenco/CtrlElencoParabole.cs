@@ -124,7 +124,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         #region Private Methods
         private void Aggiungi()
         {
-            var nuovo = ParabolaHelper.Aggiungi(documento as Documento);
+            var nuovo = ParabolaHelper.Aggiungi(documento);
             // A null result means nothing was added, so the grid is left as it is.
             if (nuovo == null) return;
             LoadData();
@@ -134,14 +134,14 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         }
         private void Elimina()
         {
-            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, FocusedDataElement))
             {
                 LoadData();
             }
         }
         private void Duplica()
         {
-            DataElement clone = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
+            DataElement clone = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
             LoadData();
             gridParabole.GridView.FocusedRowHandle = gridParabole.GridView.GetRowHandle(parabole.IndexOf(clone as DeParabola));
         }

@@ -119,7 +119,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         }
         private void Aggiungi()
         {
-            DePresa presa = PresaHelper.Aggiungi(documento as Documento) as DePresa;
+            DePresa presa = PresaHelper.Aggiungi(documento);
 
             // A null result means nothing was added, and the grid is left untouched.
             if (presa != null)
@@ -134,7 +134,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // The grid is reloaded only when the helper reports the deletion succeeded.
-            if (DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, FocusedDataElement))
             {
                 LoadData();
             }
@@ -142,7 +142,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
 		{
-			DataElement dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
+			DataElement dataElement = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
 
 			// Unlike Aggiungi, this reloads without checking the result, then focuses the returned
 			// copy by its list index.

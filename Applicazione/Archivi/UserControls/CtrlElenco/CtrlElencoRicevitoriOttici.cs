@@ -154,7 +154,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeRicevitoreOttico deRiceviore = Biz.RicevitoreOtticoHelper.Aggiungi(documento as Documento);
+            DeRicevitoreOttico deRiceviore = Biz.RicevitoreOtticoHelper.Aggiungi(documento);
             if (deRiceviore != null)
             {
                 LoadData();
@@ -171,7 +171,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         /// </summary>
         private void Elimina()
         {
-            bool ret = Biz.DataElementHelper.EliminaDataElement(documento as Documento, FocusedDataElement);
+            bool ret = Biz.DataElementHelper.EliminaDataElement(documento, FocusedDataElement);
 
             // The grid reloads only when the helper reports success, so a failed delete leaves the
             // view as it was.
@@ -183,7 +183,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
         {
-            DataElement de = DataElementHelper.DuplicaDataElement(documento as Documento, FocusedDataElement);
+            DataElement de = DataElementHelper.DuplicaDataElement(documento, FocusedDataElement);
 
             // Unlike Elimina, this reloads without checking the result. If the helper returns null
             // or another type, the cast gives null and IndexOf looks for null.

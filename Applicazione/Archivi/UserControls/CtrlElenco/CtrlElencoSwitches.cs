@@ -121,7 +121,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            DeSwitch switch2 = SwitchHelper.Aggiungi(documento as Documento);
+            DeSwitch switch2 = SwitchHelper.Aggiungi(documento);
             // A null result means nothing was added, so the grid and focus stay as they are.
             if (switch2 != null)
             {
@@ -172,7 +172,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
         {
-            DataElement element = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
+            DataElement element = DataElementHelper.DuplicaDataElement(documento, this.FocusedDataElement);
             // Reloads whether or not a copy was made, then focuses the copy's row in the same way
             // Aggiungi does.
             this.LoadData();
@@ -182,7 +182,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
         private void Elimina()
         {
             // Reloads only when the helper reports that the element was removed.
-            if (DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement))
+            if (DataElementHelper.EliminaDataElement(documento, this.FocusedDataElement))
             {
                 this.LoadData();
             }

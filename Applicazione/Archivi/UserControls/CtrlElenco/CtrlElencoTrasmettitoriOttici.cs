@@ -121,7 +121,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Aggiungi()
         {
-            var d = TrasmettitoreOtticoHelper.Aggiungi(documento as Documento);
+            var d = TrasmettitoreOtticoHelper.Aggiungi(documento);
             // A null result means no item was added, so the grid is neither reloaded nor
             // refocused.
             if (d != null)
@@ -135,7 +135,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Elimina()
         {
-            var deleted = DataElementHelper.EliminaDataElement(documento as Documento, this.FocusedDataElement);
+            var deleted = DataElementHelper.EliminaDataElement(documento, this.FocusedDataElement);
 
             // The grid is reloaded only when the helper reports that the item was removed.
             if (deleted)
@@ -146,7 +146,7 @@ namespace Applicazione.Archivi.UserControls.CtrlElenco
 
         private void Duplica()
         {
-            var dataElement = DataElementHelper.DuplicaDataElement(documento as Documento, this.FocusedDataElement);
+            var dataElement = DataElementHelper.DuplicaDataElement(documento, this.FocusedDataElement);
 
             this.LoadData();
 

@@ -106,7 +106,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
 
             // Example: three visible columns of 100 each total 300; on a 400-wide control, auto
             // width is switched on, and on a 250-wide control it is switched off.
-            if (currLenght < (gridCtrlCorrente as System.Windows.Forms.Control).Width)
+            if (currLenght < gridCtrlCorrente.Width)
                 gridView.OptionsView.ColumnAutoWidth =  true;
             else
                 gridView.OptionsView.ColumnAutoWidth = false;

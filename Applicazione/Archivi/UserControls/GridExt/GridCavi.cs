@@ -91,7 +91,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             ExtractColumnsVisibleIndex(this.gridView); // SALVO ORDINE COLONNE
             // The designer never sets an editor for colArchivio; it gets the base class's
             // riCmbArchivioOrigine here.
-            colArchivio.ColumnEdit = (RepositoryItem)riCmbArchivioOrigine;
+            colArchivio.ColumnEdit = riCmbArchivioOrigine;
             // gridCtrlCorrente must be set before RefreshByStato, since the base class works on
             // that grid.
             gridCtrlCorrente = gridCtrl;

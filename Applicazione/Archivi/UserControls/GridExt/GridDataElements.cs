@@ -436,8 +436,8 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.cmbTipi.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.DropDown)});
             this.cmbTipi.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("T - Opt €", ((object)(17)), 17),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("T - Opt %", ((object)(18)), 18)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("T - Opt €", 17, 17),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("T - Opt %", 18, 18)});
             this.cmbTipi.Name = "cmbTipi";
             // 
             // seN1

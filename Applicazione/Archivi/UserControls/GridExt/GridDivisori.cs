@@ -329,8 +329,8 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.colSelezionato.Width = Consts.Int(142815);
             this.riChkSelezionato.AutoHeight = Consts.Int(142819) != 0;
             this.riChkSelezionato.CheckStyle = (DevExpress.XtraEditors.Controls.CheckStyles)Consts.Int(142823);
-            this.riChkSelezionato.ImageOptions.ImageChecked = (System.Drawing.Image)ResComuni.Check;
-            this.riChkSelezionato.ImageOptions.ImageUnchecked = (System.Drawing.Image)ResComuni.Uncheck;
+            this.riChkSelezionato.ImageOptions.ImageChecked = ResComuni.Check;
+            this.riChkSelezionato.ImageOptions.ImageUnchecked = ResComuni.Uncheck;
             this.riChkSelezionato.Name = "riChkSelezionato";
             this.colArchivio.Caption = "*";
             this.colArchivio.FieldName = "Archivio";

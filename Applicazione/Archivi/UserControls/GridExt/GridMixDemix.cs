@@ -572,9 +572,9 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.repTipo.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repTipo.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("opzionale", (object)10, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("obbligatorio", (object)12, -1),
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("sostitutivo", (object)11, -1)});
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("opzionale", 10, -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("obbligatorio", 12, -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("sostitutivo", 11, -1)});
             this.repTipo.Name = "repTipo";
             // 
             // repUscite

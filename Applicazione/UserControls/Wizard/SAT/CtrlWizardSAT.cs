@@ -37,7 +37,7 @@ namespace Applicazione.UserControls.Wizard.SAT
             InitializeComponent();
             // Replaces the image assigned in InitializeComponent, so this wizard shows its own
             // picture.
-            this.LogoBox.Image = (System.Drawing.Image)Global.Core.ResourceContainer.GetImmagine(Global.Core.ResourceContainer.ResExternal, "TV_Wizard.gif"); ;
+            this.LogoBox.Image = Global.Core.ResourceContainer.GetImmagine(Global.Core.ResourceContainer.ResExternal, "TV_Wizard.gif"); ;
 
             // aggancio degli eventi di modificaData per l'aggiornamento della sequenza della wizard
             ctrlTipoImpianto.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlStep_ModifiedData);

@@ -77,21 +77,21 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
                 documento.Impianto.ImpiantoWizard.ApplyDefaultData();
                 documento.Impianto.Save(xmlNodeImpianto);
                 
-                ctrlEdificio.SetData((object)documento);
+                ctrlEdificio.SetData(documento);
                 // Unlike the other pages, the cable-length page receives the system rather than
                 // the whole document.
-                ctrlLunghezzeCavi.SetData((object)documento.Impianto);
-                ctrlCavi.SetData((object)documento);
-                ctrlFibraTxRx.SetData((object)documento);
-                ctrlSplitter.SetData((object)documento);
-                ctrlElencoMultiswitch.SetData((object)documento);
-                ctrlDivisori.SetData((object)documento);
+                ctrlLunghezzeCavi.SetData(documento.Impianto);
+                ctrlCavi.SetData(documento);
+                ctrlFibraTxRx.SetData(documento);
+                ctrlSplitter.SetData(documento);
+                ctrlElencoMultiswitch.SetData(documento);
+                ctrlDivisori.SetData(documento);
 
-                ctrlPrese.SetData((object)documento);
-                ctrlAntenneTV.SetData((object)documento);
-                ctrlDerivatori.SetData((object)documento);
-                ctrlCentralini.SetData((object)documento);
-                ctrlComponenti1SATWB.SetData((object)documento);
+                ctrlPrese.SetData(documento);
+                ctrlAntenneTV.SetData(documento);
+                ctrlDerivatori.SetData(documento);
+                ctrlCentralini.SetData(documento);
+                ctrlComponenti1SATWB.SetData(documento);
 
                 // The sequence must exist before BuildSequence runs.
                 InitSequences();

@@ -56,7 +56,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.SAT
         {
             InitializeComponent();
 
-            this.LogoBox.Image = (Image)Global.Core.ResourceContainer.GetImmagine(Global.Core.ResourceContainer.ResExternal, "TV_Wizard.gif");
+            this.LogoBox.Image = Global.Core.ResourceContainer.GetImmagine(Global.Core.ResourceContainer.ResExternal, "TV_Wizard.gif");
 
             // Edits on the building step rebuild the step sequence through CreateSequence.
             this.ctrlEdificio.ModifiedData += new EventHandler<ModifiedDataEventArgs>(ctrlImpiantoWizard_ModifiedData);

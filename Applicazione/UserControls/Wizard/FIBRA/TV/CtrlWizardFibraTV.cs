@@ -48,7 +48,7 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
 
             // Replaces the designer image with the one picked from the wizard image table by the
             // FibraTV network type.
-            this.LogoBox.Image = (System.Drawing.Image)Core.ResourceContainer.GetImmagine(Core.ResourceContainer.ResExternal, "TV_Wizard.gif");
+            this.LogoBox.Image = Core.ResourceContainer.GetImmagine(Core.ResourceContainer.ResExternal, "TV_Wizard.gif");
 
             // Building data drives the rest of the wizard, so its changes rebuild the step
             // sequence.
