@@ -43,7 +43,7 @@ namespace Applicazione.UserControls.CtrlProperty
             get { return gridcAccessori; }
         }
 
-        private void OnRemoveAccessoryButtonClick(object sender, ButtonPressedEventArgs e)
+        private void OnShowAccessoryButtonClick(object sender, ButtonPressedEventArgs e)
         {
             // The button is inside the row, so clicking it focuses that row first; the focused row
             // is the one to show.
@@ -154,7 +154,7 @@ namespace Applicazione.UserControls.CtrlProperty
                 "riAccessoriAperto";
             riAccessoriAperto.TextEditStyle =
                 DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
-            riAccessoriAperto.ButtonClick += OnRemoveAccessoryButtonClick;
+            riAccessoriAperto.ButtonClick += OnShowAccessoryButtonClick;
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(gridcAccessori);

@@ -41,8 +41,8 @@ namespace Installation
             if (args.Name.StartsWith(resourceName))
             {
                 Stream resourceStream = executingAssembly.GetManifestResourceStream(resourceName);
-                var assemblyDateBytes = ResourceDecoder.ReadSafe(97L, resourceStream);
-                return Assembly.Load(assemblyDateBytes);
+                var assemblyBytes = ResourceDecoder.ReadSafe(97L, resourceStream);
+                return Assembly.Load(assemblyBytes);
             }
 
             // Return nothing if we couldn't find the requested library

@@ -30,10 +30,10 @@ namespace Applicazione.UserControls.Wizard.SAT
 
         #region Public Methods
 
-        public override void SetData(object @as)
+        public override void SetData(object data)
         {
-            if (@as is Impianto gcoBuildingView)
-                plant = gcoBuildingView;
+            if (data is Impianto impianto)
+                plant = impianto;
         }
 
         public override void LoadData()
@@ -47,63 +47,63 @@ namespace Applicazione.UserControls.Wizard.SAT
         {
             // Stays true unless a check fails; it is ANDed with each condition rather than
             // overwritten.
-            var gcoBol = true;
+            var valid = true;
             
             // For building type 3 only, any unit with more than 3 outlets in total (TV + mixed +
             // SAT) stops validation here, so the missing-outlet warning below is never shown
             // alongside it.
             if ((int)plant.Edificio.TipoEdificio == 3)
             {
-                gcoBol =
+                valid =
                     plant.Edificio.GetUnitaImmobiliari()
-                        .Any(gco => gco.NumeroPreseTV + gco.NumeroPreseDemiscelate + gco.NumeroPreseSAT > 3) ==
+                        .Any(unita => unita.NumeroPreseTV + unita.NumeroPreseDemiscelate + unita.NumeroPreseSAT > 3) ==
                     false;
 
-                if (gcoBol == false)
+                if (valid == false)
                 {
                     MessageManager.
                         ShowWarning(ResourceDataReader.
                             ReadPackedString(44052));
-                    return gcoBol;
+                    return valid;
                 }
             }
 
             // Runs for every building type, including type 3 once its per-unit check has passed;
-            // condition1 needs at least one mixed or satellite outlet in the whole building.
-            var gcoBoCondition1 = plant.Edificio.NumeroPreseDemiscelate +
-                                  plant.Edificio.NumeroPreseSAT > 0;
-            var gcoBoCondition2 = plant.Edificio.NumeroPreseTV +
-                                  plant.Edificio.NumeroPreseDemiscelate > 0;
+            // the first condition needs at least one mixed or satellite outlet in the whole building.
+            var hasSatOrMixedOutlets = plant.Edificio.NumeroPreseDemiscelate +
+                                       plant.Edificio.NumeroPreseSAT > 0;
+            var hasTvOrMixedOutlets = plant.Edificio.NumeroPreseTV +
+                                      plant.Edificio.NumeroPreseDemiscelate > 0;
 
-            gcoBol &= gcoBoCondition1;
+            valid &= hasSatOrMixedOutlets;
             
             // The TV requirement (any TV or mixed outlet) is enforced only when the plant uses
             // terrestrial TV.
             if (plant.IsTV)
-                gcoBol &= gcoBoCondition2;
+                valid &= hasTvOrMixedOutlets;
             
-            if (gcoBol == false)
+            if (valid == false)
             {
                 // Each failed check adds one line; the separator starts empty so the first message
                 // has no leading newline.
-                var gcoStrMessage = string.Empty;
-                var gcoStrEol = string.Empty;
+                var message = string.Empty;
+                var separator = string.Empty;
                 
-                if (gcoBoCondition1 == false)
+                if (hasSatOrMixedOutlets == false)
                 {
-                    gcoStrMessage += gcoStrEol;
-                    gcoStrMessage += ResourceDataReader.ReadPackedString(46810);
-                    gcoStrEol = Environment.NewLine;
+                    message += separator;
+                    message += ResourceDataReader.ReadPackedString(46810);
+                    separator = Environment.NewLine;
                 }
 
-                if (plant.IsTV && gcoBoCondition2 == false)
+                if (plant.IsTV && hasTvOrMixedOutlets == false)
                 {
-                    gcoStrMessage += gcoStrEol;
-                    gcoStrMessage += ResourceDataReader.ReadPackedString(46885);
-                    gcoStrEol = Environment.NewLine;
+                    message += separator;
+                    message += ResourceDataReader.ReadPackedString(46885);
+                    separator = Environment.NewLine;
                 }
 
-                MessageManager.ShowWarning(gcoStrMessage);
+                MessageManager.ShowWarning(message);
             }
             else
             {
@@ -112,7 +112,7 @@ namespace Applicazione.UserControls.Wizard.SAT
                 OnModifiedData(new ModifiedDataEventArgs(true));
             }
 
-            return gcoBol;
+            return valid;
         }
 
         public string GetHeaderText()
