@@ -49,10 +49,10 @@ namespace Applicazione.UserControls.Wizard.SAT
             // overwritten.
             var valid = true;
             
-            // For building type 3 only, any unit with more than 3 outlets in total (TV + mixed +
-            // SAT) stops validation here, so the missing-outlet warning below is never shown
-            // alongside it.
-            if ((int)plant.Edificio.TipoEdificio == 3)
+            // For single-family buildings (Monofamiliare) only, any unit with more than 3 outlets in
+            // total (TV + mixed + SAT) stops validation here, so the missing-outlet warning below is
+            // never shown alongside it.
+            if (plant.Edificio.TipoEdificio == Applicazione.Common.Structural.Edificio.TipiEdificio.Monofamiliare)
             {
                 valid =
                     plant.Edificio.GetUnitaImmobiliari()
@@ -68,8 +68,9 @@ namespace Applicazione.UserControls.Wizard.SAT
                 }
             }
 
-            // Runs for every building type, including type 3 once its per-unit check has passed;
-            // the first condition needs at least one mixed or satellite outlet in the whole building.
+            // Runs for every building type, including single-family once its per-unit check has
+            // passed; the first condition needs at least one mixed or satellite outlet in the whole
+            // building.
             var hasSatOrMixedOutlets = plant.Edificio.NumeroPreseDemiscelate +
                                        plant.Edificio.NumeroPreseSAT > 0;
             var hasTvOrMixedOutlets = plant.Edificio.NumeroPreseTV +
