@@ -51,15 +51,15 @@ namespace Applicazione.Utility
             // The margin on each side is 20% of the extent. For a box with Left 0, Bottom 0, Width
             // 100 and Height 50, the margins are 20 and 10, the corner is (-20, -10) and the
             // rectangle is 140 by 70.
-            double num = Math.Abs(box.Width) * 0.2;
-            double num2 = Math.Abs(box.Height) * 0.2;
-            double left = box.Left - num;
-            double bottom = box.Bottom - num2;
+            double marginX = Math.Abs(box.Width) * 0.2;
+            double marginY = Math.Abs(box.Height) * 0.2;
+            double left = box.Left - marginX;
+            double bottom = box.Bottom - marginY;
             // The insertion point is the lower-left corner, moved out by one margin on each axis,
             // so the full margin is added twice to width and height.
             item.InsertionPoint = new VectorDraw.Geometry.gPoint(left, bottom);
-            item.Width = box.Width + (2.0 * num);
-            item.Height = box.Height + (2.0 * num2);
+            item.Width = box.Width + (2.0 * marginX);
+            item.Height = box.Height + (2.0 * marginY);
             // The rectangle is added to the live entity list, so it stays part of the drawing
             // until RemoveFrame takes it out.
             vdDoc.ActiveLayOut.Entities.AddItem(item);
@@ -72,7 +72,7 @@ namespace Applicazione.Utility
         /// </summary>
         private static void RemoveFrame(VectorDraw.Professional.vdObjects.vdDocument vdDoc, vdRect rect)
         {
-            bool flag = vdDoc.ActiveLayOut.Entities.RemoveItem(rect);
+            vdDoc.ActiveLayOut.Entities.RemoveItem(rect);
         }
 
         /// <summary>
@@ -111,145 +111,145 @@ namespace Applicazione.Utility
                         vdControl.ActiveDocument.ActiveLayOut.BkColorEx = System.Drawing.Color.White;
                         try
                         {
-                            string str6;
+                            string baseName;
                             string directoryName;
                             int count;
-                            bool[] flagArray;
-                            int num4;
-                            string[] strArray;
-                            string str5 = dialog.FileName;
-                            // flag gates every image step: the subfolder, the short image names,
+                            bool[] layerLocks;
+                            int imageCount;
+                            string[] imagePaths;
+                            string filePath = dialog.FileName;
+                            // handleImages gates every image step: the subfolder, the short image names,
                             // the copying and the restoring of the original names.
-                            bool flag = (dialog.FilterIndex < 3) ? true : ((dialog.FilterIndex >0) ? true : false);
-                            if (flag)
+                            bool handleImages = (dialog.FilterIndex < 3) ? true : ((dialog.FilterIndex >0) ? true : false);
+                            if (handleImages)
                             {
                                 // When the document has images, the file goes into a new folder
                                 // named after the file. Picking D:\work\plan.dwg saves
                                 // D:\work\plan\plan.dwg.
                                 if (vdControl.ActiveDocument.Images.Count > 0)
                                 {
-                                    string directorycce = Path.GetDirectoryName(str5);
-                                    str6 = Path.GetFileNameWithoutExtension(str5);
-                                    string directoryName2 = Path.Combine(directorycce, str6);
-                                    fileName = Path.GetFileName(str5);
-                                    if (!Directory.Exists(directoryName2))
+                                    string pickedFolder = Path.GetDirectoryName(filePath);
+                                    baseName = Path.GetFileNameWithoutExtension(filePath);
+                                    string fileFolder = Path.Combine(pickedFolder, baseName);
+                                    fileName = Path.GetFileName(filePath);
+                                    if (!Directory.Exists(fileFolder))
                                     {
-                                        DirectoryInfo cctry = Directory.CreateDirectory(directoryName2);
+                                        Directory.CreateDirectory(fileFolder);
                                     }
-                                    // From here on str5 may differ from dialog.FileName. The
-                                    // success message shows str5, while the error messages show
+                                    // From here on filePath may differ from dialog.FileName. The
+                                    // success message shows filePath, while the error messages show
                                     // the name that was picked.
-                                    str5 = Path.Combine(directoryName2, fileName);
+                                    filePath = Path.Combine(fileFolder, fileName);
                                 }
                             }
                             // directoryName is the folder that actually receives the drawing,
                             // which is the target for the image copies below.
-                            directoryName = Path.GetDirectoryName(str5);
+                            directoryName = Path.GetDirectoryName(filePath);
                             count = vdControl.ActiveDocument.Layers.Count;
-                            flagArray = new bool[count];
+                            layerLocks = new bool[count];
                             // Each layer's current Lock value is stored by index before all layers
                             // are locked, so the restore loop needs the same layer count and
                             // order.
                             for (int i = 0; i < count; i++)
                             {
-                                flagArray[i] = vdControl.ActiveDocument.Layers[i].Lock;
+                                layerLocks[i] = vdControl.ActiveDocument.Layers[i].Lock;
                                 vdControl.ActiveDocument.Layers[i].Lock = true;
                             }
-                            num4 = vdControl.ActiveDocument.Images.Count;
-                            strArray = new string[num4];
-                            // Each image's full path is kept in strArray, and the document gets
+                            imageCount = vdControl.ActiveDocument.Images.Count;
+                            imagePaths = new string[imageCount];
+                            // Each image's full path is kept in imagePaths, and the document gets
                             // the bare file name, so the saved file refers to images by name
                             // alone.
-                            if (flag)
+                            if (handleImages)
                             {
-                                for (int j = 0; j < num4; j++)
+                                for (int j = 0; j < imageCount; j++)
                                 {
-                                    strArray[j] = vdControl.ActiveDocument.Images[j].FileName;
-                                    vdControl.ActiveDocument.Images[j].FileName = Path.GetFileName(strArray[j]);
+                                    imagePaths[j] = vdControl.ActiveDocument.Images[j].FileName;
+                                    vdControl.ActiveDocument.Images[j].FileName = Path.GetFileName(imagePaths[j]);
                                 }
                             }
                             vdRect rect = null;
-                            bool flag2 = false;
+                            bool saved = false;
                             try
                             {
-                            // Each case picks an IoProvider; flag2 keeps SaveAs's Boolean result
+                            // Each case picks an IoProvider; saved keeps SaveAs's Boolean result
                             // and stays false when no case matches.
                             switch (dialog.FilterIndex)
                             {
                                 // In this method the first four cases purge the document's blocks
                                 // before saving; the purge counts are not used.
                                 case 1:
-                                    int cctryy = vdControl.ActiveDocument.Blocks.Purge();
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_Multi_Layout);
+                                    vdControl.ActiveDocument.Blocks.Purge();
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_Multi_Layout);
                                     break;
 
                                 case 2:
-                                    int cctrycs = vdControl.ActiveDocument.Blocks.Purge();
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_Single_Layout);
+                                    vdControl.ActiveDocument.Blocks.Purge();
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_Single_Layout);
                                     break;
 
                                 case 3:
-                                    int cctry7 = vdControl.ActiveDocument.Blocks.Purge();
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DWG_Format);
+                                    vdControl.ActiveDocument.Blocks.Purge();
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_DWG_Format);
                                     break;
 
                                 case 4:
                                     vdControl.ActiveDocument.Blocks.Purge();
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DXF_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_DXF_Format);
                                     break;
 
                                 case 5:
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.AutoCAD_2013_DWG_Format);
                                     break;
 
                                 case 6:
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_DWG_Format);
                                     break;
 
                                 case 7:
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.Acad_2010_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.Acad_2010_DWG_Format);
                                     break;
 
                                 case 8:
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.AutoCAD_2013_DWG_Format);
                                     break;
 
                                 case 9:
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DXF_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_DXF_Format);
                                     break;
                                 // These cases add the white frame first; rect records it so it can
                                 // be removed after the save.
                                 case 10:
                                     rect = AddFrame(vdControl.ActiveDocument);
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_DWG_Format);
                                     break;
 
                                 case 11:
                                     rect = AddFrame(vdControl.ActiveDocument);
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.AutoCAD_2013_DWG_Format);
                                     break;
 
                                 case 12:
                                     rect = AddFrame(vdControl.ActiveDocument);
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.Acad_2010_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.Acad_2010_DWG_Format);
                                     break;
 
                                 case 13:
                                     rect = AddFrame(vdControl.ActiveDocument);
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.Acad_2010_DXF_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.Acad_2010_DXF_Format);
                                     break;
                             }
                             // Images are copied only after a successful save. A missing source
                             // file is skipped, and an image already in the target folder is left
                             // as it is rather than overwritten.
-                            if (flag && flag2)
+                            if (handleImages && saved)
                             {
-                                for (int k = 0; k < strArray.Length; k++)
+                                for (int k = 0; k < imagePaths.Length; k++)
                                 {
-                                    string destFileName = Path.Combine(directoryName, Path.GetFileName(strArray[k]));
-                                    if (File.Exists(strArray[k]) && !File.Exists(destFileName))
+                                    string destFileName = Path.Combine(directoryName, Path.GetFileName(imagePaths[k]));
+                                    if (File.Exists(imagePaths[k]) && !File.Exists(destFileName))
                                     {
-                                        File.Copy(strArray[k], destFileName);
+                                        File.Copy(imagePaths[k], destFileName);
                                     }
                                 }
                             }
@@ -262,28 +262,28 @@ namespace Applicazione.Utility
                             {
                                 RemoveFrame(vdControl.ActiveDocument, rect);
                             }
-                            // Puts back each layer's lock state from flagArray, in the same index
+                            // Puts back each layer's lock state from layerLocks, in the same index
                             // order in which it was recorded.
                             for (int i = 0; i < count; i++)
                             {
-                                vdControl.ActiveDocument.Layers[i].Lock = flagArray[i];
+                                vdControl.ActiveDocument.Layers[i].Lock = layerLocks[i];
                             }
                             // Gives each image its original full path again, matched by index to
-                            // strArray.
-                            if (flag)
+                            // imagePaths.
+                            if (handleImages)
                             {
-                                for (int i = 0; i < num4; i++)
+                                for (int i = 0; i < imageCount; i++)
                                 {
-                                    vdControl.ActiveDocument.Images[i].FileName = strArray[i];
+                                    vdControl.ActiveDocument.Images[i].FileName = imagePaths[i];
                                 }
                             }
                             }
                             // A false return from SaveAs gives the plain error message; an
                             // exception instead reaches the catch below, whose message includes
                             // the exception text.
-                            if (flag2)
+                            if (saved)
                             {
-                                MessageDialogs.ShowInfo(string.Format(Language.ResStringhe.DisegnoSalvatoCorrettamente, str5));
+                                MessageDialogs.ShowInfo(string.Format(Language.ResStringhe.DisegnoSalvatoCorrettamente, filePath));
                             }
                             else
                             {
@@ -333,116 +333,116 @@ namespace Applicazione.Utility
                         vdControl.ActiveDocument.ActiveLayOut.BkColorEx = System.Drawing.Color.White;
                         try
                         {
-                            string str6;
+                            string baseName;
                             string directoryName;
                             int count;
-                            bool[] flagArray;
-                            int num4;
-                            string[] strArray;
-                            string str5 = dialog.FileName;
-                            // flag controls the image-folder, short-name, copy and restore steps,
+                            bool[] layerLocks;
+                            int imageCount;
+                            string[] imagePaths;
+                            string filePath = dialog.FileName;
+                            // handleImages controls the image-folder, short-name, copy and restore steps,
                             // as in the other save method.
-                            bool flag = (dialog.FilterIndex < 3) ? true : ((dialog.FilterIndex > 0) ? true : false);
-                            if (flag)
+                            bool handleImages = (dialog.FilterIndex < 3) ? true : ((dialog.FilterIndex > 0) ? true : false);
+                            if (handleImages)
                             {
                                 // When images exist, the drawing goes into a subfolder named after
                                 // the chosen file, for example D:\work\plan\plan.dwg.
                                 if (vdControl.ActiveDocument.Images.Count > 0)
                                 {
-                                    string directorycc = Path.GetDirectoryName(str5);
-                                    str6 = Path.GetFileNameWithoutExtension(str5);
-                                    string directoryName2 = Path.Combine(directorycc, str6);
-                                    fileName = Path.GetFileName(str5);
-                                    if (!Directory.Exists(directoryName2))
+                                    string pickedFolder = Path.GetDirectoryName(filePath);
+                                    baseName = Path.GetFileNameWithoutExtension(filePath);
+                                    string fileFolder = Path.Combine(pickedFolder, baseName);
+                                    fileName = Path.GetFileName(filePath);
+                                    if (!Directory.Exists(fileFolder))
                                     {
-                                        DirectoryInfo cctry = Directory.CreateDirectory(directoryName2);
+                                        Directory.CreateDirectory(fileFolder);
                                     }
-                                    str5 = Path.Combine(directoryName2, fileName);
+                                    filePath = Path.Combine(fileFolder, fileName);
                                 }
                             }
                             // This folder receives both the drawing and the copied image files.
-                            directoryName = Path.GetDirectoryName(str5);
+                            directoryName = Path.GetDirectoryName(filePath);
                             count = vdControl.ActiveDocument.Layers.Count;
-                            flagArray = new bool[count];
-                            // The layers' previous lock values are saved in flagArray so that the
+                            layerLocks = new bool[count];
+                            // The layers' previous lock values are saved in layerLocks so that the
                             // loop further down can restore them by index.
                             for (int i = 0; i < count; i++)
                             {
-                                flagArray[i] = vdControl.ActiveDocument.Layers[i].Lock;
+                                layerLocks[i] = vdControl.ActiveDocument.Layers[i].Lock;
                                 vdControl.ActiveDocument.Layers[i].Lock = true;
                             }
-                            num4 = vdControl.ActiveDocument.Images.Count;
-                            strArray = new string[num4];
-                            // The document keeps only bare image names while it saves; strArray
+                            imageCount = vdControl.ActiveDocument.Images.Count;
+                            imagePaths = new string[imageCount];
+                            // The document keeps only bare image names while it saves; imagePaths
                             // holds the full paths for copying and restoring.
-                            if (flag)
+                            if (handleImages)
                             {
-                                for (int j = 0; j < num4; j++)
+                                for (int j = 0; j < imageCount; j++)
                                 {
-                                    strArray[j] = vdControl.ActiveDocument.Images[j].FileName;
-                                    vdControl.ActiveDocument.Images[j].FileName = Path.GetFileName(strArray[j]);
+                                    imagePaths[j] = vdControl.ActiveDocument.Images[j].FileName;
+                                    vdControl.ActiveDocument.Images[j].FileName = Path.GetFileName(imagePaths[j]);
                                 }
                             }
                             vdRect rect = null;
-                            bool flag2 = false;
+                            bool saved = false;
                             try
                             {
-                            // The selected filter index picks the provider; flag2 stays false if
+                            // The selected filter index picks the provider; saved stays false if
                             // no case matches.
                             switch (dialog.FilterIndex)
                             {
                                 case 1:
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_Multi_Layout);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_Multi_Layout);
                                     break;
 
                                 case 2:
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_Single_Layout);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_Single_Layout);
                                     break;
 
                                 case 3:
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_DWG_Format);
                                     break;
 
                                 case 4:
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DXF_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_DXF_Format);
                                     break;
 
                                 case 5:
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.AutoCAD_2013_DWG_Format);
                                     break;
 
                                 // The cases from 6 upward add the temporary white frame before
                                 // saving and keep it in rect for removal.
                                 case 6:
                                     rect = AddFrame(vdControl.ActiveDocument);
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.VectorDraw_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_DWG_Format);
                                     break;
 
                                 case 7:
                                     rect = AddFrame(vdControl.ActiveDocument);
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.AutoCAD_2013_DWG_Format);
                                     break;
 
                                 case 8:
                                     rect = AddFrame(vdControl.ActiveDocument);
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.Acad_2010_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.Acad_2010_DWG_Format);
                                     break;
 
                                 case 9:
                                     rect = AddFrame(vdControl.ActiveDocument);
-                                    flag2 = vdControl.ActiveDocument.SaveAs(str5, null, IoProvider.Acad_2010_DXF_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.Acad_2010_DXF_Format);
                                     break;
                             }
                             // Copying needs a successful save; existing destination files are not
                             // replaced, and missing sources are skipped.
-                            if (flag && flag2)
+                            if (handleImages && saved)
                             {
-                                for (int k = 0; k < strArray.Length; k++)
+                                for (int k = 0; k < imagePaths.Length; k++)
                                 {
-                                    string destFileName = Path.Combine(directoryName, Path.GetFileName(strArray[k]));
-                                    if (File.Exists(strArray[k]) && !File.Exists(destFileName))
+                                    string destFileName = Path.Combine(directoryName, Path.GetFileName(imagePaths[k]));
+                                    if (File.Exists(imagePaths[k]) && !File.Exists(destFileName))
                                     {
-                                        File.Copy(strArray[k], destFileName);
+                                        File.Copy(imagePaths[k], destFileName);
                                     }
                                 }
                             }
@@ -457,21 +457,21 @@ namespace Applicazione.Utility
                             // Restores each layer's recorded lock state.
                             for (int i = 0; i < count; i++)
                             {
-                                vdControl.ActiveDocument.Layers[i].Lock = flagArray[i];
+                                vdControl.ActiveDocument.Layers[i].Lock = layerLocks[i];
                             }
-                            if (flag)
+                            if (handleImages)
                             {
-                                for (int i = 0; i < num4; i++)
+                                for (int i = 0; i < imageCount; i++)
                                 {
-                                    vdControl.ActiveDocument.Images[i].FileName = strArray[i];
+                                    vdControl.ActiveDocument.Images[i].FileName = imagePaths[i];
                                 }
                             }
                             }
-                            // The success message names str5, which may be the subfolder path, not
+                            // The success message names filePath, which may be the subfolder path, not
                             // the name picked in the dialog.
-                            if (flag2)
+                            if (saved)
                             {
-                                MessageDialogs.ShowInfo(string.Format(Language.ResStringhe.DisegnoSalvatoCorrettamente, str5));
+                                MessageDialogs.ShowInfo(string.Format(Language.ResStringhe.DisegnoSalvatoCorrettamente, filePath));
                             }
                             else
                             {
