@@ -685,51 +685,51 @@ namespace Applicazione.Common.Nodes
 				{
 					if (LineeAmplificate == EnumLineeAmplificate.BANDAINTERA || LineeAmplificate == EnumLineeAmplificate.BANDASAT1)
 					{
-						bool flag = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA1);
-						while (!flag)
+						bool finito = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA1);
+						while (!finito)
 						{
-							flag = AumentaGuadagno(EnumIOAmplificatore.LINEA1);
+							finito = AumentaGuadagno(EnumIOAmplificatore.LINEA1);
 						}
-						flag = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA2);
-						while (!flag)
+						finito = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA2);
+						while (!finito)
 						{
-							flag = AumentaGuadagno(EnumIOAmplificatore.LINEA2);
+							finito = AumentaGuadagno(EnumIOAmplificatore.LINEA2);
 						}
 					}
 					if (LineeAmplificate == EnumLineeAmplificate.BANDAINTERA || LineeAmplificate == EnumLineeAmplificate.BANDASAT2)
 					{
-						bool flag2 = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA3);
-						while (!flag2)
+						bool finito = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA3);
+						while (!finito)
 						{
-							flag2 = AumentaGuadagno(EnumIOAmplificatore.LINEA3);
+							finito = AumentaGuadagno(EnumIOAmplificatore.LINEA3);
 						}
-						flag2 = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA4);
-						while (!flag2)
+						finito = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA4);
+						while (!finito)
 						{
-							flag2 = AumentaGuadagno(EnumIOAmplificatore.LINEA4);
+							finito = AumentaGuadagno(EnumIOAmplificatore.LINEA4);
 						}
 					}
 					return;
 				}
-				bool flag3 = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA1);
-				while (!flag3)
+				bool lineaFinita = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA1);
+				while (!lineaFinita)
 				{
-					flag3 = AumentaGuadagno(EnumIOAmplificatore.LINEA1);
+					lineaFinita = AumentaGuadagno(EnumIOAmplificatore.LINEA1);
 				}
-				flag3 = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA2);
-				while (!flag3)
+				lineaFinita = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA2);
+				while (!lineaFinita)
 				{
-					flag3 = AumentaGuadagno(EnumIOAmplificatore.LINEA2);
+					lineaFinita = AumentaGuadagno(EnumIOAmplificatore.LINEA2);
 				}
-				flag3 = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA3);
-				while (!flag3)
+				lineaFinita = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA3);
+				while (!lineaFinita)
 				{
-					flag3 = AumentaGuadagno(EnumIOAmplificatore.LINEA3);
+					lineaFinita = AumentaGuadagno(EnumIOAmplificatore.LINEA3);
 				}
-				flag3 = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA4);
-				while (!flag3)
+				lineaFinita = ResetGuadagnoMinimo(EnumIOAmplificatore.LINEA4);
+				while (!lineaFinita)
 				{
-					flag3 = AumentaGuadagno(EnumIOAmplificatore.LINEA4);
+					lineaFinita = AumentaGuadagno(EnumIOAmplificatore.LINEA4);
 				}
 			}
 		}
@@ -740,25 +740,25 @@ namespace Applicazione.Common.Nodes
 		{
 			if (DataElement is DeAmplificatoreSAT)
 			{
-				bool flag = ResetGuadagnoMinimoHVHV(EnumIOAmplificatore.LINEA1);
-				while (!flag)
+				bool finito = ResetGuadagnoMinimoHVHV(EnumIOAmplificatore.LINEA1);
+				while (!finito)
 				{
-					flag = AumentaGuadagnoHVHV(EnumIOAmplificatore.LINEA1);
+					finito = AumentaGuadagnoHVHV(EnumIOAmplificatore.LINEA1);
 				}
-				flag = ResetGuadagnoMinimoHVHV(EnumIOAmplificatore.LINEA2);
-				while (!flag)
+				finito = ResetGuadagnoMinimoHVHV(EnumIOAmplificatore.LINEA2);
+				while (!finito)
 				{
-					flag = AumentaGuadagnoHVHV(EnumIOAmplificatore.LINEA2);
+					finito = AumentaGuadagnoHVHV(EnumIOAmplificatore.LINEA2);
 				}
-				flag = ResetGuadagnoMinimoHVHV(EnumIOAmplificatore.LINEA3);
-				while (!flag)
+				finito = ResetGuadagnoMinimoHVHV(EnumIOAmplificatore.LINEA3);
+				while (!finito)
 				{
-					flag = AumentaGuadagnoHVHV(EnumIOAmplificatore.LINEA3);
+					finito = AumentaGuadagnoHVHV(EnumIOAmplificatore.LINEA3);
 				}
-				flag = ResetGuadagnoMinimoHVHV(EnumIOAmplificatore.LINEA4);
-				while (!flag)
+				finito = ResetGuadagnoMinimoHVHV(EnumIOAmplificatore.LINEA4);
+				while (!finito)
 				{
-					flag = AumentaGuadagnoHVHV(EnumIOAmplificatore.LINEA4);
+					finito = AumentaGuadagnoHVHV(EnumIOAmplificatore.LINEA4);
 				}
 			}
 		}

@@ -79,8 +79,8 @@ namespace Applicazione.Common.Nodes
             int numeroUscite = this.NumeroUscite;
             if (this.Uscite.Count < numeroUscite)
             {
-                int num = numeroUscite - this.Uscite.Count;
-                for (int i = 0; i < num; i++)
+                int daAggiungere = numeroUscite - this.Uscite.Count;
+                for (int i = 0; i < daAggiungere; i++)
                 {
                     // Naming uses the list count plus one at the moment of creation, so new
                     // outputs continue the existing numbering; each copies this node's position.
@@ -98,8 +98,8 @@ namespace Applicazione.Common.Nodes
             // removed. Connected outputs are kept even when that leaves more than NumeroUscite.
             if (this.Uscite.Count > numeroUscite)
             {
-                int num2 = this.Uscite.Count - numeroUscite;
-                for (int j = 0; j < num2; j++)
+                int daRimuovere = this.Uscite.Count - numeroUscite;
+                for (int j = 0; j < daRimuovere; j++)
                 {
                     using (List<NodeUscita>.Enumerator enumerator = this.Uscite.GetEnumerator())
                     {

@@ -79,8 +79,8 @@ namespace Applicazione.Common.Nodes
             int numeroUscite = this.NumeroUscite;
             if (this.Uscite.Count < numeroUscite)
             {
-                int num = numeroUscite - this.Uscite.Count;
-                for (int i = 0; i < num; i++)
+                int daAggiungere = numeroUscite - this.Uscite.Count;
+                for (int i = 0; i < daAggiungere; i++)
                 {
                     // Each new output is named from its 1-based position when it is created, so
                     // growing from 2 to 4 names the new ones 3 and 4; it starts at this node's
@@ -99,8 +99,8 @@ namespace Applicazione.Common.Nodes
             // outputs are never removed, so the list can stay longer than NumeroUscite.
             if (this.Uscite.Count > numeroUscite)
             {
-                int num2 = this.Uscite.Count - numeroUscite;
-                for (int j = 0; j < num2; j++)
+                int daRimuovere = this.Uscite.Count - numeroUscite;
+                for (int j = 0; j < daRimuovere; j++)
                 {
                     using (List<NodeUscita>.Enumerator enumerator = this.Uscite.GetEnumerator())
                     {

@@ -76,8 +76,8 @@ namespace Applicazione.Common.Nodes
             int numeroUscite = this.NumeroUscite;
             if (this.Uscite.Count < numeroUscite)
             {
-                int num = numeroUscite - this.Uscite.Count;
-                for (int i = 0; i < num; i++)
+                int daAggiungere = numeroUscite - this.Uscite.Count;
+                for (int i = 0; i < daAggiungere; i++)
                 {
                     // New outputs are linked back to this node through NodeParent, named from
                     // their 1-based position at creation, and placed at this node's position.
@@ -96,8 +96,8 @@ namespace Applicazione.Common.Nodes
             // the list can remain longer than the target.
             if (this.Uscite.Count > numeroUscite)
             {
-                int num2 = this.Uscite.Count - numeroUscite;
-                for (int j = 0; j < num2; j++)
+                int daRimuovere = this.Uscite.Count - numeroUscite;
+                for (int j = 0; j < daRimuovere; j++)
                 {
                     using (List<NodeUscita>.Enumerator enumerator = this.Uscite.GetEnumerator())
                     {
