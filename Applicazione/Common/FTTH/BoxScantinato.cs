@@ -132,9 +132,9 @@ namespace Applicazione.Common.FTTH
         {
             base.Save(xmlNode, nodiSerializzati);
 
-            // An empty list leaves str empty, so the attribute is still written, with an empty
+            // An empty list leaves elencoId empty, so the attribute is still written, with an empty
             // value.
-            var str = string.Empty;
+            var elencoId = string.Empty;
             for (int i = 0; i < DivisoriSAT1.Count; i += 1)
             {
                 // The first Id is taken as it is and later ones are prefixed with the separator,
@@ -142,42 +142,42 @@ namespace Applicazione.Common.FTTH
                 // start or end.
                 if (i == 0)
                 {
-                    str = DivisoriSAT1[i].Id;
+                    elencoId = DivisoriSAT1[i].Id;
                 }
                 else
                 {
-                    str = str + supportClass.separator + DivisoriSAT1[i].Id;
+                    elencoId = elencoId + supportClass.separator + DivisoriSAT1[i].Id;
                 }
             }
-            XmlTools.SetAttribute(xmlNode, supportClass.DivisoriSAT1, str);
+            XmlTools.SetAttribute(xmlNode, supportClass.DivisoriSAT1, elencoId);
 
-            str = string.Empty;
+            elencoId = string.Empty;
             for (int i = 0; i < DivisoriSAT2.Count; i += 1)
             {
                 if (i == 0)
                 {
-                    str = DivisoriSAT2[i].Id;
+                    elencoId = DivisoriSAT2[i].Id;
                 }
                 else
                 {
-                    str = str + supportClass.separator + DivisoriSAT2[i].Id;
+                    elencoId = elencoId + supportClass.separator + DivisoriSAT2[i].Id;
                 }
             }
-            XmlTools.SetAttribute(xmlNode, supportClass.DivisoriSAT2, str);
+            XmlTools.SetAttribute(xmlNode, supportClass.DivisoriSAT2, elencoId);
 
-            str = string.Empty;
+            elencoId = string.Empty;
             for (int i = 0; i < DivisoriTV.Count; i += 1)
             {
                 if (i == 0)
                 {
-                    str = DivisoriTV[i].Id;
+                    elencoId = DivisoriTV[i].Id;
                 }
                 else
                 {
-                    str = str + supportClass.separator + DivisoriTV[i].Id;
+                    elencoId = elencoId + supportClass.separator + DivisoriTV[i].Id;
                 }
             }
-            XmlTools.SetAttribute(xmlNode, supportClass.DivisoriTV, str);
+            XmlTools.SetAttribute(xmlNode, supportClass.DivisoriTV, elencoId);
         }
 
         /// <summary>
@@ -353,47 +353,47 @@ namespace Applicazione.Common.FTTH
         {
             base.Save(xmlNode, nodiSerializzati);
 
-            var str = string.Empty;
+            var elencoId = string.Empty;
             for (int i = 0; i < TrasmettitoriSAT1.Count; i += 1)
             {
                 if (i == 0)
                 {
-                    str = TrasmettitoriSAT1[i].Id;
+                    elencoId = TrasmettitoriSAT1[i].Id;
                 }
                 else
                 {
-                    str = str + supportClass.separator + TrasmettitoriSAT1[i].Id;
+                    elencoId = elencoId + supportClass.separator + TrasmettitoriSAT1[i].Id;
                 }
             }
-            XmlTools.SetAttribute(xmlNode, supportClass.TrasmettitoriSAT1, str);
+            XmlTools.SetAttribute(xmlNode, supportClass.TrasmettitoriSAT1, elencoId);
 
-            str = string.Empty;
+            elencoId = string.Empty;
             for (int i = 0; i < TrasmettitoriSAT2.Count; i += 1)
             {
                 if (i == 0)
                 {
-                    str = TrasmettitoriSAT2[i].Id;
+                    elencoId = TrasmettitoriSAT2[i].Id;
                 }
                 else
                 {
-                    str = str + supportClass.separator + TrasmettitoriSAT2[i].Id;
+                    elencoId = elencoId + supportClass.separator + TrasmettitoriSAT2[i].Id;
                 }
             }
-            XmlTools.SetAttribute(xmlNode, supportClass.TrasmettitoriSAT2, str);
+            XmlTools.SetAttribute(xmlNode, supportClass.TrasmettitoriSAT2, elencoId);
 
-            str = string.Empty;
+            elencoId = string.Empty;
             for (int i = 0; i < TrasmettitoriTV.Count; i += 1)
             {
                 if (i == 0)
                 {
-                    str = TrasmettitoriTV[i].Id;
+                    elencoId = TrasmettitoriTV[i].Id;
                 }
                 else
                 {
-                    str = str + supportClass.separator + TrasmettitoriTV[i].Id;
+                    elencoId = elencoId + supportClass.separator + TrasmettitoriTV[i].Id;
                 }
             }
-            XmlTools.SetAttribute(xmlNode, supportClass.TrasmettitoriTV, str);
+            XmlTools.SetAttribute(xmlNode, supportClass.TrasmettitoriTV, elencoId);
 
             // When a splitter is null, its attribute is not written at all, so the XML node keeps
             // any value it already had.

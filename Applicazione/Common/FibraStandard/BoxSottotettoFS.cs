@@ -99,14 +99,13 @@ namespace Applicazione.Common.FibraStandard
             // Clearing first keeps a second Load from appending to what an earlier Load put in the
             // list.
             this.TrasmettitoriSAT1.Clear();
-            string str = XmlNodeHelper.GetAttributeString(xmlNode, "TrasmettitoriSAT1");
-            char[] chArray = new char[] { '|' };
-            string[] sts = str.Split(chArray);
+            string elencoSAT1 = XmlNodeHelper.GetAttributeString(xmlNode, "TrasmettitoriSAT1");
+            string[] codiciSAT1 = elencoSAT1.Split(new char[] { '|' });
             // The saved value is a '|'-separated Id list, and each token is trimmed and looked up,
             // e.g. "A|B" where only A was loaded gives a list holding just A.
-            for (int i = 0; i < sts.Length; i += 1)
+            for (int i = 0; i < codiciSAT1.Length; i += 1)
             {
-                string codice = sts[i];
+                string codice = codiciSAT1[i];
                 Node node = nodiDeserializzati.Find(x => x.Id == codice.Trim());
                 if (node != null)
                     this.TrasmettitoriSAT1.Add(node);
@@ -114,12 +113,11 @@ namespace Applicazione.Common.FibraStandard
             }
 
             this.TrasmettitoriSAT2.Clear();
-            string str1 = XmlNodeHelper.GetAttributeString(xmlNode, "TrasmettitoriSAT2");
-            char[] chArray1 = new char[] { '|' };
-            string[] sts1 = str1.Split(chArray1);
-            for (int i = 0; i < sts1.Length; i += 1)
+            string elencoSAT2 = XmlNodeHelper.GetAttributeString(xmlNode, "TrasmettitoriSAT2");
+            string[] codiciSAT2 = elencoSAT2.Split(new char[] { '|' });
+            for (int i = 0; i < codiciSAT2.Length; i += 1)
             {
-                string codice = sts1[i];
+                string codice = codiciSAT2[i];
                 Node node = nodiDeserializzati.Find(x => x.Id == codice.Trim());
                 if (node != null)
                     this.TrasmettitoriSAT2.Add(node);
@@ -127,12 +125,11 @@ namespace Applicazione.Common.FibraStandard
             }
 
             this.TrasmettitoriTV.Clear();
-            string str2 = XmlNodeHelper.GetAttributeString(xmlNode, "TrasmettitoriTV");
-            char[] chArray2 = new char[] { '|' };
-            string[] sts2 = str2.Split(chArray2);
-            for (int i = 0; i < sts2.Length; i += 1)
+            string elencoTV = XmlNodeHelper.GetAttributeString(xmlNode, "TrasmettitoriTV");
+            string[] codiciTV = elencoTV.Split(new char[] { '|' });
+            for (int i = 0; i < codiciTV.Length; i += 1)
             {
-                string codice = sts2[i];
+                string codice = codiciTV[i];
                 Node node = nodiDeserializzati.Find(x => x.Id == codice.Trim());
                 if (node != null)
                     this.TrasmettitoriTV.Add(node);
