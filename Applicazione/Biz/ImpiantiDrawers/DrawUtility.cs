@@ -92,8 +92,8 @@ namespace Applicazione.Biz.ImpiantiDrawers
             // document's defaults. The block is assigned only afterwards, and
             // CreateDefaultAttributes must follow that assignment because it creates attributes
             // from the block's definitions.
-            bool b1 = vdInsert.SetUnRegisterDocument(vdDocument);
-            bool b2 = vdInsert.setDocumentDefaults();
+            vdInsert.SetUnRegisterDocument(vdDocument);
+            vdInsert.setDocumentDefaults();
             vdInsert.Block = blocco;
             vdInsert.CreateDefaultAttributes();
             vdInsert.InsertionPoint = puntoInserimento.Clone() as gPoint;
@@ -162,8 +162,8 @@ namespace Applicazione.Biz.ImpiantiDrawers
             }
 
             vdInsert vdInsert = new vdInsert();
-            bool b1 = vdInsert.SetUnRegisterDocument(vDrawDocument);
-            bool b2 = vdInsert.setDocumentDefaults();
+            vdInsert.SetUnRegisterDocument(vDrawDocument);
+            vdInsert.setDocumentDefaults();
             vdInsert.Block = vdBlock;
             vdInsert.CreateDefaultAttributes();
             vdInsert.InsertionPoint = insPoint;
@@ -177,8 +177,8 @@ namespace Applicazione.Biz.ImpiantiDrawers
         public vdLine DrawLine(gPoint startPoint, gPoint endPoint, Edge edge = null)
         {
             var vdLine = new vdLine();
-            bool b1 = vdLine.SetUnRegisterDocument(vdDocument);
-            bool b2 = vdLine.setDocumentDefaults();
+            vdLine.SetUnRegisterDocument(vdDocument);
+            vdLine.setDocumentDefaults();
             vdLine.StartPoint = startPoint;
             vdLine.EndPoint = endPoint;
             vdLine.LineWeight = LineWeight;
@@ -212,8 +212,8 @@ namespace Applicazione.Biz.ImpiantiDrawers
         public vdPolyline DrawPolyLine(Vertexes vertexes, Edge edge = null)
         {
             var vdPolyline = new vdPolyline();
-            bool b1 = vdPolyline.SetUnRegisterDocument(vdDocument);
-            bool b2 = vdPolyline.setDocumentDefaults();
+            vdPolyline.SetUnRegisterDocument(vdDocument);
+            vdPolyline.setDocumentDefaults();
             vdPolyline.VertexList.AddRange(vertexes);
             vdPolyline.LineWeight = LineWeight;
             vdPolyline.PenColor.ByLayer = false;
@@ -362,8 +362,8 @@ namespace Applicazione.Biz.ImpiantiDrawers
         public vdText DrawTesto(gPoint insertionPoint, string testo, double height, VdConstHorJust horJustify, VdConstVerJust verJustify)
         {
             var vdText = new vdText() { InsertionPoint = insertionPoint };
-            bool b1 = vdText.SetUnRegisterDocument(vdDocument);
-            bool b2 = vdText.setDocumentDefaults();
+            vdText.SetUnRegisterDocument(vdDocument);
+            vdText.setDocumentDefaults();
             vdText.PenColor.ByLayer = false;
             vdText.TextString = testo;
             vdText.Height = height;
@@ -381,8 +381,8 @@ namespace Applicazione.Biz.ImpiantiDrawers
         public vdText DrawTestoWithoutAdd(gPoint insertionPoint, string testo, double height, VdConstHorJust horJustify, VdConstVerJust verJustify)
         {
             var vdText = new vdText() { InsertionPoint = insertionPoint };
-            bool b1 = vdText.SetUnRegisterDocument(vdDocument);
-            bool b2 = vdText.setDocumentDefaults();
+            vdText.SetUnRegisterDocument(vdDocument);
+            vdText.setDocumentDefaults();
             vdText.PenColor.ByLayer = false;
             vdText.TextString = testo;
             vdText.Height = height;
@@ -540,8 +540,8 @@ namespace Applicazione.Biz.ImpiantiDrawers
         public vdRect DrawRect(Box box)
         {
             var vdRect = new vdRect();
-            bool b1 = vdRect.SetUnRegisterDocument(vdDocument);
-            bool b2 = vdRect.setDocumentDefaults();
+            vdRect.SetUnRegisterDocument(vdDocument);
+            vdRect.setDocumentDefaults();
             vdRect.PenColor.IsForGround = false;
             vdRect.InsertionPoint = new gPoint(box.Left, box.Bottom);
             vdRect.Width = box.Width;
@@ -730,8 +730,8 @@ namespace Applicazione.Biz.ImpiantiDrawers
         public vdMText DrawTestoMultiriga(gPoint insertionPoint, string testo, double height, VdConstHorJust horJustify, VdConstVerJust verJustify, double width, bool add = true)
         {
             var vdText = new vdMText() { InsertionPoint = insertionPoint };
-            bool b1 = vdText.SetUnRegisterDocument(vdDocument);
-            bool b2 = vdText.setDocumentDefaults();
+            vdText.SetUnRegisterDocument(vdDocument);
+            vdText.setDocumentDefaults();
             vdText.PenColor.ByLayer = false;
             vdText.TextString = testo;
             vdText.Height = height;

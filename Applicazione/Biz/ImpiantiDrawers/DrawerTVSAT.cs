@@ -954,8 +954,8 @@ namespace Applicazione.Biz.ImpiantiDrawers
             // inserted once; the insert carries the id of impianto.BoxDivisoriHotel as an
             // XProperty.
             vdBlock vdBlock = new vdBlock();
-            var rett = vdBlock.SetUnRegisterDocument(vDrawDocument);
-            var retV = vdBlock.setDocumentDefaults();
+            vdBlock.SetUnRegisterDocument(vDrawDocument);
+            vdBlock.setDocumentDefaults();
             vdBlock.Origin = vdRTV.InsertionPoint;
             vdBlock.Entities.Add(vdRTV);
             vdBlock.Entities.Add(vdTextRTV);
