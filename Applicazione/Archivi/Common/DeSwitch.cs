@@ -524,12 +524,12 @@ namespace Applicazione.Archivi.Common
                 // untrimmed, becomes the single code, even if it contains Constans.SEPARATORE.
                 if (this.Alimentatore.Contains(" x "))
                 {
-                    string[] array = this.Alimentatore.Split(Constans.SEPARATORE);
-                    foreach (string item in array)
+                    string[] pezzi = this.Alimentatore.Split(Constans.SEPARATORE);
+                    foreach (string pezzo in pezzi)
                     {
                         // Each piece is trimmed, so spaces around the separator do not end up in
                         // the codes.
-                        codiciApparati.Add(item.Trim());
+                        codiciApparati.Add(pezzo.Trim());
                     }
                 }
                 else

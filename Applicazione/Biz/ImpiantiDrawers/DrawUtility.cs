@@ -1066,9 +1066,8 @@ namespace Applicazione.Biz.ImpiantiDrawers
                 vs.Add(new gPoint(pInizioLinea.x + dCalata.PositionX, pInizioLinea.y));
                 vs.Add(new gPoint(pInizioLinea.x + dCalata.PositionX, p.y));
                 vs.Add(p);
-                Vertexes vs1 = vs;
 
-                DrawPolyLine(vs1, nodeUscita.EdgeOut);
+                DrawPolyLine(vs, nodeUscita.EdgeOut);
                 DrawTextLunghezzaEdgeUscitaDerivata(nodeUscita.EdgeOut, GetOffsetXPoint(p, 0), nodeUscita.Impianto.PosizioneMultiswitch == Impianto.PosizioniMultiswitch.SOTTOTETTO);
 
                 // Each connected output moves the lane by OffsetXCollegamenti, to the right when

@@ -55,10 +55,10 @@ namespace Applicazione.Common.Nodes
 			List<DataElement> list = new List<DataElement>();
 			if (!string.IsNullOrEmpty(AccessoriAggiuntivi))
 			{
-				string[] array = AccessoriAggiuntivi.Split('#');
-				for (int i = 0; i < array.Length; i += 2)
+				string[] campi = AccessoriAggiuntivi.Split('#');
+				for (int i = 0; i < campi.Length; i += 2)
 				{
-					string id = array[i];
+					string id = campi[i];
 					DataElement dataElement = DataElementHelper.GetDataElement(Impianto.Documento, id);
 					// Ids that no longer resolve in the document are dropped and do not count
 					// toward quantities.
