@@ -267,7 +267,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
@@ -454,7 +454,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
@@ -638,7 +638,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
@@ -728,7 +728,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
@@ -814,7 +814,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
@@ -899,7 +899,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
@@ -1068,7 +1068,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
@@ -1237,7 +1237,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
@@ -1321,7 +1321,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
@@ -1405,7 +1405,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
@@ -1658,7 +1658,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
@@ -1742,7 +1742,7 @@ namespace Applicazione.DAL
                 }
 
                 // aggiunta dei dati al root
-                XmlNode xmlNode1 = xmlRootNode.AppendChild(xmlNodeDati);
+                xmlRootNode.AppendChild(xmlNodeDati);
 
                 // salvataccio nel disco
                 using (System.IO.FileStream s = new System.IO.FileStream(filePath, System.IO.FileMode.Create)) { xmlDoc.Save(s); }
