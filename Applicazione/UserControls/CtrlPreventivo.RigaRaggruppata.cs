@@ -1,6 +1,6 @@
 /*
  * Nests a private helper type in the estimate control: a plain row of values (the item kind,
- * survey or test, is CtrlPreventivo.TipoElemento in the .2 part).
+ * survey or test, is CtrlPreventivo.TipoElemento in the Commands part).
  */
 using A;
 
