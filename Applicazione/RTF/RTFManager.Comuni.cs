@@ -18,26 +18,26 @@ namespace Applicazione.RTF
         /// Tests against the technician's address. The CAP and Provincia predicates below use the
         /// same comparison.
         /// </summary>
-        private bool oo(Common.Comune item)
+        private bool IsComuneTecnico(Common.Comune item)
         {
             return item.Id == Documento.Tecnico.Recapito.CodiceComune;
         }
-        private bool op(Common.Comune item)
+        private bool IsCapTecnico(Common.Comune item)
         {
             return item.Id == Documento.Tecnico.Recapito.CodiceComune;
         }
-        private bool oq(Common.Comune item)
+        private bool IsProvinciaTecnico(Common.Comune item)
         {
             return item.Id == Documento.Tecnico.Recapito.CodiceComune;
         }
         /// <summary>
         /// Tests against the installation site's address instead.
         /// </summary>
-        private bool os(Common.Comune item)
+        private bool IsCapImpianto(Common.Comune item)
         {
             return item.Id == Documento.DatiImpianto.Recapito.CodiceComune;
         }
-        private bool ot(Common.Comune item)
+        private bool IsProvinciaImpianto(Common.Comune item)
         {
             return item.Id == Documento.DatiImpianto.Recapito.CodiceComune;
         }
