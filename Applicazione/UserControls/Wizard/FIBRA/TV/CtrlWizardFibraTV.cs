@@ -140,21 +140,21 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TV
         private void CreateSequence()
         {
             this.StepHistory.Clear();
-            int num = 0;
+            int indice = 0;
             // The array has 17 slots, but only eleven steps are filled, so the last six stay null;
             // a new step takes the next free slot.
             WizardStep[] steps = new WizardStep[17];
-            steps[num++] = NewStepEdificio();
-            steps[num++] = NewStepLunghezzeCavi();
-            steps[num++] = NewStepBretelle();
-            steps[num++] = NewStepCavi();
-            steps[num++] = NewStepFibraTxRx();
-            steps[num++] = NewStepSplitter();
-            steps[num++] = NewStepDivisori();
-            steps[num++] = NewStepDerivatori();
-            steps[num++] = NewStepPrese();
-            steps[num++] = NewStepAntenneTV();
-            steps[num++] = NewCentralini();
+            steps[indice++] = NewStepEdificio();
+            steps[indice++] = NewStepLunghezzeCavi();
+            steps[indice++] = NewStepBretelle();
+            steps[indice++] = NewStepCavi();
+            steps[indice++] = NewStepFibraTxRx();
+            steps[indice++] = NewStepSplitter();
+            steps[indice++] = NewStepDivisori();
+            steps[indice++] = NewStepDerivatori();
+            steps[indice++] = NewStepPrese();
+            steps[indice++] = NewStepAntenneTV();
+            steps[indice++] = NewCentralini();
             this.StepHistory.Add(steps);
             // The single sequence becomes the current one and the position returns to the first
             // step, so a rebuild from the building page restarts the wizard.

@@ -134,11 +134,11 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT
             StepHistory.Clear();
             // Every NewStep call creates a new WizardStep, so a rebuild never reuses Step objects from
             // an earlier sequence.
-            WizardStep[] stepArray1 = new WizardStep[] { this.NewStepFibraTxRx(), this.NewStepDivisori(), this.NewStepEdificio(), this.NewStepLunghezzeCavi(), this.NewStepBretelle(), this.NewStepCavi(), this.NewStepParabole(), this.NewStepSplitter(), this.NewStepElencoMultiswitch(), this.NewStepPrese(), this.NewStepAntenneTV(), this.NewStepCentralini() };
-            StepHistory.Add(stepArray1);
+            WizardStep[] steps = new WizardStep[] { this.NewStepFibraTxRx(), this.NewStepDivisori(), this.NewStepEdificio(), this.NewStepLunghezzeCavi(), this.NewStepBretelle(), this.NewStepCavi(), this.NewStepParabole(), this.NewStepSplitter(), this.NewStepElencoMultiswitch(), this.NewStepPrese(), this.NewStepAntenneTV(), this.NewStepCentralini() };
+            StepHistory.Add(steps);
             // The current sequence always points at the array just added, since it is the only
             // one.
-            Steps = stepArray1;
+            Steps = steps;
         }
 
         /// <summary>
