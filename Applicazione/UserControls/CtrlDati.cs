@@ -1255,7 +1255,7 @@ namespace Applicazione.UserControls
                     {
                         TreeListNode node = this.treeList.FocusedNode;
                         this.OnSelectedNode(new SelectedNodeEventArgs(node));
-                        bool b3 = this.ChangeControl(node.Tag);
+                        this.ChangeControl(node.Tag);
                     }
                 }
                 else
@@ -1276,7 +1276,7 @@ namespace Applicazione.UserControls
                 {
                     TreeListNode node = this.treeList.FocusedNode;
                     this.OnSelectedNode(new SelectedNodeEventArgs(node));
-                    bool b = this.ChangeControl(node.Tag); 
+                    this.ChangeControl(node.Tag);
                 }
             }
         }
@@ -1305,7 +1305,7 @@ namespace Applicazione.UserControls
                     return;
                 }
                 this.OnSelectedNode(new SelectedNodeEventArgs(node));
-                bool b = this.ChangeControl(node.Tag);
+                this.ChangeControl(node.Tag);
                 this.treeListArchivioUtente.FocusedNode = node;
                 CtrlBase ctrl = this.GetCtrlFromObject(node.Tag);
 

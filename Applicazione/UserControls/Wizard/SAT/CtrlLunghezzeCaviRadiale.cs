@@ -105,8 +105,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 		/// </summary>
 		private void SetEvent(bool enabled)
 		{
-			bool flag = enabled;
-			if (flag)
+			if (enabled)
 			{
 				this.seDistanzaLNBCentrale.EditValueChanged += new EventHandler(this.seDistanzaLNBCentrale_EditValueChanged);
 				this.seDistanzaCentraleTestaScala.EditValueChanged += new EventHandler(this.seDistanzaCentraleTestaScala_EditValueChanged);
@@ -157,8 +156,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
