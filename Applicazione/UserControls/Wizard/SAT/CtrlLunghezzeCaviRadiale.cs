@@ -58,11 +58,9 @@ namespace Applicazione.UserControls.Wizard.SAT
 		/// </summary>
 		private void RefreshHotel()
 		{
-			bool isHotel = this.impianto.Edificio.IsHotel;
-			if (isHotel)
+			if (this.impianto.Edificio.IsHotel)
 			{
-				bool isTV = this.impianto.IsTV;
-				if (isTV)
+				if (this.impianto.IsTV)
 				{
 					this.lblImmagine.Appearance.Image = ResWizard.LunghezzeRadialeSAT_DTT_Hotel;
 				}
@@ -81,8 +79,7 @@ namespace Applicazione.UserControls.Wizard.SAT
 			}
 			else
 			{
-				bool isTV2 = this.impianto.IsTV;
-				if (isTV2)
+				if (this.impianto.IsTV)
 				{
 					this.lblImmagine.Appearance.Image = ResWizard.LunghezzeRadialeSAT_DTT;
 				}
