@@ -105,33 +105,33 @@ namespace Applicazione.UserControls.Wizard.SAT
             }
          }
 
-         // Example: with 0 SAT, 0 demixed and 3 TV outlets and IsTV true, valid1 is false and
-         // valid2 is true, so only the first message is shown.
-         bool valid1 = this.Impianto.Edificio.NumeroPreseDemiscelate + this.Impianto.Edificio.NumeroPreseSAT > 0;
-         bool valid2 = this.Impianto.Edificio.NumeroPreseTV + this.Impianto.Edificio.NumeroPreseDemiscelate > 0;
-         isOk &= valid1;
+         // Example: with 0 SAT, 0 demixed and 3 TV outlets and IsTV true, presePerSAT is false and
+         // presePerTV is true, so only the first message is shown.
+         bool presePerSAT = this.Impianto.Edificio.NumeroPreseDemiscelate + this.Impianto.Edificio.NumeroPreseSAT > 0;
+         bool presePerTV = this.Impianto.Edificio.NumeroPreseTV + this.Impianto.Edificio.NumeroPreseDemiscelate > 0;
+         isOk &= presePerSAT;
          if (this.Impianto.IsTV)
          {
-            isOk &= valid2;
+            isOk &= presePerTV;
          }
 
          if (!isOk)
          {
-            string text = string.Empty;
+            string messaggio = string.Empty;
             // Empty until one message is added, so a second message starts on a new line and the
             // first has no leading break.
             string space = string.Empty;
-            if (!valid1)
+            if (!presePerSAT)
             {
-               text += space + ResStringheWizard.ValidationCtrlEdificioCascata1;
+               messaggio += space + ResStringheWizard.ValidationCtrlEdificioCascata1;
                space = Environment.NewLine;
             }
-            if (this.Impianto.IsTV && !valid2)
+            if (this.Impianto.IsTV && !presePerTV)
             {
-               text += space + ResStringheWizard.ValidationCtrlEdificioCascata2;
+               messaggio += space + ResStringheWizard.ValidationCtrlEdificioCascata2;
                space = Environment.NewLine;
             }
-            MessageManager.ShowWarning(text);
+            MessageManager.ShowWarning(messaggio);
          }
          else
          {

@@ -213,37 +213,37 @@ namespace Applicazione.UserControls.Wizard.FIBRA.FTTH
 
             if (!result)
             {
-                string s = String.Empty;
+                string messaggio = String.Empty;
                 // Holds an empty string until the first message is added, so line breaks appear
                 // only between messages.
                 string newLine = String.Empty;
 
                 if (!isValiPreseDemiscelate)
                 {
-                    s += newLine + ResStringheUI.StringheUI001;
+                    messaggio += newLine + ResStringheUI.StringheUI001;
                     newLine = Environment.NewLine;
                 }
 
                 if (Impianto.IsSAT && !isValiPreseTotaliSAT)
                 {
-                    s += newLine + ResStringheErroriUtente.StringheErroriUtente04592;
+                    messaggio += newLine + ResStringheErroriUtente.StringheErroriUtente04592;
                     newLine = Environment.NewLine;
                 }
 
                 if (Impianto.IsTV && !isValiPreseTV)
                 {
-                    s += newLine + ResStringheErroriUtente.StringheErroriUtente04593;
+                    messaggio += newLine + ResStringheErroriUtente.StringheErroriUtente04593;
                     newLine = Environment.NewLine;
                 }
 
                 if (!isValiPreseDerivate)
                 {
                     // The computed derived-socket count is formatted into the message.
-                    s += newLine + string.Format(ResStringheErroriUtente.StringheErroriUtente04595, numeroPreseDerivate);
+                    messaggio += newLine + string.Format(ResStringheErroriUtente.StringheErroriUtente04595, numeroPreseDerivate);
                     newLine = Environment.NewLine;
                 }
 
-                MessageManager.ShowErrorBox(s);
+                MessageManager.ShowErrorBox(messaggio);
             }
             else
             {
