@@ -371,7 +371,7 @@ namespace Applicazione.Forms
         {
             // Find returns the first archive entry whose Codice equals the current default, or
             // null when no entry matches. That result is passed unchanged to the details view.
-            DeTrasmettitoreOttico item = DataStoreManager.ArchivioManagerProgramma.Archivio.TrasmettitoriOttici.Find(item0 => item0.Codice == defaultClone.DefaultCodTrasmettitoreOtticoTV);
+            DeTrasmettitoreOttico item = DataStoreManager.ArchivioManagerProgramma.Archivio.TrasmettitoriOttici.Find(elemento => elemento.Codice == defaultClone.DefaultCodTrasmettitoreOtticoTV);
             TrasmettitoreOtticoHelper.Visualizza(documento, item, false);
         }
 
@@ -379,7 +379,7 @@ namespace Applicazione.Forms
         {
             // The current entry is looked up so the selection dialog can start from it. The null
             // argument applies no filter to the list.
-            DeTrasmettitoreOttico item = DataStoreManager.ArchivioManagerProgramma.Archivio.TrasmettitoriOttici.Find(item0 => item0.Codice == defaultClone.DefaultCodTrasmettitoreOtticoTV);
+            DeTrasmettitoreOttico item = DataStoreManager.ArchivioManagerProgramma.Archivio.TrasmettitoriOttici.Find(elemento => elemento.Codice == defaultClone.DefaultCodTrasmettitoreOtticoTV);
             item = TrasmettitoreOtticoHelper.Seleziona(documento, item, null, false);
             if (item == null)
                 return;
@@ -394,7 +394,7 @@ namespace Applicazione.Forms
         {
             // Looks up the current default LNB by code and shows its details, passing false as the
             // last argument as every other details handler does.
-            DeLNB item = DataStoreManager.ArchivioManagerProgramma.Archivio.LNBs.Find(item0 => item0.Codice == defaultClone.DefaultCodLNB);
+            DeLNB item = DataStoreManager.ArchivioManagerProgramma.Archivio.LNBs.Find(elemento => elemento.Codice == defaultClone.DefaultCodLNB);
             LNBHelper.Visualizza(documento, item, false);
         }
 
@@ -402,7 +402,7 @@ namespace Applicazione.Forms
         {
             // Same lookup-then-select pattern as the optical transmitter: the current LNB is the
             // starting point, and no filter is applied.
-            DeLNB item = DataStoreManager.ArchivioManagerProgramma.Archivio.LNBs.Find(item0 => item0.Codice == defaultClone.DefaultCodLNB);
+            DeLNB item = DataStoreManager.ArchivioManagerProgramma.Archivio.LNBs.Find(elemento => elemento.Codice == defaultClone.DefaultCodLNB);
             item = LNBHelper.Seleziona(documento, item, null, false);
             if (item == null)
                 return;
@@ -415,14 +415,14 @@ namespace Applicazione.Forms
         private void ctrlParabola_DettagliClick(object sender, EventArgs e)
         {
             // Looks up the current default dish by code in the archive and opens its details.
-            DeParabola item = DataStoreManager.ArchivioManagerProgramma.Archivio.Parabole.Find(item0 => item0.Codice == defaultClone.DefaultCodParabola);
+            DeParabola item = DataStoreManager.ArchivioManagerProgramma.Archivio.Parabole.Find(elemento => elemento.Codice == defaultClone.DefaultCodParabola);
             ParabolaHelper.Visualizza(documento, item, false);
         }
 
         private void ctrlParabola_ScegliClick(object sender, EventArgs e)
         {
             // The dish selection shows the full archive list, because the filter argument is null.
-            DeParabola item = DataStoreManager.ArchivioManagerProgramma.Archivio.Parabole.Find(item0 => item0.Codice == defaultClone.DefaultCodParabola);
+            DeParabola item = DataStoreManager.ArchivioManagerProgramma.Archivio.Parabole.Find(elemento => elemento.Codice == defaultClone.DefaultCodParabola);
             item = ParabolaHelper.Seleziona(documento, item, null, false);
             if (item == null)
                 return;
@@ -436,13 +436,13 @@ namespace Applicazione.Forms
         {
             // The outlet handlers share the Prese archive. Each one looks up its own default code:
             // TV, SAT or SAT/TV.
-            DePresa item = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(item0 => item0.Codice == defaultClone.DefaultCodPresaTV);
+            DePresa item = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(elemento => elemento.Codice == defaultClone.DefaultCodPresaTV);
             PresaHelper.Visualizza(documento, item, false);
         }
 
         private void ctrlPresaTV_ScegliClick(object sender, EventArgs e)
         {
-            DePresa item = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(item0 => item0.Codice == defaultClone.DefaultCodPresaTV);
+            DePresa item = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(elemento => elemento.Codice == defaultClone.DefaultCodPresaTV);
             // Unlike the other selectors, outlet selection passes a FiltroPrese, here with TipoUso
             // TV_F, so the list is restricted by use type.
             item = PresaHelper.Seleziona(documento, item, new Archivi.Filtri.FiltroPrese { TipoUso = Archivi.Filtri.FiltroPrese.TipiUsoFiltro.TV_F }, false);
@@ -459,13 +459,13 @@ namespace Applicazione.Forms
         private void ctrlPresaSAT_DettagliClick(object sender, EventArgs e)
         {
             // Looks up the SAT outlet by its own default code in the same Prese archive.
-            DePresa item = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(item0 => item0.Codice == defaultClone.DefaultCodPresaSAT);
+            DePresa item = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(elemento => elemento.Codice == defaultClone.DefaultCodPresaSAT);
             PresaHelper.Visualizza(documento, item, false);
         }
 
         private void ctrlPresaSAT_ScegliClick(object sender, EventArgs e)
         {
-            DePresa item = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(item0 => item0.Codice == defaultClone.DefaultCodPresaSAT);
+            DePresa item = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(elemento => elemento.Codice == defaultClone.DefaultCodPresaSAT);
             // Same as the TV outlet choice but filtered with TipoUso SAT_F.
             item = PresaHelper.Seleziona(documento, item, new Archivi.Filtri.FiltroPrese { TipoUso = Archivi.Filtri.FiltroPrese.TipiUsoFiltro.SAT_F }, false);
             if (item == null)
@@ -481,7 +481,7 @@ namespace Applicazione.Forms
         {
             // Shows details for the combined SAT/TV outlet code, using the same lookup as the
             // other outlet detail handlers.
-            DePresa item = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(item0 => item0.Codice == defaultClone.DefaultCodPresaSATTV);
+            DePresa item = DataStoreManager.ArchivioManagerProgramma.Archivio.Prese.Find(elemento => elemento.Codice == defaultClone.DefaultCodPresaSATTV);
             PresaHelper.Visualizza(documento, item, false);
         }
     }
