@@ -33,11 +33,11 @@ namespace Applicazione.RTF
         /// <summary>
         /// Tests against the installation site's address instead.
         /// </summary>
-        private bool IsCapImpianto(Common.Comune item)
+        private bool IsComuneImpianto(Common.Comune item)
         {
             return item.Id == Documento.DatiImpianto.Recapito.CodiceComune;
         }
-        private bool IsProvinciaImpianto(Common.Comune item)
+        private bool IsComuneImpianto2(Common.Comune item)
         {
             return item.Id == Documento.DatiImpianto.Recapito.CodiceComune;
         }
