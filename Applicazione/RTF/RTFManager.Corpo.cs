@@ -27,7 +27,7 @@ namespace Applicazione.RTF
             }
             else if (Stampa.TipoStampa == Stampa.TipiStampe.PREVENTIVO)
                 ComponiTabellaPreventivo(buffer);
-            Comune luogo = DataStoreManager.GetListaComuni(Stampa.CodiceComuneDiStampa).Find(CoPrinc);
+            Comune luogo = DataStoreManager.GetListaComuni(Stampa.CodiceComuneDiStampa).Find(IsComuneDiStampa);
             Paragrafo(buffer, string.Empty, (luogo != null ? luogo.Nome + ", " : string.Empty) + Stampa.DataDiStampaTxt);
         }
 

@@ -313,52 +313,53 @@ namespace Applicazione.RTF
         public Documento Documento { get; set; }
         public IExportDrawing DrawingExporter { get; set; }
         /// <summary>
-        /// Supplies CodiceComuneDiStampa for CoPrinc and CoPrimo.
+        /// Supplies CodiceComuneDiStampa for IsComuneDiStampa and IsComuneDiStampa2.
         /// </summary>
         public Stampa Stampa { get; set; }
 
         /// <summary>
         /// Predicate shape (FileObjectCommune to bool) matching the item whose Id equals the print
-        /// comune code; CoPrimo applies the same test.
+        /// comune code; IsComuneDiStampa2 applies the same test.
         /// </summary>
-        private bool CoPrinc(Comune item)
+        private bool IsComuneDiStampa(Comune item)
         {
             return item.Id == Stampa.CodiceComuneDiStampa;
         }
 
-        private bool CoPrimo(Comune item)
+        private bool IsComuneDiStampa2(Comune item)
         {
             return item.Id == Stampa.CodiceComuneDiStampa;
         }
 
         /// <summary>
-        /// Matches the item whose Id is the comune code of the client's Recapito; CoCpr1Se and
-        /// CoCpr1St apply the same test.
+        /// Matches the item whose Id is the comune code of the client's Recapito;
+        /// IsComuneCommittente2 and IsComuneCommittente3 apply the same test.
         /// </summary>
-        private bool CoCpr1Sg(Comune item)
+        private bool IsComuneCommittente(Comune item)
         {
             return item.Id == Documento.Committente.Recapito.CodiceComune;
         }
 
-        private bool CoCpr1Se(Comune item)
+        private bool IsComuneCommittente2(Comune item)
         {
             return item.Id == Documento.Committente.Recapito.CodiceComune;
         }
 
-        private bool CoCpr1St(Comune item)
+        private bool IsComuneCommittente3(Comune item)
         {
             return item.Id == Documento.Committente.Recapito.CodiceComune;
         }
 
         /// <summary>
-        /// Compares against RecapitoGiuridica instead of Recapito; CoCpr2Se applies the same test.
+        /// Compares against RecapitoGiuridica instead of Recapito; IsComuneGiuridicaCommittente2
+        /// applies the same test.
         /// </summary>
-        private bool CoCpr2(Comune item)
+        private bool IsComuneGiuridicaCommittente(Comune item)
         {
             return item.Id == Documento.Committente.RecapitoGiuridica.CodiceComune;
         }
 
-        private bool CoCpr2Se(Comune item)
+        private bool IsComuneGiuridicaCommittente2(Comune item)
         {
             return item.Id == Documento.Committente.RecapitoGiuridica.CodiceComune;
         }
