@@ -153,7 +153,7 @@ namespace Applicazione.UserControls.CtrlProperty
             // though the same wrapper instance is assigned again.
             propGrid.SelectedObject = null;
             propGrid.SelectedObject = property;
-            ((RepositoryItemImageComboBox)(object)erCodice.Properties.RowEdit).Items[0].Description = property.Codice;
+            ((RepositoryItemImageComboBox)erCodice.Properties.RowEdit).Items[0].Description = property.Codice;
             propGrid.Refresh();
             // Unlike RefreshData, also re-evaluates section visibility, because the node may carry
             // a different item.
@@ -418,7 +418,7 @@ namespace Applicazione.UserControls.CtrlProperty
             // and the gain optimisation.
             propGrid.SelectedObject = null;
             propGrid.SelectedObject = property;
-            ((RepositoryItemImageComboBox)(object)erCodice.Properties.RowEdit).Items[0].Description = property.Codice;
+            ((RepositoryItemImageComboBox)erCodice.Properties.RowEdit).Items[0].Description = property.Codice;
             propGrid.Refresh();
         }
 
