@@ -77,13 +77,13 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 		}
 
 		public override bool ValidateData() {
-			// ok1 stays true when the receiver is neither DCSS nor Legacy, so the per-unit check
-			// is then skipped.
+			// okUnitaImmobiliari stays true when the receiver is neither DCSS nor Legacy, so the
+			// per-unit check is then skipped.
 			bool ret = true,
-				ok1 = true,
-				ok3,
-				ok4,
-				ok5;
+				okUnitaImmobiliari = true,
+				okPreseSatDerivate,
+				okPreseTVDerivate,
+				okPreseInCentrale;
 
 			if (Impianto.ImpiantoWizard.RicevitoreOttico.IsDCSS) {
 				// Piano Centrale
@@ -100,17 +100,17 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 				// outlets.
 				if (Impianto.ImpiantoWizard.PosizioneRicevitoreOttico == PosizioniRicevitoreOttico.PianoCentrale) {
 					foreach (var scala in Impianto.Edificio.Scale) {
-						if (ok1) {
+						if (okUnitaImmobiliari) {
 							foreach (var piano in scala.Piani) {
-								if (ok1) {
+								if (okUnitaImmobiliari) {
 									foreach (UnitaImmobiliare ui in piano.UnitaImmobiliari) {
 										int x = ui.NumeroPreseDemiscelate + ui.NumeroPreseSAT;
 										int y = ui.NumeroPreseTV;
 										if (x > prese || x + y > piantiDeriviati) {
-											ok1 = false;
-											// break leaves only the dwelling loop; the ok1 guards
-											// on the outer loops stop the remaining floors and
-											// stairs.
+											okUnitaImmobiliari = false;
+											// break leaves only the dwelling loop; the
+											// okUnitaImmobiliari guards on the outer loops stop the
+											// remaining floors and stairs.
 											break;
 										}
 									}
@@ -122,19 +122,19 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 				// Ogni piano
 				else {
 					foreach (var scala in Impianto.Edificio.Scale) {
-						if (ok1) {
+						if (okUnitaImmobiliari) {
 							foreach (var piano in scala.Piani) {
 								int x = piano.NumeroPreseDemiscelate + piano.NumeroPreseSAT;
 								int y = piano.NumeroPreseTV;
 								if (x > prese || x + y > piantiDeriviati) {
-									ok1 = false;
+									okUnitaImmobiliari = false;
 									break;
 								}
 							}
 						}
 					}
 				}
-				ret = ok1;
+				ret = okUnitaImmobiliari;
 			}
 			else if (Impianto.ImpiantoWizard.RicevitoreOttico.IsLegacy) {				
 				// Piano Centrale
@@ -145,14 +145,14 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 				int prese = numeroUscite;
 				if (Impianto.ImpiantoWizard.PosizioneRicevitoreOttico == PosizioniRicevitoreOttico.PianoCentrale) {
 					foreach (var scala in Impianto.Edificio.Scale) {
-						if (ok1) {
+						if (okUnitaImmobiliari) {
 							foreach (var piano in scala.Piani) {
-								if (ok1) {
+								if (okUnitaImmobiliari) {
 									foreach (UnitaImmobiliare ui in piano.UnitaImmobiliari) {
 										int x = ui.NumeroPreseDemiscelate + ui.NumeroPreseSAT;
 										int y = ui.NumeroPreseTV;
 										if (x > prese || x + y > piantiDeriviati) {
-											ok1 = false;
+											okUnitaImmobiliari = false;
 											break;
 										}
 									}
@@ -164,27 +164,27 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 				// Ogni piano
 				else {
 					foreach (var scala in Impianto.Edificio.Scale) {
-						if (ok1) {
+						if (okUnitaImmobiliari) {
 							foreach (var piano in scala.Piani) {
 								int x = piano.NumeroPreseDemiscelate + piano.NumeroPreseSAT;
 								int y = piano.NumeroPreseTV;
 								if (x > prese || x + y > piantiDeriviati) {
-									ok1 = false;
+									okUnitaImmobiliari = false;
 									break;
 								}
 							}
 						}
 					}
 				}
-				ret = ok1;
+				ret = okUnitaImmobiliari;
 			}
 
-			// Building-wide totals are compared with the configured maximum; ok4 counts only when
-			// Impianto.IsTV.
-			ok3 = Impianto.Edificio.NumeroPreseDemiscelate + Impianto.Edificio.NumeroPreseSAT <= Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata;
-			ok4 = Impianto.Edificio.NumeroPreseTV + Impianto.Edificio.NumeroPreseDemiscelate <= Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata;
+			// Building-wide totals are compared with the configured maximum; okPreseTVDerivate
+			// counts only when Impianto.IsTV.
+			okPreseSatDerivate = Impianto.Edificio.NumeroPreseDemiscelate + Impianto.Edificio.NumeroPreseSAT <= Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata;
+			okPreseTVDerivate = Impianto.Edificio.NumeroPreseTV + Impianto.Edificio.NumeroPreseDemiscelate <= Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultNumeroPreseDerivata;
 
-			ok5 = false;
+			okPreseInCentrale = false;
 			int preseInCentrale = 0;
 			// With a central receiver the total is summed from floor counts; otherwise it is
 			// summed from dwelling counts. Over three floors with 2 outlets each the total is 6
@@ -205,12 +205,12 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 					}
 				}
 			}
-			ok5 = preseInCentrale <= 6;
+			okPreseInCentrale = preseInCentrale <= 6;
 
-			ret &= ok3;
-			ret &= ok5;
+			ret &= okPreseSatDerivate;
+			ret &= okPreseInCentrale;
 			if (Impianto.IsTV) {
-				ret &= ok4;
+				ret &= okPreseTVDerivate;
 			}
 
 			// Messaggi
@@ -219,19 +219,19 @@ namespace Applicazione.UserControls.Wizard.FIBRA.TVSAT {
 				// messages.
 				string retMsg = string.Empty;
 				string separator = string.Empty;
-				if (!ok1) {
+				if (!okUnitaImmobiliari) {
 					retMsg += separator + ResErroriWizard.UnitaImmobiliariPrive;
 					separator = Environment.NewLine;
 				}
-				if (!ok3) {
+				if (!okPreseSatDerivate) {
 					retMsg += separator + ResErroriWizard.PreseSatDerivate;
 					separator = Environment.NewLine;
 				}
-				if (Impianto.IsTV && !ok4) {
+				if (Impianto.IsTV && !okPreseTVDerivate) {
 					retMsg += separator + ResErroriWizard.PreseTVDerivate;
 					separator = Environment.NewLine;
 				}
-				if (!ok5) {
+				if (!okPreseInCentrale) {
 					retMsg += separator + String.Format(ResErroriWizard.PreseInCentrale, preseInCentrale);
 					separator = Environment.NewLine;
 				}
