@@ -201,14 +201,14 @@ namespace Applicazione.UserControls
 
         #region *** Method ***
         /// <summary>
-        /// docManager1 is the user side and docManager2 the program archive or null. A non-null
-        /// docManager2 makes Load build the archive view instead of the project tree. Until Load
-        /// decides, the user manager is the active one.
+        /// docManagerUtente is the user side and docManagerProgramma the program archive or null.
+        /// A non-null docManagerProgramma makes Load build the archive view instead of the project
+        /// tree. Until Load decides, the user manager is the active one.
         /// </summary>
-        public void SetDocManager(DocManager docManager1, DocManager docManager2)
+        public void SetDocManager(DocManager docManagerUtente, DocManager docManagerProgramma)
         {
-            this.docManagerArchivioUtente = docManager1;
-            this.docManagerArchivioProgramma = docManager2;
+            this.docManagerArchivioUtente = docManagerUtente;
+            this.docManagerArchivioProgramma = docManagerProgramma;
 
             this.docManager = this.docManagerArchivioUtente;
         }
