@@ -124,24 +124,24 @@ namespace Applicazione.UserControls.Wizard.TV {
 			string messaggi = string.Empty;
 			// Separator that stays empty before the first message and becomes a newline
 			// afterwards, so messages are joined without a leading blank line.
-			string a = string.Empty;
+			string separatore = string.Empty;
 
 			if (impianto.ImpiantoWizard.LNBHospitality == null) {
 				valido = false;
-				messaggi += a + ResErrorMessages.LNBErrMsg;
-				a = Environment.NewLine;
+				messaggi += separatore + ResErrorMessages.LNBErrMsg;
+				separatore = Environment.NewLine;
 			}
 			if (impianto.ImpiantoWizard.Parabola1Hospitality == null) {
 				valido = false;
-				messaggi += a + ResErrorMessages.ParabolaErrMsg;
-				a = Environment.NewLine;
+				messaggi += separatore + ResErrorMessages.ParabolaErrMsg;
+				separatore = Environment.NewLine;
 			}
 
 			// The second dish is required only in the same case that makes its picker visible.
 			if (impianto.ImpiantoWizard.NumeroSatelliti == 2 && impianto.ImpiantoWizard.NumeroParabole == 2) {
 				if (impianto.ImpiantoWizard.Parabola2Hospitality == null) {
 					valido = false;
-					messaggi += a + ResErrorMessages.ParabolaErrMsg;
+					messaggi += separatore + ResErrorMessages.ParabolaErrMsg;
 				}
 			}
 
