@@ -12,12 +12,12 @@ namespace App.Config
             Help.ShowHelp(null, topic);
         }
 
-        internal static void Cancel(string topic)
+        internal static void ShowHelpTopic(string topic)
         {
             ShowHelp(topic);
         }
 
-        internal static void c2edd694aa5b72f6c61dd963cba064d65(string helpFile)
+        internal static void ShowHelpFile(string helpFile)
         {
             ShowHelp(helpFile);
         }

@@ -58,7 +58,7 @@ namespace App.Config
     {
       // HelpTopic starts empty, so a help request does nothing until a subclass assigns a topic.
       if (!string.IsNullOrEmpty(HelpTopic))
-        HelpNavigator.Cancel(HelpTopic);
+        HelpNavigator.ShowHelpTopic(HelpTopic);
     }
     
     

@@ -374,7 +374,7 @@ namespace App.Config
 		{
 			if (!string.IsNullOrEmpty(HelpFile))
 			{
-				HelpNavigator.c2edd694aa5b72f6c61dd963cba064d65(HelpFile);
+				HelpNavigator.ShowHelpFile(HelpFile);
 			}
 		}
 
