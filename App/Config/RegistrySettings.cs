@@ -41,15 +41,15 @@ namespace App.Config
 		/// </summary>
 		protected static void LoadApplicationOptions(ApplicationOptions options)
 		{
-			RegistryKey registryKeys = null;
+			RegistryKey registryKey = null;
 			try
 			{
 				// This handle only ensures the key exists and is closed afterwards. Each value is
 				// read through its own handle.
-				registryKeys = Registry.CurrentUser.OpenSubKey(OptionsKey);
-				if (registryKeys == null)
+				registryKey = Registry.CurrentUser.OpenSubKey(OptionsKey);
+				if (registryKey == null)
 				{
-					registryKeys = Registry.CurrentUser.CreateSubKey(OptionsKey);
+					registryKey = Registry.CurrentUser.CreateSubKey(OptionsKey);
 				}
 				options.NumeroMaxDocAperti = int.Parse(GetRegistryValue(OptionsKey, "MaxOpenDocuments", options.NumeroMaxDocAperti).ToString());
 				options.BackupAttivo = bool.Parse(GetRegistryValue(OptionsKey, "BackupEnabled", options.BackupAttivo).ToString());
@@ -57,9 +57,9 @@ namespace App.Config
 				options.NumeroStoricoBackup = int.Parse(GetRegistryValue(OptionsKey, "MaxBackupHistory", options.NumeroStoricoBackup).ToString());
 				options.AvvisoSalvataggioAttivo = bool.Parse(GetRegistryValue(OptionsKey, "SaveReminderEnabled", options.AvvisoSalvataggioAttivo).ToString());
 				options.AvvisoSalvataggioIntervallo = int.Parse(GetRegistryValue(OptionsKey, "SaveReminderInterval", options.AvvisoSalvataggioIntervallo).ToString());
-				int num = int.Parse(GetRegistryValue(OptionsKey, "WindowPositionX", options.WindowLocation.X).ToString());
-				int num1 = int.Parse(GetRegistryValue(OptionsKey, "WindowPositionY", options.WindowLocation.Y).ToString());
-				options.WindowLocation = new System.Drawing.Point(num, num1);
+				int x = int.Parse(GetRegistryValue(OptionsKey, "WindowPositionX", options.WindowLocation.X).ToString());
+				int y = int.Parse(GetRegistryValue(OptionsKey, "WindowPositionY", options.WindowLocation.Y).ToString());
+				options.WindowLocation = new System.Drawing.Point(x, y);
 				// Height is read before width, but Size takes width first.
 				int height = int.Parse(GetRegistryValue(OptionsKey, "WindowSizeHeight", options.WindowSize.Height).ToString());
 				int width = int.Parse(GetRegistryValue(OptionsKey, "WindowSizeWidth", options.WindowSize.Width).ToString());
@@ -71,20 +71,20 @@ namespace App.Config
 			catch
 			{
 			}
-			if (registryKeys != null)
+			if (registryKey != null)
             {
-				registryKeys.Close();
+				registryKey.Close();
 			}
 		}
 
 		protected static void SaveApplicationOptions(ApplicationOptions options)
 		{
-			RegistryKey registryKeys = null;
+			RegistryKey registryKey = null;
 			try
 			{
 				// All values are stored as strings so that the Load methods can parse them back
 				// with ToString and Parse.
-				registryKeys = Registry.CurrentUser.CreateSubKey(OptionsKey);
+				registryKey = Registry.CurrentUser.CreateSubKey(OptionsKey);
 				SetRegistryValue(OptionsKey, "MaxOpenDocuments", options.NumeroMaxDocAperti.ToString());
 				SetRegistryValue(OptionsKey, "BackupEnabled", options.BackupAttivo.ToString());
 				SetRegistryValue(OptionsKey, "BackupFolder", options.CartellaBackup);
@@ -104,9 +104,9 @@ namespace App.Config
 			catch
 			{
 			}
-			if (registryKeys != null)
+			if (registryKey != null)
             {
-				registryKeys.Close();
+				registryKey.Close();
 			}
 		}
 
@@ -116,46 +116,46 @@ namespace App.Config
 		/// </summary>
 		protected static void RegisterApplication()
 		{
-			RegistryKey registryKeys = null;
+			RegistryKey registryKey = null;
 			try
 			{
-				registryKeys = Registry.CurrentUser.OpenSubKey(CompanyAppKey, true);
-				if (registryKeys == null)
+				registryKey = Registry.CurrentUser.OpenSubKey(CompanyAppKey, true);
+				if (registryKey == null)
 				{
-					registryKeys = Registry.CurrentUser.CreateSubKey(CompanyAppKey);
+					registryKey = Registry.CurrentUser.CreateSubKey(CompanyAppKey);
 				}
 				// Records the current version under the version-independent key.
-				registryKeys.SetValue(ResourceStrings.CurrentVersionValue, AppInfoProvider.ApplicationInfo.ApplicationBaseVersion);
+				registryKey.SetValue(ResourceStrings.CurrentVersionValue, AppInfoProvider.ApplicationInfo.ApplicationBaseVersion);
 			}
 			catch
 			{
 
 			}
-			if (registryKeys != null)
+			if (registryKey != null)
 			{
-				registryKeys.Close();
+				registryKey.Close();
 			}
 			// Plain concatenation adds no separator between the key and the version.
-			string str = string.Concat(CompanyAppKey, AppInfoProvider.ApplicationInfo.ApplicationBaseVersion);
-			registryKeys = null;
+			string versionedKey = string.Concat(CompanyAppKey, AppInfoProvider.ApplicationInfo.ApplicationBaseVersion);
+			registryKey = null;
 			try
 			{
-				registryKeys = Registry.CurrentUser.OpenSubKey(str, true);
-				if (registryKeys == null)
+				registryKey = Registry.CurrentUser.OpenSubKey(versionedKey, true);
+				if (registryKey == null)
 				{
-					registryKeys = Registry.CurrentUser.CreateSubKey(str);
+					registryKey = Registry.CurrentUser.CreateSubKey(versionedKey);
 				}
 				// An empty value name sets the key's default (unnamed) value.
-				registryKeys.SetValue(string.Empty, AppInfoProvider.ApplicationInfo.InternalApplicationName);
-				registryKeys.SetValue(ResourceStrings.ExeFolderValue, System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath));
+				registryKey.SetValue(string.Empty, AppInfoProvider.ApplicationInfo.InternalApplicationName);
+				registryKey.SetValue(ResourceStrings.ExeFolderValue, System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath));
 			}
 			catch
 			{
 
 			}
-			if (registryKeys != null)
+			if (registryKey != null)
 			{
-				registryKeys.Close();
+				registryKey.Close();
 			}
 		}
 
@@ -167,34 +167,24 @@ namespace App.Config
 		{
 			try
 			{
-				string str = (string)GetRegistryValue(VersionKey, "RecentFiles", string.Empty);
-				if (str != string.Empty)
+				string storedList = (string)GetRegistryValue(VersionKey, "RecentFiles", string.Empty);
+				if (storedList != string.Empty)
 				{
-                    string str1 = str;
-                    char[] chrArray = new char[]
-                    {
-                        '|'
-                    };
-                    string[] strArrays = str1.Split(chrArray);
-					for (int i = 0; i < strArrays.Length; i++)
+                    string[] entries = storedList.Split('|');
+					for (int i = 0; i < entries.Length; i++)
 					{
-						string str2 = strArrays[i];
-                        char[] chrArray1 = new char[]
-                        {
-                            ';'
-                        };
-                        string[] strArrays1 = str2.Split(chrArray1);
+                        string[] parts = entries[i].Split(';');
 						// A failing entry is dropped without losing the others.
 						try
 						{
 							bool flag = false;
-							if (strArrays1.Length > 1)
+							if (parts.Length > 1)
 							{
 								// The flag is true only for the text "true" in any case. Anything
 								// else, or no flag at all, gives false.
-								flag = strArrays1[1].ToLower().Equals("true");
+								flag = parts[1].ToLower().Equals("true");
 							}
-							recentFilesState.RecentFiles.Add(new RecentFileEntry(strArrays1[0], flag));
+							recentFilesState.RecentFiles.Add(new RecentFileEntry(parts[0], flag));
 						}
 						catch
 						{
@@ -214,16 +204,16 @@ namespace App.Config
 		{
 			try
 			{
-				string str = string.Empty;
+				string storedList = string.Empty;
 				foreach (RecentFileEntry recentFile in recentFilesState.RecentFiles)
 				{
-					if (!string.IsNullOrEmpty(str))
+					if (!string.IsNullOrEmpty(storedList))
 					{
-						str += "|";
+						storedList += "|";
 					}
-					str += recentFile.ToString();
+					storedList += recentFile.ToString();
 				}
-				SetRegistryValue(VersionKey, "RecentFiles", str);
+				SetRegistryValue(VersionKey, "RecentFiles", storedList);
 			}
 			catch
 			{
@@ -239,31 +229,21 @@ namespace App.Config
 		{
 			try
 			{
-				string str = (string)GetRegistryValue(VersionKey, "RecentFolders", string.Empty);
-				if (!string.IsNullOrEmpty(str))
+				string storedList = (string)GetRegistryValue(VersionKey, "RecentFolders", string.Empty);
+				if (!string.IsNullOrEmpty(storedList))
 				{
-                    string str1 = str;
-                    char[] chrArray = new char[]
-                    {
-                        '|'
-                    };
-                    string[] strArrays = str1.Split(chrArray);
-					for (int i = 0; i < strArrays.Length; i++)
+                    string[] entries = storedList.Split('|');
+					for (int i = 0; i < entries.Length; i++)
 					{
-						string str2 = strArrays[i];
-                        char[] chrArray1 = new char[]
-                        {
-                            ';'
-                        };
-                        string[] strArrays1 = str2.Split(chrArray1);
+                        string[] parts = entries[i].Split(';');
 						try
 						{
 							bool flag = false;
-							if (strArrays1.Length > 1)
+							if (parts.Length > 1)
 							{
-								flag = strArrays1[1].ToLower().Equals("true");
+								flag = parts[1].ToLower().Equals("true");
 							}
-							recentFoldersState.RecentFolders.Add(new RecentFolderEntry(strArrays1[0], flag));
+							recentFoldersState.RecentFolders.Add(new RecentFolderEntry(parts[0], flag));
 						}
 						catch
 						{
@@ -281,16 +261,16 @@ namespace App.Config
 		{
 			try
 			{
-				string str = string.Empty;
+				string storedList = string.Empty;
 				foreach (RecentFolderEntry recentFolder in recentFoldersState.RecentFolders)
 				{
-					if (!string.IsNullOrEmpty(str))
+					if (!string.IsNullOrEmpty(storedList))
 					{
-						str += "|";
+						storedList += "|";
 					}
-					str += recentFolder.ToString();
+					storedList += recentFolder.ToString();
 				}
-				SetRegistryValue(VersionKey, "RecentFolders", str);
+				SetRegistryValue(VersionKey, "RecentFolders", storedList);
 			}
 			catch
 			{
@@ -333,20 +313,20 @@ namespace App.Config
 		protected static object GetRegistryValue(string keyPath, string valueName, object defaultValue)
 		{
 			object value = defaultValue;
-			RegistryKey registryKeys = null;
+			RegistryKey registryKey = null;
 			try
 			{
-				registryKeys = Registry.CurrentUser.OpenSubKey(keyPath, false);
-				if (registryKeys == null)
+				registryKey = Registry.CurrentUser.OpenSubKey(keyPath, false);
+				if (registryKey == null)
 				{
-					registryKeys = Registry.CurrentUser.CreateSubKey(keyPath);
+					registryKey = Registry.CurrentUser.CreateSubKey(keyPath);
 				}
-				value = registryKeys.GetValue(valueName);
+				value = registryKey.GetValue(valueName);
 				// Only a missing value counts as absent. An existing empty string is returned as
 				// it is.
 				if (value == null)
 				{
-					registryKeys.SetValue(valueName, defaultValue);
+					registryKey.SetValue(valueName, defaultValue);
 					value = defaultValue;
 				}
 			}
@@ -354,9 +334,9 @@ namespace App.Config
 			{
 				value = defaultValue;
 			}
-			if (registryKeys != null)
+			if (registryKey != null)
 			{
-				registryKeys.Close();
+				registryKey.Close();
 			}
 			return value;
 		}
@@ -373,10 +353,7 @@ namespace App.Config
 
 		protected static void SetRegistryValue(string keyPath, string valueName, Color value)
 		{
-			string str = keyPath;
-			string str1 = valueName;
-			int num = value.ToArgb();
-			SetRegistryValue(str, str1, num.ToString(CultureInfo.InvariantCulture));
+			SetRegistryValue(keyPath, valueName, value.ToArgb().ToString(CultureInfo.InvariantCulture));
 		}
 
 		/// <summary>
@@ -385,22 +362,22 @@ namespace App.Config
 		/// </summary>
 		protected static void SetRegistryValue(string keyPath, string valueName, object value)
 		{
-			RegistryKey registryKeys = null;
+			RegistryKey registryKey = null;
 			try
 			{
-				registryKeys = Registry.CurrentUser.OpenSubKey(keyPath, true);
-				if (registryKeys == null)
+				registryKey = Registry.CurrentUser.OpenSubKey(keyPath, true);
+				if (registryKey == null)
 				{
-					registryKeys = Registry.CurrentUser.CreateSubKey(keyPath);
+					registryKey = Registry.CurrentUser.CreateSubKey(keyPath);
 				}
-				registryKeys.SetValue(valueName, value);
+				registryKey.SetValue(valueName, value);
 			}
 			catch
 			{
 			}
-			if (registryKeys != null)
+			if (registryKey != null)
 			{
-				registryKeys.Close();
+				registryKey.Close();
 			}
 		}
 	}
