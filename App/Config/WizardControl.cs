@@ -231,7 +231,7 @@ namespace App.Config
 		/// </summary>
 		private void UpdateStepIndicator()
 		{
-			int num = FirstStepLabelIndex + CurrentIndex;
+			int currentLabelIndex = FirstStepLabelIndex + CurrentIndex;
 			// Sizes the strip to fit one marker per step, assuming every label has the width of
 			// stepLabel1.
 			stepsPanel.Width = stepLabel1.Width * Steps.Length;
@@ -239,12 +239,12 @@ namespace App.Config
 			{
 				stepLabels[i].Visible = (i < FirstStepLabelIndex ? 1 : 0) == DefaultValues.ReadInt32(3868);
 			}
-			for (int j = FirstStepLabelIndex; j < num; j += DefaultValues.ReadInt32(3876))
+			for (int j = FirstStepLabelIndex; j < currentLabelIndex; j += DefaultValues.ReadInt32(3876))
 			{
 				stepLabels[j].Appearance.Image = StepImages.StepOld;
 			}
-			stepLabels[num].Appearance.Image = StepImages.StepOn;
-			for (int k = num + DefaultValues.ReadInt32(3880); k < stepLabels.Length; k += DefaultValues.ReadInt32(3884))
+			stepLabels[currentLabelIndex].Appearance.Image = StepImages.StepOn;
+			for (int k = currentLabelIndex + DefaultValues.ReadInt32(3880); k < stepLabels.Length; k += DefaultValues.ReadInt32(3884))
 			{
 				stepLabels[k].Appearance.Image = StepImages.StepOff;
 			}
