@@ -34,7 +34,7 @@ namespace App.Documents
             int altezza = appNameLabel.Height - 4;
             int larghezza = appNameLabel.Width * 2 / 5;
             int sinistra = appNameLabel.Width - larghezza - 8 < 10 ? 0 : appNameLabel.Width - larghezza - 4;
-            bool vero = true;
+            bool archiveMissing = true;
             int numeroFigli = MdiChildren.Length;
             for (int i = 0; i < numeroFigli; i++)
             {
@@ -43,7 +43,7 @@ namespace App.Documents
                 DocumentForm vista = MdiChildren[i] as DocumentForm;
                 if (vista.DocManager.Documento.IsArchivio)
                 {
-                    vero = false;
+                    archiveMissing = false;
                     // If the archive is the only window, it keeps its current size and is just
                     // taken out of the maximized state.
                     if (numeroFigli > 1)
@@ -73,7 +73,7 @@ namespace App.Documents
             }
             // No archive window was found, so one is created. It is maximized only when no other
             // window is open.
-            if (vero)
+            if (archiveMissing)
             {
                 DocumentForm vista = new DocumentForm(ProgramArchive.ArchivioManagerProgramma.DocManager, ProgramArchive.ArchivioManagerProgramma.DocManager)
                 {
@@ -97,7 +97,7 @@ namespace App.Documents
         /// Returns null when the open-window limit is reached or loading fails. Callers must handle
         /// a null result.
         /// </summary>
-        private DocumentForm OpenDocument(string percorso, bool primoFlag, bool secondoFlag, FileOpenOptions.TipiImpianto tipo)
+        private DocumentForm OpenDocument(string percorso, bool isExistingFile, bool readOnly, FileOpenOptions.TipiImpianto tipo)
         {
             DocumentForm vista = null;
             // The limit counts every MDI child, including the archive window.
@@ -107,13 +107,13 @@ namespace App.Documents
                 return null;
             }
             Cursor = Cursors.WaitCursor;
-            bool vero = false;
-            DocumentLoader c = null;
+            bool loaded = false;
+            DocumentLoader loader = null;
             try
             {
-                c = new DocumentLoader();
-                c.Load(percorso, !primoFlag, secondoFlag, tipo);
-                vero = true;
+                loader = new DocumentLoader();
+                loader.Load(percorso, !isExistingFile, readOnly, tipo);
+                loaded = true;
             }
             catch (Exception exception)
             {
@@ -123,9 +123,9 @@ namespace App.Documents
                     Dialogs.ShowWarningNotice(exception.Message);
                 }
             }
-            if (vero)
+            if (loaded)
             {
-                vista = new DocumentForm(c)
+                vista = new DocumentForm(loader)
                 {
                     MdiParent = this
                 };
@@ -290,19 +290,19 @@ namespace App.Documents
         private void OnOpenFirstDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.TV);
+            CreateNewDocument(FileOpenOptions.TipiImpianto.TV);
         }
 
         private void OnOpenSecondDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.SAT);
+            CreateNewDocument(FileOpenOptions.TipiImpianto.SAT);
         }
 
         private void OnOpenThirdDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.SAT_TV);
+            CreateNewDocument(FileOpenOptions.TipiImpianto.SAT_TV);
         }
 
         /// <summary>
@@ -317,25 +317,25 @@ namespace App.Documents
         private void OnOpenFourthDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_TV_SAT);
+            CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_TV_SAT);
         }
 
         private void OnOpenFifthDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_TV);
+            CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_TV);
         }
 
         private void OnOpenSixthDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_SAT);
+            CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_SAT);
         }
 
         private void OnOpenSeventhDocument(object sender, EventArgs e)
         {
             HideBackstage();
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_MULTISERVIZI);
+            CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_MULTISERVIZI);
         }
 
         /// <summary>
@@ -466,7 +466,7 @@ namespace App.Documents
                         PageSettings pageSettings = ps.DefaultPageSettings;
                         pageSettings.PrinterSettings.PrinterName = nomeStampante;
                         // Makes the chosen printer the system default printer.
-                        bool success = SetDefaultPrinter(nomeStampante);
+                        SetDefaultPrinter(nomeStampante);
                     }
                     finally
                     {
@@ -480,17 +480,17 @@ namespace App.Documents
 
         private void OnOpenFirstItemClick(object sender, ItemClickEventArgs e)
         {
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.TV);
+            CreateNewDocument(FileOpenOptions.TipiImpianto.TV);
         }
 
         private void OnOpenSecondItemClick(object sender, ItemClickEventArgs e)
         {
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.SAT);
+            CreateNewDocument(FileOpenOptions.TipiImpianto.SAT);
         }
 
         private void OnOpenThirdItemClick(object sender, ItemClickEventArgs e)
         {
-            DocumentForm vista = CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_TV_SAT);
+            CreateNewDocument(FileOpenOptions.TipiImpianto.FIBRA_TV_SAT);
         }
     }
 }

@@ -34,68 +34,68 @@ namespace App.Documents
         {
             this.tvGroup = new GalleryItemGroup();
             this.tvGroup.Caption = GroupLabels.ImpiantoTV;
-            int mGroupElettronicheIndex = this.installationDropDown.Gallery.Groups.Add(this.tvGroup);
-            int mItemAntennaTVIndex = this.tvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AntennaTV, Hint = MessageStrings.AntennaTV, Image = Images.Antenna24,
+            this.installationDropDown.Gallery.Groups.Add(this.tvGroup);
+            this.tvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AntennaTV, Hint = MessageStrings.AntennaTV, Image = Images.Antenna24,
                 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(308)) });
-            int mItemAmplTVIndex = this.tvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AmplificatoreTV, Hint = MessageStrings.AmplificatoreTV, Image = Images.AmplificatoreTV,
+            this.tvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AmplificatoreTV, Hint = MessageStrings.AmplificatoreTV, Image = Images.AmplificatoreTV,
                 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(312)) });
-            int mItemDerivatoreIndex = this.tvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Derivatore, Hint = MessageStrings.Derivatore, Image = Images.Derivatore,
+            this.tvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Derivatore, Hint = MessageStrings.Derivatore, Image = Images.Derivatore,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(316)) });
-            int mItemDivisoreIndex = this.tvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Divisore, Hint = MessageStrings.Divisore, Image = Images.Divisore,
+            this.tvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Divisore, Hint = MessageStrings.Divisore, Image = Images.Divisore,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(320)) });
-            int mItemPresaTVIndex = this.tvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaTV, Hint = LegendStrings.PresaTV, Image = Images.PresaTV,
+            this.tvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaTV, Hint = LegendStrings.PresaTV, Image = Images.PresaTV,
                 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(324)) });
 
             this.satGroup = new GalleryItemGroup();
             this.satGroup.Caption = GroupLabels.ImpiantoSAT;
-            int mGroupSatIndex = this.installationDropDown.Gallery.Groups.Add(this.satGroup);
+            this.installationDropDown.Gallery.Groups.Add(this.satGroup);
 
-            int mItemAmplSATIndex = this.satGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AmplificatoreSAT, Hint = MessageStrings.AmplificatoreSAT, Image = Images.Amplificatore,
+            this.satGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AmplificatoreSAT, Hint = MessageStrings.AmplificatoreSAT, Image = Images.Amplificatore,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(328)) });
-            int mItemMultiswitchIndex = this.satGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.Multiswitch, Hint = LegendStrings.Multiswitch, Image = Images.Switch,
+            this.satGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.Multiswitch, Hint = LegendStrings.Multiswitch, Image = Images.Switch,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(332)) });
 
             // The same component can appear in more than one group. Each copy reads its own
             // offset, so its command id can differ from the others.
-            int mItemDivisore2Index = this.satGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Divisore, Hint = MessageStrings.Divisore, Image = Images.Divisore,
+            this.satGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Divisore, Hint = MessageStrings.Divisore, Image = Images.Divisore,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(336)) });
 
-            int mItemPresaSATIex= this.satGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSAT, Hint = LegendStrings.PresaSAT, Image = Images.Presa,
+            this.satGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSAT, Hint = LegendStrings.PresaSAT, Image = Images.Presa,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(340)) });
 
 
             this.satTvGroup = new GalleryItemGroup();
             this.satTvGroup.Caption = GroupLabels.ImpiantoSAT_TV;
-            int mGroupSatTVIndex = this.installationDropDown.Gallery.Groups.Add(this.satTvGroup);
+            this.installationDropDown.Gallery.Groups.Add(this.satTvGroup);
 
-            int mItemAntennxITdex = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AntennaTV, Hint = MessageStrings.AntennaTV, Image = Images.Antenna24,
+            this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AntennaTV, Hint = MessageStrings.AntennaTV, Image = Images.Antenna24,
                 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(344)) });
-            int mItemAmplSTVIndex = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AmplificatoreSAT, Hint = MessageStrings.AmplificatoreSAT, Image = Images.Amplificatore,
+            this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AmplificatoreSAT, Hint = MessageStrings.AmplificatoreSAT, Image = Images.Amplificatore,
                 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(348)) });
-            int mItemAmplTVIndex2 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AmplificatoreTV, Hint = MessageStrings.AmplificatoreTV, Image = Images.AmplificatoreTV,
+            this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.AmplificatoreTV, Hint = MessageStrings.AmplificatoreTV, Image = Images.AmplificatoreTV,
                 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(352)) });
-            int mItemMultiswitchIndex2 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.Multiswitch, Hint = LegendStrings.Multiswitch, Image = Images.Switch,
+            this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.Multiswitch, Hint = LegendStrings.Multiswitch, Image = Images.Switch,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(356)) });
-            int mItemGruppoIndex = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.MixDemix, Hint = MessageStrings.MixDemix, Image = Images.MixDemix,
+            this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.MixDemix, Hint = MessageStrings.MixDemix, Image = Images.MixDemix,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(360)) });
-            int mItemDivisore3Index = this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Divisore, Hint = MessageStrings.Divisore, Image = Images.Divisore,
+            this.satTvGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.Divisore, Hint = MessageStrings.Divisore, Image = Images.Divisore,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(364)) });
-            int mItemPresaSATETVIndex = this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSatTV, Hint = LegendStrings.PresaSatTV, Image = Images.PresaMista,
+            this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSatTV, Hint = LegendStrings.PresaSatTV, Image = Images.PresaMista,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(368)) });
-            int mItemPresaTVIndex2 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSAT, Hint = LegendStrings.PresaSAT, Image = Images.Presa,
+            this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSAT, Hint = LegendStrings.PresaSAT, Image = Images.Presa,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(372)) });
-            int mItemPresaTVIndex3 = this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaTV, Hint = LegendStrings.PresaTV, Image = Images.PresaTV,
+            this.satTvGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaTV, Hint = LegendStrings.PresaTV, Image = Images.PresaTV,
                 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(376)) });
 
             this.fiberGroup = new GalleryItemGroup();
             this.fiberGroup.Caption = MessageStrings.FibraOttica;
             this.installationDropDown.Gallery.Groups.Add(this.fiberGroup);
 
-            int mItemDivisoreOtticoIndex = this.fiberGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.DivisoreOttico, Hint = MessageStrings.DivisoreOttico, Image = Images.DivisoreOttico,
+            this.fiberGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.DivisoreOttico, Hint = MessageStrings.DivisoreOttico, Image = Images.DivisoreOttico,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(380)) });
-            int mItemRicevitoreOtticoIndex = this.fiberGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.RicevitoreOttico, Hint = MessageStrings.RicevitoreOttico, Image = Images.RicevitoreOttico,
+            this.fiberGroup.Items.Add(new GalleryItem() { Caption = MessageStrings.RicevitoreOttico, Hint = MessageStrings.RicevitoreOttico, Image = Images.RicevitoreOttico,
     Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(384)) });
-            int mItemPresaSATFibraIndex = this.fiberGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSAT, Hint = LegendStrings.PresaSAT, Image = Images.Presa,
+            this.fiberGroup.Items.Add(new GalleryItem() { Caption = LegendStrings.PresaSAT, Hint = LegendStrings.PresaSAT, Image = Images.Presa,
 Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
 
         }
@@ -269,9 +269,9 @@ Tag = new TemplateInfo((CommandId)EmbeddedDataReader.ReadInt32(388)) });
                 // The wait cursor is reset after the call returns. If the save throws, the reset
                 // is skipped.
                 this.Cursor = Cursors.WaitCursor;
-                // The result of SaveAs is stored but never read here. The false
+                // The result of SaveAs is not read here. The false
                 // argument is passed straight to the document.
-                bool reOpen = lActiveDocument.SaveAs(false);
+                lActiveDocument.SaveAs(false);
                 this.Cursor = Cursors.Default;
             }
         }

@@ -35,7 +35,7 @@ namespace App.Documents
 		
 		private void OpenPlantEditor(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.TipiImpianto)EmbeddedDataReader.ReadInt32(808));
+			this.CreateNewDocument((FileOpenOptions.TipiImpianto)EmbeddedDataReader.ReadInt32(808));
 		}
 		
 		private void OpenCatalogue(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -45,12 +45,12 @@ namespace App.Documents
 
 		private void OpenPlantReport(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.TipiImpianto)EmbeddedDataReader.ReadInt32(816));
+			this.CreateNewDocument((FileOpenOptions.TipiImpianto)EmbeddedDataReader.ReadInt32(816));
 		}		
 		
 		private void OpenPlantSetup(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			DocumentForm archivioView = this.CreateNewDocument((FileOpenOptions.TipiImpianto)EmbeddedDataReader.ReadInt32(820));
+			this.CreateNewDocument((FileOpenOptions.TipiImpianto)EmbeddedDataReader.ReadInt32(820));
 		}	
 		
 		private void OpenFileFromDisk(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -218,23 +218,23 @@ namespace App.Documents
 				{
 					string fileName = openFileDialog.FileName;
 					
-					ArchiveImporter pwu = new ArchiveImporter();
+					ArchiveImporter importer = new ArchiveImporter();
 					
 					// The progress window runs on its own thread so it can keep drawing while
 					// Import blocks this UI thread. Stop must come before Join, or Join waits on a
 					// loop that never ends.
-					System.Threading.Thread t = new System.Threading.Thread(pwu.Run);
-					pwu.Titolo = MessageStrings.AggiornamentoArchivioProgramma;
+					System.Threading.Thread progressThread = new System.Threading.Thread(importer.Run);
+					importer.Titolo = MessageStrings.AggiornamentoArchivioProgramma;
 					// Whether the progress thread is a background thread comes from embedded data.
 					// A background thread does not keep the process alive on exit.
-					t.IsBackground = EmbeddedDataReader.ReadInt32(840)!= 0;
-					t.Start();
+					progressThread.IsBackground = EmbeddedDataReader.ReadInt32(840)!= 0;
+					progressThread.Start();
 									
 					// The update always goes into the program archive document, not into the
 					// active child window.
 					ArchiveUpdater.AggiornaArchiviDaFile(ProgramArchives.ArchivioManagerProgramma.DocManager.Documento, fileName);
-					pwu.Stop();
-					t.Join();
+					importer.Stop();
+					progressThread.Join();
 				}
 			}
 		}
@@ -351,9 +351,9 @@ namespace App.Documents
 		/// </summary>
 		private void ShowAboutDialog(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			using(AboutForm frmDescrizioneMsCad = new  AboutForm())
+			using(AboutForm aboutForm = new  AboutForm())
 			{
-				System.Windows.Forms.DialogResult result = frmDescrizioneMsCad.ShowDialog();
+				aboutForm.ShowDialog();
 			}
 		}	
 		
@@ -389,7 +389,7 @@ namespace App.Documents
 					if(((string)e.Data).Equals(StringTable.ReadString(167)))
 					{
 						base.Activate();
-						bool focus =base.Focus();
+						base.Focus();
 
 						// Faccio visualizzare la MsCad
 						base.WindowState = (System.Windows.Forms.FormWindowState) EmbeddedDataReader.ReadInt32(960);
