@@ -218,13 +218,13 @@ namespace App.Documents
 				{
 					string fileName = openFileDialog.FileName;
 					
-					ArchiveImporter importer = new ArchiveImporter();
+					ProgressWindow progressWindow = new ProgressWindow();
 					
 					// The progress window runs on its own thread so it can keep drawing while
 					// Import blocks this UI thread. Stop must come before Join, or Join waits on a
 					// loop that never ends.
-					System.Threading.Thread progressThread = new System.Threading.Thread(importer.Run);
-					importer.Titolo = MessageStrings.AggiornamentoArchivioProgramma;
+					System.Threading.Thread progressThread = new System.Threading.Thread(progressWindow.Run);
+					progressWindow.Titolo = MessageStrings.AggiornamentoArchivioProgramma;
 					// Whether the progress thread is a background thread comes from embedded data.
 					// A background thread does not keep the process alive on exit.
 					progressThread.IsBackground = EmbeddedDataReader.ReadInt32(840)!= 0;
@@ -233,7 +233,7 @@ namespace App.Documents
 					// The update always goes into the program archive document, not into the
 					// active child window.
 					ArchiveUpdater.AggiornaArchiviDaFile(ProgramArchives.ArchivioManagerProgramma.DocManager.Documento, fileName);
-					importer.Stop();
+					progressWindow.Stop();
 					progressThread.Join();
 				}
 			}

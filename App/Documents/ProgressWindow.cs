@@ -6,7 +6,7 @@ using Applicazione.Utility;
 
 namespace App.Documents
 {
-	internal sealed class ArchiveImporter
+	internal sealed class ProgressWindow
 	{
 		private volatile bool running = true;
 
