@@ -29,24 +29,24 @@ namespace App.Documents
 
         public bool SaveAs(bool promptForName)
         {
-            bool a = documentView.Salva(promptForName);
-            if (a)
+            bool saved = documentView.Salva(promptForName);
+            if (saved)
             {
                 // The title is refreshed only after a successful save, since saving under a new
                 // name can change it. The cast throws if DocManager is not a DocumentManager.
                 this.Text = documentView.DocManager.DocTitle;
             }
-            return a;
+            return saved;
         }
 
         public bool Save()
         {
-            bool a = documentView.SalvaConNome();
-            if (a)
+            bool saved = documentView.SalvaConNome();
+            if (saved)
             {
                 this.Text = documentView.DocManager.DocTitle;
             }
-            return a;
+            return saved;
         }
 
         public bool CanCloseDocument()
@@ -151,28 +151,28 @@ namespace App.Documents
         private void DocumentView_SelectionChanged(System.Object sender, Applicazione.SelectedNodeEventArgs e)
         {
             // A form with no MainForm parent ignores the change.
-            MainForm a = ParentForm as MainForm;
-            if (a != null)
+            MainForm mainForm = ParentForm as MainForm;
+            if (mainForm != null)
             {
-                a.UpdateCommandStates();
+                mainForm.UpdateCommandStates();
             }
         }
 
         private void DocumentView_ModifiedChanged(System.Object sender, ModifiedEventArgs e)
         {
-            MainForm a = ParentForm as MainForm;
-            if (a != null)
+            MainForm mainForm = ParentForm as MainForm;
+            if (mainForm != null)
             {
-                a.SetSaveActivationStatus(e.DeveRicaricareTutto);
+                mainForm.SetSaveActivationStatus(e.DeveRicaricareTutto);
             }
         }
 
         private void DocumentView_ContentChanged(System.Object sender, System.EventArgs e)
         {
-            MainForm a = ParentForm as MainForm;
-            if (a != null)
+            MainForm mainForm = ParentForm as MainForm;
+            if (mainForm != null)
             {
-                a.UpdateCommandStates();
+                mainForm.UpdateCommandStates();
             }
         }
 

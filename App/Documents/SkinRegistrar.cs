@@ -13,7 +13,7 @@ namespace App.Documents
 		{
 			// The result is not checked; if registration fails, the skin is simply not available
 			// by name.
-			bool registered = global::DevExpress.Skins.SkinManager.Default.RegisterAssembly(typeof(global::DevExpress.UserSkins.MSCADSkin).Assembly);
+			global::DevExpress.Skins.SkinManager.Default.RegisterAssembly(typeof(global::DevExpress.UserSkins.MSCADSkin).Assembly);
 		}
 	}
 }
