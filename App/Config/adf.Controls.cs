@@ -55,14 +55,14 @@ namespace App.Config {
         /// always returns true.
         /// </summary>
         public bool Save() {
-            bool e = true;
+            bool saved = true;
             if (IsRunning()) {
                 Pause();
                 Advance();
             }
             else
-                e = false;
-            return e;
+                saved = false;
+            return saved;
         }
 
         public void ResetModified() {
