@@ -44,9 +44,7 @@ namespace App.Config {
                     // Stops Load from fetching a DTD or external entity the file refers to.
                     document.XmlResolver = null;
                     document.Load(filePath);
-                    XmlNode root;
-                    root = document.DocumentElement;
-                    rootNode = root;
+                    rootNode = document.DocumentElement;
                     headerNode = rootNode[SettingsRegistry.ReadString(818)];
                     if (headerNode == null) {
                         NodeFactory.AddChildElement(rootNode, SettingsRegistry.ReadString(818), "");
@@ -228,8 +226,7 @@ namespace App.Config {
             // Returns the description of the first price node whose code matches with an ordinal,
             // case-sensitive compare, or an empty string if none does.
             foreach (XmlNode node in priceListNode.ChildNodes) {
-                XmlNode codeNode;
-                codeNode = node[SettingsRegistry.ReadString(590)];
+                XmlNode codeNode = node[SettingsRegistry.ReadString(590)];
                 if (codeNode != null) {
                     if (codeNode.InnerText.Equals(code)) {
                         result = node[SettingsRegistry.ReadString(558)].InnerText;
@@ -287,8 +284,7 @@ namespace App.Config {
         public string GetIdByCode(string code) {
             string result = string.Empty;
             foreach (XmlNode node in priceListNode.ChildNodes) {
-                XmlNode codeNode;
-                codeNode = node[SettingsRegistry.ReadString(590)];
+                XmlNode codeNode = node[SettingsRegistry.ReadString(590)];
                 if (codeNode != null) {
                     if (codeNode.InnerText.Equals(code)) {
                         result = node.Attributes[SettingsRegistry.ReadString(156)].InnerText;
@@ -444,8 +440,7 @@ namespace App.Config {
         public void AddMeasurement(ComputoItem item, Measurement measurement) {
             ComputoIdMatcher matcher = new ComputoIdMatcher();
             matcher.item = item;
-            XmlNode node;
-            node = FindComputoNode(matcher.item.Id);
+            XmlNode node = FindComputoNode(matcher.item.Id);
             if (node != null) {
                 // The work-item node must contain the measurement element, or this throws. The XML
                 // is updated even when no list entry has the same Id.
