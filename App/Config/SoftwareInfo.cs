@@ -97,7 +97,7 @@ namespace App.Config
                                 // A failed parse sets fileVersion to 0 without failing Load.
                                 // Parsing uses the current culture, as does the formatting in
                                 // Save.
-                                bool successoParsingVersion = decimal.TryParse(value, out fileVersion);
+                                decimal.TryParse(value, out fileVersion);
                                 break;
                             case "ARCHIVE VERSION 5.0":
                                 archiveVersion = value;
