@@ -25,15 +25,15 @@ namespace App.Config {
             } else {
                 this.FormBorderStyle = FormBorderStyle.Sizable;
             }
-            this.ApplyButton.Visible = showActionButtons;
-            this.OkButton.Visible = showActionButtons;
-            this.DismissButton.Visible = (showActionButtons == false);
+            this.CancelDialogButton.Visible = showActionButtons;
+            this.YesToAllButton.Visible = showActionButtons;
+            this.OkButton.Visible = (showActionButtons == false);
             // Escape triggers whichever cancel-type button is visible.
-            this.CancelButton = showActionButtons ? this.ApplyButton : this.DismissButton;
+            this.CancelButton = showActionButtons ? this.CancelDialogButton : this.OkButton;
         }
-        public void SetOkButtonLabel(string text, string toolTip = "") {
-            OkButton.Text = text;
-            OkButton.ToolTip = toolTip;
+        public void SetYesToAllButtonLabel(string text, string toolTip = "") {
+            YesToAllButton.Text = text;
+            YesToAllButton.ToolTip = toolTip;
         }
         protected void HostContent(UserControl content) {
             // Only one panel is hosted at a time; the previous one is taken out of the container
@@ -73,23 +73,23 @@ namespace App.Config {
                 controller.Cancel();
             }
         }
-        private void OkButton_Click(object sender, EventArgs e) {
-            // None keeps a modal dialog open, so with a controller that is not running, OK does
-            // nothing.
-            DialogResult dr = DialogResult.None;
+        private void YesToAllButton_Click(object sender, EventArgs e) {
+            // None keeps a modal dialog open, so with a controller that is not running, Yes To All
+            // does nothing.
+            DialogResult result = DialogResult.None;
             IWorkflowController controller = hostedContent as IWorkflowController;
             if (controller != null) {
                 if (controller.IsRunning()) {
                     controller.Pause();
                     controller.Advance();
-                    dr = DialogResult.OK;
+                    result = DialogResult.OK;
                 }
             } else {
-                dr = DialogResult.OK;
+                result = DialogResult.OK;
             }
-            DialogResult = dr;
+            DialogResult = result;
         }
-        private void ApplyButton_Click(object sender, EventArgs e) {
+        private void CancelDialogButton_Click(object sender, EventArgs e) {
             IWorkflowController controller = hostedContent as IWorkflowController;
             if (controller != null) {
                 controller.Advance();
@@ -97,21 +97,21 @@ namespace App.Config {
             // Always Cancel, even after the controller advanced.
             DialogResult = DialogResult.Cancel;
         }
-        private void DismissButton_Click(object sender, EventArgs e) {
-            // Unlike OK, this starts at Cancel, so the dialog still closes when the controller is
-            // not running.
-            DialogResult dr = DialogResult.Cancel;
+        private void OkButton_Click(object sender, EventArgs e) {
+            // Unlike Yes To All, this starts at Cancel, so the dialog still closes when the
+            // controller is not running.
+            DialogResult result = DialogResult.Cancel;
             IWorkflowController controller = hostedContent as IWorkflowController;
             if (controller != null) {
                 if (controller.IsRunning()) {
                     controller.Pause();
                     controller.Advance();
-                    dr = DialogResult.OK;
+                    result = DialogResult.OK;
                 }
             } else {
-                dr = DialogResult.OK;
+                result = DialogResult.OK;
             }
-            DialogResult = dr;
+            DialogResult = result;
         }
         protected override void Dispose(bool disposing) {
             if (disposing) {
@@ -123,47 +123,47 @@ namespace App.Config {
         }
         private void InitializeComponent() {
             ButtonPanel = new PanelControl();
-            ApplyButton = new SimpleButton();
+            CancelDialogButton = new SimpleButton();
+            YesToAllButton = new SimpleButton();
             OkButton = new SimpleButton();
-            DismissButton = new SimpleButton();
             ToolTips = new ToolTipController();
             scrollContainer = new XtraScrollableControl();
             ((System.ComponentModel.ISupportInitialize)(ButtonPanel)).BeginInit();
             ButtonPanel.SuspendLayout();
             this.SuspendLayout();
             ButtonPanel.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            ButtonPanel.Controls.Add(ApplyButton);
+            ButtonPanel.Controls.Add(CancelDialogButton);
+            ButtonPanel.Controls.Add(YesToAllButton);
             ButtonPanel.Controls.Add(OkButton);
-            ButtonPanel.Controls.Add(DismissButton);
             ButtonPanel.Dock = DockStyle.Bottom;
             ButtonPanel.Location = new Point(0, 175);
             ButtonPanel.Name = "panelBottom";
             ButtonPanel.Size = new Size(498, 48);
             ButtonPanel.TabIndex = 0;
-            ApplyButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
-            ApplyButton.DialogResult = DialogResult.Cancel;
-            ApplyButton.Location = new Point(409, 11);
-            ApplyButton.Name = "btnCancel";
-            ApplyButton.Size = new Size(79, 25);
-            ApplyButton.TabIndex = 0;
-            ApplyButton.Text = "&Cancel";
-            ApplyButton.Click += ApplyButton_Click;
-            OkButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
+            CancelDialogButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
+            CancelDialogButton.DialogResult = DialogResult.Cancel;
+            CancelDialogButton.Location = new Point(409, 11);
+            CancelDialogButton.Name = "btnCancel";
+            CancelDialogButton.Size = new Size(79, 25);
+            CancelDialogButton.TabIndex = 0;
+            CancelDialogButton.Text = "&Cancel";
+            CancelDialogButton.Click += CancelDialogButton_Click;
+            YesToAllButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left);
+            YesToAllButton.DialogResult = DialogResult.Cancel;
+            YesToAllButton.Location = new Point(13, 11);
+            YesToAllButton.Name = "btnYesToAll";
+            YesToAllButton.Size = new Size(97, 25);
+            YesToAllButton.TabIndex = 2;
+            YesToAllButton.Text = "Yes To &All";
+            YesToAllButton.Click += YesToAllButton_Click;
+            OkButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
             OkButton.DialogResult = DialogResult.Cancel;
-            OkButton.Location = new Point(13, 11);
-            OkButton.Name = "btnYesToAll";
-            OkButton.Size = new Size(97, 25);
-            OkButton.TabIndex = 2;
-            OkButton.Text = "Yes To &All";
+            OkButton.Location = new Point(315, 11);
+            OkButton.Name = "btnOK";
+            OkButton.Size = new Size(79, 25);
+            OkButton.TabIndex = 1;
+            OkButton.Text = "&OK";
             OkButton.Click += OkButton_Click;
-            DismissButton.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
-            DismissButton.DialogResult = DialogResult.Cancel;
-            DismissButton.Location = new Point(315, 11);
-            DismissButton.Name = "btnOK";
-            DismissButton.Size = new Size(79, 25);
-            DismissButton.TabIndex = 1;
-            DismissButton.Text = "&OK";
-            DismissButton.Click += DismissButton_Click;
             ToolTips.Appearance.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point);
             ToolTips.Appearance.Options.UseFont = true;
             ToolTips.AppearanceTitle.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point);
@@ -179,7 +179,7 @@ namespace App.Config {
             Appearance.Options.UseBackColor = true;
             Appearance.Options.UseFont = true;
             AutoScaleMode = AutoScaleMode.None;
-            CancelButton = ApplyButton;
+            CancelButton = CancelDialogButton;
             ClientSize = new Size(498, 223);
             ControlBox = false;
             Controls.Add(scrollContainer);
@@ -199,9 +199,9 @@ namespace App.Config {
         private UserControl hostedContent;
         private System.ComponentModel.IContainer components;
         protected PanelControl ButtonPanel;
-        protected SimpleButton ApplyButton;
+        protected SimpleButton CancelDialogButton;
+        protected SimpleButton YesToAllButton;
         protected SimpleButton OkButton;
-        protected SimpleButton DismissButton;
         protected ToolTipController ToolTips;
         private XtraScrollableControl scrollContainer;
     }
