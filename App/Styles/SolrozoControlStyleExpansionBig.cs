@@ -79,12 +79,12 @@ namespace App.Styles
 
             // Charset 204 is passed only for the normal state; the other states build their fonts
             // without a charset argument, so they use the Font constructor's default.
-            Appearance.Font = new Font(SystemDataNames.BaseFont.Xs12, 10, FontStyle.Bold, GraphicsUnit.Point, 204);
+            Appearance.Font = new Font(SystemDataNames.BaseFont.Family, 10, FontStyle.Bold, GraphicsUnit.Point, 204);
             Appearance.Options.UseFont = true;
 
             // Each state gets its own Font instance because each appearance holds its font
             // separately.
-            AppearanceDisabled.Font = new Font(SystemDataNames.BaseFont.Xs12, 10, FontStyle.Bold);
+            AppearanceDisabled.Font = new Font(SystemDataNames.BaseFont.Family, 10, FontStyle.Bold);
             // Disabled fields show light text on a dark background; the numbers are fixed here
             // rather than taken from AppearanceSettings, so theme changes there do not reach this
             // style.
@@ -94,17 +94,17 @@ namespace App.Styles
             AppearanceDisabled.Options.UseForeColor = true;
             AppearanceDisabled.Options.UseFont = true;
 
-            AppearanceDropDown.Font = new Font(SystemDataNames.BaseFont.Xs12, 10, FontStyle.Bold);
+            AppearanceDropDown.Font = new Font(SystemDataNames.BaseFont.Family, 10, FontStyle.Bold);
             AppearanceDropDown.Options.UseFont = true;
 
-            AppearanceDropDownHeader.Font = new Font(SystemDataNames.BaseFont.Xs12, 10, FontStyle.Bold);
+            AppearanceDropDownHeader.Font = new Font(SystemDataNames.BaseFont.Family, 10, FontStyle.Bold);
             AppearanceDropDownHeader.Options.UseFont = true;
 
 
-            AppearanceFocused.Font = new Font(SystemDataNames.BaseFont.Xs12, 10, FontStyle.Bold);
+            AppearanceFocused.Font = new Font(SystemDataNames.BaseFont.Family, 10, FontStyle.Bold);
             AppearanceFocused.Options.UseFont = true;
 
-            AppearanceReadOnly.Font = new Font(SystemDataNames.BaseFont.Xs12, 10, FontStyle.Bold);
+            AppearanceReadOnly.Font = new Font(SystemDataNames.BaseFont.Family, 10, FontStyle.Bold);
             // Read-only gets a mid grey background, distinct from the darker disabled background.
             AppearanceReadOnly.BackColor = Color.FromArgb(128, 128, 128);
             AppearanceReadOnly.Options.UseFont = true;

@@ -7,7 +7,7 @@ namespace Solrozo.Common.PublicNames
     {
         public static class BaseFont
         {
-            public const string Xs12 = "Tahoma";
+            public const string Family = "Tahoma";
         }
     }
 }
