@@ -172,14 +172,14 @@ namespace App.Config
             {
                 Contatti.SaveToXml(contattiNode);
             }
-            XmlNode temp1 = xmlConfig.AppendChild(contattiNode);
+            xmlConfig.AppendChild(contattiNode);
 
             XmlNode recapitoNode = NodeFactory.CreateNode(xmlConfig, SettingsRegistry.ReadString(16267));
 			if (Recapito != null)
             {
 				Recapito.SaveToXml(recapitoNode);
             }
-            XmlNode temp = xmlConfig.AppendChild(recapitoNode);
+            xmlConfig.AppendChild(recapitoNode);
         }
 
 	    /// <summary>
