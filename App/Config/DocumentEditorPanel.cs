@@ -37,13 +37,13 @@ namespace App.Config
             tern1.ReadOnlyMode = DefaultValues.ReadInt32(5264) != 0;
             // The default font and caption are applied before any document is read, on both
             // outcomes.
-            bool ok = tern1.SetTerDefaultFont(SettingsRegistry.ReadString(14379), DefaultValues.ReadInt32(5268), DefaultValues.ReadInt32(5272), Color.FromArgb(DefaultValues.ReadInt32(5276), DefaultValues.ReadInt32(5280), DefaultValues.ReadInt32(5284)), DefaultValues.ReadInt32(5288) != 0);
-            bool ok1 = tern1.InsertTerText(SettingsRegistry.ReadString(14392), DefaultValues.ReadInt32(5292) != 0);
+            tern1.SetTerDefaultFont(SettingsRegistry.ReadString(14379), DefaultValues.ReadInt32(5268), DefaultValues.ReadInt32(5272), Color.FromArgb(DefaultValues.ReadInt32(5276), DefaultValues.ReadInt32(5280), DefaultValues.ReadInt32(5284)), DefaultValues.ReadInt32(5288) != 0);
+            tern1.InsertTerText(SettingsRegistry.ReadString(14392), DefaultValues.ReadInt32(5292) != 0);
             // GetFile fills the temporary path that ReadTerFile then reads from, so both calls
             // must use the same setting.
             if (FileAccessChecker.GetFile(SettingsRegistry.ReadString(14487), path, html, SettingsRegistry.ReadString(14508)))
             {
-                bool readSucc = tern1.ReadTerFile(SettingsRegistry.ReadString(14487));
+                tern1.ReadTerFile(SettingsRegistry.ReadString(14487));
                 // The temporary copy is deleted right after reading, whether or not the read
                 // succeeded, so it never outlives this call.
                 if (File.Exists(SettingsRegistry.ReadString(14487)))
@@ -58,14 +58,14 @@ namespace App.Config
             else { 
                 // When the fetch fails, the buffer is cleared first so only the notice text is
                 // shown.
-                bool ok2 = tern1.SetTerBuffer("", null);
-                bool ok3 = tern1.InsertTerText(SettingsRegistry.ReadString(14513), DefaultValues.ReadInt32(5304) != 0);
+                tern1.SetTerBuffer("", null);
+                tern1.InsertTerText(SettingsRegistry.ReadString(14513), DefaultValues.ReadInt32(5304) != 0);
             }
         }
 
         private void btn列印Not_Click(object sender, EventArgs e)
         {
-            bool success = tern1.TerPrint(DefaultValues.ReadInt32(5308) != 0);
+            tern1.TerPrint(DefaultValues.ReadInt32(5308) != 0);
         }
 
         private void btn另存新檔Not_Click(object sender, EventArgs e)  // DevExpress.XtraEditors.SimpleButton
