@@ -40,7 +40,7 @@ namespace SubSystems.TE
             ID_BOLD = 57, ID_ITALIC = 58, ID_UNDERLINE = 59, ID_LEFT = 60, ID_CENTER = 61, ID_RIGHT = 62, ID_BULLET = 63,
             ID_DELETE = 64, ID_PRINT = 65;
 
-        // The numbers DocumentEditor's superscript and subscript items send (DocumentEditor2.6.cs).
+        // The numbers DocumentEditor's superscript and subscript items send (DocumentEditor2.ToolbarActions.cs).
         internal const int ID_SUPERSCRIPT = 3, ID_SUBSCRIPT = 4;
 
         private readonly Dictionary<string, Style> styles = new Dictionary<string, Style>(StringComparer.OrdinalIgnoreCase);
