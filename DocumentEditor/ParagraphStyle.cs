@@ -276,13 +276,13 @@ namespace DocumentEditor
                     // Read before the kind on purpose: for a known kind the standard label below
                     // replaces this stored text. The stored text survives only when the kind
                     // element is missing or its number matches no case.
-                    style.Dettagli = SettingsBinder.c4593af0d618d4b73ca3c1d0557e5d523(node, "B1E31618-5731-4AFA-9528-27DB8721C0B9");
+                    style.Dettagli = SettingsBinder.GetElementText(node, "B1E31618-5731-4AFA-9528-27DB8721C0B9");
                     if ((node["FFAF1EC6-9E7E-4B68-B082-93197EA7ECF3"] != null))
                     {
                         // The integer is cast without a range check. A value outside 1..8,
                         // including 0, matches no case and leaves the stored text and the raw
                         // number in place.
-                        style.IdDettagli = ((ParagraphStyle.DetailsKind)(SettingsBinder.cdc743d4523e09fdb5f90bf67472072b2(node, "FFAF1EC6-9E7E-4B68-B082-93197EA7ECF3")));
+                        style.IdDettagli = ((ParagraphStyle.DetailsKind)(SettingsBinder.GetElementInt(node, "FFAF1EC6-9E7E-4B68-B082-93197EA7ECF3")));
                         switch (style.IdDettagli)
                         {
                             case ParagraphStyle.DetailsKind.Title:
@@ -311,19 +311,19 @@ namespace DocumentEditor
                                 break;
                         }
                     }
-                    style.Nome = SettingsBinder.c4593af0d618d4b73ca3c1d0557e5d523(node, "6D1D7C11-4B44-4AAC-B3D7-99503CEAB8D3");
+                    style.Nome = SettingsBinder.GetElementText(node, "6D1D7C11-4B44-4AAC-B3D7-99503CEAB8D3");
                     style.BackColor = ParagraphStyle.ReadColor(node, "BBE2FAE6-9027-425B-9468-78CA2A8019A3");
                     style.ForeColor = ParagraphStyle.ReadColor(node, "5B7C2ABB-0BC4-4CDE-875A-A8190014ED34");
                     // If the font child is missing, ReadFont returns null and Carattere becomes
                     // null, replacing the constructor's default font.
                     style.Carattere = ParagraphStyle.ReadFont(node.SelectSingleNode("1C05F00B-4F4F-4DF8-9B85-ACB53E00354F"));
-                    style.IsParagraph = SettingsBinder.cab1b473417557ea41549bc0054917cf7(node, "E019044C-8027-43CF-BC6D-C59BD934C2FF");
-                    style.TestoAnteprima = SettingsBinder.c4593af0d618d4b73ca3c1d0557e5d523(node, "A9E8E5BC-5C37-4EEE-B561-FC12B9E7F5C6");
+                    style.IsParagraph = SettingsBinder.GetElementBool(node, "E019044C-8027-43CF-BC6D-C59BD934C2FF");
+                    style.TestoAnteprima = SettingsBinder.GetElementText(node, "A9E8E5BC-5C37-4EEE-B561-FC12B9E7F5C6");
                     // Same override rule as the description: a known preview kind replaces the
                     // stored preview text with its standard label.
                     if ((node["0F9BFB25-6FE2-45C4-A54E-7B4B31BB2DF1"] != null))
                     {
-                        style.IdTestoAnteprima = ((ParagraphStyle.PreviewKind)(SettingsBinder.cdc743d4523e09fdb5f90bf67472072b2(node, "0F9BFB25-6FE2-45C4-A54E-7B4B31BB2DF1")));
+                        style.IdTestoAnteprima = ((ParagraphStyle.PreviewKind)(SettingsBinder.GetElementInt(node, "0F9BFB25-6FE2-45C4-A54E-7B4B31BB2DF1")));
                         switch (style.IdTestoAnteprima)
                         {
                             case ParagraphStyle.PreviewKind.Title:
@@ -352,10 +352,10 @@ namespace DocumentEditor
                                 break;
                         }
                     }
-                    style.BorderTop = SettingsBinder.cab1b473417557ea41549bc0054917cf7(node, "828CCF40-0B47-404C-86B3-C2B0B305F661");
-                    style.BorderRight = SettingsBinder.cab1b473417557ea41549bc0054917cf7(node, "70086C3F-4EF0-4B7B-A046-3A10D5D36309");
-                    style.BorderBottom = SettingsBinder.cab1b473417557ea41549bc0054917cf7(node, "AFC39C8C-1CE8-457E-9017-38BE371724DA");
-                    style.BorderLeft = SettingsBinder.cab1b473417557ea41549bc0054917cf7(node, "5B5DE92F-536E-498B-A6E9-3AD0C0E08520");
+                    style.BorderTop = SettingsBinder.GetElementBool(node, "828CCF40-0B47-404C-86B3-C2B0B305F661");
+                    style.BorderRight = SettingsBinder.GetElementBool(node, "70086C3F-4EF0-4B7B-A046-3A10D5D36309");
+                    style.BorderBottom = SettingsBinder.GetElementBool(node, "AFC39C8C-1CE8-457E-9017-38BE371724DA");
+                    style.BorderLeft = SettingsBinder.GetElementBool(node, "5B5DE92F-536E-498B-A6E9-3AD0C0E08520");
                 }
             }
             catch (System.Exception ex)
@@ -378,7 +378,7 @@ namespace DocumentEditor
             {
                 if ((node != null))
                 {
-                    string value = SettingsBinder.c4593af0d618d4b73ca3c1d0557e5d523(node, key);
+                    string value = SettingsBinder.GetElementText(node, key);
                     // With fewer than three parts, the indexing below throws and is rewrapped.
                     string[] parts = value.Split(new char[] {
                                 ';'});
@@ -404,9 +404,9 @@ namespace DocumentEditor
             {
                 if ((node != null))
                 {
-                    string fontName = SettingsBinder.c4593af0d618d4b73ca3c1d0557e5d523(node, "6D1D7C11-4B44-4AAC-B3D7-99503CEAB8D3");
-                    int size = SettingsBinder.cdc743d4523e09fdb5f90bf67472072b2(node, "A3427084-EB34-45C1-BD7C-5F5B776F4D8E");
-                    int fontStyle = SettingsBinder.cdc743d4523e09fdb5f90bf67472072b2(node, "1E1AC37E-A38F-43DF-BF36-57E5A18936D9");
+                    string fontName = SettingsBinder.GetElementText(node, "6D1D7C11-4B44-4AAC-B3D7-99503CEAB8D3");
+                    int size = SettingsBinder.GetElementInt(node, "A3427084-EB34-45C1-BD7C-5F5B776F4D8E");
+                    int fontStyle = SettingsBinder.GetElementInt(node, "1E1AC37E-A38F-43DF-BF36-57E5A18936D9");
                     // The style integer is cast straight to FontStyle flags, so combined values
                     // such as Bold|Italic = 3 round-trip.
                     font = new System.Drawing.Font(fontName, ((float)(size)), ((System.Drawing.FontStyle)(fontStyle)));
@@ -428,24 +428,24 @@ namespace DocumentEditor
             System.Xml.XmlDocument document = parent.OwnerDocument;
             // ReadFromXml takes this element itself, not the parent, as its node.
             System.Xml.XmlNode node = document.CreateNode(System.Xml.XmlNodeType.Element, "3E97C341-9FD9-4F88-8522-F46CB5DFCA80", string.Empty);
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "B1E31618-5731-4AFA-9528-27DB8721C0B9", style.Dettagli);
+            SettingsBinder.AddElementText(node, "B1E31618-5731-4AFA-9528-27DB8721C0B9", style.Dettagli);
             // Kinds are written as their number, for example Subtitle becomes "2", so renumbering
             // the enums changes the meaning of saved files.
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "FFAF1EC6-9E7E-4B68-B082-93197EA7ECF3", ((int)(style.IdDettagli)).ToString());
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "6D1D7C11-4B44-4AAC-B3D7-99503CEAB8D3", style.Nome);
+            SettingsBinder.AddElementText(node, "FFAF1EC6-9E7E-4B68-B082-93197EA7ECF3", ((int)(style.IdDettagli)).ToString());
+            SettingsBinder.AddElementText(node, "6D1D7C11-4B44-4AAC-B3D7-99503CEAB8D3", style.Nome);
             // Only R, G and B are written; ReadColor rebuilds an opaque colour from them.
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "BBE2FAE6-9027-425B-9468-78CA2A8019A3", string.Format("{0};{1};{2}", style.BackColor.R, style.BackColor.G, style.BackColor.B));
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "5B7C2ABB-0BC4-4CDE-875A-A8190014ED34", string.Format("{0};{1};{2}", style.ForeColor.R, style.ForeColor.G, style.ForeColor.B));
+            SettingsBinder.AddElementText(node, "BBE2FAE6-9027-425B-9468-78CA2A8019A3", string.Format("{0};{1};{2}", style.BackColor.R, style.BackColor.G, style.BackColor.B));
+            SettingsBinder.AddElementText(node, "5B7C2ABB-0BC4-4CDE-875A-A8190014ED34", string.Format("{0};{1};{2}", style.ForeColor.R, style.ForeColor.G, style.ForeColor.B));
             // Carattere must not be null here; WriteFont reads font.Name without a check.
             ParagraphStyle.WriteFont(node, style.Carattere);
             // bool.ToString gives "True" or "False".
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "E019044C-8027-43CF-BC6D-C59BD934C2FF", style.IsParagraph.ToString());
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "A9E8E5BC-5C37-4EEE-B561-FC12B9E7F5C6", style.TestoAnteprima);
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "0F9BFB25-6FE2-45C4-A54E-7B4B31BB2DF1", ((int)(style.IdTestoAnteprima)).ToString());
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "828CCF40-0B47-404C-86B3-C2B0B305F661", style.BorderTop.ToString());
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "70086C3F-4EF0-4B7B-A046-3A10D5D36309", style.BorderRight.ToString());
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "AFC39C8C-1CE8-457E-9017-38BE371724DA", style.BorderBottom.ToString());
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "5B5DE92F-536E-498B-A6E9-3AD0C0E08520", style.BorderLeft.ToString());
+            SettingsBinder.AddElementText(node, "E019044C-8027-43CF-BC6D-C59BD934C2FF", style.IsParagraph.ToString());
+            SettingsBinder.AddElementText(node, "A9E8E5BC-5C37-4EEE-B561-FC12B9E7F5C6", style.TestoAnteprima);
+            SettingsBinder.AddElementText(node, "0F9BFB25-6FE2-45C4-A54E-7B4B31BB2DF1", ((int)(style.IdTestoAnteprima)).ToString());
+            SettingsBinder.AddElementText(node, "828CCF40-0B47-404C-86B3-C2B0B305F661", style.BorderTop.ToString());
+            SettingsBinder.AddElementText(node, "70086C3F-4EF0-4B7B-A046-3A10D5D36309", style.BorderRight.ToString());
+            SettingsBinder.AddElementText(node, "AFC39C8C-1CE8-457E-9017-38BE371724DA", style.BorderBottom.ToString());
+            SettingsBinder.AddElementText(node, "5B5DE92F-536E-498B-A6E9-3AD0C0E08520", style.BorderLeft.ToString());
             // The element is attached only after all values are set, so parent never holds a
             // partly filled style.
             System.Xml.XmlNode appendedNode = parent.AppendChild(node);
@@ -455,11 +455,11 @@ namespace DocumentEditor
         {
             System.Xml.XmlDocument document = parent.OwnerDocument;
             System.Xml.XmlNode node = document.CreateNode(System.Xml.XmlNodeType.Element, "1C05F00B-4F4F-4DF8-9B85-ACB53E00354F", string.Empty);
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "6D1D7C11-4B44-4AAC-B3D7-99503CEAB8D3", font.Name);
+            SettingsBinder.AddElementText(node, "6D1D7C11-4B44-4AAC-B3D7-99503CEAB8D3", font.Name);
             // The size is truncated to an integer: the default 13.25 pt font is saved as 13 and
             // loads back as 13 pt.
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "A3427084-EB34-45C1-BD7C-5F5B776F4D8E", ((int)(font.Size)).ToString());
-            SettingsBinder.c702eb2fa840f79a22624e8682fff18a1(node, "1E1AC37E-A38F-43DF-BF36-57E5A18936D9", ((int)(font.Style)).ToString());
+            SettingsBinder.AddElementText(node, "A3427084-EB34-45C1-BD7C-5F5B776F4D8E", ((int)(font.Size)).ToString());
+            SettingsBinder.AddElementText(node, "1E1AC37E-A38F-43DF-BF36-57E5A18936D9", ((int)(font.Style)).ToString());
             System.Xml.XmlNode appendedNode = parent.AppendChild(node);
         }
         

@@ -173,24 +173,24 @@ namespace DocumentEditor
     public static partial class SettingsBinder
     {
         /// <summary>The text of the child element named key, empty when there is none.</summary>
-        public static string c4593af0d618d4b73ca3c1d0557e5d523(XmlNode node, string key)
+        public static string GetElementText(XmlNode node, string key)
         {
             XmlElement element = node[key];
             return element == null ? string.Empty : element.InnerText;
         }
 
-        public static int cdc743d4523e09fdb5f90bf67472072b2(XmlNode node, string key)
+        public static int GetElementInt(XmlNode node, string key)
         {
-            return int.Parse(c4593af0d618d4b73ca3c1d0557e5d523(node, key));
+            return int.Parse(GetElementText(node, key));
         }
 
-        public static bool cab1b473417557ea41549bc0054917cf7(XmlNode node, string key)
+        public static bool GetElementBool(XmlNode node, string key)
         {
-            return bool.Parse(c4593af0d618d4b73ca3c1d0557e5d523(node, key));
+            return bool.Parse(GetElementText(node, key));
         }
 
         /// <summary>Writes value as the text of a new child element named key.</summary>
-        public static void c702eb2fa840f79a22624e8682fff18a1(XmlNode node, string key, string value)
+        public static void AddElementText(XmlNode node, string key, string value)
         {
             XmlNode element = node.OwnerDocument.CreateNode(XmlNodeType.Element, key, string.Empty);
             element.InnerText = value;
