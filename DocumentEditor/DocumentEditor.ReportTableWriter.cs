@@ -31,13 +31,13 @@ namespace DocumentEditor
 			// Throws DivideByZeroException when columnCount equals fixedColumnCount. With integer
 			// division, width 1000, fixed 200 and 10 columns with 1 fixed give 88 per column and a
 			// remainder of 8.
-			int num = base.averageColumnWidth = (base.pageWidth - base.fixedWidthTotal) / (base.columnCount - base.fixedColumnCount);
-			int num2 = base.pageWidth - base.fixedWidthTotal - num * (base.columnCount - base.fixedColumnCount);
+			int columnWidth = base.averageColumnWidth = (base.pageWidth - base.fixedWidthTotal) / (base.columnCount - base.fixedColumnCount);
+			int remainder = base.pageWidth - base.fixedWidthTotal - columnWidth * (base.columnCount - base.fixedColumnCount);
 			// The uint cast makes a negative remainder count as very large, so it is always added
 			// to the fixed width.
-			if ((uint)num2 > (uint)EmbeddedDataReader.ReadInt32(16792))
+			if ((uint)remainder > (uint)EmbeddedDataReader.ReadInt32(16792))
 			{
-				base.fixedWidthTotal += num2;
+				base.fixedWidthTotal += remainder;
 			}
 		}
 
@@ -45,7 +45,7 @@ namespace DocumentEditor
 		{
 			// Never reset per column, so each row's height is the tallest cell height seen in this
 			// column and all earlier ones.
-			int num = 0;
+			int rowHeight = 0;
 			PrintableTable.HeaderStyleResult headerStyleResult = new PrintableTable.HeaderStyleResult
 			{
 				UseHeaderStyle = EmbeddedDataReader.ReadInt32(16800) != 0,
@@ -53,45 +53,45 @@ namespace DocumentEditor
 				Flag = EmbeddedDataReader.ReadInt32(16808) != 0,
 				HeaderStyle = CellStyle.Normal
 			};
-			foreach (GridColumn item in base.columnList)
+			foreach (GridColumn column in base.columnList)
 			{
 				PrintTable tableRow = new PrintTable(base.columnCount)
 				{
 					Intestazione = EmbeddedDataReader.ReadInt32(16812) != 0
 				};
-				int num2 = EmbeddedDataReader.ReadInt32(16816);
+				int cellIndex = EmbeddedDataReader.ReadInt32(16816);
 				StringBuilder stringBuilder = new StringBuilder();
-				MarkupFormatter.AppendParagraphs(stringBuilder, item.Caption);
-				ColumnWriter columnWriter = new ColumnWriter(tableRow, num2, stringBuilder.ToString(), base.fixedWidthTotal, item.AppearanceHeader);
-				columnWriter.Render();
-				num2 += EmbeddedDataReader.ReadInt32(16820);
+				MarkupFormatter.AppendParagraphs(stringBuilder, column.Caption);
+				ColumnWriter captionWriter = new ColumnWriter(tableRow, cellIndex, stringBuilder.ToString(), base.fixedWidthTotal, column.AppearanceHeader);
+				captionWriter.Render();
+				cellIndex += EmbeddedDataReader.ReadInt32(16820);
 				foreach (object dataRow in base.dataRows)
 				{
-					string cellText = this.GetCellText(dataRow, item);
-					headerStyleResult = this.GetHasConditionalStyle(item, dataRow, num2);
-					if (num < item.AppearanceCell.Height)
+					string cellText = this.GetCellText(dataRow, column);
+					headerStyleResult = this.GetHasConditionalStyle(column, dataRow, cellIndex);
+					if (rowHeight < column.AppearanceCell.Height)
 					{
-						num = item.AppearanceCell.Height;
+						rowHeight = column.AppearanceCell.Height;
 					}
-					ColumnWriter columnWriter2 = new ColumnWriter(tableRow, num2, cellText, base.averageColumnWidth, item.AppearanceCell);
-					if ((headerStyleResult.Flag && headerStyleResult.UseHeaderStyle) ? num2 == headerStyleResult.Index : EmbeddedDataReader.ReadInt32(16824) != 0)
+					ColumnWriter cellWriter = new ColumnWriter(tableRow, cellIndex, cellText, base.averageColumnWidth, column.AppearanceCell);
+					if ((headerStyleResult.Flag && headerStyleResult.UseHeaderStyle) ? cellIndex == headerStyleResult.Index : EmbeddedDataReader.ReadInt32(16824) != 0)
 					{
-						columnWriter2.SetStyle(headerStyleResult.HeaderStyle);
+						cellWriter.SetStyle(headerStyleResult.HeaderStyle);
 					}
 					else if (headerStyleResult.Flag)
 					{
-						columnWriter2.SetStyle(headerStyleResult.HeaderStyle);
+						cellWriter.SetStyle(headerStyleResult.HeaderStyle);
 						headerStyleResult.Flag = false;
 					}
 					else
 					{
-						columnWriter2.SetStyle(item.AppearanceCell);
+						cellWriter.SetStyle(column.AppearanceCell);
 					}
-					columnWriter2.Render();
-					num2 += EmbeddedDataReader.ReadInt32(16832);
+					cellWriter.Render();
+					cellIndex += EmbeddedDataReader.ReadInt32(16832);
 				}
 				// Set only after every cell of the column has been rendered.
-				tableRow.Height = num;
+				tableRow.Height = rowHeight;
 				sb.Append(tableRow);
 			}
 		}

@@ -12,11 +12,11 @@ namespace DocumentEditor
 {
 	public partial class DocumentEditor2 : UserControl
 	{
-		public void InsertWatermarkPicture(string d)
+		public void InsertWatermarkPicture(string pictureFile)
 		{
 			// The id returned by the insert is what marks that picture as the watermark, so the
 			// insert must come first.
-			int pictureId = TextEditor.TerInsertPictureFile(d, EmbeddedDataReader.ReadInt32(3864) != 0, EmbeddedDataReader.ReadInt32(3868), (EmbeddedDataReader.ReadInt32(3872) != 0));
+			int pictureId = TextEditor.TerInsertPictureFile(pictureFile, EmbeddedDataReader.ReadInt32(3864) != 0, EmbeddedDataReader.ReadInt32(3868), (EmbeddedDataReader.ReadInt32(3872) != 0));
 			TextEditor.TerSetWatermarkPict(pictureId, EmbeddedDataReader.ReadInt32(3876) != 0, EmbeddedDataReader.ReadInt32(3880) != 0);
 		}
 
@@ -160,16 +160,16 @@ namespace DocumentEditor
 			Editor.TerCommand(EmbeddedDataReader.ReadInt32(4048));
 		}
 
-		private void SetCellBorder(int d, int e, int f, int g, bool h)
+		private void SetCellBorder(int top, int bottom, int left, int right, bool outline)
 		{
-			Editor.TerCellBorder2(EmbeddedDataReader.ReadInt32(4052), d, e, f, g, h, EmbeddedDataReader.ReadInt32(4056) != 0);
+			Editor.TerCellBorder2(EmbeddedDataReader.ReadInt32(4052), top, bottom, left, right, outline, EmbeddedDataReader.ReadInt32(4056) != 0);
 		}
 
-		private void GetCellBorderWidth(out int d, out int e, out int f, out int g)
+		private void GetCellBorderWidth(out int top, out int bottom, out int left, out int right)
 		{
-			// The editor returns the widths in a different order, so they are mapped to the d, e,
-			// f, g order that SetCellBorder takes.
-			Editor.TerGetCellBorderWidth(EmbeddedDataReader.ReadInt32(4060), out f, out g, out d, out e);
+			// The editor returns the widths in a different order, so they are mapped to the top, bottom,
+			// left, right order that SetCellBorder takes.
+			Editor.TerGetCellBorderWidth(EmbeddedDataReader.ReadInt32(4060), out left, out right, out top, out bottom);
 		}
 
 		private void ConfirmNewDocument()
@@ -314,25 +314,25 @@ namespace DocumentEditor
 			isCommandRunning = (EmbeddedDataReader.ReadInt32(4156) != 0);
 		}
 
-		private void ApplyFontName(string d)
+		private void ApplyFontName(string fontName)
 		{
-			Editor.SetTerFont(d, EmbeddedDataReader.ReadInt32(4160) != 0);
+			Editor.SetTerFont(fontName, EmbeddedDataReader.ReadInt32(4160) != 0);
 		}
 
-		private void ApplyPointSize(int d)
+		private void ApplyPointSize(int pointSize)
 		{
-			Editor.SetTerPointSize(d, EmbeddedDataReader.ReadInt32(4164) != 0);
+			Editor.SetTerPointSize(pointSize, EmbeddedDataReader.ReadInt32(4164) != 0);
 		}
 
-		private void ApplyZoomText(string d)
+		private void ApplyZoomText(string zoomText)
 		{
 			// The unsigned comparison also covers a null-length edge case. Short text is ignored
 			// and leaves the zoom as it is.
-			if ((uint)d.Length > (uint)EmbeddedDataReader.ReadInt32(4168))
+			if ((uint)zoomText.Length > (uint)EmbeddedDataReader.ReadInt32(4168))
 			{
 				// After the stored suffix is removed, any other non-digit text or a value outside
 				// int's range is ignored and leaves the zoom as it is.
-				string s = d.Replace(StringPool.GetString(56), string.Empty);
+				string s = zoomText.Replace(StringPool.GetString(56), string.Empty);
 				int zoom;
 				if (int.TryParse(s, out zoom))
 				{

@@ -191,33 +191,33 @@ namespace DocumentEditor
         /// Each Raise method invokes its event only when at least one handler is attached, so
         /// raising an event with no subscribers does nothing.
         /// </summary>
-        protected void RaiseCommandRequested(CancelRequestEventArgs d)
+        protected void RaiseCommandRequested(CancelRequestEventArgs e)
         {
-            if (commandRequested != null) commandRequested(this, d);
+            if (commandRequested != null) commandRequested(this, e);
         }
-        protected void RaiseTextChanged(System.EventArgs d)
+        protected void RaiseTextChanged(System.EventArgs e)
         {
-            if (textChanged != null) textChanged(this, d);
+            if (textChanged != null) textChanged(this, e);
         }
         /// <summary>
         /// This one is private, unlike the other raisers, so subclasses cannot raise
         /// validationRequested directly.
         /// </summary>
-        void RaiseValidationRequested(ExportStatusMessage d)
+        void RaiseValidationRequested(ExportStatusMessage e)
         {
-            if (validationRequested != null) validationRequested(this, d);
+            if (validationRequested != null) validationRequested(this, e);
         }
-        protected void RaiseContentChanged(TextCursorEventArgs d)
+        protected void RaiseContentChanged(TextCursorEventArgs e)
         {
-            if (contentChanged != null) contentChanged(this, d);
+            if (contentChanged != null) contentChanged(this, e);
         }
-        protected void RaiseEditingFinished(System.EventArgs d)
+        protected void RaiseEditingFinished(System.EventArgs e)
         {
-            if (editingFinished != null) editingFinished(this, d);
+            if (editingFinished != null) editingFinished(this, e);
         }
-        protected void RaiseDirtyStateChanged(System.EventArgs d)
+        protected void RaiseDirtyStateChanged(System.EventArgs e)
         {
-            if (dirtyStateChanged != null) dirtyStateChanged(this, d);
+            if (dirtyStateChanged != null) dirtyStateChanged(this, e);
         }
         /// <summary>
         /// Permette di reimpostare i valori delle proprietà associante ai membri privati che si reimpostano all'avvio
@@ -261,7 +261,7 @@ namespace DocumentEditor
         /// <summary>
         /// Relays every engine modification as dirtyStateChanged, with empty event arguments.
         /// </summary>
-        void OnTextEngineModified(object d)
+        void OnTextEngineModified(object sender)
         {
             RaiseDirtyStateChanged(new System.EventArgs());
         }

@@ -159,7 +159,7 @@ namespace DocumentEditor
             this.OnEditorRefresh();
         }
         
-        private void OnHeaderCheckChanged(object d, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void OnHeaderCheckChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (headerCheck.Checked)
             {
@@ -190,7 +190,7 @@ namespace DocumentEditor
             }
         }
         
-        private void OnFooterCheckChanged(object d, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void OnFooterCheckChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (footerCheck.Checked)
             {

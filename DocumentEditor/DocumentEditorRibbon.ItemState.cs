@@ -96,34 +96,34 @@ namespace DocumentEditor {
         /// Maps each editor option to the ribbon item it shows or hides. Option6 toggles the whole
         /// editorPageGroup rather than a single button. Any option not listed is ignored.
         /// </summary>
-        private void SetRibbonItemVisible(EditorOption d, bool e) {
-            switch (d) {
+        private void SetRibbonItemVisible(EditorOption option, bool visible) {
+            switch (option) {
                 case EditorOption.Option0:
-                    SetButtonVisible(newDocumentItem, e);
+                    SetButtonVisible(newDocumentItem, visible);
                     break;
                 case EditorOption.Option1:
-                    SetButtonVisible(newItem, e);
+                    SetButtonVisible(newItem, visible);
                     break;
                 case EditorOption.Option2:
-                    SetButtonVisible(boldItem2, e);
+                    SetButtonVisible(boldItem2, visible);
                     break;
                 case EditorOption.Option3:
-                    SetButtonVisible(pageSetupItem, e);
+                    SetButtonVisible(pageSetupItem, visible);
                     break;
                 case EditorOption.Option5:
-                    SetButtonVisible(insertVariableItem, e);
+                    SetButtonVisible(insertVariableItem, visible);
                     break;
                 case EditorOption.Option4:
-                    SetButtonVisible(closeItem, e);
+                    SetButtonVisible(closeItem, visible);
                     break;
                 case EditorOption.Option6:
-                    editorPageGroup.Visible = e;
+                    editorPageGroup.Visible = visible;
                     break;
                 case EditorOption.Option7:
-                    SetButtonVisible(helpItem, e);
+                    SetButtonVisible(helpItem, visible);
                     break;
                 case EditorOption.Option8:
-                    SetButtonVisible(exportVariablesItem, e);
+                    SetButtonVisible(exportVariablesItem, visible);
                     break;
             }
         }
@@ -143,110 +143,110 @@ namespace DocumentEditor {
         /// Both visibility values are read from embedded data, so this is the one place a button's
         /// shown and hidden state is decided.
         /// </summary>
-        private static void SetButtonVisible(DevExpress.XtraBars.BarButtonItem d, bool e) {
-            if (e) d.Visibility = (DevExpress.XtraBars.BarItemVisibility)EmbeddedDataReader.ReadInt32(6016);
-            else d.Visibility = (DevExpress.XtraBars.BarItemVisibility)EmbeddedDataReader.ReadInt32(6020);
+        private static void SetButtonVisible(DevExpress.XtraBars.BarButtonItem button, bool visible) {
+            if (visible) button.Visibility = (DevExpress.XtraBars.BarItemVisibility)EmbeddedDataReader.ReadInt32(6016);
+            else button.Visibility = (DevExpress.XtraBars.BarItemVisibility)EmbeddedDataReader.ReadInt32(6020);
         }
         /// <summary>
         /// Loads the font name, size and style flags at the caret into the ribbon without raising
         /// the ribbon's own change handlers.
         /// </summary>
         private void RefreshFontControls() {
-            int d = Editor.TerGetEffectiveFont();
-            string e = string.Empty;
-            int f = EmbeddedDataReader.ReadInt32(6024);
-            int g = EmbeddedDataReader.ReadInt32(6028);
+            int font = Editor.TerGetEffectiveFont();
+            string fontName = string.Empty;
+            int pointSize = EmbeddedDataReader.ReadInt32(6024);
+            int fontStyle = EmbeddedDataReader.ReadInt32(6028);
             // GetFontInfo overwrites all three starting values through its out parameters.
-            Editor.GetFontInfo(d, out e, out f, out g);
+            Editor.GetFontInfo(font, out fontName, out pointSize, out fontStyle);
             // A font absent from the list is added at the front so the combo can show it.
-            if (fontNameCombo.Items.IndexOf(e) < EmbeddedDataReader.ReadInt32(6032)) {
-                fontNameCombo.Items.Insert(EmbeddedDataReader.ReadInt32(6036), e);
+            if (fontNameCombo.Items.IndexOf(fontName) < EmbeddedDataReader.ReadInt32(6032)) {
+                fontNameCombo.Items.Insert(EmbeddedDataReader.ReadInt32(6036), fontName);
             }
             // Each edit is set with its handler detached; otherwise showing the caret font would
             // raise a font change on the document.
             fontNameEdit.EditValueChanged -= OnTitleChanged;
-            fontNameEdit.EditValue = e;
+            fontNameEdit.EditValue = fontName;
             fontNameEdit.EditValueChanged += OnTitleChanged;
-            if (fontSizeCombo.Items.IndexOf(f.ToString()) < EmbeddedDataReader.ReadInt32(6040)) //inserimento a mano il valore della fontsize
+            if (fontSizeCombo.Items.IndexOf(pointSize.ToString()) < EmbeddedDataReader.ReadInt32(6040)) //inserimento a mano il valore della fontsize
             {
                 // Puts the size in front of the first larger entry so the list stays ascending.
                 // int.Parse throws if any entry is not a whole number.
                 for (int j = EmbeddedDataReader.ReadInt32(6044); j < fontSizeCombo.Items.Count; j += EmbeddedDataReader.ReadInt32(6048)) {
-                    if (int.Parse(fontSizeCombo.Items[j].ToString()) > int.Parse(f.ToString())) {
-                        fontSizeCombo.Items.Insert(j, f.ToString());
+                    if (int.Parse(fontSizeCombo.Items[j].ToString()) > int.Parse(pointSize.ToString())) {
+                        fontSizeCombo.Items.Insert(j, pointSize.ToString());
                         break;
                     }
                 }
             }
             fontSizeEdit.EditValueChanged -= OnStatusChanged;
-            fontSizeEdit.EditValue = f.ToString();
+            fontSizeEdit.EditValue = pointSize.ToString();
             fontSizeEdit.EditValueChanged += OnStatusChanged;
-            // The TerMenuSelect2 result picks which comparison against the bit in g sets the
+            // The TerMenuSelect2 result picks which comparison against the bit in fontStyle sets the
             // toggle, so the same flag bit can mean checked or unchecked.
             if (Editor.TerMenuSelect2(EmbeddedDataReader.ReadInt32(6052))) {
                 boldItem.CheckedChanged -= OnToolbarItem20Click;
-                boldItem.Checked = (g & 1) != (EmbeddedDataReader.ReadInt32(6056));
+                boldItem.Checked = (fontStyle & 1) != (EmbeddedDataReader.ReadInt32(6056));
                 boldItem.CheckedChanged += OnToolbarItem20Click;
             }
             else {
                 boldItem.CheckedChanged -= OnToolbarItem20Click;
-                boldItem.Checked = (g & 1) == (EmbeddedDataReader.ReadInt32(6060));
+                boldItem.Checked = (fontStyle & 1) == (EmbeddedDataReader.ReadInt32(6060));
                 boldItem.CheckedChanged += OnToolbarItem20Click;
             }
             if (Editor.TerMenuSelect2(EmbeddedDataReader.ReadInt32(6064))) {
                 italicItem.CheckedChanged -= OnToolbarItem23Click;
-                italicItem.Checked = (g & 2) != (EmbeddedDataReader.ReadInt32(6068));
+                italicItem.Checked = (fontStyle & 2) != (EmbeddedDataReader.ReadInt32(6068));
                 italicItem.CheckedChanged += OnToolbarItem23Click;
             }
             else {
                 italicItem.CheckedChanged -= OnToolbarItem23Click;
-                italicItem.Checked = (g & 2) == (EmbeddedDataReader.ReadInt32(6072));
+                italicItem.Checked = (fontStyle & 2) == (EmbeddedDataReader.ReadInt32(6072));
                 italicItem.CheckedChanged += OnToolbarItem23Click;
             }
             if (Editor.TerMenuSelect2(EmbeddedDataReader.ReadInt32(6076))) {
                 showRibbonCheckItem.CheckedChanged -= OnToolbarItem21Click;
-                showRibbonCheckItem.Checked = (g & 4) != (EmbeddedDataReader.ReadInt32(6080));
+                showRibbonCheckItem.Checked = (fontStyle & 4) != (EmbeddedDataReader.ReadInt32(6080));
                 showRibbonCheckItem.CheckedChanged += OnToolbarItem21Click;
             }
             else {
                 showRibbonCheckItem.CheckedChanged -= OnToolbarItem21Click;
-                showRibbonCheckItem.Checked = (g & 4) == (EmbeddedDataReader.ReadInt32(6084));
+                showRibbonCheckItem.Checked = (fontStyle & 4) == (EmbeddedDataReader.ReadInt32(6084));
                 showRibbonCheckItem.CheckedChanged += OnToolbarItem21Click;
             }
             if (Editor.TerMenuSelect2(EmbeddedDataReader.ReadInt32(6088))) {
                 showPreviewCheckItem.CheckedChanged -= OnToolbarItem22Click;
-                showPreviewCheckItem.Checked = (g & 16) != (EmbeddedDataReader.ReadInt32(6092));
+                showPreviewCheckItem.Checked = (fontStyle & 16) != (EmbeddedDataReader.ReadInt32(6092));
                 showPreviewCheckItem.CheckedChanged += OnToolbarItem22Click;
             }
             else {
                 showPreviewCheckItem.CheckedChanged -= OnToolbarItem22Click;
-                showPreviewCheckItem.Checked = (g & 16) == (EmbeddedDataReader.ReadInt32(6096));
+                showPreviewCheckItem.Checked = (fontStyle & 16) == (EmbeddedDataReader.ReadInt32(6096));
                 showPreviewCheckItem.CheckedChanged += OnToolbarItem22Click;
             }
-            // The two alignment items read different bits of g in each branch: 64 and 256, then
+            // The two alignment items read different bits of fontStyle in each branch: 64 and 256, then
             // 512 and 128, then 256 and 128.
             if (Editor.TerMenuSelect2(EmbeddedDataReader.ReadInt32(6100))) {
                 alignLeftItem2.CheckedChanged -= OnRunEditCommandDClick;
-                alignLeftItem2.Checked = (g & 64) != (EmbeddedDataReader.ReadInt32(6104));
+                alignLeftItem2.Checked = (fontStyle & 64) != (EmbeddedDataReader.ReadInt32(6104));
                 alignLeftItem2.CheckedChanged += OnRunEditCommandDClick;
                 alignRightItem2.CheckedChanged -= OnRunEditCommandCClick;
-                alignRightItem2.Checked = (g & 256) != (EmbeddedDataReader.ReadInt32(6108));
+                alignRightItem2.Checked = (fontStyle & 256) != (EmbeddedDataReader.ReadInt32(6108));
                 alignRightItem2.CheckedChanged += OnRunEditCommandCClick;
             }
             else if (Editor.TerMenuSelect2(EmbeddedDataReader.ReadInt32(6112))) {
                 alignRightItem2.CheckedChanged -= OnRunEditCommandCClick;
-                alignRightItem2.Checked = (g & 512) != (EmbeddedDataReader.ReadInt32(6116));
+                alignRightItem2.Checked = (fontStyle & 512) != (EmbeddedDataReader.ReadInt32(6116));
                 alignRightItem2.CheckedChanged += OnRunEditCommandCClick;
                 alignLeftItem2.CheckedChanged -= OnRunEditCommandDClick;
-                alignLeftItem2.Checked = (g & 128) != (EmbeddedDataReader.ReadInt32(6120));
+                alignLeftItem2.Checked = (fontStyle & 128) != (EmbeddedDataReader.ReadInt32(6120));
                 alignLeftItem2.CheckedChanged += OnRunEditCommandDClick;
             }
             else {
                 alignRightItem2.CheckedChanged -= OnRunEditCommandCClick;
-                alignRightItem2.Checked = (g & 256) != (EmbeddedDataReader.ReadInt32(6124));
+                alignRightItem2.Checked = (fontStyle & 256) != (EmbeddedDataReader.ReadInt32(6124));
                 alignRightItem2.CheckedChanged += OnRunEditCommandCClick;
                 alignLeftItem2.CheckedChanged -= OnRunEditCommandDClick;
-                alignLeftItem2.Checked = (g & 128) != (EmbeddedDataReader.ReadInt32(6128));
+                alignLeftItem2.Checked = (fontStyle & 128) != (EmbeddedDataReader.ReadInt32(6128));
                 alignLeftItem2.CheckedChanged += OnRunEditCommandDClick;
             }
         }

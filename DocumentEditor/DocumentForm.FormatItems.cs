@@ -51,7 +51,7 @@ namespace DocumentEditor
             }
         }
 
-        private void HeaderCheckChanged(object d, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void HeaderCheckChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (HeaderCheckItem.Checked)
             {
@@ -75,7 +75,7 @@ namespace DocumentEditor
             }
         }
 
-        private void FooterCheckChanged(object d, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void FooterCheckChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (FooterCheckItem.Checked)
             {

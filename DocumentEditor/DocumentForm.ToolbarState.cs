@@ -97,30 +97,30 @@ namespace DocumentEditor
 		/// ExportVariablesButton, so the case order does not follow the numbering. Any option not
 		/// listed leaves every button unchanged.
 		/// </summary>
-		private void SetButtonVisible(EditorOption ba, Boolean bool565)
+		private void SetButtonVisible(EditorOption option, Boolean visible)
 		{
-            switch (ba)
+            switch (option)
             {
                 case EditorOption.Option0:
-					SetItemVisible(NewDocumentButton, bool565);
+					SetItemVisible(NewDocumentButton, visible);
                     break;
                 case EditorOption.Option1:
-					SetItemVisible(DeleteDocumentButton, bool565);
+					SetItemVisible(DeleteDocumentButton, visible);
                     break;
                 case EditorOption.Option2:
-					SetItemVisible(ComposeButton, bool565);
+					SetItemVisible(ComposeButton, visible);
                     break;
                 case EditorOption.Option3:
-					SetItemVisible(InsertVariableButton, bool565);
+					SetItemVisible(InsertVariableButton, visible);
                     break;
                 case EditorOption.Option5:
-					SetItemVisible(ImportButton, bool565);
+					SetItemVisible(ImportButton, visible);
                     break;
                 case EditorOption.Option4:
-					SetItemVisible(ExportVariablesButton, bool565);
+					SetItemVisible(ExportVariablesButton, visible);
                     break;
                 case EditorOption.Option7:
-                    SetItemVisible(ImportDataButton, bool565);
+                    SetItemVisible(ImportDataButton, visible);
                     break;
             }
 		}
@@ -139,12 +139,12 @@ namespace DocumentEditor
 			ColorEdit.EditValueChanged += OnForeColorChanged;
 		}
 
-		static void SetItemVisible(BarButtonItem LoZoomButton, Boolean bool565)
+		static void SetItemVisible(BarButtonItem button, Boolean visible)
         {
-            if (bool565)
-                LoZoomButton.Visibility = (BarItemVisibility)EmbeddedDataReader.ReadInt32(8664);
+            if (visible)
+                button.Visibility = (BarItemVisibility)EmbeddedDataReader.ReadInt32(8664);
             else
-                LoZoomButton.Visibility = (BarItemVisibility)EmbeddedDataReader.ReadInt32(8668);
+                button.Visibility = (BarItemVisibility)EmbeddedDataReader.ReadInt32(8668);
         }
 
         private void LoadFontSettings()

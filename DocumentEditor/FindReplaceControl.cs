@@ -24,9 +24,9 @@ namespace DocumentEditor {
             }
         }
 
-        public void SetEditor(Tern d) {
+        public void SetEditor(Tern editor) {
             {
-                this.editor = d;
+                this.editor = editor;
             }
         }
 
@@ -43,23 +43,23 @@ namespace DocumentEditor {
                     return;
                 }
 
-                string d = this.searchTextEdit.Text;
-                int e = EmbeddedDataReader.ReadInt32(24584);
+                string searchText = this.searchTextEdit.Text;
+                int flags = EmbeddedDataReader.ReadInt32(24584);
                 // The option bits are OR-ed onto the base flags, so checking both boxes sends both
                 // bits in one call.
                 if (this.firstOptionCheckEdit.Checked) {
-                    e |= EmbeddedDataReader.ReadInt32(24588);
+                    flags |= EmbeddedDataReader.ReadInt32(24588);
                 }
 
                 if (this.secondOptionCheckEdit.Checked) {
-                    e |= EmbeddedDataReader.ReadInt32(24592);
+                    flags |= EmbeddedDataReader.ReadInt32(24592);
                 }
 
-                int f = this.editor.TerGetCaretPos();
-                int g = this.editor.TerSearchReplace2(d, string.Empty, e, f, EmbeddedDataReader.ReadInt32(24596));
-                if (g != EmbeddedDataReader.ReadInt32(24600) ? EmbeddedDataReader.ReadInt32(24608) != 0 : f > EmbeddedDataReader.ReadInt32(24604)) {
-                    System.Windows.Forms.DialogResult l = System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovato, ExportMessages.Trova, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24612));
-                    if (EmbeddedDataReader.ReadInt32(24616) == ((int) l)) {
+                int start = this.editor.TerGetCaretPos();
+                int found = this.editor.TerSearchReplace2(searchText, string.Empty, flags, start, EmbeddedDataReader.ReadInt32(24596));
+                if (found != EmbeddedDataReader.ReadInt32(24600) ? EmbeddedDataReader.ReadInt32(24608) != 0 : start > EmbeddedDataReader.ReadInt32(24604)) {
+                    System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovato, ExportMessages.Trova, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24612));
+                    if (EmbeddedDataReader.ReadInt32(24616) == ((int) answer)) {
                         this.editor.TerSetCaretPos(EmbeddedDataReader.ReadInt32(24620));
                         this.Find();
                     }
@@ -69,7 +69,7 @@ namespace DocumentEditor {
 
                 // Only Find returns focus to the find-next button. FindNext and FindPrevious leave
                 // focus where it was.
-                bool v = this.findNextButton.Focus();
+                this.findNextButton.Focus();
             }
         }
 
@@ -79,27 +79,27 @@ namespace DocumentEditor {
                     return;
                 }
 
-                string d = this.searchTextEdit.Text;
-                string e = this.replaceTextEdit.Text;
-                string f = this.editor.TerGetTextSel();
+                string searchText = this.searchTextEdit.Text;
+                string replaceText = this.replaceTextEdit.Text;
+                string selection = this.editor.TerGetTextSel();
                 // This is an exact ordinal string comparison that ignores both option checkboxes,
                 // so a selection has to match the search text character for character before it is
                 // replaced.
-                if (f == d) {
-                    int i = this.editor.TerGetCaretPos();
-                    int j = EmbeddedDataReader.ReadInt32(24632);
+                if (selection == searchText) {
+                    int caretPos = this.editor.TerGetCaretPos();
+                    int flags = EmbeddedDataReader.ReadInt32(24632);
                     if (this.firstOptionCheckEdit.Checked) {
-                        j |= EmbeddedDataReader.ReadInt32(24636);
+                        flags |= EmbeddedDataReader.ReadInt32(24636);
                     }
 
                     if (this.secondOptionCheckEdit.Checked) {
-                        j |= EmbeddedDataReader.ReadInt32(24640);
+                        flags |= EmbeddedDataReader.ReadInt32(24640);
                     }
 
-                    int z = this.editor.TerSearchReplace2(string.Empty, e, j, i, i + d.Length - EmbeddedDataReader.ReadInt32(24644));
+                    this.editor.TerSearchReplace2(string.Empty, replaceText, flags, caretPos, caretPos + searchText.Length - EmbeddedDataReader.ReadInt32(24644));
                     // Moves the caret forward by the replacement's length, so the following Find
                     // starts beyond the inserted text.
-                    bool ad = this.editor.TerSetCaretPos(this.editor.TerGetCaretPos() + e.Length);
+                    this.editor.TerSetCaretPos(this.editor.TerGetCaretPos() + replaceText.Length);
                 }
 
                 // Find runs even when nothing was replaced, so the first click on a non-matching
@@ -114,36 +114,36 @@ namespace DocumentEditor {
                     return;
                 }
 
-                string d = this.searchTextEdit.Text;
-                string e = this.replaceTextEdit.Text;
-                int f = EmbeddedDataReader.ReadInt32(24652);
+                string searchText = this.searchTextEdit.Text;
+                string replaceText = this.replaceTextEdit.Text;
+                int searchFlags = EmbeddedDataReader.ReadInt32(24652);
                 if (this.firstOptionCheckEdit.Checked) {
-                    f |= EmbeddedDataReader.ReadInt32(24656);
+                    searchFlags |= EmbeddedDataReader.ReadInt32(24656);
                 }
 
                 if (this.secondOptionCheckEdit.Checked) {
-                    f |= EmbeddedDataReader.ReadInt32(24660);
+                    searchFlags |= EmbeddedDataReader.ReadInt32(24660);
                 }
 
-                int g = EmbeddedDataReader.ReadInt32(24664);
+                int replaceFlags = EmbeddedDataReader.ReadInt32(24664);
                 if (this.firstOptionCheckEdit.Checked) {
-                    g |= EmbeddedDataReader.ReadInt32(24668);
+                    replaceFlags |= EmbeddedDataReader.ReadInt32(24668);
                 }
 
                 if (this.secondOptionCheckEdit.Checked) {
-                    g |= EmbeddedDataReader.ReadInt32(24672);
+                    replaceFlags |= EmbeddedDataReader.ReadInt32(24672);
                 }
 
                 // Starts at the caret, so text before the caret is never replaced, and no
                 // wrap-around prompt is shown here.
-                int h = this.editor.TerGetCaretPos();
-                while ((h < EmbeddedDataReader.ReadInt32(24696) ? 1 : 0) == EmbeddedDataReader.ReadInt32(24700)) {
-                    h = this.editor.TerSearchReplace2(d, string.Empty, f, h, EmbeddedDataReader.ReadInt32(24676));
-                    if ((h < EmbeddedDataReader.ReadInt32(24680) ? 1 : 0) == EmbeddedDataReader.ReadInt32(24684)) {
-                        int v = this.editor.TerSearchReplace2(string.Empty, e, g, h, h + d.Length - EmbeddedDataReader.ReadInt32(24688));
+                int position = this.editor.TerGetCaretPos();
+                while ((position < EmbeddedDataReader.ReadInt32(24696) ? 1 : 0) == EmbeddedDataReader.ReadInt32(24700)) {
+                    position = this.editor.TerSearchReplace2(searchText, string.Empty, searchFlags, position, EmbeddedDataReader.ReadInt32(24676));
+                    if ((position < EmbeddedDataReader.ReadInt32(24680) ? 1 : 0) == EmbeddedDataReader.ReadInt32(24684)) {
+                        this.editor.TerSearchReplace2(string.Empty, replaceText, replaceFlags, position, position + searchText.Length - EmbeddedDataReader.ReadInt32(24688));
                         // Moves the search start past the inserted text, so a replacement that
                         // contains the search text is not found again.
-                        h += e.Length - EmbeddedDataReader.ReadInt32(24692);
+                        position += replaceText.Length - EmbeddedDataReader.ReadInt32(24692);
                     }
                 }
             }
@@ -155,23 +155,23 @@ namespace DocumentEditor {
                     return;
                 }
 
-                string d = this.searchTextEdit.Text;
-                int e = EmbeddedDataReader.ReadInt32(24708);
+                string searchText = this.searchTextEdit.Text;
+                int flags = EmbeddedDataReader.ReadInt32(24708);
                 if (this.firstOptionCheckEdit.Checked) {
-                    e |= EmbeddedDataReader.ReadInt32(24712);
+                    flags |= EmbeddedDataReader.ReadInt32(24712);
                 }
 
                 if (this.secondOptionCheckEdit.Checked) {
-                    e |= EmbeddedDataReader.ReadInt32(24716);
+                    flags |= EmbeddedDataReader.ReadInt32(24716);
                 }
 
                 // Unlike Find, the search start is the caret shifted by a stored offset.
-                int f = this.editor.TerGetCaretPos() + EmbeddedDataReader.ReadInt32(24720);
-                int g = this.editor.TerSearchReplace2(d, string.Empty, e, f, EmbeddedDataReader.ReadInt32(24724));
-                if (g != EmbeddedDataReader.ReadInt32(24728) ? EmbeddedDataReader.ReadInt32(24736) != 0 : f > EmbeddedDataReader.ReadInt32(24732)) {
-                    System.Windows.Forms.DialogResult l = System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovato, ExportMessages.TrovaSuccessivo, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24740));
-                    if (EmbeddedDataReader.ReadInt32(24744) == ((int) l)) {
-                        bool v = this.editor.TerSetCaretPos(EmbeddedDataReader.ReadInt32(24748));
+                int start = this.editor.TerGetCaretPos() + EmbeddedDataReader.ReadInt32(24720);
+                int found = this.editor.TerSearchReplace2(searchText, string.Empty, flags, start, EmbeddedDataReader.ReadInt32(24724));
+                if (found != EmbeddedDataReader.ReadInt32(24728) ? EmbeddedDataReader.ReadInt32(24736) != 0 : start > EmbeddedDataReader.ReadInt32(24732)) {
+                    System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovato, ExportMessages.TrovaSuccessivo, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24740));
+                    if (EmbeddedDataReader.ReadInt32(24744) == ((int) answer)) {
+                        this.editor.TerSetCaretPos(EmbeddedDataReader.ReadInt32(24748));
                         this.FindNext();
                     }
                 } else {
@@ -186,23 +186,23 @@ namespace DocumentEditor {
                     return;
                 }
 
-                string d = this.searchTextEdit.Text;
-                int e = EmbeddedDataReader.ReadInt32(24760);
+                string searchText = this.searchTextEdit.Text;
+                int flags = EmbeddedDataReader.ReadInt32(24760);
                 if (this.firstOptionCheckEdit.Checked) {
-                    e |= EmbeddedDataReader.ReadInt32(24764);
+                    flags |= EmbeddedDataReader.ReadInt32(24764);
                 }
 
                 if (this.secondOptionCheckEdit.Checked) {
-                    e |= EmbeddedDataReader.ReadInt32(24768);
+                    flags |= EmbeddedDataReader.ReadInt32(24768);
                 }
 
-                int f = this.editor.TerGetCaretPos();
-                int g = this.editor.TerSearchReplace2(d, string.Empty, e, f, EmbeddedDataReader.ReadInt32(24772));
+                int start = this.editor.TerGetCaretPos();
+                int found = this.editor.TerSearchReplace2(searchText, string.Empty, flags, start, EmbeddedDataReader.ReadInt32(24772));
                 // The fallback test compares the caret with the buffer length, because a backward
                 // search wraps from the end of the document.
-                if (g != EmbeddedDataReader.ReadInt32(24776) ? EmbeddedDataReader.ReadInt32(24780) != 0 : f < this.editor.GetTerBuffer().Length) {
-                    System.Windows.Forms.DialogResult l = System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovatoFine, ExportMessages.TrovaPrecedente, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24784));
-                    if (EmbeddedDataReader.ReadInt32(24788) == ((int) l)) {
+                if (found != EmbeddedDataReader.ReadInt32(24776) ? EmbeddedDataReader.ReadInt32(24780) != 0 : start < this.editor.GetTerBuffer().Length) {
+                    System.Windows.Forms.DialogResult answer = System.Windows.Forms.MessageBox.Show(ExportMessages.TestoNonTrovatoFine, ExportMessages.TrovaPrecedente, (MessageBoxButtons) EmbeddedDataReader.ReadInt32(24784));
+                    if (EmbeddedDataReader.ReadInt32(24788) == ((int) answer)) {
                         // Puts the caret at the end of the buffer so that the recursive call
                         // searches the whole document backwards.
                         this.editor.TerSetCaretPos(this.editor.GetTerBuffer().Length);
@@ -231,31 +231,31 @@ namespace DocumentEditor {
             }
         }
 
-        private void findButton_Click(object d, EventArgs e) {
+        private void findButton_Click(object sender, EventArgs e) {
             {
                 this.Find();
             }
         }
 
-        private void replaceButton_Click(object d, EventArgs e) {
+        private void replaceButton_Click(object sender, EventArgs e) {
             {
                 this.Replace();
             }
         }
 
-        private void replaceAllButton_Click(object d, EventArgs e) {
+        private void replaceAllButton_Click(object sender, EventArgs e) {
             {
                 this.ReplaceAll();
             }
         }
 
-        private void findNextButton_Click(object d, EventArgs e) {
+        private void findNextButton_Click(object sender, EventArgs e) {
             {
                 this.FindNext();
             }
         }
 
-        private void findPreviousButton_Click(object d, EventArgs e) {
+        private void findPreviousButton_Click(object sender, EventArgs e) {
             {
                 this.FindPrevious();
             }
