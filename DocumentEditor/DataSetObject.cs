@@ -185,9 +185,9 @@ namespace DocumentEditor
       {
         // Header already returns a fresh copy, so changing its alignment here leaves later Header
         // results untouched.
-        CellStyle d = Header;
-        d.HorzAlignment = (CellAlignment)EmbeddedDataReader.ReadInt32(16388);
-        return d;
+        CellStyle style = Header;
+        style.HorzAlignment = (CellAlignment)EmbeddedDataReader.ReadInt32(16388);
+        return style;
       }
     }
 

@@ -233,7 +233,7 @@ namespace DocumentEditor
             Editor.TerSetHtnLicenseKey(StringPool.GetString(5672));
             int nFlags = Editor.TerSetFlags(EmbeddedDataReader.ReadInt32(2912) != 0, EmbeddedDataReader.ReadInt32(2916));
 
-            bool x = Editor.TerCommand(EmbeddedDataReader.ReadInt32(2920));
+            Editor.TerCommand(EmbeddedDataReader.ReadInt32(2920));
 
             Editor.TerSetCustomMessage(EmbeddedDataReader.ReadInt32(2924), PromptMessages.ProtezioneDelTesto);
             Editor.TerSetCustomMessage(EmbeddedDataReader.ReadInt32(2928), PromptMessages.KeepAtLeastOneChar);
@@ -298,7 +298,7 @@ namespace DocumentEditor
             // Replaces the whole engine buffer with the given text.
             set
             {
-                bool x = Editor.SetTerBuffer(value, null);
+                Editor.SetTerBuffer(value, null);
             }
         }
         /// <summary>
@@ -317,7 +317,7 @@ namespace DocumentEditor
             // Delegates to the engine's own modified flag. Setting false marks the current text as
             // unmodified.
             get { return Editor.TerIsModified(); }
-            set { bool x = Editor.TerSetModify(value); }
+            set { Editor.TerSetModify(value); }
         }
         /// <summary>
         /// Imposta o restituisce il path dove si trova il file delle variabili.

@@ -160,10 +160,10 @@ namespace DocumentEditor
 			// used.
 			Editor.GetFontInfo(fontHandler, out fontName, out fontSizeInt, out fontWeightInt);
 			//Nome del font		
-			var count1 = FontNameComboBox.Items.IndexOf(fontName);
+			var fontIndex = FontNameComboBox.Items.IndexOf(fontName);
 			// IndexOf returns -1 when the name is not in the list. A missing font is added so the
 			// edit can show it.
-			if (count1 < EmbeddedDataReader.ReadInt32(8680))
+			if (fontIndex < EmbeddedDataReader.ReadInt32(8680))
 			{
 				FontNameComboBox.Items.Insert(EmbeddedDataReader.ReadInt32(8684), fontName);
 			}
@@ -172,11 +172,11 @@ namespace DocumentEditor
 			FontNameEdit.EditValueChanged += OnTitleChanged;
 			//----------------------Nome Font
 			//Dimensione del FontSize -------------------------
-			var count2 = FontSizeComboBox.Items.IndexOf(fontSizeInt.ToString());
+			var sizeIndex = FontSizeComboBox.Items.IndexOf(fontSizeInt.ToString());
 			// A missing size is inserted before the first larger entry, which keeps an ascending
 			// list in order. For example, 13 goes in front of 14. If no entry is larger, the loop
 			// ends without adding it.
-			if (count2 < EmbeddedDataReader.ReadInt32(8688))
+			if (sizeIndex < EmbeddedDataReader.ReadInt32(8688))
 			{
 				for (int i = EmbeddedDataReader.ReadInt32(8692); i < FontSizeComboBox.Items.Count; i+=EmbeddedDataReader.ReadInt32(8696))
 				{

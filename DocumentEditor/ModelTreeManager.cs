@@ -194,9 +194,9 @@ namespace DocumentEditor
                 string FileName = GetNodePath(Node);
                 SetNodeName(Node, Path.GetFileNameWithoutExtension(FileName));
             }
-            catch (Exception e2)
+            catch (Exception ex)
             {
-                System.Windows.Forms.DialogResult ret = MessageBox.Show(e2.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.DialogResult ret = MessageBox.Show(ex.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 string FileName = GetNodePath(Node);
                 SetNodeName(Node, Path.GetFileNameWithoutExtension(FileName));
             }
@@ -267,9 +267,9 @@ namespace DocumentEditor
                 TestFile.Close();
                 TreeFile.FocusedNode = AddTreeNode(NodeSel, NomeModello, NomeFileModello, false, true);
             }
-            catch (Exception e2)
+            catch (Exception ex)
             {
-                System.Windows.Forms.DialogResult ret = MessageBox.Show(e2.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.DialogResult ret = MessageBox.Show(ex.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         public void NewHeader(TreeListNode NodePath)
@@ -312,9 +312,9 @@ namespace DocumentEditor
                 TestFile.Close();
                 TreeFile.FocusedNode = AddTreeNode(NodeSel, NomeFile, NomeFileModello, false, true);
             }
-            catch (Exception e2)
+            catch (Exception ex)
             {
-                System.Windows.Forms.DialogResult ret = MessageBox.Show(e2.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.DialogResult ret = MessageBox.Show(ex.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         /// <summary>
@@ -342,9 +342,9 @@ namespace DocumentEditor
                 TreeFile.FocusedNode = AddTreeNode(NodePath, NomeCartella, NomeCartellaCompleto, true, true);
 
             }
-            catch (Exception e2)
+            catch (Exception ex)
             {
-                MessageBox.Show(e2.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
@@ -365,9 +365,9 @@ namespace DocumentEditor
                     File.Delete(NameFile);
                     TreeFile.DeleteNode(Node);
                 }
-                catch (Exception e2)
+                catch (Exception ex)
                 {
-                    System.Windows.Forms.DialogResult ret1 = MessageBox.Show(e2.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    System.Windows.Forms.DialogResult ret1 = MessageBox.Show(ex.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
             }
@@ -390,9 +390,9 @@ namespace DocumentEditor
                         Directory.Delete(PathDelete, true);
                         TreeFile.DeleteNode(Node);
                     }
-                    catch (Exception e2)
+                    catch (Exception ex)
                     {
-                        System.Windows.Forms.DialogResult ret1 = MessageBox.Show(e2.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        System.Windows.Forms.DialogResult ret1 = MessageBox.Show(ex.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
             }
@@ -470,9 +470,9 @@ namespace DocumentEditor
                 string Nome = FullPath.Substring(Inizio, FullPath.Length - Inizio);
                 SetNodeName(Node, Nome);
             }
-            catch (Exception e2)
+            catch (Exception ex)
             {
-                System.Windows.Forms.DialogResult ret1 = MessageBox.Show(e2.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.DialogResult ret1 = MessageBox.Show(ex.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 string FullPath = GetNodePath(Node);
                 int Inizio = FullPath.LastIndexOf(@"\") + 1;
                 string Nome = FullPath.Substring(Inizio, FullPath.Length - Inizio);
@@ -567,9 +567,9 @@ namespace DocumentEditor
                 }
 
             }
-            catch (Exception e2)
+            catch (Exception ex)
             {
-                System.Windows.Forms.DialogResult ret1 = MessageBox.Show(e2.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.DialogResult ret1 = MessageBox.Show(ex.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
         }
@@ -623,9 +623,9 @@ namespace DocumentEditor
                     System.Windows.Forms.MessageBox.Show(ResourceStrings.ImpossibileCopiareModello, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     ToRefresh = true;
                 }
-                catch (Exception e2)
+                catch (Exception ex)
                 {
-                    System.Windows.Forms.DialogResult ret1 = MessageBox.Show(e2.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    System.Windows.Forms.DialogResult ret1 = MessageBox.Show(ex.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     ToRefresh = true;
                 }
             }
@@ -664,15 +664,15 @@ namespace DocumentEditor
                     // For "C:\A\B" this gives "B" as the node name and "C:\A" as the parent path
                     // to search for.
                     int Last = NewCompletePath.LastIndexOf(@"\") + 1;
-                    string name1 = NewCompletePath.Substring(Last, NewCompletePath.Length - Last);
+                    string folderName = NewCompletePath.Substring(Last, NewCompletePath.Length - Last);
 
 
                     Last = NewCompletePath.LastIndexOf(@"\") + 1;
-                    string name2 = NewCompletePath.Substring(0, Last - 1);
-                    TreeListNode NodePath = GetERRNodoTest(name2);
+                    string parentPath = NewCompletePath.Substring(0, Last - 1);
+                    TreeListNode NodePath = GetERRNodoTest(parentPath);
                     if (NodePath != null)
                     {
-                        TreeFile.FocusedNode = AddTreeNode(NodePath, name1, NewCompletePath, false, true);
+                        TreeFile.FocusedNode = AddTreeNode(NodePath, folderName, NewCompletePath, false, true);
                         // Fills the new node from disk: subfolders not editable, files editable.
                         LoadDirectory(NewCompletePath, TreeFile.FocusedNode, false, true);
                     }
@@ -682,9 +682,9 @@ namespace DocumentEditor
                     System.Windows.Forms.MessageBox.Show(ResourceStrings.ImpossibileSpostareCartella, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     ToRefresh = true;
                 }
-                catch (Exception e2)
+                catch (Exception ex)
                 {
-                    System.Windows.Forms.MessageBox.Show(e2.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    System.Windows.Forms.MessageBox.Show(ex.Message, ResourceStrings.ERRORE, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     ToRefresh = true;
 
                 }
@@ -725,13 +725,13 @@ namespace DocumentEditor
         {
             try
             {
-                string[] Files1 = Directory.GetDirectories(DirectoryPath);
-                foreach (string Dir in Files1)
+                string[] folders = Directory.GetDirectories(DirectoryPath);
+                foreach (string Dir in folders)
                 {
                     int Last = Dir.LastIndexOf(@"\") + 1;
-                    string name1 = Dir.Substring(Last, Dir.Length - Last);
-                    TreeListNode App1 = AddTreeNode(NodeInput, name1, Dir, true, IsEditable);
-                    LoadDirectory(Dir, App1, IsEditable, IsEditableFiles);
+                    string folderName = Dir.Substring(Last, Dir.Length - Last);
+                    TreeListNode folderNode = AddTreeNode(NodeInput, folderName, Dir, true, IsEditable);
+                    LoadDirectory(Dir, folderNode, IsEditable, IsEditableFiles);
                 }
                 string[] Files = Directory.GetFiles(DirectoryPath);
                 foreach (string File in Files)
@@ -742,12 +742,12 @@ namespace DocumentEditor
                     if (TipoGestione == ManagementKind.Folders)
                     {
                         DocumentInfo InfoGestione = new DocumentInfo(IsEditableFiles ? DocumentInfo.DocumentKind.Standard : DocumentInfo.DocumentKind.Program, File);
-                        TreeListNode App1 = AddTreeNode(NodeInput, InfoGestione.Descrizione, InfoGestione.FilePath, false, IsEditableFiles);
+                        AddTreeNode(NodeInput, InfoGestione.Descrizione, InfoGestione.FilePath, false, IsEditableFiles);
                     }
                     else
                     {
                         string FileShortName = Path.GetFileNameWithoutExtension(File);
-                        TreeListNode App1 = AddTreeNode(NodeInput, FileShortName, File, false, IsEditableFiles);
+                        AddTreeNode(NodeInput, FileShortName, File, false, IsEditableFiles);
                     }
 
                 }

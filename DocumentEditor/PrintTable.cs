@@ -39,7 +39,7 @@ namespace DocumentEditor
 		/// <summary>
 		/// The caller's array is stored, not copied, so later edits to it change this row.
 		/// </summary>
-		public PrintTable(CellFormat[] d)
+		public PrintTable(CellFormat[] rowCells)
 		{
 			alignment = (CellAlignment)EmbeddedDataReader.ReadInt32(16276);
 			cells = null;
@@ -47,10 +47,10 @@ namespace DocumentEditor
 			isHeader = EmbeddedDataReader.ReadInt32(16284) != 0;
 			useDefaultValue = EmbeddedDataReader.ReadInt32(16288) != 0;
 			repeatAllPages = EmbeddedDataReader.ReadInt32(16292) != 0;
-			cells = d;
+			cells = rowCells;
 		}
 
-		public PrintTable(CellFormat d)
+		public PrintTable(CellFormat cell)
 		{
 			alignment = (CellAlignment)EmbeddedDataReader.ReadInt32(16296);
 			cells = null;
@@ -59,14 +59,14 @@ namespace DocumentEditor
 			useDefaultValue = EmbeddedDataReader.ReadInt32(16308) != 0;
 			repeatAllPages = EmbeddedDataReader.ReadInt32(16312) != 0;
 			cells = new CellFormat[1];
-			cells[0] = d;
+			cells[0] = cell;
 		}
 
 		/// <summary>
 		/// Widths use integer division, so the remainder is dropped: a page width of 1000 over 3
 		/// cells gives 333 each, 999 in total. A count of 0 leaves the row with no cells.
 		/// </summary>
-		public PrintTable(int d)
+		public PrintTable(int cellCount)
 		{
 			alignment = (CellAlignment)EmbeddedDataReader.ReadInt32(16324);
 			cells = null;
@@ -74,11 +74,11 @@ namespace DocumentEditor
 			isHeader = EmbeddedDataReader.ReadInt32(16332) != 0;
 			useDefaultValue = EmbeddedDataReader.ReadInt32(16336) != 0;
 			repeatAllPages = EmbeddedDataReader.ReadInt32(16340) != 0;
-			cells = new CellFormat[d];
-			for (int e = 0; e < cells.Length; e++)
+			cells = new CellFormat[cellCount];
+			for (int i = 0; i < cells.Length; i++)
 			{
-				cells[e] = new CellFormat();
-				cells[e].Width = MarkupFormatter.Settings.EditablePageWidth / d;
+				cells[i] = new CellFormat();
+				cells[i].Width = MarkupFormatter.Settings.EditablePageWidth / cellCount;
 			}
 		}
 
@@ -117,24 +117,24 @@ namespace DocumentEditor
 				isHeader = value;
 				if (useDefaultValue)
 				{
-					Color e = Color.Transparent;
-					bool f = EmbeddedDataReader.ReadInt32(15888) != 0;
-					CellAlignment g = (CellAlignment)EmbeddedDataReader.ReadInt32(15892);
+					Color color = Color.Transparent;
+					bool bold = EmbeddedDataReader.ReadInt32(15888) != 0;
+					CellAlignment cellAlignment = (CellAlignment)EmbeddedDataReader.ReadInt32(15892);
 					if (value)
 					{
-						e = DefaultStyles.HeaderBackColor;
-						f = DefaultStyles.HeaderBold;
-						g = DefaultStyles.HeaderAlignment;
+						color = DefaultStyles.HeaderBackColor;
+						bold = DefaultStyles.HeaderBold;
+						cellAlignment = DefaultStyles.HeaderAlignment;
 					}
 					else
 					{
-						e = DefaultStyles.TransparentColor;
-						f = DefaultStyles.CellBold;
-						g = DefaultStyles.CellAlignment;
+						color = DefaultStyles.TransparentColor;
+						bold = DefaultStyles.CellBold;
+						cellAlignment = DefaultStyles.CellAlignment;
 					}
-					RowColor = e;
-					RowBold = f;
-					RowAlignment = g;
+					RowColor = color;
+					RowBold = bold;
+					RowAlignment = cellAlignment;
 				}
 			}
 		}
@@ -147,12 +147,12 @@ namespace DocumentEditor
 		{
 			get
 			{
-				int d = height;
+				int rowHeight = height;
 				if (useDefaultValue)
 				{
-					d = ((!isHeader) ? DefaultStyles.CellHeight : DefaultStyles.HeaderHeight);
+					rowHeight = ((!isHeader) ? DefaultStyles.CellHeight : DefaultStyles.HeaderHeight);
 				}
-				return d;
+				return rowHeight;
 			}
 			set
 			{
@@ -180,11 +180,11 @@ namespace DocumentEditor
 		{
 			set
 			{
-				CellFormat[] d = cells;
-				for (int e = 0; e < d.Length; e++)
+				CellFormat[] rowCells = cells;
+				for (int i = 0; i < rowCells.Length; i++)
 				{
-					CellFormat f = d[e];
-					f.Width = (int)value;
+					CellFormat cell = rowCells[i];
+					cell.Width = (int)value;
 				}
 			}
 		}
@@ -193,14 +193,14 @@ namespace DocumentEditor
 		{
 			set
 			{
-				CellFormat[] d = cells;
-				for (int e = 0; e < d.Length; e++)
+				CellFormat[] rowCells = cells;
+				for (int i = 0; i < rowCells.Length; i++)
 				{
-					CellFormat f = d[e];
-					f.TopBorderSize = value;
-					f.BottomBorderSize = value;
-					f.LeftBorderSize = value;
-					f.RightBorderSize = value;
+					CellFormat cell = rowCells[i];
+					cell.TopBorderSize = value;
+					cell.BottomBorderSize = value;
+					cell.LeftBorderSize = value;
+					cell.RightBorderSize = value;
 				}
 			}
 		}
@@ -217,11 +217,11 @@ namespace DocumentEditor
 		{
 			set
 			{
-				CellFormat[] d = cells;
-				for (int e = 0; e < d.Length; e++)
+				CellFormat[] rowCells = cells;
+				for (int i = 0; i < rowCells.Length; i++)
 				{
-					CellFormat f = d[e];
-					f.ColorCell = value;
+					CellFormat cell = rowCells[i];
+					cell.ColorCell = value;
 				}
 			}
 		}
@@ -230,11 +230,11 @@ namespace DocumentEditor
 		{
 			set
 			{
-				CellFormat[] d = cells;
-				for (int e = 0; e < d.Length; e++)
+				CellFormat[] rowCells = cells;
+				for (int i = 0; i < rowCells.Length; i++)
 				{
-					CellFormat f = d[e];
-					f.Bold = value;
+					CellFormat cell = rowCells[i];
+					cell.Bold = value;
 				}
 			}
 		}
@@ -243,11 +243,11 @@ namespace DocumentEditor
 		{
 			set
 			{
-				CellFormat[] d = cells;
-				for (int e = 0; e < d.Length; e++)
+				CellFormat[] rowCells = cells;
+				for (int i = 0; i < rowCells.Length; i++)
 				{
-					CellFormat f = d[e];
-					f.Italic = value;
+					CellFormat cell = rowCells[i];
+					cell.Italic = value;
 				}
 			}
 		}
@@ -256,11 +256,11 @@ namespace DocumentEditor
 		{
 			set
 			{
-				CellFormat[] d = cells;
-				for (int e = 0; e < d.Length; e++)
+				CellFormat[] rowCells = cells;
+				for (int i = 0; i < rowCells.Length; i++)
 				{
-					CellFormat f = d[e];
-					f.Underlined = value;
+					CellFormat cell = rowCells[i];
+					cell.Underlined = value;
 				}
 			}
 		}
@@ -269,11 +269,11 @@ namespace DocumentEditor
 		{
 			set
 			{
-				CellFormat[] d = cells;
-				for (int e = 0; e < d.Length; e++)
+				CellFormat[] rowCells = cells;
+				for (int i = 0; i < rowCells.Length; i++)
 				{
-					CellFormat f = d[e];
-					f.FixedSize = value;
+					CellFormat cell = rowCells[i];
+					cell.FixedSize = value;
 				}
 			}
 		}
@@ -282,11 +282,11 @@ namespace DocumentEditor
 		{
 			set
 			{
-				CellFormat[] d = cells;
-				for (int e = 0; e < d.Length; e++)
+				CellFormat[] rowCells = cells;
+				for (int i = 0; i < rowCells.Length; i++)
 				{
-					CellFormat f = d[e];
-					f.TextAlignment = value;
+					CellFormat cell = rowCells[i];
+					cell.TextAlignment = value;
 				}
 			}
 		}
@@ -295,11 +295,11 @@ namespace DocumentEditor
 		{
 			set
 			{
-				CellFormat[] d = cells;
-				for (int e = 0; e < d.Length; e++)
+				CellFormat[] rowCells = cells;
+				for (int i = 0; i < rowCells.Length; i++)
 				{
-					CellFormat f = d[e];
-					f.FontSize = value;
+					CellFormat cell = rowCells[i];
+					cell.FontSize = value;
 				}
 			}
 		}
@@ -308,11 +308,11 @@ namespace DocumentEditor
 		{
 			set
 			{
-				CellFormat[] d = cells;
-				for (int e = 0; e < d.Length; e++)
+				CellFormat[] rowCells = cells;
+				for (int i = 0; i < rowCells.Length; i++)
 				{
-					CellFormat f = d[e];
-					f.VerticalTextAlignment = value;
+					CellFormat cell = rowCells[i];
+					cell.VerticalTextAlignment = value;
 				}
 			}
 		}
@@ -336,45 +336,45 @@ namespace DocumentEditor
 		{
 			get
 			{
-				int d = 0;
-				CellFormat[] e = cells;
-				for (int f = 0; f < e.Length; f++)
+				int total = 0;
+				CellFormat[] rowCells = cells;
+				for (int i = 0; i < rowCells.Length; i++)
 				{
-					CellFormat g = e[f];
-					d += g.Width;
+					CellFormat cell = rowCells[i];
+					total += cell.Width;
 				}
-				return d;
+				return total;
 			}
 		}
 
 		private int GetFixedWidth()
 		{
-			int d = 0;
-			CellFormat[] e = cells;
-			for (int f = 0; f < e.Length; f++)
+			int total = 0;
+			CellFormat[] rowCells = cells;
+			for (int i = 0; i < rowCells.Length; i++)
 			{
-				CellFormat g = e[f];
-				if (g.FixedSize)
+				CellFormat cell = rowCells[i];
+				if (cell.FixedSize)
 				{
-					d += g.Width;
+					total += cell.Width;
 				}
 			}
-			return d;
+			return total;
 		}
 
 		private int GetVariableWidth()
 		{
-			int d = 0;
-			CellFormat[] e = cells;
-			for (int f = 0; f < e.Length; f++)
+			int total = 0;
+			CellFormat[] rowCells = cells;
+			for (int i = 0; i < rowCells.Length; i++)
 			{
-				CellFormat g = e[f];
-				if (!g.FixedSize)
+				CellFormat cell = rowCells[i];
+				if (!cell.FixedSize)
 				{
-					d += g.Width;
+					total += cell.Width;
 				}
 			}
-			return d;
+			return total;
 		}
 
 		/// <summary>
@@ -382,34 +382,34 @@ namespace DocumentEditor
 		/// width. For example, a width of 1000 with 200 fixed and 400 variable gives a factor of
 		/// 2.0.
 		/// </summary>
-		private double GetScaleFactor(int d)
+		private double GetScaleFactor(int width)
 		{
-			return (d - GetFixedWidth()) / (double)GetVariableWidth();
+			return (width - GetFixedWidth()) / (double)GetVariableWidth();
 		}
 
 		/// <summary>
 		/// Returns null for an index out of range instead of throwing.
 		/// </summary>
-		public CellFormat GetCell(int d)
+		public CellFormat GetCell(int index)
 		{
 			CellFormat result = null;
-			if (d >= 0 && d < cells.Length)
+			if (index >= 0 && index < cells.Length)
 			{
-				result = cells[d];
+				result = cells[index];
 			}
 			return result;
 		}
 
-		public void SetAllBorders(BorderThickness d)
+		public void SetAllBorders(BorderThickness thickness)
 		{
-			CellFormat[] e = cells;
-			for (int f = 0; f < e.Length; f++)
+			CellFormat[] rowCells = cells;
+			for (int i = 0; i < rowCells.Length; i++)
 			{
-				CellFormat g = e[f];
-				g.TopBorderSize = d;
-				g.BottomBorderSize = d;
-				g.LeftBorderSize = d;
-				g.RightBorderSize = d;
+				CellFormat cell = rowCells[i];
+				cell.TopBorderSize = thickness;
+				cell.BottomBorderSize = thickness;
+				cell.LeftBorderSize = thickness;
+				cell.RightBorderSize = thickness;
 			}
 		}
 
@@ -418,13 +418,13 @@ namespace DocumentEditor
 			SetAllBorders((BorderThickness)EmbeddedDataReader.ReadInt32(16100));
 		}
 
-		public void SetBottomBorders(BorderThickness d)
+		public void SetBottomBorders(BorderThickness thickness)
 		{
-			CellFormat[] e = cells;
-			for (int f = 0; f < e.Length; f++)
+			CellFormat[] rowCells = cells;
+			for (int i = 0; i < rowCells.Length; i++)
 			{
-				CellFormat g = e[f];
-				g.BottomBorderSize = d;
+				CellFormat cell = rowCells[i];
+				cell.BottomBorderSize = thickness;
 			}
 		}
 
@@ -433,13 +433,13 @@ namespace DocumentEditor
 			SetBottomBorders((BorderThickness)EmbeddedDataReader.ReadInt32(16112));
 		}
 
-		public void SetRightBorders(BorderThickness d)
+		public void SetRightBorders(BorderThickness thickness)
 		{
-			CellFormat[] e = cells;
-			for (int f = 0; f < e.Length; f++)
+			CellFormat[] rowCells = cells;
+			for (int i = 0; i < rowCells.Length; i++)
 			{
-				CellFormat g = e[f];
-				g.RightBorderSize = d;
+				CellFormat cell = rowCells[i];
+				cell.RightBorderSize = thickness;
 			}
 		}
 
@@ -448,13 +448,13 @@ namespace DocumentEditor
 			SetRightBorders((BorderThickness)EmbeddedDataReader.ReadInt32(16124));
 		}
 
-		public void ApplyRightBorders(BorderThickness d)
+		public void ApplyRightBorders(BorderThickness thickness)
 		{
-			CellFormat[] e = cells;
-			for (int f = 0; f < e.Length; f++)
+			CellFormat[] rowCells = cells;
+			for (int i = 0; i < rowCells.Length; i++)
 			{
-				CellFormat g = e[f];
-				g.RightBorderSize = d;
+				CellFormat cell = rowCells[i];
+				cell.RightBorderSize = thickness;
 			}
 		}
 
@@ -463,13 +463,13 @@ namespace DocumentEditor
 			ApplyRightBorders((BorderThickness)EmbeddedDataReader.ReadInt32(16136));
 		}
 
-		public void SetTopBorders(BorderThickness d)
+		public void SetTopBorders(BorderThickness thickness)
 		{
-			CellFormat[] e = cells;
-			for (int f = 0; f < e.Length; f++)
+			CellFormat[] rowCells = cells;
+			for (int i = 0; i < rowCells.Length; i++)
 			{
-				CellFormat g = e[f];
-				g.TopBorderSize = d;
+				CellFormat cell = rowCells[i];
+				cell.TopBorderSize = thickness;
 			}
 		}
 
@@ -482,13 +482,13 @@ namespace DocumentEditor
 		/// Every border is cleared first, so only the outline remains. The row needs at least one
 		/// cell. With a single cell, that cell gets both the left and right border.
 		/// </summary>
-		public void SetOuterBorders(BorderThickness d)
+		public void SetOuterBorders(BorderThickness thickness)
 		{
 			ClearAllBorders();
-			SetTopBorders(d);
-			SetBottomBorders(d);
-			cells[0].LeftBorderSize = d;
-			cells[cells.Length - 1].RightBorderSize = d;
+			SetTopBorders(thickness);
+			SetBottomBorders(thickness);
+			cells[0].LeftBorderSize = thickness;
+			cells[cells.Length - 1].RightBorderSize = thickness;
 		}
 
 		/// <summary>
@@ -497,38 +497,37 @@ namespace DocumentEditor
 		/// </summary>
 		public void ScaleFixedWidths()
 		{
-			double d = GetScaleFactor(MarkupFormatter.Settings.EditablePageWidth);
-			CellFormat[] e = cells;
-			for (int f = 0; f < e.Length; f++)
+			double factor = GetScaleFactor(MarkupFormatter.Settings.EditablePageWidth);
+			CellFormat[] rowCells = cells;
+			for (int i = 0; i < rowCells.Length; i++)
 			{
-				CellFormat g = e[f];
-				if (!g.FixedSize)
+				CellFormat cell = rowCells[i];
+				if (!cell.FixedSize)
 				{
-					double num = g.Width * d;
-					g.Width = (int)num;
+					cell.Width = (int)(cell.Width * factor);
 				}
 			}
 		}
 
 		public void DistributeWidthEvenly()
 		{
-			int d = cells.Length;
-			double num = MarkupFormatter.Settings.EditablePageWidth / (double)d;
-			CellFormat[] e = cells;
-			for (int f = 0; f < e.Length; f++)
+			int cellCount = cells.Length;
+			double width = MarkupFormatter.Settings.EditablePageWidth / (double)cellCount;
+			CellFormat[] rowCells = cells;
+			for (int i = 0; i < rowCells.Length; i++)
 			{
-				CellFormat g = e[f];
-				g.Width = (int)num;
+				CellFormat cell = rowCells[i];
+				cell.Width = (int)width;
 			}
 		}
 
 		public void ClearTexts()
 		{
-			CellFormat[] d = cells;
-			for (int e = 0; e < d.Length; e++)
+			CellFormat[] rowCells = cells;
+			for (int i = 0; i < rowCells.Length; i++)
 			{
-				CellFormat f = d[e];
-				f.Text = string.Empty;
+				CellFormat cell = rowCells[i];
+				cell.Text = string.Empty;
 			}
 		}
 
@@ -536,53 +535,52 @@ namespace DocumentEditor
 		/// If the count does not match the number of cells, nothing changes and 0 is returned.
 		/// Otherwise the count is returned. SetTexts and SetAlignments follow the same rule.
 		/// </summary>
-		public int SetWidths(params int[] d)
+		public int SetWidths(params int[] widths)
 		{
-			if (d.Length != cells.Length)
+			if (widths.Length != cells.Length)
 			{
 				return 0;
 			}
-			for (int i = 0; i < d.Length; i++)
+			for (int i = 0; i < widths.Length; i++)
 			{
-				cells[i].Width = d[i];
+				cells[i].Width = widths[i];
 			}
-			return d.Length;
+			return widths.Length;
 		}
 
-		public int SetTexts(params string[] d)
+		public int SetTexts(params string[] texts)
 		{
-			if (d.Length != cells.Length)
+			if (texts.Length != cells.Length)
 			{
 				return 0;
 			}
-			for (int i = 0; i < d.Length; i++)
+			for (int i = 0; i < texts.Length; i++)
 			{
-				cells[i].Text = d[i];
+				cells[i].Text = texts[i];
 			}
-			return d.Length;
+			return texts.Length;
 		}
 
 		/// <summary>
 		/// The text is split on commas without trimming, so "a, b" gives "a" and " b". A text
 		/// without commas fills only a one-cell row.
 		/// </summary>
-		public int SetTexts(string d)
+		public int SetTexts(string text)
 		{
-			string[] d2 = d.Split(',');
-			return SetTexts(d2);
+			return SetTexts(text.Split(','));
 		}
 
-		public int SetAlignments(params CellAlignment[] d)
+		public int SetAlignments(params CellAlignment[] alignments)
 		{
-			if (d.Length != cells.Length)
+			if (alignments.Length != cells.Length)
 			{
 				return 0;
 			}
-			for (int i = 0; i < d.Length; i++)
+			for (int i = 0; i < alignments.Length; i++)
 			{
-				cells[i].TextAlignment = d[i];
+				cells[i].TextAlignment = alignments[i];
 			}
-			return d.Length;
+			return alignments.Length;
 		}
 	}
 }

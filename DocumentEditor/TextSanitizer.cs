@@ -11,21 +11,21 @@ namespace DocumentEditor {
         public TextSanitizer() {
         }
         
-        public static void Placeholder(string d) {
+        public static void Placeholder(string text) {
          
         }
         
-        public static string RemoveMatches( string d) {
+        public static string RemoveMatches( string text) {
           
-			string s1=StringPool.GetString(12956);
+			string pattern=StringPool.GetString(12956);
 
-			string s="";
+			string replacement="";
 
-            Regex re=new Regex(s1);
+            Regex re=new Regex(pattern);
 			
-			// Every match of the pooled pattern is replaced with an empty string; a null d makes
+			// Every match of the pooled pattern is replaced with an empty string; a null text makes
 			// Replace throw ArgumentNullException.
-			return re.Replace(d,s);
+			return re.Replace(text,replacement);
         }
     }
 }
