@@ -398,7 +398,7 @@ namespace DocumentEditor {
         {
             // Saves the dirty flag so it can be put back after exporting. The restore below is
             // after the finally block, so an exception skips it.
-            bool temp = Modified;
+            bool wasModified = Modified;
             // E.g. title "Report" gives "Report.pdf", and the dialog shows "Report". An empty
             // title gives ".pdf", which leaves the dialog name empty.
             string titolo = (!string.IsNullOrEmpty(Titolo)) ? Titolo + ".pdf" : ".pdf";
@@ -452,7 +452,7 @@ namespace DocumentEditor {
                     SFD_Export_PDF.Dispose();
 
             }
-            Modified = temp;
+            Modified = wasModified;
         }
 
         #endregion 

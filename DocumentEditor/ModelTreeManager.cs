@@ -74,8 +74,7 @@ namespace DocumentEditor
         /// </summary>
         public static NodeData GetItemData(TreeListNode Node)
         {
-            NodeData Val = Node.GetValue(ColonnaFileData) as NodeData;
-            return Val;
+            return Node.GetValue(ColonnaFileData) as NodeData;
         }
 
         /// <summary>
