@@ -141,9 +141,9 @@ namespace DocumentEditor
             System.Drawing.Color ColoreSfondo = System.Drawing.Color.White;
             // This call must come first because it sets Tipo. Both paragraph queries below use
             // Tipo negated, so keep the sign flip if either call changes.
-            bool ok1 = Editor.TerGetLineInfo(EmbeddedDataReader.ReadInt32(4580), out Tipo, out Posizione, out Size, out Colore, out bTop, out bLeft, out bBottom, out bRight);
-            bool ok2 = Editor.TerGetParaInfo(-Tipo, out bBetween, out bBox, out Preset, out bSpacing, out Distance, out LineWeight, out LineType, out FrameWeight, out LineInnerWidth, out LineOuterWidth, out LineGap, out Shading);
-            bool ok21 = Editor.TerGetParaParam(-Tipo, (EmbeddedDataReader.ReadInt32(4584) != 0), EmbeddedDataReader.ReadInt32(4588), out ColoreSfondo);
+            Editor.TerGetLineInfo(EmbeddedDataReader.ReadInt32(4580), out Tipo, out Posizione, out Size, out Colore, out bTop, out bLeft, out bBottom, out bRight);
+            Editor.TerGetParaInfo(-Tipo, out bBetween, out bBox, out Preset, out bSpacing, out Distance, out LineWeight, out LineType, out FrameWeight, out LineInnerWidth, out LineOuterWidth, out LineGap, out Shading);
+            Editor.TerGetParaParam(-Tipo, (EmbeddedDataReader.ReadInt32(4584) != 0), EmbeddedDataReader.ReadInt32(4588), out ColoreSfondo);
 
             using (ParagraphBorderForm f = new ParagraphBorderForm())
             {
@@ -188,8 +188,8 @@ namespace DocumentEditor
                     // The scaled percentage is truncated by the int cast below: a product of 49.9
                     // sends 49.
                     double Perc = Ctrl.PercentualeSfondo * EmbeddedDataReader.ReadDouble(4768);
-                    bool b20 = Editor.TerSetParaShading((int)Perc, (EmbeddedDataReader.ReadInt32(4776) != 0));
-                    bool b21 = Editor.TerSetParaBorderColor(Ctrl.ColoreBordo, (EmbeddedDataReader.ReadInt32(4780) != 0));
+                    Editor.TerSetParaShading((int)Perc, (EmbeddedDataReader.ReadInt32(4776) != 0));
+                    Editor.TerSetParaBorderColor(Ctrl.ColoreBordo, (EmbeddedDataReader.ReadInt32(4780) != 0));
                 }
             }
         }
@@ -209,16 +209,16 @@ namespace DocumentEditor
             int bBottom = EmbeddedDataReader.ReadInt32(4808);
             int bRight = EmbeddedDataReader.ReadInt32(4812);
             System.Drawing.Color ColoreSfondo = System.Drawing.Color.White;
-            bool ok1 = Editor.TerGetLineInfo(EmbeddedDataReader.ReadInt32(4816), out Tipo, out Posizione, out Size, out Colore, out bTop, out bLeft, out bBottom, out bRight);
+            Editor.TerGetLineInfo(EmbeddedDataReader.ReadInt32(4816), out Tipo, out Posizione, out Size, out Colore, out bTop, out bLeft, out bBottom, out bRight);
             // Tipo is negated here, as in EditParagraphFormat, after TerGetLineInfo has set it.
-            bool ok2 = Editor.TerGetParaParam(-Tipo, (EmbeddedDataReader.ReadInt32(4820) != 0), EmbeddedDataReader.ReadInt32(4824), out ColoreSfondo);
+            Editor.TerGetParaParam(-Tipo, (EmbeddedDataReader.ReadInt32(4820) != 0), EmbeddedDataReader.ReadInt32(4824), out ColoreSfondo);
             using (ParagraphShadingForm f = new ParagraphShadingForm())
             {
                 ParagraphShadingPanel ci = f.CtrlColoreSfondoParagrafo;
                 ci.Init(ColoreSfondo);
                 if ((int)f.ShowDialog() == EmbeddedDataReader.ReadInt32(4828))
                 {
-                    bool ok20 = Editor.TerSetParaBkColor((EmbeddedDataReader.ReadInt32(4832) != 0), ci.Color, (EmbeddedDataReader.ReadInt32(4836) != 0));
+                    Editor.TerSetParaBkColor((EmbeddedDataReader.ReadInt32(4832) != 0), ci.Color, (EmbeddedDataReader.ReadInt32(4836) != 0));
                 }
             }
         }
@@ -254,7 +254,7 @@ namespace DocumentEditor
                 int Flags = EmbeddedDataReader.ReadInt32(4920);
                 int LineSpacingMultiplier = EmbeddedDataReader.ReadInt32(4924);
                 System.Drawing.Color LastUsedColor = System.Drawing.Color.White;
-                bool ok1 = Editor.TerGetLineInfo(EmbeddedDataReader.ReadInt32(4928), out Tipo, out Posizione, out Size, out Colore, out bTop, out bLeft, out bBottom, out bRight);
+                Editor.TerGetLineInfo(EmbeddedDataReader.ReadInt32(4928), out Tipo, out Posizione, out Size, out Colore, out bTop, out bLeft, out bBottom, out bRight);
                 // The out arguments replace every initial value above. Only SpaceBefore,
                 // SpaceAfter, SpaceBetweenLines and LineSpacingMultiplier are used afterwards.
                 bool ok = Editor.TerGetParaInfo4(-Tipo, (EmbeddedDataReader.ReadInt32(4932) != 0), out Chiudi, out Tonde, out Multi, out WordWrap, out ReadingOrder, out Alignment, out BaseAlignment, out OutLineLevel,
@@ -314,7 +314,7 @@ namespace DocumentEditor
                     if (ci.IsLine)
                     {
                         Multiplo = ci.SpazioTraLineePercentuale;
-                        bool ok2 = Editor.TerSetParaSpacing2(SpaziaturaPrima, SpaziaturaDopo, SpaziaturaTraLinee, Multiplo,
+                        Editor.TerSetParaSpacing2(SpaziaturaPrima, SpaziaturaDopo, SpaziaturaTraLinee, Multiplo,
                                                             (EmbeddedDataReader.ReadInt32(5000) != 0));
                     }
                     else if (ci.IsMultiLine)
@@ -323,7 +323,7 @@ namespace DocumentEditor
                         // times a factor giving 149.9 sends 149.
                         double xmul = ci.NMulti * EmbeddedDataReader.ReadDouble(5004);
                         Multiplo = (int)xmul;
-                        bool ok2 = Editor.TerSetParaSpacing2(SpaziaturaPrima, SpaziaturaDopo, SpaziaturaTraLinee, Multiplo,
+                        Editor.TerSetParaSpacing2(SpaziaturaPrima, SpaziaturaDopo, SpaziaturaTraLinee, Multiplo,
                                                             (EmbeddedDataReader.ReadInt32(5012) != 0));
                     }
                     else
@@ -338,7 +338,7 @@ namespace DocumentEditor
                         {
                             // The negative value sent here mirrors the negation made when the
                             // panel was loaded.
-                            bool ok2 = Editor.TerSetParaSpacing2(SpaziaturaPrima, SpaziaturaDopo, -SpaziaturaTraLinee, Multiplo,
+                            Editor.TerSetParaSpacing2(SpaziaturaPrima, SpaziaturaDopo, -SpaziaturaTraLinee, Multiplo,
                                                             (EmbeddedDataReader.ReadInt32(5024) != 0));
                         }
                         else if ((int)ci.TipoInterlinea == EmbeddedDataReader.ReadInt32(5028))
