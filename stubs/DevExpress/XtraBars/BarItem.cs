@@ -1,6 +1,6 @@
 // Stand-in for DevExpress (DevExpress.XtraBars): bar items shown as Windows Forms ToolStrip items.
 // Each link of an item in a bar, ribbon group, menu or status bar becomes a ToolStripItem; a click
-// on it raises the item's ItemClick. Written from the callers only.
+// on it raises the item's ItemClick. Only what the callers use is here.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress (DevExpress.XtraBars): the kinds of bar item the callers create, each
-// shown through Windows Forms ToolStrip items. Written from the callers only.
+// shown through Windows Forms ToolStrip items. Only what the callers use is here.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress (DevExpress.XtraBars): the bar manager, its bars (each a ToolStrip placed
 // in the dock control of its side or in a standalone dock control) and popup menus (ContextMenuStrip).
-// Written from the callers only; customization options are held and change nothing.
+// Only what the callers use is here; customization options are held and change nothing.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,8 +1,8 @@
 // Stand-in for DevExpress (DevExpress.XtraPrinting): the export options the callers set, and a small
-// PDF writer. HONEST LIMIT: the stand-in writes only the plain text of a document (its lines, word
+// PDF writer. Limit: the stand-in writes only the plain text of a document (its lines, word
 // wrapped, in the standard Helvetica font, on A4 pages) with the author and producer in the document
 // information; pictures, tables, fonts, colours and layout are not exported, and no permission or
-// PDF/A setting is applied. Written from the callers only.
+// PDF/A setting is applied. Only what the callers use is here.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,8 +1,8 @@
 // Stand-in for DevExpress (DevExpress.XtraRichEdit): a rich-text control and a document server over
-// the Windows Forms RichTextBox. HONEST LIMITS: HtmlText is shown as its plain text (tags dropped,
+// the Windows Forms RichTextBox. Limits: HtmlText is shown as its plain text (tags dropped,
 // line breaks kept), since a RichTextBox renders no HTML; ExportToPdf writes only the document's plain
 // text (see XtraPrinting/PdfTextWriter.cs); rulers, views and hyperlink options are held only.
-// Written from the callers only.
+// Only what the callers use is here.
 using System;
 using System.IO;
 using System.Net;

@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (DevExpress.XtraTab): a Windows Forms TabControl whose pages can be hidden
 // (PageVisible) and whose page changes raise SelectedPageChanging (cancellable) and
 // SelectedPageChanged. Appearance and look-and-feel settings are held and change nothing visible.
-// Written from the callers only.
+// Only what the callers use is here.
 using System;
 using System.Collections;
 using System.Collections.Generic;

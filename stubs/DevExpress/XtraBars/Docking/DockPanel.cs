@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (DevExpress.XtraBars.Docking): dock panels as Windows Forms panels docked
 // to a side of their form, each with a caption bar whose close button raises ClosingPanel; a tabbed
 // panel shows one child panel at a time with a tab strip. No floating, dragging or auto-hide.
-// Written from the callers only.
+// Only what the callers use is here.
 using System;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;

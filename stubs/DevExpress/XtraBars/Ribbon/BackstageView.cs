@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (DevExpress.XtraBars.Ribbon): the backstage view (the ribbon's application
 // menu) as a Windows Forms panel: a vertical ToolStrip of tabs, buttons and separators on the left,
 // the selected tab's client control filling the rest. Tabs raise SelectedTabChanged, buttons
-// ItemClick. Written from the callers only.
+// ItemClick. Only what the callers use is here.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress (DevExpress.XtraBars.Ribbon): galleries of captioned pictures in groups,
 // shown as Windows Forms drop-down menus (one entry per visible item, a heading per visible group);
-// choosing an entry raises the gallery's ItemClick. Written from the callers only.
+// choosing an entry raises the gallery's ItemClick. Only what the callers use is here.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

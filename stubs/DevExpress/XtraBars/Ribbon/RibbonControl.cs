@@ -1,7 +1,7 @@
 // Stand-in for DevExpress (DevExpress.XtraBars.Ribbon): the ribbon as two Windows Forms ToolStrips,
 // a header with the application button, one tab per page and the quick access toolbar, and below it
 // the selected page's groups; items raise ItemClick as in bars. RibbonForm is a plain Form and
-// RibbonStatusBar a StatusStrip. Written from the callers only; look-and-feel settings are held.
+// RibbonStatusBar a StatusStrip. Only what the callers use is here; look-and-feel settings are held.
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress (DevExpress.XtraRichEdit.API.Native): the document of a RichEditControl,
 // with the default character properties (applied as the control's font) and the sections' margins
-// (held only: a RichTextBox has no pages). Written from the callers only.
+// (held only: a RichTextBox has no pages). Only what the callers use is here.
 using System.Collections.Generic;
 using System.Drawing;
 
