@@ -522,10 +522,10 @@ namespace SubSystems.TE
             return tabs.Length;
         }
 
-        public bool TerGetLineInfo(int line, out int a, out int b, out int c, out int d, out int e, out int f, out int g, out int h)
+        public bool TerGetLineInfo(int line, out int a, out int b, out int c, out int spaceBefore, out int spaceAfter, out int spaceBetween, out int firstIndent, out int leftIndent)
         {
             int[] spacing = Recorded("spacing", new int[3]);
-            a = GetLineFromCharIndex(SelectionStart); b = 0; c = 0; d = spacing[0]; e = spacing[1]; f = spacing[2]; g = SelectionHangingIndent * -15; h = SelectionIndent * 15;
+            a = GetLineFromCharIndex(SelectionStart); b = 0; c = 0; spaceBefore = spacing[0]; spaceAfter = spacing[1]; spaceBetween = spacing[2]; firstIndent = SelectionHangingIndent * -15; leftIndent = SelectionIndent * 15;
             return true;
         }
 
