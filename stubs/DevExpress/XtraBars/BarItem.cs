@@ -187,7 +187,7 @@ namespace DevExpress.XtraBars
         /// <summary>The tool strip items that show one link of this item.</summary>
         internal virtual IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu)
         {
-            ToolStripItem view = inMenu ? new ToolStripMenuItem() : (ToolStripItem)new ToolStripButton();
+            ToolStripItem view = inMenu ? new ToolStripMenuItem() : new ToolStripButton();
             view.Click += (s, e) => OnClick(link);
             yield return Register(view, link);
         }

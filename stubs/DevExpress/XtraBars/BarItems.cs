@@ -158,7 +158,7 @@ namespace DevExpress.XtraBars
 
         internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu)
         {
-            ToolStripDropDownItem view = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
+            ToolStripDropDownItem view = inMenu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
             view.DropDownItems.Add(new ToolStripMenuItem());
             view.DropDownOpening += (s, e) => ItemLinks.Fill(view.DropDownItems, true);
             yield return Register(view, link);
@@ -188,7 +188,7 @@ namespace DevExpress.XtraBars
 
         internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu)
         {
-            ToolStripDropDownItem view = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
+            ToolStripDropDownItem view = inMenu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
             view.DropDownItems.Add(new ToolStripMenuItem());
             view.DropDownOpening += (s, e) =>
             {

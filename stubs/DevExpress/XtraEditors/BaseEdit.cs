@@ -495,7 +495,7 @@ namespace DevExpress.XtraEditors
 
         public DateEdit()
         {
-            Picker.ValueChanged += (s, e) => { if (!Syncing) { SetEditValue(Picker.Checked ? (object)Picker.Value : null, false); IsModified = true; } };
+            Picker.ValueChanged += (s, e) => { if (!Syncing) { SetEditValue(Picker.Checked ? Picker.Value : null, false); IsModified = true; } };
         }
 
         protected override Control CreateInner() => new DateTimePicker { Format = DateTimePickerFormat.Short, ShowCheckBox = true, Checked = false };
@@ -503,7 +503,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)base.Properties;
         protected override void OnUserText(string text) { }
-        protected override object ConvertValue(object value) => value is string s ? (DateTime.TryParse(s, out var d) ? (object)d : null) : value;
+        protected override object ConvertValue(object value) => value is string s ? (DateTime.TryParse(s, out var d) ? d : null) : value;
 
         public event EventHandler DateTimeChanged;
         public DateTime DateTime { get => EditValue is DateTime d ? d : DateTime.MinValue; set => EditValue = value; }

@@ -97,7 +97,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, bool inMenu)
         {
-            ToolStripDropDownItem view = inMenu ? new ToolStripMenuItem() : (ToolStripDropDownItem)new ToolStripDropDownButton();
+            ToolStripDropDownItem view = inMenu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
             view.DropDownItems.Add(new ToolStripMenuItem());
             view.DropDownOpening += (s, e) => Gallery.FillMenu(view.DropDownItems);
             yield return Register(view, link);

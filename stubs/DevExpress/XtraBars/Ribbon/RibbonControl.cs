@@ -201,7 +201,7 @@ namespace DevExpress.XtraBars.Ribbon
                     RibbonPage target = page;
                     ToolStripButton tab = new ToolStripButton(page.Text) { Checked = page == selectedPage };
                     // The tabs are rebuilt when the page changes, so the change runs after the click is over.
-                    tab.Click += (s, e) => BeginInvoke((Action)(() => { SelectedPage = target; if (minimized) Minimized = false; }));
+                    tab.Click += (s, e) => BeginInvoke(() => { SelectedPage = target; if (minimized) Minimized = false; });
                     header.Items.Add(tab);
                 }
             }

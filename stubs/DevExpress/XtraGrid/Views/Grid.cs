@@ -263,7 +263,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.Columns.Clear();
                 foreach (var c in VisibleColumns)
                 {
-                    DataGridViewColumn d = c.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                    DataGridViewColumn d = c.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                     d.Tag = c;
                     d.Name = c.Name;
                     d.HeaderText = HeaderText(c);
