@@ -353,7 +353,7 @@ namespace SubSystems.TE
         {
             int feed = text.IndexOf('\f', start);
             string rest = feed >= 0 ? text.Substring(start, feed - start) : text.Substring(start);
-            g.MeasureString(rest, PrintFont, area.Size, StringFormat.GenericDefault, out int chars, out int lines);
+            g.MeasureString(rest, PrintFont, area.Size, StringFormat.GenericDefault, out int chars, out _);
             return feed >= 0 && chars >= rest.Length ? rest.Length + 1 : chars;
         }
 

@@ -78,8 +78,7 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class RibbonQuickAccessToolbar
     {
-        private readonly RibbonControl ribbon;
-        internal RibbonQuickAccessToolbar(RibbonControl ribbon) { this.ribbon = ribbon; ItemLinks.Changed += (s, e) => ribbon.Rebuild(); }
+        internal RibbonQuickAccessToolbar(RibbonControl ribbon) { ItemLinks.Changed += (s, e) => ribbon.Rebuild(); }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool ShowCustomizeItem { get; set; } = true;
     }

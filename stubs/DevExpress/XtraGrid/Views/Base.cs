@@ -184,7 +184,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void RefreshData()
         {
             int prev = focusedRowHandle;
-            int count = list?.Count ?? 0;
             if (GridControl != null && GridControl.DataSource is IEnumerable && !(GridControl.DataSource is IList) && !(GridControl.DataSource is IListSource))
                 list = ResolveList(GridControl.DataSource, GridControl.DataMember);
             Resort();
