@@ -116,7 +116,7 @@ namespace Tests
         [Fact]
         public void PlantTreeCaptionsFollowTheDistributionType()
         {
-            Documento documento = Impianto(out NodeDerivatore derivatore);
+            Documento documento = Impianto(out _);
             using (var albero = new CtrlAlberoImpianto())
             {
                 var colonna = (DevExpress.XtraTreeList.Columns.TreeListColumn)typeof(CtrlAlberoImpianto).GetField("tlcSegnaleOUT950", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(albero);
