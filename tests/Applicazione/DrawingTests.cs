@@ -104,7 +104,7 @@ namespace Tests
                     var presa = new NodePresa(impianto) { Denominazione = "P" + (prese.Count + 1) };
                     presa.SetDataPosizione(scala, piano, ui);
                     presa.AssegnaDataElement(new DePresa { Codice = "PR1", Uso = uso });
-                    Node uscita = nodo is NodeSwitch multiswitch ? (Node)multiswitch.UscitaLibera : ((NodeDerivatore)nodo).UscitaLibera;
+                    Node uscita = nodo is NodeSwitch multiswitch ? multiswitch.UscitaLibera : ((NodeDerivatore)nodo).UscitaLibera;
                     uscita.SetDataPosizione(scala, piano, ui);
                     Collega(uscita, presa, 5);
                     prese.Add(presa);

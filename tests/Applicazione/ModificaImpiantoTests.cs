@@ -201,7 +201,7 @@ namespace Tests
             larga.Impianto.TipoDistribuzione = Impianto.TipiDistribuzione.WIDEBAND;
             larga.Impianto.ImpiantoWizard.NumeroSatelliti = 2;
             var documento = new Documento();
-            Func<Impianto, Node> nodo = i => tipo == "NodeLNB" ? new NodeLNB(i) : tipo == "NodeDivisore" ? new NodeDivisore(i) : (Node)new NodeDivisoreTesta(i);
+            Func<Impianto, Node> nodo = i => tipo == "NodeLNB" ? new NodeLNB(i) : tipo == "NodeDivisore" ? new NodeDivisore(i) : new NodeDivisoreTesta(i);
             using (var host = new Form())
             {
                 CtrlPropertyOggetto pannelli = Pannelli(host, larga);

@@ -132,7 +132,7 @@ namespace Tests
                         var attivazione = Campo<Control>(finestra, "ctrlActivation");
                         intera = attivazione.ClientRectangle.Contains(Campo<Control>(attivazione, "pnlDatiRegistrazione").Bounds);
                         // Pressed from the dialog's own loop, so that the ticks can answer its message.
-                        finestra.BeginInvoke((System.Action)(() =>
+                        finestra.BeginInvoke(() =>
                         {
                             try
                             {
@@ -144,7 +144,7 @@ namespace Tests
                             }
                             restaAperta = finestra.Visible;
                             finestra.Close();
-                        }));
+                        });
                     }
                     else if (finestra != null && !(finestra is Applicazione.Activation.FrmActivation))
                     {

@@ -22,7 +22,7 @@ namespace Tests
                 form.OpenModels("Lettera", folder, ModelManagerControl.ManagerMode.Modelli, string.Empty);
                 Assert.Equal(model, form.FilePathModelloSelezionato);
                 form.Show();
-                ((IButtonControl)form.CancelButton).PerformClick();
+                form.CancelButton.PerformClick();
                 Assert.Equal(DialogResult.Cancel, form.DialogResult);
             }
         }
