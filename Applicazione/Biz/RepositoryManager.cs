@@ -77,7 +77,7 @@ namespace Applicazione.Biz
             {
                 // Splits on the pipe separator, keeping empty segments: "A||B" gives three items
                 // with an empty middle one, and a trailing pipe adds an empty last item.
-                string[] items = itemsWithPipe.Split(new char[] { (char)124 });
+                string[] items = itemsWithPipe.Split('|');
                 for (int i = 0; i < items.Length; i += 1)
                     rComboElenco.Items.Add(items[i]);
             };
@@ -286,7 +286,7 @@ namespace Applicazione.Biz
             {
                 // Same splitting rules as the plain combo, and empty segments still consume an
                 // index.
-                string[] items = itemsWithPipe.Split(new char[] { (char)124 });
+                string[] items = itemsWithPipe.Split('|');
                 for (int i = 0; i < items.Length; i += 1)
                     rComboElenco.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(items[i], i));
             };

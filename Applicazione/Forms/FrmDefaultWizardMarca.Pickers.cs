@@ -44,7 +44,7 @@ namespace Applicazione.Forms
             // Codes are separated by the character with code 0xA7. For example, three codes joined
             // by that character give three parts; a string without the separator is a single part
             // and is looked up as one code.
-            string[] adattatoreArray = adattatori.Split(new char[] { (char)0xA7 });
+            string[] adattatoreArray = adattatori.Split('§');
             List<DataElement> adattatoriDataElementList = new List<DataElement>();
             foreach (string item in adattatoreArray)
             {
@@ -91,7 +91,7 @@ namespace Applicazione.Forms
             string adattatori = this.defaultClone.AdattatoreClickFCPC;
             // Uses the same 0xA7 separator as the other loader, so both strings must join their
             // codes with that character or the codes will not be found.
-            string[] adattatoreArray = adattatori.Split(new char[] { (char)0xA7 });
+            string[] adattatoreArray = adattatori.Split('§');
             List<DataElement> adattatoriDataElementList = new List<DataElement>();
             foreach (string item in adattatoreArray)
             {

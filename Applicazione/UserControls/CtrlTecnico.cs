@@ -284,7 +284,7 @@ namespace Applicazione.UserControls
 		/// </summary>
 		private void DelImage()
 		{
-			if ((int)MessageManager.ShowQuestionBox(ResQuestions.EliminareLogo) == (int)DialogResult.Yes)
+			if (MessageManager.ShowQuestionBox(ResQuestions.EliminareLogo) == DialogResult.Yes)
 			{
 				tecnicoClone.Immagine = null;
 				this.LoadImage();
@@ -300,7 +300,7 @@ namespace Applicazione.UserControls
 		{
 			if (tecnicoClone.Immagine != null)
 			{
-				if ((int)MessageManager.ShowQuestionBox(ResQuestions.SostituireLogo) == (int)DialogResult.No)
+				if (MessageManager.ShowQuestionBox(ResQuestions.SostituireLogo) == DialogResult.No)
 				{
 					return;
 				}
@@ -524,8 +524,8 @@ namespace Applicazione.UserControls
 		/// </summary>
 		private void btnSalvaTecnico_Click(object sender, EventArgs e)
 		{
-			if ((int)MessageManager.ShowQuestionBox(ResQuestions.MessaggioSalvataggioTecnicoDefault)
-				== (int)DialogResult.Yes)
+			if (MessageManager.ShowQuestionBox(ResQuestions.MessaggioSalvataggioTecnicoDefault)
+				== DialogResult.Yes)
 			{
 				this.Commit();
 				RegistryManager.SaveTecnico(this.tecnicoClone);

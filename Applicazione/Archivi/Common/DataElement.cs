@@ -205,11 +205,11 @@ namespace Applicazione.Archivi.Common
 			{
 				// Any value other than ArchivioProgramma or ArchivioUtente, including an int with
 				// no matching member, falls through to the Documento text.
-				if ((int)TipoArchivio == (int)TipiArchivio.ArchivioProgramma)
+				if (TipoArchivio == TipiArchivio.ArchivioProgramma)
 				{
 					return ResStringheDataElement.Programma;
 				}
-				else if ((int)TipoArchivio == (int)TipiArchivio.ArchivioUtente)
+				else if (TipoArchivio == TipiArchivio.ArchivioUtente)
 				{
 					return ResStringheDataElement.Utente;
 				}

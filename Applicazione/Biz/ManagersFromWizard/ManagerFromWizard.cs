@@ -674,7 +674,7 @@ namespace Applicazione.Biz.ManagersFromWizard
                                 // A receiver's fibre length is its floor distance when receivers
                                 // sit at the floor outlets, and its unit distance otherwise. Nodes
                                 // that are not receivers get length 0.
-                                if ((int)ImpiantoWizard.PosizioneRicevitoreOttico == (int)Common.PosizioniRicevitoreOttico.PianoCentrale)
+                                if (ImpiantoWizard.PosizioneRicevitoreOttico == Common.PosizioniRicevitoreOttico.PianoCentrale)
                                 {
                                     distanza = nodo.Piano.Distanza;
                                 }

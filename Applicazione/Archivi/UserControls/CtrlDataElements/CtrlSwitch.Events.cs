@@ -89,7 +89,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // SelectedIndex is cast straight to TipiUscita, so the item order must match the enum
             // order.
             swClone.TipoUscita = (Applicazione.Archivi.Common.DeSwitch.TipiUscita)cmbTipoUscita.SelectedIndex;
-            if ((int)swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.STANDARD)
+            if (swClone.TipoUscita == Applicazione.Archivi.Common.DeSwitch.TipiUscita.STANDARD)
             {
                 swClone.NumeroFrequenzeSCR = 0;
                 seNumeroFrequenzeSCR.EditValueChanged -= seNumeroFrequenzeSCR_EditValueChanged;
@@ -99,8 +99,8 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
 
             // The SCR count is only shown for SCR and IBRIDA; for other types it is hidden,
             // and only the STANDARD type also resets it to zero.
-            pnlNumeroFrequenzeSCR.Visible = (swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.SCR
-                                        || (int)swClone.TipoUscita == (int)Applicazione.Archivi.Common.DeSwitch.TipiUscita.IBRIDA);
+            pnlNumeroFrequenzeSCR.Visible = (swClone.TipoUscita == Applicazione.Archivi.Common.DeSwitch.TipiUscita.SCR
+                                        || swClone.TipoUscita == Applicazione.Archivi.Common.DeSwitch.TipiUscita.IBRIDA);
 
             OnModifiedData(new ModifiedDataEventArgs(true));
         }
@@ -190,7 +190,7 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             // SelectedIndex is cast to TipiGAC, so the items must follow that enum's order. With
             // GAC the label and tooltip switch to the output-level wording and the minimum SAT
             // input level becomes visible.
-            if ((int)swClone.TipoGAC == (int)Applicazione.Archivi.Common.DeSwitch.TipiGAC.PRESENTE)
+            if (swClone.TipoGAC == Applicazione.Archivi.Common.DeSwitch.TipiGAC.PRESENTE)
             {
                 lblAttenuazioneDerivazioneSAT.Text = Applicazione.Language.ResStringhe.LabelLivelloUscitaGAC;
                 pceUsciteDerivate.ToolTip = Applicazione.Language.ResStringhe.TooltipLivelloUscitaGAC;
