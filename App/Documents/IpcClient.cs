@@ -1,5 +1,4 @@
-// The window-message channel the main window listens on (missing from the first commit, written
-// from its callers): a second instance hands its arguments to the first by WM_COPYDATA, each
+// The window-message channel the main window listens on: a second instance hands its arguments to the first by WM_COPYDATA, each
 // message a Unicode text "channel name", NUL, "data"; messages on channels not listed are ignored.
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// The designer part of MainForm, missing from the first commit: it creates the fields the other
+// The designer part of MainForm: it creates the fields the other
 // parts declare and joins each item to the handler whose name and body fit it.
 using System.Windows.Forms;
 using DevExpress.XtraBars;

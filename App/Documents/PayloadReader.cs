@@ -1,5 +1,5 @@
-// Paths handed to the main window (dialog, recent lists, drag and drop, the second instance),
-// missing from the first commit and written from its callers: an empty result means the file or
+// Paths handed to the main window (dialog, recent lists, drag and drop, the second instance):
+// an empty result means the file or
 // folder cannot be opened.
 using System.IO;
 

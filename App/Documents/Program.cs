@@ -1,4 +1,4 @@
-// The start, missing from the first commit: the program's own start-up, then the main window.
+// The start: the program's own start-up, then the main window.
 using System;
 using System.IO;
 using System.Windows.Forms;

@@ -1,5 +1,4 @@
-// The progress window of the archive update (missing from the first commit, written from its
-// caller): Run shows Applicazione's wait form on its own thread until Stop is called.
+// The progress window of the archive update: Run shows Applicazione's wait form on its own thread until Stop is called.
 using System.Threading;
 using System.Windows.Forms;
 using Applicazione.Utility;

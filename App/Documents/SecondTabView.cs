@@ -1,5 +1,4 @@
-// The backstage options tab (missing from the first commit; Installation's BackupOptionsControl
-// is its kept-out twin), written from MainForm's calls: it edits the document, backup and
+// The backstage options tab (Installation's BackupOptionsControl is its kept-out twin): it edits the document, backup and
 // save-reminder options and keeps the reminder timer in step with them.
 using System;
 using System.Windows.Forms;

@@ -1,6 +1,6 @@
 /*
- * Adds a housing unit to the floor handed in by SetData (missing from the first commit, written
- * from the output panels that open it, in the form of FrmNuovoPiano): on confirm, a name not yet
+ * Adds a housing unit to the floor handed in by SetData (opened by the output panels, in the
+ * form of FrmNuovoPiano): on confirm, a name not yet
  * on the floor yields a new unit, appended to the floor and exposed through UI, and the dialog
  * closes with OK. A taken name shows an error and leaves the dialog open.
  */

@@ -1,6 +1,6 @@
 /*
  * The style values CtrlCentralinoSATDTT's designer reads by index (colours and Use* flags of its
- * style controllers). Not in the first commit: like the hidden tables it ships blank, so every
+ * style controllers). Like the hidden tables it ships blank, so every
  * colour is empty and every flag false, and the controls keep their default look.
  */
 using System.Drawing;

@@ -1,5 +1,5 @@
 /*
- * Designer part of CtrlEdificioWizard (missing from the first commit): the building-type combo,
+ * Designer part of CtrlEdificioWizard: the building-type combo,
  * the tree bound to the EdificioWizardRow list (ID/ParentID), its columns and the buttons, each
  * joined to the handler of the same name; plus the column visibility that follows the plant.
  */

@@ -1,6 +1,5 @@
 /*
- * The wizard step of the splitters (missing from the first commit; the TV, SAT and fibre wizards
- * place it). Like CtrlDerivatori for the floor tap-offs: the archive, brand and series the plant
+ * The wizard step of the splitters (the TV, SAT and fibre wizards place it). Like CtrlDerivatori for the floor tap-offs: the archive, brand and series the plant
  * builder takes its splitters from (ImpiantoWizard.ArchiviOrigineDivisori, MarcaDivisori,
  * SerieDivisori), with the matching splitters in a grid. The step is left only when some splitter
  * matches.
