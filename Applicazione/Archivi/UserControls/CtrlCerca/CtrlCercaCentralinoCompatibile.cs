@@ -110,7 +110,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             string errorMessage = string.Empty;
             string crlf = string.Empty;
 
-            if ((object)this.NodeCentralinoSelezionato == null)
+            if (this.NodeCentralinoSelezionato == null)
             {
                 result = false;
                 errorMessage = errorMessage + crlf + ResErrorMessages.CentralinoErrMsg;
@@ -142,7 +142,7 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
             {
                 // Clears the flag on the old node so that only one node is marked. RefreshData
                 // then repaints the grid with the new mark.
-                if ((object)this.NodeCentralinoSelezionato != null)
+                if (this.NodeCentralinoSelezionato != null)
                 {
                     NodeCentralinoSelezionato.Selezionato = false;
                 }
