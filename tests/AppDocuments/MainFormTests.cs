@@ -40,7 +40,7 @@ namespace Tests
                     string versione = Path.Combine(dati, "Versione.txt");
                     File.WriteAllText(versione, Regex.Replace(File.ReadAllText(versione), "FileBuildDate\t.*", "FileBuildDate\t1"));
                     FileSequestCompress.GZipFile(dati, vecchio);
-                    PannelliInstallationTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.No);
+                    CataloghiTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.No);
                     Comando(finestra, "OnBackstageItemSelected", new ObjectEventArgs(vecchio));
                     Assert.Empty(finestra.MdiChildren);
                     Comando(finestra, "OnBackstageItemSelected", new ObjectEventArgs(impianto));
@@ -61,10 +61,10 @@ namespace Tests
 
                     // Closing a changed plant asks to save it: Cancel keeps it open, No closes it unsaved.
                     documento.DocManager.Documento.IsModified = true;
-                    PannelliInstallationTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.Cancel);
+                    CataloghiTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.Cancel);
                     finestra.GetType().GetMethod("CloseActiveDocument", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(finestra, null);
                     Assert.Single(finestra.MdiChildren);
-                    PannelliInstallationTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.No);
+                    CataloghiTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.No);
                     finestra.GetType().GetMethod("CloseActiveDocument", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(finestra, null);
                     Assert.Empty(finestra.MdiChildren);
                 }

@@ -104,11 +104,11 @@ namespace Tests
                 Clic(ctrl, DentroIlSimbolo(Simbolo(ctrl, presa)));
                 Control tela = Tela(ctrl);
 
-                PannelliInstallationTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.No);
+                CataloghiTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.No);
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tela, new object[] { new KeyEventArgs(Keys.Delete) });
                 Assert.Contains(presa, documento.Impianto.GetNodes());
 
-                PannelliInstallationTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.Yes);
+                CataloghiTests.AllaFinestra(domanda => domanda.DialogResult = DialogResult.Yes);
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tela, new object[] { new KeyEventArgs(Keys.Delete) });
 
                 Assert.DoesNotContain(presa, documento.Impianto.GetNodes());
@@ -285,7 +285,7 @@ namespace Tests
                 CtrlPropertyOggetto pannelli = Pannelli(host, documento);
                 pannelli.SetData(new NodeAmplificatoreSAT(impianto));
                 object elenco = null;
-                PannelliInstallationTests.AllaFinestra(finestra =>
+                CataloghiTests.AllaFinestra(finestra =>
                 {
                     var griglia = finestra.Controls.Find("gridAmplificatoriSAT", true).Single();
                     elenco = ((Applicazione.Archivi.UserControls.GridExt.GridAmplificatoriSAT)griglia).GridControl.DataSource;

@@ -21,21 +21,6 @@ namespace Tests
     // those callers drive them.
     public class PannelliInstallationTests
     {
-        // What the user does in the next modal window (dialog or message box), once it is up.
-        internal static void AllaFinestra(Action<Form> azione)
-        {
-            var timer = new Timer { Interval = 20 };
-            timer.Tick += (s, e) =>
-            {
-                Form finestra = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (finestra == null)
-                    return;
-                timer.Dispose();
-                azione(finestra);
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void HospitalityWizardSatStepNeedsTheLnbPickedInItsLnbBox()
         {
@@ -114,7 +99,7 @@ namespace Tests
 
                 Edificio(impianto, 9);   // more staircases than the largest splitter has outputs
                 bool avvisato = false;
-                AllaFinestra(f => { avvisato = true; f.Close(); });
+                CataloghiTests.AllaFinestra(f => { avvisato = true; f.Close(); });
                 Assert.False(pagina.ValidateData());
                 Assert.True(avvisato);
             }
@@ -137,7 +122,7 @@ namespace Tests
                 {
                     pagina.SetData(documento);
                     bool avvisato = false;
-                    AllaFinestra(f => { avvisato = true; f.Close(); });
+                    CataloghiTests.AllaFinestra(f => { avvisato = true; f.Close(); });
                     Assert.True(pagina.ValidateData());
                     Assert.False(avvisato);
 
@@ -173,7 +158,7 @@ namespace Tests
                 vista.FocusedColumn = vista.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit);
                 vista.ShowEditor();
                 string codice = null;
-                AllaFinestra(f => { codice = ((TextEdit)f.Controls.Find("txtCodice", true)[0]).Text; f.Close(); });
+                CataloghiTests.AllaFinestra(f => { codice = ((TextEdit)f.Controls.Find("txtCodice", true)[0]).Text; f.Close(); });
                 var pulsante = (ButtonEdit)vista.ActiveEditor;
                 pulsante.PerformClick(pulsante.Properties.Buttons[0]);
                 Assert.Equal("AC-1", codice);
@@ -198,7 +183,7 @@ namespace Tests
             {
                 pagina.SetData(documento);
                 bool avvisato = false;
-                AllaFinestra(f => { avvisato = true; f.Close(); });
+                CataloghiTests.AllaFinestra(f => { avvisato = true; f.Close(); });
                 Assert.True(pagina.ValidateData());   // 4 + 2 taps, under the 10 that can be fed
                 Assert.False(avvisato);
 

@@ -41,7 +41,7 @@ namespace Tests
                 griglia.ShowEditor();
                 var combo = (ImageComboBoxEdit)griglia.ActiveEditor;
 
-                PannelliInstallationTests.AllaFinestra(finestra =>
+                CataloghiTests.AllaFinestra(finestra =>
                 {
                     var dialogo = (FrmNuovoPiano)finestra;
                     ModificaImpiantoTests.Campo<TextEdit>(dialogo, "txtNome").Text = "Attico";
@@ -77,9 +77,9 @@ namespace Tests
                 typeof(CtrlImpianto).GetMethod("ctrlAlberoImpianto_NodeSelected", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(ctrl, new object[] { ctrl, new NodeSelectedEventArgs(derivatore) });
 
-                PannelliInstallationTests.AllaFinestra(domanda =>
+                CataloghiTests.AllaFinestra(domanda =>
                 {
-                    PannelliInstallationTests.AllaFinestra(finestra =>
+                    CataloghiTests.AllaFinestra(finestra =>
                     {
                         var dialogo = (FrmSelezionaUI)finestra;
                         ModificaImpiantoTests.Campo<ComboBoxEdit>(dialogo, "cmbListaUI").SelectedIndex = 1;
