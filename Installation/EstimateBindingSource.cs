@@ -55,7 +55,7 @@ namespace Installation
         {
             foreach (var riga in origine.RighePreventivo)
             {
-                AggiungiRiga(destinazione, riga);
+                AggiungiRiga(destinazione, riga.Clone());
             }
         }
 

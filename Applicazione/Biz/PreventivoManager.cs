@@ -69,9 +69,10 @@ namespace Applicazione.Biz
 
 		public void AppendPreventivo(Preventivo destinazione, Preventivo sorgente)
 		{
+			// A copy goes in, so a later merge into the destination leaves the source's row as it is.
 			foreach (RigaPreventivo rigaPreventivo in sorgente.RighePreventivo)
 			{
-				AggiungiElementoComputo(destinazione, rigaPreventivo);
+				AggiungiElementoComputo(destinazione, rigaPreventivo.Clone());
 			}
 		}
 

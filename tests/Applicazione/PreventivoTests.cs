@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using System.Xml;
 using Applicazione.Common;
 using Xunit;
@@ -34,6 +37,26 @@ namespace Tests
             Assert.Equal(49.43, preventivo.GetImportoCategoria(RigaPreventivo.Categorie.CENTRALE_TESTA_TV), 2);
             Assert.Equal(49.58, preventivo.GetImporto(), 2);           // the inspection row is kept apart
             Assert.Equal(100, preventivo.Sopralluogo.Prezzo);
+        }
+
+        // Two estimates holding the same row folded into a third (as pasting does): the third sums them, the sources keep theirs.
+        [Fact]
+        public void AppendingTwoEstimatesSumsTheSharedRowAndLeavesTheSourcesAsTheyWere()
+        {
+            PropertyInfo righe = typeof(Preventivo).GetProperty("RighePreventivo", BindingFlags.NonPublic | BindingFlags.Instance);
+            System.Type tipo = typeof(Preventivo).Assembly.GetType("Applicazione.Biz.PreventivoManager");
+            object manager = System.Activator.CreateInstance(tipo, true);
+            var destinazione = new Preventivo();
+            var sorgenti = new[] { 2.0, 3.0 }.Select(q =>
+            {
+                var sorgente = new Preventivo();
+                ((List<RigaPreventivo>)righe.GetValue(sorgente)).Add(new RigaPreventivo { Id = "CX", Codice = "CX", Categoria = RigaPreventivo.Categorie.DISTRIBUZIONE, Quantita = q });
+                tipo.GetMethod("AppendPreventivo").Invoke(manager, new object[] { destinazione, sorgente });
+                return sorgente;
+            }).ToList();
+
+            Assert.Equal(5, Assert.Single((List<RigaPreventivo>)righe.GetValue(destinazione)).Quantita);
+            Assert.Equal(new[] { 2.0, 3.0 }, sorgenti.Select(p => ((List<RigaPreventivo>)righe.GetValue(p)).Single().Quantita));
         }
     }
 }
