@@ -775,7 +775,7 @@ namespace Applicazione.Common
                     {
                         // This plant type forces the optical LNB type on every call, in the same
                         // way the FIBRA_SAT branch forces its LNB settings.
-                        TipoLNBOttico = TipiLNBOttici.ODU_16;
+                        TipoLNBOttico = TipiLNBOttici.ODU_32;
 
                         if (LNBOttico == null) LNBOttico = DataStoreManager.ArchivioManagerProgramma.Archivio.LNBOttici.Find(item => item.Codice == impiantoWizardDefaultData.DefaultCodLNBOtticoODU32);
                         if (LNBWBFibra == null) LNBWBFibra = DataStoreManager.ArchivioManagerProgramma.Archivio.LNBs.Find(item => item.Codice == impiantoWizardDefaultData.DefaultCodLNBWBFibra);

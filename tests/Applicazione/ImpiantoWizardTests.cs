@@ -185,6 +185,26 @@ namespace Tests
             Assert.True(ricevitore.EsisteUscitaLibera);
         }
 
+        // A fibre TV+SAT plant's defaults: the optical LNB looked up is the 32-output one, and so is the type the LNB picker filters by.
+        [Fact]
+        public void FibreTvSatDefaultsGiveTheOpticalLnbTypeOfTheLnbLookedUp()
+        {
+            string cartella = CoreTests.Avvia();
+            try
+            {
+                var documento = new Documento();
+                documento.Impianto.TipoImpianto = Impianto.TipiImpianto.FIBRA_TV_SAT;
+                ImpiantoWizard wizard = documento.Impianto.ImpiantoWizard;
+                wizard.ApplyDefaultData();
+                Assert.Equal(documento.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodLNBOtticoODU32, wizard.LNBOttico.Codice);
+                Assert.Equal(TipiLNBOttici.ODU_32, wizard.TipoLNBOttico);
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+        }
+
         [Fact]
         public void DiagnosticsWarnAboutAnOutletAboveTheMaximumLevel()
         {
