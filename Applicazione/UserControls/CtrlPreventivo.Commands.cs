@@ -115,84 +115,83 @@ namespace Applicazione.UserControls
                     switch (rigaPrevetivo.TipoElemento)
                     {
                         case DataElement.Tipi.ACCESSORIO:
-                            // A catalogue item matches when its Codice equals the line's code and,
-                            // for a non-zero line year, its AnnoListino equals that year; for a
-                            // line year of 0 the item's archive AnnoCorrente is compared with 0
-                            // instead.
+                            // A catalogue item matches when its Codice equals the line's code and
+                            // its AnnoListino equals the line's year, or the archive's AnnoCorrente
+                            // for a line year of 0 (the current list).
                             dataElement = doc.Archivio.Accessori.Find(item => item.Codice == rigaPrevetivo.Codice
-                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.AMPLIFICATORE_TV:
                             dataElement = doc.Archivio.AmplificatoriTV.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.AMPLIFICATORE_SAT:
                             dataElement = doc.Archivio.AmplificatoriSAT.Find(item => item.Codice == rigaPrevetivo.Codice
-                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.ANTENNA:
                             dataElement = doc.Archivio.Antenne.Find(item => item.Codice == rigaPrevetivo.Codice
-                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.CAVO:
                             dataElement = doc.Archivio.Cavi.Find(item => item.Codice == rigaPrevetivo.Codice
-                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.CENTRALINO:
                             dataElement = doc.Archivio.Centralini.Find(item => item.Codice == rigaPrevetivo.Codice
-                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.DERIVATORE:
                             dataElement = doc.Archivio.Derivatori.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.DERIVATORE_OTTICO:
                             dataElement = doc.Archivio.DerivatoriOttici.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.DIVISORE:
                             dataElement = doc.Archivio.Divisori.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.DIVISORE_OTTICO:
                             dataElement = doc.Archivio.DivisoriOttici.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.FIBRA_OTTICA:
                             dataElement = doc.Archivio.FibreOttiche.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.LNB:
                             dataElement = doc.Archivio.LNBs.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.LNB_OTTICO:
                             dataElement = doc.Archivio.LNBOttici.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.MIX_DEMIX:
                             dataElement = doc.Archivio.MixDemixes.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.PARABOLA:
                             dataElement = doc.Archivio.Parabole.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.PRESA:
                             dataElement = doc.Archivio.Prese.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.RICEVITORE_OTTICO:
                             dataElement = doc.Archivio.RicevitoriOttici.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.SWITCH:
                             dataElement = doc.Archivio.Switches.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             break;
                         case DataElement.Tipi.TRASMETTITORE_OTTICO:
                             dataElement = doc.Archivio.TrasmettitoriOttici.Find(item => item.Codice == rigaPrevetivo.Codice
-                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : item.AnnoListino) == rigaPrevetivo.AnnoListino);
+                                 && (rigaPrevetivo.AnnoListino == 0 ? doc.Archivio.AnnoCorrente : rigaPrevetivo.AnnoListino) == item.AnnoListino);
                             // Line types not named in the switch fall through with dataElement
                             // still null.
                             break;
