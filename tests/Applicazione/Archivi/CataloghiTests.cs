@@ -489,6 +489,26 @@ namespace Tests
         }
 
         [Fact]
+        public void TheFibreFormOffersTheMtpPatchTypesWithTheirCableCount()
+        {
+            using (var host = new Form())
+            using (var pannello = new Applicazione.Archivi.UserControls.CtrlDataElements.CtrlFibraOttica())
+            {
+                host.Controls.Add(pannello);
+                host.Show();
+                var fibra = new DeFibraOttica { Codice = "FO-24" };
+                pannello.SetData(new Documento(), fibra, false);
+                pannello.LoadData();
+                var tipo = Trova<ComboBoxEdit>(pannello, "cmbTipoBretella");
+                tipo.SelectedIndex = tipo.Properties.Items.IndexOf("MTP 24 Fibre");   // the user picks the MTP type
+                Assert.True(Trova<Control>(pannello, "seNumeroCavi").Visible);
+
+                pannello.Commit();
+                Assert.Equal(TipiBretellaFibra.MTP_24_FIBRE, fibra.TipoBretella);
+            }
+        }
+
+        [Fact]
         public void EachCategoryAddsAnItemThroughItsForm()
         {
             foreach (Type helper in typeof(DataElementHelper).Assembly.GetTypes()

@@ -496,10 +496,10 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmbTipoBretella.Properties.DropDownRows = 10;
             this.cmbTipoBretella.Properties.Items.AddRange(new object[] {
-            "Distribuzione Esterna",
-            "Distribuzione Interna",
-            "PatchCord",
-            "Pigtail"});
+            "Standard",
+            "MTP 12 Fibre MPO",
+            "MTP 12 Fibre LC",
+            "MTP 24 Fibre"});
             this.cmbTipoBretella.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmbTipoBretella.Size = new System.Drawing.Size(152, 20);
             this.cmbTipoBretella.StyleController = this.styleEditStandard;
