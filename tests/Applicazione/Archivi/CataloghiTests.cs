@@ -108,6 +108,26 @@ namespace Tests
         }
 
         [Fact]
+        public void TheOpticalLnbListNamesEachTypeApart()
+        {
+            Documento documento = ArchivioUtente();
+            documento.Archivio.LNBOttici.Add(new DeLNBOttico { Codice = "LO-P", Tipo = TipiLNBOttici.Passivo });
+            documento.Archivio.LNBOttici.Add(new DeLNBOttico { Codice = "LO-A", Tipo = TipiLNBOttici.Alimentato });
+            using (var elenco = new CtrlElencoLNBOttici())
+            {
+                elenco.SetData(documento, documento.Archivio.LNBOttici);
+                ColumnView vista = Vista(elenco);
+                var colonna = vista.Columns.ColumnByName("colTipo");
+                var voci = ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)colonna.ColumnEdit).Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Select(v => v.Description).ToList();
+                string passivo = vista.GetRowCellDisplayText(vista.GetRowHandle(0), colonna), alimentato = vista.GetRowCellDisplayText(vista.GetRowHandle(1), colonna);
+
+                Assert.Contains(passivo, voci);
+                Assert.Contains(alimentato, voci);
+                Assert.NotEqual(passivo, alimentato);
+            }
+        }
+
+        [Fact]
         public void AProgrammeItemCopiedToTheUserArchiveTakesItsImageAlong()
         {
             string nome = "t-" + Guid.NewGuid().ToString("N") + ".png";

@@ -451,7 +451,7 @@ namespace Applicazione.Archivi.UserControls.GridExt
             this.repTipoLNB.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repTipoLNB.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
-            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("archivio_58", 1, -1),
+            new DevExpress.XtraEditors.Controls.ImageComboBoxItem("archivio_58", 0, -1),
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("tasti_33", 1, -1)});
             this.repTipoLNB.Name = "repTipoLNB";
             // 
