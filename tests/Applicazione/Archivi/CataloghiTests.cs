@@ -403,6 +403,26 @@ namespace Tests
             Assert.Same(Applicazione.Biz.DataStoreManager.ArchivioProgramma.Prese.Single(x => x.Codice == "PR-TV"), scelta);
         }
 
+        [Fact]
+        public void TheTvOutletSearchNamesEachUseAsTheFullSearchDoes()
+        {
+            ArchivioSpedito(out _, Applicazione.Biz.DataStoreManager.ArchivioManagerProgramma);
+            string[] Usi(FiltroPrese filtro)
+            {
+                string[] voci = null;
+                AllaFinestra(f =>
+                {
+                    voci = Trova<ImageComboBoxEdit>(f, "cmbTipoUso").Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Select(v => v.Value + " " + v.Description).ToArray();
+                    f.CancelButton.PerformClick();
+                });
+                Helper("PresaHelper", "Seleziona", new Documento(), null, filtro, false);
+                return voci;
+            }
+            string[] tutte = Usi(new FiltroPrese());
+
+            Assert.Subset(new System.Collections.Generic.HashSet<string>(tutte), new System.Collections.Generic.HashSet<string>(Usi(new FiltroPrese { TipoUso = FiltroPrese.TipiUsoFiltro.TV })));
+        }
+
         [Theory]
         [InlineData(false)]
         [InlineData(true)]   // a band picked after the tick keeps it

@@ -258,9 +258,9 @@ namespace Applicazione.Archivi.UserControls.CtrlCerca
           cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Telecom, (int)DePresa.UsiPresa.SAT_E_TV, 2));
           break;
         case FiltroPrese.TipiUsoFiltro.TV:
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Satelliti, (int)DePresa.UsiPresa.TV, 2));
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Tv, (int)DePresa.UsiPresa.SAT_TV, 3));
-          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Telecom, (int)DePresa.UsiPresa.SAT_E_TV, 4));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Tv, (int)DePresa.UsiPresa.TV, 2));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Telecom, (int)DePresa.UsiPresa.SAT_TV, 3));
+          cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.Prese, (int)DePresa.UsiPresa.SAT_E_TV, 4));
           break;
         case FiltroPrese.TipiUsoFiltro.MISCELATE:
           cmbTipoUso.Properties.Items.Add(new DevExpress.XtraEditors.Controls.ImageComboBoxItem(LanguagePresa.PresaMisc, (int)DePresa.UsiPresa.SAT_TV, 5));
