@@ -79,6 +79,16 @@ namespace Tests
             Assert.Equal(1, ricevitore.GetAccessori().Single().Quantita);
         }
 
+        // A splitter whose catalogue item was not found on load still quotes a cap for its free output.
+        [Fact]
+        public void ASplitterWithNoCatalogueItemIsQuotedWithACapOnItsFreeOutput()
+        {
+            var divisore = new NodeDivisore(new Applicazione.Documento().Impianto);
+            divisore.Uscite.Add(new NodeUscita(divisore.Impianto) { Denominazione = "Uscita1" });
+
+            Assert.Equal(1, divisore.GetAccessori().Single().Quantita);
+        }
+
         // A transmitter with no device yet gives an output level, and a copy keeps its attenuator.
         [Fact]
         public void AnOpticalTransmitterWorksWithoutADeviceAndItsCopyKeepsTheAttenuator()

@@ -192,7 +192,7 @@ namespace Applicazione.Common.Nodes
           accessorioTappo.Codice = this.Impianto.ParametriImpianto.ImpiantoWizardDefaultData.DefaultCodTappo;
           accessorioTappo.Quantita++;
         }
-        else if (deDivisore.TipoConnettore == TipiConnettori.FEMMINA)
+        else if (deDivisore != null && deDivisore.TipoConnettore == TipiConnettori.FEMMINA)
         {
           string connettore = (nodeUscita.EdgeOut.DataElement as DeCavo).ConnettoriF.GetConnettore(this.Impianto.ParametriImpianto.TipoConnettoreF);
           if (!string.IsNullOrEmpty(connettore))
@@ -217,7 +217,7 @@ namespace Applicazione.Common.Nodes
 
       // The incoming cable of an F-type splitter gets its own connector line through
       // AggiungiConnettoriF.
-      if (deDivisore.TipoConnettore == TipiConnettori.FEMMINA)
+      if (deDivisore != null && deDivisore.TipoConnettore == TipiConnettori.FEMMINA)
       {
         if (this.EdgeIn != null)
         {
