@@ -47,6 +47,26 @@ namespace Tests
             Assert.Equal(46.2, presa.SegnaleUscita.LivelloIVBanda.Valore);   // 68 - 21.75 = 46.25, rounded to even
         }
 
+        // In a wideband plant one satellite rides on the 950/1350 pair and a second one on 1750/2150:
+        // with one satellite a low second pair is no low level, as it is no fault for LevelsOKSAT.
+        [Fact]
+        public void AWidebandOutletWithOneSatelliteChecksOnlyTheFirstPairOfBands()
+        {
+            var impianto = new Applicazione.Documento().Impianto;
+            impianto.TipoDistribuzione = Applicazione.Common.Impianto.TipiDistribuzione.WIDEBAND;
+            impianto.ImpiantoWizard.NumeroSatelliti = 1;
+            var presa = new NodePresa(impianto);
+            Signal s = Segnale(60, 70);
+            s.Livello1750.Valore = s.Livello2150.Valore = 30;   // below the 47 dBuV minimum
+            presa.CalcolaSegnale(s);
+
+            Assert.True(presa.LevelsOKSAT);
+            Assert.False(presa.LowLevelsSAT);
+            impianto.ImpiantoWizard.NumeroSatelliti = 2;
+            Assert.False(presa.LevelsOKSAT);
+            Assert.True(presa.LowLevelsSAT);
+        }
+
         [Fact]
         public void SaturationClampsOnlyPresentBandsAboveTheLimit()
         {

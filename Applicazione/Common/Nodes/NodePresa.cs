@@ -128,8 +128,9 @@ namespace Applicazione.Common.Nodes
 
         /// <summary>
         /// In wideband systems the bands are taken in pairs: 950/1350 form LowLevelSAT1 and
-        /// 1750/2150 form LowLevelSAT2. With exactly one satellite both pairs are checked, and with
-        /// any other count only the first pair. Outside wideband all four bands are checked.
+        /// 1750/2150 form LowLevelSAT2. With exactly one satellite only the first pair is checked,
+        /// as in LevelsOKSAT, and with any other count both pairs. Outside wideband all four bands
+        /// are checked.
         /// Presence flags are not consulted here, unlike in LowLevelsDTT.
         /// </summary>
         public bool LowLevelsSAT
@@ -140,11 +141,11 @@ namespace Applicazione.Common.Nodes
                 {
                     if (this.Impianto.ImpiantoWizard.NumeroSatelliti == 1)
                     {
-                        return this.LowLevelSAT1 || this.LowLevelSAT2;
+                        return this.LowLevelSAT1;
                     }
                     else
                     {
-                        return this.LowLevelSAT1;
+                        return this.LowLevelSAT1 || this.LowLevelSAT2;
                     }
                 }
                 else
