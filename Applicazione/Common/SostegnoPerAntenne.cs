@@ -3,10 +3,10 @@
  * summed from the ValoreW of each antenna, and the mast moment, summed from the ValoreQ of each
  * section times its length times its lever arm. Both moments are reduced by the same factors for
  * mast height and wind zone, and their total is compared both with a fixed limit and with a
- * maximum moment taken from the first two sections and Sigma. Every result is recomputed on each
- * read, so edits to the lists or settings show up at once in the formatted text properties. Copy,
- * Clone, Save and Load carry the same three settings and two lists, so a new field must be added
- * to all four.
+ * maximum moment taken from the first section, once there are two, and Sigma. Every result is
+ * recomputed on each read, so edits to the lists or settings show up at once in the formatted text
+ * properties. Copy, Clone, Save and Load carry the same three settings and two lists, so a new
+ * field must be added to all four.
  */
 using Applicazione.Language;
 using System;
@@ -149,9 +149,9 @@ namespace Applicazione.Common
                 if (MomentiTratta.Count > 1)
                 {
                     double diametroEsterno = MomentiTratta[0].Diametro;
-                    // Inner diameter comes from the first section's outer diameter minus twice the
-                    // second section's wall thickness.
-                    double diametroInterno = MomentiTratta[0].Diametro - 2 * MomentiTratta[1].Spessore;
+                    // Inner diameter comes from the first section's outer diameter minus twice its
+                    // own wall thickness.
+                    double diametroInterno = MomentiTratta[0].Diametro - 2 * MomentiTratta[0].Spessore;
                     
                     // Guards the division below, which would otherwise give NaN or infinity for a
                     // zero diameter.

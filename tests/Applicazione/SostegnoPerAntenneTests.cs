@@ -58,6 +58,18 @@ namespace Tests
             Assert.Equal(3 * 989107200.0, sostegno.Mp);
         }
 
+        // The first tube's section modulus comes from its own diameter and wall: 40 mm with a 3 mm
+        // wall gives pi x (40^4 - 34^4) / (32 x 40), whatever wall the next section has.
+        [Fact]
+        public void SectionModulusUsesTheFirstTubesOwnWall()
+        {
+            var sostegno = new SostegnoPerAntenne();
+            sostegno.MomentiTratta.Clear();
+            sostegno.MomentiTratta.Add(new MomentoTratta { Diametro = 40, Lunghezza = 2, Spessore = 3 });
+            sostegno.MomentiTratta.Add(new MomentoTratta { Diametro = 50, Lunghezza = 2, Spessore = 4 });
+            Assert.Equal(3003.323, sostegno.Rm);
+        }
+
         [Fact]
         public void MastIsSavedWithTheDocumentAndLoadedBack()
         {
