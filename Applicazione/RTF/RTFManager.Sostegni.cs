@@ -245,12 +245,10 @@ namespace Applicazione.RTF
                 tableSostegni.GetColumn(2).Width = 24;
                 tableSostegni.GetColumn(2).Text = ResStringheRelazione.TitleTotaliMba;
                 tableSostegni.GetColumn(3).Text = Documento.SostegnoDiAntenna.MbaTxtUM;
-                // Each append follows one more pair being filled in, and nothing in this method
-                // clears the earlier pairs before the next append.
-                buffer.Append(tableSostegni);
+                // The three pairs are filled in first and the totals row is appended once, so each
+                // total appears a single time.
                 tableSostegni.GetColumn(4).Text = ResStringheRelazione.TitleTotaliMp;
                 tableSostegni.GetColumn(5).Text = Documento.SostegnoDiAntenna.MpTxtUM;
-                buffer.Append(tableSostegni);
                 tableSostegni.GetColumn(6).Text = ResStringheRelazione.TitlePaloRm;
                 tableSostegni.GetColumn(7).Text = Documento.SostegnoDiAntenna.RmTxtUM;
                 buffer.Append(tableSostegni);

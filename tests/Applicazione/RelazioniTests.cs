@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Applicazione;
 using Applicazione.Common;
@@ -65,6 +66,7 @@ namespace Tests
                     Assert.Contains("Antenna UHF", testo);
                     Assert.Single(testo.Split('\n'), riga => riga.Trim() == "DatiGenerali");   // its title once, then blank separators
                     Assert.Contains("TitleTotaliMbt", testo);   // the mast check's results
+                    Assert.Single(Regex.Matches(testo, "TitleTotaliMba").Cast<Match>());   // one totals row
                     Assert.Contains(sostegno.MbtTxtUM, testo);
                     Assert.EndsWith("Milano, 05/03/2024", testo.TrimEnd());
                 }
