@@ -103,7 +103,7 @@ namespace Installation
 				IsTV = tv,
 				CompareCriteriaNumeroUscite = BrandFilter.CompareCriteria.GreaterOrEqual,
 				NumeroUscite = viewModel.NodeDivisoreTesta.NumeroUsciteUsate,
-				TipoDivisore = viewModel.DeDivisore.Tipo
+				TipoDivisore = viewModel.DeDivisore != null ? viewModel.DeDivisore.Tipo : default(DeviceKind)
 			};
 			// Recupera il divisore
 			SplitterUnit divBase = SplitterDialogs.SelectSplitter(Owner, viewModel.DeDivisore, ric, false);

@@ -299,6 +299,27 @@ namespace Tests
             }
         }
 
+        // A node with no catalogue article yet opens the picker from its code button.
+        [Theory]
+        [InlineData("NodeDivisoreTesta")]
+        public void NodeWithNoArticleOpensThePickerFromItsCodeButton(string tipo)
+        {
+            var documento = new Documento();
+            var nodo = (Node)Activator.CreateInstance(typeof(Node).Assembly.GetType("Applicazione.Common.Nodes." + tipo), documento.Impianto);
+            using (var host = new Form())
+            {
+                CtrlPropertyOggetto pannelli = Pannelli(host, documento);
+                pannelli.SetData(nodo);
+                bool aperta = false;
+                CataloghiTests.AllaFinestra(finestra => { aperta = true; finestra.DialogResult = DialogResult.Cancel; });
+
+                pannelli.SelezionaDaArchivio();
+
+                Assert.True(aperta);
+                Assert.Null(nodo.DataElement);
+            }
+        }
+
         // A cable with no catalogue article yet keeps its length editable when the panels are made writable.
         [Fact]
         public void CableWithNoArticleKeepsItsLengthEditable()

@@ -98,7 +98,7 @@ namespace Applicazione.UserControls.CtrlProperty
             // Verifica il tipo di divisore.
             bool isTV = segnale.IsTV;
             // For example, with 3 outputs in use, the filter admits only splitters with 3 or more
-            // outputs of the current part's type. DeDivisore must therefore be non-null here.
+            // outputs of the current part's type, or of the standard type while no part is chosen.
             bool isSAT = segnale.IsSAT;
             
             // Imposta il filtro.
@@ -108,7 +108,7 @@ namespace Applicazione.UserControls.CtrlProperty
                 IsTV = isTV,
                 CompareCriteriaNumeroUscite = Archivi.Filtri.Filtro.CompareValue.GreaterOrEqual,
                 NumeroUscite = property.NodeDivisoreTesta.NumeroUsciteUsate,
-                TipoDivisore = this.property.DeDivisore.Tipo
+                TipoDivisore = this.property.DeDivisore != null ? this.property.DeDivisore.Tipo : Archivi.Common.TipologieDivisore.STANDARD
             };
 
             // Preleva il divisore dall'archivio
