@@ -97,9 +97,9 @@ namespace Installation
 		private void UpdateRowVisibility()
 		{
 			// The Expert signal rows are shown only for terminal switches.
-			bool flag = presenter.DeSwitch.IsTerminale == true;
+			bool flag = presenter.DeSwitch != null && presenter.DeSwitch.IsTerminale == true;
 			signalCategory.Visible = flag;
-			powerSupplyCategory.Visible = string.IsNullOrEmpty(presenter.DeSwitch.Alimentatore);
+			powerSupplyCategory.Visible = presenter.DeSwitch != null && string.IsNullOrEmpty(presenter.DeSwitch.Alimentatore);
 		}
 
 		private void PopulateFloors()

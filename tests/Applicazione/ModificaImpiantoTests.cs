@@ -302,6 +302,7 @@ namespace Tests
         // A node with no catalogue article yet opens the picker from its code button.
         [Theory]
         [InlineData("NodeDivisoreTesta")]
+        [InlineData("NodeSwitch")]
         public void NodeWithNoArticleOpensThePickerFromItsCodeButton(string tipo)
         {
             var documento = new Documento();

@@ -189,9 +189,9 @@ namespace Applicazione.UserControls.CtrlProperty
                 FrequenzeMinimeSCR = property.NodeSwitch.NumeroMinimoFrequenzeRichieste,
                 SoloConTV = property.NodeSwitch.Impianto.IsTV
             };
-            filtro.Configurazione = property.DeSwitch.TipoConfigurazione;
             if (property.DeSwitch != null)
             {
+                filtro.Configurazione = property.DeSwitch.TipoConfigurazione;
                 // The output type filter applies only when at least one output is used, so an
                 // unconnected switch can take any output type.
                 if (property.NodeSwitch.NumeroUsciteUsate > 0)
@@ -229,11 +229,11 @@ namespace Applicazione.UserControls.CtrlProperty
         private void SetVisibilityFields()
         {
             // Terminal items have no output stage, so the output signal section is hidden for
-            // them.
-            bool visible = property.DeSwitch.IsTerminale == false;
+            // them. A node with no item yet shows it and hides the power supply section.
+            bool visible = property.DeSwitch == null || property.DeSwitch.IsTerminale == false;
 
             crSegnaleOUT.Visible = visible;
-            crAlimentatore.Visible = !string.IsNullOrEmpty(property.DeSwitch.Alimentatore);
+            crAlimentatore.Visible = property.DeSwitch != null && !string.IsNullOrEmpty(property.DeSwitch.Alimentatore);
         }
 
         /// <summary>
