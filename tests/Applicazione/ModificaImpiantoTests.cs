@@ -271,6 +271,30 @@ namespace Tests
             }
         }
 
+        // A switch output shows each band's own output level on that band's row.
+        [Fact]
+        public void SwitchOutputShowsEachBandsOwnLevel()
+        {
+            var documento = new Documento();
+            var uscita = new NodeUscitaSwitch(documento.Impianto);
+            var segnale = new Applicazione.Common.Segnali.Signal();
+            segnale.LivelloIIIBanda.Valore = 61; segnale.LivelloIVBanda.Valore = 62; segnale.LivelloVBanda.Valore = 63;
+            segnale.Livello950.Valore = 71; segnale.Livello1350.Valore = 72; segnale.Livello1750.Valore = 73; segnale.Livello2150.Valore = 74;
+            uscita.CalcolaSegnale(segnale);
+            using (var host = new Form())
+            {
+                CtrlPropertyOggetto pannelli = Pannelli(host, documento);
+
+                pannelli.SetData(uscita);
+
+                var pannello = Campo<CtrlPropertyUscitaSwitch>(pannelli, "ctrlPropertyUscitaSwitch");
+                var griglia = Campo<PropertyGridControl>(pannello, "propGrid");
+                foreach (string banda in new[] { "200", "470", "862", "950", "1350", "1750", "2150" })
+                    Assert.Equal(griglia.SelectedObject.GetType().GetProperty("SegnaleOUT" + banda).GetValue(griglia.SelectedObject),
+                        griglia.GetCellValue(Campo<EditorRow>(pannello, "erSegnaleOUT" + banda), 0));
+            }
+        }
+
         // An amplifier with no article yet opens the catalogue picker on the plant's kind of amplifier.
         [Fact]
         public void AmplifierWithNoArticleOpensThePickerOnThePlantsKind()

@@ -225,49 +225,49 @@ namespace Applicazione.UserControls.CtrlProperty
             // 
             this.erSegnaleOUT200.Name = "erSegnaleOUT200";
             this.erSegnaleOUT200.Properties.Caption = "Ingresso banda 200 Mhz";
-            this.erSegnaleOUT200.Properties.FieldName = "SegnaleOUT3";
+            this.erSegnaleOUT200.Properties.FieldName = "SegnaleOUT200";
             this.erSegnaleOUT200.Properties.ReadOnly = true;
             // 
             // erSegnaleOUT470
             // 
             this.erSegnaleOUT470.Name = "erSegnaleOUT470";
             this.erSegnaleOUT470.Properties.Caption = "Ingresso banda 470 Mhz";
-            this.erSegnaleOUT470.Properties.FieldName = "SegnaleOUT4";
+            this.erSegnaleOUT470.Properties.FieldName = "SegnaleOUT470";
             this.erSegnaleOUT470.Properties.ReadOnly = true;
             // 
             // erSegnaleOUT862
             // 
             this.erSegnaleOUT862.Name = "erSegnaleOUT862";
             this.erSegnaleOUT862.Properties.Caption = "Ingresso banda 862 Mhz";
-            this.erSegnaleOUT862.Properties.FieldName = "SegnaleOUT5";
+            this.erSegnaleOUT862.Properties.FieldName = "SegnaleOUT862";
             this.erSegnaleOUT862.Properties.ReadOnly = true;
             // 
             // erSegnaleOUT950
             // 
             this.erSegnaleOUT950.Name = "erSegnaleOUT950";
             this.erSegnaleOUT950.Properties.Caption = "Ingresso banda 950 Mhz";
-            this.erSegnaleOUT950.Properties.FieldName = "SegnaleOUT1";
+            this.erSegnaleOUT950.Properties.FieldName = "SegnaleOUT950";
             this.erSegnaleOUT950.Properties.ReadOnly = true;
             // 
             // erSegnaleOUT1350
             // 
             this.erSegnaleOUT1350.Name = "erSegnaleOUT1350";
             this.erSegnaleOUT1350.Properties.Caption = "Ingresso banda 1350 Mhz";
-            this.erSegnaleOUT1350.Properties.FieldName = "SegnaleOUT2";
+            this.erSegnaleOUT1350.Properties.FieldName = "SegnaleOUT1350";
             this.erSegnaleOUT1350.Properties.ReadOnly = true;
             // 
             // erSegnaleOUT1750
             // 
             this.erSegnaleOUT1750.Name = "erSegnaleOUT1750";
             this.erSegnaleOUT1750.Properties.Caption = "Ingresso banda 1750 Mhz";
-            this.erSegnaleOUT1750.Properties.FieldName = "SegnaleOUT3";
+            this.erSegnaleOUT1750.Properties.FieldName = "SegnaleOUT1750";
             this.erSegnaleOUT1750.Properties.ReadOnly = true;
             // 
             // erSegnaleOUT2150
             // 
             this.erSegnaleOUT2150.Name = "erSegnaleOUT2150";
             this.erSegnaleOUT2150.Properties.Caption = "Ingresso banda 2150 Mhz";
-            this.erSegnaleOUT2150.Properties.FieldName = "SegnaleOUT4";
+            this.erSegnaleOUT2150.Properties.FieldName = "SegnaleOUT2150";
             this.erSegnaleOUT2150.Properties.ReadOnly = true;
             // 
             // crAttenuatore
