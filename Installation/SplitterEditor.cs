@@ -192,13 +192,13 @@ namespace Installation
                         viewModel.NodeDerivatoreOttico.Uscite.Add(uscita);
                         nUscite += 1;
                     }
-
-                    // The signal summary is rebuilt from the input signal after the output list
-                    // has changed, so it covers both added and removed outputs.
-                    viewModel.NodeDerivatoreOttico.UpdateSinossi(viewModel.NodeDerivatoreOttico.SegnaleIN);
-                    OnSettingChanged(new PropertyValueEventArgs(null));
-                    RefreshFloorDescription();
                 }
+
+                // The signal summary is rebuilt from the input signal after any change of model,
+                // so it covers both added and removed outputs and the new model's loss.
+                viewModel.NodeDerivatoreOttico.UpdateSinossi(viewModel.NodeDerivatoreOttico.SegnaleIN);
+                OnSettingChanged(new PropertyValueEventArgs(null));
+                RefreshFloorDescription();
             }
 
         }

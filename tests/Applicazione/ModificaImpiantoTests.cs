@@ -246,6 +246,39 @@ namespace Tests
             }
         }
 
+        // A fibre tap swapped in the catalogue for a model with as many outputs shows the new code and feeds its outputs the new loss.
+        [Fact]
+        public void FibreTapSwappedForAModelWithAsManyOutputsShowsTheNewCodeAndLoss()
+        {
+            var documento = new Documento();
+            documento.Archivio.DerivatoriOttici.Add(new Applicazione.Archivi.Common.DeDerivatoreOttico { Id = "TA", Codice = "TA", NumeroUscite = 2, Attenuazione = 5 });
+            documento.Archivio.DerivatoriOttici.Add(new Applicazione.Archivi.Common.DeDerivatoreOttico { Id = "TB", Codice = "TB", NumeroUscite = 2, Attenuazione = 9 });
+            var derivatore = new NodeDerivatoreOttico(documento.Impianto);
+            derivatore.AssegnaDataElement(documento.Archivio.DerivatoriOttici[0]);
+            var luce = new Applicazione.Common.Segnali.Signal();
+            luce.LivelloOptical.Valore = -2;
+            derivatore.CalcolaSegnale(luce);
+            using (var host = new Form())
+            {
+                CtrlPropertyOggetto pannelli = Pannelli(host, documento);
+                pannelli.SetData(derivatore);
+                CataloghiTests.AllaFinestra(f =>
+                {
+                    ((DevExpress.XtraEditors.ImageComboBoxEdit)f.Controls.Find("cmbCompare", true).Single()).SelectedIndex = 1;   // ">=" the outputs in use
+                    ((Applicazione.Archivi.UserControls.GridExt.GridDerivatoriOttici)f.Controls.Find("gridDerivatoriOttici", true).Single()).GridView.FocusedRowHandle = 1;
+                    ((IButtonControl)f.Controls.Find("btnSeleziona", true).Single()).PerformClick();
+                    CataloghiTests.Ok(f);
+                });
+
+                pannelli.SelezionaDaArchivio();
+
+                var pannello = Campo<CtrlPropertyDerivatoreOttico>(pannelli, "ctrlPropertyDerivatoreOttico");
+                Assert.Equal("TB", derivatore.DataElement.Codice);
+                Assert.Equal("TB", ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)Campo<EditorRow>(pannello, "erCodice").Properties.RowEdit).Items[0].Description);
+                Assert.Equal(-11, derivatore.Uscite[0].SegnaleIN.LivelloOptical.Valore, 6);   // -2 dBm - 9 dB
+            }
+        }
+
         // A switch output of a wideband one-satellite plant, then one of another SAT plant: the second shows all its SAT rows.
         [Fact]
         public void SwitchOutputOfAnotherPlantShowsItsUpperSatRows()

@@ -145,13 +145,13 @@ namespace Applicazione.UserControls.CtrlProperty
                         // aggiunge l'uscita
                         property.NodeDerivatoreOttico.Uscite.Add(uscita);
                     }
-                    // calcola il segnale
-                    property.NodeDerivatoreOttico.CalcolaSegnale(property.NodeDerivatoreOttico.SegnaleIN);
-                    // efettua la modifica del parametro
-                    OnModifiedProperty(new Events.PropertyModifiedEventArgs(null));
-                    // aggiorna la finestra
-                    RefreshData();
                 }
+                // calcola il segnale
+                property.NodeDerivatoreOttico.CalcolaSegnale(property.NodeDerivatoreOttico.SegnaleIN);
+                // efettua la modifica del parametro
+                OnModifiedProperty(new Events.PropertyModifiedEventArgs(null));
+                // aggiorna la finestra
+                RefreshData();
             }
         }
         #endregion
@@ -271,10 +271,9 @@ namespace Applicazione.UserControls.CtrlProperty
         /// <param name="e"></param>
         private void repComponente_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            // Outputs, signal and notification change only when the chosen article differs from
-            // the current one and its output count differs from the node's. If only the article
-            // changes with the same count, it is stored on property but nothing is recalculated or
-            // refreshed here.
+            // When the chosen article differs from the current one, the signal is recalculated,
+            // a modification is raised and the grid is refreshed; the outputs are reshaped only
+            // when its output count also differs from the node's.
             SelezionaDaArchivio();
         }
 
