@@ -90,11 +90,11 @@ namespace Installation
             uscita.Posizione.CopyFrom(_view.NodeDivisoreOttico.Posizione);
             _view.NodeDivisoreOttico.Uscite.Add(uscita);
           }
-
-          // Signal is recomputed after the output list changes so the new outputs receive a value
-          // from the input signal.
-          _view.NodeDivisoreOttico.AggiornaSegnale(_view.NodeDivisoreOttico.SegnaleIN);
         }
+
+        // Signal is recomputed after any change of model so the outputs, new ones included,
+        // receive a value from the input signal less the new model's loss.
+        _view.NodeDivisoreOttico.AggiornaSegnale(_view.NodeDivisoreOttico.SegnaleIN);
         OnSettingChanged(new PropertyValueEventArgs(null));
         RefreshPlanDescription();
       }

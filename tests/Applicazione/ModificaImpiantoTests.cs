@@ -216,17 +216,20 @@ namespace Tests
             }
         }
 
-        // A fibre splitter swapped in the catalogue for a model with as many outputs shows the new code.
+        // A fibre splitter swapped in the catalogue for a model with as many outputs shows the new code and feeds its outputs the new loss.
         [Fact]
         public void FibreSplitterSwappedForAModelWithAsManyOutputsShowsTheNewCode()
         {
             var documento = new Documento();
-            documento.Archivio.DivisoriOttici.Add(new Applicazione.Archivi.Common.DeDivisoreOttico { Id = "DA", Codice = "DA", NumeroUscite = 2 });
-            documento.Archivio.DivisoriOttici.Add(new Applicazione.Archivi.Common.DeDivisoreOttico { Id = "DB", Codice = "DB", NumeroUscite = 2 });
+            documento.Archivio.DivisoriOttici.Add(new Applicazione.Archivi.Common.DeDivisoreOttico { Id = "DA", Codice = "DA", NumeroUscite = 2, Attenuazione = 4 });
+            documento.Archivio.DivisoriOttici.Add(new Applicazione.Archivi.Common.DeDivisoreOttico { Id = "DB", Codice = "DB", NumeroUscite = 2, Attenuazione = 7 });
             var divisore = new NodeDivisoreOttico(documento.Impianto);
             divisore.AssegnaDataElement(documento.Archivio.DivisoriOttici[0]);
             divisore.Uscite.Add(new NodeUscita(documento.Impianto));
             divisore.Uscite.Add(new NodeUscita(documento.Impianto));
+            var luce = new Applicazione.Common.Segnali.Signal();
+            luce.LivelloOptical.Valore = -2;
+            divisore.CalcolaSegnale(luce);
             using (var host = new Form())
             {
                 CtrlPropertyOggetto pannelli = Pannelli(host, documento);
@@ -243,6 +246,7 @@ namespace Tests
                 var pannello = Campo<CtrlPropertyDivisoreOttico>(pannelli, "ctrlPropertyDivisoreOttico");
                 Assert.Equal("DB", divisore.DataElement.Codice);
                 Assert.Equal("DB", ((DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox)Campo<EditorRow>(pannello, "erCodice").Properties.RowEdit).Items[0].Description);
+                Assert.Equal(-9, divisore.Uscite[0].SegnaleIN.LivelloOptical.Valore, 6);   // -2 dBm - 7 dB
             }
         }
 

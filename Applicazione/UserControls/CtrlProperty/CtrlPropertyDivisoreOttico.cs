@@ -128,10 +128,10 @@ namespace Applicazione.UserControls.CtrlProperty
                         property.NodeDivisoreOttico.Uscite.Add(nodeNew);
                         i++;
                     }
-
-                    //calcoliamo il segnale
-                    property.NodeDivisoreOttico.CalcolaSegnale(property.NodeDivisoreOttico.SegnaleIN);
                 }
+
+                //calcoliamo il segnale
+                property.NodeDivisoreOttico.CalcolaSegnale(property.NodeDivisoreOttico.SegnaleIN);
 
                 // Raised with a null argument after the signal is recalculated, then the grid
                 // is rebound so the new article data shows.
