@@ -99,6 +99,7 @@ namespace Applicazione.UserControls
       txtIndirizzo.EditValueChanged -= new EventHandler(txtIndirizzo_EditValueChanged);
       leComune.EditValueChanged -= new EventHandler(leComune_EditValueChanged);
       txtComune.EditValueChanged -= new EventHandler(txtComune_EditValueChanged);
+      txtProvincia.EditValueChanged -= new EventHandler(txtProvincia_EditValueChanged);
       txtCap.EditValueChanged -= new EventHandler(txtCap_EditValueChanged);
       cmbTipoIntervento.EditValueChanged -= new EventHandler(cmbTipoIntervento_EditValueChanged);
       cmbTipologiaUtenza.EditValueChanged -= new EventHandler(cmbTipologiaUtenza_EditValueChanged);
@@ -227,6 +228,7 @@ namespace Applicazione.UserControls
       txtIndirizzo.EditValueChanged += new EventHandler(txtIndirizzo_EditValueChanged);
       leComune.EditValueChanged += new EventHandler(leComune_EditValueChanged);
       txtComune.EditValueChanged += new EventHandler(txtComune_EditValueChanged);
+      txtProvincia.EditValueChanged += new EventHandler(txtProvincia_EditValueChanged);
       txtCap.EditValueChanged += new EventHandler(txtCap_EditValueChanged);
       cmbTipoIntervento.EditValueChanged += new EventHandler(cmbTipoIntervento_EditValueChanged);
       cmbTipologiaUtenza.EditValueChanged += new EventHandler(cmbTipologiaUtenza_EditValueChanged);
@@ -348,6 +350,15 @@ namespace Applicazione.UserControls
     private void txtComune_EditValueChanged(object sender, EventArgs e)
     {
       datiImpiantoClone.Recapito.Comune = txtComune.Text;
+      OnModifiedData(new ModifiedDataEventArgs(true));
+    }
+
+    /// <summary>
+    /// Typed outside Italy; in Italy leComune_EditValueChanged fills it with the same text.
+    /// </summary>
+    private void txtProvincia_EditValueChanged(object sender, EventArgs e)
+    {
+      datiImpiantoClone.Recapito.Provincia = txtProvincia.Text;
       OnModifiedData(new ModifiedDataEventArgs(true));
     }
 

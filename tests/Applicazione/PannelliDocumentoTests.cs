@@ -155,6 +155,30 @@ namespace Tests
                 Assert.Equal("Condominio Aurora", documento.DatiImpianto.Denominazione);
             }
         }
+
+        // Outside Italy the province is typed, not taken from the town list.
+        [Fact]
+        public void SiteProvinceTypedOutsideItalyReachesTheDocumentOnCommit()
+        {
+            var documento = new Documento();
+            Core.CountryVersion = Core.CountriesVersions.International;
+            try
+            {
+                using (var pannello = new CtrlDatiImpianto())
+                {
+                    pannello.SetData(documento, documento.DatiImpianto);
+                    Campo<TextEdit>(pannello, "txtProvincia").EditValue = "ZH";
+
+                    pannello.Commit();
+
+                    Assert.Equal("ZH", documento.DatiImpianto.Recapito.Provincia);
+                }
+            }
+            finally
+            {
+                Core.CountryVersion = Core.CountriesVersions.Italian;
+            }
+        }
     
 
         [Fact]
