@@ -65,13 +65,13 @@ namespace Installation
                 switch (IngressoCentralino.Banda)
                 {
                     case Band.ThreeToFive:
-                        return "III BANDA";
+                        return "III-IV-V BANDA VHF-UHF";
                     case Band.ThreeToFour:
-                        return "IV e V BANDA";
+                        return "III e IV BANDA";
                     case Band.Three:
                         return "III BANDA VHF";
                     case Band.FourToFive:
-                        return "III-IV-V BANDA VHF-UHF";
+                        return "IV e V BANDA";
                     case Band.Four:
                         return "IV BANDA MID UHF";
                     case Band.Five:
