@@ -238,7 +238,7 @@ namespace Installation
             // 
             this.detailColumn3.Caption = ResourceDataReader.ReadPackedString(147939);
             this.detailColumn3.ColumnEdit = this.repositoryItemSpinEdit1;
-            this.detailColumn3.FieldName = ResourceDataReader.ReadPackedString(65253);
+            this.detailColumn3.FieldName = ResourceDataReader.ReadPackedString(65303);
             this.detailColumn3.Name = ResourceDataReader.ReadPackedString(41838);
             this.detailColumn3.Visible = EmbeddedData2.ReadInt32(128891) != 0;
             this.detailColumn3.VisibleIndex = EmbeddedData2.ReadInt32(128895);
