@@ -164,7 +164,7 @@ namespace Installation
             // 
             this.generalRow.Name = "generalRow";
             this.generalRow.Properties.Caption = "Applicazione esterno";
-            this.generalRow.Properties.FieldName = "Applicazione esterno";
+            this.generalRow.Properties.FieldName = "Denominazione";
             // 
             // codeRow
             // 
