@@ -111,7 +111,7 @@ namespace Installation
             this.dataPanel.Location = new System.Drawing.Point(0, 0);
             this.dataPanel.Name = "_pnlDati";
             this.dataPanel.PanelLineStyleController = null;
-            this.dataPanel.Size = new System.Drawing.Size(222, 637);
+            this.dataPanel.Size = new System.Drawing.Size(222, 688);
             this.dataPanel.TabIndex = 9;
             this.dataPanel.Title = "Generici";
             this.dataPanel.TitleStyleController = null;
@@ -455,7 +455,7 @@ namespace Installation
             0,
             0,
             0});
-            this.consumptionEdit.Location = new System.Drawing.Point(39, 152);
+            this.consumptionEdit.Location = new System.Drawing.Point(39, 654);
             this.consumptionEdit.Name = "_pConsumption";
             this.consumptionEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
@@ -477,7 +477,7 @@ namespace Installation
             this.consumptionLabel.Appearance.Options.UseTextOptions = true;
             this.consumptionLabel.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Near;
             this.consumptionLabel.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
-            this.consumptionLabel.Location = new System.Drawing.Point(39, 136);
+            this.consumptionLabel.Location = new System.Drawing.Point(39, 638);
             this.consumptionLabel.Name = "label1";
             this.consumptionLabel.Size = new System.Drawing.Size(150, 13);
             this.consumptionLabel.StyleController = this.RedStyle;
