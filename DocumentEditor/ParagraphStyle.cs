@@ -316,7 +316,7 @@ namespace DocumentEditor
                     style.ForeColor = ParagraphStyle.ReadColor(node, "5B7C2ABB-0BC4-4CDE-875A-A8190014ED34");
                     // If the font child is missing, ReadFont returns null and Carattere becomes
                     // null, replacing the constructor's default font.
-                    style.Carattere = ParagraphStyle.ReadFont(node.SelectSingleNode("1C05F00B-4F4F-4DF8-9B85-ACB53E00354F"));
+                    style.Carattere = ParagraphStyle.ReadFont(node["1C05F00B-4F4F-4DF8-9B85-ACB53E00354F"]);
                     style.IsParagraph = SettingsBinder.GetElementBool(node, "E019044C-8027-43CF-BC6D-C59BD934C2FF");
                     style.TestoAnteprima = SettingsBinder.GetElementText(node, "A9E8E5BC-5C37-4EEE-B561-FC12B9E7F5C6");
                     // Same override rule as the description: a known preview kind replaces the

@@ -195,6 +195,16 @@ namespace Tests
         }
 
         [Fact]
+        public void ParagraphStyleSavedAndReadBackKeepsItsFont()
+        {
+            System.Xml.XmlDocument document = new System.Xml.XmlDocument();
+            System.Xml.XmlNode list = document.AppendChild(document.CreateElement("Stili"));
+            ParagraphStyle.WriteToXml(list, new ParagraphStyle());
+            Font font = ParagraphStyle.ReadFromXml(list.FirstChild).Carattere;
+            Assert.Equal(FontStyle.Bold, font.Style);
+        }
+
+        [Fact]
         public void ExportPdfWritesTheTextToAPdfFile()
         {
             string path = Path.Combine(NewFolder(), "Relazione.pdf");
