@@ -405,7 +405,7 @@ namespace DocumentEditor
                 if ((node != null))
                 {
                     string fontName = SettingsBinder.GetElementText(node, "6D1D7C11-4B44-4AAC-B3D7-99503CEAB8D3");
-                    int size = SettingsBinder.GetElementInt(node, "A3427084-EB34-45C1-BD7C-5F5B776F4D8E");
+                    float size = float.Parse(SettingsBinder.GetElementText(node, "A3427084-EB34-45C1-BD7C-5F5B776F4D8E"), System.Globalization.CultureInfo.InvariantCulture);
                     int fontStyle = SettingsBinder.GetElementInt(node, "1E1AC37E-A38F-43DF-BF36-57E5A18936D9");
                     // The style integer is cast straight to FontStyle flags, so combined values
                     // such as Bold|Italic = 3 round-trip.
@@ -456,9 +456,9 @@ namespace DocumentEditor
             System.Xml.XmlDocument document = parent.OwnerDocument;
             System.Xml.XmlNode node = document.CreateNode(System.Xml.XmlNodeType.Element, "1C05F00B-4F4F-4DF8-9B85-ACB53E00354F", string.Empty);
             SettingsBinder.AddElementText(node, "6D1D7C11-4B44-4AAC-B3D7-99503CEAB8D3", font.Name);
-            // The size is truncated to an integer: the default 13.25 pt font is saved as 13 and
-            // loads back as 13 pt.
-            SettingsBinder.AddElementText(node, "A3427084-EB34-45C1-BD7C-5F5B776F4D8E", ((int)(font.Size)).ToString());
+            // The size keeps its fraction, written with a dot whatever the culture: the default
+            // 13.25 pt font is saved as 13.25 and loads back as 13.25 pt.
+            SettingsBinder.AddElementText(node, "A3427084-EB34-45C1-BD7C-5F5B776F4D8E", font.Size.ToString(System.Globalization.CultureInfo.InvariantCulture));
             SettingsBinder.AddElementText(node, "1E1AC37E-A38F-43DF-BF36-57E5A18936D9", ((int)(font.Style)).ToString());
             System.Xml.XmlNode appendedNode = parent.AppendChild(node);
         }

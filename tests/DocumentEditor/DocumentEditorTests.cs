@@ -195,13 +195,14 @@ namespace Tests
         }
 
         [Fact]
-        public void ParagraphStyleSavedAndReadBackKeepsItsFont()
+        public void ParagraphStyleSavedAndReadBackKeepsItsFontWithTheFractionOfItsSize()
         {
             System.Xml.XmlDocument document = new System.Xml.XmlDocument();
             System.Xml.XmlNode list = document.AppendChild(document.CreateElement("Stili"));
             ParagraphStyle.WriteToXml(list, new ParagraphStyle());
             Font font = ParagraphStyle.ReadFromXml(list.FirstChild).Carattere;
             Assert.Equal(FontStyle.Bold, font.Style);
+            Assert.Equal(13.25f, font.Size);
         }
 
         [Fact]
