@@ -386,7 +386,7 @@ namespace Installation
                             y = b.Bottom
                         };
 
-                        Router.AddCap( vc, AttenuationLevel.Ohm50 );
+                        Router.AddCap( vc, AttenuationLevel.Value0 );
                     }
 
                     // Copies the point, so later changes to the block's input point do not move
