@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Applicazione;
 using Applicazione.Archivi.Common;
+using Applicazione.Biz;
 using Applicazione.Common;
 using Applicazione.Common.Nodes;
 using Applicazione.Global;
@@ -102,6 +103,40 @@ namespace Tests
                 CataloghiTests.AllaFinestra(f => { avvisato = true; f.Close(); });
                 Assert.False(pagina.ValidateData());
                 Assert.True(avvisato);
+            }
+        }
+
+        [Fact]
+        public void FibreWizardSplitterStepOutsideTheUserArchiveEditionListsTheSeriesOfTheDefaultArchiveNotOfTheStoredOne()
+        {
+            string cartella = CoreTests.Avvia();
+            var utente = new DeDivisoreOttico { Id = "DOU", Codice = "DOU", CodiceTariffa = "DOU", Marca = Core.ApplicationInfo.MarcaDefault, Serie = "SERIE-UTENTE", NumeroUscite = 4, Attenuazione = 7 };
+            try
+            {
+                var documento = new Documento();
+                Impianto impianto = documento.Impianto;
+                impianto.TipoImpianto = Impianto.TipiImpianto.FIBRA_TV;
+                Edificio(impianto, 3);
+                impianto.ImpiantoWizard.ArchiviOrigineDivisoriOttici = ImpiantoWizard.ArchiviWizard.DOCUMENTO_UTENTE;   // saved by the other edition
+                string marca = Core.ApplicationInfo.MarcaDefault;
+                DataStoreManager.ArchivioProgramma.DivisoriOttici.Add(new DeDivisoreOttico { Id = "DOP", Codice = "DOP", CodiceTariffa = "DOP", Marca = marca, Serie = "SERIE-PROGRAMMA", NumeroUscite = 4, Attenuazione = 7 });
+                DataStoreManager.ArchivioUtente.DivisoriOttici.Add(utente);
+
+                using (var pagina = new CtrlSplitter())
+                {
+                    pagina.SetData(documento);
+                    pagina.LoadData();
+
+                    var serie = (ImageComboBoxEdit)typeof(CtrlSplitter).GetField("cboxSerie", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pagina);
+                    var voci = serie.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Select(v => v.Value).ToList();
+                    Assert.Contains("SERIE-PROGRAMMA", voci);
+                    Assert.DoesNotContain("SERIE-UTENTE", voci);
+                }
+            }
+            finally
+            {
+                DataStoreManager.ArchivioUtente.DivisoriOttici.Remove(utente);   // not reloaded outside that edition
+                CoreTests.Chiudi(cartella);
             }
         }
 

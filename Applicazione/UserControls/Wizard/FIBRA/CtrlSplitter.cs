@@ -92,6 +92,9 @@ namespace Applicazione.UserControls.Wizard.FIBRA
                     DataStoreManager.OrigineArchivi;
                 CurrentDocument.Impianto.ImpiantoWizard.MarcaDivisoriOttici =
                     Core.ApplicationInfo.MarcaDefault;
+                lstElementiOttici = DataStoreManager.GetDivisoriOttici(
+                    CurrentDocument.Impianto.ImpiantoWizard.ArchiviOrigineDivisoriOttici,
+                    CurrentDocument);
             }
             // Detached while the series list is rebuilt and its value set from the wizard, so
             // those programmatic changes do not trigger a grid refresh; it is reattached before
