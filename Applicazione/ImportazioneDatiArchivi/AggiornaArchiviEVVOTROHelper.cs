@@ -41,8 +41,8 @@ namespace Applicazione.ImportazioneDatiArchivi
                 Archivio archivio = documento.Archivio;
 
                 List<ElementoMSCAD> elementi = new List<ElementoMSCAD>();
-                FileStream fs = File.OpenRead(fileSorgente);
-                StreamReader sr = new StreamReader(fs);
+                using FileStream fs = File.OpenRead(fileSorgente);
+                using StreamReader sr = new StreamReader(fs);
 
                 // The price column defaults to the list-price column; the company-name check below
                 // switches it to another column. Column 0 of the code is fixed either way.

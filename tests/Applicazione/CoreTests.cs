@@ -119,6 +119,7 @@ namespace Tests
                 timer.Start();
 
                 Assert.True(AggiornaArchiviEVVOTROHelper.AggiornaArchiviDaFile(DataStoreManager.ArchivioManagerProgramma.DocManager.Documento, listino));
+                File.WriteAllText(listino, string.Empty);   // the read file is released
 
                 Assert.Equal(2, DataStoreManager.ArchivioProgramma.Cavi.Find(c => c.Codice == "CX-5").Prezzo);
                 Assert.Equal(0.8, DataStoreManager.ArchivioProgramma.Cavi.Find(c => c.Codice == "CX-7").Prezzo);
