@@ -20,8 +20,8 @@ namespace Installation
         {
             configTypeCombo.Properties.ReadOnly = Initialized;
             terminalCombo.Properties.ReadOnly = Initialized;
-            // This combo ignores Initialized and is locked only by the stored flag.
-            satInputsCombo.Properties.ReadOnly = EmbeddedData2.ReadInt32(174811) != 0;
+            // Locked when Initialized; otherwise by the stored flag.
+            satInputsCombo.Properties.ReadOnly = Initialized || EmbeddedData2.ReadInt32(174811) != 0;
             tvInputCombo.Properties.ReadOnly = Initialized;
             satOutputsSpin.Properties.ReadOnly = Initialized;
             // Once initialized, the lock comes from a stored flag. Before that, a Centralizzato

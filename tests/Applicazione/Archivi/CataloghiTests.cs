@@ -200,6 +200,15 @@ namespace Tests
         }
 
         [Fact]
+        public void ASwitchShownReadOnlyLocksItsSatInputCount()
+        {
+            bool? bloccato = null;
+            AllaFinestra(f => { bloccato = Trova<ComboBoxEdit>(f, "cmbNumeroIngressiSAT").Properties.ReadOnly; f.Close(); });
+            Helper("SwitchHelper", "Visualizza", ArchivioUtente(), new DeSwitch { Codice = "MS-5508", TipoConfigurazione = DeSwitch.TipiConfigurazione.RADIALE }, true);
+            Assert.True(bloccato);
+        }
+
+        [Fact]
         public void TheListOpensTheFocusedItemsDetailsReadOnly()
         {
             ArchivioManager manager = ArchivioSpedito(out _);

@@ -344,9 +344,8 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         {
             cmbConfigurazione.Properties.ReadOnly = readOnly;
             cmbTipo.Properties.ReadOnly = readOnly;
-            // Unlike its neighbours, this lock depends only on the IN_CASCATA configuration and
-            // not on readOnly.
-            cmbNumeroIngressiSAT.Properties.ReadOnly = (this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.IN_CASCATA);
+            // Always locked when read-only; otherwise locked for the IN_CASCATA configuration.
+            cmbNumeroIngressiSAT.Properties.ReadOnly = readOnly ? readOnly : (this.swClone.TipoConfigurazione == Common.DeSwitch.TipiConfigurazione.IN_CASCATA);
             cmbIngressoTV.Properties.ReadOnly = readOnly;
             seNumeroUsciteDerivate.Properties.ReadOnly = readOnly;
             // True whenever the control is read-only; otherwise the output type is locked only for
