@@ -59,8 +59,8 @@ namespace Applicazione.Biz
                 node.InnerXml = (string)ReadValue(_applicationKeyOptions, @"ParametriImpianto", string.Empty);
                 if (node.InnerXml != string.Empty)
                 {
-                    if (XmlNodeHelper.GetAttributeString(node, @"Version") == Core.ApplicationInfo.ApplicationFullVersion)
-                        parametri.Load(node);
+                    if (XmlNodeHelper.GetAttributeString(node.FirstChild, @"Versione") == Core.ApplicationInfo.ApplicationFullVersion)
+                        parametri.Load(node.FirstChild);
                 }
             }
         }
@@ -80,7 +80,7 @@ namespace Applicazione.Biz
         {
             XmlNode node = new XmlDocument().CreateNode(XmlNodeType.Element, @"ParametriImpianto", string.Empty);
             parametri.Save(node);
-            WriteValue(_applicationKeyOptions, @"ParametriImpianto", node.InnerXml);
+            WriteValue(_applicationKeyOptions, @"ParametriImpianto", node.OuterXml);
         }
 
         // ActivationInfo

@@ -136,7 +136,7 @@ namespace Applicazione.Common {
     }
 
     public void Save(XmlNode xmlNode) {
-      // The application version is written for reference only; Load does not read it back.
+      // Load does not read the application version back; RegistryManager compares it before loading.
       XmlTools.SetAttributeString(xmlNode, "Versione", ApplicationInfo.ApplicationFullVersion);
       XmlTools.SetAttributeDouble(xmlNode, "LivelloMinSegnalePreseSAT", LivelloMinSegnalePreseSAT);
       XmlTools.SetAttributeDouble(xmlNode, "LivelloMaxSegnalePreseSAT", LivelloMaxSegnalePreseSAT);
