@@ -65,6 +65,24 @@ namespace Tests
             Assert.Equal(48.2, presa.SegnaleUscita.LivelloVBanda.Valore, 6);
         }
 
+        // Three floors of two flats: each riser tap feeds two outlets, and balancing reads both only after both are calculated.
+        [Fact]
+        public void RiserTapsFeedingTwoFlatsKeepACatalogueTapAfterBalancing()
+        {
+            Documento documento = Documento(Impianto.TipiImpianto.TV, out DeCentralino centralino, out IngressoAntennaWizard antenna);
+            documento.Archivio.Divisori.Add(new DeDivisore { Id = "P2", Codice = "P2", CodiceTariffa = "P2", Marca = "M", Serie = "S", NumeroUscite = 2, AttenuazioneTV = 4 });
+            documento.Archivio.Derivatori.Add(new DeDerivatore { Id = "D2", Codice = "D2", CodiceTariffa = "D2", Marca = "M", Serie = "S", NumeroUscite = 2, AttenuazioneTV = 14, PassaggioTV = 2 });
+            documento.Impianto.Edificio.SetEdificioWizardValues(1, 3, 2, 0, 0, 1, 1);
+            documento.Impianto.Edificio.CostruisciEdificioDaDatiWizard(documento.Impianto);
+            var manager = new ManagerFromWizardTV(documento);
+            documento.Impianto.ImpiantoWizard.NodeCentralino = manager.CostruisciCentralinoConAntenne(centralino, new List<IngressoAntennaWizard> { antenna });
+            manager.CostruisciImpianto();
+
+            List<NodeDerivatore> derivatori = documento.Impianto.GetNodes().OfType<NodeDerivatore>().ToList();
+            Assert.Equal(3, derivatori.Count);
+            Assert.All(derivatori, d => Assert.Equal("D2", d.DataElement?.Codice));
+        }
+
         // A strong antenna (100 dBuV in band IV, 96 in V) gives 93 and 88 at the headend input; outlets 20.25 to 30 dB
         // away must get 45 to 70: even the least gain, 0.5, is too much, so the attenuator steps from 10 dB are
         // tried. With 10 dB the gain 7 gives 90 and 85 out, 60 to 69.75 at the outlets.

@@ -281,10 +281,9 @@ namespace Applicazione.Biz.ManagersFromWizard
             foreach (NodeUscita uscita in nodeDerivatore.UsciteUsate)
             {
                 uscita.CalcolaSegnale(segnale);
-                // PreseDerivate is read for every used output, after that output's signal has been
-                // calculated.
-                livello = Math.Min(livello, CalcolaLivelloPeggiorePrese(nodeDerivatore.PreseDerivate));
             }
+            // PreseDerivate is read once, after every used output's signal has been calculated.
+            livello = Math.Min(livello, CalcolaLivelloPeggiorePrese(nodeDerivatore.PreseDerivate));
 
             return livello;
         }
