@@ -69,6 +69,18 @@ namespace Tests
             Assert.Same(originale, originale.NodeIngressoTV.NodeSwitch);
         }
 
+        // A switch copy's outputs carry as many SCR frequencies as the original's, so its SCR outlets are checked alike.
+        [Fact]
+        public void ASwitchCopysOutputsKeepTheirScrFrequencyCount()
+        {
+            var originale = new NodeSwitch(null);
+            originale.Uscite.Add(new NodeUscitaSwitch(null) { TipoUscita = DeSwitch.TipiUscita.SCR, NumeroFrequenzeSCR = 8 });
+
+            var copia = (NodeSwitch)originale.Clone();
+
+            Assert.Equal(8, copia.Uscite.Single().NumeroFrequenzeSCR);
+        }
+
         // An HV optical receiver with no cable on its output is quoted with a cap.
         [Fact]
         public void AnHvReceiverWithNoCableIsQuotedWithACap()

@@ -290,8 +290,7 @@ namespace Applicazione.Common.Nodes
         public override void Copy(Node node)
         {
             base.Copy(node);
-            // A node of any other type gets only the base copy. NumeroFrequenzeSCR is not among
-            // the copied fields.
+            // A node of any other type gets only the base copy.
             NodeUscitaSwitch nodeUscita = node as NodeUscitaSwitch;
             if (nodeUscita != null)
             {
@@ -308,6 +307,7 @@ namespace Applicazione.Common.Nodes
                 LivelloMaxUscitaDTT = nodeUscita.LivelloMaxUscitaDTT;
                 LivelloMinimoIngressoDTT = nodeUscita.LivelloMinimoIngressoDTT;
                 TipoUscita = nodeUscita.TipoUscita;
+                NumeroFrequenzeSCR = nodeUscita.NumeroFrequenzeSCR;
 
                 AttenuatorePresente = nodeUscita.AttenuatorePresente;
                 AttenuatoreValue = nodeUscita.AttenuatoreValue;
