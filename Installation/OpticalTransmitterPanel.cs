@@ -65,7 +65,7 @@ namespace Installation
             // The attenuator list is rebuilt on every call because it depends on the current
             // transmitter model; an editor built once would keep the previous model's compatible
             // attenuators.
-            rowLocalizzazione.Properties.RowEdit = editorFactory.CreateListImageComboBox(m_CmmOdfTrasmissione.DeTrasmettitoreOttico.AttenuatoriCompatibiliPerProperty, null, "", true);
+            rowLocalizzazione.Properties.RowEdit = editorFactory.CreateListImageComboBox(m_CmmOdfTrasmissione.DeTrasmettitoreOttico?.AttenuatoriCompatibiliPerProperty, null, "", true);
 
             //Per evitare dei fastidiosi effetti grafici
             propertyGrid.Refresh();
@@ -94,8 +94,8 @@ namespace Installation
         {
             TypeFilter selezionaTrasmettitoryDaArchivio = new TypeFilter
             {
-                FiltraPerTipo = true,
-                Tipo = m_CmmOdfTrasmissione.DeTrasmettitoreOttico.Tipo
+                FiltraPerTipo = m_CmmOdfTrasmissione.DeTrasmettitoreOttico != null,
+                Tipo = m_CmmOdfTrasmissione.DeTrasmettitoreOttico?.Tipo ?? default(OpticalPowerSupply.PowerSupplyType)
             };
             OpticalPowerSupply selezionato = DocumentFinder.SelezionaDaArchivio(Owner, m_CmmOdfTrasmissione.DeTrasmettitoreOttico, selezionaTrasmettitoryDaArchivio, false);
             // Reference comparison: only a different instance counts as a change, so cancelling

@@ -364,6 +364,7 @@ namespace Tests
         [Theory]
         [InlineData("NodeDivisoreTesta")]
         [InlineData("NodeSwitch")]
+        [InlineData("NodeTrasmettitoreOttico")]
         public void NodeWithNoArticleOpensThePickerFromItsCodeButton(string tipo)
         {
             var documento = new Documento();

@@ -78,7 +78,7 @@ namespace Applicazione.UserControls.CtrlProperty
             RepositoryManager manager = new RepositoryManager();
             // The attenuator editor is rebuilt on every load from the current component's
             // compatible attenuators, so its choices follow the selected transmitter.
-            erAttenuatore.Properties.RowEdit = manager.GetRepositoryComboBoxPersonalizzato(property.DeTrasmettitoreOttico.AttenuatoriCompatibiliPerProperty, null, "", false);
+            erAttenuatore.Properties.RowEdit = manager.GetRepositoryComboBoxPersonalizzato(property.DeTrasmettitoreOttico?.AttenuatoriCompatibiliPerProperty, null, "", false);
                 
              
             propGrid.Refresh();
@@ -94,11 +94,12 @@ namespace Applicazione.UserControls.CtrlProperty
 		}
 		internal override void SelezionaDaArchivio()
 		{
-			// The archive is filtered to components of the same Tipo as the current one.
+			// The archive is filtered to components of the same Tipo as the current one; a node
+			// with no component yet is offered every Tipo.
 			FiltroTrasmettitoriOttici filtro = new FiltroTrasmettitoriOttici()
 				{
-					FiltraPerTipo = true,
-					Tipo = property.DeTrasmettitoreOttico.Tipo,
+					FiltraPerTipo = property.DeTrasmettitoreOttico != null,
+					Tipo = property.DeTrasmettitoreOttico?.Tipo ?? default(DeTrasmettitoreOttico.TipiTrasmettitore),
 				};
 
 			DeTrasmettitoreOttico selezionato = TrasmettitoreOtticoHelper.Seleziona(this.documento, property.DeTrasmettitoreOttico, filtro, false);
