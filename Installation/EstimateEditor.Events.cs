@@ -271,69 +271,73 @@ namespace Installation
                     // current row. Types not listed in the switch are skipped.
                     LineMatcher Matcher = new LineMatcher();
                     Matcher.Line = Riga;
+                    CatalogItem2 Match = null;
 
                     switch (Matcher.Line.TipoElemento)
                     {
                         case CatalogItem2.ItemType.Variant18:
-                            // The result of Find is discarded. Any update to the line happens
-                            // through the matcher predicate while Find scans the archive.
-                            Quote.Archivio.Accessori.Find(Matcher.MatchesAccessory);
+                            Match = Quote.Archivio.Accessori.Find(Matcher.MatchesAccessory);
                             break;
                         case CatalogItem2.ItemType.Variant11:
-                            Quote.Archivio.AmplificatoriTV.Find(Matcher.MatchesTvAmplifier);
+                            Match = Quote.Archivio.AmplificatoriTV.Find(Matcher.MatchesTvAmplifier);
                             break;
                         case CatalogItem2.ItemType.Variant0:
-                            Quote.Archivio.AmplificatoriSAT.Find(Matcher.MatchesSatAmplifier);
+                            Match = Quote.Archivio.AmplificatoriSAT.Find(Matcher.MatchesSatAmplifier);
                             break;
                         case CatalogItem2.ItemType.Variant1:
-                            Quote.Archivio.Antenne.Find(Matcher.MatchesAntenna);
+                            Match = Quote.Archivio.Antenne.Find(Matcher.MatchesAntenna);
                             break;
                         case CatalogItem2.ItemType.Variant2:
-                            Quote.Archivio.Cavi.Find(Matcher.MatchesCable);
+                            Match = Quote.Archivio.Cavi.Find(Matcher.MatchesCable);
                             break;
                         case CatalogItem2.ItemType.Variant3:
-                            Quote.Archivio.Centralini.Find(Matcher.MatchesCentralino);
+                            Match = Quote.Archivio.Centralini.Find(Matcher.MatchesCentralino);
                             break;
                         case CatalogItem2.ItemType.Variant4:
-                            Quote.Archivio.Derivatori.Find(Matcher.MatchesDerivator);
+                            Match = Quote.Archivio.Derivatori.Find(Matcher.MatchesDerivator);
                             break;
                         case CatalogItem2.ItemType.Variant13:
-                            Quote.Archivio.DerivatoriOttici.Find(Matcher.MatchesOpticalDerivator);
+                            Match = Quote.Archivio.DerivatoriOttici.Find(Matcher.MatchesOpticalDerivator);
                             break;
                         case CatalogItem2.ItemType.Variant5:
-                            Quote.Archivio.Divisori.Find(Matcher.MatchesDivider);
+                            Match = Quote.Archivio.Divisori.Find(Matcher.MatchesDivider);
                             break;
                         case CatalogItem2.ItemType.Variant14:
-                            Quote.Archivio.DivisoriOttici.Find(Matcher.MatchesOpticalDivider);
+                            Match = Quote.Archivio.DivisoriOttici.Find(Matcher.MatchesOpticalDivider);
                             break;
                         case CatalogItem2.ItemType.Variant15:
-                            Quote.Archivio.FibreOttiche.Find(Matcher.MatchesOpticalFiber);
+                            Match = Quote.Archivio.FibreOttiche.Find(Matcher.MatchesOpticalFiber);
                             break;
                         case CatalogItem2.ItemType.Variant6:
-                            Quote.Archivio.LNBs.Find(Matcher.MatchesLnb);
+                            Match = Quote.Archivio.LNBs.Find(Matcher.MatchesLnb);
                             break;
                         case CatalogItem2.ItemType.Variant12:
-                            Quote.Archivio.LNBOttici.Find(Matcher.MatchesOpticalLnb);
+                            Match = Quote.Archivio.LNBOttici.Find(Matcher.MatchesOpticalLnb);
                             break;
                         case CatalogItem2.ItemType.Variant7:
-                            Quote.Archivio.MixDemixes.Find(Matcher.MatchesMixDemix);
+                            Match = Quote.Archivio.MixDemixes.Find(Matcher.MatchesMixDemix);
                             break;
                         case CatalogItem2.ItemType.Variant9:
-                            Quote.Archivio.Parabole.Find(Matcher.MatchesDish);
+                            Match = Quote.Archivio.Parabole.Find(Matcher.MatchesDish);
                             break;
                         case CatalogItem2.ItemType.Variant10:
-                            Quote.Archivio.Prese.Find(Matcher.MatchesOutlet);
+                            Match = Quote.Archivio.Prese.Find(Matcher.MatchesOutlet);
                             break;
                         case CatalogItem2.ItemType.Variant16:
-                            Quote.Archivio.RicevitoriOttici.Find(Matcher.MatchesOpticalReceiver);
+                            Match = Quote.Archivio.RicevitoriOttici.Find(Matcher.MatchesOpticalReceiver);
                             break;
                         case CatalogItem2.ItemType.Variant8:
-                            Quote.Archivio.Switches.Find(Matcher.MatchesSwitch);
+                            Match = Quote.Archivio.Switches.Find(Matcher.MatchesSwitch);
                             break;
                         case CatalogItem2.ItemType.Variant17:
-                            Quote.Archivio.TrasmettitoriOttici.Find(Matcher.MatchesOpticalTransmitter);
+                            Match = Quote.Archivio.TrasmettitoriOttici.Find(Matcher.MatchesOpticalTransmitter);
                             break;
                     }
+
+                    // A matched archive item gives the line its current price; with no match the
+                    // line keeps its price.
+                    if (Match != null)
+                        Riga.Prezzo = Match.Prezzo;
 
                     // RefreshLines runs once per line inside the loop, so totals are recomputed
                     // after every match.

@@ -3,7 +3,7 @@
  * AggiornaPreventivo so the grids show the change. One handler applies a single VAT rate chosen in
  * a popup to every line. Export and print use whichever of the two grids the grouping checkbox has
  * made visible. A permission-gated handler looks up each line's catalogue entry and copies
- * catalogue prices onto the survey and test items. Copy and paste send the quote through the
+ * catalogue prices onto the lines and onto the survey and test items. Copy and paste send the quote through the
  * clipboard as XML text, and pasted lines are appended to the current quote rather than replacing
  * it.
  */
@@ -195,6 +195,13 @@ namespace Applicazione.UserControls
                             // Line types not named in the switch fall through with dataElement
                             // still null.
                             break;
+                    }
+
+                    // A matched catalogue item gives the line its current price; with no match the
+                    // line keeps its price.
+                    if (dataElement != null)
+                    {
+                        rigaPrevetivo.Prezzo = dataElement.Prezzo;
                     }
 
                     // Called once per line, so a quote with 10 lines refreshes 10 times.

@@ -260,6 +260,25 @@ namespace Tests
             }
         }
 
+        // The update-price button gives each line the price its item has now in the document's catalogue.
+        [Fact]
+        public void UpdatePriceGivesEachLineItsCataloguePrice()
+        {
+            Documento documento = ImpiantoTV();
+            using (var host = new Form())
+            {
+                CtrlPreventivo pannello = Preventivo(host, documento);
+                Genera(pannello);
+                RigaPreventivo divisore = Righe(PreventivoDi(documento)).Single(r => r.Codice == "P2");
+                documento.Archivio.Divisori.Single(d => d.Codice == "P2").Prezzo = 12;
+                divisore.Prezzo = 10;
+
+                Premi(pannello, "btnAggiornaPrezzo_Click");
+
+                Assert.Equal(12, divisore.Prezzo);
+            }
+        }
+
         // Copy puts the estimate's rows on the clipboard; paste adds them to another document's estimate.
         // Text that is no estimate is refused with a message and changes nothing.
         [Fact]
