@@ -171,8 +171,7 @@ namespace Installation
                 // When no row has focus, or the focused row is not an EstimateItem, the item is
                 // null. Remove then finds nothing and returns false.
                 EstimateItem RigaPreventivoAttuale = gridView.GetFocusedRow() as EstimateItem;
-                // List.Remove deletes only the first occurrence. If the same instance appears
-                // twice after duplication, only one entry goes.
+                // List.Remove deletes only the first occurrence.
                 document.RighePreventivo.Remove(RigaPreventivoAttuale);
 
                 RefreshLines();
@@ -183,9 +182,9 @@ namespace Installation
         {
             EstimateItem RigaPreventivoAttuale = gridView.GetFocusedRow() as EstimateItem;
 
-            // The same instance is added a second time, not a copy. Editing either grid row
-            // changes both entries.
-            document.RighePreventivo.Add(RigaPreventivoAttuale);
+            // A copy of the focused line is added, so editing either grid row leaves the other
+            // unchanged.
+            document.RighePreventivo.Add(RigaPreventivoAttuale.Clone());
 
             RefreshLines();
         }

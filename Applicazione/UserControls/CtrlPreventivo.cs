@@ -471,8 +471,9 @@ namespace Applicazione.UserControls
         private void btnDuplica_Click(object sender, EventArgs e)
         {
             RigaPreventivo riga = gridViewPreventivo.GetFocusedRow() as RigaPreventivo;
-            // Appends the focused row object itself to the end of the list.
-            preventivo.RighePreventivo.Add(riga);
+            // Appends a copy of the focused row to the end of the list, so the two rows are edited,
+            // moved and removed apart.
+            preventivo.RighePreventivo.Add(riga.Clone());
             AggiornaPreventivo();
         }
 

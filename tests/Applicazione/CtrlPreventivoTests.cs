@@ -279,6 +279,29 @@ namespace Tests
             }
         }
 
+        // Duplicate adds a second line like the focused one that is edited apart from it.
+        [Fact]
+        public void DuplicateAddsACopyOfTheFocusedLineThatIsEditedApart()
+        {
+            Documento documento = ImpiantoTV();
+            using (var host = new Form())
+            {
+                CtrlPreventivo pannello = Preventivo(host, documento);
+                Genera(pannello);
+                var vista = Campo<GridView>(pannello, "gridViewPreventivo");
+                vista.FocusedRowHandle = 0;
+                var focalizzata = (RigaPreventivo)vista.GetFocusedRow();
+
+                Premi(pannello, "btnDuplica_Click");
+                RigaPreventivo copia = Righe(PreventivoDi(documento)).Last();
+                copia.Quantita = focalizzata.Quantita + 1;
+
+                Assert.Equal(7, Righe(PreventivoDi(documento)).Count);
+                Assert.Equal(focalizzata.Codice, copia.Codice);
+                Assert.NotEqual(focalizzata.Quantita, copia.Quantita);
+            }
+        }
+
         // Copy puts the estimate's rows on the clipboard; paste adds them to another document's estimate.
         // Text that is no estimate is refused with a message and changes nothing.
         [Fact]
