@@ -85,10 +85,13 @@ namespace Installation
         public override void SetEnabledState(bool enabled)
         {
             // Each row is enabled only when the flag, as 0 or 1, equals its configured value. A
-            // row can therefore be inverted relative to the argument.
+            // row can therefore be inverted relative to the argument. The two attenuator rows follow
+            // the flag itself.
             this.generalRow.Enabled = (enabled ? 1 : 0) == EmbeddedData2.ReadInt32(77568);
             this.unitRow.Enabled = (enabled ? 1 : 0) == EmbeddedData2.ReadInt32(77572);
             this.levelRow.Enabled = (enabled ? 1 : 0) == EmbeddedData2.ReadInt32(77576);
+            this.attenuatorRow.Enabled = enabled;
+            this.attenuationRow.Enabled = enabled;
         }
 
         private void InitializeEditors()

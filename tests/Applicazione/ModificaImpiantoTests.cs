@@ -332,6 +332,26 @@ namespace Tests
             }
         }
 
+        // Made read-only, a switch output's panel locks its attenuator rows too.
+        [Fact]
+        public void ReadOnlySwitchOutputPanelLocksItsAttenuatorRows()
+        {
+            var documento = new Documento();
+            var uscita = new NodeUscitaSwitch(documento.Impianto) { AttenuatorePresente = true };
+            using (var host = new Form())
+            {
+                CtrlPropertyOggetto pannelli = Pannelli(host, documento);
+                pannelli.SetData(uscita);
+
+                typeof(CtrlPropertyOggetto).GetMethod("ApplyReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pannelli, new object[] { true });
+
+                var pannello = Campo<CtrlPropertyUscitaSwitch>(pannelli, "ctrlPropertyUscitaSwitch");
+                Assert.True(Campo<EditorRow>(pannello, "erAttenuatoreValue").Visible);
+                Assert.False(Campo<EditorRow>(pannello, "erDatiAttenuatore").Enabled);
+                Assert.False(Campo<EditorRow>(pannello, "erAttenuatoreValue").Enabled);
+            }
+        }
+
         // An amplifier with no article yet opens the catalogue picker on the plant's kind of amplifier.
         [Fact]
         public void AmplifierWithNoArticleOpensThePickerOnThePlantsKind()

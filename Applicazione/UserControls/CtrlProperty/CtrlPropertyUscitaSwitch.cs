@@ -91,11 +91,13 @@ namespace Applicazione.UserControls.CtrlProperty
 
         public override void ApplyReadOnly(bool readOnly)
         {
-            // Only the three user-editable general rows are toggled; the other rows keep their
-            // read-only settings.
+            // Only the three user-editable general rows and the two attenuator rows are toggled;
+            // the other rows keep their read-only settings.
             erDenominazione.Enabled = readOnly == false;
             erUnitaImmobiliare.Enabled = readOnly == false;
             erGuadagno.Enabled = readOnly == false;
+            erDatiAttenuatore.Enabled = readOnly == false;
+            erAttenuatoreValue.Enabled = readOnly == false;
         }
 
         private void InitializePropertyGrid()
