@@ -296,7 +296,7 @@ namespace Applicazione.UserControls
             0,
             0,
             0});
-            this.seQuantita.Location = new System.Drawing.Point(452, 32);
+            this.seQuantita.Location = new System.Drawing.Point(285, 92);
             this.seQuantita.Name = "seQuantita";
             this.seQuantita.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});

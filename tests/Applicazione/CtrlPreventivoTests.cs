@@ -216,6 +216,23 @@ namespace Tests
             }
         }
 
+        // In the line dialog no editor lies over another, so the category combo's button can be clicked.
+        [Fact]
+        public void TheLineDialogsEditorsDoNotCoverOneAnother()
+        {
+            Documento documento = ImpiantoTV();
+            using (var host = new Form())
+            {
+                CtrlPreventivo pannello = Preventivo(host, documento);
+                List<BaseEdit> editori = null;
+                CataloghiTests.AllaFinestra(f => { editori = Tutti<BaseEdit>(f).ToList(); f.CancelButton.PerformClick(); });
+                Premi(pannello, "btnAggiungiRigaPreventivo_Click");
+
+                Assert.Contains(editori, e => e.Name == "cmbCategoriaElemento");
+                Assert.Empty(editori.SelectMany(a => editori.Where(b => a != b && a.Bounds.IntersectsWith(b.Bounds)).Select(b => a.Name + "/" + b.Name)));
+            }
+        }
+
         // A line's VAT rate, a whole percentage, shows as typed in the line dialog.
         [Fact]
         public void ALinesVatRateShowsAsTypedInItsDialog()
