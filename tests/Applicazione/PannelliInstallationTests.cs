@@ -118,8 +118,7 @@ namespace Tests
                 impianto.TipoImpianto = Impianto.TipiImpianto.FIBRA_TV;
                 Edificio(impianto, 3);
                 impianto.ImpiantoWizard.ArchiviOrigineDivisoriOttici = ImpiantoWizard.ArchiviWizard.DOCUMENTO_UTENTE;   // saved by the other edition
-                string marca = Core.ApplicationInfo.MarcaDefault;
-                DataStoreManager.ArchivioProgramma.DivisoriOttici.Add(new DeDivisoreOttico { Id = "DOP", Codice = "DOP", CodiceTariffa = "DOP", Marca = marca, Serie = "SERIE-PROGRAMMA", NumeroUscite = 4, Attenuazione = 7 });
+                DataStoreManager.ArchivioProgramma.DivisoriOttici.Add(new DeDivisoreOttico { Id = "DOP", Codice = "DOP", CodiceTariffa = "DOP", Marca = Core.ApplicationInfo.MarcaDefault, Serie = "SERIE-PROGRAMMA", NumeroUscite = 4, Attenuazione = 7 });
                 DataStoreManager.ArchivioUtente.DivisoriOttici.Add(utente);
 
                 using (var pagina = new CtrlSplitter())
@@ -127,7 +126,7 @@ namespace Tests
                     pagina.SetData(documento);
                     pagina.LoadData();
 
-                    var serie = (ImageComboBoxEdit)typeof(CtrlSplitter).GetField("cboxSerie", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pagina);
+                    var serie = ModificaImpiantoTests.Campo<ImageComboBoxEdit>(pagina, "cboxSerie");
                     var voci = serie.Properties.Items.Cast<DevExpress.XtraEditors.Controls.ImageComboBoxItem>().Select(v => v.Value).ToList();
                     Assert.Contains("SERIE-PROGRAMMA", voci);
                     Assert.DoesNotContain("SERIE-UTENTE", voci);
