@@ -203,8 +203,7 @@ namespace Installation
             twentySecondChoice.ScegliEnabled = context.Locked == false;
 
             // The spin editors are made read-only rather than disabled, so their values stay
-            // readable on a locked plant. tenthSpin is not in this list, so its editability is
-            // unaffected by the lock.
+            // readable on a locked plant.
             firstSpin.Properties.ReadOnly = context.Locked;
             secondSpin.Properties.ReadOnly = context.Locked;
             thirdSpin.Properties.ReadOnly = context.Locked;
@@ -214,6 +213,7 @@ namespace Installation
             eighthSpin.Properties.ReadOnly = context.Locked;
             maxValueSpin.Properties.ReadOnly = context.Locked;
             ninthSpin.Properties.ReadOnly = context.Locked;
+            tenthSpin.Properties.ReadOnly = context.Locked;
 
             //Abilito il bottone Scegli se l'impianto non è bloccato
             accessoryCodeEditorOne.ScegliEnabled = context.Locked == false;
