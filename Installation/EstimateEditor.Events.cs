@@ -183,8 +183,9 @@ namespace Installation
             EstimateItem RigaPreventivoAttuale = gridView.GetFocusedRow() as EstimateItem;
 
             // A copy of the focused line is added, so editing either grid row leaves the other
-            // unchanged.
-            document.RighePreventivo.Add(RigaPreventivoAttuale.Clone());
+            // unchanged; with no focused line nothing is added.
+            if (RigaPreventivoAttuale != null)
+                document.RighePreventivo.Add(RigaPreventivoAttuale.Clone());
 
             RefreshLines();
         }
