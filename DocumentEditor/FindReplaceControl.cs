@@ -82,10 +82,10 @@ namespace DocumentEditor {
                 string searchText = this.searchTextEdit.Text;
                 string replaceText = this.replaceTextEdit.Text;
                 string selection = this.editor.TerGetTextSel();
-                // This is an exact ordinal string comparison that ignores both option checkboxes,
-                // so a selection has to match the search text character for character before it is
-                // replaced.
-                if (selection == searchText) {
+                // The comparison ignores case, as the search does unless its match-case option is
+                // checked (then the found selection already has the search text's case), so a
+                // match found in another case is replaced too.
+                if (string.Equals(selection, searchText, StringComparison.OrdinalIgnoreCase)) {
                     int caretPos = this.editor.TerGetCaretPos();
                     int flags = EmbeddedDataReader.ReadInt32(24632);
                     if (this.firstOptionCheckEdit.Checked) {
