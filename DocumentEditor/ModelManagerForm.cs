@@ -165,10 +165,8 @@ namespace DocumentEditor
             catch (Exception ex)
             {
                 string strMessaggio = string.Format(ResourceStrings.ErroreInShowHelp0SolrozoGestioneModelli, ex.Message);
+                // The message tells the user the help could not be opened; the dialog stays open.
                 DialogResult r = MessageBox.Show(strMessaggio);
-                // The message is shown first and then the exception is rethrown to the caller with
-                // its stack intact.
-                throw;
             }
         }
 
