@@ -199,7 +199,7 @@ namespace Applicazione.Utility
                                     break;
 
                                 case 5:
-                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_DXF_Format);
                                     break;
 
                                 case 6:
@@ -211,7 +211,7 @@ namespace Applicazione.Utility
                                     break;
 
                                 case 8:
-                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.Acad_2010_DXF_Format);
                                     break;
 
                                 case 9:
