@@ -408,7 +408,7 @@ namespace Applicazione.Utility
                                     break;
 
                                 case 5:
-                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.AutoCAD_2013_DWG_Format);
+                                    saved = vdControl.ActiveDocument.SaveAs(filePath, null, IoProvider.VectorDraw_DXF_Format);
                                     break;
 
                                 // The cases from 6 upward add the temporary white frame before
