@@ -20,8 +20,7 @@ namespace Installation
         /// The whole file is read into memory before any price is touched. A malformed line, for
         /// example one with too few fields for the indexes used, throws during reading and aborts
         /// the import with no catalogue change. A failure during matching, however, leaves the
-        /// prices already updated in place. The returned value is set once here and does not depend
-        /// on how the import went.
+        /// prices already updated in place. The returned value is false when the import fails.
         /// </summary>
         public static bool ImportPriceList(QuoteDocument document, string filePath)
         {
@@ -89,8 +88,9 @@ namespace Installation
             catch
             {
               // Any exception, from file access to a null article code, ends up here. Only the
-              // generic error is shown, and the counts are not reported.
+              // generic error is shown, the counts are not reported, and the import reports failure.
               Notifier.ShowError(ErrorCode.ErroreAggiornamentoDaFile);
+              result = false;
             }
             return result;
         }

@@ -165,9 +165,10 @@ namespace Applicazione.ImportazioneDatiArchivi
             }
             catch
             {
-                // Reached on any exception while opening, reading or updating. Prices written
-                // before the exception stay changed.
+                // Reached on any exception while opening, reading or updating; the update then
+                // reports failure. Prices written before the exception stay changed.
                 UtilityMessages.MessageStop(Language.Archivi.ResAggiornaArchivi.ErroreAggiornamentoDaFile);
+                ret = (false);
             }
 
             return (ret);

@@ -129,5 +129,21 @@ namespace Tests
                 Chiudi(cartella);
             }
         }
+
+        // A price-list file that isn't there shows the error message (closed here) and the update reports failure.
+        [Fact]
+        public void APriceListFileThatCannotBeReadReportsFailure()
+        {
+            string cartella = Avvia();
+            try
+            {
+                CataloghiTests.AllaFinestra(f => f.Close());
+                Assert.False(AggiornaArchiviEVVOTROHelper.AggiornaArchiviDaFile(DataStoreManager.ArchivioManagerProgramma.DocManager.Documento, Path.Combine(cartella, "manca.csv")));
+            }
+            finally
+            {
+                Chiudi(cartella);
+            }
+        }
     }
 }
