@@ -8,6 +8,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Applicazione.Archivi.Common;
@@ -189,10 +190,10 @@ namespace Applicazione.ImportazioneDatiArchivi
                 if (dataElement != null)
                 {
                     double parsedValue;
-                    // Double.TryParse uses the current culture, so the comma-decimal string from
-                    // the cleanup reads as intended only where comma is the decimal separator. If
-                    // parsing fails, the component keeps its price and the line does not count as a match.
-                    bool success = Double.TryParse(elemento.PrezzoListino, out parsedValue);
+                    // The comma-decimal string from the cleanup is read with the Italian culture,
+                    // whatever the machine's culture. If parsing fails, the component keeps its
+                    // price and the line does not count as a match.
+                    bool success = Double.TryParse(elemento.PrezzoListino, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.GetCultureInfo("it-IT"), out parsedValue);
                     if (success)
                     {
                         dataElement.Prezzo = parsedValue;
@@ -208,7 +209,7 @@ namespace Applicazione.ImportazioneDatiArchivi
                 if (dataElement != null)
                 {
                     double parsedValue;
-                    bool success = Double.TryParse(elemento.PrezzoListino, out parsedValue);
+                    bool success = Double.TryParse(elemento.PrezzoListino, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.GetCultureInfo("it-IT"), out parsedValue);
                     if (success)
                     {
                         dataElement.Prezzo = parsedValue;

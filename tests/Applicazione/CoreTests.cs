@@ -130,6 +130,29 @@ namespace Tests
             }
         }
 
+        // The file's prices have a dot for decimals; on a machine whose culture has one too they are read the same.
+        [Fact]
+        public void ThePriceListPriceReadsTheSameWhateverTheMachinesCulture()
+        {
+            string cartella = Avvia();
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            try
+            {
+                string listino = Path.Combine(cartella, "listino.csv");
+                File.WriteAllLines(listino, new[] { "CX-5;Cavo coassiale;EUR 12.50" });
+                CataloghiTests.AllaFinestra(f => f.Close());
+                AggiornaArchiviEVVOTROHelper.AggiornaArchiviDaFile(DataStoreManager.ArchivioManagerProgramma.DocManager.Documento, listino);
+
+                Assert.Equal(12.5, DataStoreManager.ArchivioProgramma.Cavi.Find(c => c.Codice == "CX-5").Prezzo);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+                Chiudi(cartella);
+            }
+        }
+
         // A price-list file that isn't there shows the error message (closed here) and the update reports failure.
         [Fact]
         public void APriceListFileThatCannotBeReadReportsFailure()
