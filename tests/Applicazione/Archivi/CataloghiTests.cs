@@ -557,6 +557,28 @@ namespace Tests
             }
         }
 
+        // A picked picture that can't be saved (the document folder is a file, so no picture folder can be made) is reported.
+        [Fact]
+        public void APickedPictureThatCannotBeSavedIsReported()
+        {
+            string file = Path.GetTempFileName();
+            using (var pannello = new Applicazione.Archivi.UserControls.CtrlDataElements.CtrlDataElement())
+            {
+                var cavo = new DeCavo { Codice = "CX-5" };
+                pannello.SetData(new Documento { FolderPathBase = file }, cavo, false);
+                pannello.LoadData();
+                Trova<PictureEdit>(pannello, "peImmagine").Image = new System.Drawing.Bitmap(4, 4);   // as btnCaricaImmagine leaves it
+                pannello.GetType().GetField("imageFile", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(pannello, "foto.png");
+                bool avvisato = false;
+                AllaFinestra(f => { avvisato = true; f.Close(); });
+                pannello.Commit();
+
+                Assert.True(avvisato);
+                Assert.True(string.IsNullOrEmpty(cavo.FileImmagine));
+            }
+            File.Delete(file);
+        }
+
         [Fact]
         public void EachCategoryAddsAnItemThroughItsForm()
         {

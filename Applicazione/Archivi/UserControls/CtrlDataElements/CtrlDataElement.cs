@@ -97,8 +97,8 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
         }
         /// <summary>
         /// Writes the picture only when one was picked since loading, and the name then stored on
-        /// the element may differ from the picked one. Any exception stops the save silently and
-        /// leaves FileImmagine unchanged.
+        /// the element may differ from the picked one. Any exception stops the save, is shown to the
+        /// user and leaves FileImmagine unchanged.
         /// </summary>
         public void Commit()
         {
@@ -170,8 +170,10 @@ namespace Applicazione.Archivi.UserControls.CtrlDataElements
                     // reused.
                     this.dataElement.FileImmagine = Path.GetFileName(filePath);
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    MessageBoxHelper.ShowWarning(ex.Message);
+                }
             }
         }
 
