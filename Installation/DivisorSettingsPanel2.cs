@@ -141,6 +141,8 @@ namespace Installation
 
 		private void UpdateRowVisibility()
 		{
+			// A splitter shown before may have hidden these rows.
+			signal1750Row.Visible = signal2150Row.Visible = band1750Row.Visible = band2150Row.Visible = true;
 			// Per divisori WIDEBAND -> visualizza stima delle Bande per le uscite
 			if (viewModel.NodeDivisoreTesta.Impianto.IsWideband)
 			{
