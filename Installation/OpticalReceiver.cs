@@ -650,9 +650,9 @@ namespace Installation
             {
                 if (Impianto.IsFTTH)
                 {
-                    // On FTTH plants, levels show only for receivers reached from NodeLNB. This
-                    // assumes NodeLNB is not null.
-                    if (Impianto.NodeLNB.GetConnectedNodes().Contains(this))
+                    // On FTTH plants with a NodeLNB, levels show only for receivers reached from
+                    // it.
+                    if (Impianto.NodeLNB == null || Impianto.NodeLNB.GetConnectedNodes().Contains(this))
                     {
                         return SegnaleOUT.LivelloIIIBanda.ValoreSePresente;
                     }
@@ -674,7 +674,7 @@ namespace Installation
             {
                 if (Impianto.IsFTTH)
                 {
-                    if (Impianto.NodeLNB.GetConnectedNodes().Contains(this))
+                    if (Impianto.NodeLNB == null || Impianto.NodeLNB.GetConnectedNodes().Contains(this))
                     {
                         return SegnaleOUT.LivelloIVBanda.ValoreSePresente;
                     }
@@ -696,7 +696,7 @@ namespace Installation
             {
                 if (Impianto.IsFTTH)
                 {
-                    if (Impianto.NodeLNB.GetConnectedNodes().Contains(this))
+                    if (Impianto.NodeLNB == null || Impianto.NodeLNB.GetConnectedNodes().Contains(this))
                     {
                         return SegnaleOUT.LivelloVBanda.ValoreSePresente;
                     }
@@ -781,7 +781,7 @@ namespace Installation
                         // On FTTH plants the upper satellite bands come from NodeLNB2 and are read
                         // from the 950 level. The 2150 band below is read from the 1350 level in
                         // the same way.
-                        if (Impianto.NodeLNB2.GetConnectedNodes().Contains(this))
+                        if (Impianto.NodeLNB2 != null && Impianto.NodeLNB2.GetConnectedNodes().Contains(this))
                         {
                             return SegnaleOUT.Livello950.ValoreSePresente;
                         }
@@ -810,7 +810,7 @@ namespace Installation
                 {
                     if (Impianto.IsFTTH)
                     {
-                        if (Impianto.NodeLNB2.GetConnectedNodes().Contains(this))
+                        if (Impianto.NodeLNB2 != null && Impianto.NodeLNB2.GetConnectedNodes().Contains(this))
                         {
                             return SegnaleOUT.Livello1350.ValoreSePresente;
                         }

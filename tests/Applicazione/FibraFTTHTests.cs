@@ -98,6 +98,27 @@ namespace Tests
             }
         }
 
+        // A one-satellite plant's receiver shows no upper satellite levels; a TV plant's receiver, with no LNB, shows its TV level.
+        [Fact]
+        public void FtthReceiverShowsItsLevelsWithoutASecondOrAnyLnb()
+        {
+            string cartella = CoreTests.Avvia();
+            try
+            {
+                NodeRicevitoreOttico ricevitoreSAT = ImpiantoFTTH(ImpiantoWizard.TipiImpiantoFTTH.FTTH_SAT_TV, 1, 0).Impianto.GetNodes().OfType<NodeRicevitoreOttico>().First();
+                Assert.NotEmpty(ricevitoreSAT.SegnaleOUT950);
+                Assert.Equal(new[] { "", "" }, new[] { ricevitoreSAT.SegnaleOUT1750, ricevitoreSAT.SegnaleOUT2150 });
+
+                NodeRicevitoreOttico ricevitoreTV = ImpiantoFTTH(ImpiantoWizard.TipiImpiantoFTTH.FTTH_TV, 0, 1).Impianto.GetNodes().OfType<NodeRicevitoreOttico>().First();
+                Assert.Equal(ricevitoreTV.SegnaleOUT.LivelloIVBanda.ValoreSePresente, ricevitoreTV.SegnaleOUT470);
+                Assert.NotEmpty(ricevitoreTV.SegnaleOUT470);
+            }
+            finally
+            {
+                CoreTests.Chiudi(cartella);
+            }
+        }
+
         [Fact]
         public void FibreSatTvPlantCarriesTheLnbAndTheHeadendThroughTheTransmitterToTheOutlet()
         {

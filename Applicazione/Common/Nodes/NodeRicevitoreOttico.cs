@@ -679,9 +679,9 @@ namespace Applicazione.Common.Nodes
         public string PotenzaOttica { get { return string.Format("{0} dBŒº", SegnaleIN.LivelloOptical.ValoreTxt); } }
 
         /// <summary>
-        /// In FTTH systems, a band level is shown only when this receiver is in the tree reached
-        /// from the system's LNB node, and empty text is returned otherwise. In other systems the
-        /// output level is shown whenever present.
+        /// In FTTH systems with an LNB node, a band level is shown only when this receiver is in the
+        /// tree reached from that node, and empty text is returned otherwise. In other systems, and
+        /// in FTTH systems without an LNB node, the output level is shown whenever present.
         /// </summary>
         public string SegnaleOUT200
         {
@@ -689,7 +689,7 @@ namespace Applicazione.Common.Nodes
             {
                 if (Impianto.IsFTTH)
                 {
-                    if (Impianto.NodeLNB.GetNodes().Contains(this))
+                    if (Impianto.NodeLNB == null || Impianto.NodeLNB.GetNodes().Contains(this))
                         return SegnaleOUT.LivelloIIIBanda.ValoreSePresente;
                     else
                         return string.Empty;
@@ -708,7 +708,7 @@ namespace Applicazione.Common.Nodes
             {
                 if (Impianto.IsFTTH)
                 {
-                    if (Impianto.NodeLNB.GetNodes().Contains(this))
+                    if (Impianto.NodeLNB == null || Impianto.NodeLNB.GetNodes().Contains(this))
                         return SegnaleOUT.LivelloIVBanda.ValoreSePresente;
                     else
                         return string.Empty;
@@ -726,7 +726,7 @@ namespace Applicazione.Common.Nodes
             {
                 if (Impianto.IsFTTH)
                 {
-                    if (Impianto.NodeLNB.GetNodes().Contains(this))
+                    if (Impianto.NodeLNB == null || Impianto.NodeLNB.GetNodes().Contains(this))
                         return SegnaleOUT.LivelloVBanda.ValoreSePresente;
                     else
                         return string.Empty;
@@ -788,7 +788,7 @@ namespace Applicazione.Common.Nodes
 
         /// <summary>
         /// In FTTH systems, reachability is checked against the tree of the system's second LNB
-        /// node rather than the first.
+        /// node rather than the first; with no second LNB node the level is empty.
         /// </summary>
         public string SegnaleOUT1750
         {
@@ -798,7 +798,7 @@ namespace Applicazione.Common.Nodes
                 {
                     if (Impianto.IsFTTH)
                     {
-                        if (Impianto.NodeLNB2.GetNodes().Contains(this))
+                        if (Impianto.NodeLNB2 != null && Impianto.NodeLNB2.GetNodes().Contains(this))
                             return SegnaleOUT.Livello950.ValoreSePresente;
                         else
                             return string.Empty;
@@ -823,7 +823,7 @@ namespace Applicazione.Common.Nodes
                 {
                     if (Impianto.IsFTTH)
                     {
-                        if (Impianto.NodeLNB2.GetNodes().Contains(this))
+                        if (Impianto.NodeLNB2 != null && Impianto.NodeLNB2.GetNodes().Contains(this))
                             return SegnaleOUT.Livello1350.ValoreSePresente;
                         else
                             return string.Empty;
