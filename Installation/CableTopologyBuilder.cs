@@ -241,7 +241,7 @@ namespace Installation
 		/// <summary>
 		/// Inserts an optical tap. Its outputs share one fixed unit on its floor. The fibre link is
 		/// built by CreateCableEdge, which also adds adapters. If no fibre matches, the start node
-		/// keeps its old outgoing edge, now also attached to the new node.
+		/// keeps its old outgoing edge and the new node is left unlinked.
 		/// </summary>
 		public static Node AddUserOutletNode(QuoteDocument document, Node nodoPartenza)
 		{
@@ -269,6 +269,13 @@ namespace Installation
 
 
                 FiberLink collegamentoZero = CreateCableEdge(document, nodoPartenza, nuovoFlipMou, EmbeddedData2.ReadDouble(120443));
+                // With no matching fibre the start node still holds the moved edge, so it is
+                // given back to the start node and the new tap stays unlinked.
+                if (collegamentoZero == null && nodoOut != null)
+                {
+                    nodoOut.NodeA = nodoPartenza;
+                    nuovoFlipMou.EdgeOut = null;
+                }
 
 
                 result = nuovoFlipMou;

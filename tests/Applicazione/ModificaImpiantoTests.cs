@@ -445,5 +445,21 @@ namespace Tests
             Assert.Same(ampli, uscita.EdgeOut.NodeB);
             Assert.Equal(50, uscita.EdgeOut.Lunghezza);
         }
+
+        // A fibre tap put after the headend with no patch cord in the catalogue leaves the headend on its own cable.
+        [Fact]
+        public void FibreTapWithNoMatchingPatchCordLeavesTheStartNodesCableInPlace()
+        {
+            Documento documento = CtrlImpiantoTests.Impianto(out NodeDerivatore derivatore);
+            documento.Impianto.DefaultDataElements.DerivatoreOttico = new Applicazione.Archivi.Common.DeDerivatoreOttico { Codice = "TO", NumeroUscite = 2 };
+            NodeCentralino centralino = documento.Impianto.NodeCentralino;
+            Edge cavo = centralino.EdgeOut;
+
+            Node tap = Applicazione.Biz.ImpiantoManagers.NodeFactory.CreaNodeDerivatoreOttico(documento, centralino);
+
+            Assert.Same(cavo, centralino.EdgeOut);
+            Assert.Same(centralino, cavo.NodeA);
+            Assert.Null(tap.EdgeOut);
+        }
 }
 }

@@ -326,7 +326,8 @@ namespace Applicazione.Biz.ImpiantoManagers
         /// <summary>
         /// Inserts an optical tap at a valid building position and assigns its outputs to the first
         /// housing unit of its floor. It then moves nodePartenza's outgoing edge to start at the
-        /// tap and links nodePartenza to it with a single-fibre patch cord.
+        /// tap and links nodePartenza to it with a single-fibre patch cord. When no cord fits, the
+        /// edge stays on nodePartenza and the tap is left unlinked.
         /// </summary>
         public static Node CreaNodeDerivatoreOttico(Documento documento, Node nodePartenza)
         {
@@ -359,6 +360,13 @@ namespace Applicazione.Biz.ImpiantoManagers
                 // the chosen catalogue cord. It also sets nodePartenza.EdgeOut, so the previous
                 // edge must already have been moved.
                 EdgeFO bretella = CreaCollegamentoFOMonofibra(documento, nodePartenza, derivatoreOttico, 1);
+                // With no compatible cord nodePartenza still holds the moved edge, so it is given
+                // back to nodePartenza and the tap stays unlinked.
+                if (bretella == null && edgeIn != null)
+                {
+                    edgeIn.NodeA = nodePartenza;
+                    derivatoreOttico.EdgeOut = null;
+                }
 
                 nodeDerivatoreOttico = derivatoreOttico;
             }
