@@ -227,10 +227,10 @@ namespace Installation
         {
             List<FloorGroup> groups = new List<FloorGroup>();
             int floorCount = num_Scala.Piani.Count;
-            // With more than one floor this is true, so every floor ends its own group, and with
-            // one floor the last-floor check also closes a group. In practice each group holds
-            // exactly one floor.
-            bool separateFloors = num_Scala.Piani.Count > 1;
+            // With more than two floors this is true, so every floor ends its own group; with one
+            // or two floors only the last-floor check closes the group, so a two-floor staircase
+            // is one chained group of 2.
+            bool separateFloors = num_Scala.Piani.Count > 2;
             int groupSize = 0;
             MultiswitchNode firstBox = null;
             MultiswitchNode lastBox = null;
