@@ -10,7 +10,7 @@ namespace Installation
         /// A predicate taking a Municipality and returning bool, usable as a match condition. The
         /// cast reads Id as declared on CatalogEntityBase, and equality uses the type of that Id.
         /// </summary>
-        private bool MatchesClientMunicipality(Municipality municipality)
+        private bool MatchesLegalClientMunicipality2(Municipality municipality)
         {
             return ((CatalogEntityBase)municipality).Id == Documento.Committente.RecapitoGiuridica.CodiceComune;
         }
